@@ -1,0 +1,710 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Diagnostics;
+using System.Windows.Forms;
+
+namespace ZalveRo.Control_Related.Designer {
+		public partial class Designer: AABABABB3027 {
+
+		#region Method: ChangeTextHighlightLineHighlightAndFill
+		private void ChangeTextHighlightLineHighlightAndFill (System.Drawing.Color inTextColour, 
+											System.Drawing.Color inLineColour,
+											System.Drawing.Color inFillFromColour,
+											System.Drawing.Color inFillToColour,
+											short inAngle)
+		{
+
+			// Text Colour
+			BBBBAABB3339(ColourFillType.Single_Colour, ABBBABBA7560.TextColor, 255, 
+							 inTextColour.R, inTextColour.G, inTextColour.B, 0, false, false);
+			
+			// Line Colour
+			BBBBAABB3339(ColourFillType.Dual_Colour_Gradient, ABBBABBA7560.ABAABBBA5552, 255, 
+							 inLineColour.R, inLineColour.G, inLineColour.B, 0, false, false);
+			BBBBAABB3339(ColourFillType.Dual_Colour_Gradient, ABBBABBA7560.ABAABBBA5552, 255, 
+							 inLineColour.R, inLineColour.G, inLineColour.B, 0, false, true);
+
+			// Fill Colour
+			BBBBAABB3339(ColourFillType.Dual_Colour_Gradient, ABBBABBA7560.ABAABBAB5553, 255, 
+							 inFillFromColour.R, inFillFromColour.G, inFillFromColour.B, inAngle, false, false);
+			BBBBAABB3339(ColourFillType.Dual_Colour_Gradient, ABBBABBA7560.ABAABBAB5553, 255, 
+							 inFillToColour.R, inFillToColour.G, inFillToColour.B, inAngle, true, true);
+
+		}
+			#endregion
+
+		#region Method: AppearOnTop
+		private void AppearOnTop ()
+		{
+				int theAppearanceOrder = 0;
+
+			if (ABBBAABA2700 != 0)
+			{
+					foreach (tDiagramItemDataSet.BBBAABAB2073 currentRow in BBBAABAB537.AAABAABA2540)
+					{
+						theHelperRow = FindHelperRow(currentRow.AABABAAB213);
+						// Items with type 140 or 141 are skipped by every reorder method here, so
+						// they keep whatever appearance order they already have. Selected rows
+						// (flag 1) are renumbered 0, 1, 2... in table order, not in current
+						// appearance order.
+						if ((theHelperRow.AABABABB211 == 1) && ((ushort)theHelperRow.AABBBAAA198 != 140) && ((ushort)theHelperRow.AABBBAAA198 != 141))
+						{
+							currentRow.BAAAAABA2172 = theAppearanceOrder;
+							theAppearanceOrder++;
+						}
+
+					}
+					foreach (tDiagramItemDataSet.BBBAABAB2073 currentRow in BBBAABAB537.AAABAABA2540)
+					{
+						theHelperRow = FindHelperRow(currentRow.AABABAAB213);
+						// Unselected rows are offset by the count of selected rows. With 2
+						// selected, an unselected row at order 0 becomes 2, so selected items sit
+						// below every other value. The result can leave gaps, since unselected
+						// rows are shifted rather than renumbered.
+						if ((theHelperRow.AABABABB211 == 0) && ((ushort)theHelperRow.AABBBAAA198 != 140) && ((ushort)theHelperRow.AABBBAAA198 != 141))
+						{
+							currentRow.BAAAAABA2172 += theAppearanceOrder;
+						}
+					}
+
+				BBBBAABA3084 = true;
+				ABAABAAA3254();
+			}
+		}
+			#endregion
+
+		#region Method: AppearOnBottom
+		private void AppearOnBottom ()
+		{
+				int theAppearanceOrder = 0;
+
+			if (ABBBAABA2700 != 0)
+			{
+					// Walking in ascending appearance order keeps the relative order inside each
+					// group. Unselected rows are numbered first, then selected rows continue the
+					// same counter, so the result is dense from 0 with selected items highest.
+					foreach (tDiagramItemDataSet.BBBAABAB2073 currentRow in BBBAABAB537.AAABAABA2540.Select(null, "AppearanceOrder"))
+					{
+						theHelperRow = FindHelperRow(currentRow.AABABAAB213);
+						if ((theHelperRow.AABABABB211 == 0) && ((ushort)theHelperRow.AABBBAAA198 != 140) && ((ushort)theHelperRow.AABBBAAA198 != 141))
+						{
+							currentRow.BAAAAABA2172 = theAppearanceOrder;
+							theAppearanceOrder++;
+						}
+
+					}
+					foreach (tDiagramItemDataSet.BBBAABAB2073 currentRow in BBBAABAB537.AAABAABA2540.Select(null, "AppearanceOrder"))
+					{
+						theHelperRow = FindHelperRow(currentRow.AABABAAB213);
+						if ((theHelperRow.AABABABB211 == 1) && ((ushort)theHelperRow.AABBBAAA198 != 140) && ((ushort)theHelperRow.AABBBAAA198 != 141))
+						{
+							currentRow.BAAAAABA2172 = theAppearanceOrder;
+							theAppearanceOrder++;
+						}						
+					}
+
+				BBBBAABA3084 = true;
+				ABAABAAA3254();
+			}
+		}
+			#endregion
+
+		#region Method: MoveDownOne
+		private void MoveDownOne ()
+		{
+				int theShift = 0;
+
+			if (ABBBAABA2700 != 0)
+			{
+					// Ascending walk. Each selected row moves up by one, and each later unselected
+					// row moves down by the number of selected rows already passed. Example:
+					// orders A0(sel) B1 C2 give A1 B0 C2. The raw values can collide, so
+					// normalising afterwards is required.
+					foreach (tDiagramItemDataSet.BBBAABAB2073 currentRow in BBBAABAB537.AAABAABA2540.Select(null, "AppearanceOrder"))
+					{
+						theHelperRow = FindHelperRow(currentRow.AABABAAB213);
+
+						if ( ((ushort)theHelperRow.AABBBAAA198 != 140) && ((ushort)theHelperRow.AABBBAAA198 != 141) )
+						{
+							if (theHelperRow.AABABABB211 == 1)
+							{
+								currentRow.BAAAAABA2172++;
+								theShift++;
+							}
+							else
+							{
+								currentRow.BAAAAABA2172 -= theShift;							
+							}
+						}
+					}						
+
+					
+				// Renumbers to a dense 0..n-1 sequence. Rows with equal values after the shift
+				// keep the order Select returns them in.
+				NormaliseAppearanceOrder ();
+
+				BBBBAABA3084 = true;
+				ABAABAAA3254();
+			}
+		}
+			#endregion
+
+		#region Method: MoveUpOne
+		private void MoveUpOne ()
+		{
+				int theShift = 0;
+
+			if (ABBBAABA2700 != 0)
+			{
+					// Descending walk, mirroring MoveDownOne. A selected row moves down by one
+					// plus the number of selected rows already seen, and unselected rows move up
+					// by that count. Example: A0 B1 C2(sel) give C1 B2 A0.
+					foreach (tDiagramItemDataSet.BBBAABAB2073 currentRow in BBBAABAB537.AAABAABA2540.Select(null, "AppearanceOrder DESC"))
+					{
+						theHelperRow = FindHelperRow(currentRow.AABABAAB213);
+
+						if ( ((ushort)theHelperRow.AABBBAAA198 != 140) && ((ushort)theHelperRow.AABBBAAA198 != 141) )
+						{
+
+							if (theHelperRow.AABABABB211 == 1)
+							{
+								currentRow.BAAAAABA2172 = currentRow.BAAAAABA2172 - 1 + theShift;
+								theShift++;
+							}
+							else
+							{
+								currentRow.BAAAAABA2172 = currentRow.BAAAAABA2172 + theShift;							
+							}
+						}
+					}						
+
+					
+				// Removes duplicates and gaps left by the shift above before the diagram is
+				// redrawn.
+				NormaliseAppearanceOrder ();
+
+				BBBBAABA3084 = true;
+				ABAABAAA3254();
+			}
+		}
+			#endregion
+
+		#region Method: NormaliseAppearanceOrder
+		private void NormaliseAppearanceOrder ()
+		{
+			int theAppearanceOrder = 0;
+
+			// Only rows outside types 140 and 141 get a new number. The skipped rows keep their
+			// old value, which may then equal a renumbered row.
+			foreach (tDiagramItemDataSet.BBBAABAB2073 currentRow in BBBAABAB537.AAABAABA2540.Select(null, "AppearanceOrder"))
+			{
+				theHelperRow = FindHelperRow(currentRow.AABABAAB213);
+
+				if ( ((ushort)theHelperRow.AABBBAAA198 != 140) && ((ushort)theHelperRow.AABBBAAA198 != 141) )
+				{
+					currentRow.BAAAAABA2172 = theAppearanceOrder;
+					theAppearanceOrder++;
+				}
+			}
+
+		}
+			#endregion
+
+		#region Method: HandleShowOrHide
+		private void HandleShowOrHide (CommandType inCommandType)
+		{
+				if (inCommandType == CommandType.BAAAAABB5499 || inCommandType == CommandType.HidePlate) 
+				{
+
+					/* FOR DIAGRAMS */
+
+						foreach(tDiagramDataSet.BAABABBA5480 currentSelectedRow in BBBAABAB537.BAAAAAAB7037)
+						{
+							// The same command value both selects this branch and becomes the new
+							// flag, so any other command in this branch stores false.
+							currentSelectedRow.BAAAAABB5499 = (inCommandType == CommandType.BAAAAABB5499);
+
+							// Record the States of these Diagrams in the Diagram Structure
+							BBAAABBA3128 = currentSelectedRow.BAAAAABB5499;
+
+							AABBABBA3272(BBBABBAB3089, 
+											 currentSelectedRow.AABBBABA196.ToString().Trim(),
+											 currentSelectedRow.BAAABBAA5490.ToString().Trim(),
+											 currentSelectedRow.BAAABABB5491.ToString().Trim(),
+											 currentSelectedRow.BAAAABAB5497.ToString().Trim(),
+											 BBBAAABA2588);
+
+							AAABBBAB3297(true);
+							// Only the first selected diagram is recorded, because the loop always
+							// breaks after one row.
+							break;
+						}
+
+				}
+				else
+				{
+
+				// The trailing comment is inverted. The block runs only when the count is
+				// non-zero.
+				if (ABBBAABA2700 != 0) // No rows in diagram
+				{
+
+					/* FOR DIAGRAM ITEMS */
+
+					foreach(tDiagramItemDataSet.BBBAABAB2073 currentSelectedItem in BBBAABAB537.AAABAABA2540)
+					{
+
+							if (AABBAAAA718(currentSelectedItem.AABABAAB213))
+							{
+
+						switch (inCommandType)
+								{
+									case CommandType.ShowImages:
+											currentSelectedItem.BABAABBB2135 = true;
+										break;
+									case CommandType.ShowNames:
+											currentSelectedItem.BABABAAA2134 = true;
+										break;
+									case CommandType.ShowShading:
+											currentSelectedItem.BABAABBA2136 = true;
+										break;
+									case CommandType.ShowStereotypes:
+											currentSelectedItem.BABABAAB2133 = true;
+										break;
+									case CommandType.HideImages:
+											currentSelectedItem.BABAABBB2135 = false;
+										break;
+									case CommandType.HideNames:
+											currentSelectedItem.BABABAAA2134 = false;
+										break;
+									case CommandType.HideShading:
+											currentSelectedItem.BABAABBA2136 = false;
+										break;
+									case CommandType.HideStereotypes:
+											currentSelectedItem.BABABAAB2133 = false;
+										break;
+									// An unlisted command still falls through to the two refresh
+									// calls below for the item.
+									default:
+										MessageBox.Show("Invalid inCommandType passed into Designer.HandleShowOrHide");
+										break;
+								}
+
+					AAAABBAA3314(currentSelectedItem);
+					AAAABBBA3312(currentSelectedItem);
+
+							}
+
+					}
+
+				}
+				// This call is inside the item branch and after the loop, so it runs even when no
+				// item matched.
+				AAABBBAB3297(true);
+			}
+
+			BBBBAABA3084 = true;
+			ABAABAAA3254();
+		}
+			#endregion
+
+		#region Method: ToggleTargetItem
+		private void ToggleTargetItem ()
+		{
+					foreach(tDiagramItemDataSet.BBBAABAB2073 theTargetDiagramItem in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + BABAABBB3159))
+					{
+						// The loop only tests that a row with this id exists. The row itself is
+						// never used, and the call runs at most once.
+						ABBAAAAB3229(); // Toggle.
+						break;
+					}
+		}
+		#endregion
+
+		#region Method: DrillThroughTargetItem
+		private void DrillThroughTargetItem ()
+		{
+					foreach(tDiagramItemDataSet.BBBAABAB2073 theTargetDiagramItem in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + BABAABBB3159))
+					{
+						ABBAABAA3226();
+						break;
+					}
+		}
+		#endregion
+
+		#region Method: RefreshLineOnlyItems
+		private void RefreshLineOnlyItems ()
+		{
+			if (ABBBAABA2700 != 0) // No rows in diagram
+			{
+					foreach(tDiagramItemDataSet.BBBAABAB2073 currentSelectedItem in BBBAABAB537.AAABAABA2540.Select("LineOnly = 1"))
+					{
+						// The helper row is looked up and then discarded, so this loop changes no
+						// data. Only the redraw below has an effect.
+						theHelperRow = FindHelperRow(currentSelectedItem.AABABAAB213);
+					}
+
+
+				BBBBAABA3084 = true;
+				ABAABAAA3254();
+
+
+
+			}
+		}
+		#endregion
+
+		#region Method: ShowStereotypesOfSelectedItem - Sets the Show Stereotypes flag for the selected Diagram Item
+		private void ShowStereotypesOfSelectedItem ()
+		{
+			bool theChange = false;
+
+			// Only the first matching row is changed. With no match, nothing is redrawn.
+			foreach(tDiagramItemDataSet.BBBAABAB2073 theTargetDiagramItem in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + ABBBABAA2698))
+			{
+				theTargetDiagramItem.BABABAAB2133 = true;
+
+				// Set the Comments Picture back to false so that when the Show Extra Details menu item is toggled the comment picture re-appears
+				theTargetDiagramItem.BBABBBBB2079 = false;
+
+				AAAABBBB3311(theTargetDiagramItem);
+				theChange = true;
+				break;
+			}
+
+			if (theChange)
+			{
+				BBBBAABA3084 = true;
+				ABAABAAA3254();
+			}
+
+		}
+		#endregion
+
+		#region Method: ReverseLinkDirection
+		private void ReverseLinkDirection ()
+		{
+			int tempNumber = 0;
+
+			// Iterate through all the DiagramItemsDD's and switch the From, To links around
+			foreach (tDiagramItemDataSet.BBBAABAB2073 currentItem in BBBAABAB537.AAABAABA2540.Select("LineOnly = 1"))
+			{
+				theHelperRow = FindHelperRow(currentItem.AABABAAB213);
+
+				if (theHelperRow.AABABABB211 == 1)
+				{
+						// Swaps the From and To ids of every selected link. The diagram is redrawn
+						// before the prompt so the user sees the new direction while answering.
+						tempNumber = currentItem.BBBAAABB2075;
+						currentItem.BBBAAABB2075 = currentItem.BBBAAABA2076;
+						currentItem.BBBAAABA2076 = tempNumber;
+						ABAABAAA3254();
+
+						if (MessageBox.Show(BBABBBBB3103, 
+							  BBABBBBA3104, 
+							  MessageBoxButtons.YesNo, 
+							  MessageBoxIcon.Question) == DialogResult.Yes)
+						{
+							RenameLinkAutomatically(currentItem.BBBAAABB2075, currentItem.BBBAAABA2076, (ItemTypeIDfor)((ushort)theHelperRow.AABBBAAA198), currentItem.AABBBABA196);
+							// Answering yes renames this link and stops the loop, so any later
+							// selected links are neither reversed nor offered a rename. Answering
+							// no carries on with the next link.
+							return;
+						} 
+				}
+			} 
+		}
+			#endregion
+
+		#region Method: RenameLinkAutomatically
+		private void RenameLinkAutomatically (int inFromDiagramItemID, int inToDiagramItemID, ItemTypeIDfor inItemType, int inItemID)
+		{
+			string theName = string.Empty;
+
+			string theFromDiagramItemName = string.Empty;
+			string theToDiagramItemName = string.Empty;
+
+			int theFromItemID = 0;
+			int theToItemID = 0;
+
+			// Returns at most one row. If the id is absent, the item id stays 0 and the name stays
+			// empty, and both are still passed to the naming call.
+			foreach (tDiagramItemDataSet.BBBAABAB2073 currentItem in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + inFromDiagramItemID))
+			{
+				theFromItemID = currentItem.AABBBABA196;
+				vDiagramItemHelperDataSet.AABBBBAB193 theFromHelperRow = FindHelperRow(currentItem.AABABAAB213);
+				theFromDiagramItemName = theFromHelperRow.Name;
+				break;
+			}
+
+			foreach (tDiagramItemDataSet.BBBAABAB2073 currentItem in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + inToDiagramItemID))
+			{
+				theToItemID = currentItem.AABBBABA196;
+				vDiagramItemHelperDataSet.AABBBBAB193 theToHelperRow = FindHelperRow(currentItem.AABABAAB213);
+				theToDiagramItemName = theToHelperRow.Name;
+				break;
+			}
+
+			// Get our AutomaticNamingHandler
+			if (BBAAAABA3132 == null)
+				BBAAAABA3132 = new ZalveRo.Control_Related.Abstract.BBBBABAA5386(BBBABBAA530, BBBABABB531);
+
+			// We need to make sure that the ItemTypes form the Server are loaded...
+			if ((BBBAABAB537.BAAAABBB7031 == null) || (BBBAABAB537.BAAAABBB7031.Rows.Count == 0))
+			{
+				AABBABAB457.Clear();
+				OnFillTable(this, ConsumerType.AAABBAAB4581, FillTableType.ItemTypeViewTable, AABBABAB457, new System.EventArgs());
+			}
+
+			theName = BBAAAABA3132.BBBAAABB4379(inItemType, theFromItemID, theToItemID, theFromDiagramItemName, theToDiagramItemName, BBBAABAB537.BAAAABBB7031);
+
+			// Name change
+			OnChangeItemName(this, inItemType, inItemID, theName, new System.EventArgs());
+
+			// Redraw diagram
+			AABBAABA3276();
+		}
+			#endregion
+
+		#region Method: RenameSelectedLink
+		private void RenameSelectedLink ()
+		{
+			foreach (tDiagramItemDataSet.BBBAABAB2073 currentItem in BBBAABAB537.AAABAABA2540)
+			{
+				theHelperRow = FindHelperRow(currentItem.AABABAAB213);
+
+				// Non-short-circuit '&', so the right side is evaluated even for unselected rows.
+				// Only the first selected link row is renamed.
+				if ( (currentItem.BBBAAAAA2078) & (theHelperRow.AABABABB211 == 1) )
+				{
+					RenameLinkAutomatically(currentItem.BBBAAABB2075, currentItem.BBBAAABA2076, (ItemTypeIDfor)((ushort)theHelperRow.AABBBAAA198), currentItem.AABBBABA196);
+					BBBBAABA3084 = true;
+					break;
+				}
+			} // foreach
+		}
+			#endregion
+
+		#region Method: ResetDesignerMode
+		private bool ResetDesignerMode ()
+		{
+			// While that flag is set, the mode is left unchanged. The return value is always true.
+			if (!AABAABAB729)
+				BBBAABBA2584 = DesignerModeType.Normal;
+
+			AAABAAAA2542 = false;
+
+			return true;
+		}
+			#endregion
+
+		#region Method: HandleEvent_DoubleClick [==> KEY]
+		private void Designer_DoubleClick(Object sender, System.EventArgs e) 
+		{			
+			bool theHasChildDiagrams = false;
+
+			// Under the same flag, double-click does nothing.
+			if (AABAABAB729)
+			{				
+				return;
+			}
+			// Are we double-clicking a valid type of diagram for this sort of thing?
+
+			if(BABAABBA3160 == ItemTypeIDfor.Folder || BABAABBA3160 == ItemTypeIDfor.Package || BABAABBA3160 == ItemTypeIDfor.Model || BABAABBA3160 == ItemTypeIDfor.Activity || BABAABBA3160 == ItemTypeIDfor.BPMN_Sub_Process)
+			{
+
+
+				// Clear any previous parameters...
+				AABBABAB457.Clear();
+				// Parameters are cleared first because this collection is shared with other fill
+				// calls.
+				AABBABAB457.Add("inParentItemID", SqlDbType.Int);
+				AABBABAB457["inParentItemID"].Value = BABABAAA3158;
+				OnFillTable(this, BAAAAABB1915, FillTableType.DiagramsOfItemTable, AABBABAB457, new System.EventArgs());
+
+				if (BBBAABAB537.ABBBBBAB7041.Count > 0)
+				{
+					// There is at least one child Diagram to select
+					theHasChildDiagrams = true;
+				}
+			}
+
+			if (theHasChildDiagrams)
+			{
+				BBBBAAAB3085 = true;
+				AABBAAAB3277(false);
+				// This flag is true only while the drill-through notifications run, and is reset
+				// right after them.
+				BBAAAAAA3134 = true;
+				OnIndicateAction(this, CommandType.DesignerDrillThrough, BABAABBA3160, 0, BABABAAA3158, BBBAABBA3096, BBBAABAB3097, 0, "", null, new System.EventArgs());
+				OnJumpToChildDiagramOf(this, BABABAAA3158, e);
+				BBAAAAAA3134 = false;
+
+			}
+			else
+			{ 
+					// toggle the open/collapse of the selected DiagramItem (e.g. IsParent)
+
+					foreach(tDiagramItemDataSet.BBBAABAB2073 currentRow in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + BABAABBB3159, "", System.Data.DataViewRowState.CurrentRows))
+					{
+
+						if (ABBAABBA3224(currentRow.Deleted, currentRow.BABABAAB2133, currentRow.AABABAAB213, currentRow.X, currentRow.Y, currentRow.BABAABAB89, currentRow.BAABABBA2152, currentRow.BBBAAAAA2078, currentRow.BABABAAA2134))
+						{
+							ABBAABAA3226();
+						} 
+						else
+						{
+							ABBAAAAB3229(); // Toggle.
+						}
+
+							break;				
+					}
+
+
+				}
+		}
+			#endregion
+
+		#region Method: UpdateContextMenuState
+		private void UpdateContextMenuState()
+		{
+			// While either inline editor is active, the context menu is disabled so it cannot act
+			// on the item being edited.
+			if((ABBBABAA3210.Enabled) | (ABBBAABB3211.Enabled))	
+			{
+				ContextMenuStrip.Enabled = false;
+			}
+			else
+			{
+				ContextMenuStrip.Enabled = true;
+			}
+		}
+		#endregion
+
+		#region Method: theEditBox_Validated
+		private void theEditBox_Validated(Object sender, System.EventArgs e) 
+		{	
+			// Runs only when an edit target was set. The target is cleared afterwards so a second
+			// Validated event does nothing.
+			if((BABABBAB3153 != ItemTypeIDfor.Unknown) && (BABABBBA3152 != 0))
+			{
+			
+			// If the name is too long, then shortern it and return to the User Interface...
+			if(ABBBABAA3210.Text.Length > 100)
+			{	
+				// A name longer than 100 characters is cut to 100 before it is saved, and the user
+				// is told about it.
+				ABBBABAA3210.Text = ABBBABAA3210.Text.Substring(0, 100);
+
+				MessageBox.Show("Name may only be up to 100 characters.", "Name too long!");
+			}
+
+			// The change is sent only if this flag was set, and the flag is reset first so the
+			// name is sent once.
+			if(AAAAAABA3068)
+			{
+				AAAAAABA3068 = false;
+				
+				OnChangeItemName(this, BABABBAB3153, BABABBBA3152, ABBBABAA3210.Text.ToString().Trim(), e);
+
+				AABBAABA3276();
+			}
+
+			BABABBBA3152 = 0;
+			BABABBAB3153 = ItemTypeIDfor.Unknown;
+			}
+				
+			if (BBBAABBA2584 == DesignerModeType.Editing) 
+			{
+				BBBAABBA2584 = DesignerModeType.Normal;
+			}
+
+		}
+
+		#endregion
+
+		#region Method: theComboBox_Validated
+		private void theComboBox_Validated(Object sender, System.EventArgs e) 
+		{	
+			int theStereotypeID = 0;
+			
+			if(BABABBBA3152 != 0)
+			{
+					// Single quotes are doubled so the typed name fits inside the quoted DataTable
+					// filter literal.
+					foreach (vStereotypeDataSet.BBBBABBA7688 currentRow in BBBAABAB537.ABBBBBAA7042.Select("StereotypeName = '" + ABBBAABB3211.Text.Replace("'", "''") + "'"))					
+					{
+						// The Tag holds the current stereotype id. An empty Tag, or a choice equal
+						// to the current id, sends no change. A non-numeric Tag makes
+						// Convert.ToInt16 throw.
+						if((ABBBAABB3211.Tag.ToString().Length != 0) && (currentRow.AABBABBA200 != System.Convert.ToInt16(ABBBAABB3211.Tag.ToString())))
+						{
+							theStereotypeID = currentRow.AABBABBA200;
+							OnChangeItemStereotype(this, BABABBAB3153, BABABBBA3152, theStereotypeID, currentRow.AABBABAB201, e);
+							ShowStereotypesOfSelectedItem();
+							break;
+						}
+					} 
+			}
+
+			BABABBBA3152 = 0;
+			BABABBAB3153 = ItemTypeIDfor.Unknown;
+		}
+
+		#endregion
+
+		#region Method: IsNearLinkEnd
+		private bool IsNearLinkEnd (tDiagramItemDataSet.BBBAABAB2073 theRow)
+		{
+			bool CloseEnough = false;
+
+			int hitX, hitY;
+			int markerWidth, markerHeight;
+
+			if (theRow.BBBAAAAA2078) // If it's selected...
+			{
+
+				// calculate the Cursor position in relation to the Diagram
+                hitX = (int)((BBBAABBA3096 + BAAABAAB3189) / BBBAAABA2588);
+				hitY = (int)((BBBAABAB3097 + BAAABABA3188) / BBBAAABA2588);
+
+				// Keeps the hit area at 15 screen pixels at any zoom. Example: zoom 2 gives 7
+				// diagram units, and zoom 0.5 gives 30.
+				markerWidth = (int)(15f / BBBAAABA2588);
+				markerHeight = (int)(15f / BBBAAABA2588);
+
+				if (hitX >=(theRow.BAAABABB2163 - markerWidth) &
+					hitX <=(theRow.BAAABABB2163 + markerWidth) & 
+					hitY >=(theRow.BAAABABA2164 - markerHeight) &
+					hitY <=(theRow.BAAABABA2164 + markerHeight)) 
+				{
+
+					CloseEnough = true;
+					BAABBBAA3170 = RelinkEndType.From;
+				}
+
+				// The From end wins when both ends lie within range. The end type is written only
+				// on a hit, so a miss leaves the previous value.
+				if (!CloseEnough)
+				{
+					if (hitX >=(theRow.BAAABAAA2166 - markerWidth) &
+						hitX <=(theRow.BAAABAAA2166 + markerWidth) & 
+						hitY >=(theRow.BAAAABBB2167 - markerHeight) &
+						hitY <=(theRow.BAAAABBB2167 + markerHeight)) 
+					{
+
+						CloseEnough = true;
+						BAABBBAA3170 = RelinkEndType.To;
+					}
+				}
+
+			}
+
+			return CloseEnough;
+		}
+		#endregion
+
+	}
+}

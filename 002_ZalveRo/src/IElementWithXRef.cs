@@ -1,0 +1,17 @@
+namespace ZalveRo {
+    /// <summary>
+    /// This exposes a cross-reference together with an href string, and both can be set.
+    /// </summary>
+    public interface IElementWithXRef {
+        
+        XRef XRef {
+            get;
+            set;
+        }
+        
+        string Href {
+            get;
+            set;
+        }
+    }
+}

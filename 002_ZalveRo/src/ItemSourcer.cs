@@ -1,0 +1,255 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Globalization;
+using ZalveRo.BaseControls;
+using ZalveRo.Utility;
+
+namespace ZalveRo
+{
+    /// <summary>
+    /// Hosts an ItemSourcerTop and ItemSourcerBottom split by a draggable bar, routes commands to
+    /// one of them and relays their events to its own parent.
+    /// </summary>
+    public class ItemSourcer : Utility.Common
+	{
+        ItemSourcerTop theItemSourcerTop;
+        ItemSourcerBottom theItemSourcerBottom;
+        ZalveRo.BaseControls.Splitter theSplitter;
+        private ItemTypeIDfor ItemSourcer_ItemTypeID = ItemTypeIDfor.Unknown;
+        private int ItemSourcer_StereotypeID = 0;
+        private System.ComponentModel.Container components = null;
+		
+		public ItemSourcer(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
+		{
+            theComponentResourceManager = inResourceManager;
+            theCurrentCulture = inCultureInfo;
+
+            //
+            // Initialize the components
+            //
+            InitializeComponent();
+
+            theItemSourcerTop = new ItemSourcerTop(theComponentResourceManager, theCurrentCulture);
+            theItemSourcerTop.gradientBackgroundColor = System.Drawing.Color.White;
+            theItemSourcerTop.gradientFillColor = System.Drawing.Color.SandyBrown;
+            theItemSourcerTop.cornerRadius = 0.0f;
+
+            theItemSourcerBottom = new ItemSourcerBottom(theComponentResourceManager, theCurrentCulture);
+            theItemSourcerBottom.gradientBackgroundColor = System.Drawing.Color.White;
+            theItemSourcerBottom.gradientFillColor = System.Drawing.Color.SandyBrown;
+            theItemSourcerBottom.cornerRadius = 0.0f;
+
+            //
+            // Form the layout
+            //
+            this.SuspendLayout();
+            // With docking, the last control added is laid out first: Top docks at the top, the
+            // splitter below it, and the bottom fills what remains. Changing the Add order changes
+            // the layout.
+            InitializeItemSourcerBottom();
+            InitializeItemSourcerTop();
+            InitializeSplitter();
+            this.Controls.Add(theSplitter);
+            this.Controls.Add(theItemSourcerBottom);
+            this.Controls.Add(theItemSourcerTop);
+            this.Size = new System.Drawing.Size(416, 632);
+            this.ResumeLayout(false);
+		}
+		/// <summary>
+		/// Clean up any resources being used.
+		/// </summary>
+		protected override void Dispose( bool disposing )
+		{
+			if( disposing )
+			{
+				if( components != null )
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+		private void InitializeComponent()
+		{
+			//
+			// ItemSourcer
+			//
+            this.Name = "ItemSourcer";
+		}
+        /// <summary>
+        /// Commands editing name, type, stereotype, place or documentation go to the top half;
+        /// selection, scratch pad and multi-select commands go to the bottom half. Always returns
+        /// true, even for an unhandled command.
+        /// </summary>
+        public bool PerformCommand(CommandType inCommand, int inFillTableID, int inIdentityIDOf, int inNumTypeID, string inToolTipText)
+        {
+            switch (inCommand)
+            {
+                case CommandType.ItemSourcerSetStereotype:
+                case CommandType.ItemSourcerSetItemType:
+                case CommandType.ItemSourcerCreateUsingNameAndDocumentation:
+                case CommandType.ItemSourcerSetName:
+                case CommandType.ItemSourcerSetPlace:
+                case CommandType.ItemSourcerSetDocumentation:
+                case CommandType.SetFocusToSourcerName:
+                    theItemSourcerTop.PerformCommand(inCommand, inToolTipText);
+                    break;
+                case CommandType.ItemSourcerFillFromClipboard:
+                case CommandType.ItemSourcerCreateUsingSelectedTextAsName:
+                case CommandType.ItemSourcerMoveSelectedTextToName:
+                case CommandType.ItemSourcerMoveSelectionTextToDocumentation:
+                case CommandType.ItemSourcerCopySelectedTextToName:
+                case CommandType.ItemSourcerCopySelectionTextToDocumentation:
+                case CommandType.ItemSourcerMoveSelectedTextToTopOfScratchPad:
+                case CommandType.ItemSourcerMoveSelectedTextToBottomOfScratchPad:
+                case CommandType.ItemSourcerMultiSelectToggle:
+                case CommandType.ItemSourcerMultiSelectSelectAll:
+                case CommandType.ItemSourcerMultiSelectSelectFromHereUp:
+                case CommandType.ItemSourcerMultiSelectSelectFromHereDown:
+                case CommandType.ItemSourcerMultiSelectDeselectAll:
+                case CommandType.ItemSourcerMultiSelectClearAll:
+                case CommandType.ItemSourcerMultiSelectClearSelection:
+                case CommandType.ItemSourcerMultiSelectClear:
+                case CommandType.ItemSourcerMultiSelectCreate:
+                case CommandType.DisplayItemSourcerBottomLinesContextMenu:
+                case CommandType.DisplayItemSourcerBottomScratchPadContextMenu:
+                case CommandType.SelectedTextToItemSourcerScratchPad:
+                    theItemSourcerBottom.PerformCommand(inCommand, inFillTableID, inIdentityIDOf, inNumTypeID, inToolTipText);
+                    break;
+                default:
+                    MessageBox.Show(inCommand.ToString() + " unhandled command type passed into PerformCommand of ItemSourcer");
+                    break;
+            }
+
+            return true;
+        }
+        private void InitializeItemSourcerTop()
+        {
+            theItemSourcerTop.Dock = DockStyle.Top;
+            theItemSourcerTop.Location = new System.Drawing.Point(0, 0);
+            theItemSourcerTop.Name = "theItemSourcerTop";
+            theItemSourcerTop.Size = new System.Drawing.Size(416, 288);
+            theItemSourcerTop.TabIndex = 2;
+            theItemSourcerTop.IndicateAction += new ExampleBaseControl.IndicateActionEventHandler(Common_IndicateAction);
+            theItemSourcerTop.CreationPossible += new ItemSourcerTop.CreationPossibleEventHandler(this.theItemSourcerTop_CreationPossible);
+            theItemSourcerTop.CreateNewItem += new ZalveRo.Utility.Common.CreateNewItemEventHandler(this.Common_CreateNewItem);
+            theItemSourcerTop.FillTableRequest += new ZalveRo.Utility.Common.FillTableEventHandler(this.Common_FillTable);
+            theItemSourcerTop.LoadPages += new ZalveRo.ItemSourcerTop.LoadPagesEventHandler(this.theItemSourcerTop_LoadPages);
+            theItemSourcerTop.RunCommand += new ZalveRo.Utility.Common.RunCommandEventHandler(this.Common_RunCommand);
+            theItemSourcerTop.SetValues += new ZalveRo.ItemSourcerTop.SetValuesEventHandler(this.theItemSourcerTop_SetValues);
+            theItemSourcerTop.SelectInBrowser += new ZalveRo.BaseControls.ExampleBaseControl.SelectInBrowserEventHandler(this.Common_SelectInBrowser);
+        }
+        private void InitializeItemSourcerBottom()
+        {
+            this.theItemSourcerBottom.AllowDrop = true;
+            this.theItemSourcerBottom.AutoScroll = true;
+            this.theItemSourcerBottom.Dock = DockStyle.Fill;
+            // The top padding of 10 keeps the bottom's contents clear of the splitter.
+            this.theItemSourcerBottom.DockPadding.Top = 10;
+            this.theItemSourcerBottom.Enabled = true;
+            this.theItemSourcerBottom.Location = new System.Drawing.Point(0, 288);
+            this.theItemSourcerBottom.Name = "theItemSourcerBottom";
+            this.theItemSourcerBottom.Size = new System.Drawing.Size(416, 344);
+            this.theItemSourcerBottom.TabIndex = 3;
+            theItemSourcerBottom.IndicateAction += new ExampleBaseControl.IndicateActionEventHandler(Common_IndicateAction);
+            theItemSourcerBottom.FillField += new ZalveRo.ItemSourcerBottom.FillFieldEventHandler(this.theItemSourcerBottom_FillField);
+            theItemSourcerBottom.ForceDiagramSave += new ZalveRo.BaseControls.ExampleBaseControl.ForceDiagramSaveEventHandler(this.theItemSourcerBottom_ForceDiagramSave);
+            theItemSourcerBottom.PreventDiagramSave += new ZalveRo.BaseControls.ExampleBaseControl.PreventDiagramSaveEventHandler(this.theItemSourcerBottom_PreventDiagramSave);
+            theItemSourcerBottom.SendStatusAndProgress += new ZalveRo.BaseControls.ExampleBaseControl.SendStatusAndProgressEventHandler(this.theItemSourcerBottom_SendStatusAndProgress);
+            theItemSourcerBottom.ShowStatusAndProgress += new ZalveRo.BaseControls.ExampleBaseControl.ShowStatusAndProgressEventHandler(this.theItemSourcerBottom_ShowStatusAndProgress);
+        }
+        public void ResetContents()
+        {
+            theItemSourcerTop.ResetContents();
+        }
+        private void InitializeSplitter()
+        {
+            this.theSplitter = new ZalveRo.BaseControls.Splitter();
+            this.theSplitter.gradientBackgroundColor = System.Drawing.Color.Orange;
+            this.theSplitter.gradientFillColor = System.Drawing.Color.OrangeRed;
+            this.theSplitter.cornerRadius = 30.0f;
+			this.theSplitter.BorderStyle = BorderStyle.Fixed3D;
+            this.theSplitter.Dock = DockStyle.Top;
+            this.theSplitter.Location = new System.Drawing.Point(0, 288);
+            this.theSplitter.Name = "theSplitter";
+            this.theSplitter.Size = new System.Drawing.Size(416, 8);
+            this.theSplitter.TabIndex = 4;
+            this.theSplitter.TabStop = false;
+			this.aBaseButtonToolTip.SetToolTip(theSplitter, theComponentResourceManager.GetString("ItemSourcerSplitterTooltip", theCurrentCulture));
+        }
+        /// <summary>
+        /// Intentionally empty; Sourcer.SetFocusTo calls it for the item tab and nothing receives
+        /// focus.
+        /// </summary>
+        public void SetFocusTo()
+        {
+        }
+        /// <summary>
+        /// Ticks are recorded before routing, so ignored consumer types are still counted.
+        /// </summary>
+        public void FillTable(ZalveRo.Utility.SendTableInstruction inSendTableInstruction)
+        {
+            this.RecordLoadTicks(inSendTableInstruction.sourceConsumerID, inSendTableInstruction.loadType);
+
+            switch (inSendTableInstruction.sourceConsumerID)
+            {
+                case ConsumerType.ItemSourcer:
+                    theItemSourcerTop.FillTable(inSendTableInstruction);
+                    break;
+                default:
+                    break;
+            }
+        }
+        /// <summary>
+        /// Stores the chosen item type and stereotype without reloading the bottom pages; LoadPages
+        /// stores the same values and also reloads.
+        /// </summary>
+        private void theItemSourcerTop_SetValues(object sender, ItemTypeIDfor inItemTypeID, int inStereotypeID, System.EventArgs e)
+        {
+            ItemSourcer_ItemTypeID = inItemTypeID;
+            ItemSourcer_StereotypeID = inStereotypeID;
+        }
+        private void theItemSourcerTop_LoadPages(object sender, ItemTypeIDfor inItemTypeID, int inStereotypeID, System.EventArgs e)
+        {
+            ItemSourcer_ItemTypeID = inItemTypeID;
+            ItemSourcer_StereotypeID = inStereotypeID;
+
+            theItemSourcerBottom.LoadPages();
+        }
+        private bool theItemSourcerBottom_SendStatusAndProgress(object sender, string StatusBarText, int ProgressBarValue, int ProgressBarMinimum, int ProgressBarMaximum, System.EventArgs e)
+        {
+            return OnSendStatusAndProgress(sender, StatusBarText, ProgressBarValue, ProgressBarMinimum, ProgressBarMaximum, e);
+        }
+        private bool theItemSourcerBottom_ShowStatusAndProgress(object sender, bool visible, System.EventArgs e)
+        {
+            return OnShowStatusAndProgress(sender, visible, e);
+        }
+        /// <summary>
+        /// Text chosen in the bottom half is written into a named field of the top half.
+        /// </summary>
+        private void theItemSourcerBottom_FillField(object sender, string FieldName, string FillWith, System.EventArgs e)
+        {
+            theItemSourcerTop.FillField(FieldName, FillWith);
+        }
+        /// <summary>
+        /// Enables the bottom half; nothing in this class disables it again.
+        /// </summary>
+        private void theItemSourcerTop_CreationPossible(object sender, System.EventArgs e)
+        {
+            theItemSourcerBottom.Enabled = true;
+        }
+        /// <summary>
+        /// Re-raised with this control as sender and fresh event args, so the original sender is
+        /// not passed upward.
+        /// </summary>
+        private bool theItemSourcerBottom_PreventDiagramSave(object sender, System.EventArgs e)
+        {
+            return OnPreventDiagramSave(this, new System.EventArgs());
+		}
+        private bool theItemSourcerBottom_ForceDiagramSave(object sender, System.EventArgs e)
+        {
+            return OnForceDiagramSave(this, new System.EventArgs());
+        }
+	}
+}

@@ -1,0 +1,35 @@
+namespace ZalveRo {
+    public sealed class NavigatorForm : BAAABBAA1906 {
+        private System.ComponentModel.IContainer components = null;
+        
+        public NavigatorForm(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo) {
+            BAAAABAB1913(inResourceManager, inCultureInfo);
+            InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing) {
+            if (disposing && (components != null)) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+        }
+
+        public void ReceiveTableData(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction) { 
+            RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
+            switch (inSendTableInstruction.BAAABAAB7029) {
+                case (FillTableType.DocumentHistoryTable):
+                    BBBAABAB537.ABABBAAB7077 = inSendTableInstruction.ABABBAAB7077;
+                    break;
+                default:
+                    break;
+            }
+            return;
+
+        }
+
+    }
+}

@@ -1,0 +1,366 @@
+using System;
+using System.Drawing;
+using System.Data;
+using System.Windows.Forms;
+using System.Resources;
+using ZalveRo.Utility;
+
+namespace ZalveRo
+{
+	/// <summary>
+	/// FieldSet for an Operation.  
+	/// </summary>
+	public sealed class OperationFieldSet : FieldSet
+	{
+		#region Member Data
+		// This lot are all private and so can only be set through the corresponding event handler and can only
+		// be accessed through its property.  They have to be hidden since they are derived from Field_...,
+		// i.e. they are forms with their own behaviour.
+		// They are not cached since they - like all controls - are continuously present to the user and therefore must
+		// be brought up to date straight away, they can't wait until they are about to be shown.
+		private Field_Lookup					Field_ConcurrencyID;
+		/// <summary>
+		/// The two lookup fields take their choice lists from FillAndLoad; the long-text fields
+		/// need no list.
+		/// </summary>
+		private Field_Lookup					Field_ReturnTypeClassificationID;
+		private Field_LongText					Field_ReturnType;
+		private Field_LongText					Field_Protocol;
+		private Field_LongText					Field_Qualifications;
+		private Field_LongText					Field_Exceptions;
+		private Field_LongText					Field_OperationSize;
+		private Field_LongText					Field_OperationTime;
+		private Field_LongText					Field_PreConditions;
+		private Field_LongText					Field_Semantics;
+		private Field_LongText					Field_PostConditions;
+		/// <summary>
+		/// Passed with every OnFillTable call so the handler knows which panel asked and which
+		/// SendTable to answer.
+		/// </summary>
+		private ConsumerType ConsumerType = ConsumerType.OperationFieldSet;
+		private System.ComponentModel.IContainer components = null;
+		#endregion
+
+		#region Constructors etc
+		public OperationFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
+		{
+			// Base set-up runs before InitializeComponent, which already uses the base ToolTip.
+			InitialiseFieldSet(inResourceManager, inCultureInfo);
+			InitializeComponent();
+
+			// Names the table that UpdateRecord writes the reported field changes to.
+			SetTableName("tOperation");
+		}
+
+		protected override void Dispose( bool disposing )
+		{
+			if( disposing ) 
+			{
+				if (components != null) 
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+
+		private void InitializeComponent()
+		{
+			this.Field_ReturnType = new Field_LongText(); 
+			this.Field_Protocol = new Field_LongText(); 
+			this.Field_Qualifications = new Field_LongText(); 
+			this.Field_Exceptions = new Field_LongText(); 
+			this.Field_OperationSize = new Field_LongText(); 
+			this.Field_OperationTime = new Field_LongText(); 
+			this.Field_PreConditions = new Field_LongText(); 
+			this.Field_Semantics = new Field_LongText(); 
+			this.Field_PostConditions = new Field_LongText(); 
+			this.Field_ConcurrencyID = new Field_Lookup();
+			this.Field_ReturnTypeClassificationID = new Field_Lookup();
+			this.SuspendLayout();
+			// 
+			// Field_ReturnType
+			// 
+			this.Field_ReturnType.Anchor = ((System.Windows.Forms.AnchorStyles)(((AnchorStyles.Left | AnchorStyles.Right)
+				| AnchorStyles.Top)));
+			this.Field_ReturnType.Location = new System.Drawing.Point(6, 72);
+			this.Field_ReturnType.Name = "Field_ReturnType";
+			this.Field_ReturnType.Size = new System.Drawing.Size(288, 44);
+			this.Field_ReturnType.TabIndex = 3;
+			this.Field_ReturnType.Tag = "Return Type";
+			this.ToolTip.SetToolTip(this.Field_ReturnType, "Return Type for the operation");
+			this.Field_ReturnType.UpdateRecord += new Field.UpdateHandler(this.Field_ReturnType_UpdateRecord);
+			this.Field_ReturnType.IndicateAction += new ZalveRo.BaseControls.Field.CommonIndicateAction(this.Common_IndicateAction);
+			// 
+			// Field_Protocol
+			// 
+			this.Field_Protocol.Anchor = ((System.Windows.Forms.AnchorStyles)(((AnchorStyles.Left | AnchorStyles.Right)
+				| AnchorStyles.Top)));
+			this.Field_Protocol.Location = new System.Drawing.Point(6, 112);
+			this.Field_Protocol.Name = "Field_Protocol";
+			this.Field_Protocol.Size = new System.Drawing.Size(288, 44);
+			this.Field_Protocol.TabIndex = 4;
+			this.Field_Protocol.Tag = "Protocol";
+			this.ToolTip.SetToolTip(this.Field_Protocol, "Protocol for the operation");
+			this.Field_Protocol.UpdateRecord += new Field.UpdateHandler(this.Field_Protocol_UpdateRecord);
+			this.Field_Protocol.IndicateAction += new ZalveRo.BaseControls.Field.CommonIndicateAction(this.Common_IndicateAction);
+			// 
+			// Field_Qualifications
+			// 
+			this.Field_Qualifications.Anchor = ((System.Windows.Forms.AnchorStyles)(((AnchorStyles.Left | AnchorStyles.Right)
+				| AnchorStyles.Top)));
+			this.Field_Qualifications.Location = new System.Drawing.Point(6, 152);
+			this.Field_Qualifications.Name = "Field_Qualifications";
+			this.Field_Qualifications.Size = new System.Drawing.Size(288, 44);
+			this.Field_Qualifications.TabIndex = 5;
+			this.Field_Qualifications.Tag = "Qualifications";
+			this.ToolTip.SetToolTip(this.Field_Qualifications, "Qualifications for the operation");
+			this.Field_Qualifications.UpdateRecord += new Field.UpdateHandler(this.Field_Qualifications_UpdateRecord);
+			this.Field_Qualifications.IndicateAction += new ZalveRo.BaseControls.Field.CommonIndicateAction(this.Common_IndicateAction);
+			// 
+			// Field_Exceptions
+			// 
+			this.Field_Exceptions.Anchor = ((System.Windows.Forms.AnchorStyles)(((AnchorStyles.Left | AnchorStyles.Right)
+				| AnchorStyles.Top)));
+			this.Field_Exceptions.Location = new System.Drawing.Point(6, 192);
+			this.Field_Exceptions.Name = "Field_Exceptions";
+			this.Field_Exceptions.Size = new System.Drawing.Size(288, 44);
+			this.Field_Exceptions.TabIndex = 6;
+			this.Field_Exceptions.Tag = "Exceptions";
+			this.ToolTip.SetToolTip(this.Field_Exceptions, "Exceptions for the operation");
+			this.Field_Exceptions.UpdateRecord += new Field.UpdateHandler(this.Field_Exceptions_UpdateRecord);
+			this.Field_Exceptions.IndicateAction += new ZalveRo.BaseControls.Field.CommonIndicateAction(this.Common_IndicateAction);
+			// 
+			// Field_OperationSize
+			// 
+			this.Field_OperationSize.Anchor = ((System.Windows.Forms.AnchorStyles)(((AnchorStyles.Left | AnchorStyles.Right)
+				| AnchorStyles.Top)));
+			this.Field_OperationSize.Location = new System.Drawing.Point(6, 232);
+			this.Field_OperationSize.Name = "Field_OperationSize";
+			this.Field_OperationSize.Size = new System.Drawing.Size(288, 44);
+			this.Field_OperationSize.TabIndex = 7;
+			this.Field_OperationSize.Tag = "Size";
+			this.ToolTip.SetToolTip(this.Field_OperationSize, "Size of or for the operation");
+			this.Field_OperationSize.UpdateRecord += new Field.UpdateHandler(this.Field_OperationSize_UpdateRecord);
+			this.Field_OperationSize.IndicateAction += new ZalveRo.BaseControls.Field.CommonIndicateAction(this.Common_IndicateAction);
+			// 
+			// Field_OperationTime
+			// 
+			this.Field_OperationTime.Anchor = ((System.Windows.Forms.AnchorStyles)(((AnchorStyles.Left | AnchorStyles.Right)
+				| AnchorStyles.Top)));
+			this.Field_OperationTime.Location = new System.Drawing.Point(6, 272);
+			this.Field_OperationTime.Name = "Field_OperationTime";
+			this.Field_OperationTime.Size = new System.Drawing.Size(288, 44);
+			this.Field_OperationTime.TabIndex = 8;
+			this.Field_OperationTime.Tag = "Time";
+			this.ToolTip.SetToolTip(this.Field_OperationTime, "Time of or for the operation");
+			this.Field_OperationTime.UpdateRecord += new Field.UpdateHandler(this.Field_OperationTime_UpdateRecord);
+			this.Field_OperationTime.IndicateAction += new ZalveRo.BaseControls.Field.CommonIndicateAction(this.Common_IndicateAction);
+			// 
+			// Field_PreConditions
+			// 
+			this.Field_PreConditions.Anchor = ((System.Windows.Forms.AnchorStyles)(((AnchorStyles.Left | AnchorStyles.Right)
+				| AnchorStyles.Top)));
+			this.Field_PreConditions.Location = new System.Drawing.Point(6, 312);
+			this.Field_PreConditions.Name = "Field_PreConditions";
+			this.Field_PreConditions.Size = new System.Drawing.Size(288, 44);
+			this.Field_PreConditions.TabIndex = 9;
+			this.Field_PreConditions.Tag = "Pre Conditions";
+			this.ToolTip.SetToolTip(this.Field_PreConditions, "Pre Conditions for the operation");
+			this.Field_PreConditions.UpdateRecord += new Field.UpdateHandler(this.Field_PreConditions_UpdateRecord);
+			this.Field_PreConditions.IndicateAction += new ZalveRo.BaseControls.Field.CommonIndicateAction(this.Common_IndicateAction);
+			// 
+			// Field_Semantics
+			// 
+			this.Field_Semantics.Anchor = ((System.Windows.Forms.AnchorStyles)(((AnchorStyles.Left | AnchorStyles.Right)
+				| AnchorStyles.Top)));
+			this.Field_Semantics.Location = new System.Drawing.Point(6, 352);
+			this.Field_Semantics.Name = "Field_Semantics";
+			this.Field_Semantics.Size = new System.Drawing.Size(288, 44);
+			this.Field_Semantics.TabIndex = 10;
+			this.Field_Semantics.Tag = "Semantics";
+			this.ToolTip.SetToolTip(this.Field_Semantics, "Semantics for the operation");
+			this.Field_Semantics.UpdateRecord += new Field.UpdateHandler(this.Field_Semantics_UpdateRecord);
+			this.Field_Semantics.IndicateAction += new ZalveRo.BaseControls.Field.CommonIndicateAction(this.Common_IndicateAction);
+			// 
+			// Field_PostConditions
+			// 
+			this.Field_PostConditions.Anchor = ((System.Windows.Forms.AnchorStyles)(((AnchorStyles.Left | AnchorStyles.Right)
+				| AnchorStyles.Top)));
+			this.Field_PostConditions.Location = new System.Drawing.Point(6, 392);
+			this.Field_PostConditions.Name = "Field_PostConditions";
+			this.Field_PostConditions.Size = new System.Drawing.Size(288, 44);
+			this.Field_PostConditions.TabIndex = 11;
+			this.Field_PostConditions.Tag = "Post Conditions";
+			this.ToolTip.SetToolTip(this.Field_PostConditions, "Post Conditions for the operation");
+			this.Field_PostConditions.UpdateRecord += new Field.UpdateHandler(this.Field_PostConditions_UpdateRecord);
+			this.Field_PostConditions.IndicateAction += new ZalveRo.BaseControls.Field.CommonIndicateAction(this.Common_IndicateAction);
+			// 
+			// Field_ConcurrencyID
+			// 
+			this.Field_ConcurrencyID.Anchor = ((System.Windows.Forms.AnchorStyles)(((AnchorStyles.Left | AnchorStyles.Right)
+				| AnchorStyles.Top)));
+			this.Field_ConcurrencyID.Location = new System.Drawing.Point(6, 48);
+			this.Field_ConcurrencyID.Name = "Field_ConcurrencyID";
+			this.Field_ConcurrencyID.Size = new System.Drawing.Size(288, 24);
+			this.Field_ConcurrencyID.TabIndex = 2;
+			this.Field_ConcurrencyID.Tag = "Concurrency";
+			this.Field_ConcurrencyID.UpdateRecord += new Field.UpdateHandler(this.Field_ConcurrencyID_UpdateRecord);
+			// 
+			// Field_ReturnTypeClassificationID
+			// 
+			this.Field_ReturnTypeClassificationID.Anchor = ((System.Windows.Forms.AnchorStyles)(((AnchorStyles.Left | AnchorStyles.Right)
+				| AnchorStyles.Top)));
+			this.Field_ReturnTypeClassificationID.Location = new System.Drawing.Point(6, 8);
+			this.Field_ReturnTypeClassificationID.Name = "Field_ReturnTypeClassificationID";
+			this.Field_ReturnTypeClassificationID.Size = new System.Drawing.Size(288, 28);
+			this.Field_ReturnTypeClassificationID.TabIndex = 1;
+			this.Field_ReturnTypeClassificationID.Tag = "Return Type Classification";
+			this.Field_ReturnTypeClassificationID.UpdateRecord += new Field.UpdateHandler(this.Field_ReturnTypeClassificationID_UpdateRecord);
+			// 
+			// OperationFieldSet
+			// 
+			this.Controls.Add(this.Field_PostConditions);
+			this.Controls.Add(this.Field_Semantics);
+			this.Controls.Add(this.Field_PreConditions);
+			this.Controls.Add(this.Field_OperationTime);
+			this.Controls.Add(this.Field_OperationSize);
+			this.Controls.Add(this.Field_Exceptions);
+			this.Controls.Add(this.Field_Qualifications);
+			this.Controls.Add(this.Field_Protocol);
+			this.Controls.Add(this.Field_ConcurrencyID);
+			this.Controls.Add(this.Field_ReturnTypeClassificationID);
+			this.Controls.Add(this.Field_ReturnType);
+			this.Name = "OperationFieldSet";
+			this.Size = new System.Drawing.Size(300, 440);
+			this.ResumeLayout(false);
+
+		}
+		#endregion
+		#region Database Methods
+		public void SendTable(Utility.SendTableInstruction inSendTableInstruction)
+		{
+			// Load time is recorded for every table sent, including types this panel then ignores.
+			RecordLoadTicks(inSendTableInstruction.StartTicks, inSendTableInstruction.FillTableType);
+			// A FillTableType with no case here is dropped without error, and the dataset keeps
+			// its previous table.
+			switch (inSendTableInstruction.FillTableType)
+			{
+				case FillTableType.ConcurrencyLookup:
+					this.tOperationDataSet1.tConcurrencyLookup = inSendTableInstruction.tConcurrencyLookup;
+					break;
+				case FillTableType.ReturnTypeClassificationLookup:
+					this.tOperationDataSet1.tReturnTypeClassificationLookup = inSendTableInstruction.tReturnTypeClassificationLookup;
+					break;
+				case FillTableType.OperationTable:
+					this.tOperationDataSet1.tOperation = inSendTableInstruction.tOperation;
+					break;
+				case FillTableType.ContainmentLookup:
+					this.tOperationDataSet1.tContainmentLookup = inSendTableInstruction.tContainmentLookup;
+					break;
+			}
+		}
+		public void FillAndLoad()
+		{	
+			// Set first so that DisplayInfo never reloads the lookups, even when one of the loads
+			// below fails.
+			FilledAndLoadedOnce = true;
+			DbParameters.Clear();
+			// Each OnFillTable must deliver its table through SendTable before it returns;
+			// otherwise the Load on the next line binds the old or empty lookup table.
+			OnFillTable(this, ConsumerType, FillTableType.ConcurrencyLookup, DbParameters, EventArgs.Empty);			
+			Field_ConcurrencyID.Load(false, tOperationDataSet1.tConcurrencyLookup);
+			OnFillTable(this, ConsumerType, FillTableType.ReturnTypeClassificationLookup, DbParameters, EventArgs.Empty);			
+			Field_ReturnTypeClassificationID.Load(false, tOperationDataSet1.tReturnTypeClassificationLookup);
+		}
+		/// <summary>
+		/// Shows the operation with the given id. Always returns true, even when no row was found.
+		/// </summary>
+		public bool DisplayInfo(int inID, bool inAllowEdit)
+		{
+			// Lookups have to be loaded before the two lookup fields can show the ids read below.
+			if (!FilledAndLoadedOnce)
+				FillAndLoad();
+			
+			EnclosingID = inID;
+			// Clears parameters left from FillAndLoad or an earlier record, so inItemID is added
+			// only once.
+			DbParameters.Clear();
+
+			// Fetch the database info we need to display
+			DbParameters.Add("inItemID", SqlDbType.Int);
+			DbParameters["inItemID"].Value = EnclosingID;
+			
+			OnFillTable(this, ConsumerType, FillTableType.OperationTable, DbParameters, EventArgs.Empty);
+
+			// With no matching row the fields keep the previous record's values; with several rows
+			// the last one wins.
+			foreach (tOperationDataSet.tOperationRow r in tOperationDataSet1.tOperation)
+			{
+				Field_ConcurrencyID.DisplayInfo(r.ConcurrencyID, inAllowEdit);
+				Field_Exceptions.DisplayInfo(r.Exceptions, inAllowEdit);
+				Field_OperationSize.DisplayInfo(r.OperationSize, inAllowEdit);
+				Field_OperationTime.DisplayInfo(r.OperationTime, inAllowEdit);
+				Field_PostConditions.DisplayInfo(r.PostConditions, inAllowEdit);
+				Field_PreConditions.DisplayInfo(r.PreConditions, inAllowEdit);
+				Field_Protocol.DisplayInfo(r.Protocol, inAllowEdit);
+				Field_Qualifications.DisplayInfo(r.Qualifications, inAllowEdit);
+				Field_ReturnType.DisplayInfo(r.ReturnType, inAllowEdit);
+				Field_ReturnTypeClassificationID.DisplayInfo(r.ReturnTypeClassificationID, inAllowEdit);
+				Field_Semantics.DisplayInfo(r.Semantics, inAllowEdit);
+			}
+
+			return true;
+		}
+		#endregion
+	
+		#region Control Event Handler Methods
+		private void Field_ReturnTypeClassificationID_UpdateRecord(object sender, string inMessage, EventArgs e)
+		{
+			// Column name must match the tOperation column exactly. The null and two false values
+			// are the same for every field here.
+			UpdateRecord(sender, "ReturnTypeClassificationID", inMessage, null, false, false, e);
+		}
+		private void Field_ConcurrencyID_UpdateRecord(object sender, string inMessage, EventArgs e)
+		{
+			UpdateRecord(sender, "ConcurrencyID", inMessage, null, false, false, e);
+		}
+		private void Field_ReturnType_UpdateRecord(object sender, string inMessage, EventArgs e)
+		{
+			UpdateRecord(sender, "ReturnType", inMessage, null, false, false, e);
+		}
+		private void Field_Protocol_UpdateRecord(object sender, string inMessage, EventArgs e)
+		{
+			UpdateRecord(sender, "Protocol", inMessage, null, false, false, e);
+		}
+		private void Field_Qualifications_UpdateRecord(object sender, string inMessage, EventArgs e)
+		{
+			UpdateRecord(sender, "Qualifications", inMessage, null, false, false, e);
+		}
+		private void Field_Exceptions_UpdateRecord(object sender, string inMessage, EventArgs e)
+		{
+			UpdateRecord(sender, "Exceptions", inMessage, null, false, false, e);
+		}
+		private void Field_OperationSize_UpdateRecord(object sender, string inMessage, EventArgs e)
+		{
+			UpdateRecord(sender, "OperationSize", inMessage, null, false, false, e);
+		}
+		private void Field_OperationTime_UpdateRecord(object sender, string inMessage, EventArgs e)
+		{
+			UpdateRecord(sender, "OperationTime", inMessage, null, false, false, e);
+		}
+		private void Field_PreConditions_UpdateRecord(object sender, string inMessage, EventArgs e)
+		{
+			UpdateRecord(sender, "PreConditions", inMessage, null, false, false, e);
+		}
+		private void Field_Semantics_UpdateRecord(object sender, string inMessage, EventArgs e)
+		{
+			UpdateRecord(sender, "Semantics", inMessage, null, false, false, e);
+		}
+		private void Field_PostConditions_UpdateRecord(object sender, string inMessage, EventArgs e)
+		{
+			UpdateRecord(sender, "PostConditions", inMessage, null, false, false, e);
+		}
+		#endregion
+	}
+}

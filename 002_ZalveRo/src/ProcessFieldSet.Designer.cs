@@ -1,0 +1,60 @@
+namespace ZalveRo
+{
+	public sealed class ProcessFieldSet : BaseFieldSet
+	{
+		/// <summary> 
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.IContainer components = null;
+
+		public ProcessFieldSet(System.Resources.ResourceManager inResourceManager,System.Globalization.CultureInfo inCultureInfo)
+		{
+			this.SetResources(inResourceManager,inCultureInfo);
+			// This call is required by the Windows.Forms Designer.
+			this.InitializeComponent();
+		}
+
+		/// <summary> 
+		/// Clean up any resources being used.
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			if(disposing)
+			{
+				if(components != null)
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose(disposing);
+		}
+
+		#region Component Designer generated code
+		/// <summary> 
+		/// Required method for Designer support - do not modify 
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
+		}
+		#endregion
+
+        /// <summary>
+        /// Send a FillTableType instruction to the consumer. This is an entry point externally written routines can use
+        /// to handle incoming database results tables
+        /// </summary>
+        /// <param name="inSendTableInstruction"></param>
+        public void SendTable(ZalveRo.Utility.SendTableInstruction inSendTableInstruction)
+        {
+            this.RecordLoadTicks(inSendTableInstruction.LoadTicks, inSendTableInstruction.TableType);
+
+            switch (inSendTableInstruction.TableType)
+            {
+                case FillTableType.ProcessTable:
+                    this.theTables.ProcessTable = inSendTableInstruction.ProcessTable;
+                    break;
+            }
+        }
+	}
+}

@@ -1,0 +1,55 @@
+using System.Globalization;
+using System.Resources;
+
+namespace ZalveRo
+{
+    /// <summary>
+    /// Keeps the project table handed over by a table load.
+    /// </summary>
+    public sealed class ProjectSourcer : BaseSourcer
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        public ProjectSourcer(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
+        {
+            InitializeResources(inResourceManager, inCultureInfo);
+            InitializeComponent();
+        }
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+        private void InitializeComponent()
+        {
+            components = new System.ComponentModel.Container();
+        }
+        /// <summary>
+        /// Only ProjectTable loads are stored; other load types are recorded in the load ticks and
+        /// then ignored.
+        /// </summary>
+        public void FillTable(ZalveRo.Utility.SendTableInstruction inSendTableInstruction)
+        {
+            this.RecordLoadTicks(inSendTableInstruction.sourceConsumerID, inSendTableInstruction.loadType);
+
+            switch (inSendTableInstruction.loadType)
+            {
+                case FillTableType.ProjectTable:
+                    // Keeps the reference handed over; a later ProjectTable load replaces it.
+                    theTableData.projectTable = inSendTableInstruction.projectTable;
+                    break;
+                default:
+                    break;
+            }
+        }
+    }
+}

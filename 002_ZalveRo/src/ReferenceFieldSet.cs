@@ -1,0 +1,548 @@
+namespace ZalveRo {
+    using System;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Drawing;
+    using System.Globalization;
+    using System.Resources;
+    using System.Windows.Forms;
+    using ZalveRo.Utility;
+    using ZalveRo.BaseControls;
+    using ZalveRo.ConnectionToServer;
+    using ZalveRo.Table.DataSetTableTableAdapters;
+    using ZalveRo.Table;
+    using ZalveRo.Table.Attribut;
+    using ZalveRo.Table.Reference2;
+    using ZalveRo.Table.Reference2TableAdapters;
+    using ZalveRo.Table.Reference;
+    using ZalveRo.Table.ReferenceTableAdapters;
+    using ZalveRo.Table.Table2;
+    using ZalveRo.Table.Table2TableAdapters;
+    using ZalveRo.Table.Table;
+    using ZalveRo.Table.TableTableAdapters;
+    using ZalveRo.Table.Log;
+    using ZalveRo.Table.LogTableAdapters;
+    using ZalveRo.Table.Customer;
+    using ZalveRo.Table.CustomerTableAdapters;
+    using System.Xml.Serialization;
+    using ZalveRo.Dialog;
+    using AldeRio.EWSoftware.WebResourcesCSharp;
+    using System.Security.Cryptography;
+    using System.Drawing.Imaging;
+    using Zoom.Net;
+    using Zoom.Net.MarcRecord;
+    
+    
+    /// <summary>
+    /// Panel of sixty fixed FieldTextBox controls, one per attribute row of a single item. Rows
+    /// beyond the sixtieth get no box, and boxes past the last row are hidden and disabled on each
+    /// load.
+    /// </summary>
+    public class ReferenceFieldSet : BaseUserControl {
+        
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        private ConsumerType theConsumerType = ConsumerType.ReferenceFieldSet;
+
+        /// <summary>
+        /// Number of boxes added so far. AddFieldTextBox uses it for both the vertical slot and the
+        /// tab order, so boxes must be added in display order.
+        /// </summary>
+        int theFieldCount = 0;
+
+        /// <summary>
+        /// Every box shares this size. Its height of 28 is the row pitch used to stack the boxes,
+        /// so changing it moves every box.
+        /// </summary>
+        System.Drawing.Size theFieldSize = new System.Drawing.Size(310, 28);
+
+        FieldTextBox theFieldTextBox001 = new FieldTextBox();
+        FieldTextBox theFieldTextBox002 = new FieldTextBox();
+        FieldTextBox theFieldTextBox003 = new FieldTextBox();
+        FieldTextBox theFieldTextBox004 = new FieldTextBox();
+        FieldTextBox theFieldTextBox005 = new FieldTextBox();
+        FieldTextBox theFieldTextBox006 = new FieldTextBox();
+        FieldTextBox theFieldTextBox007 = new FieldTextBox();
+        FieldTextBox theFieldTextBox008 = new FieldTextBox();
+        FieldTextBox theFieldTextBox009 = new FieldTextBox();
+        FieldTextBox theFieldTextBox010 = new FieldTextBox();
+        FieldTextBox theFieldTextBox011 = new FieldTextBox();
+        FieldTextBox theFieldTextBox012 = new FieldTextBox();
+        FieldTextBox theFieldTextBox013 = new FieldTextBox();
+        FieldTextBox theFieldTextBox014 = new FieldTextBox();
+        FieldTextBox theFieldTextBox015 = new FieldTextBox();
+        FieldTextBox theFieldTextBox016 = new FieldTextBox();
+        FieldTextBox theFieldTextBox017 = new FieldTextBox();
+        FieldTextBox theFieldTextBox018 = new FieldTextBox();
+        FieldTextBox theFieldTextBox019 = new FieldTextBox();
+        FieldTextBox theFieldTextBox020 = new FieldTextBox();
+        FieldTextBox theFieldTextBox021 = new FieldTextBox();
+        FieldTextBox theFieldTextBox022 = new FieldTextBox();
+        FieldTextBox theFieldTextBox023 = new FieldTextBox();
+        FieldTextBox theFieldTextBox024 = new FieldTextBox();
+        FieldTextBox theFieldTextBox025 = new FieldTextBox();
+        FieldTextBox theFieldTextBox026 = new FieldTextBox();
+        FieldTextBox theFieldTextBox027 = new FieldTextBox();
+        FieldTextBox theFieldTextBox028 = new FieldTextBox();
+        FieldTextBox theFieldTextBox029 = new FieldTextBox();
+        FieldTextBox theFieldTextBox030 = new FieldTextBox();
+        FieldTextBox theFieldTextBox031 = new FieldTextBox();
+        FieldTextBox theFieldTextBox032 = new FieldTextBox();
+        FieldTextBox theFieldTextBox033 = new FieldTextBox();
+        FieldTextBox theFieldTextBox034 = new FieldTextBox();
+        FieldTextBox theFieldTextBox035 = new FieldTextBox();
+        FieldTextBox theFieldTextBox036 = new FieldTextBox();
+        FieldTextBox theFieldTextBox037 = new FieldTextBox();
+        FieldTextBox theFieldTextBox038 = new FieldTextBox();
+        FieldTextBox theFieldTextBox039 = new FieldTextBox();
+        FieldTextBox theFieldTextBox040 = new FieldTextBox();
+        FieldTextBox theFieldTextBox041 = new FieldTextBox();
+        FieldTextBox theFieldTextBox042 = new FieldTextBox();
+        FieldTextBox theFieldTextBox043 = new FieldTextBox();
+        FieldTextBox theFieldTextBox044 = new FieldTextBox();
+        FieldTextBox theFieldTextBox045 = new FieldTextBox();
+        FieldTextBox theFieldTextBox046 = new FieldTextBox();
+        FieldTextBox theFieldTextBox047 = new FieldTextBox();
+        FieldTextBox theFieldTextBox048 = new FieldTextBox();
+        FieldTextBox theFieldTextBox049 = new FieldTextBox();
+        FieldTextBox theFieldTextBox050 = new FieldTextBox();
+        FieldTextBox theFieldTextBox051 = new FieldTextBox();
+        FieldTextBox theFieldTextBox052 = new FieldTextBox();
+        FieldTextBox theFieldTextBox053 = new FieldTextBox();
+        FieldTextBox theFieldTextBox054 = new FieldTextBox();
+        FieldTextBox theFieldTextBox055 = new FieldTextBox();
+        FieldTextBox theFieldTextBox056 = new FieldTextBox();
+        FieldTextBox theFieldTextBox057 = new FieldTextBox();
+        FieldTextBox theFieldTextBox058 = new FieldTextBox();
+        FieldTextBox theFieldTextBox059 = new FieldTextBox();
+        FieldTextBox theFieldTextBox060 = new FieldTextBox();
+        
+        /// <summary>
+        /// Resources are set before InitializeComponent, and the boxes are added only after it.
+        /// Layout stays suspended while all sixty boxes are added, so the panel lays out once
+        /// instead of sixty times.
+        /// </summary>
+        public ReferenceFieldSet(ResourceManager inResourceManager, CultureInfo inCultureInfo) {
+            this.SetResources(inResourceManager, inCultureInfo);
+            this.InitializeComponent();
+            this.SuspendLayout();
+            // The order of these calls matters. LoadRecord and theFieldTextBox_UpdateRecord find
+            // boxes by position in Controls, so box 001 must be Controls[0], box 002 must be
+            // Controls[1], and so on. The designer must add no other control to this panel before
+            // or between them.
+            this.AddFieldTextBox(theFieldTextBox001, "theFieldTextBox001");
+            this.AddFieldTextBox(theFieldTextBox002, "theFieldTextBox002");
+            this.AddFieldTextBox(theFieldTextBox003, "theFieldTextBox003");
+            this.AddFieldTextBox(theFieldTextBox004, "theFieldTextBox004");
+            this.AddFieldTextBox(theFieldTextBox005, "theFieldTextBox005");
+            this.AddFieldTextBox(theFieldTextBox006, "theFieldTextBox006");
+            this.AddFieldTextBox(theFieldTextBox007, "theFieldTextBox007");
+            this.AddFieldTextBox(theFieldTextBox008, "theFieldTextBox008");
+            this.AddFieldTextBox(theFieldTextBox009, "theFieldTextBox009");
+            this.AddFieldTextBox(theFieldTextBox010, "theFieldTextBox010");
+            this.AddFieldTextBox(theFieldTextBox011, "theFieldTextBox011");
+            this.AddFieldTextBox(theFieldTextBox012, "theFieldTextBox012");
+            this.AddFieldTextBox(theFieldTextBox013, "theFieldTextBox013");
+            this.AddFieldTextBox(theFieldTextBox014, "theFieldTextBox014");
+            this.AddFieldTextBox(theFieldTextBox015, "theFieldTextBox015");
+            this.AddFieldTextBox(theFieldTextBox016, "theFieldTextBox016");
+            this.AddFieldTextBox(theFieldTextBox017, "theFieldTextBox017");
+            this.AddFieldTextBox(theFieldTextBox018, "theFieldTextBox018");
+            this.AddFieldTextBox(theFieldTextBox019, "theFieldTextBox019");
+            this.AddFieldTextBox(theFieldTextBox020, "theFieldTextBox020");
+            this.AddFieldTextBox(theFieldTextBox021, "theFieldTextBox021");
+            this.AddFieldTextBox(theFieldTextBox022, "theFieldTextBox022");
+            this.AddFieldTextBox(theFieldTextBox023, "theFieldTextBox023");
+            this.AddFieldTextBox(theFieldTextBox024, "theFieldTextBox024");
+            this.AddFieldTextBox(theFieldTextBox025, "theFieldTextBox025");
+            this.AddFieldTextBox(theFieldTextBox026, "theFieldTextBox026");
+            this.AddFieldTextBox(theFieldTextBox027, "theFieldTextBox027");
+            this.AddFieldTextBox(theFieldTextBox028, "theFieldTextBox028");
+            this.AddFieldTextBox(theFieldTextBox029, "theFieldTextBox029");
+            this.AddFieldTextBox(theFieldTextBox030, "theFieldTextBox030");
+            this.AddFieldTextBox(theFieldTextBox031, "theFieldTextBox031");
+            this.AddFieldTextBox(theFieldTextBox032, "theFieldTextBox032");
+            this.AddFieldTextBox(theFieldTextBox033, "theFieldTextBox033");
+            this.AddFieldTextBox(theFieldTextBox034, "theFieldTextBox034");
+            this.AddFieldTextBox(theFieldTextBox035, "theFieldTextBox035");
+            this.AddFieldTextBox(theFieldTextBox036, "theFieldTextBox036");
+            this.AddFieldTextBox(theFieldTextBox037, "theFieldTextBox037");
+            this.AddFieldTextBox(theFieldTextBox038, "theFieldTextBox038");
+            this.AddFieldTextBox(theFieldTextBox039, "theFieldTextBox039");
+            this.AddFieldTextBox(theFieldTextBox040, "theFieldTextBox040");
+            this.AddFieldTextBox(theFieldTextBox041, "theFieldTextBox041");
+            this.AddFieldTextBox(theFieldTextBox042, "theFieldTextBox042");
+            this.AddFieldTextBox(theFieldTextBox043, "theFieldTextBox043");
+            this.AddFieldTextBox(theFieldTextBox044, "theFieldTextBox044");
+            this.AddFieldTextBox(theFieldTextBox045, "theFieldTextBox045");
+            this.AddFieldTextBox(theFieldTextBox046, "theFieldTextBox046");
+            this.AddFieldTextBox(theFieldTextBox047, "theFieldTextBox047");
+            this.AddFieldTextBox(theFieldTextBox048, "theFieldTextBox048");
+            this.AddFieldTextBox(theFieldTextBox049, "theFieldTextBox049");
+            this.AddFieldTextBox(theFieldTextBox050, "theFieldTextBox050");
+            this.AddFieldTextBox(theFieldTextBox051, "theFieldTextBox051");
+            this.AddFieldTextBox(theFieldTextBox052, "theFieldTextBox052");
+            this.AddFieldTextBox(theFieldTextBox053, "theFieldTextBox053");
+            this.AddFieldTextBox(theFieldTextBox054, "theFieldTextBox054");
+            this.AddFieldTextBox(theFieldTextBox055, "theFieldTextBox055");
+            this.AddFieldTextBox(theFieldTextBox056, "theFieldTextBox056");
+            this.AddFieldTextBox(theFieldTextBox057, "theFieldTextBox057");
+            this.AddFieldTextBox(theFieldTextBox058, "theFieldTextBox058");
+            this.AddFieldTextBox(theFieldTextBox059, "theFieldTextBox059");
+            this.AddFieldTextBox(theFieldTextBox060, "theFieldTextBox060");
+            this.ResumeLayout(false);
+        }
+        
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing) {
+            if (disposing) {
+                if ((components != null)) {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+
+        void InitializeComponent() {
+            this.SuspendLayout();
+            // 
+            // AutoScroll will allow all the boxes to be loaded up.
+            //
+            this.AutoScroll = true;
+            this.Name = "ReferenceFieldSet";
+            this.Size = new System.Drawing.Size(320, 296);
+            this.ResumeLayout(false);
+        }
+        
+        /// <summary>
+        /// Stores the attribute rows sent back for this consumer. Other table types are only
+        /// recorded in the load ticks and are otherwise ignored.
+        /// </summary>
+        public void ReceiveTable(SendTableInstruction inSendTableInstruction) {    
+            this.RecordLoadTicks (inSendTableInstruction.Ticks,inSendTableInstruction.TableType);
+            switch (inSendTableInstruction.TableType) {
+                case FillTableType.AttributesForAReferenceTable:
+                    this.TableSet.AttributesForAReference = inSendTableInstruction.AttributesForAReference;
+                    break;
+            }
+        }
+        
+        /// <summary>
+        /// Places a box at the next free slot, wires its edit and action events, and appends it to
+        /// Controls. The box's index in Controls therefore equals the count before the call.
+        /// </summary>
+        void AddFieldTextBox(
+                    FieldTextBox inFieldtextBox,
+                    System.String inName) {
+            // The 8-pixel margin is added after stacking. For example, the third box (count 2)
+            // gets top = 2 * 28 + 8 = 64, with left fixed at 8.
+            int top = this.theFieldCount * this.theFieldSize.Height + 8;
+            inFieldtextBox.Location = new Point(8, top);
+            inFieldtextBox.Name = inName;
+            inFieldtextBox.Size = theFieldSize;
+            inFieldtextBox.TabIndex = this.theFieldCount;
+            // The tag starts as the box's name and is replaced by the attribute tag on each load.
+            inFieldtextBox.Tag = inName;
+            inFieldtextBox.Visible = true;
+            inFieldtextBox.Enabled = true;
+            // Anchoring right lets the boxes widen with the panel, while the top anchor keeps
+            // their stacked position.
+            inFieldtextBox.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
+            inFieldtextBox.UpdateRecord +=
+                new Field.UpdateRecordHandler(
+                        this.theFieldTextBox_UpdateRecord);
+            inFieldtextBox.IndicateAction +=
+                new BaseControls.BaseControl.IndicateActionHandler(
+                        this.Common_IndicateAction);
+            this.Controls.Add(inFieldtextBox);
+            theFieldCount++;
+        }
+
+        /// <summary>
+        /// Only sets the flag, so that later loads skip this call; no table is filled here.
+        /// </summary>
+        public void FillAndLoad() {
+            //
+            // Don't fill attribute table because you can get it from the 
+            // ReferenceTobeChoose Table.
+            // so: ReferenceTobeChoose -> Attributes -> Tag
+            // so: ReferenceTobeChoose -> Key6 -> AttributesforAReference -> Name
+            this.FilledAndLoadedOnce = true;
+        }
+        
+        /// <summary>
+        /// Fills the attribute table for the item, then gives the Nth row to the Nth box in row
+        /// order. Always returns true.
+        /// </summary>
+        public bool LoadRecord(int inItemID, bool inAllowEdit) {
+            this.SuspendLayout();
+            if (this.FilledAndLoadedOnce==false) {
+                this.FillAndLoad();
+            }
+            // ItemID must be set before building the parameter, because the parameter value is
+            // read from it.
+            this.ItemID = inItemID;
+            // The parameter list is cleared first so that repeated loads do not add a second
+            // "inItemID" entry.
+            this.theParameters.Clear();
+            this.theParameters.Add("inItemID", System.Data.SqlDbType.Int);
+            this.theParameters["inItemID"].Value = this.ItemID;
+            // The rows are read straight after this call, so OnFillTable must have delivered the
+            // table through ReceiveTable by the time it returns. Otherwise the loop below shows
+            // the previous item's rows.
+            this.OnFillTable (this, theConsumerType, FillTableType.AttributesForAReferenceTable, theParameters, new System.EventArgs());
+            int i = 0;
+            // Controls[i] is indexed before i is incremented, and the switch uses the value after
+            // the increment. So row 0 sets the tag of Controls[0] and loads theFieldTextBox001,
+            // which keep matching only while the index-to-box order from the constructor holds.
+            foreach (AttributesForAReferenceAdapterDataSet.AttributesForAReferenceRow item in this.TableSet.AttributesForAReference) {
+                // Each box carries its attribute tag, which replaces the name given at
+                // construction.
+                this.Controls[i].Tag = item.Tag;             
+                this.Controls[i].Enabled = true;              
+                this.Controls[i].Visible = true;
+                i++;
+                // A 61st row would already fail at Controls[60] above before reaching this switch,
+                // because only sixty controls are added.
+                switch (i) {
+                    case 1:
+                        this.theFieldTextBox001.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 2:
+                        this.theFieldTextBox002.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 3:
+                        this.theFieldTextBox003.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 4:
+                        this.theFieldTextBox004.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 5:
+                        this.theFieldTextBox005.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 6:
+                        this.theFieldTextBox006.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 7:
+                        this.theFieldTextBox007.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 8:
+                        this.theFieldTextBox008.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 9:
+                        this.theFieldTextBox009.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 10:
+                        this.theFieldTextBox010.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 11:
+                        this.theFieldTextBox011.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 12:
+                        this.theFieldTextBox012.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 13:
+                        this.theFieldTextBox013.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 14:
+                        this.theFieldTextBox014.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 15:
+                        this.theFieldTextBox015.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 16:
+                        this.theFieldTextBox016.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 17:
+                        this.theFieldTextBox017.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 18:
+                        this.theFieldTextBox018.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 19:
+                        this.theFieldTextBox019.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 20:
+                        this.theFieldTextBox020.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 21:
+                        this.theFieldTextBox021.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 22:
+                        this.theFieldTextBox022.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 23:
+                        this.theFieldTextBox023.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 24:
+                        this.theFieldTextBox024.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 25:
+                        this.theFieldTextBox025.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 26:
+                        this.theFieldTextBox026.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 27:
+                        this.theFieldTextBox027.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 28:
+                        this.theFieldTextBox028.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 29:
+                        this.theFieldTextBox029.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 30:
+                        this.theFieldTextBox030.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 31:
+                        this.theFieldTextBox031.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 32:
+                        this.theFieldTextBox032.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 33:
+                        this.theFieldTextBox033.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 34:
+                        this.theFieldTextBox034.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 35:
+                        this.theFieldTextBox035.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 36:
+                        this.theFieldTextBox036.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 37:
+                        this.theFieldTextBox037.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 38:
+                        this.theFieldTextBox038.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 39:
+                        this.theFieldTextBox039.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 40:
+                        this.theFieldTextBox040.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 41:
+                        this.theFieldTextBox041.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 42:
+                        this.theFieldTextBox042.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 43:
+                        this.theFieldTextBox043.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 44:
+                        this.theFieldTextBox044.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 45:
+                        this.theFieldTextBox045.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 46:
+                        this.theFieldTextBox046.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 47:
+                        this.theFieldTextBox047.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 48:
+                        this.theFieldTextBox048.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 49:
+                        this.theFieldTextBox049.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 50:
+                        this.theFieldTextBox050.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 51:
+                        this.theFieldTextBox051.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 52:
+                        this.theFieldTextBox052.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 53:
+                        this.theFieldTextBox053.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 54:
+                        this.theFieldTextBox054.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 55:
+                        this.theFieldTextBox055.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 56:
+                        this.theFieldTextBox056.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 57:
+                        this.theFieldTextBox057.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 58:
+                        this.theFieldTextBox058.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 59:
+                        this.theFieldTextBox059.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        break;
+                    case 60:
+                        this.theFieldTextBox060.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                    break;
+                }
+            }
+            // Boxes with no row are hidden and disabled, and their tags are cleared. This keeps
+            // attributes of a previously loaded item, which may have had more rows, from staying
+            // visible. When there are zero rows, all sixty boxes are hidden.
+            for (int j = i; j < 60; j++) {
+                this.Controls[j].Enabled = false;
+                this.Controls[j].Visible = false;
+                this.Controls[j].Tag = "";
+            }
+            this.ResumeLayout(false);
+            return true;
+        }
+
+        /// <summary>
+        /// Maps the edited box back to its row by position. The sender's index in Controls is
+        /// matched against the same index in the current attribute table, so the table must not be
+        /// reloaded or reordered between loading and editing.
+        /// </summary>
+        private void theFieldTextBox_UpdateRecord(
+                    object sender, 
+                    string inUpdateValue, 
+                    System.EventArgs e) {
+            // The loop runs over all sixty slots even after a match, so a sender that is not one
+            // of the first sixty controls sends no update.
+            for (int i = 0; i < 60; i++) {
+                if (Controls[i] == sender) {
+                    int j = 0;
+                    foreach (AttributesForAReferenceAdapterDataSet.AttributesForAReferenceRow item in this.TableSet.AttributesForAReference) {
+                        // Whichever attribute box was edited, the update always writes the Name
+                        // field of tItem for that row's item. The edited text becomes the item's
+                        // name.
+                        if (i == j) {
+                            UpdateField updateField = new UpdateField();
+                            updateField.TableName = "tItem";
+                            updateField.FieldName = "Name";
+                            updateField.Value = inUpdateValue;
+                            updateField.ItemId = item.ItemID;
+                            // The two true flags are passed through to OnUpdateField unchanged.
+                            this.OnUpdateField(
+                                        this,
+                                        updateField,
+                                        true,
+                                        true,
+                                        new System.EventArgs());
+                            // The break leaves only the row loop. The outer loop goes on, but no
+                            // other control can equal the sender.
+                            break;
+                        }
+                        j++;
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,278 @@
+using System;
+using System.ComponentModel;
+using System.Globalization;
+using System.Drawing;
+using System.Data;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using System.Resources;
+using System.Data.Common;
+using ZalveRo.Utility;
+
+namespace ZalveRo
+{
+	public class SearchAttributeFieldSet : ZalveRo.FieldSet
+	{
+		private ZalveRo.LookupField Field_Z39_50Use;
+		private ZalveRo.LookupField Field_Z39_50Relation;
+		private ZalveRo.LookupField Field_Z39_50Position;
+		private ZalveRo.LookupField Field_Z39_50Structure;
+		private ZalveRo.LookupField Field_Z39_50Truncation;
+		private ZalveRo.LookupField Field_Z39_50Completeness;
+		private System.ComponentModel.IContainer components = null;		
+
+		private ConsumerType consumerType = ConsumerType.SearchAttributeFieldSet;
+		
+		#region Component Designer generated code
+		/// <summary>
+		/// Resources are set before InitializeComponent so they are in place when the controls are
+		/// built.
+		/// </summary>
+		public SearchAttributeFieldSet(ResourceManager inResourceManager, CultureInfo inCultureInfo)
+		{
+			SetResources(inResourceManager, inCultureInfo);
+				
+			InitializeComponent();
+
+			// This table name should match the table that LoadRecord fills and the columns passed
+			// in the update handlers.
+			SetTableName("tSearchAttribute");
+		}
+
+		protected override void Dispose( bool disposing )
+		{
+			if ( disposing )
+			{
+				if ( components != null )
+				{
+					components.Dispose();
+				}
+			}
+
+			base.Dispose ( disposing );
+		}
+
+		private void InitializeComponent()
+		{
+			this.Field_Z39_50Use = new ZalveRo.LookupField();
+			this.Field_Z39_50Relation = new ZalveRo.LookupField();
+			this.Field_Z39_50Position = new ZalveRo.LookupField();
+			this.Field_Z39_50Structure = new ZalveRo.LookupField();
+			this.Field_Z39_50Truncation = new ZalveRo.LookupField();
+			this.Field_Z39_50Completeness = new ZalveRo.LookupField();
+			this.SuspendLayout();
+			// 
+			// Field_Z39_50Use
+			// 
+			this.Field_Z39_50Use.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
+			this.Field_Z39_50Use.Location = new System.Drawing.Point(16, 8);
+			this.Field_Z39_50Use.Name = "Field_Z39_50Use";
+			this.Field_Z39_50Use.Size = new System.Drawing.Size(384, 40);
+			this.Field_Z39_50Use.TabIndex = 2;
+			this.Field_Z39_50Use.Tag = "Use";
+			this.Field_Z39_50Use.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(this.Field_Z39_50Use_UpdateRecord);
+			// 
+			// Field_Z39_50Relation
+			// 
+			this.Field_Z39_50Relation.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
+			this.Field_Z39_50Relation.Location = new System.Drawing.Point(16, 48);
+			this.Field_Z39_50Relation.Name = "Field_Z39_50Relation";
+			this.Field_Z39_50Relation.Size = new System.Drawing.Size(384, 40);
+			this.Field_Z39_50Relation.TabIndex = 3;
+			this.Field_Z39_50Relation.Tag = "Relation";
+			this.Field_Z39_50Relation.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(this.Field_Z39_50Relation_UpdateRecord);
+			// 
+			// Field_Z39_50Position
+			// 
+			this.Field_Z39_50Position.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
+			this.Field_Z39_50Position.Location = new System.Drawing.Point(16, 88);
+			this.Field_Z39_50Position.Name = "Field_Z39_50Position";
+			this.Field_Z39_50Position.Size = new System.Drawing.Size(384, 40);
+			this.Field_Z39_50Position.TabIndex = 4;
+			this.Field_Z39_50Position.Tag = "Position";
+			this.Field_Z39_50Position.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(this.Field_Z39_50Position_UpdateRecord);
+			// 
+			// Field_Z39_50Structure
+			// 
+			this.Field_Z39_50Structure.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
+			this.Field_Z39_50Structure.Location = new System.Drawing.Point(16, 128);
+			this.Field_Z39_50Structure.Name = "Field_Z39_50Structure";
+			this.Field_Z39_50Structure.Size = new System.Drawing.Size(384, 40);
+			this.Field_Z39_50Structure.TabIndex = 5;
+			this.Field_Z39_50Structure.Tag = "Structure";
+			this.Field_Z39_50Structure.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(this.Field_Z39_50Structure_UpdateRecord);
+			// 
+			// Field_Z39_50Truncation
+			// 
+			this.Field_Z39_50Truncation.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
+			this.Field_Z39_50Truncation.Location = new System.Drawing.Point(16, 168);
+			this.Field_Z39_50Truncation.Name = "Field_Z39_50Truncation";
+			this.Field_Z39_50Truncation.Size = new System.Drawing.Size(384, 40);
+			this.Field_Z39_50Truncation.TabIndex = 6;
+			this.Field_Z39_50Truncation.Tag = "Truncation";
+			this.Field_Z39_50Truncation.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(this.Field_Z39_50Truncation_UpdateRecord);
+			// 
+			// Field_Z39_50Completeness
+			// 
+			this.Field_Z39_50Completeness.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
+			this.Field_Z39_50Completeness.Location = new System.Drawing.Point(16, 208);
+			this.Field_Z39_50Completeness.Name = "Field_Z39_50Completeness";
+			this.Field_Z39_50Completeness.Size = new System.Drawing.Size(384, 40);
+			this.Field_Z39_50Completeness.TabIndex = 7;
+			this.Field_Z39_50Completeness.Tag = "Completeness";
+			this.Field_Z39_50Completeness.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(this.Field_Z39_50Completeness_UpdateRecord);
+			// 
+			// SearchAttributeFieldSet
+			// 
+			this.Controls.Add(this.Field_Z39_50Completeness);
+			this.Controls.Add(this.Field_Z39_50Truncation);
+			this.Controls.Add(this.Field_Z39_50Structure);
+			this.Controls.Add(this.Field_Z39_50Position);
+			this.Controls.Add(this.Field_Z39_50Relation);
+			this.Controls.Add(this.Field_Z39_50Use);
+			this.Name = "SearchAttributeFieldSet";
+			this.Size = new System.Drawing.Size(416, 248);
+			this.ResumeLayout(false);
+
+		}
+		#endregion
+		
+		/// <summary>
+		/// This stores each incoming table in FieldSetData under its fill type. Any other fill type
+		/// is only timed and then ignored.
+		/// </summary>
+		public void ReceiveTable(Utility.SendTableInstruction inSendTableInstruction)
+		{
+			// Load time is recorded for every instruction, including ones the switch ignores.
+			RecordLoadTicks(inSendTableInstruction.LoadTicks, inSendTableInstruction.FillTableType);
+
+			switch (inSendTableInstruction.FillTableType)
+			{
+				case FillTableType.SearchAttributeTable:
+					FieldSetData.tSearchAttribute = inSendTableInstruction.tSearchAttribute;
+					break;
+				case FillTableType.UseAttributeTypeLookup:
+					FieldSetData.UseAttributeTypeLookup = inSendTableInstruction.UseAttributeTypeLookup;
+					break;
+				case FillTableType.RelationAttributeTypeLookup:
+					FieldSetData.RelationAttributeTypeLookup = inSendTableInstruction.RelationAttributeTypeLookup;
+					break;
+				case FillTableType.PositionAttributeTypeLookup:
+					FieldSetData.PositionAttributeTypeLookup = inSendTableInstruction.PositionAttributeTypeLookup;
+					break;
+				case FillTableType.StructureAttributeTypeLookup:
+					FieldSetData.StructureAttributeTypeLookup = inSendTableInstruction.StructureAttributeTypeLookup;
+					break;
+				case FillTableType.TruncationAttributeTypeLookup:
+					FieldSetData.TruncationAttributeTypeLookup = inSendTableInstruction.TruncationAttributeTypeLookup;
+					break;
+				case FillTableType.CompletenessAttributeTypeLookup:
+					FieldSetData.CompletenessAttributeTypeLookup = inSendTableInstruction.CompletenessAttributeTypeLookup;
+					break;
+				default:
+					break;
+			}
+		}
+
+		public void FillAndLoad()
+		{
+			// The flag is set before the fills run, so a LoadRecord call made while filling cannot
+			// start a second fill.
+			FilledAndLoadedOnce = true;
+
+			// The lookup requests carry no parameters. The list is cleared once and then shared by
+			// all six requests.
+			Parameters.Clear();
+			OnFillTable(this, consumerType, FillTableType.UseAttributeTypeLookup, Parameters, EventArgs.Empty);
+			// FillLookup reads FieldSetData right after the request, so the matching table must
+			// already be stored by ReceiveTable at that point.
+			Field_Z39_50Use.FillLookup(false, FieldSetData.UseAttributeTypeLookup);
+			
+			OnFillTable(this, consumerType, FillTableType.RelationAttributeTypeLookup, Parameters, EventArgs.Empty);
+			Field_Z39_50Relation.FillLookup(false, FieldSetData.RelationAttributeTypeLookup);
+
+			OnFillTable(this, consumerType, FillTableType.PositionAttributeTypeLookup, Parameters, EventArgs.Empty);
+			Field_Z39_50Position.FillLookup(false, FieldSetData.PositionAttributeTypeLookup);
+
+			OnFillTable(this, consumerType, FillTableType.StructureAttributeTypeLookup, Parameters, EventArgs.Empty);
+			Field_Z39_50Structure.FillLookup(false, FieldSetData.StructureAttributeTypeLookup);
+
+			OnFillTable(this, consumerType, FillTableType.TruncationAttributeTypeLookup, Parameters, EventArgs.Empty);
+			Field_Z39_50Truncation.FillLookup(false, FieldSetData.TruncationAttributeTypeLookup);
+
+			OnFillTable(this, consumerType, FillTableType.CompletenessAttributeTypeLookup, Parameters, EventArgs.Empty);
+			Field_Z39_50Completeness.FillLookup(false, FieldSetData.CompletenessAttributeTypeLookup);
+		}
+
+		public bool LoadRecord(int inItemID, bool inAllowEdit)
+		{
+			// The choice lists are filled only on the first load. Values can only be matched
+			// against a list once it has been filled.
+			if (FilledAndLoadedOnce == false)
+			{
+				FillAndLoad();
+			}
+			
+			// Each load runs with only the item ID as a parameter, so it must be cleared of
+			// anything left over from the lookup requests.
+			ItemID = inItemID;
+			Parameters.Clear();
+			Parameters.Add("inItemID", SqlDbType.Int).Value = ItemID;
+
+			OnFillTable(this, consumerType, FillTableType.SearchAttributeTable, Parameters, EventArgs.Empty);
+
+			// Each row overwrites all six fields, so if several rows come back, the last one is
+			// what is shown. If no rows come back, the fields keep the values from the previous
+			// item.
+			foreach (tSearchAttributeDataSet.tSearchAttributeRow row in FieldSetData.tSearchAttribute)
+			{
+				Field_Z39_50Use.LoadRecord(row.Z39_50Use, inAllowEdit);
+				Field_Z39_50Relation.LoadRecord(row.Z39_50Relation, inAllowEdit);
+				Field_Z39_50Position.LoadRecord(row.Z39_50Position, inAllowEdit);
+				Field_Z39_50Structure.LoadRecord(row.Z39_50Structure, inAllowEdit);
+				Field_Z39_50Truncation.LoadRecord(row.Z39_50Truncation, inAllowEdit);
+				Field_Z39_50Completeness.LoadRecord(row.Z39_50Completeness, inAllowEdit);
+			}
+	
+			// This always returns true. Neither an empty result nor a failed fill is reported
+			// here.
+			return true;
+		}
+		
+		#region Event handling
+		/// <summary>
+		/// The column name given here must match the tSearchAttribute column. The control's Tag
+		/// ("Use") is a different string and is not used for it.
+		/// </summary>
+		private void Field_Z39_50Use_UpdateRecord(object sender, string inMessage, System.EventArgs e)
+		{
+			OnUpdateRecord(sender, "Z39_50Use", inMessage, null, false, false, e);
+		}
+
+		private void Field_Z39_50Relation_UpdateRecord(object sender, string inMessage, System.EventArgs e)
+		{
+			OnUpdateRecord(sender, "Z39_50Relation", inMessage, null, false, false, e);
+		}
+
+		private void Field_Z39_50Position_UpdateRecord(object sender, string inMessage, System.EventArgs e)
+		{
+			OnUpdateRecord(sender, "Z39_50Position", inMessage, null, false, false, e);
+		}
+
+		private void Field_Z39_50Structure_UpdateRecord(object sender, string inMessage, System.EventArgs e)
+		{
+			OnUpdateRecord(sender, "Z39_50Structure", inMessage, null, false, false, e);
+		}
+
+		private void Field_Z39_50Truncation_UpdateRecord(object sender, string inMessage, System.EventArgs e)
+		{
+			OnUpdateRecord(sender, "Z39_50Truncation", inMessage, null, false, false, e);
+		}
+
+		private void Field_Z39_50Completeness_UpdateRecord(object sender, string inMessage, System.EventArgs e)
+		{
+			OnUpdateRecord(sender, "Z39_50Completeness", inMessage, null, false, false, e);
+		}
+		#endregion
+	}
+}

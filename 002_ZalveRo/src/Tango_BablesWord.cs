@@ -1,0 +1,152 @@
+using System;
+using System.Windows.Forms;
+using System.Configuration;
+using System.Drawing;
+using System.Resources;
+using System.Globalization;
+namespace ZalveRo
+{
+
+	/// <summary>
+	/// Word export panel: drives a three step document build, Start, SendDiagram for each diagram,
+	/// then Finish, and counts the diagrams sent.
+	/// </summary>
+	public sealed class Tango_BablesWord : TangoBubbleBase
+	{
+		private SenderWordPanel theSenderControls;
+		private ZalveRo.Control_Related.Driver.Real.Tango_DriverForWord theDriver;
+		private int NumberOfDiagramsSent = 0;
+
+		public Tango_BablesWord(AppSettingsReader inConfigurationAppSettings, ResourceManager inResourceManager, CultureInfo inCultureInfo)
+		{
+			ConfigurationAppSettings = inConfigurationAppSettings;
+			ResourceManager = inResourceManager;
+			theCultureInfo = inCultureInfo;
+
+			InitializeComponent();
+
+			// Created before SuspendLayout, so only the property settings and handler wiring below
+			// run inside the suspended block.
+			theSenderControls = new SenderWordPanel(ConfigurationAppSettings, this.ResourceManager, this.theCultureInfo);
+
+			this.SuspendLayout();
+
+			theSenderControls.Dock = DockStyle.Fill;
+			theSenderControls.Location = new System.Drawing.Point(0, 0);
+			theSenderControls.Name = "theSenderControls";
+			theSenderControls.Size = new System.Drawing.Size(298, 464);
+			theSenderControls.TabIndex = 0;
+			theSenderControls.AutoScroll = true;
+			theSenderControls.XThriftSilverColor = Color.Azure;
+			theSenderControls.XThriftGoldColor = Color.CornflowerBlue;
+			theSenderControls.RectangleRoundRadius = 0.0f;
+
+			// The Word panel's instruction event is typed by the web panel's delegate, so both
+			// panels share one handler signature.
+			theSenderControls.TangoBubbleInstruction += new TangoSendWebPanel.TangoBubbleInstructionEvent(theSenderControls_TangoBubbleInstruction);
+			theSenderControls.ExternalInstructionHandler += new BaseControls.Tango_BubbleBaseControl.TangoBubbleInstructionEvent(Common_IndicateAction);
+			theSenderControls.TangoSendStatusAndProgress += new BaseControls.Tango_BubbleBaseControl.TangoSendStatusAndProgressEvent(CommonSendStatusAndProgress);
+
+			this.AutoScroll = true;
+			this.Controls.Add(theSenderControls);
+			this.Name = "ExtractorForWord";
+			this.Size = new System.Drawing.Size(298, 464);
+
+			this.ResumeLayout(false);
+
+			// The driver is created without database settings; the handler below supplies them
+			// before every instruction.
+			theDriver = new ZalveRo.Control_Related.Driver.Real.Tango_DriverForWord();
+			theDriver.TangoSendStatusAndProgress += new BaseControls.Tango_BubbleBaseControl.TangoSendStatusAndProgressEvent(CommonSendStatusAndProgress);
+			theDriver.NeedMappedUpDOMNodes += new BaseControls.Tango_BubbleBaseControl.NeedMappedUpDOMNodesEvent(Common_NeedMappedUpDOMNodes);
+			theDriver.RenderTo += new Utility.DriverBase.RenderToEvent(theDriver_RenderTo);
+			theDriver.SelectInBrowser += new BaseControls.Tango_BubbleBaseControl.SelectInBrowserEvent(theDriver_SelectInBrowser);
+			theDriver.SomeoneNeedsADomNode += new BaseControls.Tango_BubbleBaseControl.SomeoneNeedsADomNodeEvent(theDriver_NeedTreeNode);
+			theDriver.SomeoneNeedsADomNodeLocked += new BaseControls.Tango_BubbleBaseControl.SomeoneNeedsADomNodeLockedEvent(theDriver_NeedTreeLocked);
+			theDriver.FillTable += new Utility.DriverBase.FillTableEvent(Common_FillTable);
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+		}
+
+		public bool Commando(CommandType inCommand, String theValue)
+		{
+			// The panel's result is discarded and true is always returned.
+			theSenderControls.Commando(inCommand, theValue);
+			return true;
+		}
+
+		public void ExtractDiagramToWord()
+		{
+			// Runs the same path as a click on the panel's extract button, with this control as
+			// the sender.
+			theSenderControls.theExtractDiagramToMSWordButton_Click(this, new EventArgs());
+		}
+
+		private void theSenderControls_TangoBubbleInstruction(object sender, TangoTransferInformation BBBAABBA536, EventArgs e)
+		{
+			// Set again on every instruction so that database settings changed on the base class
+			// since the last call reach the driver.
+			theDriver.SetDatabaseInformation(theDatabaseType, theConnectionString, theEvaluation);
+
+			switch (BBBAABBA536.TangoWordInstructionType)
+			{
+				case TangoMicrosoftWordInstructionType.Start:
+					// Each step reports once before the driver call and once after it; both
+					// reports pass 0, 0, with 1 on the first report and 0 on the second.
+					OnSendStatusAndProgress(this, "Starting Document...", 0, 0, 1, new EventArgs());
+					theDriver.StartDocument(BBBAABBA536);
+					// The count is reset after StartDocument returns, so an exception there leaves
+					// the previous count in place.
+					NumberOfDiagramsSent = 0;
+					OnSendStatusAndProgress(this, "Word Document started.", 0, 0, 0, new EventArgs());
+					break;
+
+				case TangoMicrosoftWordInstructionType.SendDiagram:
+					OnSendStatusAndProgress(this, "Sending Diagram to Word Document...", 0, 0, 1, new EventArgs());
+					theDriver.SendDiagramToDocument(BBBAABBA536);
+					// Counts successful sends only; for example, three sends after a Start report
+					// [1], [2] and [3].
+					NumberOfDiagramsSent++;
+					OnSendStatusAndProgress(this, "Diagram sent to Word Document. [" + NumberOfDiagramsSent.ToString().Trim() + "]", 0, 0, 0, new EventArgs());
+					break;
+
+				case TangoMicrosoftWordInstructionType.Finish:
+					OnSendStatusAndProgress(this, "Finishing Document...", 0, 0, 1, new EventArgs());
+					theDriver.FinishDocument(BBBAABBA536);
+					// The save instruction is raised after FinishDocument, so it sees the finished
+					// document settings.
+					if (SaveSend)
+					{
+						OnSaveSendInstruction(this, BBBAABBA536, new EventArgs());
+					}
+					OnSendStatusAndProgress(this, "Word Document Finalised. " + BBBAABBA536.theFileName, 0, 0, 0, new EventArgs());
+					break;
+
+				case TangoMicrosoftWordInstructionType.NotSet:
+					MessageBox.Show("theSenderControls_TangoBubbleInstruction: theInstruction.TangoWordInstructionType not set this should not happen");
+					break;
+			}
+		}
+
+		public void BuildMappedUpDOMNodes(TreeNode theTreeNode)
+		{
+			theDriver.BuildMappedUpDOMNodes(theTreeNode);
+
+			// Same rule as the web panel: the node and its Tag must not be null.
+			theSenderControls.SetCaption(theTreeNode.Tag.GetHashCode());
+		}
+
+		public void SendTable(ZalveRo.Utility.SendTableInstruction inSendTableInstruction)
+		{
+			theDriver.SendTable(inSendTableInstruction);
+		}
+
+	}
+}
