@@ -352,6 +352,14 @@ namespace ZalveRo {
 		} 
 
 		/// <summary>
+		/// Drawing lands on the wrapped image or device context, so there is no text content: always
+		/// the empty string.
+		/// </summary>
+		public string GetContent() { 
+			return ""; 
+		} 
+
+		/// <summary>
 		/// Builds the outline used by FillRoundRectangle. A radius of zero or less gives a plain
 		/// rectangle. A radius of at least half the shorter side gives a full capsule. Any other
 		/// radius rounds the corners with quarter arcs of that radius.
@@ -472,6 +480,7 @@ namespace ZalveRo {
 		/// using the shared interface can call them on every kind of surface.
 		/// </summary>
 		public void BeginGroup(string groupName) {}
+		public void EndGroup() {}
 		public void BeginUpdate() {}
 		public void EndUpdate() {}
 
