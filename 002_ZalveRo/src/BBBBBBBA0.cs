@@ -47,7 +47,7 @@ namespace ZalveRo
 		{
 			return new BBBBBBBA0();
 		}
-		public string BBABAABA44() 
+		public string GetContent() 
 		{
 			// This returns whatever has been recorded so far, whether or not the Canvas has been
 			// closed.
@@ -180,10 +180,10 @@ namespace ZalveRo
 		#endregion
 
         #region Drawing Container
-        public void BBAABBBB47(string inName)
+        public void BeginGroup(string inName)
         {
         }
-        public void BBAABBBA48()
+        public void EndGroup()
         {
             // Starting a container throws away all markup recorded so far. The root Canvas
             // declares the presentation and xaml namespaces, and the x prefix is needed for
@@ -193,14 +193,14 @@ namespace ZalveRo
 
         }
 
-        public void BBAABBAB49()
+        public void Flush()
         {
             // The markup is only well formed after this has been called once for each start.
             mXaml.Append("</Canvas>");
         }
         #endregion
 
-        public void BBBABBBB15(float dx, float dy)
+        public void TranslateTransform(float dx, float dy)
 		{
 			// Calling this with the exact negation of the stored offsets resets them to zero
 			// instead of storing the new values. For example, 10,5 followed by -10,-5 gives 0,0. A
@@ -217,7 +217,7 @@ namespace ZalveRo
 				mTranslateY = dy;
 			}
 		}
-		public void BBBABBBA16(float sx, float sy)
+		public void ScaleTransform(float sx, float sy)
 		{
 			// Same undo rule as translation, but the reset value is 1. For example, 2,3 followed
 			// by -2,-3 gives 1,1 rather than a mirrored scale.
@@ -233,7 +233,7 @@ namespace ZalveRo
 			}
 		}
 
-		public void BBBABBAB17(float angle)
+		public void RotateTransform(float angle)
 		{
 			// Passing the negation of the stored angle resets it to 0, so 30 followed by -30 gives
 			// 0.
@@ -246,22 +246,22 @@ namespace ZalveRo
 				mRotation = angle;
 			}
 		}
-		public void BBBABBAA18(Pen pen, int x1, int y1, int x2, int y2) 
+		public void DrawLine(Pen pen, int x1, int y1, int x2, int y2) 
 		{
 		}
-		public void BBBABABB19(Pen pen, int x, int y, int width, int height, int startAngle, int sweepAngle)
+		public void DrawArc(Pen pen, int x, int y, int width, int height, int startAngle, int sweepAngle)
 		{
 		}
-		public void BBBABABA20(Pen pen, System.Drawing.Rectangle rect) 
+		public void DrawRectangle(Pen pen, System.Drawing.Rectangle rect) 
 		{
-			BBBABABA20(pen, rect.X, rect.Y, rect.Width, rect.Height);
+			DrawRectangle(pen, rect.X, rect.Y, rect.Width, rect.Height);
 		}
-		public void BBBABABA20(Pen pen, float x, float y, float width, float height)
+		public void DrawRectangle(Pen pen, float x, float y, float width, float height)
 		{
 			// The cast truncates toward zero, so 10.7 is written as 10.
-			BBBABABA20(pen, (int)x, (int)y, (int)width, (int)height);
+			DrawRectangle(pen, (int)x, (int)y, (int)width, (int)height);
 		}
-		public void BBBABABA20(Pen pen, int x, int y, int width, int height )
+		public void DrawRectangle(Pen pen, int x, int y, int width, int height )
 		{
 			mXaml.Append("<Rectangle Width='" + width.ToString() + "'");
 			mXaml.Append(CrLf);
@@ -327,29 +327,29 @@ namespace ZalveRo
 			return MyReturn;
 		}
 
-		public void BBBAABBA24(Pen pen, int x, int y, int width, int height )
+		public void DrawEllipse(Pen pen, int x, int y, int width, int height )
 		{
 		}
-		public void BBBAABAB25(Pen pen, PointF[] points)
+		public void DrawPolygon(Pen pen, PointF[] points)
 		{
 		}
-		public void BBBAABAB25(Pen pen, Point[] points )
+		public void DrawPolygon(Pen pen, Point[] points )
 		{
 		}
-		public void BBBAABAA26(Pen pen, GraphicsPath path)
+		public void DrawPath(Pen pen, GraphicsPath path)
 		{
 		}
-		public void BBBAAABB27(Pen pen, Point[] points, float tension)
+		public void DrawCurve(Pen pen, Point[] points, float tension)
 		{
 		}
-		public void BBBAAABA28(Pen pen, Point[] points, float tension, FillMode fillmode)
+		public void DrawClosedCurve(Pen pen, Point[] points, float tension, FillMode fillmode)
 		{
 		}
-		public void BBBAAAAB29(Color color)
+		public void Clear(Color color)
 		{
 			mXaml.Append(CrLf);
 		}
-		public void BBBAAAAA30(Brush brush, float x, float y, float width, float height)
+		public void FillRectangle(Brush brush, float x, float y, float width, float height)
 		{
 			// The type is matched by its exact full name, so subclasses are not treated as
 			// gradients. Any other brush is cast to SolidBrush, and the cast throws
@@ -394,38 +394,38 @@ namespace ZalveRo
 				mXaml.Append(CrLf);
 			}
 		}
-		public void BBBAAAAA30(Brush brush, Rectangle rect) 
+		public void FillRectangle(Brush brush, Rectangle rect) 
 		{
-			BBBAAAAA30(brush, rect.X, rect.Y, rect.Width, rect.Height);
+			FillRectangle(brush, rect.X, rect.Y, rect.Width, rect.Height);
 		}
-		public void BBBAAAAA30(Brush brush, int x, int y, int width, int height )
+		public void FillRectangle(Brush brush, int x, int y, int width, int height )
 		{
-			BBBAAAAA30(brush, (float) x, (float) y, (float) width, (float) height);
+			FillRectangle(brush, (float) x, (float) y, (float) width, (float) height);
 		}
 
-		public void BBABBBBB31(Brush brush, int x, int y, int width, int height, int rx, int ry, bool toponly)
+		public void FillRoundRectangle(Brush brush, int x, int y, int width, int height, int rx, int ry, bool toponly)
 		{
 			// The corner radius comes from rx alone, and ry does not take part.
 			GraphicsPath MyPath = GetCapsule(new RectangleF(x, y, width, height), Convert.ToSingle(rx), toponly);
-			BBABBBAA34(brush, MyPath);
+			FillPath(brush, MyPath);
 		}
-		public void BBABBBBA32(Brush brush, Point[] points)
+		public void FillPolygon(Brush brush, Point[] points)
 		{
 		}
-		public void BBABBBAB33(Brush brush, int x, int y, int width, int height)
+		public void FillEllipse(Brush brush, int x, int y, int width, int height)
 		{
 		}
-		public void BBABBBAA34(Brush brush, GraphicsPath path)
+		public void FillPath(Brush brush, GraphicsPath path)
 		{
 		}
-		public void BBABBABB35(Brush brush, Point[] points)
+		public void FillClosedCurve(Brush brush, Point[] points)
 		{
 		}
-		public void BBABBABA36(Brush brush, Region region)
+		public void FillRegion(Brush brush, Region region)
 		{
 		}
 
-		public void BBABBAAB37(string s, Font font, Brush brush, float x, float y)
+		public void DrawString(string s, Font font, Brush brush, float x, float y)
 		{
 			mXaml.Append("<TextBox ");
 			mXaml.Append(CrLf);
@@ -437,7 +437,7 @@ namespace ZalveRo
 			mXaml.Append(CrLf);
 			// The width is measured on the shared surface, and Convert.ToInt32 rounds halves to
 			// even, so 10.5 gives 10.
-			mXaml.Append("Width='" + Convert.ToInt32(this.BBABBAAA38(s, font).Width).ToString() + "'");
+			mXaml.Append("Width='" + Convert.ToInt32(this.MeasureString(s, font).Width).ToString() + "'");
 			mXaml.Append(CrLf);
 			// The height is the font's line height in pixels, not the measured text height.
 			mXaml.Append("Height='" + font.Height.ToString() + "'");
@@ -454,22 +454,22 @@ namespace ZalveRo
 			mXaml.Append(CrLf);
 			mXaml.Append(CrLf);
 		}
-		public void BBABBAAB37(string s, Font font, Brush brush, float x, float y, StringFormat format)
+		public void DrawString(string s, Font font, Brush brush, float x, float y, StringFormat format)
 		{
 		}
-		public void BBABBAAB37(string s, Font font, Brush brush, RectangleF layoutRectangle, StringFormat format)
+		public void DrawString(string s, Font font, Brush brush, RectangleF layoutRectangle, StringFormat format)
 		{
 		}
-		public SizeF BBABBAAA38(string text, Font font)
+		public SizeF MeasureString(string text, Font font)
 		{
 			return mMeasureGraphics.MeasureString(text, font);
 		}
-		public void BBABABBB39(Image image, int x, int y, int width, int height)
+		public void DrawImage(Image image, int x, int y, int width, int height)
 		{
 			mMeasureGraphics.DrawImage(image, x, y, width, height);
 		}
 
-		public void BBABABBB39(Image image, Rectangle destRect, int srcX, int srcY, int srcWidth, int srcHeight, GraphicsUnit srcUnit, ImageAttributes imageAttr)
+		public void DrawImage(Image image, Rectangle destRect, int srcX, int srcY, int srcWidth, int srcHeight, GraphicsUnit srcUnit, ImageAttributes imageAttr)
 		{
 			try
 			{
@@ -481,19 +481,19 @@ namespace ZalveRo
 			}
 		}
 
-		public GraphicsContainer BBABABBA40()
+		public GraphicsContainer BeginContainer()
 		{
 			// Containers are opened on the shared static surface, so begin and end calls from all
 			// instances nest together.
 			return mMeasureGraphics.BeginContainer();
 		}
 
-		public void BBABABAB41(GraphicsContainer container)
+		public void EndContainer(GraphicsContainer container)
 		{
 			mMeasureGraphics.EndContainer(container);
 		}
 
-		public TextRenderingHint BBBBAABB11
+		public TextRenderingHint TextRenderingHint
 		{
 			get
 			{
@@ -504,7 +504,7 @@ namespace ZalveRo
 				mMeasureGraphics.TextRenderingHint = value;
 			}
 		}
-		public SmoothingMode BBBBAABA12
+		public SmoothingMode SmoothingMode
 		{
 			get
 			{
@@ -515,21 +515,21 @@ namespace ZalveRo
 				mMeasureGraphics.SmoothingMode = value;
 			}
 		}
-		public float BBBBAAAB13
+		public float DpiX
 		{
 			get
 			{
 				return mMeasureGraphics.DpiX;
 			}
 		}
-		public float BBBBAAAA14
+		public float DpiY
 		{
 			get
 			{
 				return mMeasureGraphics.DpiY;
 			}
 		}
-		public IntPtr BBABABAA42()
+		public IntPtr GetHdc()
 		{
 			IntPtr MyReturn;
 
@@ -552,7 +552,7 @@ namespace ZalveRo
 			return MyReturn;
 		}
 
-		public void BBABAABB43(IntPtr inIntPtr)
+		public void ReleaseHdc(IntPtr inIntPtr)
 		{
 			mMeasureGraphics.ReleaseHdc(inIntPtr);
 		}
