@@ -8,11 +8,11 @@ namespace ZalveRo
 	{
 		public BBBBBBBB6399() { }
 
-		public BBBBBBBB6399( string s ) { BAABBAAA4454 = s; }
+		public BBBBBBBB6399( string s ) { Href = s; }
 
 		public BBBBBBBB6399( string s, float x, float y ) 
 		{ 
-			BAABBAAA4454 = s;
+			Href = s;
 			X = (AAAAAAAA7166)x;
 			Y = (AAAAAAAA7166)y;
 		}
@@ -125,7 +125,7 @@ namespace ZalveRo
 		/// Every read returns a new BBBABBAA7186 wrapping this element. Setting hands this element
 		/// to the given value.
 		/// </summary>
-		public BBBABBAA7186 BAABBAAB4453
+		public BBBABBAA7186 XRef
 		{
        get
 				{
@@ -137,7 +137,7 @@ namespace ZalveRo
 				}
     }
 
-		public string BAABBAAA4454 
+		public string Href 
 		{ 
 			get
 			{

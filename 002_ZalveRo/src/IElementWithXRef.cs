@@ -4,7 +4,7 @@ namespace ZalveRo {
     /// </summary>
     public interface IElementWithXRef {
         
-        XRef XRef {
+        BBBABBAA7186 XRef {
             get;
             set;
         }
