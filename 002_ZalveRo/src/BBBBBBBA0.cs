@@ -562,7 +562,9 @@ namespace ZalveRo
 
 		public void Dispose()
 		{
+			// The shared surface goes with it; the next instance makes a new one.
 			mMeasureGraphics.Dispose();
+			mMeasureGraphics = null;
 		}
 
 		#endregion

@@ -28,6 +28,15 @@ namespace ZalveRo.Tests.Graphics
         }
 
         [Fact]
+        public void XamlSurfaceMadeAfterAnotherWasDisposedStillMeasuresText()
+        {
+            // The engine disposes the current surface before an EMF render; a later XAML render makes a new one.
+            new BBBBBBBA0().Dispose();
+            IGraphics graphics = new BBBBBBBA0();
+            Assert.True(graphics.MeasureString("Name", SystemFonts.DefaultFont).Width > 0);
+        }
+
+        [Fact]
         public void GdiRoundRectangleLeavesTheCornersAndFillsTheMiddle()
         {
             using (Bitmap image = new Bitmap(100, 40, PixelFormat.Format32bppArgb))
