@@ -119,13 +119,13 @@ namespace ZalveRo.Control_Related.Designer
 						// The result is kept in a field, so each call overwrites what the previous
 						// link stored there.
 						AAABBAAB2533 = BABABAAB2645(inStartX, inStartY, inEndX, inEndY, AAABBABB2531, AAABBABA2532);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
+						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
+						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
 					}
 					
 					// The cap or strokes must be set before this call, because the cap only takes
 					// effect when the line itself is drawn with myPen.
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.Aggregation:
 					// The head geometry is computed from end to start, so the shape sits at the
@@ -144,22 +144,22 @@ namespace ZalveRo.Control_Related.Designer
 					{
 						// The four strokes join the tip and the back point to each side point,
 						// which gives a closed four-sided outline.
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAA2534.ABBABAAB3989, AAABBAAA2534.ABBABAAA3990, AAABBAAA2534.ABBAABBB3991, AAABBAAA2534.ABBAABBA3992);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAA2534.ABBABAAB3989, AAABBAAA2534.ABBABAAA3990, AAABBAAA2534.ABBAABAB3993, AAABBAAA2534.ABBAABAA3994);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAA2534.ABBAAABB3995, AAABBAAA2534.ABBAAABA3996, AAABBAAA2534.ABBAABBB3991, AAABBAAA2534.ABBAABBA3992);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAA2534.ABBAAABB3995, AAABBAAA2534.ABBAAABA3996, AAABBAAA2534.ABBAABAB3993, AAABBAAA2534.ABBAABAA3994);
+						AAABABAB2537.DrawLine(myPen, AAABBAAA2534.ABBABAAB3989, AAABBAAA2534.ABBABAAA3990, AAABBAAA2534.ABBAABBB3991, AAABBAAA2534.ABBAABBA3992);
+						AAABABAB2537.DrawLine(myPen, AAABBAAA2534.ABBABAAB3989, AAABBAAA2534.ABBABAAA3990, AAABBAAA2534.ABBAABAB3993, AAABBAAA2534.ABBAABAA3994);
+						AAABABAB2537.DrawLine(myPen, AAABBAAA2534.ABBAAABB3995, AAABBAAA2534.ABBAAABA3996, AAABBAAA2534.ABBAABBB3991, AAABBAAA2534.ABBAABBA3992);
+						AAABABAB2537.DrawLine(myPen, AAABBAAA2534.ABBAAABB3995, AAABBAAA2534.ABBAAABA3996, AAABBAAA2534.ABBAABAB3993, AAABBAAA2534.ABBAABAA3994);
 					}
 					
 					// The line starts at the diamond's back point so it does not run through the
 					// diamond.
-					BABAABAB2649(myPen, inFillBrush, AAABBAAA2534.ABBAAABB3995, AAABBAAA2534.ABBAAABA3996, inEndX, inEndY, LinkDrawingType.Straight_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, AAABBAAA2534.ABBAAABB3995, AAABBAAA2534.ABBAAABA3996, inEndX, inEndY, LinkDrawingType.Straight_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.Anchor:
 					// dashedPen refers to the same Pen object as myPen, so the caller's pen also
 					// becomes dashed.
 					dashedPen = myPen;
 					dashedPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
-					BABAABAB2649(dashedPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(dashedPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.DependencyOrInstantiates:
 					// The dash is set before the head strokes are drawn, so on the non-cap path
@@ -175,11 +175,11 @@ namespace ZalveRo.Control_Related.Designer
 					else
 					{
 						AAABBAAB2533 = BABABAAB2645(inStartX, inStartY, inEndX, inEndY, AAABBABB2531, AAABBABA2532);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
+						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
+						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
 					}
 					
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Straight_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Straight_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.Generalisation:
 					// A closed, filled head is drawn here instead of two open strokes.
@@ -203,10 +203,10 @@ namespace ZalveRo.Control_Related.Designer
 						arrowHead = points;
 						// The triangle is tip, left, right, filled with a solid brush in the pen's
 						// colour.
-						AAABABAB2537.BBABBBBA32((new System.Drawing.SolidBrush(myPen.Color)), arrowHead);
+						AAABABAB2537.FillPolygon((new System.Drawing.SolidBrush(myPen.Color)), arrowHead);
 					}
 					
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Straight_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Straight_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.Realise:
 					// Unlike most cases, this sets the cap without checking the graphics type, so
@@ -214,7 +214,7 @@ namespace ZalveRo.Control_Related.Designer
 					SetClosedArrow(Convert.ToByte(myPen.Width));
 					myPen.CustomEndCap = theClosedArrow;
 					myPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Straight_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Straight_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.UnidirectionalAggregation:
 					// Both head geometries are computed for both branches. Only the cap branch
@@ -234,18 +234,18 @@ namespace ZalveRo.Control_Related.Designer
 					{
 						// Strokes 1–4 outline the shape at the end point; strokes 5–8 outline the
 						// reversed shape at the start point.
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAB2533.ABBAAABB3995, AAABBAAB2533.ABBAAABA3996, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAB2533.ABBAAABB3995, AAABBAAB2533.ABBAAABA3996, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAA2534.ABBABAAB3989, AAABBAAA2534.ABBABAAA3990, AAABBAAA2534.ABBAABBB3991, AAABBAAA2534.ABBAABBA3992);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAA2534.ABBABAAB3989, AAABBAAA2534.ABBABAAA3990, AAABBAAA2534.ABBAABAB3993, AAABBAAA2534.ABBAABAA3994);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAA2534.ABBAAABB3995, AAABBAAA2534.ABBAAABA3996, AAABBAAA2534.ABBAABBB3991, AAABBAAA2534.ABBAABBA3992);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAA2534.ABBAAABB3995, AAABBAAA2534.ABBAAABA3996, AAABBAAA2534.ABBAABAB3993, AAABBAAA2534.ABBAABAA3994);
+						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
+						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
+						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBAAABB3995, AAABBAAB2533.ABBAAABA3996, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
+						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBAAABB3995, AAABBAAB2533.ABBAAABA3996, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
+						AAABABAB2537.DrawLine(myPen, AAABBAAA2534.ABBABAAB3989, AAABBAAA2534.ABBABAAA3990, AAABBAAA2534.ABBAABBB3991, AAABBAAA2534.ABBAABBA3992);
+						AAABABAB2537.DrawLine(myPen, AAABBAAA2534.ABBABAAB3989, AAABBAAA2534.ABBABAAA3990, AAABBAAA2534.ABBAABAB3993, AAABBAAA2534.ABBAABAA3994);
+						AAABABAB2537.DrawLine(myPen, AAABBAAA2534.ABBAAABB3995, AAABBAAA2534.ABBAAABA3996, AAABBAAA2534.ABBAABBB3991, AAABBAAA2534.ABBAABBA3992);
+						AAABABAB2537.DrawLine(myPen, AAABBAAA2534.ABBAAABB3995, AAABBAAA2534.ABBAAABA3996, AAABBAAA2534.ABBAABAB3993, AAABBAAA2534.ABBAABAA3994);
 					}
 					
 					// The line runs between the two back points, so neither head is overdrawn.
-					BABAABAB2649(myPen, inFillBrush, AAABBAAA2534.ABBAAABB3995, AAABBAAA2534.ABBAAABA3996, AAABBAAB2533.ABBAAABB3995, AAABBAAB2533.ABBAAABA3996, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, AAABBAAA2534.ABBAAABB3995, AAABBAAA2534.ABBAAABA3996, AAABBAAB2533.ABBAAABB3995, AAABBAAB2533.ABBAAABA3996, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.UnidirectionalAssociation:
 					test = ! (AAABABAB2537.GetType().ToString() == "ZalveRo.GdiGraphics");
@@ -263,13 +263,13 @@ namespace ZalveRo.Control_Related.Designer
 						// The reversed geometry is only needed here for the second, start-end
 						// head.
 						AAABBAAA2534 = BABABAAB2645(inEndX, inEndY, inStartX, inStartY, AAABBABB2531, AAABBABA2532);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAA2534.ABBABAAB3989, AAABBAAA2534.ABBABAAA3990, AAABBAAA2534.ABBAABBB3991, AAABBAAA2534.ABBAABBA3992);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAA2534.ABBABAAB3989, AAABBAAA2534.ABBABAAA3990, AAABBAAA2534.ABBAABAB3993, AAABBAAA2534.ABBAABAA3994);
+						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
+						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
+						AAABABAB2537.DrawLine(myPen, AAABBAAA2534.ABBABAAB3989, AAABBAAA2534.ABBABAAA3990, AAABBAAA2534.ABBAABBB3991, AAABBAAA2534.ABBAABBA3992);
+						AAABABAB2537.DrawLine(myPen, AAABBAAA2534.ABBABAAB3989, AAABBAAA2534.ABBABAAA3990, AAABBAAA2534.ABBAABAB3993, AAABBAAA2534.ABBAABAA3994);
 					}
 					
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Straight_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Straight_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.Interface:
 					test = ! (AAABABAB2537.GetType().ToString() == "ZalveRo.GdiGraphics");
@@ -282,11 +282,11 @@ namespace ZalveRo.Control_Related.Designer
 					else
 					{
 						AAABBAAB2533 = BABABAAB2645(inStartX, inStartY, inEndX, inEndY, AAABBABB2531, AAABBABA2532);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
+						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
+						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
 					}
 					
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.Actor:
 					test = ! (AAABABAB2537.GetType().ToString() == "ZalveRo.GdiGraphics");
@@ -299,11 +299,11 @@ namespace ZalveRo.Control_Related.Designer
 					else
 					{
 						AAABBAAB2533 = BABABAAB2645(inStartX, inStartY, inEndX, inEndY, AAABBABB2531, AAABBABA2532);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
+						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
+						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
 					}
 					
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.AssociationClass:
 					test = ! (AAABABAB2537.GetType().ToString() == "ZalveRo.GdiGraphics");
@@ -316,11 +316,11 @@ namespace ZalveRo.Control_Related.Designer
 					else
 					{
 						AAABBAAB2533 = BABABAAB2645(inStartX, inStartY, inEndX, inEndY, AAABBABB2531, AAABBABA2532);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
+						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
+						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
 					}
 					
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.Call:
 					test = ! (AAABABAB2537.GetType().ToString() == "ZalveRo.GdiGraphics");
@@ -333,83 +333,83 @@ namespace ZalveRo.Control_Related.Designer
 					else
 					{
 						AAABBAAB2533 = BABABAAB2645(inStartX, inStartY, inEndX, inEndY, AAABBABB2531, AAABBABA2532);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
+						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
+						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
 					}
 					
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Straight_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Straight_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.Transition:
 					// This case and the ones after it set the open-arrow cap on every graphics
 					// object, with no type check, and draw a curved line.
 					SetOpenArrow(Convert.ToByte(myPen.Width));
 					myPen.CustomEndCap = theOpenArrow;
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.Controls:
 					SetOpenArrow(Convert.ToByte(myPen.Width));
 					myPen.CustomEndCap = theOpenArrow;
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.Governs:
 					SetOpenArrow(Convert.ToByte(myPen.Width));
 					myPen.CustomEndCap = theOpenArrow;
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.Handles:
 					SetOpenArrow(Convert.ToByte(myPen.Width));
 					myPen.CustomEndCap = theOpenArrow;
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.ResponsibleFor:
 					SetOpenArrow(Convert.ToByte(myPen.Width));
 					myPen.CustomEndCap = theOpenArrow;
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.Transforms:
 					SetOpenArrow(Convert.ToByte(myPen.Width));
 					myPen.CustomEndCap = theOpenArrow;
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.Owns:
 					SetOpenArrow(Convert.ToByte(myPen.Width));
 					myPen.CustomEndCap = theOpenArrow;
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.JuristictionOver:
 					SetOpenArrow(Convert.ToByte(myPen.Width));
 					myPen.CustomEndCap = theOpenArrow;
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.Supervises:
 					SetOpenArrow(Convert.ToByte(myPen.Width));
 					myPen.CustomEndCap = theOpenArrow;
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.ReportsTo:
 					SetOpenArrow(Convert.ToByte(myPen.Width));
 					myPen.CustomEndCap = theOpenArrow;
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.Becomes:
 					SetOpenArrow(Convert.ToByte(myPen.Width));
 					myPen.CustomEndCap = theOpenArrow;
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.TurnsInto:
 					SetOpenArrow(Convert.ToByte(myPen.Width));
 					myPen.CustomEndCap = theOpenArrow;
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.Knows:
 					SetOpenArrow(Convert.ToByte(myPen.Width));
 					myPen.CustomEndCap = theOpenArrow;
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.KnowsAbout:
 					SetOpenArrow(Convert.ToByte(myPen.Width));
 					myPen.CustomEndCap = theOpenArrow;
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.LinksTo:
 					test = ! (AAABABAB2537.GetType().ToString() == "ZalveRo.GdiGraphics");
@@ -422,8 +422,8 @@ namespace ZalveRo.Control_Related.Designer
 					else
 					{
 						AAABBAAB2533 = BABABAAB2645(inStartX, inStartY, inEndX, inEndY, AAABBABB2531, AAABBABA2532);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
+						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
+						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
 					}
 					
 					// Only a mind-map diagram turns this link into a wave line. Every other
@@ -432,64 +432,64 @@ namespace ZalveRo.Control_Related.Designer
 					
 					if ((!test))
 					{
-						BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Mind_Map_Wave_Line, inFillColour, inBeingDragged);
+						DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Mind_Map_Wave_Line, inFillColour, inBeingDragged);
 					}
 					else
 					{
-						BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+						DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					}
 					
 					break;
 				case ItemTypeIDfor.RelatesTo:
 					SetOpenArrow(Convert.ToByte(myPen.Width));
 					myPen.CustomEndCap = theOpenArrow;
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.Then:
 					SetOpenArrow(Convert.ToByte(myPen.Width));
 					myPen.CustomEndCap = theOpenArrow;
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.Follows:
 					SetOpenArrow(Convert.ToByte(myPen.Width));
 					myPen.CustomEndCap = theOpenArrow;
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.Requires:
 					SetOpenArrow(Convert.ToByte(myPen.Width));
 					myPen.CustomEndCap = theOpenArrow;
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.AreSiblings:
 					SetOpenArrow(Convert.ToByte(myPen.Width));
 					myPen.CustomEndCap = theOpenArrow;
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.IsaParentof:
 					SetOpenArrow(Convert.ToByte(myPen.Width));
 					myPen.CustomEndCap = theOpenArrow;
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.IsaTypeof:
 					SetOpenArrow(Convert.ToByte(myPen.Width));
 					myPen.CustomEndCap = theOpenArrow;
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.DependsOn:
 					SetOpenArrow(Convert.ToByte(myPen.Width));
 					myPen.CustomEndCap = theOpenArrow;
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.IsPartof:
 					SetOpenArrow(Convert.ToByte(myPen.Width));
 					myPen.CustomEndCap = theOpenArrow;
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.Contains:
 					SetOpenArrow(Convert.ToByte(myPen.Width));
 					myPen.CustomEndCap = theOpenArrow;
 					// This is always a wave line, whatever the diagram type.
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Mind_Map_Wave_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Mind_Map_Wave_Line, inFillColour, inBeingDragged);
 					break;
 				default:
 					// Any link type not listed above is drawn like an association: an open arrow
@@ -504,11 +504,11 @@ namespace ZalveRo.Control_Related.Designer
 					else
 					{
 						AAABBAAB2533 = BABABAAB2645(inStartX, inStartY, inEndX, inEndY, AAABBABB2531, AAABBABA2532);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
-						AAABABAB2537.BBBABBAA18(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
+						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
+						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
 					}
 					
-					BABAABAB2649(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
+					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 			}
 		}

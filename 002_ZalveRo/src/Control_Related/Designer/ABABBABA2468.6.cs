@@ -11,7 +11,7 @@ namespace ZalveRo.Control_Related.Designer
 {
 	public partial class ABABBABA2468
 	{
-		private void BAABABAA2666(bool inSelectedOnly, ZalveRo.Modeling.Initialization.tDiagramItemDataSet.BBBAABAB2073 theRow, vDiagramItemHelperDataSet.AABBBBAB193 inHelperRow, bool RenderWithItemID, bool RenderWithAutoNumbering, int inNumber, int inFocusDiagramItemID, int inFromAcquiredDiagramItemID, int inToAcquiredDiagramItemID, int inTargetDiagramItemID, SelectedResizerType inResizerType)
+		private void BAABABAA2666(bool inSelectedOnly, tDiagramItemDataSet.BBBAABAB2073 theRow, vDiagramItemHelperDataSet.AABBBBAB193 inHelperRow, bool RenderWithItemID, bool RenderWithAutoNumbering, int inNumber, int inFocusDiagramItemID, int inFromAcquiredDiagramItemID, int inToAcquiredDiagramItemID, int inTargetDiagramItemID, SelectedResizerType inResizerType)
 		{
 			float imageCenterX = 0f;
 			float imageCenterY = 0f;
@@ -27,10 +27,10 @@ namespace ZalveRo.Control_Related.Designer
 				imageCenterX = (float) (theRow.BAAAABAB2169 + theRow.BAAAABAA2170*Math.Sin(angle) - theRow.BAAAABAB2169*Math.Cos(angle));
 				imageCenterY = (float) (theRow.BAAAABAA2170 - theRow.BAAAABAA2170*Math.Cos(angle) - theRow.BAAAABAB2169*Math.Sin(angle));
 				//to rotate the shape about its center
-				this.AAABABAB2537.BBBABBBB15(imageCenterX, imageCenterY);      
+				this.AAABABAB2537.TranslateTransform(imageCenterX, imageCenterY);      
 				// The transform set here stays in force for the shape, icon, label and handles. It
 				// is undone in reverse order further down, before the name is drawn.
-				this.AAABABAB2537.BBBABBAB17((float) theRow.BBABBAAB2085); 
+				this.AAABABAB2537.RotateTransform((float) theRow.BBABBAAB2085); 
 				
 			}  
 			// The label is drawn one pixel right of the shape's X.
@@ -113,43 +113,43 @@ namespace ZalveRo.Control_Related.Designer
 				{
 					case (ushort) ZalveRo.ItemTypeIDfor.Package:
 					{
-						BABAAAAA2654(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, theRow.BABAABBA2136);
+						DrawUMLPackage(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, theRow.BABAABBA2136);
 						theRow.BABAAAAB2141 = true;// meta file downsizing supported
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.Model:
 					{
-						BABAAAAA2654(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, theRow.BABAABBA2136);
+						DrawUMLPackage(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, theRow.BABAABBA2136);
 						theRow.BABAAAAB2141 = true;//meta file downsizing supported                      
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.Interface:
 					{
-						BAABBBAB2657(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, lineGrdColoring, theRow.BABAABBA2136);
+						DrawUMLDecision(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, lineGrdColoring, theRow.BABAABBA2136);
 						theRow.BABAAAAB2141 = true;//meta file downsizing supported
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.Actor:
 					{
-						BABAAAAB2653(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAB89, penOriginal, brushBack, lineGrdColoring, theRow.BABAABBA2136);
+						DrawActor(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAB89, penOriginal, brushBack, lineGrdColoring, theRow.BABAABBA2136);
 						theRow.BABAAAAB2141 = true;//meta file downsizing supported
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.Person:
 					{
-						BABAAAAB2653(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAB89, penOriginal, brushBack, lineGrdColoring, theRow.BABAABBA2136);
+						DrawActor(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAB89, penOriginal, brushBack, lineGrdColoring, theRow.BABAABBA2136);
 						theRow.BABAAAAB2141 = true;//meta file downsizing supported
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.Role:
 					{
-						BABAAAAB2653(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAB89, penOriginal, brushBack, lineGrdColoring, theRow.BABAABBA2136);
+						DrawActor(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAB89, penOriginal, brushBack, lineGrdColoring, theRow.BABAABBA2136);
 						theRow.BABAAAAB2141 = true;//meta file downsizing supported
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.Note:
 					{
-						BAABBBAA2658(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, theRow.BABAABBA2136);
+						DrawRoundedRect(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, theRow.BABAABBA2136);
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.UseCase:
@@ -181,7 +181,7 @@ namespace ZalveRo.Control_Related.Designer
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.Folder:
 					{
-						BABAAAAA2654(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, theRow.BABAABBA2136);
+						DrawUMLPackage(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, theRow.BABAABBA2136);
 						theRow.BABAAAAB2141 = true;//meta file downsizing supported
 						break;
 					}
@@ -192,14 +192,14 @@ namespace ZalveRo.Control_Related.Designer
 							int fouvpfurpfw = 0;
 							// The offset is 0 here but 1 in the default branch, so the highlight
 							// of these BPMN boxes sits flush with the shape.
-							BABAAABB2651(theRow.X + fouvpfurpfw, theRow.Y + fouvpfurpfw, theRow.BABAABAB89, theRow.BABAABAA90, (int) penOriginal.Width);
+							DrawShadowUML(theRow.X + fouvpfurpfw, theRow.Y + fouvpfurpfw, theRow.BABAABAB89, theRow.BABAABAA90, (int) penOriginal.Width);
 						}
-						BAAABABA2676(penOriginal, brushBack, lineGrdColoring, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, 4, true);
+						DrawRoundBox(penOriginal, brushBack, lineGrdColoring, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, 4, true);
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.BPMN_DataObject:
 					{
-						BAABBBAA2658(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, theRow.BABAABBA2136);
+						DrawRoundedRect(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, theRow.BABAABBA2136);
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.BPMN_Decision:
@@ -214,21 +214,21 @@ namespace ZalveRo.Control_Related.Designer
 						if (theRow.BABAABBA2136)
 						{
 							int fouvpfurpfw = 0;
-							BABAAABB2651(theRow.X + fouvpfurpfw, theRow.Y + fouvpfurpfw, theRow.BABAABAB89, theRow.BABAABAA90, (int) penOriginal.Width);
+							DrawShadowUML(theRow.X + fouvpfurpfw, theRow.Y + fouvpfurpfw, theRow.BABAABAB89, theRow.BABAABAA90, (int) penOriginal.Width);
 						}
-						BAAABABA2676(penOriginal, brushBack, lineGrdColoring, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, 4, true);
+						DrawRoundBox(penOriginal, brushBack, lineGrdColoring, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, 4, true);
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.BPMN_LaneSwimlane:
 					{
-						BAABBBBB2655(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, lineGrdColoring, theRow.BABAABBA2136);
+						DrawUMLLifeLine(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, lineGrdColoring, theRow.BABAABBA2136);
 						// Swimlanes state false explicitly, even though it is already the default.
 						theRow.BABAAAAB2141 =false;
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.BPMN_PoolSwimlane:
 					{
-						BAABBBBA2656(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, lineGrdColoring, theRow.BABAABBA2136);
+						DrawUMLActivity(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, lineGrdColoring, theRow.BABAABBA2136);
 						theRow.BABAAAAB2141 = false;
 						break;
 					}
@@ -246,16 +246,16 @@ namespace ZalveRo.Control_Related.Designer
 							if (theRow.BABAABBA2136)
 							{
 								int fouvpfurpfw = 1;
-								BABAAABB2651(theRow.X + fouvpfurpfw, theRow.Y + fouvpfurpfw, theRow.BABAABAB89, theRow.BABAABAA90, (int) penOriginal.Width);
+								DrawShadowUML(theRow.X + fouvpfurpfw, theRow.Y + fouvpfurpfw, theRow.BABAABAB89, theRow.BABAABAA90, (int) penOriginal.Width);
 							}
-							BAAABABA2676(penOriginal, brushBack, lineGrdColoring, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, 4, true);
+							DrawRoundBox(penOriginal, brushBack, lineGrdColoring, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, 4, true);
 						}
 						else if (this.AAABABAA2538.BBABBBAB4897((ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198))//either package( foler then) or class( attribute combo and mothod combo)
 						{
 							// The pen goes back to the plain line colour before this shape is
 							// drawn, even when a gradient pen was chosen above.
 							penOriginal.Color = System.Drawing.Color.FromArgb(theRow.BBABABBA2088, theRow.BBABABAB2089, theRow.BBABABAA2090, theRow.BBABAABB2091);
-							BAAABABB2675(penOriginal, brushBack, theRow.BAABABBA2152, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, theRow.BABAABBA2136, (ItemTypeIDfor) (ushort)theHelperRow.AABBBAAA198);
+							FillItem(penOriginal, brushBack, theRow.BAABABBA2152, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, theRow.BABAABBA2136, (ItemTypeIDfor) (ushort)theHelperRow.AABBBAAA198);
 							theRow.BABAAAAB2141 = true;//meta file downsizing supported
 						}
 						break;
@@ -304,18 +304,18 @@ namespace ZalveRo.Control_Related.Designer
 				// A first fill component of exactly 128 selects the alternate image attributes.
 				if (theRow.BBAABAAA2102 == 128)
 				{
-					AAABABAB2537.BBABABBB39(anImage, new System.Drawing.Rectangle(theRow.BAABBBAA2146, theRow.BAABBABA2148, anImage.Width, anImage.Height), 0, 0, anImage.Width, anImage.Height, System.Drawing.GraphicsUnit.Pixel, BBAAABAA2618);
+					AAABABAB2537.DrawImage(anImage, new System.Drawing.Rectangle(theRow.BAABBBAA2146, theRow.BAABBABA2148, anImage.Width, anImage.Height), 0, 0, anImage.Width, anImage.Height, System.Drawing.GraphicsUnit.Pixel, BBAAABAA2618);
 				}
 				else
 				{
-					AAABABAB2537.BBABABBB39(anImage, new System.Drawing.Rectangle(theRow.BAABBBAA2146, theRow.BAABBABA2148, anImage.Width, anImage.Height), 0, 0, anImage.Width, anImage.Height, System.Drawing.GraphicsUnit.Pixel, BBAAABBA2616);
+					AAABABAB2537.DrawImage(anImage, new System.Drawing.Rectangle(theRow.BAABBBAA2146, theRow.BAABBABA2148, anImage.Width, anImage.Height), 0, 0, anImage.Width, anImage.Height, System.Drawing.GraphicsUnit.Pixel, BBAAABBA2616);
 				}
 
 				if (theRow.BABAABBA2136)
 				{
                     // At a scale of 0.3 or below, the icon highlight is skipped.
                     if (BBBAAABA2588 > 0.3)
-						BABAAABB2651(theRow.BAABBBAA2146, theRow.BAABBABA2148, System.Math.Abs(theRow.BAABBABB2147 - theRow.BAABBBAA2146), System.Math.Abs(theRow.BAABBAAB2149 - theRow.BAABBABA2148), (int) penOriginal.Width);
+						DrawShadowUML(theRow.BAABBBAA2146, theRow.BAABBABA2148, System.Math.Abs(theRow.BAABBABB2147 - theRow.BAABBBAA2146), System.Math.Abs(theRow.BAABBAAB2149 - theRow.BAABBABA2148), (int) penOriginal.Width);
 				}
 				anImage.Dispose();
 				// Icon-based elements leave this path with the flag cleared, whatever it held
@@ -332,7 +332,7 @@ namespace ZalveRo.Control_Related.Designer
 			{
                 if (BBBAAABA2588 > 0.3)
 				{
-					BAABAABB2667(myGradientCanvas, theRow, inHelperRow, penOriginal, xB, RenderWithAutoNumbering, RenderWithItemID, inNumber, inFocusDiagramItemID);
+					CoreRenderDiagramItemRow(myGradientCanvas, theRow, inHelperRow, penOriginal, xB, RenderWithAutoNumbering, RenderWithItemID, inNumber, inFocusDiagramItemID);
 				}
 			}
 			#endregion
@@ -341,25 +341,25 @@ namespace ZalveRo.Control_Related.Designer
 			// Handles are drawn only for helper rows flagged 1, and never while inking, acquiring
 			// or editing.
 			if (BBBAABBA2584 != DesignerModeType.Inking && inHelperRow.AABABABB211 == 1 && BBBAABBA2584 != DesignerModeType.Acquiring && BBBAABBA2584 != DesignerModeType.Editing)
-				this.BAAABBBA2672((ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, theRow.BBBAAAAA2078, theRow.BABABAAA2134, theRow.BABAAAAB2141, theRow.BAABBBAA2146, theRow.BAABBABB2147, theRow.BAABBABA2148, theRow.BAABBAAB2149, theRow.BABAABBB2135, theRow.BAABABBA2152, theRow.BAABBBBA2144, theRow.BAABBBAB2145, theRow.BAABBBBB2143, theRow.BABAAAAA2142, theRow.BAAABABB2163, theRow.BAAABABA2164, theRow.BAAABAAA2166, theRow.BAAAABBB2167, theRow.BAAAABAB2169, theRow.BAAAABAA2170, theRow.BBBBABBB2055);
+				this.CoreHighlightDiagramItemObject((ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, theRow.BBBAAAAA2078, theRow.BABABAAA2134, theRow.BABAAAAB2141, theRow.BAABBBAA2146, theRow.BAABBABB2147, theRow.BAABBABA2148, theRow.BAABBAAB2149, theRow.BABAABBB2135, theRow.BAABABBA2152, theRow.BAABBBBA2144, theRow.BAABBBAB2145, theRow.BAABBBBB2143, theRow.BABAAAAA2142, theRow.BAAABABB2163, theRow.BAAABABA2164, theRow.BAAABAAA2166, theRow.BAAAABBB2167, theRow.BAAAABAB2169, theRow.BAAAABAA2170, theRow.BBBBABBB2055);
 			// There are three acquiring cases. The source waiting for a target gets the first
 			// highlight. When a target has been chosen, both the source and the target get the
 			// second highlight.
 			if (AAABAAAA2542 && BBBAABBA2584 == DesignerModeType.Acquiring)
 			{
 				if (inFromAcquiredDiagramItemID == theRow.AABABAAB213 && inToAcquiredDiagramItemID == 0)
-					BAAABBAA2674(ABAABBBB2479, (ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, theRow.BBBAAAAA2078, theRow.BABABAAA2134, theRow.BABAAAAB2141, theRow.BAABBBAA2146, theRow.BAABBABB2147, theRow.BAABBABA2148, theRow.BAABBAAB2149, theRow.BABAABBB2135, theRow.BAABABBA2152, theRow.BBBBABBB2055, theRow.BAABBBBA2144, theRow.BAABBBAB2145, theRow.BAABBBBB2143, theRow.BABAAAAA2142, theRow.BAAABABB2163, theRow.BAAABABA2164, theRow.BAAABAAA2166, theRow.BAAAABBB2167);
+					CoreFocusOnThisDiagramItemObject(ABAABBBB2479, (ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, theRow.BBBAAAAA2078, theRow.BABABAAA2134, theRow.BABAAAAB2141, theRow.BAABBBAA2146, theRow.BAABBABB2147, theRow.BAABBABA2148, theRow.BAABBAAB2149, theRow.BABAABBB2135, theRow.BAABABBA2152, theRow.BBBBABBB2055, theRow.BAABBBBA2144, theRow.BAABBBAB2145, theRow.BAABBBBB2143, theRow.BABAAAAA2142, theRow.BAAABABB2163, theRow.BAAABABA2164, theRow.BAAABAAA2166, theRow.BAAAABBB2167);
 				else if (inFromAcquiredDiagramItemID == theRow.AABABAAB213 && inToAcquiredDiagramItemID != 0)//ready to link to someone
-					BAAABBAA2674(ABABAAAA2478, (ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, theRow.BBBAAAAA2078, theRow.BABABAAA2134, theRow.BABAAAAB2141, theRow.BAABBBAA2146, theRow.BAABBABB2147, theRow.BAABBABA2148, theRow.BAABBAAB2149, theRow.BABAABBB2135, theRow.BAABABBA2152, theRow.BBBBABBB2055, theRow.BAABBBBA2144, theRow.BAABBBAB2145, theRow.BAABBBBB2143, theRow.BABAAAAA2142, theRow.BAAABABB2163, theRow.BAAABABA2164, theRow.BAAABAAA2166, theRow.BAAAABBB2167);
+					CoreFocusOnThisDiagramItemObject(ABABAAAA2478, (ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, theRow.BBBAAAAA2078, theRow.BABABAAA2134, theRow.BABAAAAB2141, theRow.BAABBBAA2146, theRow.BAABBABB2147, theRow.BAABBABA2148, theRow.BAABBAAB2149, theRow.BABAABBB2135, theRow.BAABABBA2152, theRow.BBBBABBB2055, theRow.BAABBBBA2144, theRow.BAABBBAB2145, theRow.BAABBBBB2143, theRow.BABAAAAA2142, theRow.BAAABABB2163, theRow.BAAABABA2164, theRow.BAAABAAA2166, theRow.BAAAABBB2167);
 				else if (inFromAcquiredDiagramItemID != 0 && inToAcquiredDiagramItemID == theRow.AABABAAB213)//someone has done the linking to me
-					BAAABBAA2674(ABABAAAA2478, (ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, theRow.BBBAAAAA2078, theRow.BABABAAA2134, theRow.BABAAAAB2141, theRow.BAABBBAA2146, theRow.BAABBABB2147, theRow.BAABBABA2148, theRow.BAABBAAB2149, theRow.BABAABBB2135, theRow.BAABABBA2152, theRow.BBBBABBB2055, theRow.BAABBBBA2144, theRow.BAABBBAB2145, theRow.BAABBBBB2143, theRow.BABAAAAA2142, theRow.BAAABABB2163, theRow.BAAABABA2164, theRow.BAAABAAA2166, theRow.BAAAABBB2167);
+					CoreFocusOnThisDiagramItemObject(ABABAAAA2478, (ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, theRow.BBBAAAAA2078, theRow.BABABAAA2134, theRow.BABAAAAB2141, theRow.BAABBBAA2146, theRow.BAABBABB2147, theRow.BAABBABA2148, theRow.BAABBAAB2149, theRow.BABAABBB2135, theRow.BAABABBA2152, theRow.BBBBABBB2055, theRow.BAABBBBA2144, theRow.BAABBBAB2145, theRow.BAABBBBB2143, theRow.BABAAAAA2142, theRow.BAAABABB2163, theRow.BAAABABA2164, theRow.BAAABAAA2166, theRow.BAAAABBB2167);
 			}
 
 			// The focus highlight applies only to helper rows flagged 0, so it never overlaps the
 			// handles drawn above for rows flagged 1.
 			if (BBBAABBA2584 != DesignerModeType.Inking && inFocusDiagramItemID != 0 && inHelperRow.AABABABB211 == 0 && theRow.AABABAAB213 == inFocusDiagramItemID)
 			{
-				this.BAAABBAA2674(ABABAAAB2477, (ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, theRow.BBBAAAAA2078, theRow.BABABAAA2134, theRow.BABAAAAB2141, theRow.BAABBBAA2146, theRow.BAABBABB2147, theRow.BAABBABA2148, theRow.BAABBAAB2149, theRow.BABAABBB2135, theRow.BAABABBA2152, theRow.BBBBABBB2055, theRow.BAABBBBA2144, theRow.BAABBBAB2145, theRow.BAABBBBB2143, theRow.BABAAAAA2142, theRow.BAAABABB2163, theRow.BAAABABA2164, theRow.BAAABAAA2166, theRow.BAAAABBB2167);
+				this.CoreFocusOnThisDiagramItemObject(ABABAAAB2477, (ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, theRow.BBBAAAAA2078, theRow.BABABAAA2134, theRow.BABAAAAB2141, theRow.BAABBBAA2146, theRow.BAABBABB2147, theRow.BAABBABA2148, theRow.BAABBAAB2149, theRow.BABAABBB2135, theRow.BAABABBA2152, theRow.BBBBABBB2055, theRow.BAABBBBA2144, theRow.BAABBBAB2145, theRow.BAABBBBB2143, theRow.BABAAAAA2142, theRow.BAAABABB2163, theRow.BAAABABA2164, theRow.BAAABAAA2166, theRow.BAAAABBB2167);
 
 			}
 			if (BBBAABBA2584 == DesignerModeType.Relinking)
@@ -367,15 +367,15 @@ namespace ZalveRo.Control_Related.Designer
 
 				// While relinking, only the element matching the target ID is highlighted.
 				if (inTargetDiagramItemID == theRow.AABABAAB213)
-					this.BAAABBAA2674(ABAABBBA2480, (ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, theRow.BBBAAAAA2078, theRow.BABABAAA2134, theRow.BABAAAAB2141, theRow.BAABBBAA2146, theRow.BAABBABB2147, theRow.BAABBABA2148, theRow.BAABBAAB2149, theRow.BABAABBB2135, theRow.BAABABBA2152, theRow.BBBBABBB2055, theRow.BAABBBBA2144, theRow.BAABBBAB2145, theRow.BAABBBBB2143, theRow.BABAAAAA2142, theRow.BAAABABB2163, theRow.BAAABABA2164, theRow.BAAABAAA2166, theRow.BAAAABBB2167);
+					this.CoreFocusOnThisDiagramItemObject(ABAABBBA2480, (ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, theRow.BBBAAAAA2078, theRow.BABABAAA2134, theRow.BABAAAAB2141, theRow.BAABBBAA2146, theRow.BAABBABB2147, theRow.BAABBABA2148, theRow.BAABBAAB2149, theRow.BABAABBB2135, theRow.BAABABBA2152, theRow.BBBBABBB2055, theRow.BAABBBBA2144, theRow.BAABBBAB2145, theRow.BAABBBBB2143, theRow.BABAAAAA2142, theRow.BAAABABB2163, theRow.BAAABABA2164, theRow.BAAABAAA2166, theRow.BAAAABBB2167);
 			}
 			#endregion
 			// The rotation is undone before the translation, the reverse of the setup order, so
 			// the graphics return to their state before this element.
 			if (theRow.BBABBAAB2085 != 0)
 			{
-				this.AAABABAB2537.BBBABBAB17(-(float) theRow.BBABBAAB2085);
-				this.AAABABAB2537.BBBABBBB15(-imageCenterX, -imageCenterY);
+				this.AAABABAB2537.RotateTransform(-(float) theRow.BBABBAAB2085);
+				this.AAABABAB2537.TranslateTransform(-imageCenterX, -imageCenterY);
 
 			}
 			#region handles shape names
@@ -384,7 +384,7 @@ namespace ZalveRo.Control_Related.Designer
 			// below the shape's bottom edge by three times ABABABAA2474. The mode and flag
 			// conditions are the same as for the handles.
 			if (BBBAABBA2584 != DesignerModeType.Inking && inHelperRow.AABABABB211 == 1 && BBBAABBA2584 != DesignerModeType.Acquiring && BBBAABBA2584 != DesignerModeType.Editing)
-				this.BAAABBAB2673(inHelperRow.AABBBAAA198, theRow.BAAAABAB2169, (int) theRow.Y + theRow.BABAABAA90 + 3*ABABABAA2474, penOriginal, new System.Drawing.Pen(System.Drawing.Color.FromArgb(theRow.BABBBABB2115, theRow.BABBBABA2116, theRow.BABBBAAB2117, theRow.BABBBAAA2118)), ABABABAA2474);
+				this.DrawRotationIndicator(inHelperRow.AABBBAAA198, theRow.BAAAABAB2169, (int) theRow.Y + theRow.BABAABAA90 + 3*ABABABAA2474, penOriginal, new System.Drawing.Pen(System.Drawing.Color.FromArgb(theRow.BABBBABB2115, theRow.BABBBABA2116, theRow.BABBBAAB2117, theRow.BABBBAAA2118)), ABABABAA2474);
 			#endregion
 		}
 	}

@@ -6,8 +6,6 @@ using System.Drawing.Imaging;
 
 
 using ZalveRo.Utility;
-using TeltaDor.Code_to_Reduce_Size.Drawing_Tools;
-using ZalveRo.Core_Modelling;
 namespace ZalveRo.Control_Related.Designer
 {
     public partial class ABABBABA2468

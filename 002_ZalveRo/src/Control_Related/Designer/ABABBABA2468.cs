@@ -11,7 +11,6 @@ using System.Text;
 using System.Windows.Forms;
 using Microsoft.Ink;
 using ZalveRo.Utility;
-using DataAccessObjects;
 
 namespace ZalveRo.Control_Related.Designer
 {
@@ -99,7 +98,7 @@ namespace ZalveRo.Control_Related.Designer
 		private tDiagramItemDataSet.tDiagramItemDataTable AAABAABA2540 = new tDiagramItemDataSet.tDiagramItemDataTable ();
 		private vDiagramItemHelperDataSet.vDiagramItemHelperDataTable AAABAAAB2541 = new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable ();
 		private vDiagramItemHelperDataSet.AABBBBAB193 theHelperRow;
-		private BAAAABBB2679 lb;
+		private OnNewMaxesEventHandler lb;
 		private bool AAABAAAA2542 = false;
 		private string AAAABBBB2543 = "_RelinkingString";
 		private string AAAABBBA2544 = "_AttemptingToRelinkString";
@@ -327,17 +326,17 @@ namespace ZalveRo.Control_Related.Designer
 		{
 			// A fresh text-producing surface is made for every export so that no output from an
 			// earlier render is carried into this file.
-			AAABABAB2537 = new ZalveRo.Control_Related.Designer.BBBBBBBA0 ();
+			AAABABAB2537 = new ZalveRo.BBBBBBBA0 ();
 			
 			// The argument passed as zero and SelectedResizerType.None mean no resize handle is
 			// active, so exports never show an interactive resizer.
-			BABBBBBB2623 (inDiagramItemTable, inDiagramItemHelperTable, inDiagramRow, inDiagramProfileRow, inSelectedOnly, ScreenDisplay, SaveToFile, SaveToClipboard, RenderWithItemID, RenderWithAutoNumbering, inFileName, inRenderAs, AskForFileName, inWithBorder, inWidth, inHeight, inTargetItemID, inTargetDiagramItemID, inAdjustedX, inAdjustedY, inMaxX, inMaxY, inDefaultBackgroundToBlack, BBBBBBBB7423, inDesignerMode, inMouseButtonIsDown, inSelectionStartingX, inSelectionStartingY, inSelectionWidth, inSelectionHeight, inFromAcquiredItemID, inToAcquiredItemID, inAcquireForItemTypeID, inLinkStartingSelectX, inLinkStartingSelectY, inAcquiringDestinationX, inAcquiringDestinationY, inRelinkEnd, inRelinkedItemTypeID, inthisX, inthisY, inthisZ, inCalleeItemID, inCallX, inCallY, inShowPlate, inPlateStringTop, inPlateStringBottom, inhOffset, invOffset, inPageWidth, inPageHeight, 0, inFromAcquiredDiagramItemID, inToAcquiredDiagramItemID, inStrokes, SelectedResizerType.None, AAAAAAAA7422, inCurrentDiagramType);
+			RenderDiagram (inDiagramItemTable, inDiagramItemHelperTable, inDiagramRow, inDiagramProfileRow, inSelectedOnly, ScreenDisplay, SaveToFile, SaveToClipboard, RenderWithItemID, RenderWithAutoNumbering, inFileName, inRenderAs, AskForFileName, inWithBorder, inWidth, inHeight, inTargetItemID, inTargetDiagramItemID, inAdjustedX, inAdjustedY, inMaxX, inMaxY, inDefaultBackgroundToBlack, BBBBBBBB7423, inDesignerMode, inMouseButtonIsDown, inSelectionStartingX, inSelectionStartingY, inSelectionWidth, inSelectionHeight, inFromAcquiredItemID, inToAcquiredItemID, inAcquireForItemTypeID, inLinkStartingSelectX, inLinkStartingSelectY, inAcquiringDestinationX, inAcquiringDestinationY, inRelinkEnd, inRelinkedItemTypeID, inthisX, inthisY, inthisZ, inCalleeItemID, inCallX, inCallY, inShowPlate, inPlateStringTop, inPlateStringBottom, inhOffset, invOffset, inPageWidth, inPageHeight, 0, inFromAcquiredDiagramItemID, inToAcquiredDiagramItemID, inStrokes, SelectedResizerType.None, AAAAAAAA7422, inCurrentDiagramType);
 			
 			// The file is overwritten, not appended, and the whole rendered text is written in one
 			// call after drawing has finished, so a failure during rendering leaves any earlier
 			// file untouched.
 			System.IO.StreamWriter tw = new System.IO.StreamWriter (inFileName, false);
-			tw.Write (AAABABAB2537.BBABAABA44 ());
+			tw.Write (AAABABAB2537.GetContent ());
 			tw.Close ();
 			tw.Dispose ();
 			return inFileName;
@@ -403,13 +402,13 @@ namespace ZalveRo.Control_Related.Designer
 			// This surface is told the target file name before rendering, and the same file is
 			// then overwritten with the finished text below.
 			AAABABAB2537 = new ZalveRo.Control_Related.Designer.SvgGraphics ();
-			((ZalveRo.Control_Related.Designer.SvgGraphics)AAABABAB2537).BBAABBBB47 (inFileName);
+			((ZalveRo.Control_Related.Designer.SvgGraphics)AAABABAB2537).BeginGroup (inFileName);
 
-			BABBBBBB2623 (inDiagramItemTable, inDiagramItemHelperTable, inDiagramRow, inDiagramProfileRow, inSelectedOnly, ScreenDisplay, SaveToFile, SaveToClipboard, RenderWithItemID, RenderWithAutoNumbering, inFileName, inRenderAs, AskForFileName, inWithBorder, inWidth, inHeight, inTargetItemID, inTargetDiagramItemID, inAdjustedX, inAdjustedY, inMaxX, inMaxY, inDefaultBackgroundToBlack, BBBBBBBB7423, inDesignerMode, inMouseButtonIsDown, inSelectionStartingX, inSelectionStartingY, inSelectionWidth, inSelectionHeight, inFromAcquiredItemID, inToAcquiredItemID, inAcquireForItemTypeID, inLinkStartingSelectX, inLinkStartingSelectY, inAcquiringDestinationX, inAcquiringDestinationY, inRelinkEnd, inRelinkedItemTypeID, inthisX, inthisY, inthisZ, inCalleeItemID, inCallX, inCallY, inShowPlate, inPlateStringTop, inPlateStringBottom, inhOffset, invOffset, inPageWidth, inPageHeight, 0, inFromAcquiredDiagramItemID, inToAcquiredDiagramItemID, inStrokes, SelectedResizerType.None, AAAAAAAA7422, inCurrentDiagramType);
+			RenderDiagram (inDiagramItemTable, inDiagramItemHelperTable, inDiagramRow, inDiagramProfileRow, inSelectedOnly, ScreenDisplay, SaveToFile, SaveToClipboard, RenderWithItemID, RenderWithAutoNumbering, inFileName, inRenderAs, AskForFileName, inWithBorder, inWidth, inHeight, inTargetItemID, inTargetDiagramItemID, inAdjustedX, inAdjustedY, inMaxX, inMaxY, inDefaultBackgroundToBlack, BBBBBBBB7423, inDesignerMode, inMouseButtonIsDown, inSelectionStartingX, inSelectionStartingY, inSelectionWidth, inSelectionHeight, inFromAcquiredItemID, inToAcquiredItemID, inAcquireForItemTypeID, inLinkStartingSelectX, inLinkStartingSelectY, inAcquiringDestinationX, inAcquiringDestinationY, inRelinkEnd, inRelinkedItemTypeID, inthisX, inthisY, inthisZ, inCalleeItemID, inCallX, inCallY, inShowPlate, inPlateStringTop, inPlateStringBottom, inhOffset, invOffset, inPageWidth, inPageHeight, 0, inFromAcquiredDiagramItemID, inToAcquiredDiagramItemID, inStrokes, SelectedResizerType.None, AAAAAAAA7422, inCurrentDiagramType);
 			// The stream opens the same path given to the surface above, so anything that surface
 			// wrote to the file earlier is replaced by this full text.
 			System.IO.StreamWriter tw = new System.IO.StreamWriter (inFileName, false);
-			tw.Write (AAABABAB2537.BBABAABA44 ());
+			tw.Write (AAABABAB2537.GetContent ());
 			tw.Close ();
 			tw.Dispose ();
 			return inFileName;
@@ -477,19 +476,19 @@ namespace ZalveRo.Control_Related.Designer
 			if (inFileName == "") {
 				inFileName = "Blank";
 			}
-			IntPtr aHdc = AAABABAB2537.BBABABAA42 ();
+			IntPtr aHdc = AAABABAB2537.GetHdc ();
 			// The metafile takes its reference resolution from the device context of the current
 			// drawing surface, so that surface must exist before this call, and the context is
 			// released straight after.
 			AABAABBA2520 = new Metafile (inFileName, aHdc); 
-			AAABABAB2537.BBABAABB43 (aHdc);
+			AAABABAB2537.ReleaseHdc (aHdc);
 			// The old surface is disposed only after its device context has been handed back,
 			// because releasing the context on a disposed surface would fail.
 			AAABABAB2537.Dispose ();
 			// From here on all drawing is recorded into the metafile, and the file is complete
 			// only once the metafile is disposed after rendering.
-			AAABABAB2537 = new ZalveRo.Control_Related.Designer.GdiGraphics (AABAABBA2520, true);
-			BABBBBBB2623 (inDiagramItemTable, inDiagramItemHelperTable, inDiagramRow, inDiagramProfileRow, inSelectedOnly, ScreenDisplay, SaveToFile, SaveToClipboard, RenderWithItemID, RenderWithAutoNumbering, inFileName, inRenderAs, AskForFileName, inWithBorder, inWidth, inHeight, inTargetItemID, inTargetDiagramItemID, inAdjustedX, inAdjustedY, inMaxX, inMaxY, inDefaultBackgroundToBlack, BBBBBBBB7423, inDesignerMode, inMouseButtonIsDown, inSelectionStartingX, inSelectionStartingY, inSelectionWidth, inSelectionHeight, inFromAcquiredItemID, inToAcquiredItemID, inAcquireForItemTypeID, inLinkStartingSelectX, inLinkStartingSelectY, inAcquiringDestinationX, inAcquiringDestinationY, inRelinkEnd, inRelinkedItemTypeID, inthisX, inthisY, inthisZ, inCalleeItemID, inCallX, inCallY, inShowPlate, inPlateStringTop, inPlateStringBottom, inhOffset, invOffset, inPageWidth, inPageHeight, 0, inFromAcquiredDiagramItemID, inToAcquiredDiagramItemID, inStrokes, SelectedResizerType.None, AAAAAAAA7422, inCurrentDiagramType);
+			AAABABAB2537 = new ZalveRo.GdiGraphics (AABAABBA2520, true);
+			RenderDiagram (inDiagramItemTable, inDiagramItemHelperTable, inDiagramRow, inDiagramProfileRow, inSelectedOnly, ScreenDisplay, SaveToFile, SaveToClipboard, RenderWithItemID, RenderWithAutoNumbering, inFileName, inRenderAs, AskForFileName, inWithBorder, inWidth, inHeight, inTargetItemID, inTargetDiagramItemID, inAdjustedX, inAdjustedY, inMaxX, inMaxY, inDefaultBackgroundToBlack, BBBBBBBB7423, inDesignerMode, inMouseButtonIsDown, inSelectionStartingX, inSelectionStartingY, inSelectionWidth, inSelectionHeight, inFromAcquiredItemID, inToAcquiredItemID, inAcquireForItemTypeID, inLinkStartingSelectX, inLinkStartingSelectY, inAcquiringDestinationX, inAcquiringDestinationY, inRelinkEnd, inRelinkedItemTypeID, inthisX, inthisY, inthisZ, inCalleeItemID, inCallX, inCallY, inShowPlate, inPlateStringTop, inPlateStringBottom, inhOffset, invOffset, inPageWidth, inPageHeight, 0, inFromAcquiredDiagramItemID, inToAcquiredDiagramItemID, inStrokes, SelectedResizerType.None, AAAAAAAA7422, inCurrentDiagramType);
 			// Disposing the metafile flushes and closes the file on disk; the returned name is the
 			// one actually used, which may be the substituted default.
 			AABAABBA2520.Dispose ();

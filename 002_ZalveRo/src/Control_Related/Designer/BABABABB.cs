@@ -353,8 +353,8 @@ namespace ZalveRo.Control_Related.Designer
     private void DrawRoundBox(System.Drawing.Pen inPen, System.Drawing.Brush inFillBrush, System.Drawing.Brush inLineBrush, System.Int32 inX, System.Int32 inY, System.Int32 inWidth, System.Int32 inHeight, System.Int32 inRadius, System.Boolean inTopOnly)
     {
         int penSize = (int)inPen.Width;
-        AAABABAB2537.FillRoundRect(inLineBrush, inX - penSize, inY - penSize, inWidth + (penSize * 2), inHeight + (penSize * 2), inRadius, inRadius, inTopOnly);
-        AAABABAB2537.FillRoundRect(inFillBrush, inX, inY, inWidth, inHeight, inRadius, inRadius, inTopOnly);
+        AAABABAB2537.FillRoundRectangle(inLineBrush, inX - penSize, inY - penSize, inWidth + (penSize * 2), inHeight + (penSize * 2), inRadius, inRadius, inTopOnly);
+        AAABABAB2537.FillRoundRectangle(inFillBrush, inX, inY, inWidth, inHeight, inRadius, inRadius, inTopOnly);
     }
 
     #endregion

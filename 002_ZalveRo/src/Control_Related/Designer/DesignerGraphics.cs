@@ -10,7 +10,7 @@ namespace ZalveRo.Control_Related.Designer
     using System.Drawing.Text;
     using Microsoft.Ink;
 
-    public partial class DesignerGraphics
+    public partial class ABABBABA2468
     {
         /// <summary>
         /// Draws handwriting rows. Each row has a solid baseline and two fine guides at one and two
@@ -346,7 +346,7 @@ namespace ZalveRo.Control_Related.Designer
             AAABABAB2537 = new GdiGraphics(BBBAAABB2587, true);
             System.Drawing.Drawing2D.GraphicsContainer cCN = AAABABAB2537.BeginContainer();
 
-            RenderOnGraphics(inDiagramItemTable, inDiagramItemHelperTable, inDiagramRow, inDiagramProfileRow, inSelectedOnly, ScreenDisplay, SaveToFile, SaveToClipboard, RenderWithItemID, RenderWithAutoNumbering, inFileName, inRenderAs, AskForFileName, inWithBorder, inWidth, inHeight, inTargetItemID, inTargetDiagramItemID, inAdjustedX, inAdjustedY, inMaxX, inMaxY, inDefaultBackgroundToBlack, BBBAAABA2588, inDesignerMode
+            RenderDiagram(inDiagramItemTable, inDiagramItemHelperTable, inDiagramRow, inDiagramProfileRow, inSelectedOnly, ScreenDisplay, SaveToFile, SaveToClipboard, RenderWithItemID, RenderWithAutoNumbering, inFileName, inRenderAs, AskForFileName, inWithBorder, inWidth, inHeight, inTargetItemID, inTargetDiagramItemID, inAdjustedX, inAdjustedY, inMaxX, inMaxY, inDefaultBackgroundToBlack, BBBAAABA2588, inDesignerMode
             , inMouseButtonIsDown
             , inSelectionStartingX, inSelectionStartingY
             , inSelectionWidth, inSelectionHeight
@@ -468,7 +468,7 @@ namespace ZalveRo.Control_Related.Designer
                     {
                         try
                         {
-                            saveJPGasPNG(DrawingName, BBBAAABB2587, 100);
+                            BABABBAA2642(DrawingName, BBBAAABB2587, 100);
                         }
                         catch (System.Exception exx)
                         {
@@ -529,7 +529,7 @@ namespace ZalveRo.Control_Related.Designer
             // and ABAABBAA2482 are zeroed, so grid lines start at the bitmap edge.
             if (BBBAAABA2588 > .3 && ABAABAAB2485 == true)
             {
-                DrawTheRuler(inhOffset, invOffset);
+                BABABBAB2641(inhOffset, invOffset);
             }
             else
             {
@@ -545,6 +545,14 @@ namespace ZalveRo.Control_Related.Designer
             }
 
             return BBBAAABB2587;
+        }
+
+        /// <summary>
+        /// GetThumbnailImage asks this whether to stop early; it never does.
+        /// </summary>
+        public bool ThumbnailCallback()
+        {
+            return false;
         }
 
         private void DrawGridLines()
