@@ -20,7 +20,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for Utility.
 	/// </summary>
-	public partial class Utility : Database
+	public partial class DatabaseManager
 	{
         private byte[] Zip(string strInput)
         {
@@ -107,7 +107,7 @@ namespace ZalveRo
         /// theFolder as XML and then stores a compressed copy; an unlisted type leaves the table
         /// unfilled but still writes it.
         /// </summary>
-        private void FillDataTable(string inSelectCommandText, DataTable inDataTable, string theFolder)
+        private void ExportTable(string inSelectCommandText, DataTable inDataTable, string theFolder)
         {
             int iRows = 0;
 
@@ -116,7 +116,7 @@ namespace ZalveRo
 
             if (DatabaseTypeOfDatabaseConnection == DatabaseType.MicrosoftSQLServer)
             {
-                base.MicrosoftSQLServerDataAdapter.SelectCommand.CommandType = CommandType.Text;
+                base.MicrosoftSQLServerDataAdapter.SelectCommand.CommandType = System.Data.CommandType.Text;
                 base.MicrosoftSQLServerDataAdapter.SelectCommand.CommandText = inSelectCommandText;
                 // Fill appends rows to any already in inDataTable, so a reused table exports both
                 // old and new rows.
@@ -124,56 +124,56 @@ namespace ZalveRo
             }
             else if (DatabaseTypeOfDatabaseConnection == DatabaseType.MySQL)
             {
-                base.MySQLDataAdapter.SelectCommand.CommandType = CommandType.Text;
+                base.MySQLDataAdapter.SelectCommand.CommandType = System.Data.CommandType.Text;
                 base.MySQLDataAdapter.SelectCommand.CommandText = inSelectCommandText;
                 iRows = base.MySQLDataAdapter.Fill(inDataTable);
             }
             else if (DatabaseTypeOfDatabaseConnection == DatabaseType.MicrosoftAccess)
             {
-                base.OleDbDataAdapter.SelectCommand.CommandType = CommandType.Text;
+                base.OleDbDataAdapter.SelectCommand.CommandType = System.Data.CommandType.Text;
                 base.OleDbDataAdapter.SelectCommand.CommandText = inSelectCommandText;
 
                 iRows = base.OleDbDataAdapter.Fill(inDataTable);
             }
             else if (DatabaseTypeOfDatabaseConnection == DatabaseType.PostGreSQL)
             {
-                base.PostGreSQLDataAdapter.SelectCommand.CommandType = CommandType.Text;
+                base.PostGreSQLDataAdapter.SelectCommand.CommandType = System.Data.CommandType.Text;
                 base.PostGreSQLDataAdapter.SelectCommand.CommandText = inSelectCommandText;
                 iRows = base.PostGreSQLDataAdapter.Fill(inDataTable);
             }
             else if (DatabaseTypeOfDatabaseConnection == DatabaseType.Ingres)
             {
-                base.IngresDataAdapter.SelectCommand.CommandType = CommandType.Text;
+                base.IngresDataAdapter.SelectCommand.CommandType = System.Data.CommandType.Text;
                 base.IngresDataAdapter.SelectCommand.CommandText = inSelectCommandText;
                 iRows = base.IngresDataAdapter.Fill(inDataTable);
             }
             else if (DatabaseTypeOfDatabaseConnection == DatabaseType.Informix)
             {
-                base.InformixDataAdapter.SelectCommand.CommandType = CommandType.Text;
+                base.InformixDataAdapter.SelectCommand.CommandType = System.Data.CommandType.Text;
                 base.InformixDataAdapter.SelectCommand.CommandText = inSelectCommandText;
                 iRows = base.InformixDataAdapter.Fill(inDataTable);
             }
             else if (DatabaseTypeOfDatabaseConnection == DatabaseType.Oracle)
             {
-                base.OracleDataAdapter.SelectCommand.CommandType = CommandType.Text;
+                base.OracleDataAdapter.SelectCommand.CommandType = System.Data.CommandType.Text;
                 base.OracleDataAdapter.SelectCommand.CommandText = inSelectCommandText;
                 iRows = base.OracleDataAdapter.Fill(inDataTable);
             }
             else if (DatabaseTypeOfDatabaseConnection == DatabaseType.Sybase)
             {
-                base.SybaseDataAdapter.SelectCommand.CommandType = CommandType.Text;
+                base.SybaseDataAdapter.SelectCommand.CommandType = System.Data.CommandType.Text;
                 base.SybaseDataAdapter.SelectCommand.CommandText = inSelectCommandText;
                 iRows = base.SybaseDataAdapter.Fill(inDataTable);
             }
             else if (DatabaseTypeOfDatabaseConnection == DatabaseType.SQLite)
             {
-                base.SQLiteDataAdapter.SelectCommand.CommandType = CommandType.Text;
+                base.SQLiteDataAdapter.SelectCommand.CommandType = System.Data.CommandType.Text;
                 base.SQLiteDataAdapter.SelectCommand.CommandText = inSelectCommandText;
                 iRows = base.SQLiteDataAdapter.Fill(inDataTable);
             }
             else if (DatabaseTypeOfDatabaseConnection == DatabaseType.Quavono)
             {
-                base.QuavonoDataAdapter.SelectCommand.CommandType = CommandType.Text;
+                base.QuavonoDataAdapter.SelectCommand.CommandType = System.Data.CommandType.Text;
                 base.QuavonoDataAdapter.SelectCommand.CommandText = inSelectCommandText;
                 iRows = base.QuavonoDataAdapter.Fill(inDataTable);
             }
