@@ -9,7 +9,7 @@ namespace ZalveRo {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public partial class BBBAABAB2073 : global::System.Data.DataRow {
+        public partial class tDiagramItemRow : global::System.Data.DataRow {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int FromDepth {
                 get {

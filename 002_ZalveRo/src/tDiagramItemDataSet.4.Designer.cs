@@ -12,6 +12,11 @@ namespace ZalveRo {
         ///</summary>
         public partial class tDiagramItemDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
+            /// <summary>
+            /// The handlers behind tDiagramItemRowChanged, tDiagramItemRowDeleting and tDiagramItemRowDeleted.
+            /// </summary>
+            private tDiagramItemRowChangeEventHandler et, eu, ev;
+            
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public event tDiagramItemRowChangeEventHandler tDiagramItemRowChanged {
                 add {

@@ -267,28 +267,28 @@ namespace ZalveRo {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public tDiagramItemDataRow NewtDiagramItemRow() {
-                return ((tDiagramItemDataRow)(this.NewRow()));
+            public tDiagramItemRow NewtDiagramItemRow() {
+                return ((tDiagramItemRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new tDiagramItemDataRow(builder);
+                return new tDiagramItemRow(builder);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override global::System.Type GetRowType() {
-                return typeof(tDiagramItemDataRow);
+                return typeof(tDiagramItemRow);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.tDiagramItemRowChanged != null)) {
-                    this.tDiagramItemRowChanged(this, new tDiagramItemRowChangeEvent(((tDiagramItemDataRow)(e.Row)), e.Action));
+                if ((this.et != null)) {
+                    this.et(this, new tDiagramItemRowChangeEvent(((tDiagramItemRow)(e.Row)), e.Action));
                 }
             }
             
@@ -297,7 +297,7 @@ namespace ZalveRo {
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.tDiagramItemRowChanging != null)) {
-                    this.tDiagramItemRowChanging(this, new tDiagramItemRowChangeEvent(((tDiagramItemDataRow)(e.Row)), e.Action));
+                    this.tDiagramItemRowChanging(this, new tDiagramItemRowChangeEvent(((tDiagramItemRow)(e.Row)), e.Action));
                 }
             }
             
@@ -305,8 +305,8 @@ namespace ZalveRo {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.tDiagramItemRowDeleted != null)) {
-                    this.tDiagramItemRowDeleted(this, new tDiagramItemRowChangeEvent(((tDiagramItemDataRow)(e.Row)), e.Action));
+                if ((this.ev != null)) {
+                    this.ev(this, new tDiagramItemRowChangeEvent(((tDiagramItemRow)(e.Row)), e.Action));
                 }
             }
             
@@ -314,14 +314,14 @@ namespace ZalveRo {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.tDiagramItemRowDeleting != null)) {
-                    this.tDiagramItemRowDeleting(this, new tDiagramItemRowChangeEvent(((tDiagramItemDataRow)(e.Row)), e.Action));
+                if ((this.eu != null)) {
+                    this.eu(this, new tDiagramItemRowChangeEvent(((tDiagramItemRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void RemovetDiagramItemRow(tDiagramItemDataRow row) {
+            public void RemovetDiagramItemRow(tDiagramItemRow row) {
                 this.Rows.Remove(row);
             }
             
@@ -362,20 +362,20 @@ namespace ZalveRo {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class tDiagramItemRowChangeEvent : global::System.EventArgs {
             
-            private tDiagramItemDataSet.tDiagramItemDataRow eventRow;
+            private tDiagramItemDataSet.tDiagramItemRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public tDiagramItemRowChangeEvent(tDiagramItemDataSet.tDiagramItemDataRow row, global::System.Data.DataRowAction action) {
+            public tDiagramItemRowChangeEvent(tDiagramItemDataSet.tDiagramItemRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public tDiagramItemDataSet.tDiagramItemDataRow Row {
+            public tDiagramItemDataSet.tDiagramItemRow Row {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
                 get {

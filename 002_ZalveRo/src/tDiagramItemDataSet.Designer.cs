@@ -220,6 +220,11 @@ namespace ZalveRo {
             
             private tDiagramItemDataTable tabletDiagramItem;
             
+            /// <summary>
+            /// The row's table under the name the other half of this row (.2 and .3.Designer.cs) reads it by.
+            /// </summary>
+            private tDiagramItemDataTable BBBAABAA2074 { get { return this.tabletDiagramItem; } }
+            
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			internal tDiagramItemRow(global::System.Data.DataRowBuilder rb) : 
 					base(rb) {
