@@ -8,20 +8,10 @@ namespace ZalveRo {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("NavigatorDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class NavigatorDataSet : DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [Serializable()]
-        [XmlSchemaProvider("GetTypedTableSchema")]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class vDesignerDataTable : DataTable, global::System.Collections.IEnumerable {
             /// <summary>
             /// Builds the column schema once, when the table is constructed. The order of the Add
@@ -344,6 +334,11 @@ namespace ZalveRo {
             /// constructor always succeeds.
             /// </summary>
             private vDesignerDataTable tablevDesigner;
+
+            /// <summary>
+            /// The row's table under the name the other half of this row (NavigatorDataSet.Designer.cs) reads it by.
+            /// </summary>
+            private vDesignerDataTable ABBBBABA2436 { get { return this.tablevDesigner; } }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal vDesignerRow(DataRowBuilder rb) : 
