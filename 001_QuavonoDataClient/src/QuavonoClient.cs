@@ -30,6 +30,21 @@ namespace Quavono.Data.Client
     }
 
     /// <summary>
+    /// Condition codes of a transport that are not server return codes.
+    /// </summary>
+    internal static class QuavonoReturnCode
+    {
+        /// <summary>
+        /// The server could not be reached or failed; no diagnostics can be asked for.
+        /// </summary>
+        internal const int ServerFailed = -18501;
+        /// <summary>
+        /// The time to wait for a reply ran out; the same code as a timed-out server request.
+        /// </summary>
+        internal const int TimeoutExpired = -18594;
+    }
+
+    /// <summary>
     /// Transport contract used by the connection. In each buffer call, offset and size select the
     /// slice of the buffer to use.
     /// </summary>

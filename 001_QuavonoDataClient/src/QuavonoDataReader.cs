@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.Common;
-using Quavono.Data.Client.Properties;
 
 namespace Quavono.Data.Client
 {
@@ -838,6 +837,12 @@ namespace Quavono.Data.Client
         public QuavonoNamingDescriptor ParentNamingDescriptor {
 			get { return _parentNamingDescriptor; }
 		}
+	}
+
+	/// <summary>
+	/// The statements of a naming descriptor, in the server's order.
+	/// </summary>
+	internal class QuavonoNamingDescriptorStatementCollection : System.Collections.Generic.List<QuavonoNamingDescriptorStatement> {
 	}
 
 	[AttributeUsage(AttributeTargets.All)]

@@ -2,7 +2,6 @@ using System;
 using System.Data.Common;
 using System.ComponentModel;
 using System.Collections;
-using Quavono.Data.Client.Properties;
 
 namespace Quavono.Data.Client {
     /// <summary>

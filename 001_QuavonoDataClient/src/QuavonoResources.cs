@@ -116,7 +116,16 @@ namespace Quavono.Data.Client
             D_Size,
             D_SourceColumn,
             D_SourceVersion,
-            D_Value
+            D_Value,
+            ExponentDigitsMissing,
+            IntervalStringInvalid,
+            IntervalYearMonthMismatch,
+            IntervalDayCombination,
+            IntervalTimeSpecificationInvalid,
+            TypeBooleanStringInvalid,
+            InteralInconsistency,
+            InvalidTypeLength,
+            UnknownQuavonoError
         };
 
 

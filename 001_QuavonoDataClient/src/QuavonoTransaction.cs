@@ -25,7 +25,7 @@ namespace Quavono.Data.Client
 		/// </summary>
 		internal void Start ()
 		{
-			ServerComm comm = _connection.ServerComm;
+			QuavonoServerComm comm = _connection.ServerComm;
 			comm.Dsbtr3 ();
 			_isActive = true;
 		}
