@@ -33,14 +33,26 @@ namespace ZalveRo
 		NotSet,
 		Start,
 		Insert,
-		Update
+		Update,
+		SendDiagram,
+		Finish,
+		/// <summary>
+		/// The sender's name for SendDiagram.
+		/// </summary>
+		SendToPowerPoint = SendDiagram
 	}
 	public enum TangoMicrosoftWordInstructionType : byte
 	{
 		NotSet,
 		Start,
 		Insert,
-		Update
+		Update,
+		SendDiagram,
+		Finish,
+		/// <summary>
+		/// The sender's name for SendDiagram.
+		/// </summary>
+		Send = SendDiagram
 	}
 	public enum TangoMicrosoftExcelInstructionType : byte
 	{

@@ -4,7 +4,8 @@ namespace ZalveRo
 	{
 		Unknown,
 		Static,
-		Dynamic
+		Dynamic,
+		ABBAABBA2456 = Static
 	}
 
     public enum VisibilityIDfor : byte

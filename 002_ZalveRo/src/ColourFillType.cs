@@ -8,6 +8,8 @@ namespace ZalveRo
         Unknown,
         Single_Colour,
         Dual_Colour_Gradient,
-        Textured_By_Image
+        Textured_By_Image,
+        Solid = Single_Colour,
+        Gradient = Dual_Colour_Gradient
     }
 }

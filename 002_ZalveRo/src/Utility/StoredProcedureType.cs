@@ -1,10 +1,11 @@
-namespace ZalveRo.Utility
+namespace ZalveRo
 {
     /// <summary>
-    /// Contains names of stored procedures.
+    /// Contains names of stored procedures. Unknown is 0 and names no procedure.
     /// </summary>
-    public enum StoredProcedureType
+    public enum StoredProcedureType : byte
     {
+        Unknown,
         /// <summary>
         /// A project's Browser.
         /// </summary>
@@ -386,6 +387,19 @@ namespace ZalveRo.Utility
         /// <summary>
         /// Table with items for the Lister, search mode 2.
         /// </summary>
-        spItemTableForListerTable3
+        spItemTableForListerTable3,
+        /// <summary>
+        /// Updates the image of an item.
+        /// </summary>
+        spUpdateItemForImage,
+        /// <summary>
+        /// The name is spelled spspLinksViewTableTo, with a doubled prefix, and it is a separate
+        /// member from spLinksViewTableTo.
+        /// </summary>
+        spspLinksViewTableTo,
+        /// <summary>
+        /// The member spiif is used exactly as it is named.
+        /// </summary>
+        spiif
     }
 }
