@@ -127,13 +127,13 @@ namespace ZalveRo.BaseControls
 
         protected bool AABAAAAA478(CommandType inCommand)
         {
-            return AABBBAAA454.AABAAAAA478(inCommand);
+            return AABBBAAA454.IsDesignerCommand(inCommand);
         }
 
         // For identifying the command
         protected bool AAABBBBB479(CommandType inCommand)
         {
-            return AABBBAAA454.AAABBBBB479(inCommand);
+            return AABBBAAA454.IsReferenceGridCommand(inCommand);
         }
 
         // For identifying the command
@@ -145,7 +145,7 @@ namespace ZalveRo.BaseControls
         // For identifying the command
         protected bool AAABBBAB481(CommandType inCommand)
         {
-            return AABBBAAA454.AAABBBAB481(inCommand);
+            return AABBBAAA454.IsHelperCommand(inCommand);
         }
 
         // For identifying the command
@@ -157,31 +157,31 @@ namespace ZalveRo.BaseControls
         // For identifying the command
         protected bool AAABBABB483(CommandType inCommand)
         {
-            return AABBBAAA454.AAABBABB483(inCommand);
+            return AABBBAAA454.IsInternetBrowserCommand(inCommand);
         }
 
         // For identifying the command
         protected bool AAABBABA484(CommandType inCommand)
         {
-            return AABBBAAA454.AAABBABA484(inCommand);
+            return AABBBAAA454.IsListerTreeCommand(inCommand);
         }
 
         // For identifying the command
         protected bool AAABBAAB485(CommandType inCommand)
         {
-            return AABBBAAA454.AAABBAAB485(inCommand);
+            return AABBBAAA454.IsItemSourcerCommand(inCommand);
         }
 
         // For identifying the command
         protected bool AAABBAAA486(CommandType inCommand)
         {
-            return AABBBAAA454.AAABBAAA486(inCommand);
+            return AABBBAAA454.IsNavigatorCommand(inCommand);
         }
 
         // For identifying the command
         protected bool AAABABBB487(CommandType inCommand)
         {
-            return AABBBAAA454.AAABABBB487(inCommand);
+            return AABBBAAA454.IsImageSourcerCommand(inCommand);
         }
 
         // For identifying the command
@@ -224,7 +224,7 @@ namespace ZalveRo.BaseControls
 
         protected bool AAAABBBB495(ItemTypeIDfor inItemTypeIDfor)
         {
-            return AABBBAAA454.AAAABBBB495(inItemTypeIDfor);
+            return AABBBAAA454.IsBusinessProcessItem(inItemTypeIDfor);
         }
 
         #endregion

@@ -6,13 +6,13 @@ namespace ZalveRo.Utility {
     /// IF ANY OF THEM APPLIES FOR A PARTICULAR CLASS
     /// N.B. THIS IS PART OF ZALVERO
     /// </summary>
-    public class CommandAccesser {
+    public class BBBAABBB4887 {
         
         /// <summary>
         /// The class holds no fields. Every method is a pure test of its argument, so one instance
         /// can serve any number of callers.
         /// </summary>
-        public CommandAccesser() {
+        public BBBAABBB4887() {
         }
         
         /// <summary>
@@ -456,7 +456,7 @@ namespace ZalveRo.Utility {
         
         // THIS WILL tell us if the command
         // is to do with the Lister Tree View.
-        public bool IsListerTreeViewCommand(CommandType inCommand) {
+        public bool AAABBBAA482(CommandType inCommand) {
             // The set is the five cases plus RefreshSheetName, which is tested in the default.
             switch (inCommand) {
                 case (CommandType.SelectedTextToSheetName):
@@ -563,7 +563,7 @@ namespace ZalveRo.Utility {
         
         // THIS WILL tell us if the command
         // is to do with the Lister.
-        public bool IsListerCommand(CommandType inCommand) {
+        public bool BBBAABBA4888(CommandType inCommand) {
             // The two tab-page selections answer true directly. Any other command is tried against
             // the ZalveRo Lister set, which also takes in the Lister Tree set, and then against
             // the Online Database Lister set.
@@ -575,8 +575,8 @@ namespace ZalveRo.Utility {
                 default:
                     // If the ZalveRo Lister test fails, the Online Database Lister answer is
                     // returned. If it succeeds, control falls through the break to return true.
-                    if ((this.IsZalveRoListerCommand(inCommand) == false)) {
-                        return this.IsOnlineDatabaseListerCommand(inCommand);
+                    if ((this.AAABABBA488(inCommand) == false)) {
+                        return this.AAABABAB489(inCommand);
                     }
                     break;
             }
@@ -585,7 +585,7 @@ namespace ZalveRo.Utility {
         
         // THIS WILL tell us if the command
         // is to do with the Online Database Lister.
-        public bool IsOnlineDatabaseListerCommand(CommandType inCommand) {
+        public bool AAABABAB489(CommandType inCommand) {
             // The set is the nine cases plus OnlineDatabaseListerSetSearchTerm, which is tested in
             // the default.
             switch (inCommand) {
@@ -615,7 +615,7 @@ namespace ZalveRo.Utility {
         
         // THIS WILL tell us if the command
         // is to do with the ZalveRoLister.
-        public bool IsZalveRoListerCommand(CommandType inCommand) {
+        public bool AAABABBA488(CommandType inCommand) {
             // A command outside these cases is not rejected. It is passed to IsListerTreeCommand,
             // so every Lister Tree command also counts as an ZalveRo Lister command, and through
             // that as a Lister command.
@@ -690,7 +690,7 @@ namespace ZalveRo.Utility {
         
         // THIS WILL tell us if the command
         // is to do with the Sourcers.
-        public bool IsSourcerCommand(CommandType inCommand) {
+        public bool BBBAABAB4889(CommandType inCommand) {
             // The three tab selections answer true at once. Otherwise the Item Sourcer, Reference
             // Grid and Image Sourcer sets are tried in that order, and the first true ends the
             // search. The order only affects how much work is done, because the result is an OR of
@@ -778,7 +778,7 @@ namespace ZalveRo.Utility {
         
         // THIS WILL tell us if the command
         // is to do with the Help.
-        public bool IsHelpCommand(CommandType inCommand) {
+        public bool AAABBBBA480(CommandType inCommand) {
             // The set is the four pad selections plus SelectHelpPad, which is tested in the
             // default.
             switch (inCommand) {
@@ -1066,27 +1066,28 @@ namespace ZalveRo.Utility {
                     // The tests run from the cheapest switch outward, and the first true ends the
                     // search. All of them are OR-ed, so reordering them changes only cost, not the
                     // answer.
-                    if (((this.IsTreeCommand(inCommand) == true) 
-                                || (this.IsFlipperCommand(inCommand) == true))) {
+                    if (((this.BBBAABAA4890(inCommand) == true) 
+                                || (this.AABAAAAB477(inCommand) == true))) {
                         return true;
                     }
-                    if (((this.IsListerCommand(inCommand) == true) 
+                    if (((this.BBBAABBA4888(inCommand) == true) 
                                 || (this.IsSenderCommand(inCommand) == true))) {
                         return true;
                     }
-                    if ((this.IsSourcerCommand(inCommand) == true)) {
+                    if ((this.BBBAABAB4889(inCommand) == true)) {
                         return true;
                     }
-                    if ((this.IsListerTreeViewCommand(inCommand) == true)) {
+                    if ((this.AAABBBAA482(inCommand) == true)) {
                         return true;
                     }
-                    return this.IsHelpCommand(inCommand);
+                    return this.AAABBBBA480(inCommand);
             }
+            return true;
         }
         
         // THIS WILL tell us if the command
         // is to do with the Navigator - Tree.
-        public bool IsTreeCommand(CommandType inCommand) {
+        public bool BBBAABAA4890(CommandType inCommand) {
             // TreeViewSelect and the two odd-named members also appear among the Navigator cases.
             // They are true either way.
             switch (inCommand) {
@@ -1108,7 +1109,7 @@ namespace ZalveRo.Utility {
         
         // THIS WILL tell us if the command
         // is to do with the Navigator - Flipper.
-        public bool IsFlipperCommand(CommandType inCommand) {
+        public bool AABAAAAB477(CommandType inCommand) {
             // The set is these cases plus DisplayFlipperContextMenu, which is tested in the
             // default.
             switch (inCommand) {
@@ -1158,7 +1159,7 @@ namespace ZalveRo.Utility {
         // is to do with the Image Sourcer.
         public bool IsImageSourcerCommand(CommandType inCommand) {
             // WhiteboardIsActive is shared with the Internet Browser set. It therefore makes both
-            // IsSourcerCommand and IsDesignerCommand true.
+            // BBBAABAB4889 and IsDesignerCommand true.
             switch (inCommand) {
                 case (CommandType.WhiteboardIsActive):
                     break;
@@ -1186,7 +1187,7 @@ namespace ZalveRo.Utility {
         
         // THIS WILL tell us if the command
         // is to do with the Painter.
-        public bool IsPainterCommand(CommandType inCommand) {
+        public bool AAABABAA490(CommandType inCommand) {
             // The set is these cases plus ColourSetterSetTextureImageSet, which is tested in the
             // default.
             switch (inCommand) {
@@ -1227,7 +1228,7 @@ namespace ZalveRo.Utility {
         }
         
         // DOES THE TEXT START WITH A NUMBER
-        public bool StartsWithNumber(string inText) {
+        public bool BBBAAABB4891(string inText) {
             // Only the ASCII digits 0 to 9 count, so other Unicode digits give false. An empty
             // string gives false. A null string throws NullReferenceException, because no null
             // check comes first.
@@ -1250,7 +1251,7 @@ namespace ZalveRo.Utility {
         
         // THIS WILL tell us if the consumer
         // needs to Relate to a Higher Adorned Item
-        public bool NeedsHigherAdornedItem(ConsumerType inConsumer) {
+        public bool BBBAAABA4892(ConsumerType inConsumer) {
             // Each named consumer breaks to return true. Any other value is true only when it
             // equals the member tested in the default.
             switch (inConsumer) {
@@ -1341,8 +1342,8 @@ namespace ZalveRo.Utility {
         }
         
         // ARE DIAGRAMS
-        public bool IsDiagram(ItemTypeIDfor inItemTypeIDfor) {
-            // This list must stay in step with the switch in GetCurrentDiagramType. A diagram type
+        public bool AAABAABB491(ItemTypeIDfor inItemTypeIDfor) {
+            // This list must stay in step with the switch in BBABAAAB4909. A diagram type
             // added here but not there would be reported as a diagram, yet mapped to Unknown.
             if ((inItemTypeIDfor != ItemTypeIDfor.UseCaseDiagram) 
                         && (inItemTypeIDfor != ItemTypeIDfor.SequenceDiagram) 
@@ -1365,7 +1366,7 @@ namespace ZalveRo.Utility {
         }
         
         // ITEMS AND DIAGRAMS THAT CAN CONTAIN DOCUMENTATION
-        public bool CanContainDocumentation(ItemTypeIDfor inItemTypeIDfor) {
+        public bool AAABAABA492(ItemTypeIDfor inItemTypeIDfor) {
             // This covers both items and diagrams. Any type not listed, including every BPMN type,
             // is reported as unable to hold documentation.
             if ((inItemTypeIDfor != ItemTypeIDfor.Activity) 
@@ -1432,7 +1433,7 @@ namespace ZalveRo.Utility {
         public bool IsBusinessProcessItem(ItemTypeIDfor inItemTypeIDfor) {
             // Tasks, sub-processes and data objects count directly. Gateways and events count
             // through IsGateway and IsEvent. Flow links such as BPMN_NormalFlow are not included;
-            // IsLink reports those.
+            // AAABAAAA494 reports those.
             if ((inItemTypeIDfor != ItemTypeIDfor.BPMN_Task) 
                         && (inItemTypeIDfor != ItemTypeIDfor.BPMN_Sub_Process) 
                         && (inItemTypeIDfor != ItemTypeIDfor.BPMN_DataObject) 
@@ -1648,9 +1649,9 @@ namespace ZalveRo.Utility {
         }
         
         // THOSE THAT HAVE THEIR OWN CLASS BOX - FOR NAVIGATOR TO AVOID CROSS REFERENCING WORKSHEETS
-        public bool HasOwnClassBox(ItemTypeIDfor inItemTypeIDfor) {
+        public bool AAABAAAB493(ItemTypeIDfor inItemTypeIDfor) {
             // There are seven class-like kinds. Each of them is also one that
-            // CanContainDocumentation accepts.
+            // AAABAABA492 accepts.
             if ((inItemTypeIDfor != ItemTypeIDfor.Class) 
                         && (inItemTypeIDfor != ItemTypeIDfor.AssociationClass) 
                         && (inItemTypeIDfor != ItemTypeIDfor.ClassUtility) 
@@ -1667,7 +1668,7 @@ namespace ZalveRo.Utility {
         }
         
         // LINKS - FOR MAKING VIRTUAL LINKS
-        public bool IsLink(ItemTypeIDfor inItemTypeIDfor) {
+        public bool AAABAAAA494(ItemTypeIDfor inItemTypeIDfor) {
             // This takes in the UML links, the plain relation words such as Owns or DependsOn, and
             // the BPMN flows and associations. BPMN_Association is a type distinct from
             // Association, so both must be listed.
@@ -1721,7 +1722,7 @@ namespace ZalveRo.Utility {
         }
         
         // BASIC NUMBER COUNTING
-        public int CountOccurrences(string SearchIn, string SearchFor) {
+        public int BBABAABB4907(string SearchIn, string SearchFor) {
             
             // START AT NO MATCH
             int CountOf = 0;
@@ -1755,7 +1756,7 @@ namespace ZalveRo.Utility {
         /// <summary>
         /// MAKE SURE NO APOSTROPHE OR INVERTED COMMAS
         /// </summary>
-        public string CleanText(string inText) {
+        public string BBABAABA4908(string inText) {
             // A null input gives an empty string instead of throwing, so callers can pass unset
             // text straight through.
             if ((inText == null)) {
@@ -1774,11 +1775,11 @@ namespace ZalveRo.Utility {
         }
         
         // ARE CREATABLE DIAGRAMS
-        public CurrentDiagramType GetCurrentDiagramType(ItemTypeIDfor inItemTypeIDfor) {
+        public CurrentDiagramType BBABAAAB4909(ItemTypeIDfor inItemTypeIDfor) {
             CurrentDiagramType diagramType = CurrentDiagramType.Unknown;
             // A non-diagram never reaches the switch and keeps Unknown, so the switch only has to
-            // cover the types IsDiagram accepts.
-            if ((this.IsDiagram(inItemTypeIDfor) == true)) {
+            // cover the types AAABAABB491 accepts.
+            if ((this.AAABAABB491(inItemTypeIDfor) == true)) {
                 switch (inItemTypeIDfor) {
                     case ItemTypeIDfor.UseCaseDiagram:
                         diagramType = CurrentDiagramType.UseCaseDiagram;
@@ -1816,7 +1817,7 @@ namespace ZalveRo.Utility {
                     case ItemTypeIDfor.MindMapDiagram:
                         diagramType = CurrentDiagramType.MindMapDiagram;
                         break;
-                    // This is reached only when IsDiagram accepts a type that has no case above.
+                    // This is reached only when AAABAABB491 accepts a type that has no case above.
                     // Such a type comes back as Unknown, just as a non-diagram does.
                     default:
                         diagramType = CurrentDiagramType.Unknown;

@@ -7,7 +7,7 @@ using ZalveRo;
 
 namespace ZalveRo.Utility
 {
-    public class SendTableController
+    public class BBBABAAB4885
     {
         /// <summary>
         /// Writes one comma-separated line: control, test type, result, comment, value. inComment
