@@ -156,16 +156,16 @@ namespace ZalveRo {
             
             private global::System.Data.DataColumn columnCreateDocumentation;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [method: global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event tItemTypeRowChangeEventHandler tItemTypeRowChanging;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [method: global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event tItemTypeRowChangeEventHandler tItemTypeRowChanged;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [method: global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event tItemTypeRowChangeEventHandler tItemTypeRowDeleting;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [method: global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event tItemTypeRowChangeEventHandler tItemTypeRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -732,5 +732,412 @@ namespace ZalveRo {
                 }
             }
         }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class tDiagramsOfItemRow : global::System.Data.DataRow {
+            
+            private tDiagramsOfItemDataTable tabletDiagramsOfItem;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal tDiagramsOfItemRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabletDiagramsOfItem = ((tDiagramsOfItemDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ParentItemID {
+                get {
+                    return ((int)(this[this.tabletDiagramsOfItem.ParentItemIDColumn]));
+                }
+                set {
+                    this[this.tabletDiagramsOfItem.ParentItemIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    return ((string)(this[this.tabletDiagramsOfItem.NameColumn]));
+                }
+                set {
+                    this[this.tabletDiagramsOfItem.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ItemID {
+                get {
+                    return ((int)(this[this.tabletDiagramsOfItem.ItemIDColumn]));
+                }
+                set {
+                    this[this.tabletDiagramsOfItem.ItemIDColumn] = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class tNamesForItemAndStereotypeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnItemName;
+            private global::System.Data.DataColumn columnStereotypeName;
+            private global::System.Data.DataColumn columnItemID;
+            private global::System.Data.DataColumn columnStereotypeID;
+
+            private AAABABBA7400 tNamesForItemAndStereotypeRowChangingEvent;
+            private AAABABBA7400 tNamesForItemAndStereotypeRowChangedEvent;
+            private AAABABBA7400 tNamesForItemAndStereotypeRowDeletingEvent;
+            private AAABABBA7400 tNamesForItemAndStereotypeRowDeletedEvent;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public tNamesForItemAndStereotypeDataTable() {
+                this.TableName = "tNamesForItemAndStereotype";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal tNamesForItemAndStereotypeDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected tNamesForItemAndStereotypeDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ItemNameColumn {
+                get {
+                    return this.columnItemName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StereotypeNameColumn {
+                get {
+                    return this.columnStereotypeName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ItemIDColumn {
+                get {
+                    return this.columnItemID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StereotypeIDColumn {
+                get {
+                    return this.columnStereotypeID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public tNamesForItemAndStereotypeRow this[int index] {
+                get {
+                    return ((tNamesForItemAndStereotypeRow)(this.Rows[index]));
+                }
+            }
+
+            public event AAABABBA7400 tNamesForItemAndStereotypeRowChanging {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.tNamesForItemAndStereotypeRowChangingEvent = ((AAABABBA7400)(global::System.Delegate.Combine(this.tNamesForItemAndStereotypeRowChangingEvent, value)));
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.tNamesForItemAndStereotypeRowChangingEvent = ((AAABABBA7400)(global::System.Delegate.Remove(this.tNamesForItemAndStereotypeRowChangingEvent, value)));
+                }
+            }
+            
+            public event AAABABBA7400 tNamesForItemAndStereotypeRowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.tNamesForItemAndStereotypeRowChangedEvent = ((AAABABBA7400)(global::System.Delegate.Combine(this.tNamesForItemAndStereotypeRowChangedEvent, value)));
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.tNamesForItemAndStereotypeRowChangedEvent = ((AAABABBA7400)(global::System.Delegate.Remove(this.tNamesForItemAndStereotypeRowChangedEvent, value)));
+                }
+            }
+            
+            public event AAABABBA7400 tNamesForItemAndStereotypeRowDeleting {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.tNamesForItemAndStereotypeRowDeletingEvent = ((AAABABBA7400)(global::System.Delegate.Combine(this.tNamesForItemAndStereotypeRowDeletingEvent, value)));
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.tNamesForItemAndStereotypeRowDeletingEvent = ((AAABABBA7400)(global::System.Delegate.Remove(this.tNamesForItemAndStereotypeRowDeletingEvent, value)));
+                }
+            }
+            
+            public event AAABABBA7400 tNamesForItemAndStereotypeRowDeleted {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.tNamesForItemAndStereotypeRowDeletedEvent = ((AAABABBA7400)(global::System.Delegate.Combine(this.tNamesForItemAndStereotypeRowDeletedEvent, value)));
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.tNamesForItemAndStereotypeRowDeletedEvent = ((AAABABBA7400)(global::System.Delegate.Remove(this.tNamesForItemAndStereotypeRowDeletedEvent, value)));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddtNamesForItemAndStereotypeRow(tNamesForItemAndStereotypeRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public tNamesForItemAndStereotypeRow AddtNamesForItemAndStereotypeRow(string ItemName, string StereotypeName) {
+                tNamesForItemAndStereotypeRow rowtNamesForItemAndStereotypeRow = ((tNamesForItemAndStereotypeRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        ItemName,
+                        StereotypeName,
+                        null,
+                        null};
+                rowtNamesForItemAndStereotypeRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowtNamesForItemAndStereotypeRow);
+                return rowtNamesForItemAndStereotypeRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public tNamesForItemAndStereotypeRow FindByItemIDStereotypeID(int ItemID, int StereotypeID) {
+                return ((tNamesForItemAndStereotypeRow)(this.Rows.Find(new object[] {
+                            ItemID,
+                            StereotypeID})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                tNamesForItemAndStereotypeDataTable cln = ((tNamesForItemAndStereotypeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new tNamesForItemAndStereotypeDataTable();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnItemName = base.Columns["ItemName"];
+                this.columnStereotypeName = base.Columns["StereotypeName"];
+                this.columnItemID = base.Columns["ItemID"];
+                this.columnStereotypeID = base.Columns["StereotypeID"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnItemName = new global::System.Data.DataColumn("ItemName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemName);
+                this.columnStereotypeName = new global::System.Data.DataColumn("StereotypeName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStereotypeName);
+                this.columnItemID = new global::System.Data.DataColumn("ItemID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemID);
+                this.columnStereotypeID = new global::System.Data.DataColumn("StereotypeID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStereotypeID);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnItemID,
+                                this.columnStereotypeID}, true));
+                this.columnItemName.AllowDBNull = false;
+                this.columnStereotypeName.AllowDBNull = false;
+                this.columnItemID.AutoIncrement = true;
+                this.columnItemID.AllowDBNull = false;
+                this.columnItemID.ReadOnly = true;
+                this.columnStereotypeID.AutoIncrement = true;
+                this.columnStereotypeID.AllowDBNull = false;
+                this.columnStereotypeID.ReadOnly = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public tNamesForItemAndStereotypeRow NewtNamesForItemAndStereotypeRow() {
+                return ((tNamesForItemAndStereotypeRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tNamesForItemAndStereotypeRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(tNamesForItemAndStereotypeRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.tNamesForItemAndStereotypeRowChangedEvent != null)) {
+                    this.tNamesForItemAndStereotypeRowChangedEvent(this, new BBABBBAB7457(((tNamesForItemAndStereotypeRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.tNamesForItemAndStereotypeRowChangingEvent != null)) {
+                    this.tNamesForItemAndStereotypeRowChangingEvent(this, new BBABBBAB7457(((tNamesForItemAndStereotypeRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.tNamesForItemAndStereotypeRowDeletedEvent != null)) {
+                    this.tNamesForItemAndStereotypeRowDeletedEvent(this, new BBABBBAB7457(((tNamesForItemAndStereotypeRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.tNamesForItemAndStereotypeRowDeletingEvent != null)) {
+                    this.tNamesForItemAndStereotypeRowDeletingEvent(this, new BBABBBAB7457(((tNamesForItemAndStereotypeRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemovetNamesForItemAndStereotypeRow(tNamesForItemAndStereotypeRow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                DesignerDataSet ds = new DesignerDataSet();
+                xs.Add(ds.AABABBBA6608());
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "tNamesForItemAndStereotypeDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                return type;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class tNamesForItemAndStereotypeRow : global::System.Data.DataRow {
+            
+            private tNamesForItemAndStereotypeDataTable tabletNamesForItemAndStereotype;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal tNamesForItemAndStereotypeRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabletNamesForItemAndStereotype = ((tNamesForItemAndStereotypeDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ItemName {
+                get {
+                    return ((string)(this[this.tabletNamesForItemAndStereotype.ItemNameColumn]));
+                }
+                set {
+                    this[this.tabletNamesForItemAndStereotype.ItemNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string StereotypeName {
+                get {
+                    return ((string)(this[this.tabletNamesForItemAndStereotype.StereotypeNameColumn]));
+                }
+                set {
+                    this[this.tabletNamesForItemAndStereotype.StereotypeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ItemID {
+                get {
+                    return ((int)(this[this.tabletNamesForItemAndStereotype.ItemIDColumn]));
+                }
+                set {
+                    this[this.tabletNamesForItemAndStereotype.ItemIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int StereotypeID {
+                get {
+                    return ((int)(this[this.tabletNamesForItemAndStereotype.StereotypeIDColumn]));
+                }
+                set {
+                    this[this.tabletNamesForItemAndStereotype.StereotypeIDColumn] = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// These are event signatures for row events in this data set. Each one takes the sender
+        /// and the typed argument named in its parameter list.
+        /// </summary>
+        public delegate void AAABBAAB7397(object sender, BBBAAAAA7454 e);
+        
+        public delegate void AAABABBB7399(object sender, BBABBBBA7456 e);
+        
+        public delegate void AAABABBA7400(object sender, BBABBBAB7457 e);
+        
+        public delegate void AAABABAA7402(object sender, BBABBABB7459 e);
+        
+        public delegate void BBBAABBA2072(object sender, BABAABAB2393 e);
+        
+        public delegate void spWhereDoIAppearRowChangeEventHandler(object sender, spWhereDoIAppearRowChangeEvent e);
+        
+        public delegate void ABBABBBA3472(object sender, ABABABBB3495 e);
     }
 }

@@ -1088,23 +1088,5 @@ namespace ZalveRo {
                 }
             }
         }
-        
-        /// <summary>
-        /// These are event signatures for row events in this data set. Each one takes the sender
-        /// and the typed argument named in its parameter list.
-        /// </summary>
-        public delegate void AAABBAAB7397(object sender, BBBAAAAA7454 e);
-        
-        public delegate void AAABABBB7399(object sender, BBABBBBA7456 e);
-        
-        public delegate void AAABABBA7400(object sender, BBABBBAB7457 e);
-        
-        public delegate void AAABABAA7402(object sender, BBABBABB7459 e);
-        
-        public delegate void BBBAABBA2072(object sender, BABAABAB2393 e);
-        
-        public delegate void spWhereDoIAppearRowChangeEventHandler(object sender, spWhereDoIAppearRowChangeEvent e);
-        
-        public delegate void ABBABBBA3472(object sender, ABABABBB3495 e);
     }
 }
