@@ -2,13 +2,8 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using MySql.Data.MySqlClient;
 using Npgsql;
-using System.Data.SQLite;
-using IBM.Data.Informix;
 using Oracle.DataAccess.Client;
-using Ingres.Client;
-using iAnywhere.Data.SQLAnywhere;
 using Quavono.Data.Client;
 
 namespace ZalveRo

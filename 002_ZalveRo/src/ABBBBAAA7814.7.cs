@@ -4,13 +4,7 @@ using System.Data;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 
-using System.Data.SQLite;
-using MySql.Data.MySqlClient;
-using Ingres.Client;
-using IBM.Data.Informix;
 using Quavono.Data.Client;
-using Npgsql;
-using Oracle.DataAccess.Client;
 using iAnywhere.Data.SQLAnywhere;
 using ZalveRo.Utility;
 

@@ -2,15 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
-using MySql.Data.MySqlClient;
 using System.Data.OleDb;
-using Npgsql;
-using System.Data.SQLite;
-using IBM.Data.Informix;
-using Ingres.Client;
-using iAnywhere.Data.SQLAnywhere;
-using Oracle.DataAccess.Client;
-using Oracle.DataAccess.Types;
 
 namespace ZalveRo
 {

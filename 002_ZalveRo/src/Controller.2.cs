@@ -7,11 +7,9 @@ using System.Windows.Forms;
 
 using ZalveRo.Utility;
 
-using MySql.Data;
 using MySql.Data.MySqlClient;
 
 using Npgsql;
-using System.Data.SQLite;
 
 using IBM.Data.Informix;
 using Oracle.DataAccess.Client;

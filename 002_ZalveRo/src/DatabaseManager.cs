@@ -12,9 +12,6 @@ namespace ZalveRo
 
 	using MySql.Data.MySqlClient;
 	using Npgsql;
-	using System.Data.SQLite;
-	using Ingres.Client;
-	using iAnywhere.Data.SQLAnywhere;
 	using Quavono.Data.Client;
 	using Oracle.DataAccess.Client;
   using System.Runtime.CompilerServices;

@@ -29,8 +29,6 @@ namespace ZalveRo {
     using AldeRio.EWSoftware.WebResourcesCSharp;
     using System.Security.Cryptography;
     using System.Drawing.Imaging;
-    using Zoom.Net;
-    using Zoom.Net.MarcRecord;
     
     
     /// <summary>

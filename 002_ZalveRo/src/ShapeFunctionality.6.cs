@@ -19,7 +19,6 @@ using Microsoft.Win32;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
-using Microsoft.Ink;
 
 namespace ZalveRo
 {

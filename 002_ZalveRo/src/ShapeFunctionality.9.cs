@@ -8,16 +8,12 @@ using System.Drawing.Drawing2D;
 using DotNetAdmin;
 using System.Security;
 using System.Security.Permissions;
-using MySql.Data.MySqlClient;
-using Npgsql;
 
 using BusinessProcess;
 using Utility_Class;
 using Utility_General;
 using FunctionsToDataTable;
-using System.Data.SQLite;
 
-using Microsoft.Ink;
 using ZalveRo;
 using ShapeDatabaseFunctionLibrary;
 using PostgreSQL_Admin;

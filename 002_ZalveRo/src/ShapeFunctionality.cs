@@ -12,7 +12,6 @@ namespace ZalveRo
     using System.Globalization;
     using System.Reflection;
     using System.Resources;
-    using mshtml;
 
     public partial class ShapeFunctionality : System.Windows.Forms.Form
     {

@@ -11,7 +11,6 @@ using System.Text;
 using System.Security;
 using System.Security.AccessControl;
 
-using ICSharpCode.SharpZipLib.Zip;
 using System.Xml.Xsl;
 
 namespace ZalveRo

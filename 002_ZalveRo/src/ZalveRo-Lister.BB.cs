@@ -7,7 +7,6 @@ using System.Resources;
 
 
 using System.Data.SqlClient;
-using Microsoft.Ink;
 
 
 namespace ZalveRo

@@ -5,8 +5,6 @@ using System.Text;
 using System.Reflection;
 using System.Drawing;
 using System.IO;
-using MySql.Data.MySqlClient;
-using Microsoft.Ink;
 
 namespace ZalveRo
 {

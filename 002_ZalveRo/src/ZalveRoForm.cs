@@ -8,7 +8,6 @@ using System.Data.Common;
 using System.Data.Odbc;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using System.Data.SQLite;
 using System.Security.Cryptography;
 using System.Security.Principal;
 using System.Xml.XPath;
@@ -16,18 +15,8 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Xml.Xsl;
 using Microsoft.CSharp;
-using MySql.Data.MySqlClient;
 using Microsoft.Win32;
-using Npgsql;
-using Ingres.Client;
-using IBM.Data.Informix;
-using Oracle.DataAccess.Client;
-using iAnywhere.Data.SQLAnywhere;
 using Quavono.Data.Client;
-using ICSharpCode.SharpZipLib.Zip;
-using Microsoft.Ink;
-using mshtml;
-using Zoom.Net.YazSharp;
 
 namespace ZalveRo
 {

@@ -13,7 +13,6 @@ namespace ZalveRo.Utility {
 	using System.Configuration.Install;
 
 
-	using MySql.Data.MySqlClient;
 
 	using Microsoft.Win32;
 

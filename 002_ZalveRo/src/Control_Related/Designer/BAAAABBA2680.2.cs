@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using Oracle.DataAccess.Client;
 using ZalveRo.DataSetTableAdapters;
-using Microsoft.Ink;
 using System.Drawing.Imaging;
 using ZalveRo.Description;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using Microsoft.Ink;
-using Zoom.Net.YazSharp;
 using System.Security;
 namespace ZalveRo.Control_Related.Designer
 {

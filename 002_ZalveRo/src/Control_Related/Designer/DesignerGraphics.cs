@@ -8,7 +8,6 @@ namespace ZalveRo.Control_Related.Designer
     using Microsoft.Win32;
     using System.Windows.Forms;
     using System.Drawing.Text;
-    using Microsoft.Ink;
 
     public partial class DesignerGraphics
     {

@@ -9,24 +9,16 @@ using System.ComponentModel;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 #region IBM.Data.Informix
-using IBM.Data.Informix;
 #endregion
-using Oracle.DataAccess.Client;
 #region iAnywhere.Data.SQLAnywhere
-using iAnywhere.Data.SQLAnywhere;
 #endregion
 #region Quavono.Data.Client
 using Quavono.Data.Client;
 #endregion
-using MySql.Data.MySqlClient;
-using Npgsql;
 using System.Data.SqlClient;
-using System.Data.SQLite;
 using System.Data;
 #region Ingres.Client
-using Ingres.Client;
 #endregion
-using Zoom.Net.YazSharp;
 using ZalveRo.Shared;
 using ZalveRo.Control_Related.General;
 using ZalveRo.Control_Related;

@@ -8,7 +8,6 @@ using System.Data.SqlClient;
 using System.Runtime.InteropServices;
 using System.Data.Common;
 
-using Zoom.Net;
 using ZalveRo.Utility;
 
 namespace ZalveRo.Control_Related.Driver.Real

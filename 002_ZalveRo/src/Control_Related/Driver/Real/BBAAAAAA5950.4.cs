@@ -5,9 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using ZalveRo.Display;
 using ZalveRo.Utility;
-using Zoom.Net;
-using mshtml;
-using Zoom.Net.YazSharp;
 
 namespace ZalveRo.Control_Related.Driver.Real
 {

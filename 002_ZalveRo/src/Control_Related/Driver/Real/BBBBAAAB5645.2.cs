@@ -1,4 +1,3 @@
-using mshtml;
 using System.Windows.Forms;
 
 namespace ZalveRo.Control_Related.Driver.Real
