@@ -752,8 +752,9 @@ namespace Quavono.Data.Client {
                     throw QuavonoBaseException.ChannelIsClosed();
                 }
             } catch (System.Net.Sockets.SocketException e) {
-                // Receive Timeout exception
-                if (e.ErrorCode == 10060) {
+                // Receive Timeout exception: 10060 (TimedOut) on Windows; Mono reports an expired
+                // receive timeout as WouldBlock (10035)
+                if (e.ErrorCode == 10060 || e.SocketErrorCode == System.Net.Sockets.SocketError.WouldBlock) {
                     bytesReceived = -1;
                 } else {
                     // Rethrowing with "throw e" resets the exception's stack trace.
