@@ -4,6 +4,9 @@ using System.ComponentModel;
 using System.Drawing.Design;
 using System.Security.Permissions;
 
+// The tests check the value encodings of QuavonoCommBuffer directly.
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("ZalveRo.Tests")]
+
 namespace Quavono.Data.Client
 {
     /// <summary>
