@@ -471,10 +471,10 @@ namespace QuavonoServer
                 {
                     case 151560: // catalog, schema, table, column, flags of a column of a new table
                     case 139267: // column, flags of a column of the same table
-                        if (_np[i + 1] < 1 || _np[i + 1] > _tables.Count)
-                            throw new SqlFailure(ProtocolError, "42S02", "Unknown table id " + _np[i + 1] + ".");
+                        KeyValuePair<string, int> column;
+                        if (_np[i + 1] < 1 || _np[i + 1] > _tables.Count || !_tables[_np[i + 1] - 1].Columns.TryGetValue(_np[i + 2], out column))
+                            throw new SqlFailure(ProtocolError, "42S22", "Unknown column " + _np[i + 2] + " of table id " + _np[i + 1] + ".");
                         table = _tables[_np[i + 1] - 1];
-                        KeyValuePair<string, int> column = table.Columns[_np[i + 2]];
                         if (_np[i] == 151560)
                             answer.AddRange(new object[] { "", table.Schema, table.Name });
                         answer.Add(column.Key);
