@@ -10,15 +10,15 @@ using ZalveRo;
 
 namespace ZalveRo
 {
-	public class FieldSet : ZalveRo.Utility.BBBABBBA528
+	public class BAAABBAA1906 : ZalveRo.Utility.BBBABBBA528
 	{
-		private string tableName = "";
-		protected int recordId = 0;
+		private string BAAABABB1907 = "";
+		protected int BAAABABA1908 = 0;
 		protected bool FilledAndLoadedOnce = false;
-		protected string fieldSetText = "";
+		protected string BAAABAAB1909 = "";
 		private System.ComponentModel.Container components = null;
 
-		public FieldSet()
+		public BAAABBAA1906()
 		{
 			InitializeComponent();
 
@@ -59,31 +59,31 @@ namespace ZalveRo
 
 		
 		/*********************************************************************************/
-		public void SetTableName(string inTableName)
+		public void BAAABAAA1910(string inTableName)
 		{
-			tableName = inTableName;
+			BAAABABB1907 = inTableName;
 		}
 
 		/*********************************************************************************/
-		public string GetTableName()
+		public string BAAAABBB1911()
 		{
-			return(tableName);
+			return(BAAABABB1907);
 		}
 
 		/*********************************************************************************/
-		protected void UpdateField(object sender, string inFieldName, string inUpdateValue, byte[] inUpdateValueByteArray, bool inReloadCurrentDiagram, bool inReloadCurrentTreeNode, System.EventArgs e)
+		protected void BAAAABBA1912(object sender, string inFieldName, string inUpdateValue, byte[] inUpdateValueByteArray, bool inReloadCurrentDiagram, bool inReloadCurrentTreeNode, System.EventArgs e)
 		{
 			// An empty table name drops the change silently: no record is built and OnUpdateField
-			// is never called, so SetTableName must run before any field is edited.
-			if (tableName != "")
+			// is never called, so BAAABAAA1910 must run before any field is edited.
+			if (BAAABABB1907 != "")
 			{
 				BABBABAB4681 DiagramsTreesField = new BABBABAB4681(); 
-				DiagramsTreesField.BAAABABB1907 = tableName;
+				DiagramsTreesField.BAAABABB1907 = BAAABABB1907;
 				DiagramsTreesField.BABBABAA4682 = inFieldName;
 				DiagramsTreesField.BABBAABB4683 = inUpdateValue;
-				// recordId stays 0 until a derived panel sets it, so earlier updates carry record
+				// BAAABABA1908 stays 0 until a derived panel sets it, so earlier updates carry record
 				// 0.
-				DiagramsTreesField.ABAABBBB4271 = recordId;
+				DiagramsTreesField.ABAABBBB4271 = BAAABABA1908;
 				// The text and binary values travel together; either may be null, and neither is
 				// checked here.
 				DiagramsTreesField.ABBBABAA3722 = inUpdateValueByteArray;
@@ -96,7 +96,7 @@ namespace ZalveRo
 		}
 
 		/*********************************************************************************/
-		public void SetResources(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
+		public void BAAAABAB1913(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
 			// Both values are stored as given; null is not rejected here.
 			BBBABBAA530 = inResourceManager;

@@ -19,7 +19,7 @@ namespace ZalveRo.Utility
     /// <summary>
     /// Base control that maps column types and builds data adapters for the supported databases.
     /// </summary>
-    public class ConsumerUserControl : BaseUserControl
+    public class AAABABBB999 : ABAABABB435
     {
         /// <summary>
         /// Used to place each column on its own line in the generated Oracle command texts.

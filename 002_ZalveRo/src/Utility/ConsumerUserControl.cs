@@ -10,22 +10,22 @@ namespace ZalveRo.Utility
 	/// Base for screens that forward requests to the host by raising events. Each event is raised
 	/// only when at least one handler is attached; with none, the request is silently dropped.
 	/// </summary>
-	public class ConsumerUserControl : ZalveRo.BaseControls.ABAABABB435
+	public class BBBABBBA528 : ZalveRo.BaseControls.ABAABABB435
 	{
-		protected System.Configuration.AppSettingsReader appSettingsReader;
-		protected System.Resources.ResourceManager resourceManager;
-		protected System.Globalization.CultureInfo cultureInfo;
+		protected System.Configuration.AppSettingsReader BBBABBAB529;
+		protected System.Resources.ResourceManager BBBABBAA530;
+		protected System.Globalization.CultureInfo BBBABABB531;
 		
 		#region start and finish
 		/// <summary>
 		/// Writer and counters shared by derived screens for start and finish logging; this class
 		/// never opens or closes the writer.
 		/// </summary>
-		protected System.IO.StreamWriter  startFinishWriter;
-		protected String startFinishText = "";
-		protected Int32  startFinishCount = 0;
+		protected System.IO.StreamWriter  BBBABABA532;
+		protected String BBBABAAB533 = "";
+		protected Int32  BBBABAAA534 = 0;
 
-		protected RunCommandInstruction runCommandInstruction;
+		protected AAAAABBA7160 BBBAABBB535;
 		#endregion start and finish
 
 		#region sendTableInstructions
@@ -33,19 +33,19 @@ namespace ZalveRo.Utility
 		/// Two instruction objects per control, each created with the control, so a screen can
 		/// prepare two table requests without allocating new ones.
 		/// </summary>
-		protected SendTableInstruction sendTableInstruction = new SendTableInstruction();
-		protected SendTableInstruction secondSendTableInstruction = new SendTableInstruction();
+		protected BAAABABB7027 BBBAABBA536 = new BAAABABB7027();
+		protected BAAABABB7027 BBBAABAB537 = new BAAABABB7027();
 		#endregion sendTableInstructions
 
 		private System.ComponentModel.IContainer components = null;
 
-		public ConsumerUserControl()
+		public BBBABBBA528()
 		{
 			InitializeComponent();
 		}
 
 		/// <summary>
-		/// Only the designer container is disposed here; startFinishWriter is not, so whoever opens
+		/// Only the designer container is disposed here; BBBABABA532 is not, so whoever opens
 		/// it must close it.
 		/// </summary>
 		protected override void Dispose(bool disposing)
@@ -66,7 +66,7 @@ namespace ZalveRo.Utility
 		/// Handlers receive the consumer, the table kind and the SQL parameters needed to fill that
 		/// table.
 		/// </summary>
-		public delegate void FillTableEventHandler(
+		public delegate void BBABABBA552(
 				object sender,
 				ConsumerType inConsumer,
 				FillTableType inTable,
@@ -74,7 +74,7 @@ namespace ZalveRo.Utility
 				System.EventArgs e
 				);
 
-		public event FillTableEventHandler FillTable;
+		public event BBABABBA552 BBBAABAA538;
 
 		protected virtual void OnFillTable(
 				object sender,
@@ -85,7 +85,7 @@ namespace ZalveRo.Utility
 		{
 			// The timing fields are updated only when a handler is attached, so with no handler
 			// they keep their previous values.
-			if(FillTable != null)
+			if(BBBAABAA538 != null)
 			{
 				// A zero value marks the first fill: the time is recorded and AABBBABA452 starts
 				// at 0.
@@ -103,7 +103,7 @@ namespace ZalveRo.Utility
 				}
 				
 				// The host always sees this control as the sender, not the original caller.
-				FillTable(
+				BBBAABAA538(
 						this, 
 						inConsumer, 
 						inTable,
@@ -126,27 +126,27 @@ namespace ZalveRo.Utility
 			 OnFillTable(this, inConsumer, inTable, inParameters, e);
 		}
 
-		protected void Common_RunCommand(object sender, RunCommandInstruction inRunCommandInstruction, System.EventArgs e)
+		protected void Common_RunCommand(object sender, AAAAABBA7160 inRunCommandInstruction, System.EventArgs e)
 		{
 			 OnRunCommand(this, inRunCommandInstruction, e);
 		}
 
-		public delegate void RunCommandEventHandler(
+		public delegate void BBABABAB553(
 				object sender,
-        RunCommandInstruction inRunCommandInstruction,
+        AAAAABBA7160 inRunCommandInstruction,
 				System.EventArgs e
 				);
 
-		public event RunCommandEventHandler RunCommand;
+		public event BBABABAB553 BBBAAABB539;
 
 		protected virtual void OnRunCommand(
 				object sender,
-            RunCommandInstruction inRunCommandInstruction,
+            AAAAABBA7160 inRunCommandInstruction,
 				System.EventArgs e)
 		{
-			if(RunCommand != null)
+			if(BBBAAABB539 != null)
 			{
-				RunCommand(
+				BBBAAABB539(
 						this,
 						inRunCommandInstruction,
 						e);
@@ -156,29 +156,29 @@ namespace ZalveRo.Utility
 		/// <summary>
 		/// Unlike most forwarders, this one passes the original sender on rather than this control.
 		/// </summary>
-		protected void Common_UpdateTable(object sender, SendTableInstruction inSendTableInstruction, System.EventArgs e)
+		protected void Common_UpdateTable(object sender, BAAABABB7027 inSendTableInstruction, System.EventArgs e)
 		{
 			 OnUpdateTable(sender, inSendTableInstruction, e);
 		}
 
-		public delegate void UpdateTableEventHandler(
+		public delegate void BBABABAA554(
 				object sender,
-				SendTableInstruction inSendTableInstruction,
+				BAAABABB7027 inSendTableInstruction,
 				System.EventArgs e
 				);
 
-		public event UpdateTableEventHandler UpdateTable;
+		public event BBABABAA554 BBBAAABA540;
 
 		protected virtual void OnUpdateTable(
 				object sender,
-				SendTableInstruction inSendTableInstruction,
+				BAAABABB7027 inSendTableInstruction,
 				System.EventArgs e)
 		{
-			if(UpdateTable != null)
+			if(BBBAAABA540 != null)
 			{
 				// Raised with this control as sender, so the sender given to Common_UpdateTable
 				// does not reach the host.
-				UpdateTable(
+				BBBAAABA540(
 						this,
 						inSendTableInstruction,
 						e);
@@ -190,7 +190,7 @@ namespace ZalveRo.Utility
 		/// node after the field is saved.
 		/// </summary>
 		protected void Common_UpdateField(object      sender,
-      FieldUpdateInstruction inFieldUpdateInstruction,
+      BABBABAB4681 inFieldUpdateInstruction,
 				bool        inReloadCurrentDiagram,
 				bool        inReloadCurrentTreeNode,
 				System.EventArgs e)
@@ -202,27 +202,27 @@ namespace ZalveRo.Utility
 					 e);
 		}
 
-		public delegate void UpdateFieldEventHandler(
+		public delegate void BBABAABB555(
 				object      sender,
-      FieldUpdateInstruction inFieldUpdateInstruction,
+      BABBABAB4681 inFieldUpdateInstruction,
 				bool        inReloadCurrentDiagram,
 				bool        inReloadCurrentTreeNode,
 				System.EventArgs e
 				);
 
-		public event UpdateFieldEventHandler UpdateField;
+		public event BBABAABB555 BBBAAAAB541;
 
 		protected virtual void OnUpdateField(object      sender,
-      FieldUpdateInstruction inFieldUpdateInstruction,
+      BABBABAB4681 inFieldUpdateInstruction,
 				bool        inReloadCurrentDiagram,
 				bool        inReloadCurrentTreeNode,
 				System.EventArgs e)
 		{
-			if(UpdateField != null)
+			if(BBBAAAAB541 != null)
 			{
 				// The sender is passed through unchanged here, so the host may receive a child
 				// control rather than this one.
-				UpdateField(sender, 
+				BBBAAAAB541(sender, 
 						inFieldUpdateInstruction,
 						inReloadCurrentDiagram,
 						inReloadCurrentTreeNode,
@@ -245,13 +245,13 @@ namespace ZalveRo.Utility
 			return OnAskForFlipperFillFromResult(this, inResultTreeNode, e);
 		}
 		
-		public delegate bool AskForFlipperFillFromResultEventHandler(
+		public delegate bool BBABAABA556(
 				Object sender,
 				System.Windows.Forms.TreeNode inResultTreeNode,
 				System.EventArgs e
 				);
 
-		public event AskForFlipperFillFromResultEventHandler AskForFlipperFillFromResult;
+		public event BBABAABA556 BBBAAAAA542;
 
 		/// <summary>
 		/// Always returns true, whether or not a handler is attached; the handler's own bool result
@@ -262,9 +262,9 @@ namespace ZalveRo.Utility
 				System.Windows.Forms.TreeNode inResultTreeNode,
 				System.EventArgs e)
 		{
-			if(AskForFlipperFillFromResult != null)
+			if(BBBAAAAA542 != null)
 			{
-				AskForFlipperFillFromResult(this, inResultTreeNode, e);
+				BBBAAAAA542(this, inResultTreeNode, e);
 			}	
 			return true;
 		}
@@ -273,7 +273,7 @@ namespace ZalveRo.Utility
 		/// One request covers both file and clipboard output; inFileName and inRenderFileType
 		/// matter when RenderToFile is set, and inScale is passed on unchanged.
 		/// </summary>
-		public delegate void RenderToEventHandler(
+		public delegate void BBABAAAB557(
 				Object sender,
 				bool RenderToFile,
 				ZalveRo.RenderFileType inRenderFileType,
@@ -286,7 +286,7 @@ namespace ZalveRo.Utility
 				System.EventArgs e
         );
 
-		public event RenderToEventHandler RenderTo;
+		public event BBABAAAB557 BBABBBBB543;
 
 		protected virtual void OnRenderTo(
 				Object sender,
@@ -301,9 +301,9 @@ namespace ZalveRo.Utility
 				System.EventArgs e
         )
 		{
-			if(RenderTo != null)
+			if(BBABBBBB543 != null)
 			{
-				RenderTo(this, 
+				BBABBBBB543(this, 
 						RenderToFile, 
 						inRenderFileType,
 						RenderToClipboard,
@@ -316,21 +316,21 @@ namespace ZalveRo.Utility
 			}
 		}
 
-		public delegate void BubbleMessageEventHandler(
+		public delegate void BBABAAAA558(
 				Object sender,
 				string inMessage,
 				System.EventArgs e);
 
-		public event BubbleMessageEventHandler BubbleMessage;
+		public event BBABAAAA558 BBABBBBA544;
 
 		protected virtual void OnBubbleMessage(
 				Object sender,
 				string inMessage,
 				System.EventArgs e)
 		{
-			if(BubbleMessage != null)
+			if(BBABBBBA544 != null)
 			{
-				BubbleMessage(
+				BBABBBBA544(
 						this, 
 						inMessage, 
 						e);
@@ -360,7 +360,7 @@ namespace ZalveRo.Utility
 			return OnSendStatusAndProgress(sender, StatusBarText, ProgressBarValue, ProgressBarMinimum, ProgressBarMaximum, e);
 		}
 
-		protected bool Common_ShowStatusAndProgress(
+		protected bool BBABBAAA550(
 				Object sender, 
 				bool inVisible,
 				System.EventArgs e)
@@ -371,55 +371,55 @@ namespace ZalveRo.Utility
 		/// <summary>
 		/// Carries no data; the host decides what to place.
 		/// </summary>
-		protected void Common_AskForPlace(
+		protected void BBABABBB551(
 				Object sender,
 				System.EventArgs e)
 		{
 			OnAskForPlace(this, e);
 		}
 
-		public delegate void AskForPlaceEventHandler(Object sender, System.EventArgs e);
+		public delegate void BBAABBBB559(Object sender, System.EventArgs e);
 
-		public event AskForPlaceEventHandler AskForPlace;
+		public event BBAABBBB559 BBABBBAB545;
 
 		protected virtual void OnAskForPlace(Object sender, System.EventArgs e)
 		{
-			if(AskForPlace != null)
+			if(BBABBBAB545 != null)
 			{
-				AskForPlace(this, e);
+				BBABBBAB545(this, e);
 			}
 		}
 
-		public delegate void JumpToEventHandler(Object sender, System.EventArgs e);
+		public delegate void BBAABBBA560(Object sender, System.EventArgs e);
 
-		public event JumpToEventHandler JumpTo;
+		public event BBAABBBA560 BBABBBAA546;
 
 		protected virtual void OnJumpTo(Object sender, System.EventArgs e)
 		{
-			if(JumpTo != null)
+			if(BBABBBAA546 != null)
 			{
-				JumpTo(this, e);
+				BBABBBAA546(this, e);
 			}
 		}
 
 		/// <summary>
 		/// Asks the host to select the tree node for inItemID.
 		/// </summary>
-		public delegate void SelectThisNodeEventHandler(
+		public delegate void BBAABBAB561(
 				Object sender,
 				Int32 inItemID,
 				System.EventArgs e);
 
-		public event SelectThisNodeEventHandler SelectThisNode;
+		public event BBAABBAB561 BBABBABB547;
 
 		protected virtual void OnSelectThisNode(
 				Object sender,
         Int32 inItemID,
 				System.EventArgs e)
 		{
-			if(SelectThisNode != null)
+			if(BBABBABB547 != null)
 			{	
-				SelectThisNode(this, inItemID, e);
+				BBABBABB547(this, inItemID, e);
 			}
 		}
 
@@ -448,7 +448,7 @@ namespace ZalveRo.Utility
 			OnCreateNewItem(sender, inName, inDocumentation, inItemTypeID, inStereotypeID, inPlace, inForceEdit, e);
 		}
 
-		public delegate void CreateNewItemEventHandler(
+		public delegate void BBAABBAA562(
 				Object sender,
 				string inName,
 				string inDocumentation,
@@ -459,7 +459,7 @@ namespace ZalveRo.Utility
 				System.EventArgs e
 				);
 
-		public event CreateNewItemEventHandler CreateNewItem;
+		public event BBAABBAA562 CreateNewItem;
 
 		protected virtual void OnCreateNewItem(
 				Object sender,
@@ -480,7 +480,7 @@ namespace ZalveRo.Utility
 		/// <summary>
 		/// The image arrives as raw bytes with a position x, y inside the owner inOwnerID.
 		/// </summary>
-		public delegate void AskForCreateAndPlaceImageEventHandler(
+		public delegate void BBAABABB563(
 				Object sender,
 				string inName,
 				byte[] inByteArray,
@@ -490,7 +490,7 @@ namespace ZalveRo.Utility
 				System.EventArgs e);
 
 
-		public event AskForCreateAndPlaceImageEventHandler AskForCreateAndPlaceImage;
+		public event BBAABABB563 BBABBABA548;
 
 		protected virtual void OnAskForCreateAndPlaceImage(
 				Object sender,
@@ -501,9 +501,9 @@ namespace ZalveRo.Utility
 				int inOwnerID,
 				System.EventArgs e)
 		{
-			if(AskForCreateAndPlaceImage != null)
+			if(BBABBABA548 != null)
 			{
-				AskForCreateAndPlaceImage(this, inName, inByteArray, x, y, inOwnerID, e);
+				BBABBABA548(this, inName, inByteArray, x, y, inOwnerID, e);
 			}
 		}
 	}

@@ -12,7 +12,7 @@ namespace ZalveRo.Utility
 	/// tables are created with the instance; every other table and row stays null until assigned,
 	/// so consumers must check before use.
 	/// </summary>
-	public sealed class SendTableInstruction
+	public sealed class BAAABABB7027
 	{
 		/// <summary>
 		/// Consumer and Table start as Unknown, so an instruction sent without setting them names
