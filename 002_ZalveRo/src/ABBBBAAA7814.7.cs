@@ -14,7 +14,7 @@ namespace ZalveRo
     /// Everything to do with save functions.
     /// </summary>
 
-    public class ABBBBAAA7814 : BBABBABA1060
+    public partial class ABBBBAAA7814 : BBABBABA1060
     {
         public void AABBBBAA8130(
             ZalveRo.Utility.BABBABAB4681 inFieldUpdateInstruction,

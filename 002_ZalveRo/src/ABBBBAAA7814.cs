@@ -14,7 +14,7 @@ namespace ZalveRo
 		/// connection. Returns false when the connection isn't open or the type matches no branch,
 		/// and in that case the adapter is left untouched.
 		/// </summary>
-		bool PrepareUpdateCommand()
+		bool ABAABAAA8118()
 		{
 			bool lRetVal = false;
 
@@ -142,7 +142,7 @@ namespace ZalveRo
 		/// Hooks the shared row-updating and row-updated handlers. Only SQL Server and MySQL get
 		/// handlers; for every other engine this is a no-op.
 		/// </summary>
-		void AttachRowUpdateHandlers(ref System.Data.SqlClient.SqlDataAdapter inSQLServerAdapter
+		void ABAAABBB8119(ref System.Data.SqlClient.SqlDataAdapter inSQLServerAdapter
 		    , ref MySql.Data.MySqlClient.MySqlDataAdapter inMySQLAdapter
 		    , ref System.Data.OleDb.OleDbDataAdapter inMicrosoftAccessAdapter
 		    , ref Npgsql.NpgsqlDataAdapter inPostGreSQLAdapter
@@ -172,7 +172,7 @@ namespace ZalveRo
 		/// the same static method compare equal, so the new instances here match the ones that were
 		/// added.
 		/// </summary>
-		void DetachRowUpdateHandlers(ref System.Data.SqlClient.SqlDataAdapter inSQLServerAdapter
+		void ABAAABBA8120(ref System.Data.SqlClient.SqlDataAdapter inSQLServerAdapter
 		    , ref MySql.Data.MySqlClient.MySqlDataAdapter inMySQLAdapter
 		    , ref System.Data.OleDb.OleDbDataAdapter inMicrosoftAccessAdapter
 		    , ref Npgsql.NpgsqlDataAdapter inPostGreSQLAdapter
@@ -200,7 +200,7 @@ namespace ZalveRo
 		/// configured database type. All other adapter arguments are ignored, and a type that
 		/// matches no branch does nothing.
 		/// </summary>
-		void FinishUpdate(System.Data.DataTable inTableToUpdate
+		void ABAAABAB8121(System.Data.DataTable inTableToUpdate
 		    , ref System.Data.SqlClient.SqlDataAdapter inSQLServerAdapter
 		    , ref MySql.Data.MySqlClient.MySqlDataAdapter inMySQLAdapter
 		    , ref System.Data.OleDb.OleDbDataAdapter inMicrosoftAccessAdapter
@@ -311,7 +311,7 @@ namespace ZalveRo
 		/// Builds the adapter for inTableName only when the matching ref argument is null, so an
 		/// adapter already created is reused. Handlers are attached only when inWithPlace is true.
 		/// </summary>
-		void PrepareUpdateAdapter(string inTableName
+		void ABAAABAA8122(string inTableName
 		    , ref System.Data.SqlClient.SqlDataAdapter inSQLServerAdapter
 		    , ref MySql.Data.MySqlClient.MySqlDataAdapter inMySQLAdapter
 		    , ref System.Data.OleDb.OleDbDataAdapter inMicrosoftAccessAdapter
@@ -384,7 +384,7 @@ namespace ZalveRo
             // second time.
             if ( inWithPlace == true )
             {
-			    AttachRowUpdateHandlers(ref inSQLServerAdapter, ref inMySQLAdapter, ref inMicrosoftAccessAdapter, ref inPostGreSQLAdapter, ref inSQLiteAdapter, ref inInformixAdapter, ref inOracleAdapter, ref inIngresAdapter, ref inSybaseAnywhereAdapter);
+			    ABAAABBB8119(ref inSQLServerAdapter, ref inMySQLAdapter, ref inMicrosoftAccessAdapter, ref inPostGreSQLAdapter, ref inSQLiteAdapter, ref inInformixAdapter, ref inOracleAdapter, ref inIngresAdapter, ref inSybaseAnywhereAdapter);
             }
 		}
 
@@ -393,7 +393,7 @@ namespace ZalveRo
 		/// argument for that engine. The other type arguments are ignored, and the select command
 		/// must already exist.
 		/// </summary>
-		void AddSelectParameter(string inParameterName
+		void ABAAAABB8123(string inParameterName
 		    , System.Data.SqlDbType inSqlDbType
 		    , MySql.Data.MySqlClient.MySqlDbType inMySqlDbType
 		    , System.Data.OleDb.OleDbType inOleDbType

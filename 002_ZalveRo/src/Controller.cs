@@ -30,7 +30,7 @@ using iAnywhere.Data.SQLAnywhere;
 using Quavono.Data.Client;
 namespace ZalveRo
 {
-    public partial class Controller : Utility.Controller
+    public partial class ABBBBAAA7814 : Utility.BBABBABA1060
     {
         private Image ArtworkImage;
         private int MousePointerX;
@@ -415,12 +415,10 @@ namespace ZalveRo
         private QuavonoDataAdapter QuavonoHarvestAdapter;
         private QuavonoDataAdapter QuavonoModelObjectAdapter;
 
-        private MyIDR5P ut;
-        private MyIDR6P uu;
-        private MyIDR7P uv;
-        private MyIDR8P uw;
-        private MyIDR9P ux;
-        private MyIDR10P uy;
+        private AABABBBB8143 ut;
+        private AABABBBA8144 uu;
+        private BBAABBBB4399 uv;
+        private AABABBAA8146 uw;
 
 
         /// <summary>
@@ -428,7 +426,7 @@ namespace ZalveRo
         /// item identifiers and the graphic and dictionary folders, then creates only that engine's
         /// connection and update adapter. The connection is created but not opened here.
         /// </summary>
-        public Controller(
+        public ABBBBAAA7814(
             string inConnectionString,
             int inMySendItemID,
             int inUnknownUseCaseActorID,
@@ -444,13 +442,13 @@ namespace ZalveRo
             {
                 // This must be assigned first, because the branch below reads it to choose which
                 // engine's connection and adapter to create.
-                DatabaseType = inDatabaseType;
+                BBAABAAA566 = inDatabaseType;
 
                 MySendItemID = inMySendItemID;
                 UnknownUseCaseActorID = inUnknownUseCaseActorID;
-                DiagramThumbnailsFolderItemID = inDiagramThumbnailsFolderItemID;
+                ABBBAABB7819 = inDiagramThumbnailsFolderItemID;
                 DefaultAuthorItemID = inDefaultAuthorItemID;
-                DefaultModelItemID = inDefaultModelItemID;
+                ABBBAAAB7821 = inDefaultModelItemID;
 
                 GraphicLocation = inGraphicLocation;
                 DictionaryLocation = inDictionaryLocation;
@@ -474,59 +472,59 @@ namespace ZalveRo
                 {
                     // Exactly one branch runs. A DatabaseType value not listed here leaves every
                     // connection and transaction adapter unset, and no error is raised.
-                    if (DatabaseType == DatabaseType.MicrosoftSQLServer)
+                    if (BBAABAAA566 == DatabaseType.MicrosoftSQLServer)
                     {
-                        ProjectSqlConnection = new SqlConnection(ProjectConnectionString);
+                        AAABAABA1004 = new SqlConnection(ProjectConnectionString);
 
-                        SqlTransactionAdapter = new SqlDataAdapter();
+                        BBABABBB1063 = new SqlDataAdapter();
                         // The update command starts with empty text and is bound to the connection
                         // just created. Its text has to be set before the adapter is used for an
                         // update. The same pattern is repeated for every engine below.
-                        SqlTransactionAdapter.UpdateCommand = new SqlCommand("", ProjectSqlConnection);
+                        BBABABBB1063.UpdateCommand = new SqlCommand("", AAABAABA1004);
                     }
-                    else if (DatabaseType == DatabaseType.MySQL)
+                    else if (BBAABAAA566 == DatabaseType.MySQL)
                     {
-                        ProjectMySqlConnection = new MySqlConnection(ProjectConnectionString);
+                        AAABAAAB1005 = new MySqlConnection(ProjectConnectionString);
 
-                        MySqlTransactionAdapter = new MySqlDataAdapter();
-                        MySqlTransactionAdapter.UpdateCommand = new MySqlCommand("", ProjectMySqlConnection);
+                        BBABABBA1064 = new MySqlDataAdapter();
+                        BBABABBA1064.UpdateCommand = new MySqlCommand("", AAABAAAB1005);
                     }
-                    else if (DatabaseType == DatabaseType.MicrosoftAccess)
+                    else if (BBAABAAA566 == DatabaseType.MicrosoftAccess)
                     {
-                        ProjectAccessConnection = new OleDbConnection(ProjectConnectionString);
+                        AAABAAAA1006 = new OleDbConnection(ProjectConnectionString);
 
-                        AccessTransactionAdapter = new OleDbDataAdapter();
-                        AccessTransactionAdapter.UpdateCommand = new OleDbCommand("", ProjectAccessConnection);
+                        BBABABAB1065 = new OleDbDataAdapter();
+                        BBABABAB1065.UpdateCommand = new OleDbCommand("", AAABAAAA1006);
                     }
-                    else if (DatabaseType == DatabaseType.PostGreSQL)
+                    else if (BBAABAAA566 == DatabaseType.PostGreSQL)
                     {
-                        ProjectPGSqlConnection = new NpgsqlConnection(ProjectConnectionString);
+                        AAAABBBB1007 = new NpgsqlConnection(ProjectConnectionString);
 
-                        PGSqlTransactionAdapter = new NpgsqlDataAdapter();
-                        PGSqlTransactionAdapter.UpdateCommand = new NpgsqlCommand("", ProjectPGSqlConnection);
+                        BBABABAA1066 = new NpgsqlDataAdapter();
+                        BBABABAA1066.UpdateCommand = new NpgsqlCommand("", AAAABBBB1007);
                     }
-                    else if (DatabaseType == DatabaseType.Ingres)
+                    else if (BBAABAAA566 == DatabaseType.Ingres)
                     {
-                        ProjectIngresConnection = new IngresConnection(ProjectConnectionString);
+                        AAAABABB1011 = new IngresConnection(ProjectConnectionString);
 
-                        IngresTransactionAdapter = new IngresDataAdapter();
-                        IngresTransactionAdapter.UpdateCommand = new IngresCommand("", ProjectIngresConnection);
+                        BBABAAAA1070 = new IngresDataAdapter();
+                        BBABAAAA1070.UpdateCommand = new IngresCommand("", AAAABABB1011);
                     }
-                    else if (DatabaseType == DatabaseType.Informix)
+                    else if (BBAABAAA566 == DatabaseType.Informix)
                     {
-                        ProjectInformixConnection = new IfxConnection(ProjectConnectionString);
+                        AAAABBAB1009 = new IfxConnection(ProjectConnectionString);
 
-                        InformixTransactionAdapter = new IfxDataAdapter();
-                        InformixTransactionAdapter.UpdateCommand = new IfxCommand("", ProjectInformixConnection);
+                        BBABAABA1068 = new IfxDataAdapter();
+                        BBABAABA1068.UpdateCommand = new IfxCommand("", AAAABBAB1009);
                     }
-                    else if (DatabaseType == DatabaseType.Oracle)
+                    else if (BBAABAAA566 == DatabaseType.Oracle)
                     {
                         // The Oracle connection has its own try block so that its error gets a
                         // separate caption. After the message box, setup continues and the adapter
                         // and command are still created.
                         try
                         {
-                            ProjectOracleConnection = new OracleConnection(ProjectConnectionString);
+                            AAAABBAA1010 = new OracleConnection(ProjectConnectionString);
                         }
                         catch (Exception ex)
                         {
@@ -536,33 +534,33 @@ namespace ZalveRo
                             MessageBox.Show((ex.InnerException ?? ex).Message, "Oracle Exception");
                         }
 
-                        OracleTransactionAdapter = new OracleDataAdapter();
-                        OracleTransactionAdapter.UpdateCommand = new OracleCommand("", ProjectOracleConnection);
+                        BBABAAAB1069 = new OracleDataAdapter();
+                        BBABAAAB1069.UpdateCommand = new OracleCommand("", AAAABBAA1010);
                         // With name binding, Oracle matches parameters to placeholders by name.
                         // Without it, the provider binds them in the order they were added, so
                         // reordering parameters would silently misassign values.
-                        OracleTransactionAdapter.UpdateCommand.BindByName = true;
+                        BBABAAAB1069.UpdateCommand.BindByName = true;
                     }
-                    else if (DatabaseType == DatabaseType.Sybase)
+                    else if (BBAABAAA566 == DatabaseType.Sybase)
                     {
-                        ProjectSybaseConnection = new SAConnection(ProjectConnectionString);
+                        AAAABABA1012 = new SAConnection(ProjectConnectionString);
 
-                        SybaseTransactionAdapter = new SADataAdapter();
-                        SybaseTransactionAdapter.UpdateCommand = new SACommand("", ProjectSybaseConnection);
+                        BBAABBBB1071 = new SADataAdapter();
+                        BBAABBBB1071.UpdateCommand = new SACommand("", AAAABABA1012);
                     }
-                    else if (DatabaseType == DatabaseType.SQLite)
+                    else if (BBAABAAA566 == DatabaseType.SQLite)
                     {
-                        ProjectSQLiteConnection = new SQLiteConnection(ProjectConnectionString);
+                        AAAABBBA1008 = new SQLiteConnection(ProjectConnectionString);
 
-                        SQLiteTransactionAdapter = new SQLiteDataAdapter();
-                        SQLiteTransactionAdapter.UpdateCommand = new SQLiteCommand("", ProjectSQLiteConnection);
+                        BBABAABB1067 = new SQLiteDataAdapter();
+                        BBABAABB1067.UpdateCommand = new SQLiteCommand("", AAAABBBA1008);
                     }
-                    else if (DatabaseType == DatabaseType.Quavono)
+                    else if (BBAABAAA566 == DatabaseType.Quavono)
                     {
-                        ProjectQuavonoConnection = new QuavonoConnection(ProjectConnectionString);
+                        AAAABAAB1013 = new QuavonoConnection(ProjectConnectionString);
 
-                        QuavonoTransactionAdapter = new QuavonoDataAdapter();
-                        QuavonoTransactionAdapter.UpdateCommand = new QuavonoCommand("", ProjectQuavonoConnection);
+                        BBAABBBA1072 = new QuavonoDataAdapter();
+                        BBAABBBA1072.UpdateCommand = new QuavonoCommand("", AAAABAAB1013);
                     }
                 }
                 catch (Exception ex)

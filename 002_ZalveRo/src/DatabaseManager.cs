@@ -16,7 +16,7 @@ namespace ZalveRo
 	using Oracle.DataAccess.Client;
   using System.Runtime.CompilerServices;
 
-	public partial class DatabaseManager : ZalveRo.Utility.DatabaseUserControl
+	public partial class ABBBBAAA7814 : ZalveRo.Utility.BBABBABA1060
 	{
 		#region Utility functions
 
@@ -28,7 +28,7 @@ namespace ZalveRo
 		/// escapes. Whatever parameters are already on each adapter's SelectCommand are used as
 		/// they stand.
 		/// </summary>
-		private long FillFromStoredProcedure(StoredProcedureType inStoredProcedureType, DataTable inDataTable)
+		private long AABBBABB8131(StoredProcedureType inStoredProcedureType, DataTable inDataTable)
 		{
 			long returnValue = 0;
 
@@ -36,17 +36,17 @@ namespace ZalveRo
 			Cursor saveCursor = Cursor;
 			Cursor = Cursors.AppStarting;
 
-			if (DatabaseType == DatabaseType.MicrosoftSQLServer)
+			if (BBAABAAA566 == DatabaseType.MicrosoftSQLServer)
 			{
-				mMicrosoftDataAdapter.SelectCommand.CommandText = Enum.GetName(typeof(StoredProcedureType), inStoredProcedureType);
-				returnValue = mMicrosoftDataAdapter.Fill(inDataTable);
+				BBABABBB1063.SelectCommand.CommandText = Enum.GetName(typeof(StoredProcedureType), inStoredProcedureType);
+				returnValue = BBABABBB1063.Fill(inDataTable);
 			}
-			else if (DatabaseType == DatabaseType.MySQL)
+			else if (BBAABAAA566 == DatabaseType.MySQL)
 			{
 				// MySQL servers whose version string starts with "4" take the branch below: the
 				// stored query's script body is run as plain text instead of calling the named
 				// routine. Every other MySQL version calls the routine by name.
-				if (mMySqlDataAdapter.SelectCommand.Connection.ServerVersion.StartsWith("4"))
+				if (BBABABBA1064.SelectCommand.Connection.ServerVersion.StartsWith("4"))
 				{
 					string selectCommand = GetStoredProcedureScript(DatabaseType.MySQL, inStoredProcedureType);
 					// Keeps only the text after the first "BEGIN", turns every "END" into a space
@@ -56,7 +56,7 @@ namespace ZalveRo
 					// the whole script. The replacement also hits "END" inside any identifier or
 					// literal.
 					selectCommand = selectCommand.Substring(selectCommand.IndexOf("BEGIN", 0) + "BEGIN".Length).Replace("END", " ").Replace("\r\n", " ").Replace("\t", " ");										
-					foreach (MySqlParameter selectCommandParameter in mMySqlDataAdapter.SelectCommand.Parameters)
+					foreach (MySqlParameter selectCommandParameter in BBABABBA1064.SelectCommand.Parameters)
 					{
 						// Parameter names are matched in the script without their "?" prefix. Each
 						// Replace below swaps every occurrence of that bare name, including where
@@ -84,66 +84,66 @@ namespace ZalveRo
 						}
 					}
 
-					mMySqlDataAdapter.SelectCommand.CommandText = selectCommand;
+					BBABABBA1064.SelectCommand.CommandText = selectCommand;
 					// The text must run as a plain statement. This stays set on the shared adapter
 					// for any later use of it on this connection.
-					mMySqlDataAdapter.SelectCommand.CommandType = CommandType.Text;
-					returnValue = mMySqlDataAdapter.Fill(inDataTable);
+					BBABABBA1064.SelectCommand.CommandType = System.Data.CommandType.Text;
+					returnValue = BBABABBA1064.Fill(inDataTable);
 				}
 				else
 				{
 					// The enum member name doubles as the routine name. Renaming a
 					// StoredProcedureType member means renaming the routine in every engine that
 					// calls it by name.
-					mMySqlDataAdapter.SelectCommand.CommandText = Enum.GetName(typeof(StoredProcedureType), inStoredProcedureType);
-					returnValue = mMySqlDataAdapter.Fill(inDataTable);
+					BBABABBA1064.SelectCommand.CommandText = Enum.GetName(typeof(StoredProcedureType), inStoredProcedureType);
+					returnValue = BBABABBA1064.Fill(inDataTable);
 				}
 			}
-			else if (DatabaseType == DatabaseType.MicrosoftAccess)
+			else if (BBAABAAA566 == DatabaseType.MicrosoftAccess)
 			{
-				mAccessDataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure;
-				mAccessDataAdapter.SelectCommand.CommandText = Enum.GetName(typeof(StoredProcedureType), inStoredProcedureType);
-				returnValue = mAccessDataAdapter.Fill(inDataTable);
+				BBABABAB1065.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
+				BBABABAB1065.SelectCommand.CommandText = Enum.GetName(typeof(StoredProcedureType), inStoredProcedureType);
+				returnValue = BBABABAB1065.Fill(inDataTable);
 			}
-			else if (DatabaseType == DatabaseType.PostGreSQL)
+			else if (BBAABAAA566 == DatabaseType.PostGreSQL)
 			{
-				mPostgreSQLDataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure;
+				BBABABAA1066.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
                 // PostgreSQL functions are looked up in the public schema. The name is lower-cased
                 // to match how unquoted identifiers are stored.
-                mPostgreSQLDataAdapter.SelectCommand.CommandText="public."+Enum.GetName(typeof(StoredProcedureType), inStoredProcedureType).ToLower();
+                BBABABAA1066.SelectCommand.CommandText="public."+Enum.GetName(typeof(StoredProcedureType), inStoredProcedureType).ToLower();
 			    // The fill runs inside a transaction that is committed straight after. If Fill
 			    // throws, the transaction is neither committed nor disposed, and the exception
 			    // leaves this method before the cursor is restored.
-			    NpgsqlTransaction selectTransaction = mPostgreConnection.BeginTransaction();
-                returnValue = mPostgreSQLDataAdapter.Fill(inDataTable);
+			    NpgsqlTransaction selectTransaction = AAAABBBB1007.BeginTransaction();
+                returnValue = BBABABAA1066.Fill(inDataTable);
                 selectTransaction.Commit();
                 selectTransaction.Dispose();
 
 			}
-			else if (DatabaseType == DatabaseType.Ingres)
+			else if (BBAABAAA566 == DatabaseType.Ingres)
 			{
-				mIngresDataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure;
-				mIngresDataAdapter.SelectCommand.CommandText = Enum.GetName(typeof(StoredProcedureType), inStoredProcedureType);
-				returnValue = mIngresDataAdapter.Fill(inDataTable);
+				BBABAAAA1070.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
+				BBABAAAA1070.SelectCommand.CommandText = Enum.GetName(typeof(StoredProcedureType), inStoredProcedureType);
+				returnValue = BBABAAAA1070.Fill(inDataTable);
 			}
-			else if (DatabaseType == DatabaseType.Informix)
+			else if (BBAABAAA566 == DatabaseType.Informix)
 			{
-				mInformixDataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure;
-				mInformixDataAdapter.SelectCommand.CommandText = Enum.GetName(typeof(StoredProcedureType), inStoredProcedureType);
-				returnValue = mInformixDataAdapter.Fill(inDataTable);
+				BBABAABA1068.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
+				BBABAABA1068.SelectCommand.CommandText = Enum.GetName(typeof(StoredProcedureType), inStoredProcedureType);
+				returnValue = BBABAABA1068.Fill(inDataTable);
 			}
-			else if (DatabaseType == DatabaseType.Oracle)
+			else if (BBAABAAA566 == DatabaseType.Oracle)
 			{
-				mOracleDataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure;
+				BBABAAAB1069.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
 				// Oracle routines are called in the ZALVERO schema with an upper-cased name,
 				// matching how unquoted identifiers are stored.
-				mOracleDataAdapter.SelectCommand.CommandText = "ZALVERO."+ Enum.GetName(typeof(StoredProcedureType), inStoredProcedureType).ToUpper();
+				BBABAAAB1069.SelectCommand.CommandText = "ZALVERO."+ Enum.GetName(typeof(StoredProcedureType), inStoredProcedureType).ToUpper();
 				// The routine hands back its rows through an output ref cursor named "theTable".
 				// Each call adds another such parameter to the same SelectCommand, so the
 				// parameter collection grows with every Oracle fill.
-				mOracleDataAdapter.SelectCommand.Parameters.Add("theTable", OracleDbType.RefCursor, ParameterDirection.Output);
-			    OracleTransaction selectTransaction = mOracleConnection.BeginTransaction();
-                returnValue = mOracleDataAdapter.Fill(inDataTable);
+				BBABAAAB1069.SelectCommand.Parameters.Add("theTable", OracleDbType.RefCursor, ParameterDirection.Output);
+			    OracleTransaction selectTransaction = AAAABBAA1010.BeginTransaction();
+                returnValue = BBABAAAB1069.Fill(inDataTable);
                  
 			    // The commit and dispose only run when Fill returns normally.
 			    if (selectTransaction != null)
@@ -152,45 +152,45 @@ namespace ZalveRo
                     selectTransaction.Dispose();
 			    }
 			}
-			else if (DatabaseType == DatabaseType.Sybase)
+			else if (BBAABAAA566 == DatabaseType.Sybase)
 			{
-				mSybaseDataAdapter.SelectCommand.CommandType = CommandType.StoredProcedure;
-				mSybaseDataAdapter.SelectCommand.CommandText = Enum.GetName(typeof(StoredProcedureType), inStoredProcedureType);
-				returnValue = mSybaseDataAdapter.Fill(inDataTable);
+				BBAABBBB1071.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
+				BBAABBBB1071.SelectCommand.CommandText = Enum.GetName(typeof(StoredProcedureType), inStoredProcedureType);
+				returnValue = BBAABBBB1071.Fill(inDataTable);
 			}
-			else if (DatabaseType == DatabaseType.SQLite)
+			else if (BBAABAAA566 == DatabaseType.SQLite)
 			{
 				// SQLite has no stored routines, so the query's script text is run directly.
-				mSqliteDataAdapter.SelectCommand.CommandType = CommandType.Text;
-				mSqliteDataAdapter.SelectCommand.CommandText = GetStoredProcedureScript(DatabaseType, inStoredProcedureType);
+				BBABAABB1067.SelectCommand.CommandType = System.Data.CommandType.Text;
+				BBABAABB1067.SelectCommand.CommandText = GetStoredProcedureScript(BBAABAAA566, inStoredProcedureType);
 				// SQLite fill errors are shown to the user rather than thrown. In that case the
 				// method returns 0, and the table keeps whatever rows were loaded before the
 				// failure.
 				try
 				{
-					returnValue = mSqliteDataAdapter.Fill(inDataTable);
+					returnValue = BBABAABB1067.Fill(inDataTable);
 				}
 				catch (Exception exception)
 				{
 					MessageBox.Show(exception.Message, "Unable to Fill: " + inDataTable.TableName);
 				}
 			}
-			else if (DatabaseType == DatabaseType.Quavono)
+			else if (BBAABAAA566 == DatabaseType.Quavono)
 			{
-				mQuavonoDataAdapter.SelectCommand.CommandType = CommandType.Text;
+				BBAABBBA1072.SelectCommand.CommandType = System.Data.CommandType.Text;
 				// Quavono also runs the script text directly rather than a named routine.
-				mQuavonoDataAdapter.SelectCommand.CommandText = GetStoredProcedureScript(DatabaseType, inStoredProcedureType);
-				QuavonoTransaction selectTransaction = mQuavonoConnection.BeginTransaction();
+				BBAABBBA1072.SelectCommand.CommandText = GetStoredProcedureScript(BBAABAAA566, inStoredProcedureType);
+				QuavonoTransaction selectTransaction = AAAABAAB1013.BeginTransaction();
 				try
 				{
-					returnValue = mQuavonoDataAdapter.Fill(inDataTable);
+					returnValue = BBAABBBA1072.Fill(inDataTable);
 				}
 				catch (Exception exception)
 				{
                     // On failure, the query name and the failing text are written to the console
                     // for diagnosis before the message box is shown.
                     Console.WriteLine(Enum.GetName(typeof(StoredProcedureType), inStoredProcedureType));
-                    Console.WriteLine(mQuavonoDataAdapter.SelectCommand.CommandText);
+                    Console.WriteLine(BBAABBBA1072.SelectCommand.CommandText);
                     MessageBox.Show(exception.Message, "Error in Script");
 				}
 
@@ -214,7 +214,7 @@ namespace ZalveRo
 		/// table that matches its query. Adding a table to the data store means adding a line here,
 		/// or that table is left out of the export.
 		/// </summary>
-		public void ExportAllTables(string inFolder)
+		public void AABBBABA8132(string inFolder)
 		{
 			// Turns on the status and progress display before the first export. The matching call
 			// with false at the end turns it off again.

@@ -20,45 +20,45 @@ using Quavono.Data.Client;
 
 namespace ZalveRo
 {
-	public partial class ZalveRoForm : ZalveRo.Utility.BaseForm {
+	public partial class ABBBBAAA7814 : ZalveRo.Utility.BBABBABA1060 {
         /// <summary>
         /// Opens the connection if needed, then attaches a fresh empty command to the selected
         /// engine's data adapter. The caller sets the command text and parameters afterwards.
         /// Returns true only when the connection is open and the command was attached. An engine
         /// with no branch returns false.
         /// </summary>
-        private bool PrepareSelectCommand ()
+        private bool AABBABBA8136 ()
         {
             bool returnValue = false;
 
             // The result of OpenConnection is not checked. Each branch instead tests the live
             // connection State before building a command.
-            this.OpenConnection ();
+            this.AABBABAB8137 ();
 
-            if (m_DatabaseType == DatabaseType.SQLite)
+            if (BBAABAAA566 == DatabaseType.SQLite)
             {
-                if (this.m_SQLiteConnection.State == ConnectionState.Open)
+                if (this.AAAABBBA1008.State == ConnectionState.Open)
                 {
                     // SQLite has no stored procedures, so its command is plain text. Most other
                     // engines get StoredProcedure, and the command text set later is a procedure
                     // name.
-                    this.m_SQLiteDataAdapter.SelectCommand = new System.Data.SQLite.SQLiteCommand ("", this.m_SQLiteConnection);
-                    this.m_SQLiteDataAdapter.SelectCommand.CommandType = System.Data.CommandType.Text;
-                    this.m_SQLiteDataAdapter.SelectCommand.Parameters.Clear ();
+                    this.BBABAABB1067.SelectCommand = new System.Data.SQLite.SQLiteCommand ("", this.AAAABBBA1008);
+                    this.BBABAABB1067.SelectCommand.CommandType = System.Data.CommandType.Text;
+                    this.BBABAABB1067.SelectCommand.Parameters.Clear ();
                     returnValue = true;
                 }
             }
-            else if (m_DatabaseType == DatabaseType.MicrosoftSQLServer)
+            else if (BBAABAAA566 == DatabaseType.MicrosoftSQLServer)
             {
-                if (this.m_SqlServerConnection.State == ConnectionState.Open)
+                if (this.AAABAABA1004.State == ConnectionState.Open)
                 {
-                    this.m_SqlServerDataAdapter.SelectCommand = new System.Data.SqlClient.SqlCommand("", this.m_SqlServerConnection);
-                    this.m_SqlServerDataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
-                    this.m_SqlServerDataAdapter.SelectCommand.Parameters.Clear();
+                    this.BBABABBB1063.SelectCommand = new System.Data.SqlClient.SqlCommand("", this.AAABAABA1004);
+                    this.BBABABBB1063.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
+                    this.BBABABBB1063.SelectCommand.Parameters.Clear();
                     returnValue = true;
                 }
             }
-            else if (m_DatabaseType == DatabaseType.MySQL) 
+            else if (BBAABAAA566 == DatabaseType.MySQL) 
             {
                 // The server version is appended to the main form text once per form instance.
                 // This happens before the State check, so it runs even when the connection is not
@@ -66,90 +66,90 @@ namespace ZalveRo
                 if (!this.m_ServerVersionShown)
                 {
                     this.m_ServerVersionShown = true;
-                    this.OnIndicateAction(this, CommandType.AppendToMainFormText, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, ", Server Version: [" + this.m_MySqlConnection.ServerVersion.ToString ().Trim () + "]", null, new System.EventArgs() );
+                    this.OnIndicateAction(this, CommandType.AppendToMainFormText, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, ", Server Version: [" + this.AAABAAAB1005.ServerVersion.ToString ().Trim () + "]", null, new System.EventArgs() );
                 }
 
-                if (this.m_MySqlConnection.State == ConnectionState.Open)
+                if (this.AAABAAAB1005.State == ConnectionState.Open)
                 {
-                    this.m_MySqlDataAdapter.SelectCommand = new MySql.Data.MySqlClient.MySqlCommand("", this.m_MySqlConnection);
-                    this.m_MySqlDataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
-                    this.m_MySqlDataAdapter.SelectCommand.Parameters.Clear();
+                    this.BBABABBA1064.SelectCommand = new MySql.Data.MySqlClient.MySqlCommand("", this.AAABAAAB1005);
+                    this.BBABABBA1064.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
+                    this.BBABABBA1064.SelectCommand.Parameters.Clear();
                     returnValue = true;
                 }
             }
-            else if (m_DatabaseType == DatabaseType.MicrosoftAccess) 
+            else if (BBAABAAA566 == DatabaseType.MicrosoftAccess) 
             {
-                if (this.m_AccessConnection.State == ConnectionState.Open)
+                if (this.AAABAAAA1006.State == ConnectionState.Open)
                 {
-                    this.m_AccessDataAdapter.SelectCommand = new System.Data.OleDb.OleDbCommand("", this.m_AccessConnection);
-                    this.m_AccessDataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
-                    this.m_AccessDataAdapter.SelectCommand.Parameters.Clear();
+                    this.BBABABAB1065.SelectCommand = new System.Data.OleDb.OleDbCommand("", this.AAABAAAA1006);
+                    this.BBABABAB1065.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
+                    this.BBABABAB1065.SelectCommand.Parameters.Clear();
                     returnValue = true;
                 }
             }
-            else if (m_DatabaseType == DatabaseType.PostGreSQL)
+            else if (BBAABAAA566 == DatabaseType.PostGreSQL)
             {
-                if (this.m_PostgreSqlConnection.State == ConnectionState.Open)
+                if (this.AAAABBBB1007.State == ConnectionState.Open)
                 {
-                    this.m_PostgreSqlDataAdapter.SelectCommand = new Npgsql.NpgsqlCommand("", this.m_PostgreSqlConnection);
-                    this.m_PostgreSqlDataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
-                    this.m_PostgreSqlDataAdapter.SelectCommand.Parameters.Clear();
+                    this.BBABABAA1066.SelectCommand = new Npgsql.NpgsqlCommand("", this.AAAABBBB1007);
+                    this.BBABABAA1066.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
+                    this.BBABABAA1066.SelectCommand.Parameters.Clear();
                     returnValue = true;
                 }
             }
-            else if (m_DatabaseType == DatabaseType.Ingres)
+            else if (BBAABAAA566 == DatabaseType.Ingres)
             {
-                if (this.m_IngresConnection.State == ConnectionState.Open)                
+                if (this.AAAABABB1011.State == ConnectionState.Open)                
                 {
-                    this.m_IngresDataAdapter.SelectCommand = new Ingres.Client.IngresCommand ("", this.m_IngresConnection);
-                    this.m_IngresDataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
-                    this.m_IngresDataAdapter.SelectCommand.Parameters.Clear ();
+                    this.BBABAAAA1070.SelectCommand = new Ingres.Client.IngresCommand ("", this.AAAABABB1011);
+                    this.BBABAAAA1070.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
+                    this.BBABAAAA1070.SelectCommand.Parameters.Clear ();
                     returnValue = true;
                 }
             }
-            else if (m_DatabaseType == DatabaseType.Informix) 
+            else if (BBAABAAA566 == DatabaseType.Informix) 
             {
-                if (this.m_InformixConnection.State == ConnectionState.Open)
+                if (this.AAAABBAB1009.State == ConnectionState.Open)
                 {
-                    this.m_InformixDataAdapter.SelectCommand = new IBM.Data.Informix.IfxCommand ("", this.m_InformixConnection);
-                    this.m_InformixDataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
-                    this.m_InformixDataAdapter.SelectCommand.Parameters.Clear ();
+                    this.BBABAABA1068.SelectCommand = new IBM.Data.Informix.IfxCommand ("", this.AAAABBAB1009);
+                    this.BBABAABA1068.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
+                    this.BBABAABA1068.SelectCommand.Parameters.Clear ();
                     returnValue = true;
                 }
             }
-            else if (m_DatabaseType == DatabaseType.Oracle) 
+            else if (BBAABAAA566 == DatabaseType.Oracle) 
             {
-                if (this.m_OracleConnection.State == ConnectionState.Open)
+                if (this.AAAABBAA1010.State == ConnectionState.Open)
                 {
-                    this.m_OracleDataAdapter.SelectCommand = new Oracle.DataAccess.Client.OracleCommand("", this.m_OracleConnection);
-                    this.m_OracleDataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
+                    this.BBABAAAB1069.SelectCommand = new Oracle.DataAccess.Client.OracleCommand("", this.AAAABBAA1010);
+                    this.BBABAAAB1069.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
                     // Oracle binds parameters by position unless BindByName is set. With it, the
                     // parameters added later are matched by name, so the order they are added in
                     // does not matter.
-                    this.m_OracleDataAdapter.SelectCommand.BindByName = true;
-                    this.m_OracleDataAdapter.SelectCommand.Parameters.Clear ();
+                    this.BBABAAAB1069.SelectCommand.BindByName = true;
+                    this.BBABAAAB1069.SelectCommand.Parameters.Clear ();
                     returnValue = true;
                 }
             }
-            else if (m_DatabaseType == DatabaseType.Sybase)
+            else if (BBAABAAA566 == DatabaseType.Sybase)
             {
-                if (this.m_SybaseConnection.State == ConnectionState.Open)
+                if (this.AAAABABA1012.State == ConnectionState.Open)
                 {
-                    this.m_SybaseDataAdapter.SelectCommand = new iAnywhere.Data.SQLAnywhere.SACommand("", this.m_SybaseConnection);
-                    this.m_SybaseDataAdapter.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
-                    this.m_SybaseDataAdapter.SelectCommand.Parameters.Clear ();
+                    this.BBAABBBB1071.SelectCommand = new iAnywhere.Data.SQLAnywhere.SACommand("", this.AAAABABA1012);
+                    this.BBAABBBB1071.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
+                    this.BBAABBBB1071.SelectCommand.Parameters.Clear ();
                     returnValue = true;
                 }
             }
-            else if (m_DatabaseType == DatabaseType.Quavono)
+            else if (BBAABAAA566 == DatabaseType.Quavono)
             {
-                if (this.m_QuavonoConnection.State == ConnectionState.Open)
+                if (this.AAAABAAB1013.State == ConnectionState.Open)
                 {
-                    this.m_QuavonoDataAdapter.SelectCommand = new Quavono.Data.Client.QuavonoCommand("", this.m_QuavonoConnection);
+                    this.BBAABBBA1072.SelectCommand = new Quavono.Data.Client.QuavonoCommand("", this.AAAABAAB1013);
                     // Quavono, like SQLite, gets a plain-text command rather than a stored procedure
                     // call.
-                    this.m_QuavonoDataAdapter.SelectCommand.CommandType = System.Data.CommandType.Text;
-                    this.m_QuavonoDataAdapter.SelectCommand.Parameters.Clear ();
+                    this.BBAABBBA1072.SelectCommand.CommandType = System.Data.CommandType.Text;
+                    this.BBAABBBA1072.SelectCommand.Parameters.Clear ();
                     returnValue = true;
                 }
             }
@@ -161,7 +161,7 @@ namespace ZalveRo
         /// branches end the process with exit code 4 instead of returning false, so callers seldom
         /// see false.
         /// </summary>
-        private bool OpenConnection ()
+        private bool AABBABAB8137 ()
         {
             bool returnValue = true;
             Exception l_Exception;
@@ -177,13 +177,13 @@ namespace ZalveRo
             // returns true without opening anything.
             returnValue = true;
 
-            if (m_DatabaseType == DatabaseType.SQLite)
+            if (BBAABAAA566 == DatabaseType.SQLite)
             {
-                if (this.m_SQLiteConnection.State != ConnectionState.Open)
+                if (this.AAAABBBA1008.State != ConnectionState.Open)
                 {
                     try
                     {
-                        this.m_SQLiteConnection.Open ();
+                        this.AAAABBBA1008.Open ();
                         this.m_OpenCount = this.m_OpenCount + 1;
                     }
                     catch (System.Exception Exception)
@@ -191,7 +191,7 @@ namespace ZalveRo
                         l_Exception = Exception;
 
                         returnValue = false;
-                        System.Windows.Forms.MessageBox.Show("[" + this.m_SQLiteConnection.State.ToString() + "] " + l_Exception.Message.ToString() + "." + LineBreak + this.m_SQLiteConnection.ConnectionString.ToString(), "Is the .SIX accessible?" );
+                        System.Windows.Forms.MessageBox.Show("[" + this.AAAABBBA1008.State.ToString() + "] " + l_Exception.Message.ToString() + "." + LineBreak + this.AAAABBBA1008.ConnectionString.ToString(), "Is the .SIX accessible?" );
 
                     }
                     finally
@@ -203,7 +203,7 @@ namespace ZalveRo
                         {
                             try
                             {
-                                this.m_SQLiteConnection.Open ();
+                                this.AAAABBBA1008.Open ();
                                 this.m_OpenCount = this.m_OpenCount + 1;
                                 returnValue = true;
                             }
@@ -211,20 +211,20 @@ namespace ZalveRo
                             {
                                 l_Exception = Exception;
 
-                                System.Console.WriteLine("Second Attempt also failed [" + this.m_SQLiteConnection.State.ToString() + "] " + l_Exception.Message.ToString());
+                                System.Console.WriteLine("Second Attempt also failed [" + this.AAAABBBA1008.State.ToString() + "] " + l_Exception.Message.ToString());
                                 System.Environment.Exit(4);
                             }
                         }
                     }
                 }
             }
-            else if (m_DatabaseType == DatabaseType.MicrosoftSQLServer)
+            else if (BBAABAAA566 == DatabaseType.MicrosoftSQLServer)
             {
-                if (this.m_SqlServerConnection.State != ConnectionState.Open)
+                if (this.AAABAABA1004.State != ConnectionState.Open)
                 {
                     try
                     {
-                        this.m_SqlServerConnection.Open();
+                        this.AAABAABA1004.Open();
                         this.m_OpenCount = this.m_OpenCount + 1;
                     }
                     catch
@@ -237,27 +237,27 @@ namespace ZalveRo
                         {
                             try
                             {
-                                this.m_SqlServerConnection.Open ();
+                                this.AAABAABA1004.Open ();
                                 this.m_OpenCount = this.m_OpenCount + 1;
                             }
                             catch (System.Exception Exception)
                             {
                                 l_Exception = Exception;
 
-                                System.Console.WriteLine("Second Attempt also failed [" + this.m_SqlServerConnection.State.ToString() + "] " + l_Exception.Message.ToString() + "." + LineBreak + this.m_SqlServerConnection.ConnectionString.ToString ());
+                                System.Console.WriteLine("Second Attempt also failed [" + this.AAABAABA1004.State.ToString() + "] " + l_Exception.Message.ToString() + "." + LineBreak + this.AAABAABA1004.ConnectionString.ToString ());
                                 System.Environment.Exit(4);
                             }
                         }
                     }
                 }
             }
-            else if (m_DatabaseType == DatabaseType.MySQL)
+            else if (BBAABAAA566 == DatabaseType.MySQL)
             {
-                if (this.m_MySqlConnection.State != ConnectionState.Open)
+                if (this.AAABAAAB1005.State != ConnectionState.Open)
                 {
                     try
                     {
-                        this.m_MySqlConnection.Open ();
+                        this.AAABAAAB1005.Open ();
 
                         this.m_OpenCount = this.m_OpenCount + 1;
                     }
@@ -273,7 +273,7 @@ namespace ZalveRo
                         System.Threading.Thread.Sleep (5000);
                         // This reads ServerVersion on a connection that failed to open, so the
                         // call that builds the message may itself throw.
-                        System.Windows.Forms.MessageBox.Show("Opens: " + this.m_OpenCount.ToString() + " [" + this.m_MySqlConnection.State.ToString() + "] " + l_Exception.Message.ToString() + "." + LineBreak + this.m_MySqlConnection.ConnectionString.ToString () + LineBreak + "Server Version: " + this.m_MySqlConnection.ServerVersion.ToString (), "Is MySQL Running? If so wait a few seconds, ZalveRo will attempt to connect twice more.");
+                        System.Windows.Forms.MessageBox.Show("Opens: " + this.m_OpenCount.ToString() + " [" + this.AAABAAAB1005.State.ToString() + "] " + l_Exception.Message.ToString() + "." + LineBreak + this.AAABAAAB1005.ConnectionString.ToString () + LineBreak + "Server Version: " + this.AAABAAAB1005.ServerVersion.ToString (), "Is MySQL Running? If so wait a few seconds, ZalveRo will attempt to connect twice more.");
                     }
                     finally
                     {
@@ -281,7 +281,7 @@ namespace ZalveRo
                         {
                             try
                             {
-                                this.m_MySqlConnection.Open ();
+                                this.AAABAAAB1005.Open ();
                                 this.m_OpenCount = this.m_OpenCount + 1;
                                 returnValue = true;
                             }
@@ -292,7 +292,7 @@ namespace ZalveRo
                                 // Even when Open throws, the state is checked again. If the
                                 // connection ended up open anyway, the attempt counts as a success
                                 // and no further retry is made.
-                                if (this.m_MySqlConnection.State == ConnectionState.Open)
+                                if (this.AAABAAAB1005.State == ConnectionState.Open)
                                 {
                                     // Said to work.
                                     returnValue = true;
@@ -302,7 +302,7 @@ namespace ZalveRo
                                     // This pause runs only after the second failure, so the third
                                     // attempt also starts five seconds later.
                                     System.Windows.Forms.Application.DoEvents();
-                                    System.Windows.Forms.MessageBox.Show("Opens: " + this.m_OpenCount.ToString() + ", Second Attempt also failed [" + this.m_MySqlConnection.State.ToString() + "] " + l_Exception.Message.ToString(), "Is MySQL Running? If so wait a few seconds, ZalveRo will attempt to connect once more, then exit gracefully.");
+                                    System.Windows.Forms.MessageBox.Show("Opens: " + this.m_OpenCount.ToString() + ", Second Attempt also failed [" + this.AAABAAAB1005.State.ToString() + "] " + l_Exception.Message.ToString(), "Is MySQL Running? If so wait a few seconds, ZalveRo will attempt to connect once more, then exit gracefully.");
                                     System.Windows.Forms.Application.DoEvents();
                                     System.Threading.Thread.Sleep (5000);
                                 }
@@ -315,7 +315,7 @@ namespace ZalveRo
                         {
                             try
                             {
-                                this.m_MySqlConnection.Open ();
+                                this.AAABAAAB1005.Open ();
                                 this.m_OpenCount = this.m_OpenCount + 1;
                                 returnValue = true;
                             }
@@ -323,7 +323,7 @@ namespace ZalveRo
                             {
                                 l_Exception = Exception;
 
-                                if (this.m_MySqlConnection.State == ConnectionState.Open)
+                                if (this.AAABAAAB1005.State == ConnectionState.Open)
                                 {
                                     // Said to work.
                                     returnValue = true;
@@ -331,7 +331,7 @@ namespace ZalveRo
                                 else
                                 {
                                     System.Windows.Forms.Application.DoEvents();
-                                    System.Windows.Forms.MessageBox.Show("Opens: " + this.m_OpenCount.ToString() + ", Third Attempt also failed [" + this.m_MySqlConnection.State.ToString() + "] " + l_Exception.Message.ToString(), "ZalveRo will exit.");
+                                    System.Windows.Forms.MessageBox.Show("Opens: " + this.m_OpenCount.ToString() + ", Third Attempt also failed [" + this.AAABAAAB1005.State.ToString() + "] " + l_Exception.Message.ToString(), "ZalveRo will exit.");
                                     System.Environment.Exit(4);
                                 }
                             }
@@ -339,13 +339,13 @@ namespace ZalveRo
                     }
                 }
             }
-            else if (m_DatabaseType == DatabaseType.MicrosoftAccess)
+            else if (BBAABAAA566 == DatabaseType.MicrosoftAccess)
             {
-                if (this.m_AccessConnection.State != ConnectionState.Open)
+                if (this.AAABAAAA1006.State != ConnectionState.Open)
                 {
                     try
                     {
-                        this.m_AccessConnection.Open ();
+                        this.AAABAAAA1006.Open ();
                         this.m_OpenCount = this.m_OpenCount + 1;
                     }
                     catch (System.Exception Exception)
@@ -357,7 +357,7 @@ namespace ZalveRo
                         // five-second pauses between attempts.
                         System.Windows.Forms.Application.DoEvents();
                         System.Threading.Thread.Sleep(5000);
-                        System.Windows.Forms.MessageBox.Show("Opens: " + this.m_OpenCount.ToString() + " [" + this.m_AccessConnection.State.ToString() + "] " + l_Exception.Message.ToString(), "Is MicrosoftAccess Running? If so wait a few seconds, ZalveRo will attempt to connect twice more.");
+                        System.Windows.Forms.MessageBox.Show("Opens: " + this.m_OpenCount.ToString() + " [" + this.AAABAAAA1006.State.ToString() + "] " + l_Exception.Message.ToString(), "Is MicrosoftAccess Running? If so wait a few seconds, ZalveRo will attempt to connect twice more.");
                     }
                     finally
                     {
@@ -365,7 +365,7 @@ namespace ZalveRo
                         {
                             try
                             {
-                                this.m_AccessConnection.Open ();
+                                this.AAABAAAA1006.Open ();
                                 this.m_OpenCount = this.m_OpenCount + 1;
                                 returnValue = true;
                             }
@@ -373,7 +373,7 @@ namespace ZalveRo
                             {
                                 l_Exception = Exception;
 
-                                if (this.m_AccessConnection.State == ConnectionState.Open)
+                                if (this.AAABAAAA1006.State == ConnectionState.Open)
                                 {
                                     // Said to work.
                                     returnValue = true;
@@ -381,7 +381,7 @@ namespace ZalveRo
                                 else
                                 {
                                     System.Windows.Forms.Application.DoEvents();
-                                    System.Windows.Forms.MessageBox.Show("Opens: " + this.m_OpenCount.ToString() + ", Second Attempt also failed [" + this.m_AccessConnection.State.ToString() + "] " + l_Exception.Message.ToString(), "Is MicrosoftAccess Running? If so wait a few seconds, ZalveRo will attempt to connect once more, then exit gracefully.");
+                                    System.Windows.Forms.MessageBox.Show("Opens: " + this.m_OpenCount.ToString() + ", Second Attempt also failed [" + this.AAABAAAA1006.State.ToString() + "] " + l_Exception.Message.ToString(), "Is MicrosoftAccess Running? If so wait a few seconds, ZalveRo will attempt to connect once more, then exit gracefully.");
                                     System.Windows.Forms.Application.DoEvents();
                                     System.Threading.Thread.Sleep(5000);
                                 }
@@ -392,7 +392,7 @@ namespace ZalveRo
                         {
                             try
                             {
-                                this.m_AccessConnection.Open();
+                                this.AAABAAAA1006.Open();
                                 this.m_OpenCount = this.m_OpenCount + 1;
                                 returnValue = true;
                             }
@@ -400,7 +400,7 @@ namespace ZalveRo
                             {
                                 l_Exception = Exception;
 
-                                if (this.m_AccessConnection.State == ConnectionState.Open)
+                                if (this.AAABAAAA1006.State == ConnectionState.Open)
                                 {
                                     // Said to work.
                                     returnValue = true;
@@ -408,7 +408,7 @@ namespace ZalveRo
                                 else
                                 {
                                     System.Windows.Forms.Application.DoEvents();
-                                    System.Windows.Forms.MessageBox.Show("Opens: " + this.m_OpenCount.ToString() + ", Third Attempt also failed [" + this.m_AccessConnection.State.ToString() + "] " + l_Exception.Message.ToString(), "ZalveRo will exit.");
+                                    System.Windows.Forms.MessageBox.Show("Opens: " + this.m_OpenCount.ToString() + ", Third Attempt also failed [" + this.AAABAAAA1006.State.ToString() + "] " + l_Exception.Message.ToString(), "ZalveRo will exit.");
                                     System.Environment.Exit(4);
                                 }
                             }
@@ -416,13 +416,13 @@ namespace ZalveRo
                     }
                 }
             }
-            else if (m_DatabaseType == DatabaseType.PostGreSQL)
+            else if (BBAABAAA566 == DatabaseType.PostGreSQL)
             {
-                if (this.m_PostgreSqlConnection.State != ConnectionState.Open)
+                if (this.AAAABBBB1007.State != ConnectionState.Open)
                 {
                     try
                     {
-                        this.m_PostgreSqlConnection.Open ();
+                        this.AAAABBBB1007.Open ();
                         this.m_OpenCount = this.m_OpenCount + 1;
                     }
                     catch (System.Exception Exception)
@@ -430,7 +430,7 @@ namespace ZalveRo
                         l_Exception = Exception;
 
                         returnValue = false;
-                        System.Windows.Forms.MessageBox.Show("[" + this.m_PostgreSqlConnection.State.ToString() + "] " + l_Exception.Message.ToString() + "." + LineBreak + this.m_PostgreSqlConnection.ConnectionString.ToString (), "Is the PostGres service running?" );
+                        System.Windows.Forms.MessageBox.Show("[" + this.AAAABBBB1007.State.ToString() + "] " + l_Exception.Message.ToString() + "." + LineBreak + this.AAAABBBB1007.ConnectionString.ToString (), "Is the PostGres service running?" );
                     }
                     finally
                     {
@@ -438,35 +438,35 @@ namespace ZalveRo
                         {
                             try
                             {
-                                this.m_PostgreSqlConnection.Open ();
+                                this.AAAABBBB1007.Open ();
                                 this.m_OpenCount = this.m_OpenCount + 1;
                             }
                             catch (System.Exception Exception)
                             {
                                 l_Exception = Exception;
 
-                                System.Console.WriteLine("Second Attempt also failed [" + this.m_PostgreSqlConnection.State.ToString() + "] " + l_Exception.Message.ToString() );
+                                System.Console.WriteLine("Second Attempt also failed [" + this.AAAABBBB1007.State.ToString() + "] " + l_Exception.Message.ToString() );
                                 System.Environment.Exit(4);
                             }
                         }
                     }
                 }
             }
-            else if (m_DatabaseType == DatabaseType.Ingres)
+            else if (BBAABAAA566 == DatabaseType.Ingres)
             {
                 // A null connection means this engine's client was never set up. The process exits
                 // here, before reading State on a null reference.
-                if (this.m_IngresConnection == null)
+                if (this.AAAABABB1011 == null)
                 {
                     System.Windows.Forms.MessageBox.Show ("ZalveRo will exit.", "Ingres not ported." );
                     System.Environment.Exit(4);
                 }
 
-                if (this.m_IngresConnection.State != ConnectionState.Open)
+                if (this.AAAABABB1011.State != ConnectionState.Open)
                 {
                     try
                     {
-                        this.m_IngresConnection.Open ();
+                        this.AAAABABB1011.Open ();
                         this.m_OpenCount = this.m_OpenCount + 1;
                     }
                     catch (System.Exception Exception)
@@ -474,7 +474,7 @@ namespace ZalveRo
                         l_Exception = Exception;
 
                         returnValue = false;
-                        System.Windows.Forms.MessageBox.Show("[" + this.m_IngresConnection.State.ToString() + "] " + l_Exception.Message.ToString() + "." + LineBreak + this.m_IngresConnection.ConnectionString.ToString (), "Is the Ingres Service Running?" );
+                        System.Windows.Forms.MessageBox.Show("[" + this.AAAABABB1011.State.ToString() + "] " + l_Exception.Message.ToString() + "." + LineBreak + this.AAAABABB1011.ConnectionString.ToString (), "Is the Ingres Service Running?" );
                     }
                     finally
                     {
@@ -482,34 +482,34 @@ namespace ZalveRo
                         {
                             try
                             {
-                                this.m_IngresConnection.Open ();
+                                this.AAAABABB1011.Open ();
                                 this.m_OpenCount = this.m_OpenCount + 1;
                             }
                             catch (System.Exception Exception)
                             {
                                 l_Exception = Exception;
 
-                                System.Console.WriteLine("Second Attempt also failed [" + this.m_IngresConnection.State.ToString() + "] " + l_Exception.Message.ToString() );
+                                System.Console.WriteLine("Second Attempt also failed [" + this.AAAABABB1011.State.ToString() + "] " + l_Exception.Message.ToString() );
                                 System.Environment.Exit(4);
                             }
                         }
                     }
                 }
             }
-            else if (m_DatabaseType == DatabaseType.Informix)
+            else if (BBAABAAA566 == DatabaseType.Informix)
             {
                 // Informix has the same null check and exit as Ingres.
-                if (this.m_InformixConnection == null)
+                if (this.AAAABBAB1009 == null)
                 {
                     System.Windows.Forms.MessageBox.Show("ZalveRo will exit.", "Informix not ported.");
                     System.Environment.Exit(4);
                 }
 
-                if (this.m_InformixConnection.State != ConnectionState.Open)
+                if (this.AAAABBAB1009.State != ConnectionState.Open)
                 {
                     try
                     {
-                        this.m_InformixConnection.Open ();
+                        this.AAAABBAB1009.Open ();
                         this.m_OpenCount = this.m_OpenCount + 1;
                     }
                     catch (System.Exception Exception)
@@ -517,7 +517,7 @@ namespace ZalveRo
                         l_Exception = Exception;
 
                         returnValue = false;
-                        System.Windows.Forms.MessageBox.Show("[" + this.m_InformixConnection.State.ToString() + "] " + l_Exception.Message.ToString() + "." + LineBreak + this.m_InformixConnection.ConnectionString.ToString (), "Is the Informix Service Running?" );
+                        System.Windows.Forms.MessageBox.Show("[" + this.AAAABBAB1009.State.ToString() + "] " + l_Exception.Message.ToString() + "." + LineBreak + this.AAAABBAB1009.ConnectionString.ToString (), "Is the Informix Service Running?" );
                     }
                     finally
                     {
@@ -525,27 +525,27 @@ namespace ZalveRo
                         {
                             try
                             {
-                                this.m_InformixConnection.Open ();
+                                this.AAAABBAB1009.Open ();
                                 this.m_OpenCount = this.m_OpenCount + 1;
                             }
                             catch (System.Exception Exception)
                             {
                                 l_Exception = Exception;
 
-                                System.Console.WriteLine("Second Attempt also failed [" + this.m_InformixConnection.State.ToString() + "] " + l_Exception.Message.ToString() );
+                                System.Console.WriteLine("Second Attempt also failed [" + this.AAAABBAB1009.State.ToString() + "] " + l_Exception.Message.ToString() );
                                 System.Environment.Exit(4);
                             }
                         }
                     }
                 }
             }
-            else if (m_DatabaseType == DatabaseType.Oracle)
+            else if (BBAABAAA566 == DatabaseType.Oracle)
             {
-                if (this.m_OracleConnection.State != ConnectionState.Open)
+                if (this.AAAABBAA1010.State != ConnectionState.Open)
                 {
                     try
                     {
-                        this.m_OracleConnection.Open ();
+                        this.AAAABBAA1010.Open ();
                         this.m_OpenCount = this.m_OpenCount + 1;
                     }
                     catch (System.Exception Exception)
@@ -555,7 +555,7 @@ namespace ZalveRo
                         returnValue = false;
                         // The message here shows the connection object's ToString rather than its
                         // connection string, unlike the other branches.
-                        System.Windows.Forms.MessageBox.Show ("[" + this.m_OracleConnection.State.ToString() + "] " + l_Exception.Message.ToString() + "." + this.m_OracleConnection.ToString (), "Is the Oracle Service Running?" );
+                        System.Windows.Forms.MessageBox.Show ("[" + this.AAAABBAA1010.State.ToString() + "] " + l_Exception.Message.ToString() + "." + this.AAAABBAA1010.ToString (), "Is the Oracle Service Running?" );
                     }
                     finally
                     {
@@ -563,34 +563,34 @@ namespace ZalveRo
                         {
                             try
                             {
-                                this.m_OracleConnection.Open ();
+                                this.AAAABBAA1010.Open ();
                                 this.m_OpenCount = this.m_OpenCount + 1;
                             }
                             catch (System.Exception Exception)
                             {
                                 l_Exception = Exception;
 
-                                System.Console.WriteLine("Second Attempt also failed [" + this.m_OracleConnection.State.ToString() + "] " + l_Exception.Message.ToString() );
+                                System.Console.WriteLine("Second Attempt also failed [" + this.AAAABBAA1010.State.ToString() + "] " + l_Exception.Message.ToString() );
                                 System.Environment.Exit(4);
                             }
                         }
                     }
                 }
             }
-            else if (m_DatabaseType == DatabaseType.Sybase)
+            else if (BBAABAAA566 == DatabaseType.Sybase)
             {
                 // Sybase has the same null check and exit as Ingres.
-                if (this.m_SybaseConnection == null)
+                if (this.AAAABABA1012 == null)
                 {
                     System.Windows.Forms.MessageBox.Show("ZalveRo will exit.", "Sybase has not been ported.");
                     System.Environment.Exit(4);
                 }
 
-                if (this.m_SybaseConnection.State != ConnectionState.Open)
+                if (this.AAAABABA1012.State != ConnectionState.Open)
                 {
                     try
                     {
-                        this.m_SybaseConnection.Open ();
+                        this.AAAABABA1012.Open ();
                         this.m_OpenCount = this.m_OpenCount + 1;
                     }
                     catch (System.Exception Exception)
@@ -598,7 +598,7 @@ namespace ZalveRo
                         l_Exception = Exception;
 
                         returnValue = false;
-                        System.Windows.Forms.MessageBox.Show("[" + this.m_SybaseConnection.State.ToString() + "] " + l_Exception.Message.ToString() + "." + LineBreak + this.m_SybaseConnection.ConnectionString.ToString (), "Is the Sybase Service Running?" );
+                        System.Windows.Forms.MessageBox.Show("[" + this.AAAABABA1012.State.ToString() + "] " + l_Exception.Message.ToString() + "." + LineBreak + this.AAAABABA1012.ConnectionString.ToString (), "Is the Sybase Service Running?" );
                     }
                     finally
                     {
@@ -606,27 +606,27 @@ namespace ZalveRo
                         {
                             try
                             {
-                                this.m_SybaseConnection.Open ();
+                                this.AAAABABA1012.Open ();
                                 this.m_OpenCount = this.m_OpenCount + 1;
                             }
                             catch (System.Exception Exception)
                             {
                                 l_Exception = Exception;
 
-                                System.Console.WriteLine("Second Attempt also failed [" + this.m_SybaseConnection.State.ToString() + "] " + l_Exception.Message.ToString() );
+                                System.Console.WriteLine("Second Attempt also failed [" + this.AAAABABA1012.State.ToString() + "] " + l_Exception.Message.ToString() );
                                 System.Environment.Exit(4);
                             }
                         }
                     }
                 }
             }
-            else if (m_DatabaseType == DatabaseType.Quavono)
+            else if (BBAABAAA566 == DatabaseType.Quavono)
             {
-                if (this.m_QuavonoConnection.State != ConnectionState.Open)
+                if (this.AAAABAAB1013.State != ConnectionState.Open)
                 {
                     try
                     {
-                        this.m_QuavonoConnection.Open ();
+                        this.AAAABAAB1013.Open ();
                         this.m_OpenCount = this.m_OpenCount + 1;
                     }
                     catch (System.Exception Exception)
@@ -634,7 +634,7 @@ namespace ZalveRo
                         l_Exception = Exception;
 
                         returnValue = false;
-                        System.Windows.Forms.MessageBox.Show("[" + this.m_QuavonoConnection.State.ToString() + "] " + l_Exception.Message.ToString() + "." + LineBreak + this.m_QuavonoConnection.ConnectionString.ToString (), "Is the Quavono Service Running?" );
+                        System.Windows.Forms.MessageBox.Show("[" + this.AAAABAAB1013.State.ToString() + "] " + l_Exception.Message.ToString() + "." + LineBreak + this.AAAABAAB1013.ConnectionString.ToString (), "Is the Quavono Service Running?" );
                     }
                     finally
                     {
@@ -642,14 +642,14 @@ namespace ZalveRo
                         {
                             try
                             {
-                                this.m_QuavonoConnection.Open ();
+                                this.AAAABAAB1013.Open ();
                                 this.m_OpenCount = this.m_OpenCount + 1;
                             }
                             catch (System.Exception Exception)
                             {
                                 l_Exception = Exception;
 
-                                System.Console.WriteLine("Second Attempt also failed [" + this.m_QuavonoConnection.State.ToString() + "] " + l_Exception.Message.ToString() );
+                                System.Console.WriteLine("Second Attempt also failed [" + this.AAAABAAB1013.State.ToString() + "] " + l_Exception.Message.ToString() );
                                 System.Environment.Exit(4);
                             }
                         }
@@ -665,7 +665,7 @@ namespace ZalveRo
         /// adapters are prepared first and then the table is transferred through them, so the
         /// prepare step must come before the transfer.
         /// </summary>
-        public void SendTable ( ZalveRo.Utility.SendTableInstruction inSendTableInstruction )
+        public void AABBABAA8138 ( ZalveRo.Utility.BAAABABB7027 inSendTableInstruction )
         {
             System.Windows.Forms.Cursor l_OriginalCursor = this.Cursor;
 
@@ -677,20 +677,20 @@ namespace ZalveRo
                 case 200:
                     // The ref arguments let PrepareTableTransfer create or replace the per-engine
                     // objects in the fields, which TransferTable then uses on the next line.
-                    this.PrepareTableTransfer ("tDiagram", ref this.m_DiagramSqlServer, ref this.m_DiagramMySql, ref this.m_DiagramAccess, ref this.m_DiagramPostgreSql, ref this.m_DiagramSQLite, ref this.m_DiagramInformix, ref this.m_DiagramOracle, ref this.m_DiagramIngres, ref this.m_DiagramSybase, ref this.m_DiagramQuavono, true);
-	                this.TransferTable (inSendTableInstruction.DiagramTable, ref this.m_DiagramSqlServer, ref this.m_DiagramMySql, ref this.m_DiagramAccess, ref this.m_DiagramPostgreSql, ref this.m_DiagramSQLite, ref this.m_DiagramInformix, ref this.m_DiagramOracle, ref this.m_DiagramIngres, ref this.m_DiagramSybase, ref this.m_DiagramQuavono);
+                    this.ABAAABAA8122 ("tDiagram", ref this.m_DiagramSqlServer, ref this.m_DiagramMySql, ref this.m_DiagramAccess, ref this.m_DiagramPostgreSql, ref this.m_DiagramSQLite, ref this.m_DiagramInformix, ref this.m_DiagramOracle, ref this.m_DiagramIngres, ref this.m_DiagramSybase, ref this.m_DiagramQuavono, true);
+	                this.ABAAABAB8121 (inSendTableInstruction.DiagramTable, ref this.m_DiagramSqlServer, ref this.m_DiagramMySql, ref this.m_DiagramAccess, ref this.m_DiagramPostgreSql, ref this.m_DiagramSQLite, ref this.m_DiagramInformix, ref this.m_DiagramOracle, ref this.m_DiagramIngres, ref this.m_DiagramSybase, ref this.m_DiagramQuavono);
                     break;
                 case 300:
-                    this.PrepareTableTransfer ("tDiagramItem", ref this.m_DiagramItemSqlServer, ref this.m_DiagramItemMySql, ref this.m_DiagramItemAccess, ref this.m_DiagramItemPostgreSql, ref this.m_DiagramItemSQLite, ref this.m_DiagramItemInformix, ref this.m_DiagramItemOracle, ref this.m_DiagramItemIngres, ref this.m_DiagramItemSybase, ref this.m_DiagramItemQuavono, true);
-	                this.TransferTable (inSendTableInstruction.DiagramItemTable, ref this.m_DiagramItemSqlServer, ref this.m_DiagramItemMySql, ref this.m_DiagramItemAccess, ref this.m_DiagramItemPostgreSql, ref this.m_DiagramItemSQLite, ref this.m_DiagramItemInformix, ref this.m_DiagramItemOracle, ref this.m_DiagramItemIngres, ref this.m_DiagramItemSybase, ref this.m_DiagramItemQuavono);
+                    this.ABAAABAA8122 ("tDiagramItem", ref this.m_DiagramItemSqlServer, ref this.m_DiagramItemMySql, ref this.m_DiagramItemAccess, ref this.m_DiagramItemPostgreSql, ref this.m_DiagramItemSQLite, ref this.m_DiagramItemInformix, ref this.m_DiagramItemOracle, ref this.m_DiagramItemIngres, ref this.m_DiagramItemSybase, ref this.m_DiagramItemQuavono, true);
+	                this.ABAAABAB8121 (inSendTableInstruction.DiagramItemTable, ref this.m_DiagramItemSqlServer, ref this.m_DiagramItemMySql, ref this.m_DiagramItemAccess, ref this.m_DiagramItemPostgreSql, ref this.m_DiagramItemSQLite, ref this.m_DiagramItemInformix, ref this.m_DiagramItemOracle, ref this.m_DiagramItemIngres, ref this.m_DiagramItemSybase, ref this.m_DiagramItemQuavono);
                     break;
                 case 400:
-                    this.PrepareTableTransfer ("tImage", ref this.m_ImageSqlServer, ref this.m_ImageMySql, ref this.m_ImageAccess, ref this.m_ImagePostgreSql, ref this.m_ImageSQLite, ref this.m_ImageInformix, ref this.m_ImageOracle, ref this.m_ImageIngres, ref this.m_ImageSybase, ref this.m_ImageQuavono, true);
-	                this.TransferTable (inSendTableInstruction.ImageTable, ref this.m_ImageSqlServer, ref this.m_ImageMySql, ref this.m_ImageAccess, ref this.m_ImagePostgreSql, ref this.m_ImageSQLite, ref this.m_ImageInformix, ref this.m_ImageOracle, ref this.m_ImageIngres, ref this.m_ImageSybase, ref this.m_ImageQuavono);
+                    this.ABAAABAA8122 ("tImage", ref this.m_ImageSqlServer, ref this.m_ImageMySql, ref this.m_ImageAccess, ref this.m_ImagePostgreSql, ref this.m_ImageSQLite, ref this.m_ImageInformix, ref this.m_ImageOracle, ref this.m_ImageIngres, ref this.m_ImageSybase, ref this.m_ImageQuavono, true);
+	                this.ABAAABAB8121 (inSendTableInstruction.ImageTable, ref this.m_ImageSqlServer, ref this.m_ImageMySql, ref this.m_ImageAccess, ref this.m_ImagePostgreSql, ref this.m_ImageSQLite, ref this.m_ImageInformix, ref this.m_ImageOracle, ref this.m_ImageIngres, ref this.m_ImageSybase, ref this.m_ImageQuavono);
                     break;
                 case 500:
-                    this.PrepareTableTransfer ("tDocument", ref this.m_DocumentSqlServer, ref this.m_DocumentMySql, ref this.m_DocumentAccess, ref this.m_DocumentPostgreSql, ref this.m_DocumentSQLite, ref this.m_DocumentInformix, ref this.m_DocumentOracle, ref this.m_DocumentIngres, ref this.m_DocumentSybase, ref this.m_DocumentQuavono, true);
-	                this.TransferTable (inSendTableInstruction.DocumentTable, ref this.m_DocumentSqlServer, ref this.m_DocumentMySql, ref this.m_DocumentAccess, ref this.m_DocumentPostgreSql, ref this.m_DocumentSQLite, ref this.m_DocumentInformix, ref this.m_DocumentOracle, ref this.m_DocumentIngres, ref this.m_DocumentSybase, ref this.m_DocumentQuavono);
+                    this.ABAAABAA8122 ("tDocument", ref this.m_DocumentSqlServer, ref this.m_DocumentMySql, ref this.m_DocumentAccess, ref this.m_DocumentPostgreSql, ref this.m_DocumentSQLite, ref this.m_DocumentInformix, ref this.m_DocumentOracle, ref this.m_DocumentIngres, ref this.m_DocumentSybase, ref this.m_DocumentQuavono, true);
+	                this.ABAAABAB8121 (inSendTableInstruction.DocumentTable, ref this.m_DocumentSqlServer, ref this.m_DocumentMySql, ref this.m_DocumentAccess, ref this.m_DocumentPostgreSql, ref this.m_DocumentSQLite, ref this.m_DocumentInformix, ref this.m_DocumentOracle, ref this.m_DocumentIngres, ref this.m_DocumentSybase, ref this.m_DocumentQuavono);
                     break;
                 default:
                     break;
@@ -701,7 +701,7 @@ namespace ZalveRo
         /// Inflates a compressed byte array and returns the result as UTF-8 text. An empty inflated
         /// stream gives an empty string. A null array throws before any stream is built.
         /// </summary>
-        private string DecompressToString (byte[] inCompressedBytes)
+        private string AABBAABB8139 (byte[] inCompressedBytes)
         {
             System.IO.MemoryStream l_CompressedStream = new MemoryStream(inCompressedBytes, 0, inCompressedBytes.Length);
             System.Text.StringBuilder l_StringbuilderOutputContents = new System.Text.StringBuilder();

@@ -26,34 +26,34 @@ namespace ZalveRo.Utility
         /// </summary>
         protected string LineBreak = "\r\n";
         protected StreamWriter OutputWriter;
-        protected System.Data.SqlClient.SqlConnection SqlServerDbConnection;
-        protected MySqlConnection MySqlDbConnection;
-        protected OleDbConnection AccessDbConnection;
-        protected Npgsql.NpgsqlConnection PostgreSqlDbConnection;
-        protected SQLiteConnection SqliteDbConnection;
-        protected IfxConnection InformixDbConnection;
-        protected OracleConnection OracleDbConnection;
-        protected IngresConnection IngresDbConnection;
-        protected SAConnection SybaseDbConnection;
-        protected QuavonoConnection QuavonoDbConnection;
+        protected System.Data.SqlClient.SqlConnection AAABAABA1004;
+        protected MySqlConnection AAABAAAB1005;
+        protected OleDbConnection AAABAAAA1006;
+        protected Npgsql.NpgsqlConnection AAAABBBB1007;
+        protected SQLiteConnection AAAABBBA1008;
+        protected IfxConnection AAAABBAB1009;
+        protected OracleConnection AAAABBAA1010;
+        protected IngresConnection AAAABABB1011;
+        protected SAConnection AAAABABA1012;
+        protected QuavonoConnection AAAABAAB1013;
         /// <summary>
         /// Starts out null and is never set in this class.
         /// </summary>
-        protected ConnectionOverrideType ConnectionOverride=null;
+        protected AAAAABBA7160 ConnectionOverride=null;
         /// <summary>
         /// Selects which connection CloseConnection acts on. While it stays Unknown,
         /// CloseConnection does nothing.
         /// </summary>
-        protected DatabaseType CurrentDatabaseType = DatabaseType.Unknown;
+        protected DatabaseType BBAABAAA566 = DatabaseType.Unknown;
         protected string ConnectionName = "NOTSET";
-        protected ConsumerOverrides SendTableOverrides = new ConsumerOverrides();
+        protected BAAABABB7027 BBBAABBA536 = new BAAABABB7027();
         /// <summary>
         /// Supplies the column rows, through GetTableFieldsDataTable, that every builder reads for
         /// the table's schema.
         /// </summary>
-        protected ConsumerOverrides TableFieldsOverrides = new ConsumerOverrides();
+        protected BAAABABB7027 BBBAABAB537 = new BAAABABB7027();
 
-        public ConsumerUserControl()
+        public AAABABBB999()
         {
             // This call is required by the Windows Form Designer.
             InitializeComponent();
@@ -882,12 +882,12 @@ namespace ZalveRo.Utility
         protected QuavonoDbType GetQuavonoType(string inDataType)
         {
             // String is returned for an unknown type name, and no message is shown.
-            QuavonoDbType myDataType = QuavonoDbType.String;
+            QuavonoDbType myDataType = QuavonoDbType.NVarChar;
             switch (inDataType)
             {
                 case "bit":
                     {
-                        myDataType = QuavonoDbType.Bit;
+                        myDataType = QuavonoDbType.Boolean;
                         break;
                     }
                 case "char":
@@ -897,7 +897,7 @@ namespace ZalveRo.Utility
                     }
                 case "datetime":
                     {
-                        myDataType = QuavonoDbType.DateTime;
+                        myDataType = QuavonoDbType.Timestamp;
                         break;
                     }
                 case "float":
@@ -912,7 +912,7 @@ namespace ZalveRo.Utility
                     }
                 case "ntext":
                     {
-                        myDataType = QuavonoDbType.String;
+                        myDataType = QuavonoDbType.NVarChar;
                         break;
                     }
                 case "nvarchar":
@@ -927,7 +927,7 @@ namespace ZalveRo.Utility
                     }
                 case "text":
                     {
-                        myDataType = QuavonoDbType.String;
+                        myDataType = QuavonoDbType.NVarChar;
                         break;
                     }
                 case "tinyint":
@@ -937,7 +937,7 @@ namespace ZalveRo.Utility
                     }
                 case "varchar":
                     {
-                        myDataType = QuavonoDbType.String;
+                        myDataType = QuavonoDbType.NVarChar;
                         break;
                     }
                 case "image":
@@ -950,7 +950,7 @@ namespace ZalveRo.Utility
             return myDataType;
         }
 
-        protected void BuildSqlServerInsertCommand(string inTableName, ref SqlDataAdapter inAdapter, SqlConnection inConnection)
+        protected void BBBBBBAB1025(string inTableName, ref SqlDataAdapter inAdapter, SqlConnection inConnection)
         {
             string myMasterInsertFieldList = "";
             string myMasterInsertFieldComma = "";
@@ -968,7 +968,7 @@ namespace ZalveRo.Utility
             vTableFieldsDataSet.GetTableFieldsRow myRow;
             // The table name is placed inside single quotes in a DataTable filter expression. A
             // name that contains a quote breaks the filter and makes Select throw.
-            System.Data.DataRow[] allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1012,7 +1012,7 @@ namespace ZalveRo.Utility
         /// Builds an insert of all columns, including column 1, with "?in"-prefixed parameters for
         /// MySQL.
         /// </summary>
-        protected void BuildMySqlInsertCommand(string inTableName, ref MySqlDataAdapter inAdapter, MySqlConnection inConnection)
+        protected void BBBBBBAA1026(string inTableName, ref MySqlDataAdapter inAdapter, MySqlConnection inConnection)
         {
             string myMasterInsertFieldList = "";
             string myMasterInsertFieldComma = "";
@@ -1028,7 +1028,7 @@ namespace ZalveRo.Utility
             MySqlDbType myEnumDataType = MySqlDbType.VarChar;
             inAdapter.InsertCommand = new MySqlCommand("", inConnection);
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1062,7 +1062,7 @@ namespace ZalveRo.Utility
         /// Builds an insert of all columns, including column 1, with bracketed names. The text ends
         /// with a semicolon.
         /// </summary>
-        protected void BuildOleDbInsertCommand(string inTableName, ref OleDbDataAdapter inAdapter, OleDbConnection inConnection)
+        protected void BBBBBABB1027(string inTableName, ref OleDbDataAdapter inAdapter, OleDbConnection inConnection)
         {
             string myMasterInsertFieldList = "";
             string myMasterInsertFieldComma = "";
@@ -1078,7 +1078,7 @@ namespace ZalveRo.Utility
             inAdapter.InsertCommand = new OleDbCommand("", inConnection);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1111,7 +1111,7 @@ namespace ZalveRo.Utility
         /// Builds an insert of all columns, including column 1, with the column names and the table
         /// name double-quoted.
         /// </summary>
-        protected void BuildNpgsqlInsertCommand(string inTableName, ref NpgsqlDataAdapter inAdapter, NpgsqlConnection inConnection)
+        protected void BBBBBABA1028(string inTableName, ref NpgsqlDataAdapter inAdapter, NpgsqlConnection inConnection)
         {
             string myMasterInsertFieldList = "";
             string myMasterInsertFieldComma = "";
@@ -1127,7 +1127,7 @@ namespace ZalveRo.Utility
             inAdapter.InsertCommand = new NpgsqlCommand("", inConnection);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1162,7 +1162,7 @@ namespace ZalveRo.Utility
         /// Builds an Oracle insert of all columns, including column 1. Null numeric and string
         /// values are replaced through NVL.
         /// </summary>
-        protected void BuildOracleInsertCommand(string inTableName, ref OracleDataAdapter inAdapter, OracleConnection inConnection)
+        protected void BBBBBAAB1029(string inTableName, ref OracleDataAdapter inAdapter, OracleConnection inConnection)
         {
             string myMasterInsertFieldList = "";
             string myMasterInsertFieldComma = "";
@@ -1177,7 +1177,7 @@ namespace ZalveRo.Utility
             inAdapter.InsertCommand = new OracleCommand("", inConnection);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
             string myColumnName = "";
 
             for (int i = 0; i < allRows.Length; i++)
@@ -1233,7 +1233,7 @@ namespace ZalveRo.Utility
             inAdapter.InsertCommand.CommandText = "INSERT INTO \"" + inTableName + "\" (" + myMasterInsertFieldValueComma + ") VALUES (" + myMasterInsertValueList + ")";
 
         }
-        protected void BuildSqliteInsertCommand(string inTableName, ref SQLiteDataAdapter inAdapter, SQLiteConnection inConnection)
+        protected void BBBBBAAA1030(string inTableName, ref SQLiteDataAdapter inAdapter, SQLiteConnection inConnection)
         {
             string myMasterInsertFieldList = "";
             string myMasterInsertFieldComma = "";
@@ -1249,7 +1249,7 @@ namespace ZalveRo.Utility
             inAdapter.InsertCommand = new System.Data.SQLite.SQLiteCommand("", inConnection);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1280,7 +1280,7 @@ namespace ZalveRo.Utility
         /// <summary>
         /// Builds an insert of all columns, including column 1, with positional markers for Quavono.
         /// </summary>
-        protected void BuildQuavonoInsertCommand(string inTableName, ref QuavonoDataAdapter inAdapter, QuavonoConnection inConnection)
+        protected void BBBBABBB1031(string inTableName, ref QuavonoDataAdapter inAdapter, QuavonoConnection inConnection)
         {
             string myMasterInsertFieldList = "";
             string myMasterInsertFieldComma = "";
@@ -1292,11 +1292,11 @@ namespace ZalveRo.Utility
             int myColumnSize = 0;
             string myDataType = "";
 
-            QuavonoDbType myEnumDataType = QuavonoDbType.String;
+            QuavonoDbType myEnumDataType = QuavonoDbType.NVarChar;
             inAdapter.InsertCommand = new QuavonoCommand("", inConnection);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1328,11 +1328,11 @@ namespace ZalveRo.Utility
 
         }
         /// <summary>
-        /// Builds select, insert and update commands for inTableName on SqlServerDbConnection.
+        /// Builds select, insert and update commands for inTableName on AAABAABA1004.
         /// Column 1 is the generated key: inserts skip it and updates find the row by its original
         /// value. Each call returns a new adapter.
         /// </summary>
-        protected System.Data.SqlClient.SqlDataAdapter CreateSqlServerAdapter(string inTableName)
+        protected System.Data.SqlClient.SqlDataAdapter BBBBABBA1032(string inTableName)
         {
             string myMasterInsertFieldList = "";
             string myMasterInsertFieldComma = "";
@@ -1351,12 +1351,12 @@ namespace ZalveRo.Utility
 
             System.Data.SqlClient.SqlDataAdapter returnAdapter = new System.Data.SqlClient.SqlDataAdapter();
             System.Data.SqlDbType myEnumDataType = SqlDbType.VarChar;
-            returnAdapter.InsertCommand = new SqlCommand("", SqlServerDbConnection);
-            returnAdapter.UpdateCommand = new SqlCommand("", SqlServerDbConnection);
-            returnAdapter.SelectCommand = new SqlCommand("", SqlServerDbConnection);
+            returnAdapter.InsertCommand = new SqlCommand("", AAABAABA1004);
+            returnAdapter.UpdateCommand = new SqlCommand("", AAABAABA1004);
+            returnAdapter.SelectCommand = new SqlCommand("", AAABAABA1004);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1413,7 +1413,7 @@ namespace ZalveRo.Utility
             // The rows are read again so that update parameters are added only after the insert
             // loop has finished. Columns 2..n get Current-version parameters that match the SET
             // list.
-            allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1435,7 +1435,7 @@ namespace ZalveRo.Utility
             // parameters. @Original_ binds the Original row version for the WHERE clause. The
             // plain "@" key parameter also binds the Original version, so the trailing select
             // finds the row by its key as it was loaded.
-            allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1464,10 +1464,10 @@ namespace ZalveRo.Utility
             return returnAdapter;
         }
         /// <summary>
-        /// The MySQL version of CreateSqlServerAdapter. The row update events are attached to
+        /// The MySQL version of BBBBABBA1032. The row update events are attached to
         /// handlers that do nothing.
         /// </summary>
-        protected MySqlDataAdapter CreateMySqlAdapter(string inTableName)
+        protected MySqlDataAdapter BBBBABAB1033(string inTableName)
         {
             string myMasterInsertFieldList = "";
             string myMasterInsertFieldComma = "";
@@ -1485,16 +1485,16 @@ namespace ZalveRo.Utility
             string myDataType = "";
 
             MySqlDataAdapter returnAdapter = new MySqlDataAdapter();
-            returnAdapter.RowUpdating += new MySqlRowUpdatingEventHandler(OnMySqlRowUpdating);
-            returnAdapter.RowUpdated += new MySqlRowUpdatedEventHandler(OnMySqlRowUpdated);
+            returnAdapter.RowUpdating += new MySqlRowUpdatingEventHandler(AAABABAA1002);
+            returnAdapter.RowUpdated += new MySqlRowUpdatedEventHandler(AAABAABB1003);
 
             MySqlDbType myEnumDataType = MySqlDbType.VarChar;
-            returnAdapter.InsertCommand = new MySqlCommand("", MySqlDbConnection);
-            returnAdapter.UpdateCommand = new MySqlCommand("", MySqlDbConnection);
-            returnAdapter.SelectCommand = new MySqlCommand("", MySqlDbConnection);
+            returnAdapter.InsertCommand = new MySqlCommand("", AAABAAAB1005);
+            returnAdapter.UpdateCommand = new MySqlCommand("", AAABAAAB1005);
+            returnAdapter.SelectCommand = new MySqlCommand("", AAABAAAB1005);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1546,7 +1546,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1564,7 +1564,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1595,7 +1595,7 @@ namespace ZalveRo.Utility
         /// The Access version. Names are bracketed, and the update and delete texts carry no
         /// trailing select.
         /// </summary>
-        protected OleDbDataAdapter CreateOleDbAdapter(string inTableName)
+        protected OleDbDataAdapter BBBBABAA1034(string inTableName)
         {
             string myMasterInsertFieldList = "";
             string myMasterInsertFieldComma = "";
@@ -1620,13 +1620,13 @@ namespace ZalveRo.Utility
 
             // Access gets a DeleteCommand as well, and all four commands share the same connection
             // field. That field must be set before this method runs.
-            returnAdapter.SelectCommand = new OleDbCommand("", AccessDbConnection);
-            returnAdapter.InsertCommand = new OleDbCommand("", AccessDbConnection);
-            returnAdapter.UpdateCommand = new OleDbCommand("", AccessDbConnection);
-            returnAdapter.DeleteCommand = new OleDbCommand("", AccessDbConnection);
+            returnAdapter.SelectCommand = new OleDbCommand("", AAABAAAA1006);
+            returnAdapter.InsertCommand = new OleDbCommand("", AAABAAAA1006);
+            returnAdapter.UpdateCommand = new OleDbCommand("", AAABAAAA1006);
+            returnAdapter.DeleteCommand = new OleDbCommand("", AAABAAAA1006);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1674,7 +1674,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1695,7 +1695,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1731,7 +1731,7 @@ namespace ZalveRo.Utility
         /// The PostgreSQL version. Column 1 is filled from a sequence in the INSERT instead of
         /// being left out.
         /// </summary>
-        protected NpgsqlDataAdapter CreateNpgsqlAdapter(string inTableName)
+        protected NpgsqlDataAdapter BBBBAABB1035(string inTableName)
         {
             string myMasterInsertFieldList = "";
             string myMasterInsertFieldComma = "";
@@ -1750,12 +1750,12 @@ namespace ZalveRo.Utility
             Npgsql.NpgsqlDataAdapter returnAdapter = new Npgsql.NpgsqlDataAdapter();
 
             NpgsqlTypes.NpgsqlDbType myEnumDataType = NpgsqlTypes.NpgsqlDbType.Varchar;
-            returnAdapter.InsertCommand = new Npgsql.NpgsqlCommand("", PostgreSqlDbConnection);
-            returnAdapter.UpdateCommand = new Npgsql.NpgsqlCommand("", PostgreSqlDbConnection);
-            returnAdapter.SelectCommand = new Npgsql.NpgsqlCommand("", PostgreSqlDbConnection);
+            returnAdapter.InsertCommand = new Npgsql.NpgsqlCommand("", AAAABBBB1007);
+            returnAdapter.UpdateCommand = new Npgsql.NpgsqlCommand("", AAAABBBB1007);
+            returnAdapter.SelectCommand = new Npgsql.NpgsqlCommand("", AAAABBBB1007);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1809,7 +1809,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1828,7 +1828,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1854,9 +1854,9 @@ namespace ZalveRo.Utility
 
         }
         /// <summary>
-        /// The Ingres version, with the same layout as CreateSqlServerAdapter.
+        /// The Ingres version, with the same layout as BBBBABBA1032.
         /// </summary>
-        protected IngresDataAdapter CreateIngresAdapter(string inTableName)
+        protected IngresDataAdapter BBBBAABA1036(string inTableName)
         {
             string myMasterInsertFieldList = "";
             string myMasterInsertFieldComma = "";
@@ -1876,12 +1876,12 @@ namespace ZalveRo.Utility
             IngresDataAdapter returnAdapter = new IngresDataAdapter();
 
             IngresType myEnumDataType = IngresType.VarChar;
-            returnAdapter.InsertCommand = new IngresCommand("", IngresDbConnection);
-            returnAdapter.UpdateCommand = new IngresCommand("", IngresDbConnection);
-            returnAdapter.SelectCommand = new IngresCommand("", IngresDbConnection);
+            returnAdapter.InsertCommand = new IngresCommand("", AAAABABB1011);
+            returnAdapter.UpdateCommand = new IngresCommand("", AAAABABB1011);
+            returnAdapter.SelectCommand = new IngresCommand("", AAAABABB1011);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1928,7 +1928,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1946,7 +1946,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1971,9 +1971,9 @@ namespace ZalveRo.Utility
             return returnAdapter;
         }
         /// <summary>
-        /// The Informix version, with the same layout as CreateSqlServerAdapter.
+        /// The Informix version, with the same layout as BBBBABBA1032.
         /// </summary>
-        protected IfxDataAdapter CreateInformixAdapter(string inTableName)
+        protected IfxDataAdapter BBBBAAAB1037(string inTableName)
         {
             string myMasterInsertFieldList = "";
             string myMasterInsertFieldComma = "";
@@ -1993,12 +1993,12 @@ namespace ZalveRo.Utility
             IfxDataAdapter returnAdapter = new IfxDataAdapter();
 
             IfxType myEnumDataType = IfxType.VarChar;
-            returnAdapter.InsertCommand = new IfxCommand("", InformixDbConnection);
-            returnAdapter.UpdateCommand = new IfxCommand("", InformixDbConnection);
-            returnAdapter.SelectCommand = new IfxCommand("", InformixDbConnection);
+            returnAdapter.InsertCommand = new IfxCommand("", AAAABBAB1009);
+            returnAdapter.UpdateCommand = new IfxCommand("", AAAABBAB1009);
+            returnAdapter.SelectCommand = new IfxCommand("", AAAABBAB1009);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2044,7 +2044,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2062,7 +2062,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2090,7 +2090,7 @@ namespace ZalveRo.Utility
         /// The Oracle version. The key comes from a sequence derived from the table name, and
         /// parameters bind by name.
         /// </summary>
-        protected OracleDataAdapter CreateOracleAdapter(string inTableName)
+        protected OracleDataAdapter BBBBAAAA1038(string inTableName)
         {
             string myMasterInsertFieldList = "";
             string myMasterInsertFieldComma = "";
@@ -2109,9 +2109,9 @@ namespace ZalveRo.Utility
             OracleDataAdapter returnAdapter = new OracleDataAdapter();
 
             OracleDbType myEnumDataType = OracleDbType.NVarchar2;
-            returnAdapter.InsertCommand = new OracleCommand("", OracleDbConnection);
-            returnAdapter.UpdateCommand = new OracleCommand("", OracleDbConnection);
-            returnAdapter.SelectCommand = new OracleCommand("", OracleDbConnection);
+            returnAdapter.InsertCommand = new OracleCommand("", AAAABBAA1010);
+            returnAdapter.UpdateCommand = new OracleCommand("", AAAABBAA1010);
+            returnAdapter.SelectCommand = new OracleCommand("", AAAABBAA1010);
 
 
             // With BindByName on, parameters are matched to the ":name" markers in the text by
@@ -2122,7 +2122,7 @@ namespace ZalveRo.Utility
             returnAdapter.SelectCommand.BindByName = true;
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2156,7 +2156,7 @@ namespace ZalveRo.Utility
 
 
                     // The NVL defaults cover only the Int32, Int16, Int64 and string types.
-                    // Single, unlike in BuildOracleInsertCommand, falls through to a plain bind.
+                    // Single, unlike in BBBBBAAB1029, falls through to a plain bind.
                     switch (myEnumDataType)
                     {
                         case OracleDbType.Int32:
@@ -2200,7 +2200,7 @@ namespace ZalveRo.Utility
             // Every column, including the key, gets a Current-version update parameter named after
             // the column. The WHERE ":key" therefore uses the key's current value, not its
             // original one.
-            allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2226,9 +2226,9 @@ namespace ZalveRo.Utility
             return returnAdapter;
         }
         /// <summary>
-        /// The SQL Anywhere version, with the same layout as CreateSqlServerAdapter.
+        /// The SQL Anywhere version, with the same layout as BBBBABBA1032.
         /// </summary>
-        protected SADataAdapter CreateSybaseAdapter(string inTableName)
+        protected SADataAdapter BBBABBBB1039(string inTableName)
         {
             // The column list is built in a StringBuilder. In the update text it is concatenated
             // directly, which calls ToString implicitly.
@@ -2250,12 +2250,12 @@ namespace ZalveRo.Utility
             iAnywhere.Data.SQLAnywhere.SADataAdapter returnAdapter = new SADataAdapter();
 
             iAnywhere.Data.SQLAnywhere.SADbType myEnumDataType = iAnywhere.Data.SQLAnywhere.SADbType.VarChar;
-            returnAdapter.InsertCommand = new SACommand("", SybaseDbConnection);
-            returnAdapter.UpdateCommand = new SACommand("", SybaseDbConnection);
-            returnAdapter.SelectCommand = new SACommand("", SybaseDbConnection);
+            returnAdapter.InsertCommand = new SACommand("", AAAABABA1012);
+            returnAdapter.UpdateCommand = new SACommand("", AAAABABA1012);
+            returnAdapter.SelectCommand = new SACommand("", AAAABABA1012);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2303,7 +2303,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2321,7 +2321,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2348,7 +2348,7 @@ namespace ZalveRo.Utility
         /// <summary>
         /// The SQLite version. The new key is read back with last_insert_rowid().
         /// </summary>
-        protected System.Data.SQLite.SQLiteDataAdapter CreateSqliteAdapter(string inTableName)
+        protected System.Data.SQLite.SQLiteDataAdapter BBBABBBA1040(string inTableName)
         {
             string myMasterInsertFieldList = "";
             string myMasterInsertFieldComma = "";
@@ -2367,12 +2367,12 @@ namespace ZalveRo.Utility
 
             System.Data.SQLite.SQLiteDataAdapter returnAdapter = new System.Data.SQLite.SQLiteDataAdapter();
             System.Data.DbType myEnumDataType = DbType.String;
-            returnAdapter.InsertCommand = new System.Data.SQLite.SQLiteCommand("", SqliteDbConnection);
-            returnAdapter.UpdateCommand = new System.Data.SQLite.SQLiteCommand("", SqliteDbConnection);
-            returnAdapter.SelectCommand = new System.Data.SQLite.SQLiteCommand("", SqliteDbConnection);
+            returnAdapter.InsertCommand = new System.Data.SQLite.SQLiteCommand("", AAAABBBA1008);
+            returnAdapter.UpdateCommand = new System.Data.SQLite.SQLiteCommand("", AAAABBBA1008);
+            returnAdapter.SelectCommand = new System.Data.SQLite.SQLiteCommand("", AAAABBBA1008);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2420,7 +2420,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2438,7 +2438,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2466,7 +2466,7 @@ namespace ZalveRo.Utility
         /// The Quavono version. The new key is read back from a sequence named after the table and
         /// key column.
         /// </summary>
-        protected QuavonoDataAdapter CreateQuavonoAdapter(string inTableName)
+        protected QuavonoDataAdapter BBBABBAB1041(string inTableName)
         {
             string myMasterInsertFieldList = "";
             string myMasterInsertFieldComma = "";
@@ -2485,13 +2485,13 @@ namespace ZalveRo.Utility
 
             QuavonoDataAdapter returnAdapter = new QuavonoDataAdapter();
             
-            QuavonoDbType myEnumDataType = QuavonoDbType.String;
-            returnAdapter.InsertCommand = new QuavonoCommand("", QuavonoDbConnection);
-            returnAdapter.UpdateCommand = new QuavonoCommand("", QuavonoDbConnection);
-            returnAdapter.SelectCommand = new QuavonoCommand("", QuavonoDbConnection);
+            QuavonoDbType myEnumDataType = QuavonoDbType.NVarChar;
+            returnAdapter.InsertCommand = new QuavonoCommand("", AAAABAAB1013);
+            returnAdapter.UpdateCommand = new QuavonoCommand("", AAAABAAB1013);
+            returnAdapter.SelectCommand = new QuavonoCommand("", AAAABAAB1013);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2507,7 +2507,7 @@ namespace ZalveRo.Utility
                 if (myRow.ORDINAL_POSITION > 1)
                 {
                     myMasterInsertFieldValueComma += myMasterUpdateValueValue + myColumnName;
-                    // Quavono parameters here use the ":" prefix, while BuildQuavonoInsertCommand uses
+                    // Quavono parameters here use the ":" prefix, while BBBBABBB1031 uses
                     // "?" markers.
                     myMasterInsertFieldValue += myMasterUpdateValueValue + ":" + myColumnName;
 
@@ -2541,7 +2541,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2559,7 +2559,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = TableFieldsOverrides.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -3058,13 +3058,13 @@ namespace ZalveRo.Utility
             int mySize = 0;
             switch (theDataType)
             {
-                case QuavonoDbType.Bit:
+                case QuavonoDbType.Boolean:
                     mySize = 0;
                     break;
                 case QuavonoDbType.Char:
                     mySize = System.Convert.ToInt32(theRow.CHARACTER_MAXIMUM_LENGTH);
                     break;
-                case QuavonoDbType.DateTime:
+                case QuavonoDbType.Timestamp:
                     mySize = 8;
                     break;
                 case QuavonoDbType.Double:
@@ -3079,7 +3079,7 @@ namespace ZalveRo.Utility
                 case QuavonoDbType.SmallInt:
                     mySize = 2;
                     break;
-                case QuavonoDbType.String:
+                case QuavonoDbType.NVarChar:
                     mySize = System.Convert.ToInt32(theRow.CHARACTER_MAXIMUM_LENGTH);
                     break;
                 case QuavonoDbType.Binary:
@@ -3092,11 +3092,11 @@ namespace ZalveRo.Utility
             return mySize;
         }
 
-        public delegate void SendTableSetHandler(object sender, ConsumerOverrides inSendTableInstruction, System.EventArgs e);
+        public delegate void SendTableSetHandler(object sender, BAAABABB7027 inSendTableInstruction, System.EventArgs e);
 
-        public event ConsumerUserControl.SendTableSetHandler SendTableSet;
+        public event AAABABBB999.SendTableSetHandler SendTableSet;
 
-        protected virtual void OnSendTableSet(object sender, ConsumerOverrides  inSendTableInstruction, System.EventArgs e)
+        protected virtual void OnSendTableSet(object sender, BAAABABB7027  inSendTableInstruction, System.EventArgs e)
         {
             if (SendTableSet != null)
             {
@@ -3106,7 +3106,7 @@ namespace ZalveRo.Utility
         }
         public delegate void FillTableHandler(object sender, ConsumerType inConsumer, FillTableType inTable, System.Data.SqlClient.SqlParameterCollection inParameters, System.EventArgs e);
 
-        public event ConsumerUserControl.FillTableHandler FillTable;
+        public event AAABABBB999.FillTableHandler FillTable;
 
         protected virtual void OnFillTable(object sender, ConsumerType inConsumer, FillTableType inTable, System.Data.SqlClient.SqlParameterCollection inParameters, System.EventArgs e)
         {
@@ -3116,11 +3116,11 @@ namespace ZalveRo.Utility
                 FillTable(sender, inConsumer, inTable, inParameters, e);
             }
         }
-        public delegate bool RunCommandHandler(object sender, ConnectionOverrideType inRunCommandInstruction, System.EventArgs e);
+        public delegate bool RunCommandHandler(object sender, AAAAABBA7160 inRunCommandInstruction, System.EventArgs e);
 
-        public event ConsumerUserControl.RunCommandHandler RunCommand;
+        public event AAABABBB999.RunCommandHandler RunCommand;
 
-        protected virtual bool OnRunCommand(object sender, ConnectionOverrideType inRunCommandInstruction, System.EventArgs e)
+        protected virtual bool OnRunCommand(object sender, AAAAABBA7160 inRunCommandInstruction, System.EventArgs e)
         {
             if (RunCommand != null)
             {
@@ -3129,11 +3129,11 @@ namespace ZalveRo.Utility
             // Always returns true. A subscriber's return value is discarded.
             return (true);
         }
-        public delegate bool UpdateTableHandler(object sender, ConsumerOverrides inSendTableInstruction, System.EventArgs e);
+        public delegate bool UpdateTableHandler(object sender, BAAABABB7027 inSendTableInstruction, System.EventArgs e);
 
-        public event ConsumerUserControl.UpdateTableHandler UpdateTable;
+        public event AAABABBB999.UpdateTableHandler UpdateTable;
 
-        protected virtual bool OnUpdateTable(object sender, ConsumerOverrides inSendTableInstruction, System.EventArgs e)
+        protected virtual bool OnUpdateTable(object sender, BAAABABB7027 inSendTableInstruction, System.EventArgs e)
         {
             if (UpdateTable != null)
             {
@@ -3143,11 +3143,11 @@ namespace ZalveRo.Utility
             return (true);
         }
 
-        protected  static void OnSqlRowUpdating(Object sender, System.Data.SqlClient.SqlRowUpdatingEventArgs args)
+        protected  static void AAABABBA1000(Object sender, System.Data.SqlClient.SqlRowUpdatingEventArgs args)
         {
         }
 
-        protected  static void OnSqlRowUpdated(Object sender, System.Data.SqlClient.SqlRowUpdatedEventArgs args)
+        protected  static void AAABABAB1001(Object sender, System.Data.SqlClient.SqlRowUpdatedEventArgs args)
         {
             // Zero affected rows means the row was not matched. The row is flagged and skipped so
             // that DataAdapter.Update continues with the remaining rows instead of throwing.
@@ -3159,11 +3159,11 @@ namespace ZalveRo.Utility
             }
         }
 
-        protected  static void OnMySqlRowUpdating(Object sender, MySql.Data.MySqlClient.MySqlRowUpdatingEventArgs args)
+        protected  static void AAABABAA1002(Object sender, MySql.Data.MySqlClient.MySqlRowUpdatingEventArgs args)
         {
         }
 
-        protected  static void OnMySqlRowUpdated(Object sender, MySql.Data.MySqlClient.MySqlRowUpdatedEventArgs args)
+        protected  static void AAABAABB1003(Object sender, MySql.Data.MySqlClient.MySqlRowUpdatedEventArgs args)
         {
         }
 
@@ -3201,61 +3201,61 @@ namespace ZalveRo.Utility
         }
 
         /// <summary>
-        /// Only the connection matching CurrentDatabaseType is considered. SQL Server, MySQL,
+        /// Only the connection matching BBAABAAA566 is considered. SQL Server, MySQL,
         /// Oracle and Quavono are closed if open, and the other engines are left as they are. The
         /// matching connection field must not be null, or the State check throws.
         /// </summary>
         protected void CloseConnection()
         {
-            if (CurrentDatabaseType == DatabaseType.MicrosoftSQLServer)
+            if (BBAABAAA566 == DatabaseType.MicrosoftSQLServer)
             {
-                if (SqlServerDbConnection.State == ConnectionState.Open)
+                if (AAABAABA1004.State == ConnectionState.Open)
                 {
-                    SqlServerDbConnection.Close();
+                    AAABAABA1004.Close();
 
                 }
 
             }
-            else if (CurrentDatabaseType == DatabaseType.MySQL)
+            else if (BBAABAAA566 == DatabaseType.MySQL)
             {
-                if (MySqlDbConnection.State == ConnectionState.Open)
+                if (AAABAAAB1005.State == ConnectionState.Open)
                 {
-                    MySqlDbConnection.Close();
+                    AAABAAAB1005.Close();
                 }
             }
-            else if (CurrentDatabaseType == DatabaseType.MicrosoftAccess)
+            else if (BBAABAAA566 == DatabaseType.MicrosoftAccess)
             {
-                if (AccessDbConnection.State == ConnectionState.Open)
+                if (AAABAAAA1006.State == ConnectionState.Open)
                 {
                 }
             }
-            else if (CurrentDatabaseType == DatabaseType.PostGreSQL)
+            else if (BBAABAAA566 == DatabaseType.PostGreSQL)
             {
             }
-            else if (CurrentDatabaseType == DatabaseType.Ingres)
+            else if (BBAABAAA566 == DatabaseType.Ingres)
             {
             }
-            else if (CurrentDatabaseType == DatabaseType.Informix)
+            else if (BBAABAAA566 == DatabaseType.Informix)
             {
             }
-            else if (CurrentDatabaseType == DatabaseType.Oracle)
+            else if (BBAABAAA566 == DatabaseType.Oracle)
             {
-                if (OracleDbConnection.State == ConnectionState.Open)
+                if (AAAABBAA1010.State == ConnectionState.Open)
                 {
-                    OracleDbConnection.Close();
+                    AAAABBAA1010.Close();
                 }
             }
-            else if (CurrentDatabaseType == DatabaseType.Sybase)
+            else if (BBAABAAA566 == DatabaseType.Sybase)
             {
             }
-            else if (CurrentDatabaseType == DatabaseType.SQLite)
+            else if (BBAABAAA566 == DatabaseType.SQLite)
             {
             }
-            else if (CurrentDatabaseType == DatabaseType.Quavono)
+            else if (BBAABAAA566 == DatabaseType.Quavono)
             {
-                if (QuavonoDbConnection.State == ConnectionState.Open)
+                if (AAAABAAB1013.State == ConnectionState.Open)
                 {
-                    QuavonoDbConnection.Close();
+                    AAAABAAB1013.Close();
                 }
             }
 

@@ -9,7 +9,7 @@ namespace ZalveRo.Utility
     /// (i.e. Microsoft SQL Server) into another supported database type during the Upgrade phase of 
     /// ZalveRo Scamper (TM). 
     /// </summary>
-    public partial class DatabaseTranslator : DatabaseHandler
+    public partial class BBABBABA1060 : AAABABBB999
     {
         /// <summary>
         /// Method GetCreateTableStatement is used in the Upgrade phase of ZalveRo Scamper (TM) to 
@@ -27,7 +27,7 @@ namespace ZalveRo.Utility
         /// <param name="inTableNumber">
         /// an int.
         /// </param>
-        protected String GetCreateTableStatement(System.Data.DataTable inDataTable, DatabaseType inDatabaseType, int inTableNumber)
+        protected String BBAABABB1075(System.Data.DataTable inDataTable, DatabaseType inDatabaseType, int inTableNumber)
         {
             // Builds one CREATE TABLE script per call for the chosen target. For SQL Server,
             // MySQL, PostgreSQL and SQLite the returned text also carries the per-column index
@@ -54,7 +54,7 @@ namespace ZalveRo.Utility
                     System.Data.DataColumn lclDataColumn = inDataTable.Columns[i];
 
                     //Build the column statement
-                    lclStringBuilder.Append(lclConstraint + " [" + lclDataColumn.ColumnName.Trim() + "] [" + GetDatabaseTypeName(inDatabaseType, lclDataColumn.DataType, lclDataColumn.MaxLength) + "]");
+                    lclStringBuilder.Append(lclConstraint + " [" + lclDataColumn.ColumnName.Trim() + "] [" + BBAAABBB1079(inDatabaseType, lclDataColumn.DataType, lclDataColumn.MaxLength) + "]");
 
                     //String must be a special case
                     if (lclDataColumn.DataType.Name == "String" && lclDataColumn.MaxLength != -1)
@@ -117,7 +117,7 @@ namespace ZalveRo.Utility
                         //Add this here in case we don't have a PK, generally we will !!!
                         if (lclDataColumn.ColumnName.ToUpper().EndsWith("ID") == true)
                         {
-                            lclIndex = lclIndex + NewLine + "CREATE NONCLUSTERED INDEX [IX_" + inDataTable.TableName.Trim() + "_" + lclDataColumn.ColumnName + "] ON [dbo].[" + inDataTable.TableName + "] ([" + lclDataColumn.ColumnName + "] ASC )WITH (IGNORE_DUP_KEY = OFF) ON [PRIMARY]";
+                            lclIndex = lclIndex + LineBreak + "CREATE NONCLUSTERED INDEX [IX_" + inDataTable.TableName.Trim() + "_" + lclDataColumn.ColumnName + "] ON [dbo].[" + inDataTable.TableName + "] ([" + lclDataColumn.ColumnName + "] ASC )WITH (IGNORE_DUP_KEY = OFF) ON [PRIMARY]";
                         }
                     }
                 }
@@ -130,7 +130,7 @@ namespace ZalveRo.Utility
                     lclKey = ")";
                 }
 
-                lclStringBuilder.Append(NewLine + lclKey + NewLine + lclIndex);
+                lclStringBuilder.Append(LineBreak + lclKey + LineBreak + lclIndex);
             }
             else if (inDatabaseType == DatabaseType.MySQL)
             {
@@ -146,7 +146,7 @@ namespace ZalveRo.Utility
                     System.Data.DataColumn lclDataColumn = inDataTable.Columns[i];
 
                     //Build the column statement
-                    lclStringBuilder.Append(lclConstraint + " `" + lclDataColumn.ColumnName.Trim() + "` " + GetDatabaseTypeName(inDatabaseType, lclDataColumn.DataType, lclDataColumn.MaxLength));
+                    lclStringBuilder.Append(lclConstraint + " `" + lclDataColumn.ColumnName.Trim() + "` " + BBAAABBB1079(inDatabaseType, lclDataColumn.DataType, lclDataColumn.MaxLength));
 
                     //String must be a special case
                     if (lclDataColumn.DataType.Name == "String" && lclDataColumn.MaxLength != -1)
@@ -171,7 +171,7 @@ namespace ZalveRo.Utility
                         // The primary key line starts with a comma because it follows the last
                         // column. The ALTER TABLE statement is added after the CREATE TABLE so the
                         // auto_increment counter restarts.
-                        lclKey = "," + NewLine + "PRIMARY KEY (`" + lclDataColumn.ColumnName.Trim() + "`)";
+                        lclKey = "," + LineBreak + "PRIMARY KEY (`" + lclDataColumn.ColumnName.Trim() + "`)";
                         lclComment = "ALTER TABLE `" + inDataTable.TableName.Trim() + "`  AUTO_INCREMENT = 0;";
                     }
 
@@ -211,7 +211,7 @@ namespace ZalveRo.Utility
                     if (i == 0)
                     {
                         //First Pass
-                        lclConstraint = ", " + NewLine;
+                        lclConstraint = ", " + LineBreak;
                     }
                     else
                     {
@@ -223,7 +223,7 @@ namespace ZalveRo.Utility
                             if (lclIndex != "")
                             {
                                 //Add comma for backward compatibility
-                                lclIndex = lclIndex + "," + NewLine;
+                                lclIndex = lclIndex + "," + LineBreak;
                             }
 
                             // The key is named by table and column position, so column 5 of Orders
@@ -251,7 +251,7 @@ namespace ZalveRo.Utility
 
                 // The index list goes after the key, inside the closing bracket of the table. With
                 // no key, lclKey is ")", so that bracket comes before any indexes.
-                lclStringBuilder.Append(lclKey + NewLine + lclIndex + NewLine + ") ENGINE=MYISAM DEFAULT CHARSET=latin1;" + NewLine + lclComment + NewLine + NewLine);
+                lclStringBuilder.Append(lclKey + LineBreak + lclIndex + LineBreak + ") ENGINE=MYISAM DEFAULT CHARSET=latin1;" + LineBreak + lclComment + LineBreak + LineBreak);
             }
             else if (inDatabaseType == DatabaseType.MicrosoftAccess)
             {
@@ -273,7 +273,7 @@ namespace ZalveRo.Utility
                     }
                     else
                     {
-                        lclStringBuilder.Append(lclConstraint + " [" + lclDataColumn.ColumnName.Trim() + "] " + GetDatabaseTypeName(inDatabaseType, lclDataColumn.DataType, lclDataColumn.MaxLength));
+                        lclStringBuilder.Append(lclConstraint + " [" + lclDataColumn.ColumnName.Trim() + "] " + BBAAABBB1079(inDatabaseType, lclDataColumn.DataType, lclDataColumn.MaxLength));
                     }
 
                     //String must be a special case
@@ -344,7 +344,7 @@ namespace ZalveRo.Utility
                     }
                     else
                     {
-                        lclStringBuilder.Append(lclConstraint + " \"" + lclDataColumn.ColumnName.Trim() + "\" " + GetDatabaseTypeName(inDatabaseType, lclDataColumn.DataType, lclDataColumn.MaxLength));
+                        lclStringBuilder.Append(lclConstraint + " \"" + lclDataColumn.ColumnName.Trim() + "\" " + BBAAABBB1079(inDatabaseType, lclDataColumn.DataType, lclDataColumn.MaxLength));
                     }
 
                     //String must be a special case
@@ -358,7 +358,7 @@ namespace ZalveRo.Utility
                         lclStringBuilder.Append(" SERIAL ");
                         // This key text also closes the table, so the end of the statement does
                         // not add another bracket.
-                        lclKey = "," + NewLine + " PRIMARY KEY (\"" + lclDataColumn.ColumnName.Trim() + "\")" + NewLine + ")";
+                        lclKey = "," + LineBreak + " PRIMARY KEY (\"" + lclDataColumn.ColumnName.Trim() + "\")" + LineBreak + ")";
                     }
 
                     if (lclDataColumn.AllowDBNull == true)
@@ -393,7 +393,7 @@ namespace ZalveRo.Utility
                     if (i == 0)
                     {
                         //First Pass
-                        lclConstraint = ", " + NewLine;
+                        lclConstraint = ", " + LineBreak;
                     }
                     else
                     {
@@ -401,7 +401,7 @@ namespace ZalveRo.Utility
                         if (lclDataColumn.ColumnName.ToUpper().EndsWith("ID") == true)
                         {
                             //PostGre doesn't like same indexname on different tables !!!
-                            lclIndex = lclIndex + NewLine + "CREATE INDEX IX_" + inTableNumber.ToString().Trim().PadLeft(3, '0') + "_" + lclDataColumn.ColumnName + " ON \"" + inDataTable.TableName + "\" USING btree (\"" + lclDataColumn.ColumnName + "\");";
+                            lclIndex = lclIndex + LineBreak + "CREATE INDEX IX_" + inTableNumber.ToString().Trim().PadLeft(3, '0') + "_" + lclDataColumn.ColumnName + " ON \"" + inDataTable.TableName + "\" USING btree (\"" + lclDataColumn.ColumnName + "\");";
                         }
                     }
                 }
@@ -412,7 +412,7 @@ namespace ZalveRo.Utility
                     lclKey = ")";
                 }
 
-                lclStringBuilder.Append(lclKey + ";" + NewLine + lclIndex);
+                lclStringBuilder.Append(lclKey + ";" + LineBreak + lclIndex);
             }
             else if (inDatabaseType == DatabaseType.Oracle)
             {
@@ -448,7 +448,7 @@ namespace ZalveRo.Utility
                     }
                     else
                     {
-                        lclStringBuilder.Append(lclConstraint + " \"" + lclColumnName.Trim() + "\" " + GetDatabaseTypeName(inDatabaseType, lclDataColumn.DataType, lclDataColumn.MaxLength));
+                        lclStringBuilder.Append(lclConstraint + " \"" + lclColumnName.Trim() + "\" " + BBAAABBB1079(inDatabaseType, lclDataColumn.DataType, lclDataColumn.MaxLength));
                     }
 
                     if (lclDataColumn.DataType.Name == "String")
@@ -475,8 +475,8 @@ namespace ZalveRo.Utility
                         // differ only in their first character map to the same sequence, and a
                         // one-character name gives just "s". The sequence is run here while the
                         // SQL is still being built, so it exists before the table does.
-                        ExecuteStatement("CREATE SEQUENCE s" + inDataTable.TableName.Substring(1, inDataTable.TableName.Length - 1), true);
-                        FinishStatement();
+                        BBAABAAB1077("CREATE SEQUENCE s" + inDataTable.TableName.Substring(1, inDataTable.TableName.Length - 1), true);
+                        BBAABAAA1078();
                     }
 
                     if (lclDataColumn.DefaultValue.ToString() != "")
@@ -512,7 +512,7 @@ namespace ZalveRo.Utility
                     if (i == 0)
                     {
                         //First Pass
-                        lclConstraint = ", " + NewLine;
+                        lclConstraint = ", " + LineBreak;
                     }
                 }
 
@@ -534,7 +534,7 @@ namespace ZalveRo.Utility
                     System.Data.DataColumn lclDataColumn = inDataTable.Columns[i];
 
                     //Build the column statement
-                    lclStringBuilder.Append(lclConstraint + " " + lclDataColumn.ColumnName.Trim() + " " + GetDatabaseTypeName(inDatabaseType, lclDataColumn.DataType, lclDataColumn.MaxLength) + "");
+                    lclStringBuilder.Append(lclConstraint + " " + lclDataColumn.ColumnName.Trim() + " " + BBAAABBB1079(inDatabaseType, lclDataColumn.DataType, lclDataColumn.MaxLength) + "");
 
                     // SQLite gets only PRIMARY KEY for the key column, with no null or default
                     // clauses for any column.
@@ -555,14 +555,14 @@ namespace ZalveRo.Utility
                         {
                             // These index statements follow the closing ");" of the table, each
                             // one on its own line.
-                            lclIndex = lclIndex + NewLine + "CREATE INDEX IX_" + inDataTable.TableName.Trim() + "_" + lclDataColumn.ColumnName + " ON " + inDataTable.TableName + " (" + lclDataColumn.ColumnName + " ASC);";
+                            lclIndex = lclIndex + LineBreak + "CREATE INDEX IX_" + inDataTable.TableName.Trim() + "_" + lclDataColumn.ColumnName + " ON " + inDataTable.TableName + " (" + lclDataColumn.ColumnName + " ASC);";
                         }
                     }
 
                 }
 
                 //End table statement
-                lclStringBuilder.Append(");" + NewLine + lclIndex + NewLine);
+                lclStringBuilder.Append(");" + LineBreak + lclIndex + LineBreak);
             }
             else if (inDatabaseType == DatabaseType.Quavono)
             {
@@ -583,7 +583,7 @@ namespace ZalveRo.Utility
                     }
                     else
                     {
-                        lclStringBuilder.Append(lclConstraint + " " + lclDataColumn.ColumnName.Trim() + " " + GetDatabaseTypeName(inDatabaseType, lclDataColumn.DataType, lclDataColumn.MaxLength));
+                        lclStringBuilder.Append(lclConstraint + " " + lclDataColumn.ColumnName.Trim() + " " + BBAAABBB1079(inDatabaseType, lclDataColumn.DataType, lclDataColumn.MaxLength));
                     }
 
                     if (lclDataColumn.DataType.Name == "String")
@@ -607,8 +607,8 @@ namespace ZalveRo.Utility
                         // builds the same name from the untrimmed column name, so both must keep
                         // agreeing.
                         lclStringBuilder.Append(" INTEGER PRIMARY KEY DEFAULT NEXT_VALUE OF " + inDataTable.TableName.Trim() + "_" + lclDataColumn.ColumnName.Trim() + "_seq");
-                        ExecuteStatement("CREATE SEQUENCE " + inDataTable.TableName.Trim() + "_" + lclDataColumn.ColumnName + "_seq;", true);
-                        FinishStatement();
+                        BBAABAAB1077("CREATE SEQUENCE " + inDataTable.TableName.Trim() + "_" + lclDataColumn.ColumnName + "_seq;", true);
+                        BBAABAAA1078();
                     }
                     else
                     {
@@ -647,7 +647,7 @@ namespace ZalveRo.Utility
                     if (i == 0)
                     {
                         //First Pass
-                        lclConstraint = ", " + NewLine;
+                        lclConstraint = ", " + LineBreak;
                     }
 
                 }
@@ -659,7 +659,7 @@ namespace ZalveRo.Utility
                 }
 
                 // lclKey is never set in this branch, so the table always ends with ")".
-                lclStringBuilder.Append(lclKey + ";" + NewLine);
+                lclStringBuilder.Append(lclKey + ";" + LineBreak);
             }
 
             // An unmatched database type returns an empty string.
@@ -676,7 +676,7 @@ namespace ZalveRo.Utility
         /// <param name="inDatabaseType">
         /// a DatabaseType.
         /// </param>
-        protected void CreateTableIndexes(System.Data.DataTable inDataTable, DatabaseType inDatabaseType)
+        protected void BBAABABA1076(System.Data.DataTable inDataTable, DatabaseType inDatabaseType)
         {
             // Builds indexes on the target straight away, one statement at a time. Only Access,
             // Oracle and Quavono need it, since the other targets already got their indexes from
@@ -709,8 +709,8 @@ namespace ZalveRo.Utility
                             // digits, so column 3 of Orders gives IX_Orders_I00003. Using the
                             // position instead of the column name keeps the name short and unique
                             // within the table.
-                            ExecuteStatement("CREATE INDEX IX_" + inDataTable.TableName.Trim() + "_I" + i.ToString().Trim().PadLeft(5, '0') + " ON " + inDataTable.TableName + " (" + lclDataColumn.ColumnName + ");", true);
-                            FinishStatement();
+                            BBAABAAB1077("CREATE INDEX IX_" + inDataTable.TableName.Trim() + "_I" + i.ToString().Trim().PadLeft(5, '0') + " ON " + inDataTable.TableName + " (" + lclDataColumn.ColumnName + ");", true);
+                            BBAABAAA1078();
                         }
                     }
                 }
@@ -737,8 +737,8 @@ namespace ZalveRo.Utility
                             // column 4 gives "XOrder4". Dropping the first character keeps the
                             // name apart from the table's own and shorter, and the position keeps
                             // names unique within a table.
-                            ExecuteStatement("CREATE INDEX \"X" + inDataTable.TableName.Substring(1, inDataTable.TableName.Length - 1) + i.ToString() + "\" ON \"" + inDataTable.TableName + "\" (\"" + lclDataColumn.ColumnName + "\")", true);
-                            FinishStatement();
+                            BBAABAAB1077("CREATE INDEX \"X" + inDataTable.TableName.Substring(1, inDataTable.TableName.Length - 1) + i.ToString() + "\" ON \"" + inDataTable.TableName + "\" (\"" + lclDataColumn.ColumnName + "\")", true);
+                            BBAABAAA1078();
                         }
                     }
                 }
@@ -766,8 +766,8 @@ namespace ZalveRo.Utility
                         {
                             // Same naming as the Access branch, so column 3 of Orders gives
                             // IX_Orders_I00003.
-                            ExecuteStatement("CREATE INDEX IX_" + inDataTable.TableName.Trim() + "_I" + i.ToString().Trim().PadLeft(5, '0') + " ON " + inDataTable.TableName + " (" + lclDataColumn.ColumnName + ");", true);
-                            FinishStatement();
+                            BBAABAAB1077("CREATE INDEX IX_" + inDataTable.TableName.Trim() + "_I" + i.ToString().Trim().PadLeft(5, '0') + " ON " + inDataTable.TableName + " (" + lclDataColumn.ColumnName + ");", true);
+                            BBAABAAA1078();
                             // Lets the Windows Forms message loop run between statements so the
                             // interface keeps responding while many indexes are created.
                             System.Windows.Forms.Application.DoEvents();

@@ -18,26 +18,49 @@ namespace ZalveRo.Utility {
 
 	#endregion
 	
-	public partial class Work : ZalveRo.Utility.WorkBase {
+	public partial class BBABBABA1060 : AAABABBB999 {
 
 		#region  Class level variables
 
 		//
 		// variables for the data interface
 		//
-		protected System.Data.SqlClient.SqlDataAdapter sqlServerDataAdapter;
-		protected MySql.Data.MySqlClient.MySqlDataAdapter mySqlDataAdapter;
-		protected System.Data.OleDb.OleDbDataAdapter oleDbDataAdapter;
-		protected Npgsql.NpgsqlDataAdapter postGreSqlDataAdapter;
-		protected System.Data.SQLite.SQLiteDataAdapter sqliteDataAdapter;
-		protected IBM.Data.Informix.IfxDataAdapter informixDataAdapter;
-		protected Oracle.DataAccess.Client.OracleDataAdapter oracleDataAdapter;
-		protected Ingres.Client.IngresDataAdapter ingresDataAdapter;
-		protected iAnywhere.Data.SQLAnywhere.SADataAdapter sqlAnywhereDataAdapter;
-		protected Quavono.Data.Client.QuavonoDataAdapter quavonoDataAdapter;
+		protected System.Data.SqlClient.SqlDataAdapter BBABABBB1063;
+		protected MySql.Data.MySqlClient.MySqlDataAdapter BBABABBA1064;
+		protected System.Data.OleDb.OleDbDataAdapter BBABABAB1065;
+		protected Npgsql.NpgsqlDataAdapter BBABABAA1066;
+		protected System.Data.SQLite.SQLiteDataAdapter BBABAABB1067;
+		protected IBM.Data.Informix.IfxDataAdapter BBABAABA1068;
+		protected Oracle.DataAccess.Client.OracleDataAdapter BBABAAAB1069;
+		protected Ingres.Client.IngresDataAdapter BBABAAAA1070;
+		protected iAnywhere.Data.SQLAnywhere.SADataAdapter BBAABBBB1071;
+		protected Quavono.Data.Client.QuavonoDataAdapter BBAABBBA1072;
 
 		private uint relationshipCounter = 0;
+
+		/// <summary>
+		/// Statements queued by addSQLScript until savePackagedSQLScripts runs them.
+		/// </summary>
+		private System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, bool>> packagedSQLScripts = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, bool>>();
 		#endregion
+
+		/// <summary>
+		/// Queues a statement that the engine cannot take inline; inNewCommand gives it a command of its own when it runs.
+		/// </summary>
+		protected void addSQLScript(string inScript, bool inNewCommand) {
+			packagedSQLScripts.Add(new System.Collections.Generic.KeyValuePair<string, bool>(inScript, inNewCommand));
+		}
+
+		/// <summary>
+		/// Runs the queued statements in order on the open connection and empties the queue.
+		/// </summary>
+		protected void savePackagedSQLScripts() {
+			foreach (System.Collections.Generic.KeyValuePair<string, bool> script in packagedSQLScripts) {
+				BBAABAAB1077(script.Key, script.Value);
+				BBAABAAA1078();
+			}
+			packagedSQLScripts.Clear();
+		}
 
 		
 		
@@ -47,7 +70,7 @@ namespace ZalveRo.Utility {
 		// script generators
 		// 
 
-		protected string createIndex(ZalveRo.Utility.DatabaseType inDatabaseType, string inTableName, string inFieldName, bool inUnique) {
+		protected string createIndex(ZalveRo.DatabaseType inDatabaseType, string inTableName, string inFieldName, bool inUnique) {
 			// Table and field names are pasted into the SQL as they are. Each case adds its own
 			// quoting: brackets, backticks, double quotes or none at all.
 			string Script = "";
@@ -61,49 +84,49 @@ namespace ZalveRo.Utility {
 			// An engine with no case here returns the empty string, the same result the Access
 			// case gives on purpose.
 			switch (inDatabaseType) {
-			case ZalveRo.Utility.DatabaseType.MicrosoftSQLServer:
+			case ZalveRo.DatabaseType.MicrosoftSQLServer:
 				//Natively supports Create Index, in terms of modularity the preferred version
-				Script = "CREATE " + OneOnlyString + " NONCLUSTERED INDEX IX_" + inTableName + " ON [dbo]." + inTableName + " (	" + inFieldName + " ) WITH( STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [PRIMARY]" + enter + enter;
+				Script = "CREATE " + OneOnlyString + " NONCLUSTERED INDEX IX_" + inTableName + " ON [dbo]." + inTableName + " (	" + inFieldName + " ) WITH( STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [PRIMARY]" + LineBreak + LineBreak;
 				break;
-			case ZalveRo.Utility.DatabaseType.MySQL:
+			case ZalveRo.DatabaseType.MySQL:
 				// MySQL names the index IX_ plus the table name only. A second call for the same
 				// table produces the same name.
-				Script = "ALTER TABLE `" + inTableName + "` ADD INDEX `IX_" + inTableName + "`(`" + inFieldName + "`);" + enter + enter;
+				Script = "ALTER TABLE `" + inTableName + "` ADD INDEX `IX_" + inTableName + "`(`" + inFieldName + "`);" + LineBreak + LineBreak;
 				break;
-			case ZalveRo.Utility.DatabaseType.MicrosoftAccess:
+			case ZalveRo.DatabaseType.MicrosoftAccess:
 				//Non compliant
 				//Cannot Create Index inline, so the script is queued and saved straight away
 				Script = "CREATE INDEX IX_" + inTableName + "_" + inFieldName + " ON " + inTableName + " (" + inFieldName + ");";
 				// The statement is queued and the package saved here, so the caller gets an empty
 				// string back. It must not treat empty as a failure or add the text again.
-				base.addSQLScript(Script, true);
-				base.savePackagedSQLScripts();
+				addSQLScript(Script, true);
+				savePackagedSQLScripts();
 				Script = "";
 				break;
-			case ZalveRo.Utility.DatabaseType.PostGreSQL:
-				Script = "CREATE INDEX IX_" + inTableName + "_" + inFieldName + enter + " ON \"" + inTableName + "\"" + enter + " USING btree " + enter + "(\"" + inFieldName + "\");" + enter + enter;
+			case ZalveRo.DatabaseType.PostGreSQL:
+				Script = "CREATE INDEX IX_" + inTableName + "_" + inFieldName + LineBreak + " ON \"" + inTableName + "\"" + LineBreak + " USING btree " + LineBreak + "(\"" + inFieldName + "\");" + LineBreak + LineBreak;
 				break;
-			case ZalveRo.Utility.DatabaseType.Ingres:
-				Script = "CREATE " + OneOnlyString + " NONCLUSTERED INDEX IX_" + inTableName + " ON [dbo]." + inTableName + " (	" + inFieldName + " ) WITH( STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [PRIMARY]" + enter + enter;
+			case ZalveRo.DatabaseType.Ingres:
+				Script = "CREATE " + OneOnlyString + " NONCLUSTERED INDEX IX_" + inTableName + " ON [dbo]." + inTableName + " (	" + inFieldName + " ) WITH( STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [PRIMARY]" + LineBreak + LineBreak;
 				break;
-			case ZalveRo.Utility.DatabaseType.Informix:
-				Script = "CREATE " + OneOnlyString + " NONCLUSTERED INDEX IX_" + inTableName + " ON [dbo]." + inTableName + " (	" + inFieldName + " ) WITH( STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [PRIMARY]" + enter + enter;
+			case ZalveRo.DatabaseType.Informix:
+				Script = "CREATE " + OneOnlyString + " NONCLUSTERED INDEX IX_" + inTableName + " ON [dbo]." + inTableName + " (	" + inFieldName + " ) WITH( STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [PRIMARY]" + LineBreak + LineBreak;
 				break;
-			case ZalveRo.Utility.DatabaseType.Oracle:
+			case ZalveRo.DatabaseType.Oracle:
 				//Natively supports Create Index, in terms of modularity the preferred version
 				Script = "CREATE " + OneOnlyString + " INDEX IX_" + inTableName + " ON \"" + inTableName + "\" (\"" + inFieldName + "\" )";
 				break;
-			case ZalveRo.Utility.DatabaseType.Sybase:
+			case ZalveRo.DatabaseType.Sybase:
 				//Non compliant
-				Script = "CREATE " + OneOnlyString + " NONCLUSTERED INDEX IX_" + inTableName + " ON [dbo]." + inTableName + " (	" + inFieldName + " ) WITH( STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [PRIMARY]" + enter + enter;
+				Script = "CREATE " + OneOnlyString + " NONCLUSTERED INDEX IX_" + inTableName + " ON [dbo]." + inTableName + " (	" + inFieldName + " ) WITH( STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [PRIMARY]" + LineBreak + LineBreak;
 				break;
-			case ZalveRo.Utility.DatabaseType.SQLite:
+			case ZalveRo.DatabaseType.SQLite:
 				//SQLite, not compliant, but support it due to ubiquity
-				Script = "CREATE INDEX IX_" + inTableName + " ON " + inTableName + " (	" + inFieldName + " )" + enter + enter;
+				Script = "CREATE INDEX IX_" + inTableName + " ON " + inTableName + " (	" + inFieldName + " )" + LineBreak + LineBreak;
 				break;
-			case ZalveRo.Utility.DatabaseType.Quavono:
+			case ZalveRo.DatabaseType.Quavono:
 				//Quavono, does not use the unique flag
-				Script = "CREATE INDEX IX_" + inTableName + " ON " + inTableName + " (	" + inFieldName + " )" + enter + enter;
+				Script = "CREATE INDEX IX_" + inTableName + " ON " + inTableName + " (	" + inFieldName + " )" + LineBreak + LineBreak;
 				break;
 			}
 			return Script;
@@ -113,7 +136,7 @@ namespace ZalveRo.Utility {
 		// script generators
 		//
 		
-		protected string createRelationship(ZalveRo.Utility.DatabaseType inDatabaseType, string inParentTableName, string inParentFieldName, string inChildTableName, string inChildFieldName) {
+		protected string BBAABBAA1074(ZalveRo.DatabaseType inDatabaseType, string inParentTableName, string inParentFieldName, string inChildTableName, string inChildFieldName) {
 			// This value only comes back, followed by two line breaks, when no case matches the
 			// engine.
 			string Script = "NOT SET";
@@ -123,46 +146,46 @@ namespace ZalveRo.Utility {
 			// instance.
 			relationshipCounter++;
 			switch (inDatabaseType) {
-			case ZalveRo.Utility.DatabaseType.MicrosoftSQLServer:
+			case ZalveRo.DatabaseType.MicrosoftSQLServer:
 				// The counter is padded to five digits, so the 7th relationship is named
 				// FK00007_Child_Parent. From 100000 on the number just grows wider. After
 				// uint.MaxValue it wraps to 0 unless the build checks overflow.
-				Script = "ALTER TABLE [dbo].[" + inChildTableName + "]  WITH NOCHECK ADD  CONSTRAINT [FK" + relationshipCounter.ToString().PadLeft(5, '0') + "_" + inChildTableName + "_" + inParentTableName + "] FOREIGN KEY([" + inChildFieldName + "])\r\n\t\t\t\t\t\t\t\t\tREFERENCES [dbo].[" + inParentTableName + "] ([" + inParentFieldName + "])" + enter + enter +
-						"ALTER TABLE [dbo].[" + inChildTableName + "] CHECK CONSTRAINT [FK" + relationshipCounter.ToString().PadLeft(5, '0') + "_" + inChildTableName + "_" + inParentTableName + "]" + enter + enter;
+				Script = "ALTER TABLE [dbo].[" + inChildTableName + "]  WITH NOCHECK ADD  CONSTRAINT [FK" + relationshipCounter.ToString().PadLeft(5, '0') + "_" + inChildTableName + "_" + inParentTableName + "] FOREIGN KEY([" + inChildFieldName + "])\r\n\t\t\t\t\t\t\t\t\tREFERENCES [dbo].[" + inParentTableName + "] ([" + inParentFieldName + "])" + LineBreak + LineBreak +
+						"ALTER TABLE [dbo].[" + inChildTableName + "] CHECK CONSTRAINT [FK" + relationshipCounter.ToString().PadLeft(5, '0') + "_" + inChildTableName + "_" + inParentTableName + "]" + LineBreak + LineBreak;
 				break;
-			case ZalveRo.Utility.DatabaseType.MySQL:
+			case ZalveRo.DatabaseType.MySQL:
 				// The MySQL name puts the child table before the number, as in FK_Orders_00012. It
 				// is used both as the constraint name and as the foreign key's index name.
-				Script = "ALTER TABLE `" + inChildTableName + "`" + enter + "ADD CONSTRAINT `FK_" + inChildTableName + "_" + relationshipCounter.ToString().PadLeft(5, '0') + "` " + enter + "FOREIGN KEY `FK_" + inChildTableName + "_" + relationshipCounter.ToString().PadLeft(5, '0') + "` (`" + inChildFieldName + "`) " + enter + "REFERENCES `" + inParentTableName + "` (`" + inParentFieldName + "`) " + enter + "ON DELETE RESTRICT " + enter + "ON UPDATE RESTRICT;" + enter;
+				Script = "ALTER TABLE `" + inChildTableName + "`" + LineBreak + "ADD CONSTRAINT `FK_" + inChildTableName + "_" + relationshipCounter.ToString().PadLeft(5, '0') + "` " + LineBreak + "FOREIGN KEY `FK_" + inChildTableName + "_" + relationshipCounter.ToString().PadLeft(5, '0') + "` (`" + inChildFieldName + "`) " + LineBreak + "REFERENCES `" + inParentTableName + "` (`" + inParentFieldName + "`) " + LineBreak + "ON DELETE RESTRICT " + LineBreak + "ON UPDATE RESTRICT;" + LineBreak;
 				break;
-			case ZalveRo.Utility.DatabaseType.MicrosoftAccess:
-				Script = "ALTER TABLE " + inChildTableName + enter + "ADD CONSTRAINT FK_" + inChildTableName + "_" + relationshipCounter.ToString().PadLeft(5, '0') + " " + enter + "FOREIGN KEY (" + inChildFieldName + ") " + enter + "REFERENCES " + inParentTableName + " (" + inParentFieldName + ");";
+			case ZalveRo.DatabaseType.MicrosoftAccess:
+				Script = "ALTER TABLE " + inChildTableName + LineBreak + "ADD CONSTRAINT FK_" + inChildTableName + "_" + relationshipCounter.ToString().PadLeft(5, '0') + " " + LineBreak + "FOREIGN KEY (" + inChildFieldName + ") " + LineBreak + "REFERENCES " + inParentTableName + " (" + inParentFieldName + ");";
 				break;
-			case ZalveRo.Utility.DatabaseType.PostGreSQL:
-				Script = "ALTER TABLE \"" + inChildTableName + "\"" + enter + "ADD CONSTRAINT FK_" + inChildTableName + "_" + relationshipCounter.ToString().PadLeft(5, '0') + " " + enter + "FOREIGN KEY (\"" + inChildFieldName + "\") " + enter + "REFERENCES \"" + inParentTableName + "\" (\"" + inParentFieldName + "\");";
+			case ZalveRo.DatabaseType.PostGreSQL:
+				Script = "ALTER TABLE \"" + inChildTableName + "\"" + LineBreak + "ADD CONSTRAINT FK_" + inChildTableName + "_" + relationshipCounter.ToString().PadLeft(5, '0') + " " + LineBreak + "FOREIGN KEY (\"" + inChildFieldName + "\") " + LineBreak + "REFERENCES \"" + inParentTableName + "\" (\"" + inParentFieldName + "\");";
 				break;
-			case ZalveRo.Utility.DatabaseType.Ingres:
-				Script = "ALTER TABLE " + inChildTableName + enter + "ADD CONSTRAINT FK_" + inChildTableName + "_" + relationshipCounter.ToString().PadLeft(5, '0') + " " + enter + "FOREIGN KEY (" + inChildFieldName + ") " + enter + "REFERENCES " + inParentTableName + " (" + inParentFieldName + ");";
+			case ZalveRo.DatabaseType.Ingres:
+				Script = "ALTER TABLE " + inChildTableName + LineBreak + "ADD CONSTRAINT FK_" + inChildTableName + "_" + relationshipCounter.ToString().PadLeft(5, '0') + " " + LineBreak + "FOREIGN KEY (" + inChildFieldName + ") " + LineBreak + "REFERENCES " + inParentTableName + " (" + inParentFieldName + ");";
 				break;
-			case ZalveRo.Utility.DatabaseType.Informix:
-				Script = "ALTER TABLE " + inChildTableName + enter + "ADD CONSTRAINT FK_" + inChildTableName + "_" + relationshipCounter.ToString().PadLeft(5, '0') + " " + enter + "FOREIGN KEY (" + inChildFieldName + ") " + enter + "REFERENCES " + inParentTableName + " (" + inParentFieldName + ");";
+			case ZalveRo.DatabaseType.Informix:
+				Script = "ALTER TABLE " + inChildTableName + LineBreak + "ADD CONSTRAINT FK_" + inChildTableName + "_" + relationshipCounter.ToString().PadLeft(5, '0') + " " + LineBreak + "FOREIGN KEY (" + inChildFieldName + ") " + LineBreak + "REFERENCES " + inParentTableName + " (" + inParentFieldName + ");";
 				break;
-			case ZalveRo.Utility.DatabaseType.Oracle:
-				Script = "ALTER TABLE " + inChildTableName + enter + "ADD CONSTRAINT FK_" + inChildTableName + "_" + relationshipCounter.ToString().PadLeft(5, '0') + " " + enter + "FOREIGN KEY (" + inChildFieldName + ") " + enter + "REFERENCES " + inParentTableName + " (" + inParentFieldName + ");";
+			case ZalveRo.DatabaseType.Oracle:
+				Script = "ALTER TABLE " + inChildTableName + LineBreak + "ADD CONSTRAINT FK_" + inChildTableName + "_" + relationshipCounter.ToString().PadLeft(5, '0') + " " + LineBreak + "FOREIGN KEY (" + inChildFieldName + ") " + LineBreak + "REFERENCES " + inParentTableName + " (" + inParentFieldName + ");";
 				break;
-			case ZalveRo.Utility.DatabaseType.Sybase:
-				Script = "ALTER TABLE " + inChildTableName + enter + "ADD CONSTRAINT FK_" + inChildTableName + "_" + relationshipCounter.ToString().PadLeft(5, '0') + " " + enter + "FOREIGN KEY (" + inChildFieldName + ") " + enter + "REFERENCES " + inParentTableName + " (" + inParentFieldName + ");";
+			case ZalveRo.DatabaseType.Sybase:
+				Script = "ALTER TABLE " + inChildTableName + LineBreak + "ADD CONSTRAINT FK_" + inChildTableName + "_" + relationshipCounter.ToString().PadLeft(5, '0') + " " + LineBreak + "FOREIGN KEY (" + inChildFieldName + ") " + LineBreak + "REFERENCES " + inParentTableName + " (" + inParentFieldName + ");";
 				break;
-			case ZalveRo.Utility.DatabaseType.SQLite:
-				Script = "ALTER TABLE " + inChildTableName + enter + "ADD CONSTRAINT FK_" + inChildTableName + "_" + relationshipCounter.ToString().PadLeft(5, '0') + " " + enter + "FOREIGN KEY (" + inChildFieldName + ") " + enter + "REFERENCES " + inParentTableName + " (" + inParentFieldName + ");";
+			case ZalveRo.DatabaseType.SQLite:
+				Script = "ALTER TABLE " + inChildTableName + LineBreak + "ADD CONSTRAINT FK_" + inChildTableName + "_" + relationshipCounter.ToString().PadLeft(5, '0') + " " + LineBreak + "FOREIGN KEY (" + inChildFieldName + ") " + LineBreak + "REFERENCES " + inParentTableName + " (" + inParentFieldName + ");";
 				break;
-			case ZalveRo.Utility.DatabaseType.Quavono:
-				Script = "ALTER TABLE " + inChildTableName + enter + "ADD CONSTRAINT FK_" + inChildTableName + "_" + relationshipCounter.ToString().PadLeft(5, '0') + " " + enter + "FOREIGN KEY (" + inChildFieldName + ") " + enter + "REFERENCES " + inParentTableName + " (" + inParentFieldName + ");";
+			case ZalveRo.DatabaseType.Quavono:
+				Script = "ALTER TABLE " + inChildTableName + LineBreak + "ADD CONSTRAINT FK_" + inChildTableName + "_" + relationshipCounter.ToString().PadLeft(5, '0') + " " + LineBreak + "FOREIGN KEY (" + inChildFieldName + ") " + LineBreak + "REFERENCES " + inParentTableName + " (" + inParentFieldName + ");";
 				break;
 			}
 			// Two line breaks are added after every statement, so the MySQL script, which already
 			// ends with one, ends with three.
-			return Script + enter + enter;
+			return Script + LineBreak + LineBreak;
 		}
 
 		
