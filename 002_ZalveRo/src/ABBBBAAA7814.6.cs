@@ -139,7 +139,7 @@ namespace ZalveRo
 
             // Within each case the database types are tested one after another, and the first
             // match decides the statement. A new database type needs a branch in all three cases.
-            switch (inRunCommandInstruction.AAAAABAB7161)
+            switch ((UpdateDetail)inRunCommandInstruction.AAAAABAB7161)
             {
                 // The name is trimmed and single quotes are doubled, so O'Brien becomes 'O''Brien'
                 // inside the literal.
@@ -154,7 +154,7 @@ namespace ZalveRo
                         // databases, which take the database server's clock.
                         sqlText = "UPDATE tItem SET Name = '"
                                       + inRunCommandInstruction.BBAABBBA304.Trim().Replace("'", "''") + "', "
-                                      + SqlServerUpdatedClause() + " WHERE (ItemID = " + inRunCommandInstruction.ABAABBBB4271.ToString().Trim() + ")";
+                                      + AABBBBAB8129() + " WHERE (ItemID = " + inRunCommandInstruction.ABAABBBB4271.ToString().Trim() + ")";
                     }
                     else
                     {
@@ -276,7 +276,7 @@ namespace ZalveRo
                     {
                         sqlText = "UPDATE tItem SET ParentItemID = "
                                       + inRunCommandInstruction.AABBABBA6856.ToString().Trim() + ", "
-                                      + SqlServerUpdatedClause() + " WHERE (ItemID = " + inRunCommandInstruction.ABAABBBB4271.ToString().Trim() + ")";
+                                      + AABBBBAB8129() + " WHERE (ItemID = " + inRunCommandInstruction.ABAABBBB4271.ToString().Trim() + ")";
                     }
                     else
                     {
@@ -368,7 +368,7 @@ namespace ZalveRo
                     {
                         sqlText = "UPDATE tItem SET StereotypeID = "
                                       + inRunCommandInstruction.AABABBBB3535.ToString().Trim() + ", "
-                                      + SqlServerUpdatedClause() + " WHERE (ItemID = " + inRunCommandInstruction.ABAABBBB4271.ToString().Trim() + ")";
+                                      + AABBBBAB8129() + " WHERE (ItemID = " + inRunCommandInstruction.ABAABBBB4271.ToString().Trim() + ")";
                     }
                     else
                     {
@@ -469,7 +469,7 @@ namespace ZalveRo
         /// Produces the SQL Server assignment for the Updated column, built from the client clock,
         /// with style 101 given to CONVERT.
         /// </summary>
-        private string SqlServerUpdatedClause()
+        private string AABBBBAB8129()
         {
             // The month comes from AAAABABA500, followed by the day, year and short time,
             // separated by spaces. DateTime.Now is read separately for each part, so around

@@ -291,7 +291,7 @@ namespace ZalveRo
                 }
             	else if(BBAABAAA566 == DatabaseType.Quavono)
             	{
-                	Quavono.Data.Client.QuavonoParameter aByterray = new Quavono.Data.Client.QuavonoParameter("@theByteArray",Quavono.Data.Client.QuavonoDbType.BlobVariable);
+                	Quavono.Data.Client.QuavonoParameter aByterray = new Quavono.Data.Client.QuavonoParameter("@theByteArray",Quavono.Data.Client.QuavonoDbType.Blob);
 	                aByterray.Value = inFieldUpdateInstruction.ABBBABAA3722;
 	                tempFieldList = inFieldUpdateInstruction.BABBABAA4682.Trim() + " = @theByteArray";
                     BBAABBBA1072.UpdateCommand.CommandText = @"UPDATE " + inFieldUpdateInstruction.BAAABABB1907.Trim() + @" SET " + tempFieldList + @" WHERE ItemID = " + inFieldUpdateInstruction.ABAABBBB4271.ToString();
@@ -305,7 +305,7 @@ namespace ZalveRo
 
             if (BBAABAAA566 == DatabaseType.MicrosoftSQLServer)
             {
-    	        BBABABBB1063.UpdateCommand.CommandType = CommandType.Text;
+    	        BBABABBB1063.UpdateCommand.CommandType = System.Data.CommandType.Text;
 
                 try
                 {
@@ -339,7 +339,7 @@ namespace ZalveRo
             }
             else if(BBAABAAA566 == DatabaseType.MySQL)
             {
-                BBABABBA1064.UpdateCommand.CommandType = CommandType.Text;
+                BBABABBA1064.UpdateCommand.CommandType = System.Data.CommandType.Text;
                 
                 try
                 {
@@ -373,7 +373,7 @@ namespace ZalveRo
             }
             else if(BBAABAAA566 == DatabaseType.MicrosoftAccess)
             {
-                BBABABAB1065.UpdateCommand.CommandType = CommandType.Text;
+                BBABABAB1065.UpdateCommand.CommandType = System.Data.CommandType.Text;
                 
                 try
                 {
@@ -403,7 +403,7 @@ namespace ZalveRo
             }
             else if(BBAABAAA566 == DatabaseType.PostGreSQL)
             {
-                BBABABAA1066.UpdateCommand.CommandType = CommandType.Text;
+                BBABABAA1066.UpdateCommand.CommandType = System.Data.CommandType.Text;
                 
                 try
                 {
@@ -437,7 +437,7 @@ namespace ZalveRo
             }
             else if(BBAABAAA566 == DatabaseType.Ingres)
             {
-                BBABAAAA1070.UpdateCommand.CommandType = CommandType.Text;
+                BBABAAAA1070.UpdateCommand.CommandType = System.Data.CommandType.Text;
                 
                 try
                 {
@@ -470,7 +470,7 @@ namespace ZalveRo
             }
             else if(BBAABAAA566 == DatabaseType.Informix)
             {
-                BBABAABA1068.UpdateCommand.CommandType = CommandType.Text;
+                BBABAABA1068.UpdateCommand.CommandType = System.Data.CommandType.Text;
                 
                 try
                 {
@@ -503,7 +503,7 @@ namespace ZalveRo
             }
             else if(BBAABAAA566 == DatabaseType.Oracle)
             {
-                BBABAAAB1069.UpdateCommand.CommandType = CommandType.Text;
+                BBABAAAB1069.UpdateCommand.CommandType = System.Data.CommandType.Text;
                 
                 try
                 {
@@ -511,7 +511,7 @@ namespace ZalveRo
                 }
                 catch (Exception ex)
                 {
-                    Console.WriteLine(ex.Message + BBBBBBAA2 + BBABAAAB1069.UpdateCommand.CommandText);
+                    Console.WriteLine(ex.Message + LineBreak + BBABAAAB1069.UpdateCommand.CommandText);
                     System.Windows.Forms.MessageBox.Show(
                         BBABAAAB1069.UpdateCommand.CommandText,
                         "Failed to execute command, err = " + ex.Message);
@@ -533,7 +533,7 @@ namespace ZalveRo
             }
             else if(BBAABAAA566 == DatabaseType.Sybase)
             {
-                BBAABBBB1071.UpdateCommand.CommandType = CommandType.Text;
+                BBAABBBB1071.UpdateCommand.CommandType = System.Data.CommandType.Text;
                 
                 try
                 {
@@ -566,7 +566,7 @@ namespace ZalveRo
             }
             else if(BBAABAAA566 == DatabaseType.SQLite)
             {
-                BBABAABB1067.UpdateCommand.CommandType = CommandType.Text;
+                BBABAABB1067.UpdateCommand.CommandType = System.Data.CommandType.Text;
                 
                 try
                 {
@@ -599,7 +599,7 @@ namespace ZalveRo
             }
             else if(BBAABAAA566 == DatabaseType.Quavono)
             {
-                BBAABBBA1072.UpdateCommand.CommandType = CommandType.Text;
+                BBAABBBA1072.UpdateCommand.CommandType = System.Data.CommandType.Text;
                 
                 try
                 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
-using DesignerModel;
 using ZalveRo.Utility;
 
 namespace ZalveRo
@@ -38,7 +37,7 @@ namespace ZalveRo
                     {
                         // Each ABAAAABB8123 call adds one named parameter, with the type to use
                         // for every supported provider and the value taken from the caller.
-                        ABAAAABB8123( "inParentItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inParentItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spBrowserTable , BBBAABBA536.BAAAABBA7032 );
                         // Only the Browser cases record their result in
                         // LastFillResultFor_theBrowserTable.
@@ -49,8 +48,8 @@ namespace ZalveRo
                     // All the items of a specific type for the Browser.
                     case FillTableType.BrowserTableSelect:
                     {
-                        ABAAAABB8123( "inParentItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
-                        ABAAAABB8123( "inItemTypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[1].Value );
+                        ABAAAABB8123( "inParentItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
+                        ABAAAABB8123( "inItemTypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[1].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spBrowserTableSelect , BBBAABBA536.BAAAABBA7032 );
                         BBBAABBA536.LastFillResultFor_theBrowserTable = ABBBABAB7817;
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
@@ -82,7 +81,7 @@ namespace ZalveRo
                         // A single updated row goes into its own table, which is cleared first so
                         // it holds just this row.
                         BBBAABBA536.BAAAABAB7033.Clear();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
 						ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spBrowserTableWithSingleUpd , BBBAABBA536.BAAAABAB7033 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         break;
@@ -112,7 +111,7 @@ namespace ZalveRo
                     case FillTableType.ItemTypeViewTableSelect:
                     {
                         BBBAABBA536.BAAAABBB7031 = new DataSets.vItemTypeDataSet.vItemTypeDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTypeTableViewTableSelect , BBBAABBA536.BAAAABBB7031 );                        
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.BAAAABBB7031 = null;
@@ -131,7 +130,7 @@ namespace ZalveRo
                     case FillTableType.DiagramTable:
                     {
                         BBBAABBA536.BAAAAAAB7037 = new tDiagramDataSet.tDiagramDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDiagramTable , BBBAABBA536.BAAAAAAB7037 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.BAAAAAAB7037 = null;
@@ -141,7 +140,7 @@ namespace ZalveRo
                     case FillTableType.ItemTableForDriverForWebTable:
                     {
                         BBBAABBA536.ABBBBAAB7045 = new DataSets.vDriverForWebItemDataSet.vItemTableForDriverForWebDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTableForDriverForWeb , BBBAABBA536.ABBBBAAB7045 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABBBBAAB7045 = null;
@@ -151,7 +150,7 @@ namespace ZalveRo
                     case FillTableType.ItemListTable:
                     {
                         BBBAABBA536.ABBBBAAA7046 = new DataSets.tItemListDataSet.vItemListDataTable();
-                        ABAAAABB8123( "inParentItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inParentItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemListTable , BBBAABBA536.ABBBBAAA7046 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABBBBAAA7046 = null;
@@ -161,7 +160,7 @@ namespace ZalveRo
                     case FillTableType.DiagramItemTable:
                     {
                         BBBAABBA536.AAABAABA2540 = new tDiagramItemDataSet.tDiagramItemDataTable();
-                        ABAAAABB8123( "inItemIDofDiagram" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemIDofDiagram" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDiagramItemTable , BBBAABBA536.AAABAABA2540 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.AAABAABA2540 = null;
@@ -171,7 +170,7 @@ namespace ZalveRo
                     case FillTableType.DiagramItemForOneTable:
                     {
                         BBBAABBA536.ABBBBBBA7040 = new DataSets.tDiagramItemDataSet.tDiagramItemDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDiagramItemForOneTable , BBBAABBA536.ABBBBBBA7040 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABBBBBBA7040 = null;
@@ -181,7 +180,7 @@ namespace ZalveRo
                     case FillTableType.MiniItemTable:
                     {
                         BBBAABBA536.ABBBBBBB7039 = new DataSets.tItemDataSet.tItemDataTable();
-                        ABAAAABB8123( "inParentItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inParentItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spMiniItemTable , BBBAABBA536.ABBBBBBB7039 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABBBBBBB7039 = null;
@@ -191,7 +190,7 @@ namespace ZalveRo
                     case FillTableType.ParentsTable:
                     {
                         BBBAABBA536.ABBBBABB7043 = new DesignerDataSet.spWhereDoIAppearDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spParentsTable , BBBAABBA536.ABBBBABB7043 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABBBBABB7043 = null;
@@ -206,7 +205,7 @@ namespace ZalveRo
                         // treated as an item type ID.
                         if( inParameters[0].ParameterName == "inItemID" )
                         {
-                            ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                            ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                             ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spProfileTable , BBBAABBA536.BAAAAAAA7038 );		
 							// A result other than 1 triggers one more attempt after 500 ms. The
 							// second result stands whatever it is, and only the item ID branch
@@ -220,12 +219,12 @@ namespace ZalveRo
                         }
                         else if( inParameters[0].ParameterName == "inStereotypeID" )
                         {
-                            ABAAAABB8123( "inStereotypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                            ABAAAABB8123( "inStereotypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                             ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spProfileTableForStereotype , BBBAABBA536.BAAAAAAA7038 );		
                         }
                         else
                         {
-                            ABAAAABB8123( "inItemTypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                            ABAAAABB8123( "inItemTypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                             ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spProfileTableForItemType , BBBAABBA536.BAAAAAAA7038 );		
                         }
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
@@ -236,7 +235,7 @@ namespace ZalveRo
                     case FillTableType.StereotypeTableFortheComboBoxTable:
                     {
                         BBBAABBA536.ABBBBBAA7042 = new DataSets.vStereotypeDataSet.vStereotypeDataTable();
-                        ABAAAABB8123( "inItemTypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemTypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spStereotypeTableFortheCB , BBBAABBA536.ABBBBBAA7042 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABBBBBAA7042 = null;
@@ -255,7 +254,7 @@ namespace ZalveRo
                     case FillTableType.DiagramsOfItemTable:
                     {
                         BBBAABBA536.ABBBBBAB7041 = new DesignerDataSet.tDiagramsOfItemDataTable();
-                        ABAAAABB8123( "inParentItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inParentItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDiagramsOfItemTable , BBBAABBA536.ABBBBBAB7041 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABBBBBAB7041 = null;
@@ -265,7 +264,7 @@ namespace ZalveRo
                     case FillTableType.DiagramItemHelperTable:
                     {
                         BBBAABBA536.AAABAAAB2541 = new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable();
-                        ABAAAABB8123( "inItemIDofDiagram" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemIDofDiagram" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDiagramItemHelperTable , BBBAABBA536.AAABAAAB2541 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.AAABAAAB2541 = null;
@@ -275,7 +274,7 @@ namespace ZalveRo
                     case FillTableType.DocumentTable:
                     {
                         BBBAABBA536.ABABBABA7076 = new tDocumentDataSet.tDocumentDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDocumentTable , BBBAABBA536.ABABBABA7076 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABABBABA7076 = null;
@@ -285,7 +284,7 @@ namespace ZalveRo
                     case FillTableType.ImageTable:
                     {
                         BBBAABBA536.ABAABBAB7089 = new tImageDataSet.tImageDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImageTable , BBBAABBA536.ABAABBAB7089 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABAABBAB7089 = null;
@@ -295,7 +294,7 @@ namespace ZalveRo
                     case FillTableType.ImageTableOfID:
                     {
                         BBBAABBA536.ABAABBAB7089 = new tImageDataSet.tImageDataTable();
-                        ABAAAABB8123( "inImageID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inImageID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImageTableOfID , BBBAABBA536.ABAABBAB7089 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABAABBAB7089 = null;
@@ -310,7 +309,7 @@ namespace ZalveRo
                             BBBAABBA536.ABBBAAAB7053 = new tItemDataSet.tItemDataTable();
                         else
                             BBBAABBA536.ABBBAAAB7053.Clear( );
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTable , BBBAABBA536.ABBBAAAB7053 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABBBAAAB7053 = null;
@@ -320,7 +319,7 @@ namespace ZalveRo
                     case FillTableType.AppearsViewTable:
                     {
                         BBBAABBA536.ABBBAAAA7054 = new DataSets.vAppearsDataSet.vAppearsDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spAppearsViewTable , BBBAABBA536.ABBBAAAA7054 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABBBAAAA7054 = null;
@@ -335,17 +334,17 @@ namespace ZalveRo
                         // still raised.
                         if( inParameters[0].ParameterName == "inItemID" )
                         {
-                            ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                            ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                             ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spLinksViewTable , BBBAABBA536.ABBABBBB7055 );
                         }
                         else if( inParameters[0].ParameterName == "inFromItemID" )
                         {
-                            ABAAAABB8123( "inFromItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                            ABAAAABB8123( "inFromItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                             ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spLinksViewTableFrom , BBBAABBA536.ABBABBBB7055 );
                         }
                         else if( inParameters[0].ParameterName == "inToItemID" )
                         {
-                            ABAAAABB8123( "inToItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                            ABAAAABB8123( "inToItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                             ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spLinksViewTableTo , BBBAABBA536.ABBABBBB7055 );
                         }
                         else
@@ -375,8 +374,8 @@ namespace ZalveRo
                             // needs the second copy.
                             if( BBAABAAA566 == DatabaseType.Quavono )
                             {
-                                ABAAAABB8123( "inItemTypeID01" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
-                                ABAAAABB8123( "inStereotypeID02" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[1].Value );
+                                ABAAAABB8123( "inItemTypeID01" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
+                                ABAAAABB8123( "inStereotypeID02" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[1].Value );
                                 // A null search value is written back into the caller's collection
                                 // as an empty string. This lets the empty-string check further
                                 // down choose the no-search procedure.
@@ -396,10 +395,10 @@ namespace ZalveRo
                                 // the caller's collection is changed to hold that value.
                                 if( BBAABAAA566 == DatabaseType.MicrosoftAccess && inParameters[0].Value == null )
                                     inParameters[0].Value = -1;
-                                ABAAAABB8123( "inItemTypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                                ABAAAABB8123( "inItemTypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                                 if( BBAABAAA566 == DatabaseType.MicrosoftAccess && inParameters[1].Value == null )
                                     inParameters[1].Value = -1;
-                                ABAAAABB8123( "inStereotypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[1].Value );
+                                ABAAAABB8123( "inStereotypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[1].Value );
                                 if( inParameters[2].Value == null )
                                     inParameters[2].Value = "";
                                 ABAAAABB8123( "inSearchString" , SqlDbType.VarChar , MySql.Data.MySqlClient.MySqlDbType.String , OleDbType.VarChar , NpgsqlTypes.NpgsqlDbType.Text , Ingres.Client.IngresType.VarChar , IBM.Data.Informix.IfxType.VarChar , Oracle.DataAccess.Client.OracleDbType.Varchar2 , iAnywhere.Data.SQLAnywhere.SADbType.VarChar , DbType.String , Quavono.Data.Client.QuavonoDbType.VarChar , inParameters[2].Value.ToString( ).ToLower( ).Replace( "*" , "\\*" ) );
@@ -420,8 +419,8 @@ namespace ZalveRo
                         {
                             // Engines that are not split get one procedure, and the search mode
                             // travels as the inWithinENum argument.
-                            ABAAAABB8123( "inItemTypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
-                            ABAAAABB8123( "inStereotypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[1].Value );
+                            ABAAAABB8123( "inItemTypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
+                            ABAAAABB8123( "inStereotypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[1].Value );
                             ABAAAABB8123( "inSearchString" , SqlDbType.VarChar , MySql.Data.MySqlClient.MySqlDbType.String , OleDbType.VarChar , NpgsqlTypes.NpgsqlDbType.Varchar , Ingres.Client.IngresType.VarChar , IBM.Data.Informix.IfxType.VarChar , Oracle.DataAccess.Client.OracleDbType.Varchar2 , iAnywhere.Data.SQLAnywhere.SADbType.VarChar , DbType.String , Quavono.Data.Client.QuavonoDbType.VarChar , inParameters[2].Value.ToString( ).ToLower( ).Replace( "*" , "\\*" ) );
                             ABAAAABB8123( "inWithinENum" , SqlDbType.TinyInt , MySql.Data.MySqlClient.MySqlDbType.Enum , OleDbType.TinyInt , NpgsqlTypes.NpgsqlDbType.Smallint , Ingres.Client.IngresType.TinyInt , IBM.Data.Informix.IfxType.SmallInt , Oracle.DataAccess.Client.OracleDbType.Single , iAnywhere.Data.SQLAnywhere.SADbType.TinyInt , DbType.SByte , Quavono.Data.Client.QuavonoDbType.SmallInt , inParameters[3].Value );
                             ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTableForListerTable , BBBAABBA536.ABBBABAB7049 );
@@ -438,15 +437,15 @@ namespace ZalveRo
                         // numeric suffixes give the order the procedure expects.
                         if( BBAABAAA566 == DatabaseType.Quavono )
                         {
-                            ABAAAABB8123( "inItemID01" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
-                            ABAAAABB8123( "inItemID02" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                            ABAAAABB8123( "inItemID01" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
+                            ABAAAABB8123( "inItemID02" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                             ABAAAABB8123( "inItemName03" , SqlDbType.VarChar , MySql.Data.MySqlClient.MySqlDbType.String , OleDbType.VarChar , NpgsqlTypes.NpgsqlDbType.Varchar , Ingres.Client.IngresType.VarChar , IBM.Data.Informix.IfxType.VarChar , Oracle.DataAccess.Client.OracleDbType.Varchar2 , iAnywhere.Data.SQLAnywhere.SADbType.VarChar , DbType.String , Quavono.Data.Client.QuavonoDbType.VarChar , inParameters[1].Value.ToString( ).Replace( "*" , "//*" ) );
-                            ABAAAABB8123( "inItemID04" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                            ABAAAABB8123( "inItemID04" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                             ABAAAABB8123( "inItemName05" , SqlDbType.VarChar , MySql.Data.MySqlClient.MySqlDbType.String , OleDbType.VarChar , NpgsqlTypes.NpgsqlDbType.Varchar , Ingres.Client.IngresType.VarChar , IBM.Data.Informix.IfxType.VarChar , Oracle.DataAccess.Client.OracleDbType.Varchar2 , iAnywhere.Data.SQLAnywhere.SADbType.VarChar , DbType.String , Quavono.Data.Client.QuavonoDbType.VarChar , inParameters[1].Value.ToString( ).Replace( "*" , "//*" ) );
                         }
                         else
                         {
-                            ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                            ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                             ABAAAABB8123( "inItemName" , SqlDbType.VarChar , MySql.Data.MySqlClient.MySqlDbType.String , OleDbType.VarChar , NpgsqlTypes.NpgsqlDbType.Varchar , Ingres.Client.IngresType.VarChar , IBM.Data.Informix.IfxType.VarChar , Oracle.DataAccess.Client.OracleDbType.Varchar2 , iAnywhere.Data.SQLAnywhere.SADbType.VarChar , DbType.String , Quavono.Data.Client.QuavonoDbType.VarChar , inParameters[1].Value.ToString( ).Replace( "*" , "//*" ) );
                         }
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spAppearsOnDiagramsViewTable , BBBAABBA536.ABBBABAA7050 );
@@ -460,12 +459,12 @@ namespace ZalveRo
                         BBBAABBA536.ABBBAABB7051 = new DataSets.ListerDataSet.tItemForListerDataTable();
                         if( BBAABAAA566 == DatabaseType.Quavono )
                         {
-                            ABAAAABB8123( "inItemID01" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
-                            ABAAAABB8123( "inItemID02" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                            ABAAAABB8123( "inItemID01" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
+                            ABAAAABB8123( "inItemID02" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         }
                         else
                         {
-                            ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                            ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         }
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spLinkedToViewTable , BBBAABBA536.ABBBAABB7051 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
@@ -483,7 +482,7 @@ namespace ZalveRo
                             ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImageExtendedViewTableAll , BBBAABBA536.ABBABBBA7056 );
                         else if( inParameters.Count == 1 )
                         {
-                            ABAAAABB8123( "inImageID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                            ABAAAABB8123( "inImageID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                             ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImageExtendedViewTable , BBBAABBA536.ABBABBBA7056 );
                         }
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
@@ -494,7 +493,7 @@ namespace ZalveRo
                     case FillTableType.ActorTable:
                     {
                         BBBAABBA536.ABBABAAA7062 = new tActorDataSet.tActorDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spActorTable , BBBAABBA536.ABBABAAA7062 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABBABAAA7062 = null;
@@ -504,7 +503,7 @@ namespace ZalveRo
                     case FillTableType.ClassTable:
                     {
                         BBBAABBA536.ABBABAAB7061 = new tClassDataSet.tClassDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spClassTable , BBBAABBA536.ABBABAAB7061 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABBABAAB7061 = null;
@@ -559,7 +558,7 @@ namespace ZalveRo
                     case FillTableType.StereotypeLookup:
                     {
                         BBBAABBA536.ABBAABBB7063 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
-                        ABAAAABB8123( "inItemTypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemTypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spStereotypeLookup , BBBAABBA536.ABBAABBB7063 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABBAABBB7063 = null;
@@ -569,7 +568,7 @@ namespace ZalveRo
                     case FillTableType.AttributeTable:
                     {
                         BBBAABBA536.ABBAAABA7068 = new tAttributeDataSet.tAttributeDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spAttributeTable , BBBAABBA536.ABBAAABA7068 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABBAAABA7068 = null;
@@ -615,7 +614,7 @@ namespace ZalveRo
                     case FillTableType.ModelTable:
                     {
                         BBBAABBA536.ABABBBBA7072 = new tModelDataSet.tModelDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spModelTable , BBBAABBA536.ABABBBBA7072 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABABBBBA7072 = null;
@@ -625,7 +624,7 @@ namespace ZalveRo
                     case FillTableType.OperationTable:
                     {
                         BBBAABBA536.ABBAAAAB7069 = new tOperationDataSet.tOperationDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spOperationsTable , BBBAABBA536.ABBAAAAB7069 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABBAAAAB7069 = null;
@@ -644,7 +643,7 @@ namespace ZalveRo
                     case FillTableType.ItemTypeTable:
                     {
                         BBBAABBA536.ABABABBA7080 = new tItemTypeDataSet.tItemTypeDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTypeTable , BBBAABBA536.ABABABBA7080 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABABABBA7080 = null;
@@ -654,7 +653,7 @@ namespace ZalveRo
                     case FillTableType.PackageTable:
                     {
                         BBBAABBA536.ABABAABB7083 = new tPackageDataSet.tPackageDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spPackageTable , BBBAABBA536.ABABAABB7083 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABABAABB7083 = null;
@@ -673,7 +672,7 @@ namespace ZalveRo
                     case FillTableType.UseCaseTable:
                     {
                         BBBAABBA536.ABAAAAAB7101 = new tUseCaseDataSet.tUseCaseDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spUseCaseTable , BBBAABBA536.ABAAAAAB7101 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABAAAAAB7101 = null;
@@ -746,7 +745,7 @@ namespace ZalveRo
                     case FillTableType.RequirementTable:
                     {
                         BBBAABBA536.ABAABAAB7093 = new tRequirementDataSet.tRequirementDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spRequirementTable , BBBAABBA536.ABAABAAB7093 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABAABAAB7093 = null;
@@ -757,7 +756,7 @@ namespace ZalveRo
                     {
                         // The item ID selects whose reference-end attributes are returned.
                         BBBAABBA536.ABAABABA7092 = new AttributesForAReferenceAdapterDataSet.AttributesForAReferenceDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spAttributesForAReferenceTable , BBBAABBA536.ABAABABA7092 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABAABABA7092 = null;
@@ -767,7 +766,7 @@ namespace ZalveRo
                     case FillTableType.ParentTable:
                     {
                         BBBAABBA536.AABBBBBA7104 = new tParentDataSet.tParentDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spParentTable , BBBAABBA536.AABBBBBA7104 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.AABBBBBA7104 = null;
@@ -777,7 +776,7 @@ namespace ZalveRo
                     case FillTableType.StereotypeTable:
                     {
                         BBBAABBA536.ABAABBBA7088 = new tStereotypeDataSet.tStereotypeDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spStereotypeTable , BBBAABBA536.ABAABBBA7088 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABAABBBA7088 = null;
@@ -787,7 +786,7 @@ namespace ZalveRo
                     case FillTableType.SearchAttributeTable:
                     {
                         BBBAABBA536.AABBBABB7107 = new tSearchAttributeDataSet.tSearchAttributeDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spSearchAttributeTable , BBBAABBA536.AABBBABB7107 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.AABBBABB7107 = null;
@@ -801,12 +800,12 @@ namespace ZalveRo
                         // procedure, and listeners get an empty table.
                         if( inParameters[0].ParameterName == "inHostID" )
                         {
-                            ABAAAABB8123( "inHostID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                            ABAAAABB8123( "inHostID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                             ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spHostTable , BBBAABBA536.AABBBABA7108 );
                         }
                         else if( inParameters[0].ParameterName == "inItemID" )
                         {
-                            ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                            ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                             ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spHostTableOfItemID , BBBAABBA536.AABBBABA7108 );
                         }
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
@@ -817,7 +816,7 @@ namespace ZalveRo
                     case FillTableType.ImportFilterTable:
                     {
                         BBBAABBA536.AABBBAAB7109 = new tImportFilterDataSet.tImportFilterDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImportFilterTable , BBBAABBA536.AABBBAAB7109 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.AABBBAAB7109 = null;
@@ -827,7 +826,7 @@ namespace ZalveRo
                     case FillTableType.EditingForFieldTable:
                     {
                         BBBAABBA536.AABBBAAA7110 = new tEditingForFieldDataSet.tEditingForFieldDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spEditingForFieldTable , BBBAABBA536.AABBBAAA7110 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.AABBBAAA7110 = null;
@@ -867,7 +866,7 @@ namespace ZalveRo
                     case FillTableType.BibliographyStyleTable:
                     {
                         BBBAABBA536.AABBABBB7111 = new DataSets.tBibliographyStyleDataSet.tBibliographyStyleDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spBibliographyStyleTable , BBBAABBA536.AABBABBB7111 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.AABBABBB7111 = null;
@@ -877,7 +876,7 @@ namespace ZalveRo
                     case FillTableType.FigureAndTableStyleTable:
                     {
                         BBBAABBA536.AABBABBA7112 = new DataSets.tFigureAndTableStyleDataSet.tFigureAndTableStyleDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spFigureAndTableStyleTable , BBBAABBA536.AABBABBA7112 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.AABBABBA7112 = null;
@@ -887,7 +886,7 @@ namespace ZalveRo
                     case FillTableType.FootnoteStyleTable:
                     {
                         BBBAABBA536.AABBABAB7113 = new tFootnoteStyleDataSet.tFootnoteStyleDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spFootnoteStyleTable , BBBAABBA536.AABBABAB7113 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.AABBABAB7113 = null;
@@ -897,7 +896,7 @@ namespace ZalveRo
                     case FillTableType.CitationStyleTable:
                     {
                         BBBAABBA536.AABBABAA7114 = new tCitationStyleDataSet.tCitationStyleDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spCitationStyleTable , BBBAABBA536.AABBABAA7114 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.AABBABAA7114 = null;
@@ -907,7 +906,7 @@ namespace ZalveRo
                     case FillTableType.OutputStyleSetTable:
                     {
                         BBBAABBA536.AABBAABB7115 = new DataSets.tOutputStyleSetDataSet.tOutputStyleSetDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spOutputStyleSetTable , BBBAABBA536.AABBAABB7115 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.AABBAABB7115 = null;
@@ -1129,7 +1128,7 @@ namespace ZalveRo
                     {
                         // This case reuses the Lister table type for the rows it returns.
                         BBBAABBA536.ABBBAABA7052 = new DataSets.ListerDataSet.tItemForListerDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImageUsedViewTable , BBBAABBA536.ABBBAABA7052 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABBBAABA7052 = null;
@@ -1682,7 +1681,7 @@ namespace ZalveRo
                     case FillTableType.DiagramHeaderTable:
                     {
                         BBBAABBA536.AAAABAAB7157 = new DataSets.DriverDataSet.tDiagramHeaderDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDiagramHeaderTable , BBBAABBA536.AAAABAAB7157 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.AAAABAAB7157 = null;
@@ -1692,7 +1691,7 @@ namespace ZalveRo
                     case FillTableType.DiagramItemForWordTable:
                     {
                         BBBAABBA536.AAAABAAA7158 = new DataSets.DriverDataSet.tDiagramItemForWordDataTable();
-                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Integer2 , inParameters[0].Value );
+                        ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDiagramItemForWordTable , BBBAABBA536.AAAABAAA7158 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.AAAABAAA7158 = null;

@@ -4,20 +4,11 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Net.Mail;
-using ZalveRo.Utility.Client;
-using ZalveRo.Utility.Common;
 using System.Windows.Forms;
 using System.Security.Cryptography;
-using ZalveRo.IntegratedDevelopmentEnvironment.CodeModeling.CodeDescriptions;
 using System.Resources;
-using ZalveRo.DiagramPartSelection;
-using ZalveRo.IntegratedDevelopmentEnvironment.CodeModeling;
-using ZalveRo.Utility.CodeLibrary;
-using ZalveRo.Diagrams.Properties;
 using System.Security.Principal;
 using System.Xml.Serialization;
-using ZalveRo.Diagrams.DiagramParts;
-using ZalveRo.Diagrams;
 using Npgsql;
 using MySql.Data.MySqlClient;
 using System.Data.SqlClient;
@@ -71,11 +62,11 @@ namespace ZalveRo
         /// DefaultStatusItemID are never set by this constructor, so they stay zero.
         /// </summary>
         private int MySendItemID = 0;
-        private int UnknownUseCaseActorID = 0;
-        private int DiagramThumbnailsFolderItemID = 0;
-        private int DefaultAuthorItemID = 0;
-        private int DefaultModelItemID = 0;
-        private int DefaultReviewerItemID = 0;
+        private int BAAAAABA4476 = 0;
+        private int BAAAAAAB4477 = 0;
+        private int BAAAAAAA4478 = 0;
+        private int ABBBBBBB4479 = 0;
+        private int ABBBBBBA4480 = 0;
         private int DefaultOwnerItemID = 0;
         private int DefaultStatusItemID = 0;
 
@@ -445,10 +436,11 @@ namespace ZalveRo
                 BBAABAAA566 = inDatabaseType;
 
                 MySendItemID = inMySendItemID;
-                UnknownUseCaseActorID = inUnknownUseCaseActorID;
-                ABBBAABB7819 = inDiagramThumbnailsFolderItemID;
-                DefaultAuthorItemID = inDefaultAuthorItemID;
-                ABBBAAAB7821 = inDefaultModelItemID;
+                BAAAAABA4476 = inUnknownUseCaseActorID;
+                BAAAAAAB4477 = inDiagramThumbnailsFolderItemID;
+                BAAAAAAA4478 = inDefaultAuthorItemID;
+                ABBBBBBB4479 = inDefaultModelItemID;
+                ABBBBBBA4480 = inDefaultReviewerItemID;
 
                 GraphicLocation = inGraphicLocation;
                 DictionaryLocation = inDictionaryLocation;
@@ -572,9 +564,6 @@ namespace ZalveRo
                 }
 			}
 
-            // This sits outside the try block, so it runs even when creating the connection
-            // failed.
-            ProjectSession.ConsumerType = ConsumerType.ClientMachine;
         }
 
         /// <summary>

@@ -360,7 +360,7 @@ namespace ZalveRo
 								// MySQL would replace it with a new auto-increment value. DISABLE
 								// KEYS postpones rebuilding non-unique indexes until the load
 								// ends.
-								BBAABAAB1077("SET UNIQUE_CHECKS=0;" + BBBBBBAA2 + "SET FOREIGN_KEY_CHECKS=0;" + BBBBBBAA2 + "SET SQL_MODE='NO_AUTO_VALUE_ON_ZERO';" + BBBBBBAA2 + "ALTER TABLE `" + tables[tableIndex].TableName + "` DISABLE KEYS",false);
+								BBAABAAB1077("SET UNIQUE_CHECKS=0;" + LineBreak + "SET FOREIGN_KEY_CHECKS=0;" + LineBreak + "SET SQL_MODE='NO_AUTO_VALUE_ON_ZERO';" + LineBreak + "ALTER TABLE `" + tables[tableIndex].TableName + "` DISABLE KEYS",false);
 								BBAABAAA1078();
 								int insertedRows  = 0;
 
@@ -381,7 +381,7 @@ namespace ZalveRo
 	
 								// The checks and keys are switched back on per table, so each
 								// table is checked once its rows are in.
-								BBAABAAB1077("SET UNIQUE_CHECKS=1;" + BBBBBBAA2 + "SET FOREIGN_KEY_CHECKS=1;" + BBBBBBAA2 + "ALTER TABLE `" + tables[tableIndex].TableName + "` ENABLE KEYS",false);
+								BBAABAAB1077("SET UNIQUE_CHECKS=1;" + LineBreak + "SET FOREIGN_KEY_CHECKS=1;" + LineBreak + "ALTER TABLE `" + tables[tableIndex].TableName + "` ENABLE KEYS",false);
 								BBAABAAA1078();
 
 								int lastId  = 0;
@@ -458,7 +458,7 @@ namespace ZalveRo
 								}
 								catch(System.Exception ex)
 								{
-									System.Console.WriteLine(tables[tableIndex].TableName  + " " + initialData.Rows.Count.ToString() + ": " + ex.Message + BBBBBBAA2 + BBABAAAB1069.InsertCommand.CommandText);
+									System.Console.WriteLine(tables[tableIndex].TableName  + " " + initialData.Rows.Count.ToString() + ": " + ex.Message + LineBreak + BBABAAAB1069.InsertCommand.CommandText);
 								}
 								OraTran.Commit();
 								OraTran.Dispose();
@@ -483,7 +483,7 @@ namespace ZalveRo
 										}
 										catch(System.Exception ex)
 										{
-											System.Console.WriteLine("TinyInt Adjust fail: " + BBABAAAB1069.UpdateCommand.CommandText + BBBBBBAA2 + ex.Message);
+											System.Console.WriteLine("TinyInt Adjust fail: " + BBABAAAB1069.UpdateCommand.CommandText + LineBreak + ex.Message);
 										}
 
 										columnIndex++;
@@ -504,7 +504,7 @@ namespace ZalveRo
 										}
 										catch(System.Exception ex)
 										{
-											System.Console.WriteLine("Sequence Adjust fail: " + BBABAAAB1069.UpdateCommand.CommandText + BBBBBBAA2 + ex.Message);
+											System.Console.WriteLine("Sequence Adjust fail: " + BBABAAAB1069.UpdateCommand.CommandText + LineBreak + ex.Message);
 										}
 
 										OnSendStatusAndProgress(this,"Adjusting Sequence",1,0,1, new System.EventArgs());
@@ -518,7 +518,7 @@ namespace ZalveRo
 										}
 										catch(System.Exception ex)
 										{
-											System.Console.WriteLine("Sequence Adjust fail: " + BBABAAAB1069.UpdateCommand.CommandText + BBBBBBAA2 + ex.Message);
+											System.Console.WriteLine("Sequence Adjust fail: " + BBABAAAB1069.UpdateCommand.CommandText + LineBreak + ex.Message);
 										}
 									}
 								}
