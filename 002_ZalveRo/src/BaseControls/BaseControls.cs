@@ -253,11 +253,11 @@ namespace ZalveRo.BaseControls
         }
     }
 
-    public class RImageCombo : ComboBox
+    public class AABAABBA984 : ComboBox
     {
         ImageList mImageList = new ImageList();
 
-        public RImageCombo()
+        public AABAABBA984()
             : base()
         {
             // In fixed owner-draw mode, OnDrawItem is called for every entry at one item height.
@@ -286,11 +286,11 @@ namespace ZalveRo.BaseControls
             // drawn instead.
             if (e.Index >= 0)
             {
-                // This is an exact type match, so a subclass of ImageComboItem falls through to
+                // This is an exact type match, so a subclass of BBBABBBB4879 falls through to
                 // plain ToString text.
-                if (Items[e.Index].GetType() == typeof(ImageComboItem))
+                if (Items[e.Index].GetType() == typeof(BBBABBBB4879))
                 {
-                    ImageComboItem item = (ImageComboItem)Items[e.Index];
+                    BBBABBBB4879 item = (BBBABBBB4879)Items[e.Index];
                     Color tColor;
 
                     // A transparent item colour means no colour of its own, so the normal fore
@@ -333,6 +333,32 @@ namespace ZalveRo.BaseControls
             // it.
             base.OnDrawItem(e);
 
+        }
+    }
+
+    /// <summary>
+    /// An entry of the combo AABAABBA984: its text, its place in the list, and the key of its
+    /// image as the tag. The colour stays transparent (the combo's own fore colour) and the text
+    /// plain until set.
+    /// </summary>
+    public class BBBABBBB4879
+    {
+        public string Text;
+        public int Index;
+        public object Tag;
+        public Color Color = Color.Transparent;
+        public bool Bold = false;
+
+        public BBBABBBB4879(string inText, int inIndex, string inTag)
+        {
+            Text = inText;
+            Index = inIndex;
+            Tag = inTag;
+        }
+
+        public override string ToString()
+        {
+            return Text;
         }
     }
 }

@@ -6,8 +6,6 @@ using System.Drawing.Design;
 using System.Windows.Forms;
 using System.Drawing;
 
-using ABAAABBA1936.BBAAABAA1921;
-using ABAAABAB1937.BBABBAAA2096;
 
 #endregion
 
@@ -17,14 +15,14 @@ namespace ZalveRo.BaseControls
 	/// Zusammenfassung für XPCheckBox.
 	/// </summary>
 	[System.Drawing.ToolboxBitmap(typeof(System.Windows.Forms.CheckBox))]
-	public class XPCheckBox : System.Windows.Forms.CheckBox
+	public class ABBBABAA1930 : System.Windows.Forms.CheckBox
 	{
 		#region Instanzvariabeln
 		private FlatStyle flatStyle = FlatStyle.System;
 		#endregion
 
 		#region Konstruktor
-		public XPCheckBox()
+		public ABBBABAA1930()
 		{
 			this.InitializeStyles();
 			this.InitializeComponent();
@@ -150,7 +148,7 @@ namespace ZalveRo.BaseControls
 			// Any alignment not listed, including TopLeft, keeps the default position (0, 2).
 			return new Rectangle(x,y,size,size);
 		}
-		public static void DrawCheckBox(System.Drawing.Graphics graph,Rectangle rect,bool hot,CheckState state)
+		public static void ABBBAABB1931(System.Drawing.Graphics graph,Rectangle rect,bool hot,CheckState state)
 		{
 			DrawBackground(graph,rect);
 			if(hot.Equals(true))
@@ -242,7 +240,7 @@ namespace ZalveRo.BaseControls
 		/// Floors rather than rounds: 2.9 gives 2 and -2.1 gives -3. Values outside the decimal or
 		/// Int32 range throw.
 		/// </summary>
-		public static int ToInt32(double value)
+		public static int ABBABBBB1935(double value)
 		{
 			decimal d = new Decimal(value);
 			return Decimal.ToInt32(Decimal.Floor(d));

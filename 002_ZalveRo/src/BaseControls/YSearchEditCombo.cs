@@ -72,6 +72,13 @@ namespace ZalveRo.BaseControls
 	/// A YSearchEdit fixed to drop-down list style, so the user can only pick an existing item and
 	/// cannot type free text.
 	/// </summary>
+	/// <summary>
+	/// The combo box YSearchEditCombo builds on; it adds nothing to the standard ComboBox.
+	/// </summary>
+	public class YSearchEdit : ComboBox
+	{
+	}
+
 	public class YSearchEditCombo : YSearchEdit
 	{
 		private System.ComponentModel.Container components = null;
