@@ -3,15 +3,10 @@ namespace ZalveRo.BaseControls
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
-    using System.Data;
     using System.Drawing;
     using System.Text;
     using System.Windows.Forms;
     using ZalveRo.Utility;
-    using ZalveRo.Semantics;
-    using ZalveRo.DialogControls;
-    using ShapeControls;
-    using ZalveRo.Configuration;
 
     /// <summary>
     /// Defines the context menu items that let the user change how shapes look

@@ -66,6 +66,35 @@ namespace ZalveRo.BaseControls
 
         }
 
+        /// <summary>
+        /// The two colours and the angle of the background, repainted when set.
+        /// </summary>
+        public Color GradientStartColor
+        {
+            get { return BackColorLocationColor1; }
+            set { BackColorLocationColor1 = value; this.Invalidate(); }
+        }
+        public Color GradientEndColor
+        {
+            get { return BackColorLocationColor2; }
+            set { BackColorLocationColor2 = value; this.Invalidate(); }
+        }
+        public float GradientAngle
+        {
+            get { return BackColorLinearGradientMode; }
+            set { BackColorLinearGradientMode = value; this.Invalidate(); }
+        }
+        public Color StartColor
+        {
+            get { return GradientStartColor; }
+            set { GradientStartColor = value; }
+        }
+        public Color EndColor
+        {
+            get { return GradientEndColor; }
+            set { GradientEndColor = value; }
+        }
+
         private System.ComponentModel.Container components = null;
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace ZalveRo.BaseControls
         /// <summary>
         /// Unlike setting the public fields directly, the property setters repaint the page.
         /// </summary>
-        protected Color GradientStartColor
+        public Color GradientStartColor
         {
             get { return BackColorLocationColor1; }
             set
@@ -27,7 +27,7 @@ namespace ZalveRo.BaseControls
                 this.Invalidate();
             }
         }
-        protected Color GradientEndColor
+        public Color GradientEndColor
         {
             get { return BackColorLocationColor2; }
             set
@@ -36,7 +36,7 @@ namespace ZalveRo.BaseControls
                 this.Invalidate();
             }
         }
-        protected float GradientAngle
+        public float GradientAngle
         {
             get { return BackColorLinearGradientMode; }
             set
@@ -44,6 +44,19 @@ namespace ZalveRo.BaseControls
                 BackColorLinearGradientMode = value;
                 this.Invalidate();
             }
+        }
+        /// <summary>
+        /// The same colours under the names the tab controls and group boxes use.
+        /// </summary>
+        public Color StartColor
+        {
+            get { return GradientStartColor; }
+            set { GradientStartColor = value; }
+        }
+        public Color EndColor
+        {
+            get { return GradientEndColor; }
+            set { GradientEndColor = value; }
         }
         public Color BackColorLocationColor1 = Color.Transparent;
 
