@@ -4,7 +4,7 @@ using System.Drawing;
 
 namespace ZalveRo
 {
-	public class FieldCheckBox: Field
+	public class ABAABABA6324: Field
 	{
 		private ZalveRo.BaseControls.ExtendedCheckBox theControl;
 
@@ -12,7 +12,7 @@ namespace ZalveRo
 
 		private System.ComponentModel.IContainer components = null;
 
-        public FieldCheckBox()
+        public ABAABABA6324()
 		{
 			InitializeComponent();
 
@@ -102,7 +102,7 @@ namespace ZalveRo
 		}
 		#endregion
 
-		public bool SetCheckBox(bool inValue, bool inAllowEdit)
+		public bool ABBBABBB1927(bool inValue, bool inAllowEdit)
 		{
 			theLinkLabel.Enabled = inAllowEdit;
 			theControl.Checked = inValue;
@@ -141,7 +141,7 @@ namespace ZalveRo
 
 		private void theControl_CheckedChanged(object sender, EventArgs e)
 		{
-			// Fires on every toggle, including programmatic ones from SetCheckBox, with "True" or
+			// Fires on every toggle, including programmatic ones from ABBBABBB1927, with "True" or
 			// "False", separate from the "1"/"0" record update.
 			OnChangedValue(this, theControl.Checked.ToString(), new System.EventArgs());
 		}

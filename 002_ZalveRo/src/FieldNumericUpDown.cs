@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace ZalveRo
 {
-	public class FieldNumericUpDown: Field
+	public class BABBBABA4676: Field
 	{
 		private System.Windows.Forms.NumericUpDown theControl;
 
@@ -12,7 +12,7 @@ namespace ZalveRo
 
 		private System.ComponentModel.IContainer components = null;
 
-		public FieldNumericUpDown()
+		public BABBBABA4676()
 		{
 			InitializeComponent();
 
@@ -102,7 +102,7 @@ namespace ZalveRo
 		}
 		#endregion
 
-		public bool SetNumeric(decimal inValue, bool inAllowEdit)
+		public bool ABBBABBB1927(decimal inValue, bool inAllowEdit)
 		{
 			theLinkLabel.Enabled = inAllowEdit;
 			theControl.Value = inValue;
