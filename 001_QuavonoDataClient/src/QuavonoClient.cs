@@ -4,6 +4,9 @@ using System.ComponentModel;
 using System.Drawing.Design;
 using System.Security.Permissions;
 
+// The tests check the value encodings of QuavonoCommBuffer directly.
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("ZalveRo.Tests")]
+
 namespace Quavono.Data.Client
 {
     /// <summary>
@@ -27,6 +30,21 @@ namespace Quavono.Data.Client
         /// Micro edition database server for devices
         /// </summary>
         Micro = 82
+    }
+
+    /// <summary>
+    /// Condition codes of a transport that are not server return codes.
+    /// </summary>
+    internal static class QuavonoReturnCode
+    {
+        /// <summary>
+        /// The server could not be reached or failed; no diagnostics can be asked for.
+        /// </summary>
+        internal const int ServerFailed = -18501;
+        /// <summary>
+        /// The time to wait for a reply ran out; the same code as a timed-out server request.
+        /// </summary>
+        internal const int TimeoutExpired = -18594;
     }
 
     /// <summary>
