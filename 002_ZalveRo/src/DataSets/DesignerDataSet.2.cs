@@ -66,7 +66,8 @@ namespace ZalveRo {
         }
         
         /// <summary>
-        /// The diagrams held by an item (spDiagramsOfItemTable); its row is tDiagramsOfItemRow (DesignerDataSet.Designer.cs).
+        /// The diagrams held by an item (spDiagramsOfItemTable); its row is tDiagramsOfItemRow
+        /// (DesignerDataSet.Designer.cs).
         /// </summary>
         public class tDiagramsOfItemDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
@@ -167,7 +168,8 @@ namespace ZalveRo {
         }
         
         /// <summary>
-        /// One action of the undo or redo stack: the command and its arguments, and, when HasSnapshot, the items and links as they were before it.
+        /// One action of the undo or redo stack: the command and its arguments, and, when
+        /// HasSnapshot, the items and links as they were before it.
         /// </summary>
         public class ActionRow : global::System.Data.DataRow {
             
@@ -202,7 +204,8 @@ namespace ZalveRo {
         }
         
         /// <summary>
-        /// A row of tAttribute, as the row-change arguments in DesignerDataSet.Designer.cs carry it; no table of this data set holds one.
+        /// A row of tAttribute, as the row-change arguments in DesignerDataSet.Designer.cs carry
+        /// it; no table of this data set holds one.
         /// </summary>
         public class tAttributeRow : global::System.Data.DataRow {
             
@@ -211,7 +214,8 @@ namespace ZalveRo {
         }
         
         /// <summary>
-        /// A row of tOperation, as the row-change arguments in DesignerDataSet.Designer.cs carry it; no table of this data set holds one.
+        /// A row of tOperation, as the row-change arguments in DesignerDataSet.Designer.cs carry
+        /// it; no table of this data set holds one.
         /// </summary>
         public class tOperationRow : global::System.Data.DataRow {
             
@@ -220,7 +224,8 @@ namespace ZalveRo {
         }
         
         /// <summary>
-        /// A row of tDiagram, as the row-change arguments in DesignerDataSet.Designer.cs carry it; no table of this data set holds one.
+        /// A row of tDiagram, as the row-change arguments in DesignerDataSet.Designer.cs carry it;
+        /// no table of this data set holds one.
         /// </summary>
         public class tDiagramRow : global::System.Data.DataRow {
             
@@ -229,7 +234,8 @@ namespace ZalveRo {
         }
         
         /// <summary>
-        /// A row of tFormalArgument, as the row-change arguments in DesignerDataSet.Designer.cs carry it; no table of this data set holds one.
+        /// A row of tFormalArgument, as the row-change arguments in DesignerDataSet.Designer.cs
+        /// carry it; no table of this data set holds one.
         /// </summary>
         public class tFormalArgumentRow : global::System.Data.DataRow {
             
@@ -328,7 +334,8 @@ namespace ZalveRo {
         }
         
         /// <summary>
-        /// Row event argument class of handler AAABBAAB7397; which table raised it the files do not say, so its row is untyped.
+        /// Row event argument class of handler AAABBAAB7397; which table raised it the files do not
+        /// say, so its row is untyped.
         /// </summary>
         public class BBBAAAAA7454 : global::System.EventArgs {
             

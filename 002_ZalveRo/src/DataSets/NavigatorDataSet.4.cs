@@ -2,7 +2,8 @@ namespace ZalveRo {
     
     
     /// <summary>
-    /// The rest of NavigatorDataSet: the data set's own constructor, InitClass and table properties,
+    /// The rest of NavigatorDataSet: the data set's own constructor, InitClass and table
+    /// properties,
     /// what PhraseList and AttributeSheet lack, the LineList table, and the row-change events.
     /// </summary>
     public partial class NavigatorDataSet : global::System.Data.DataSet {
@@ -211,7 +212,8 @@ namespace ZalveRo {
         }
         
         /// <summary>
-        /// The clipboard lines of the item sourcer (ABABBBAA5282): one row a distinct line, with its number.
+        /// The clipboard lines of the item sourcer (ABABBBAA5282): one row a distinct line, with
+        /// its number.
         /// </summary>
         public class LineListDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
@@ -320,7 +322,8 @@ namespace ZalveRo {
         }
         
         /// <summary>
-        /// Row event argument class of TableRowChangeEventHandler1 (NavigatorDataSet.3.cs); which table raised it the files do not say, so its row is untyped.
+        /// Row event argument class of TableRowChangeEventHandler1 (NavigatorDataSet.3.cs); which
+        /// table raised it the files do not say, so its row is untyped.
         /// </summary>
         public class ABABBBAB2465 : global::System.EventArgs {
             
@@ -339,7 +342,8 @@ namespace ZalveRo {
         }
         
         /// <summary>
-        /// Row event argument class of TableRowChangeEventHandler2 (NavigatorDataSet.3.cs), row untyped like ABABBBAB2465.
+        /// Row event argument class of TableRowChangeEventHandler2 (NavigatorDataSet.3.cs), row
+        /// untyped like ABABBBAB2465.
         /// </summary>
         public class ABABBBBA2464 : global::System.EventArgs {
             
@@ -358,7 +362,8 @@ namespace ZalveRo {
         }
         
         /// <summary>
-        /// Row event argument class of TableRowChangeEventHandler3 (NavigatorDataSet.3.cs), row untyped like ABABBBAB2465.
+        /// Row event argument class of TableRowChangeEventHandler3 (NavigatorDataSet.3.cs), row
+        /// untyped like ABABBBAB2465.
         /// </summary>
         public class ABABBBBB2463 : global::System.EventArgs {
             
@@ -377,7 +382,8 @@ namespace ZalveRo {
         }
         
         /// <summary>
-        /// Row event argument class of TableRowChangeEventHandler4 (NavigatorDataSet.3.cs), row untyped like ABABBBAB2465.
+        /// Row event argument class of TableRowChangeEventHandler4 (NavigatorDataSet.3.cs), row
+        /// untyped like ABABBBAB2465.
         /// </summary>
         public class ABBAAAAA2462 : global::System.EventArgs {
             
@@ -396,7 +402,8 @@ namespace ZalveRo {
         }
         
         /// <summary>
-        /// Row event argument class of TableRowChangeEventHandler5 (NavigatorDataSet.3.cs), row untyped like ABABBBAB2465.
+        /// Row event argument class of TableRowChangeEventHandler5 (NavigatorDataSet.3.cs), row
+        /// untyped like ABABBBAB2465.
         /// </summary>
         public class ABBAAAAB2461 : global::System.EventArgs {
             
@@ -415,7 +422,8 @@ namespace ZalveRo {
         }
         
         /// <summary>
-        /// Row event argument class of TableRowChangeEventHandler6 (NavigatorDataSet.3.cs), row untyped like ABABBBAB2465.
+        /// Row event argument class of TableRowChangeEventHandler6 (NavigatorDataSet.3.cs), row
+        /// untyped like ABABBBAB2465.
         /// </summary>
         public class ABBAAABA2460 : global::System.EventArgs {
             
