@@ -16,7 +16,7 @@ namespace ZalveRo.Utility
         /// "name:text"; "name:like" is a search text that the Quavono caller sends already wrapped
         /// in "%"), and its query in SQLite form: parameters as @name, booleans as TRUE and FALSE,
         /// SQL words and functions in capitals, names of tables, columns and aliases with a small
-        /// letter in them. The other engines' texts are made from it in GetStoredProcedureScript.
+        /// letter in them or after a dot. The other engines' texts are made from it in GetStoredProcedureScript.
         /// </summary>
         static readonly Dictionary<StoredProcedureType, string[]> StoredProcedureQueries = new Dictionary<StoredProcedureType, string[]>
         {
@@ -26,13 +26,13 @@ namespace ZalveRo.Utility
             { StoredProcedureType.spBrowserTableSelect, new[] { "inParentItemID:int inItemTypeID:int", Browser + " WHERE i.ParentItemID = @inParentItemID AND i.ItemTypeID = @inItemTypeID AND i.ItemID <> i.ParentItemID AND " + Live + " ORDER BY i.Name" } },
             { StoredProcedureType.spBrowserTableTopNode, new[] { "", Browser + " WHERE i.ItemID = 0" } },
             { StoredProcedureType.spBrowserTableWithSingleUpd, new[] { "inItemID:int", Browser + " WHERE i.ItemID = @inItemID" } },
-            { StoredProcedureType.spForceAcceptanceTable, new[] { "", "SELECT f.FormationRuleID, f.ItemID, f.ItemTypeID, t.Name AS ItemTypeName FROM tFormationRule f LEFT JOIN tItemType t ON t.ItemTypeID = f.ItemTypeID ORDER BY f.ItemID" } },
+            { StoredProcedureType.spForceAcceptanceTable, new[] { "", "SELECT t.ItemTypeID, " + ForceAcceptance + " AS ForceAcceptance FROM tItemType t ORDER BY t.ItemTypeID" } },
             { StoredProcedureType.spNumberOfItemTable, new[] { "", "SELECT COUNT(*) AS NumberOfItems FROM tItem i WHERE " + Live } },
-            { StoredProcedureType.spItemListTable, new[] { "inParentItemID:int", "SELECT i.ItemID, i.Name, i.ItemAlias, i.ItemTypeID FROM tItem i WHERE i.ParentItemID = @inParentItemID AND i.ItemID <> i.ParentItemID AND " + Live + " ORDER BY i.Name" } },
-            { StoredProcedureType.spItemTableForDriverForWeb, new[] { "inItemID:int", "SELECT i.ItemID, i.Name, i.ParentItemID, i.ItemTypeID, t.Name AS ItemTypeName, t.ItemTypeClassificationID FROM tItem i LEFT JOIN tItemType t ON t.ItemTypeID = i.ItemTypeID WHERE i.ParentItemID = @inItemID AND i.ItemID <> i.ParentItemID AND " + Live + " ORDER BY i.Name" } },
+            { StoredProcedureType.spItemListTable, new[] { "inParentItemID:int", "SELECT i.ItemID, i.Name, c.Name AS ItemClassificationName, i.Documentation, '' AS Thumbnail FROM tItem i LEFT JOIN tItemType t ON t.ItemTypeID = i.ItemTypeID LEFT JOIN tItemTypeClassification c ON c.ItemTypeClassificationID = t.ItemTypeClassificationID WHERE i.ParentItemID = @inParentItemID AND i.ItemID <> i.ParentItemID AND " + Live + " ORDER BY i.Name" } },
+            { StoredProcedureType.spItemTableForDriverForWeb, new[] { "inItemID:int", "SELECT i.ItemID, i.ParentItemID, i.ItemTypeID, t.Name AS ItemTypeName, i.StereotypeID, si.Name AS StereotypeName, i.ImageID, i.Name, i.Documentation, i.Created, i.Updated FROM tItem i LEFT JOIN tItemType t ON t.ItemTypeID = i.ItemTypeID" + StereotypeJoin + " WHERE i.ParentItemID = @inItemID AND i.ItemID <> i.ParentItemID AND " + Live + " ORDER BY i.Name" } },
             { StoredProcedureType.spMiniItemTable, new[] { "inParentItemID:int", "SELECT i.* FROM tItem i WHERE i.ParentItemID = @inParentItemID AND i.ItemID <> i.ParentItemID AND " + Live + " ORDER BY i.Name" } },
-            { StoredProcedureType.spParentTable, new[] { "inItemID:int", "SELECT p.ItemID, p.ItemTypeID, p.ParentItemID, p.Name FROM tItem p, tItem i WHERE i.ItemID = @inItemID AND p.ItemID = i.ParentItemID" } },
-            { StoredProcedureType.spParentsTable, new[] { "inItemID:int", "SELECT d.ItemID, d.Name, d.ItemTypeID, di.DiagramItemID FROM tDiagramItem di, tItem d WHERE di.ItemID = @inItemID AND d.ItemID = di.ItemIDofDiagram AND COALESCE(di.Deleted, FALSE) = FALSE ORDER BY d.Name" } },
+            { StoredProcedureType.spParentTable, new[] { "inItemID:int", "SELECT p.ItemID AS ParentItemID, p.Name AS ParentName FROM tItem p, tItem i WHERE i.ItemID = @inItemID AND p.ItemID = i.ParentItemID" } },
+            { StoredProcedureType.spParentsTable, new[] { "inItemID:int", "SELECT di.ItemIDofDiagram AS DiagramID, di.DiagramItemID FROM tDiagramItem di WHERE di.ItemID = @inItemID AND COALESCE(di.Deleted, FALSE) = FALSE ORDER BY di.ItemIDofDiagram" } },
             // Item types, stereotypes and profiles.
             { StoredProcedureType.spItemTypeViewTable, new[] { "", ItemTypeView + " ORDER BY t.ItemTypeID" } },
             { StoredProcedureType.spItemTypeTableViewTableSelect, new[] { "inItemID:int", ItemTypeView + " WHERE t.ItemTypeID = @inItemID" } },
@@ -40,29 +40,29 @@ namespace ZalveRo.Utility
             { StoredProcedureType.spStereotypeViewTable, new[] { "", StereotypeView + " ORDER BY s.ItemTypeID, i.Name" } },
             { StoredProcedureType.spStereotypeTableFortheCB, new[] { "inItemTypeID:int", StereotypeView + " WHERE s.ItemTypeID = @inItemTypeID ORDER BY i.Name" } },
             { StoredProcedureType.spStereotypeTable, new[] { "inItemID:int", "SELECT s.* FROM tStereotype s WHERE s.ItemID = @inItemID" } },
-            { StoredProcedureType.spStereotypeDefaultsTable, new[] { "", "SELECT s.StereotypeID, s.ItemTypeID, s.ItemID, i.Name AS StereotypeName FROM tStereotype s LEFT JOIN tItem i ON i.ItemID = s.ItemID WHERE s.DefaultStereotype = TRUE" } },
-            { StoredProcedureType.spStereotypeLookup, new[] { "inItemTypeID:int", "SELECT s.StereotypeID AS " + LookupID + ", i.Name AS " + LookupName + " FROM tStereotype s LEFT JOIN tItem i ON i.ItemID = s.ItemID WHERE s.ItemTypeID = @inItemTypeID ORDER BY i.Name" } },
+            { StoredProcedureType.spStereotypeDefaultsTable, new[] { "", "SELECT s.ItemTypeID, s.StereotypeID FROM tStereotype s WHERE s.DefaultStereotype = TRUE ORDER BY s.ItemTypeID" } },
+            { StoredProcedureType.spStereotypeLookup, new[] { "inItemTypeID:int", "SELECT s.StereotypeID AS ID, i.Name, s.ItemID FROM tStereotype s LEFT JOIN tItem i ON i.ItemID = s.ItemID WHERE s.ItemTypeID = @inItemTypeID ORDER BY i.Name" } },
             { StoredProcedureType.spProfileTable, new[] { "inItemID:int", "SELECT i.* FROM tItem i WHERE i.ItemID = @inItemID" } },
             { StoredProcedureType.spProfileTableForItemType, new[] { "inItemTypeID:int", "SELECT i.* FROM tItem i WHERE i.ItemTypeID = 206 AND i.ForItemTypeID = @inItemTypeID AND " + Live } },
             { StoredProcedureType.spProfileTableForStereotype, new[] { "inStereotypeID:int", "SELECT i.* FROM tItem i WHERE i.ItemTypeID = 206 AND i.StereotypeID = @inStereotypeID AND " + Live } },
             // Diagrams and what stands on them.
-            { StoredProcedureType.spDiagramTable, new[] { "inItemID:int", "SELECT g.* FROM tDiagram g WHERE g.ItemID = @inItemID" } },
+            { StoredProcedureType.spDiagramTable, new[] { "inItemID:int", PerItem("tDiagram") } },
             { StoredProcedureType.spDiagramItemTable, new[] { "inItemIDofDiagram:int", "SELECT di.* FROM tDiagramItem di WHERE di.ItemIDofDiagram = @inItemIDofDiagram AND COALESCE(di.Deleted, FALSE) = FALSE ORDER BY di.AppearanceOrder, di.DiagramItemID" } },
             { StoredProcedureType.spDiagramItemForOneTable, new[] { "inItemID:int", "SELECT di.* FROM tDiagramItem di WHERE di.DiagramItemID = @inItemID" } },
-            { StoredProcedureType.spDiagramItemHelperTable, new[] { "inItemIDofDiagram:int", "SELECT di.DiagramItemID, di.ItemIDofDiagram, di.ItemID, di.ParentDiagramItemID, di.FromDiagramItemID, di.ToDiagramItemID, di.X, di.Y, di.Height, di.Width, di.RowHeight, di.Deleted, i.ParentItemID, i.ItemTypeID, i.Name, t.Name AS ItemTypeName, si.Name AS StereotypeName FROM tDiagramItem di LEFT JOIN tItem i ON i.ItemID = di.ItemID LEFT JOIN tItemType t ON t.ItemTypeID = i.ItemTypeID LEFT JOIN tStereotype s ON s.StereotypeID = i.StereotypeID LEFT JOIN tItem si ON si.ItemID = s.ItemID WHERE di.ItemIDofDiagram = @inItemIDofDiagram AND COALESCE(di.Deleted, FALSE) = FALSE ORDER BY di.DiagramItemID" } },
-            { StoredProcedureType.spDiagramsOfItemTable, new[] { "inParentItemID:int", "SELECT i.ItemID, i.Name, i.ItemTypeID, i.ParentItemID, g.DiagramID FROM tItem i LEFT JOIN tDiagram g ON g.ItemID = i.ItemID WHERE i.ParentItemID = @inParentItemID AND i.ItemID <> i.ParentItemID AND i.ItemTypeID IN (" + DiagramTypes + ") AND " + Live + " ORDER BY i.Name" } },
-            { StoredProcedureType.spDiagramHeaderTable, new[] { "inItemID:int", "SELECT g.ItemID, d.Name AS DiagramName, d.Documentation, g.HeaderItemID, h.Name AS HeaderName, h.Documentation AS HeaderText, g.FooterItemID, f.Name AS FooterName, f.Documentation AS FooterText FROM tDiagram g LEFT JOIN tItem d ON d.ItemID = g.ItemID LEFT JOIN tItem h ON h.ItemID = g.HeaderItemID LEFT JOIN tItem f ON f.ItemID = g.FooterItemID WHERE g.ItemID = @inItemID" } },
-            { StoredProcedureType.spDiagramItemForWordTable, new[] { "inItemID:int", "SELECT di.DiagramItemID, di.ItemID, i.Name, i.Documentation, i.ItemTypeID, t.Name AS ItemTypeName FROM tDiagramItem di, tItem i LEFT JOIN tItemType t ON t.ItemTypeID = i.ItemTypeID WHERE di.ItemIDofDiagram = @inItemID AND i.ItemID = di.ItemID AND COALESCE(di.Deleted, FALSE) = FALSE ORDER BY i.Name" } },
-            { StoredProcedureType.spAppearsViewTable, new[] { "inItemID:int", "SELECT di.DiagramItemID, di.ItemIDofDiagram, di.ItemID, d.Name AS DiagramName, d.ItemTypeID AS DiagramItemTypeID FROM tDiagramItem di, tItem d WHERE di.ItemID = @inItemID AND d.ItemID = di.ItemIDofDiagram AND COALESCE(di.Deleted, FALSE) = FALSE ORDER BY d.Name" } },
-            // The lists of the item sheet: diagrams the item (or a namesake of its type) stands on, items linked to it, items using its image.
+            { StoredProcedureType.spDiagramItemHelperTable, new[] { "inItemIDofDiagram:int", "SELECT di.DiagramItemID, i.ItemTypeID, i.Name, t.Name AS ItemTypeName, si.Name AS StereotypeName, 0 AS LastFromX, 0 AS LastFromY, 0 AS LastToX, 0 AS LastToY, 0 AS CurrentlySelected, 0 AS BeingDragged, NULL AS RasterImage, NULL AS VectorImage, di.ItemID, i.ParentItemID FROM tDiagramItem di LEFT JOIN tItem i ON i.ItemID = di.ItemID LEFT JOIN tItemType t ON t.ItemTypeID = i.ItemTypeID" + StereotypeJoin + " WHERE di.ItemIDofDiagram = @inItemIDofDiagram AND COALESCE(di.Deleted, FALSE) = FALSE ORDER BY di.DiagramItemID" } },
+            { StoredProcedureType.spDiagramsOfItemTable, new[] { "inParentItemID:int", "SELECT i.ParentItemID, i.Name, i.ItemID FROM tItem i WHERE i.ParentItemID = @inParentItemID AND i.ItemID <> i.ParentItemID AND i.ItemTypeID IN (" + DiagramTypes + ") AND " + Live + " ORDER BY i.Name" } },
+            { StoredProcedureType.spDiagramHeaderTable, new[] { "inItemID:int", "SELECT d.ItemID, d.ParentItemID, d.Name AS DiagramName, d.Documentation, p.Name AS ParentName FROM tItem d LEFT JOIN tItem p ON p.ItemID = d.ParentItemID WHERE d.ItemID = @inItemID" } },
+            { StoredProcedureType.spDiagramItemForWordTable, new[] { "inItemID:int", "SELECT i.ItemID, i.ItemTypeID, i.Name, si.Name AS StereotypeName, i.Documentation FROM tDiagramItem di, tItem i" + StereotypeJoin + " WHERE di.ItemIDofDiagram = @inItemID AND i.ItemID = di.ItemID AND COALESCE(di.Deleted, FALSE) = FALSE ORDER BY i.Name" } },
+            { StoredProcedureType.spAppearsViewTable, new[] { "inItemID:int", "SELECT DISTINCT d.ItemID AS ItemIDofDiagram, d.Name, d.Documentation FROM tDiagramItem di, tItem d WHERE di.ItemID = @inItemID AND d.ItemID = di.ItemIDofDiagram AND COALESCE(di.Deleted, FALSE) = FALSE ORDER BY d.Name" } },
+            // The lists of the item sheet: the diagrams the item (or a namesake of its type) stands on, the items linked to it, the items using its image.
             { StoredProcedureType.spAppearsOnDiagramsViewTable, new[] { "inItemID:int inItemName:text", Lister + " WHERE i.ItemID IN (SELECT ItemIDofDiagram FROM tDiagramItem WHERE ItemID = @inItemID) OR i.ItemID IN (SELECT di.ItemIDofDiagram FROM tDiagramItem di, tItem x WHERE x.ItemID = di.ItemID AND x.ItemID <> @inItemID AND x.Name = @inItemName AND x.ItemTypeID = (SELECT ItemTypeID FROM tItem WHERE ItemID = @inItemID) AND @inItemName <> '') ORDER BY i.Name" } },
             { StoredProcedureType.spLinkedToViewTable, new[] { "inItemID:int", Lister + " WHERE i.ItemID IN (SELECT ToItemID FROM tLink WHERE FromItemID = @inItemID) OR i.ItemID IN (SELECT FromItemID FROM tLink WHERE ToItemID = @inItemID) ORDER BY i.Name" } },
-            { StoredProcedureType.spImageUsedViewTable, new[] { "inItemID:int", Lister + " WHERE i.ImageID = (SELECT ImageID FROM tItem WHERE ItemID = @inItemID) AND i.ItemID <> @inItemID AND " + Live + " ORDER BY i.Name" } },
-            { StoredProcedureType.spLinksViewTable, new[] { "inItemID:int", LinkView + " WHERE l.ItemID = @inItemID" } },
+            { StoredProcedureType.spImageUsedViewTable, new[] { "inItemID:int", Lister + " WHERE i.ImageID = (SELECT ImageID FROM tItem WHERE ItemID = @inItemID) AND i.ItemID <> 0 AND " + Live + " ORDER BY i.Name" } },
+            { StoredProcedureType.spLinksViewTable, new[] { "inItemID:int", LinkView + " WHERE @inItemID IN (l.FromItemID, l.ToItemID) ORDER BY f.Name, t.Name" } },
             { StoredProcedureType.spLinksViewTableFrom, new[] { "inFromItemID:int", LinkView + " WHERE l.FromItemID = @inFromItemID ORDER BY t.Name" } },
             { StoredProcedureType.spLinksViewTableTo, new[] { "inToItemID:int", LinkView + " WHERE l.ToItemID = @inToItemID ORDER BY f.Name" } },
             { StoredProcedureType.spspLinksViewTableTo, new[] { "inToItemID:int", LinkView + " WHERE l.ToItemID = @inToItemID ORDER BY f.Name" } },
-            // The lister: items of a type or stereotype whose name or documentation hold the search text.
+            // The lister: items of a type or stereotype whose name or documentation hold the search text (within 0: name, 1: name and documentation, 2: documentation).
             { StoredProcedureType.spItemTableForListerTable, new[] { "inItemTypeID:int inStereotypeID:int inSearchString:like inWithinENum:int", Lister + " WHERE " + ListerType + " AND ((@inWithinENum = 0 AND " + ListerName + ") OR (@inWithinENum = 1 AND (" + ListerName + " OR " + ListerDocumentation + ")) OR (@inWithinENum = 2 AND " + ListerDocumentation + ")) ORDER BY i.Name" } },
             { StoredProcedureType.spItemTableForListerTable0, new[] { "inItemTypeID:int inStereotypeID:int inSearchString:like", Lister + " WHERE " + ListerType + " AND " + ListerName + " ORDER BY i.Name" } },
             { StoredProcedureType.spItemTableForListerTable1, new[] { "inItemTypeID:int inStereotypeID:int inSearchString:like", Lister + " WHERE " + ListerType + " AND " + ListerName + " ORDER BY i.Name" } },
@@ -75,6 +75,7 @@ namespace ZalveRo.Utility
             { StoredProcedureType.spBibliographyStyleTable, new[] { "inItemID:int", PerItem("tBibliographyStyle") } },
             { StoredProcedureType.spCitationStyleTable, new[] { "inItemID:int", PerItem("tCitationStyle") } },
             { StoredProcedureType.spClassTable, new[] { "inItemID:int", PerItem("tClass") } },
+            { StoredProcedureType.spDocumentTable, new[] { "inItemID:int", PerItem("tDocument") } },
             { StoredProcedureType.spEditingForFieldTable, new[] { "inItemID:int", PerItem("tEditingForField") } },
             { StoredProcedureType.spFigureAndTableStyleTable, new[] { "inItemID:int", PerItem("tFigureAndTableStyle") } },
             { StoredProcedureType.spFootnoteStyleTable, new[] { "inItemID:int", PerItem("tFootnoteStyle") } },
@@ -88,17 +89,18 @@ namespace ZalveRo.Utility
             { StoredProcedureType.spRequirementTable, new[] { "inItemID:int", PerItem("tRequirement") } },
             { StoredProcedureType.spSearchAttributeTable, new[] { "inItemID:int", PerItem("tSearchAttribute") } },
             { StoredProcedureType.spUseCaseTable, new[] { "inItemID:int", PerItem("tUseCase") } },
-            { StoredProcedureType.spDocumentTable, new[] { "inItemID:int", PerItem("tDocument") } },
+            { StoredProcedureType.spAttributesForAReferenceTable, new[] { "inItemID:int", "SELECT i.ItemID, i.Name, i.ItemAlias AS Tag FROM tItem i WHERE i.ParentItemID = @inItemID AND i.ItemID <> i.ParentItemID AND i.ItemTypeID = 85 AND " + Live + " ORDER BY i.ItemID" } },
+            // Images.
             { StoredProcedureType.spImageTable, new[] { "inItemID:int", "SELECT m.* FROM tImage m, tItem i WHERE i.ItemID = @inItemID AND m.ImageID = i.ImageID" } },
             { StoredProcedureType.spImageTableOfID, new[] { "inImageID:int", "SELECT m.* FROM tImage m WHERE m.ImageID = @inImageID" } },
             { StoredProcedureType.spImageExtendedViewTableAll, new[] { "", ImageExtended + " ORDER BY m.ImageID" } },
             { StoredProcedureType.spImageExtendedViewTable, new[] { "inImageID:int", ImageExtended + " WHERE m.ImageID = @inImageID" } },
-            { StoredProcedureType.spImageThumbnails, new[] { "", "SELECT m.ImageID, m.STHUMB, i.ItemID, i.Name FROM tImage m LEFT JOIN tItem i ON i.ImageID = m.ImageID AND i.ItemTypeID = 74 ORDER BY m.ImageID" } },
-            { StoredProcedureType.spAttributesForAReferenceTable, new[] { "inItemID:int", "SELECT i.ItemID, i.Name, i.ItemAlias AS Tag, i.ItemTypeID FROM tItem i WHERE i.ParentItemID = @inItemID AND i.ItemID <> i.ParentItemID AND i.ItemTypeID = 85 AND " + Live + " ORDER BY i.ItemID" } },
-            { StoredProcedureType.spTableFieldsTable, new[] { "", "SELECT x.* FROM tEditingForField x WHERE x.EditingForFieldID IS NULL" } },
+            { StoredProcedureType.spImageThumbnails, new[] { "", "SELECT m.ImageID, m.STHUMB FROM tImage m ORDER BY m.ImageID" } },
             { StoredProcedureType.spiif, new[] { "inItemID:int", "SELECT i.ItemID, i.ImageID FROM tItem i WHERE i.ItemID = @inItemID" } },
             { StoredProcedureType.spUpdateItemForImage, new[] { "inItemID:int inImageID:int", "UPDATE tItem SET ImageID = @inImageID WHERE ItemID = @inItemID" } },
-            // The lookups of the field sets' combo boxes: lists of a kind of item, or of a lookup table.
+            // The columns of the repository's tables (vTableFieldsDataSet).
+            { StoredProcedureType.spTableFieldsTable, new[] { "", "SELECT table_name, column_name, ordinal_position, data_type, character_maximum_length, is_nullable FROM information_schema.columns WHERE table_name LIKE 't%' AND table_name <> LOWER(table_name) ORDER BY table_name, ordinal_position" } },
+            // The lookups of the field sets' combo boxes (LookupDataSet.tForFieldComboBox): the items of one item type, or the rows of a lookup table.
             { StoredProcedureType.spActorLookup, new[] { "", ItemLookup("37") } },
             { StoredProcedureType.spBibliographyStyleLookup, new[] { "", ItemLookup("89") } },
             { StoredProcedureType.spBookmarkDocumentLookup, new[] { "", ItemLookup("28") } },
@@ -114,9 +116,9 @@ namespace ZalveRo.Utility
             { StoredProcedureType.spReferenceAttributeLookup, new[] { "", ItemLookup("85") } },
             { StoredProcedureType.spReferenceTypeLookup, new[] { "", ItemLookup("84") } },
             { StoredProcedureType.spReleaseLookup, new[] { "", ItemLookup("76") } },
-            { StoredProcedureType.spHeaderLookup, new[] { "", "SELECT DISTINCT i.ItemID AS " + LookupID + ", i.Name AS " + LookupName + " FROM tItem i, tDiagram g WHERE g.HeaderItemID = i.ItemID ORDER BY i.Name" } },
-            { StoredProcedureType.spFooterLookup, new[] { "", "SELECT DISTINCT i.ItemID AS " + LookupID + ", i.Name AS " + LookupName + " FROM tItem i, tDiagram g WHERE g.FooterItemID = i.ItemID ORDER BY i.Name" } },
-            { StoredProcedureType.spItemTypeLookup, new[] { "", TableLookup("tItemType", "ItemTypeID") } },
+            { StoredProcedureType.spHeaderLookup, new[] { "", "SELECT i.ItemID AS ID, i.Name, i.ItemID FROM tItem i WHERE i.ItemID IN (SELECT HeaderItemID FROM tDiagram) ORDER BY i.Name" } },
+            { StoredProcedureType.spFooterLookup, new[] { "", "SELECT i.ItemID AS ID, i.Name, i.ItemID FROM tItem i WHERE i.ItemID IN (SELECT FooterItemID FROM tDiagram) ORDER BY i.Name" } },
+            { StoredProcedureType.spItemTypeLookup, new[] { "", "SELECT x.ItemTypeID AS ID, x.Name, NULL AS ItemID FROM tItemType x ORDER BY x.Name" } },
             { StoredProcedureType.spItemTypeClassificationLookup, new[] { "", TableLookup("tItemTypeClassification", "ItemTypeClassificationID") } },
             { StoredProcedureType.spLookupClassType, new[] { "", TableLookup("tClassType", "ClassTypeID") } },
             { StoredProcedureType.spLookupConcurrency, new[] { "", TableLookup("tConcurrency", "ConcurrencyID") } },
@@ -131,20 +133,22 @@ namespace ZalveRo.Utility
         const string Live = "COALESCE(i.Deleted, FALSE) = FALSE";
         /// <summary>The ItemTypeIDfor values of the diagram item types.</summary>
         const string DiagramTypes = "4, 5, 6, 7, 8, 9, 10, 11, 52, 119, 167, 168";
-        /// <summary>The two columns of LookupDataSet.tForFieldComboBox.</summary>
-        const string LookupID = "ID", LookupName = "Name";
-        /// <summary>The rows of vBrowserDataSet.vBrowser: an item with its type, classification and stereotype.</summary>
-        const string Browser = "SELECT i.ItemID, i.ItemTypeID, i.StereotypeID, i.ParentItemID, t.ItemTypeClassificationID, i.Name, t.Name AS ItemTypeName, c.Name AS ItemClassificationName, si.Name AS StereotypeName, t.Container, i.VisibilityID, i.ImageID, i.TreeImageID, i.Locked, i.Deleted FROM tItem i LEFT JOIN tItemType t ON t.ItemTypeID = i.ItemTypeID LEFT JOIN tItemTypeClassification c ON c.ItemTypeClassificationID = t.ItemTypeClassificationID LEFT JOIN tStereotype s ON s.StereotypeID = i.StereotypeID LEFT JOIN tItem si ON si.ItemID = s.ItemID";
-        /// <summary>The rows of vItemTypeDataSet.vItemType: an item type with its classification's name.</summary>
-        const string ItemTypeView = "SELECT t.*, c.Name AS ItemTypeClassificationName FROM tItemType t LEFT JOIN tItemTypeClassification c ON c.ItemTypeClassificationID = t.ItemTypeClassificationID";
-        /// <summary>The rows of vStereotypeDataSet.vStereotype: a stereotype with its item's name.</summary>
-        const string StereotypeView = "SELECT s.StereotypeID, s.ItemID, s.ItemTypeID, i.Name, i.Name AS StereotypeName, s.DefaultStereotype, s.PureUML, s.ConfigurationElement FROM tStereotype s LEFT JOIN tItem i ON i.ItemID = s.ItemID";
-        /// <summary>The rows of vLinkDataSet.vLink: a link with the names of its two ends.</summary>
-        const string LinkView = "SELECT l.LinkID, l.ItemID, l.FromItemID, l.ToItemID, n.Name, f.Name AS FromName, t.Name AS ToName, n.ItemTypeID FROM tLink l LEFT JOIN tItem n ON n.ItemID = l.ItemID LEFT JOIN tItem f ON f.ItemID = l.FromItemID LEFT JOIN tItem t ON t.ItemID = l.ToItemID";
-        /// <summary>The rows of vImageExtendedDataSet.vImageExtended: an image and the items that use it.</summary>
-        const string ImageExtended = "SELECT m.ImageID, m.STHUMB, i.ItemID, i.Name, i.ItemTypeID, i.ParentItemID FROM tImage m LEFT JOIN tItem i ON i.ImageID = m.ImageID";
+        /// <summary>The stereotype of item i, whose name is its own item's name (alias si).</summary>
+        const string StereotypeJoin = " LEFT JOIN tStereotype s ON s.StereotypeID = i.StereotypeID LEFT JOIN tItem si ON si.ItemID = s.ItemID";
+        /// <summary>Whether formation rules name the item type t, so that a container accepts only what they allow.</summary>
+        const string ForceAcceptance = "(SELECT COUNT(*) FROM tFormationRule f WHERE f.ItemTypeID = t.ItemTypeID) > 0";
+        /// <summary>The rows of vBrowserDataSet.vBrowser: an item with its type and stereotype; the tree sets InTreeView, Loaded and LoadedCaption.</summary>
+        const string Browser = "SELECT i.ItemID, i.ItemTypeID, i.StereotypeID, i.ParentItemID, t.ItemTypeClassificationID, i.Name, t.Name AS ItemTypeName, si.Name AS StereotypeName, t.Container, 0 AS InTreeView, " + ForceAcceptance + " AS ForceAcceptance, i.Depth, 0 AS Loaded, '' AS LoadedCaption FROM tItem i LEFT JOIN tItemType t ON t.ItemTypeID = i.ItemTypeID" + StereotypeJoin;
+        /// <summary>The rows of vItemTypeDataSet.vItemType.</summary>
+        const string ItemTypeView = "SELECT t.ItemTypeID, t.Name AS ItemTypeName, t.ItemTypeClassificationID, t.CreateString, t.Container, t.ShowGeneralTabPage, t.ShowAttributesTabPage, t.ShowOperationsTabPage, t.ShowFormalArgumentsTabPage, t.ShowNestedTabPage, t.ShowComponentsTabPage, t.ShowAppearsTabPage, t.ShowLinkedToTabPage, t.ShowColoursTabPage FROM tItemType t";
+        /// <summary>The rows of vStereotypeDataSet.vStereotype: a stereotype with its item's name and image.</summary>
+        const string StereotypeView = "SELECT s.StereotypeID, i.Name AS StereotypeName, s.ItemTypeID, s.ItemID, i.ImageID FROM tStereotype s LEFT JOIN tItem i ON i.ItemID = s.ItemID";
+        /// <summary>The rows of vLinkDataSet.vLink: a link with the names and documentation of its two ends.</summary>
+        const string LinkView = "SELECT l.FromItemID, l.ToItemID, f.Name AS FromName, t.Name AS ToName, f.Documentation AS FromDocumentation, t.Documentation AS ToDocumentation, l.ItemID, l.LinkID FROM tLink l LEFT JOIN tItem f ON f.ItemID = l.FromItemID LEFT JOIN tItem t ON t.ItemID = l.ToItemID";
+        /// <summary>The rows of vImageExtendedDataSet.vImageExtended.</summary>
+        const string ImageExtended = "SELECT m.ImageID, m.PictureOfImage AS RasterImage FROM tImage m";
         /// <summary>The rows of ListerDataSet.tItemForLister.</summary>
-        const string Lister = "SELECT i.ItemID, i.ItemTypeID, i.StereotypeID, i.ParentItemID, i.Name FROM tItem i";
+        const string Lister = "SELECT i.ItemID, i.ItemTypeID, i.Name FROM tItem i";
         /// <summary>The lister's item type and stereotype, each of them null when none is chosen.</summary>
         const string ListerType = "i.ItemTypeID = COALESCE(@inItemTypeID, i.ItemTypeID) AND COALESCE(i.StereotypeID, 0) = COALESCE(@inStereotypeID, i.StereotypeID, 0) AND " + Live;
         /// <summary>The lister's search in the name and in the documentation.</summary>
@@ -159,13 +163,13 @@ namespace ZalveRo.Utility
         /// <summary>The items of one ItemTypeIDfor value as a combo box list.</summary>
         static string ItemLookup(string inItemTypeID)
         {
-            return "SELECT i.ItemID AS " + LookupID + ", i.Name AS " + LookupName + " FROM tItem i WHERE i.ItemTypeID = " + inItemTypeID + " AND " + Live + " ORDER BY i.Name";
+            return "SELECT i.ItemID AS ID, i.Name, i.ItemID FROM tItem i WHERE i.ItemTypeID = " + inItemTypeID + " AND " + Live + " ORDER BY i.Name";
         }
 
         /// <summary>The rows of a lookup table as a combo box list.</summary>
         static string TableLookup(string inTable, string inKey)
         {
-            return "SELECT x." + inKey + " AS " + LookupID + ", x.Name AS " + LookupName + " FROM " + inTable + " x ORDER BY x.Name";
+            return "SELECT x." + inKey + " AS ID, x.Name, NULL AS ItemID FROM " + inTable + " x ORDER BY x.Name";
         }
 
         /// <summary>
@@ -200,6 +204,8 @@ namespace ZalveRo.Utility
 
             if (inDatabaseType == DatabaseType.SQLite)
             {
+                // SQLite has no INFORMATION_SCHEMA: its catalog gives the same columns.
+                query = query.Replace("information_schema.columns", "(SELECT m.name AS TABLE_NAME, c.name AS COLUMN_NAME, c.cid + 1 AS ORDINAL_POSITION, c.type AS DATA_TYPE, NULL AS CHARACTER_MAXIMUM_LENGTH, CASE c.\"notnull\" WHEN 0 THEN 'YES' ELSE 'NO' END AS IS_NULLABLE FROM sqlite_master m, pragma_table_info(m.name) c WHERE m.type = 'table')");
                 return Regex.Replace(query, @"LIKE (@\w+)", "LIKE '%' || $1 || '%'");
             }
             if (inDatabaseType == DatabaseType.Quavono)
@@ -224,7 +230,7 @@ namespace ZalveRo.Utility
             {
                 // Names are created quoted in mixed case and booleans are bit(1). The view takes
                 // the parameters as typed nulls and gives the function its row type.
-                string text = Regex.Replace(query, @"'[^']*'|@\w+|\b\w*[a-z]\w*\b|\bTRUE\b|\bFALSE\b", delegate(Match m)
+                string text = Regex.Replace(query, @"'[^']*'|@\w+|\b\w*[a-z]\w*\b|(?<=\.)\w+|\bTRUE\b|\bFALSE\b", delegate(Match m)
                 {
                     string token = m.Value;
                     return token.StartsWith("'") || token.StartsWith("@") ? token : token == "TRUE" ? "B'1'" : token == "FALSE" ? "B'0'" : "\"" + token + "\"";
@@ -251,7 +257,7 @@ namespace ZalveRo.Utility
             {
                 // Parameters go by their bare names, which the 4.x path swaps for values; names
                 // are quoted, and the body holds no other "BEGIN" or "END".
-                string text = Regex.Replace(query, @"'[^']*'|@\w+|\b\w*[a-z]\w*\b", delegate(Match m)
+                string text = Regex.Replace(query, @"'[^']*'|@\w+|\b\w*[a-z]\w*\b|(?<=\.)\w+", delegate(Match m)
                 {
                     string token = m.Value;
                     return token.StartsWith("'") ? token : token.StartsWith("@") ? token.Substring(1) : "`" + token + "`";
