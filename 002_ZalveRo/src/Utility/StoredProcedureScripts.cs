@@ -175,7 +175,7 @@ namespace ZalveRo.Utility
         /// <summary>
         /// The same as GetStoredProcedureScript.
         /// </summary>
-        protected string BBAAABBA1080(DatabaseType inDatabaseType, StoredProcedureType inStoredProcedureType)
+        protected static string BBAAABBA1080(DatabaseType inDatabaseType, StoredProcedureType inStoredProcedureType)
         {
             return GetStoredProcedureScript(inDatabaseType, inStoredProcedureType);
         }
@@ -187,7 +187,7 @@ namespace ZalveRo.Utility
         /// MySQL the CREATE PROCEDURE, whose text after BEGIN also runs alone on a 4.x server. The
         /// other engines get an empty string, as does Unknown.
         /// </summary>
-        public string GetStoredProcedureScript(DatabaseType inDatabaseType, StoredProcedureType inStoredProcedureType)
+        public static string GetStoredProcedureScript(DatabaseType inDatabaseType, StoredProcedureType inStoredProcedureType)
         {
             string[] entry;
             if (!StoredProcedureQueries.TryGetValue(inStoredProcedureType, out entry))
