@@ -25,6 +25,7 @@ namespace ZalveRo {
                 key.AllowDBNull = false;
                 key.Unique = true;
                 this.PrimaryKey = new global::System.Data.DataColumn[] { key };
+                this.Columns.Add("Name", typeof(string)).MaxLength = 100;
             }
 
             /// <summary>The number of rows.</summary>
@@ -60,6 +61,9 @@ namespace ZalveRo {
 
             /// <summary>Column ClassTypeID.</summary>
             public int ClassTypeID { get { return (int)this["ClassTypeID"]; } set { this["ClassTypeID"] = value; } }
+
+            /// <summary>Column Name.</summary>
+            public string Name { get { return (string)this["Name"]; } set { this["Name"] = value; } }
         }
     }
 }
