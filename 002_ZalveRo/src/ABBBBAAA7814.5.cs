@@ -81,7 +81,7 @@ namespace ZalveRo
 			if (insertedItem.ImageID == 0)
 			{
 				System.Data.DataRow[]foundRows = this.BBBAABAB537.ABBBABBB7047.Select("StereotypeID = " + this.ABBBAAAA7822.ToString().Trim());
-				foreach(vStereotypeDataSet.vStereotypeRow foundRow in foundRows)
+				foreach(vStereotypeDataSet.BBBBABBA7688 foundRow in foundRows)
 				{
 					insertedItem.ImageID = foundRow.ImageID;
 				}

@@ -101,7 +101,7 @@ namespace ZalveRo
                     // Table listing information about item types.
                     case FillTableType.ItemTypeViewTable:
                     {
-                        BBBAABBA536.BAAAABBB7031 = new DataSets.vItemTypeDataSet.vItemTypeDataTable();
+                        BBBAABBA536.BAAAABBB7031 = new vItemTypeDataSet.vItemTypeDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTypeViewTable , BBBAABBA536.BAAAABBB7031 );                        
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.BAAAABBB7031 = null;
@@ -110,7 +110,7 @@ namespace ZalveRo
                     // Table listing information about item types and giving the item type with the given ID.
                     case FillTableType.ItemTypeViewTableSelect:
                     {
-                        BBBAABBA536.BAAAABBB7031 = new DataSets.vItemTypeDataSet.vItemTypeDataTable();
+                        BBBAABBA536.BAAAABBB7031 = new vItemTypeDataSet.vItemTypeDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTypeTableViewTableSelect , BBBAABBA536.BAAAABBB7031 );                        
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
@@ -120,7 +120,7 @@ namespace ZalveRo
                     // Table with information about number of communication rows.
                     case FillTableType.NumberOfItemsTable:
                     {
-                        BBBAABBA536.BAAAABAA7034 = new DataSets.TreeDataSet.tNumberOfItemsDataTable();
+                        BBBAABBA536.BAAAABAA7034 = new TreeDataSet.tNumberOfItemsDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spNumberOfItemTable , BBBAABBA536.BAAAABAA7034 );                        
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.BAAAABAA7034 = null;
@@ -139,7 +139,7 @@ namespace ZalveRo
                     // Table with item types are item can be included in.
                     case FillTableType.ItemTableForDriverForWebTable:
                     {
-                        BBBAABBA536.ABBBBAAB7045 = new DataSets.vDriverForWebItemDataSet.vItemTableForDriverForWebDataTable();
+                        BBBAABBA536.ABBBBAAB7045 = new vDriverForWebItemDataSet.vItemTableForDriverForWebDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTableForDriverForWeb , BBBAABBA536.ABBBBAAB7045 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
@@ -149,7 +149,7 @@ namespace ZalveRo
                     // Table with item names and ID's which the item can be included in.
                     case FillTableType.ItemListTable:
                     {
-                        BBBAABBA536.ABBBBAAA7046 = new DataSets.tItemListDataSet.vItemListDataTable();
+                        BBBAABBA536.ABBBBAAA7046 = new tItemListDataSet.vItemListDataTable();
                         ABAAAABB8123( "inParentItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemListTable , BBBAABBA536.ABBBBAAA7046 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
@@ -169,7 +169,7 @@ namespace ZalveRo
                     // Table with diagram item for one.
                     case FillTableType.DiagramItemForOneTable:
                     {
-                        BBBAABBA536.ABBBBBBA7040 = new DataSets.tDiagramItemDataSet.tDiagramItemDataTable();
+                        BBBAABBA536.ABBBBBBA7040 = new tDiagramItemDataSet.tDiagramItemDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDiagramItemForOneTable , BBBAABBA536.ABBBBBBA7040 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
@@ -179,7 +179,7 @@ namespace ZalveRo
                     // Table with item names and ID's for diagramitems when building tree.
                     case FillTableType.MiniItemTable:
                     {
-                        BBBAABBA536.ABBBBBBB7039 = new DataSets.tItemDataSet.tItemDataTable();
+                        BBBAABBA536.ABBBBBBB7039 = new tItemDataSet.tItemDataTable();
                         ABAAAABB8123( "inParentItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spMiniItemTable , BBBAABBA536.ABBBBBBB7039 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
@@ -199,7 +199,7 @@ namespace ZalveRo
                     // Table with profile related information.
                     case FillTableType.ProfileTable:
                     {
-                        BBBAABBA536.BAAAAAAA7038 = new DataSets.tItemDataSet.tItemDataTable();
+                        BBBAABBA536.BAAAAAAA7038 = new tItemDataSet.tItemDataTable();
                         // The first parameter's name picks the procedure. "inItemID" and
                         // "inStereotypeID" have their own procedures, and any other name is
                         // treated as an item type ID.
@@ -234,7 +234,7 @@ namespace ZalveRo
                     // Table with stereotypepackage for the combobox.
                     case FillTableType.StereotypeTableFortheComboBoxTable:
                     {
-                        BBBAABBA536.ABBBBBAA7042 = new DataSets.vStereotypeDataSet.vStereotypeDataTable();
+                        BBBAABBA536.ABBBBBAA7042 = new vStereotypeDataSet.vStereotypeDataTable();
                         ABAAAABB8123( "inItemTypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spStereotypeTableFortheCB , BBBAABBA536.ABBBBBAA7042 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
@@ -244,7 +244,7 @@ namespace ZalveRo
                     // Table with all the stereotypes.
                     case FillTableType.StereotypeViewTable:
                     {
-                        BBBAABBA536.ABBBABBB7047 = new DataSets.vStereotypeDataSet.vStereotypeDataTable();
+                        BBBAABBA536.ABBBABBB7047 = new vStereotypeDataSet.vStereotypeDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spStereotypeViewTable , BBBAABBA536.ABBBABBB7047 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABBBABBB7047 = null;
@@ -318,7 +318,7 @@ namespace ZalveRo
                     // Table with items appearing on diagrams.
                     case FillTableType.AppearsViewTable:
                     {
-                        BBBAABBA536.ABBBAAAA7054 = new DataSets.vAppearsDataSet.vAppearsDataTable();
+                        BBBAABBA536.ABBBAAAA7054 = new vAppearsDataSet.vAppearsDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spAppearsViewTable , BBBAABBA536.ABBBAAAA7054 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
@@ -328,7 +328,7 @@ namespace ZalveRo
                     // Table with links.
                     case FillTableType.LinksViewTable:
                     {
-                        BBBAABBA536.ABBABBBB7055 = new DataSets.vLinkDataSet.vLinkDataTable();
+                        BBBAABBA536.ABBABBBB7055 = new vLinkDataSet.vLinkDataTable();
                         // The first parameter's name picks the all, from or to variant. An unknown
                         // name leaves the table empty and ABBBABAB7817 unchanged, but the event is
                         // still raised.
@@ -356,7 +356,7 @@ namespace ZalveRo
                     // Table with items for the Lister, filtered on item type, stereotype and search string.
                     case FillTableType.ItemTableForListerTable:
                     {
-                        BBBAABBA536.ABBBABAB7049 = new DataSets.ListerDataSet.tItemForListerDataTable();
+                        BBBAABBA536.ABBBABAB7049 = new ListerDataSet.tItemForListerDataTable();
                         // These engines use one procedure per search mode instead of a single
                         // procedure with a mode argument. MySQL counts only when a connection
                         // exists and its server version starts with "4"; with no connection, MySQL
@@ -432,7 +432,7 @@ namespace ZalveRo
                     // Table with the diagrams an item appears on.
                     case FillTableType.AppearsOnDiagramsViewTable:
                     {
-                        BBBAABBA536.ABBBABAA7050 = new DataSets.ListerDataSet.tItemForListerDataTable();
+                        BBBAABBA536.ABBBABAA7050 = new ListerDataSet.tItemForListerDataTable();
                         // For Quavono, the item ID is passed three times and the name twice. The
                         // numeric suffixes give the order the procedure expects.
                         if( BBAABAAA566 == DatabaseType.Quavono )
@@ -456,7 +456,7 @@ namespace ZalveRo
                     // Table with items connected to it using links.
                     case FillTableType.LinkedToViewTable:
                     {
-                        BBBAABBA536.ABBBAABB7051 = new DataSets.ListerDataSet.tItemForListerDataTable();
+                        BBBAABBA536.ABBBAABB7051 = new ListerDataSet.tItemForListerDataTable();
                         if( BBAABAAA566 == DatabaseType.Quavono )
                         {
                             ABAAAABB8123( "inItemID01" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
@@ -474,7 +474,7 @@ namespace ZalveRo
                     // Table all non-empty controlled images in given model.
                     case FillTableType.ImageExtendedViewTable:
                     {
-                        BBBAABBA536.ABBABBBA7056 = new DataSets.vImageExtendedDataSet.vImageExtendedDataTable();
+                        BBBAABBA536.ABBABBBA7056 = new vImageExtendedDataSet.vImageExtendedDataTable();
                         // No parameters loads every image, and one parameter loads a single image
                         // by ID. With more than one parameter nothing is called and listeners get
                         // an empty table.
@@ -512,7 +512,7 @@ namespace ZalveRo
                     // Table with class type.
                     case FillTableType.ClassTypeLookup:
                     {
-                        BBBAABBA536.ABBABBAA7058 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.ABBABBAA7058 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spLookupClassType , BBBAABBA536.ABBABBAA7058 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABBABBAA7058 = null;
@@ -521,7 +521,7 @@ namespace ZalveRo
                     // Table with concurrencies.
                     case FillTableType.ConcurrencyLookup:
                     {
-                        BBBAABBA536.ABBABABA7060 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.ABBABABA7060 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spLookupConcurrency , BBBAABBA536.ABBABABA7060 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABBABABA7060 = null;
@@ -530,7 +530,7 @@ namespace ZalveRo
                     // Table with multiplicities.
                     case FillTableType.MultiplicityLookup:
                     {
-                        BBBAABBA536.ABBABABB7059 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.ABBABABB7059 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spMultiplicityLookup , BBBAABBA536.ABBABABB7059 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABBABABB7059 = null;
@@ -539,7 +539,7 @@ namespace ZalveRo
                     // Table with visibilities.
                     case FillTableType.VisibilityLookup:
                     {
-                        BBBAABBA536.ABBAABBA7064 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.ABBAABBA7064 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spVisibilityLookup , BBBAABBA536.ABBAABBA7064 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABBAABBA7064 = null;
@@ -548,7 +548,7 @@ namespace ZalveRo
                     // Image lookup.
                     case FillTableType.ImageLookup:
                     {
-                        BBBAABBA536.ABBAABAB7065 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.ABBAABAB7065 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImageLookup , BBBAABBA536.ABBAABAB7065 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABBAABAB7065 = null;
@@ -557,7 +557,7 @@ namespace ZalveRo
                     // Table with stereotypes.
                     case FillTableType.StereotypeLookup:
                     {
-                        BBBAABBA536.ABBAABBB7063 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.ABBAABBB7063 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABAAAABB8123( "inItemTypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spStereotypeLookup , BBBAABBA536.ABBAABBB7063 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
@@ -577,7 +577,7 @@ namespace ZalveRo
                     // Table with return type classification.
                     case FillTableType.ReturnTypeClassificationLookup:
                     {
-                        BBBAABBA536.ABBAABAA7066 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.ABBAABAA7066 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spReturnTypeClassifLookup , BBBAABBA536.ABBAABAA7066 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABBAABAA7066 = null;
@@ -586,7 +586,7 @@ namespace ZalveRo
                     // Table with containments.
                     case FillTableType.ContainmentLookup:
                     {
-                        BBBAABBA536.ABBAAABB7067 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.ABBAAABB7067 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spLookupContainment , BBBAABBA536.ABBAAABB7067 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABBAAABB7067 = null;
@@ -595,7 +595,7 @@ namespace ZalveRo
                     // Table with headers.
                     case FillTableType.HeaderLookup:
                     {
-                        BBBAABBA536.ABBAAAAA7070 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.ABBAAAAA7070 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spHeaderLookup , BBBAABBA536.ABBAAAAA7070 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABBAAAAA7070 = null;
@@ -604,7 +604,7 @@ namespace ZalveRo
                     // Table with footers.
                     case FillTableType.FooterLookup:
                     {
-                        BBBAABBA536.ABABBBBB7071 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.ABABBBBB7071 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spFooterLookup , BBBAABBA536.ABABBBBB7071 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABABBBBB7071 = null;
@@ -633,7 +633,7 @@ namespace ZalveRo
                     // Table with item type classification.
                     case FillTableType.ItemTypeClassificationLookup:
                     {
-                        BBBAABBA536.ABAABBAA7090 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.ABAABBAA7090 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTypeClassificationLookup , BBBAABBA536.ABAABBAA7090 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABAABBAA7090 = null;
@@ -662,7 +662,7 @@ namespace ZalveRo
                     // Table with projects.
                     case FillTableType.ProjectLookup:
                     {
-                        BBBAABBA536.ABAABABB7091 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.ABAABABB7091 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spProjectLookup , BBBAABBA536.ABAABABB7091 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABAABABB7091 = null;
@@ -681,7 +681,7 @@ namespace ZalveRo
                     // Table with actors.
                     case FillTableType.ActorLookup:
                     {
-                        BBBAABBA536.ABAAAABA7100 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.ABAAAABA7100 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spActorLookup , BBBAABBA536.ABAAAABA7100 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABAAAABA7100 = null;
@@ -690,7 +690,7 @@ namespace ZalveRo
                     // Table with requirementtypes.
                     case FillTableType.RequirementTypeLookup:
                     {
-                        BBBAABBA536.ABAABAAA7094 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.ABAABAAA7094 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spRequirementTypeLookup , BBBAABBA536.ABAABAAA7094 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABAABAAA7094 = null;
@@ -699,7 +699,7 @@ namespace ZalveRo
                     // Table with goconditions.
                     case FillTableType.GoConditionLookup:
                     {
-                        BBBAABBA536.ABAAABBB7095 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.ABAAABBB7095 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spGoConditionLookup , BBBAABBA536.ABAAABBB7095 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABAAABBB7095 = null;
@@ -708,7 +708,7 @@ namespace ZalveRo
                     // Table with expectedtimes.
                     case FillTableType.ExpectedTimeLookup:
                     {
-                        BBBAABBA536.ABAAABAA7098 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.ABAAABAA7098 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spExpectedTimeLookup , BBBAABBA536.ABAAABAA7098 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABAAABAA7098 = null;
@@ -717,7 +717,7 @@ namespace ZalveRo
                     // Table with releases.
                     case FillTableType.ReleaseLookup:
                     {
-                        BBBAABBA536.ABAAABAB7097 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.ABAAABAB7097 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spReleaseLookup , BBBAABBA536.ABAAABAB7097 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABAAABAB7097 = null;
@@ -726,7 +726,7 @@ namespace ZalveRo
                     // Table with bookmarkdocuments.
                     case FillTableType.BookmarkDocumentLookup:
                     {
-                        BBBAABBA536.ABAAABBA7096 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.ABAAABBA7096 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spBookmarkDocumentLookup , BBBAABBA536.ABAAABBA7096 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABAAABBA7096 = null;
@@ -735,7 +735,7 @@ namespace ZalveRo
                     // Table with itemtype.
                     case FillTableType.ItemTypeLookup:
                     {
-                        BBBAABBA536.ABAAAABB7099 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.ABAAAABB7099 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTypeLookup , BBBAABBA536.ABAAAABB7099 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.ABAAAABB7099 = null;
@@ -841,7 +841,7 @@ namespace ZalveRo
                         // the event.
                         if ( BBBAABBA536.AABBAABA7116 == null )
                         {
-							BBBAABBA536.AABBAABA7116 = new DataSets.vTableFieldsDataSet.vTableFieldsDataTable();
+							BBBAABBA536.AABBAABA7116 = new vTableFieldsDataSet.vTableFieldsDataTable();
 							
 							String		loadFromRes = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name + ".DataSets." + "theTableFieldsTable" + ".xml";
 							System.IO.Stream theStream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream( loadFromRes );
@@ -865,7 +865,7 @@ namespace ZalveRo
                     // Table with bibliographystyle.
                     case FillTableType.BibliographyStyleTable:
                     {
-                        BBBAABBA536.AABBABBB7111 = new DataSets.tBibliographyStyleDataSet.tBibliographyStyleDataTable();
+                        BBBAABBA536.AABBABBB7111 = new tBibliographyStyleDataSet.tBibliographyStyleDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spBibliographyStyleTable , BBBAABBA536.AABBABBB7111 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
@@ -875,7 +875,7 @@ namespace ZalveRo
                     // Table with figureandtablestyle.
                     case FillTableType.FigureAndTableStyleTable:
                     {
-                        BBBAABBA536.AABBABBA7112 = new DataSets.tFigureAndTableStyleDataSet.tFigureAndTableStyleDataTable();
+                        BBBAABBA536.AABBABBA7112 = new tFigureAndTableStyleDataSet.tFigureAndTableStyleDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spFigureAndTableStyleTable , BBBAABBA536.AABBABBA7112 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
@@ -905,7 +905,7 @@ namespace ZalveRo
                     // Table with outputstyle.
                     case FillTableType.OutputStyleSetTable:
                     {
-                        BBBAABBA536.AABBAABB7115 = new DataSets.tOutputStyleSetDataSet.tOutputStyleSetDataTable();
+                        BBBAABBA536.AABBAABB7115 = new tOutputStyleSetDataSet.tOutputStyleSetDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spOutputStyleSetTable , BBBAABBA536.AABBAABB7115 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
@@ -920,13 +920,13 @@ namespace ZalveRo
                         // underscores shown as spaces, so "A_B" becomes "A B". ABBBABAB7817 ends
                         // up as the number of names.
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABBAAAB7117 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AABBAAAB7117 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( NameOrderType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABBAAAB7117.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABBAAAB7117.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( NameOrderType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
                             BBBAABBA536.AABBAAAB7117.AddtForFieldComboBoxRow( tempRow );
@@ -940,13 +940,13 @@ namespace ZalveRo
                     case FillTableType.InterpretFirstNamesAsLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABBAAAA7118 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AABBAAAA7118 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( InterpretFirstNameAsType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABBAAAA7118.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABBAAAA7118.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( InterpretFirstNameAsType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
                             BBBAABBA536.AABBAAAA7118.AddtForFieldComboBoxRow( tempRow );
@@ -960,13 +960,13 @@ namespace ZalveRo
                     case FillTableType.SeparatorsLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABABBBB7119 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AABABBBB7119 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( SeparatorType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABABBBB7119.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABABBBB7119.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( SeparatorType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
                             BBBAABBA536.AABABBBB7119.AddtForFieldComboBoxRow( tempRow );
@@ -980,13 +980,13 @@ namespace ZalveRo
                     case FillTableType.UpperCaseToLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABABBBA7120 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AABABBBA7120 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( UpperCaseToType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABABBBA7120.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABABBBA7120.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( UpperCaseToType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
                             BBBAABBA536.AABABBBA7120.AddtForFieldComboBoxRow( tempRow );
@@ -999,7 +999,7 @@ namespace ZalveRo
                     // Table with information about reference attribute.
                     case FillTableType.ReferenceAttributeLookup:
                     {
-                        BBBAABBA536.AABABBAB7121 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AABABBAB7121 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spReferenceAttributeLookup , BBBAABBA536.AABABBAB7121 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.AABABBAB7121 = null;
@@ -1008,7 +1008,7 @@ namespace ZalveRo
                     // Table with information about reference type. Whole, part, dependent...
                     case FillTableType.ReferenceTypeLookup:
                     {
-                        BBBAABBA536.AABABBAA7122 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AABABBAA7122 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spReferenceTypeLookup , BBBAABBA536.AABABBAA7122 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.AABABBAA7122 = null;
@@ -1018,13 +1018,13 @@ namespace ZalveRo
                     case FillTableType.FigurePlacementLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABABABB7123 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AABABABB7123 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( ABABBABB6307 ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABABABB7123.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABABABB7123.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( ABABBABB6307 ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
                             BBBAABBA536.AABABABB7123.AddtForFieldComboBoxRow( tempRow );
@@ -1038,13 +1038,13 @@ namespace ZalveRo
                     case FillTableType.CaptionPlacementLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABABABA7124 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AABABABA7124 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( CaptionPlacementType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABABABA7124.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABABABA7124.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( CaptionPlacementType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
                             BBBAABBA536.AABABABA7124.AddtForFieldComboBoxRow( tempRow );
@@ -1058,13 +1058,13 @@ namespace ZalveRo
                     case FillTableType.BlankLineCountLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABABAAB7125 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AABABAAB7125 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( BlankLineCountType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABABAAB7125.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABABAAB7125.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( BlankLineCountType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
                             BBBAABBA536.AABABAAB7125.AddtForFieldComboBoxRow( tempRow );
@@ -1077,7 +1077,7 @@ namespace ZalveRo
                     // Table with importfilterLookup.
                     case FillTableType.ImportFilterLookup:
                     {
-                        BBBAABBA536.AABABAAA7126 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AABABAAA7126 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImportFilterLookup , BBBAABBA536.AABABAAA7126 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.AABABAAA7126 = null;
@@ -1087,13 +1087,13 @@ namespace ZalveRo
                     case FillTableType.RecordSyntaxLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABAABBB7127 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AABAABBB7127 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( RecordSyntaxType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABAABBB7127.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABAABBB7127.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( RecordSyntaxType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
                             BBBAABBA536.AABAABBB7127.AddtForFieldComboBoxRow( tempRow );
@@ -1107,13 +1107,13 @@ namespace ZalveRo
                     case FillTableType.ConnectionTextLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABAABBA7128 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AABAABBA7128 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( ConnectionTextType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABAABBA7128.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABAABBA7128.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( ConnectionTextType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
                             BBBAABBA536.AABAABBA7128.AddtForFieldComboBoxRow( tempRow );
@@ -1127,7 +1127,7 @@ namespace ZalveRo
                     case FillTableType.ImageUsedViewTable:
                     {
                         // This case reuses the Lister table type for the rows it returns.
-                        BBBAABBA536.ABBBAABA7052 = new DataSets.ListerDataSet.tItemForListerDataTable();
+                        BBBAABBA536.ABBBAABA7052 = new ListerDataSet.tItemForListerDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImageUsedViewTable , BBBAABBA536.ABBBAABA7052 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
@@ -1138,13 +1138,13 @@ namespace ZalveRo
                     case FillTableType.AbbreviatedListTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABAABAB7129 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AABAABAB7129 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( AbbreviatedListType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABAABAB7129.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABAABAB7129.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( AbbreviatedListType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
                             BBBAABBA536.AABAABAB7129.AddtForFieldComboBoxRow( tempRow );
@@ -1158,13 +1158,13 @@ namespace ZalveRo
                     case FillTableType.NameFormatTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABAABAA7130 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AABAABAA7130 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( NameFormatType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABAABAA7130.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABAABAA7130.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( NameFormatType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
                             BBBAABBA536.AABAABAA7130.AddtForFieldComboBoxRow( tempRow );
@@ -1178,13 +1178,13 @@ namespace ZalveRo
                     case FillTableType.CapitalisationTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABAAABB7131 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AABAAABB7131 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( CapitalisationType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABAAABB7131.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABAAABB7131.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( CapitalisationType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
                             BBBAABBA536.AABAAABB7131.AddtForFieldComboBoxRow( tempRow );
@@ -1198,13 +1198,13 @@ namespace ZalveRo
                     case FillTableType.InitialsTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABAAABA7132 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AABAAABA7132 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( InitialsType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABAAABA7132.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABAAABA7132.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( InitialsType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
                             BBBAABBA536.AABAAABA7132.AddtForFieldComboBoxRow( tempRow );
@@ -1218,13 +1218,13 @@ namespace ZalveRo
                     case FillTableType.TitleCapitalisationTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABAAAAB7133 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AABAAAAB7133 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( ABBAAAAA6302 ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABAAAAB7133.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABAAAAB7133.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( ABBAAAAA6302 ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
                             BBBAABBA536.AABAAAAB7133.AddtForFieldComboBoxRow( tempRow );
@@ -1238,13 +1238,13 @@ namespace ZalveRo
                     case FillTableType.SubsequentHandlingTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABAAAAA7134 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AABAAAAA7134 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( SubsequentHandlingType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABAAAAA7134.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABAAAAA7134.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( SubsequentHandlingType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
                             BBBAABBA536.AABAAAAA7134.AddtForFieldComboBoxRow( tempRow );
@@ -1258,13 +1258,13 @@ namespace ZalveRo
                     case FillTableType.TitleFormatTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AAABBBBB7135 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AAABBBBB7135 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( TitleFormatType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABBBBB7135.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABBBBB7135.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( TitleFormatType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
                             BBBAABBA536.AAABBBBB7135.AddtForFieldComboBoxRow( tempRow );
@@ -1278,13 +1278,13 @@ namespace ZalveRo
                     case FillTableType.LetterFormatTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AAABBBBA7136 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AAABBBBA7136 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( LetterFormatType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABBBBA7136.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABBBBA7136.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( LetterFormatType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
                             BBBAABBA536.AAABBBBA7136.AddtForFieldComboBoxRow( tempRow );
@@ -1298,13 +1298,13 @@ namespace ZalveRo
                     case FillTableType.CitationSortOrderTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AAABBBAB7137 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AAABBBAB7137 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( CitationSortOrderType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABBBAB7137.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABBBAB7137.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( CitationSortOrderType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
                             BBBAABBA536.AAABBBAB7137.AddtForFieldComboBoxRow( tempRow );
@@ -1322,13 +1322,13 @@ namespace ZalveRo
                         if ( BBBAABBA536.AAABBBAA7138 == null )
                         {
                             BABABBBA4688 = 0;
-                            BBBAABBA536.AAABBBAA7138 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();							
+                            BBBAABBA536.AAABBBAA7138 = new LookupDataSet.tForFieldComboBoxDataTable();							
                             string[] theEnumList = System.Enum.GetNames( typeof( AlphaOrderType ) );
                             for ( int i = 0 ; i < theEnumList.Length ; i++ )
                             {
                                 string theString = theEnumList[i];
                                 BABABBBA4688 ++;
-                                DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABBBAA7138.NewtForFieldComboBoxRow( );
+                                LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABBBAA7138.NewtForFieldComboBoxRow( );
                                 tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( AlphaOrderType ), theString ) );
                                 tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
                                 BBBAABBA536.AAABBBAA7138.AddtForFieldComboBoxRow( tempRow );
@@ -1343,13 +1343,13 @@ namespace ZalveRo
                     case FillTableType.HangingIndentTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AAABBABA7140 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AAABBABA7140 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( HangingIndentType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABBABA7140.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABBABA7140.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( HangingIndentType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
                             BBBAABBA536.AAABBABA7140.AddtForFieldComboBoxRow( tempRow );
@@ -1363,13 +1363,13 @@ namespace ZalveRo
                     case FillTableType.BibliographySortOrderTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AAABBABB7139 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AAABBABB7139 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( BibliographySortOrderType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABBABB7139.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABBABB7139.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( BibliographySortOrderType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
                             BBBAABBA536.AAABBABB7139.AddtForFieldComboBoxRow( tempRow );
@@ -1385,13 +1385,13 @@ namespace ZalveRo
                         if ( BBBAABBA536.AAABBAAB7141 == null )
                         {
 							BABABBBA4688 = 0;
-							BBBAABBA536.AAABBAAB7141 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+							BBBAABBA536.AAABBAAB7141 = new LookupDataSet.tForFieldComboBoxDataTable();
 							string[] theEnumList = System.Enum.GetNames( typeof( GlobalSortOrderType ) );
 							for ( int i = 0 ; i < theEnumList.Length ; i++ )
 							{
 								string theString = theEnumList[i];
 								BABABBBA4688 ++;
-								DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABBAAB7141.NewtForFieldComboBoxRow( );
+								LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABBAAB7141.NewtForFieldComboBoxRow( );
 								tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( GlobalSortOrderType ), theString ) );
 								tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
 								BBBAABBA536.AAABBAAB7141.AddtForFieldComboBoxRow( tempRow );
@@ -1406,13 +1406,13 @@ namespace ZalveRo
                     case FillTableType.JournalNameFormatTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AAABBAAA7142 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AAABBAAA7142 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( BAABABAB3433 ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABBAAA7142.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABBAAA7142.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( BAABABAB3433 ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
                             BBBAABBA536.AAABBAAA7142.AddtForFieldComboBoxRow( tempRow );
@@ -1426,13 +1426,13 @@ namespace ZalveRo
                     case FillTableType.PageNumberFormatTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AAABABBB7143 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AAABABBB7143 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( BAABABBA3432 ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABABBB7143.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABABBB7143.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( BAABABBA3432 ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
                             BBBAABBA536.AAABABBB7143.AddtForFieldComboBoxRow( tempRow );
@@ -1446,13 +1446,13 @@ namespace ZalveRo
                     case FillTableType.AnonymousFormatTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AAABABBA7144 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AAABABBA7144 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( AnonymousFormatType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABABBA7144.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABABBA7144.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( AnonymousFormatType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
                             BBBAABBA536.AAABABBA7144.AddtForFieldComboBoxRow( tempRow );
@@ -1465,7 +1465,7 @@ namespace ZalveRo
                     // Table with information about which bibliographyStyle to use.
                     case FillTableType.BibliographyStyleLookup:
                     {
-                        BBBAABBA536.AAABABAB7145 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AAABABAB7145 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spBibliographyStyleLookup , BBBAABBA536.AAABABAB7145 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.AAABABAB7145 = null;
@@ -1474,7 +1474,7 @@ namespace ZalveRo
                     // Table with information about which citationstyle to use.
                     case FillTableType.CitationStyleLookup:
                     {
-                        BBBAABBA536.AAABABAA7146 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AAABABAA7146 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spCitationStyleLookup , BBBAABBA536.AAABABAA7146 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.AAABABAA7146 = null;
@@ -1483,7 +1483,7 @@ namespace ZalveRo
                     // Table with information about which footnotestyle to use.
                     case FillTableType.FootnoteStyleLookup:
                     {
-                        BBBAABBA536.AAABAABB7147 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AAABAABB7147 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spFootnoteStyleLookup , BBBAABBA536.AAABAABB7147 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.AAABAABB7147 = null;
@@ -1492,7 +1492,7 @@ namespace ZalveRo
                     // Table with information about which figureandtablestyle to use.
                     case FillTableType.FigureAndTableStyleLookup:
                     {
-                        BBBAABBA536.AAABAABA7148 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AAABAABA7148 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spFigureAndTableStyleLookup , BBBAABBA536.AAABAABA7148 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.AAABAABA7148 = null;
@@ -1504,13 +1504,13 @@ namespace ZalveRo
                         if ( BBBAABBA536.AAABAAAB7149 == null )
                         {
 							BABABBBA4688 = 0;
-							BBBAABBA536.AAABAAAB7149 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+							BBBAABBA536.AAABAAAB7149 = new LookupDataSet.tForFieldComboBoxDataTable();
 							string[] theEnumList = System.Enum.GetNames( typeof( UseAttributeType ) );
 							for ( int i = 0 ; i < theEnumList.Length ; i++ )
 							{
 								string theString = theEnumList[i];
 								BABABBBA4688 ++;
-								DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABAAAB7149.NewtForFieldComboBoxRow( );
+								LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABAAAB7149.NewtForFieldComboBoxRow( );
 								tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( UseAttributeType ), theString ) );
 								tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
 								BBBAABBA536.AAABAAAB7149.AddtForFieldComboBoxRow( tempRow );
@@ -1527,13 +1527,13 @@ namespace ZalveRo
                         if ( BBBAABBA536.AAABAAAA7150 == null )
                         {
 							BABABBBA4688 = 0;
-							BBBAABBA536.AAABAAAA7150 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+							BBBAABBA536.AAABAAAA7150 = new LookupDataSet.tForFieldComboBoxDataTable();
 							string[] theEnumList = System.Enum.GetNames( typeof( RelationAttributeType ) );
 							for ( int i = 0 ; i < theEnumList.Length ; i++ )
 							{
 								string theString = theEnumList[i];
 								BABABBBA4688 ++;
-								DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABAAAA7150.NewtForFieldComboBoxRow( );
+								LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABAAAA7150.NewtForFieldComboBoxRow( );
 								tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( RelationAttributeType ), theString ) );
 								tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
 								BBBAABBA536.AAABAAAA7150.AddtForFieldComboBoxRow( tempRow );
@@ -1550,13 +1550,13 @@ namespace ZalveRo
                         if ( BBBAABBA536.AAAABBBB7151 == null )
                         {
 							BABABBBA4688 = 0;
-							BBBAABBA536.AAAABBBB7151 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+							BBBAABBA536.AAAABBBB7151 = new LookupDataSet.tForFieldComboBoxDataTable();
 							string[] theEnumList = System.Enum.GetNames( typeof( PositionAttributeType ) );
 							for ( int i = 0 ; i < theEnumList.Length ; i++ )
 							{
 								string theString = theEnumList[i];
 								BABABBBA4688 ++;
-								DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAAABBBB7151.NewtForFieldComboBoxRow( );
+								LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAAABBBB7151.NewtForFieldComboBoxRow( );
 								tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( PositionAttributeType ), theString ) );
 								tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
 								BBBAABBA536.AAAABBBB7151.AddtForFieldComboBoxRow( tempRow );
@@ -1573,13 +1573,13 @@ namespace ZalveRo
                         if ( BBBAABBA536.AAAABBBA7152 == null )
                         {
 							BABABBBA4688 = 0;
-							BBBAABBA536.AAAABBBA7152 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+							BBBAABBA536.AAAABBBA7152 = new LookupDataSet.tForFieldComboBoxDataTable();
 							string[] theEnumList = System.Enum.GetNames( typeof( StructureAttributeType ) );
 							for ( int i = 0 ; i < theEnumList.Length ; i++ )
 							{
 								string theString = theEnumList[i];
 								BABABBBA4688 ++;
-								DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAAABBBA7152.NewtForFieldComboBoxRow( );
+								LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAAABBBA7152.NewtForFieldComboBoxRow( );
 								tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( StructureAttributeType ), theString ) );
 								tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
 								BBBAABBA536.AAAABBBA7152.AddtForFieldComboBoxRow( tempRow );
@@ -1596,13 +1596,13 @@ namespace ZalveRo
                         if ( BBBAABBA536.AAAABBAB7153 == null )
                         {
 							BABABBBA4688 = 0;
-							BBBAABBA536.AAAABBAB7153 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+							BBBAABBA536.AAAABBAB7153 = new LookupDataSet.tForFieldComboBoxDataTable();
 							string[] theEnumList = System.Enum.GetNames( typeof( TruncationAttributeType ) );
 							for ( int i = 0 ; i < theEnumList.Length ; i++ )
 							{
 								string theString = theEnumList[i];
 								BABABBBA4688 ++;
-								DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAAABBAB7153.NewtForFieldComboBoxRow( );
+								LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAAABBAB7153.NewtForFieldComboBoxRow( );
 								tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( TruncationAttributeType ), theString ) );
 								tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
 								BBBAABBA536.AAAABBAB7153.AddtForFieldComboBoxRow( tempRow );
@@ -1619,13 +1619,13 @@ namespace ZalveRo
                         if ( BBBAABBA536.AAAABBAA7154 == null )
                         {
 							BABABBBA4688 = 0;
-							BBBAABBA536.AAAABBAA7154 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+							BBBAABBA536.AAAABBAA7154 = new LookupDataSet.tForFieldComboBoxDataTable();
 							string[] theEnumList = System.Enum.GetNames( typeof( CompletenessAttributeType ) );
 							for ( int i = 0 ; i < theEnumList.Length ; i++ )
 							{
 								string theString = theEnumList[i];
 								BABABBBA4688 ++;
-								DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAAABBAA7154.NewtForFieldComboBoxRow( );
+								LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAAABBAA7154.NewtForFieldComboBoxRow( );
 								tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( CompletenessAttributeType ), theString ) );
 								tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
 								BBBAABBA536.AAAABBAA7154.AddtForFieldComboBoxRow( tempRow );
@@ -1639,7 +1639,7 @@ namespace ZalveRo
                     // Table with information about which host to use.
                     case FillTableType.HostLookup:
                     {
-                        BBBAABBA536.AAAABABB7155 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+                        BBBAABBA536.AAAABABB7155 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spHostLookup , BBBAABBA536.AAAABABB7155 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
                         BBBAABBA536.AAAABABB7155 = null;
@@ -1651,13 +1651,13 @@ namespace ZalveRo
                         if ( BBBAABBA536.AAAABABA7156 == null )
                         {
 							BABABBBA4688 = 0;
-							BBBAABBA536.AAAABABA7156 = new DataSets.LookupDataSet.tForFieldComboBoxDataTable();
+							BBBAABBA536.AAAABABA7156 = new LookupDataSet.tForFieldComboBoxDataTable();
 							string[] theEnumList = System.Enum.GetNames( typeof( BAABAAAA5486 ) );
 							for ( int i = 0 ; i < theEnumList.Length ; i++ )
 							{
 								string theString = theEnumList[i];
 								BABABBBA4688 ++;
-								DataSets.LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAAABABA7156.NewtForFieldComboBoxRow( );
+								LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAAABABA7156.NewtForFieldComboBoxRow( );
 								tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( BAABAAAA5486 ), theString ) );
 								tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
 								BBBAABBA536.AAAABABA7156.AddtForFieldComboBoxRow( tempRow );
@@ -1680,7 +1680,7 @@ namespace ZalveRo
                     // Table with information about diagram header and footer.
                     case FillTableType.DiagramHeaderTable:
                     {
-                        BBBAABBA536.AAAABAAB7157 = new DataSets.DriverDataSet.tDiagramHeaderDataTable();
+                        BBBAABBA536.AAAABAAB7157 = new DriverDataSet.tDiagramHeaderDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDiagramHeaderTable , BBBAABBA536.AAAABAAB7157 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
@@ -1690,7 +1690,7 @@ namespace ZalveRo
                     // Table with information about diagramitems.
                     case FillTableType.DiagramItemForWordTable:
                     {
-                        BBBAABBA536.AAAABAAA7158 = new DataSets.DriverDataSet.tDiagramItemForWordDataTable();
+                        BBBAABBA536.AAAABAAA7158 = new DriverDataSet.tDiagramItemForWordDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDiagramItemForWordTable , BBBAABBA536.AAAABAAA7158 );
                         OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );

@@ -471,7 +471,7 @@ namespace ZalveRo
 									int columnIndex = 0;
 									while (columnIndex < tinyIntColumns.Length)
 									{
-										vTableFieldsDataSet.BAABABBA6504 column  = (vTableFieldsDataSet.BAABABBA6504)tinyIntColumns[columnIndex];
+										vTableFieldsDataSet.GetTableFieldsRow column  = (vTableFieldsDataSet.GetTableFieldsRow)tinyIntColumns[columnIndex];
 										// One UPDATE per tinyint column. Only negative values are
 										// moved, so -1 becomes 255 and -128 becomes 128, while
 										// values already 0..127 are left alone.
