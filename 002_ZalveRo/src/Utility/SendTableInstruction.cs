@@ -15,170 +15,170 @@ namespace ZalveRo.Utility
 	public sealed class BAAABABB7027
 	{
 		/// <summary>
-		/// Consumer and Table start as Unknown, so an instruction sent without setting them names
+		/// BAAABABA7028 and BAAABAAB7029 start as Unknown, so an instruction sent without setting them names
 		/// no real target.
 		/// </summary>
-		public ZalveRo.ConsumerType Consumer = ZalveRo.ConsumerType.Unknown;
-		public ZalveRo.FillTableType Table = ZalveRo.FillTableType.Unknown;
+		public ZalveRo.ConsumerType BAAABABA7028 = ZalveRo.ConsumerType.Unknown;
+		public ZalveRo.FillTableType BAAABAAB7029 = ZalveRo.FillTableType.Unknown;
 		/// <summary>
 		/// Unsigned 16-bit, so values run from 0 to 65535; incrementing past 65535 wraps to 0
 		/// unless the code runs in a checked context.
 		/// </summary>
-		public UInt16  RequestNumber = 0;
+		public UInt16  BAAABAAA7030 = 0;
 
 		/// <summary>
-		/// Kept next to theBrowserTable so the last fill result travels with that table.
+		/// Kept next to BAAAABBA7032 so the last fill result travels with that table.
 		/// </summary>
-		public long LastFillResultFor_theBrowserTable = 0;
+		public long BAAAABBB7031 = 0;
 
 		public vItemTypeDataSet.vItemTypeDataTable theItemTypeViewTable;
 		/// <summary>
 		/// Created eagerly, so these two are never null on a new instance, unlike the other tables.
 		/// </summary>
-		public vBrowserDataSet.vBrowserDataTable theBrowserTable = new vBrowserDataSet.vBrowserDataTable();
-		public vBrowserDataSet.vBrowserDataTable theSecondBrowserTable = new vBrowserDataSet.vBrowserDataTable();
-		public TreeDataSet.tNumberOfItemsDataTable theNumberOfItemsTable;
-		public TreeDataSet.vForceAcceptanceDataTable theForceAcceptanceTable;
-		public tMoveDataSet.tMoveDataTable theMoveTable;
-		public tDiagramDataSet.tDiagramDataTable theDiagramTable;
+		public vBrowserDataSet.vBrowserDataTable BAAAABBA7032 = new vBrowserDataSet.vBrowserDataTable();
+		public vBrowserDataSet.vBrowserDataTable BAAAABAB7033 = new vBrowserDataSet.vBrowserDataTable();
+		public TreeDataSet.tNumberOfItemsDataTable BAAAABAA7034;
+		public TreeDataSet.vForceAcceptanceDataTable BAAAAABB7035;
+		public tMoveDataSet.tMoveDataTable BAAAAABA7036;
+		public tDiagramDataSet.tDiagramDataTable BAAAAAAB7037;
 		public tDiagramItemDataSet.tDiagramItemDataTable theDiagramItemTable;
-		public tItemDataSet.tItemDataTable theItemTable;
-		public tItemDataSet.tItemDataTable theSecondItemTable;
-		public tDiagramItemDataSet.tDiagramItemDataTable theSecondDiagramItemTable;
-		public DesignerDataSet.tDiagramsOfItemDataTable theDiagramsOfItemTable;
-		public vStereotypeDataSet.vStereotypeDataTable theStereotypeViewTable;
-		public DesignerDataSet.spWhereDoIAppearDataTable theWhereDoIAppearTable;
-		public tDiagramListDataSet.vDiagramListDataTable theDiagramListTable;
-		public vDriverForWebItemDataSet.vItemTableForDriverForWebDataTable theItemTableForDriverForWeb;
-		public vDiagramItemHelperDataSet.vDiagramItemHelperDataTable theDiagramItemHelperTable;
+		public tItemDataSet.tItemDataTable BAAAAAAA7038;
+		public tItemDataSet.tItemDataTable ABBBBBBB7039;
+		public tDiagramItemDataSet.tDiagramItemDataTable ABBBBBBA7040;
+		public DesignerDataSet.tDiagramsOfItemDataTable ABBBBBAB7041;
+		public vStereotypeDataSet.vStereotypeDataTable ABBBBBAA7042;
+		public DesignerDataSet.spWhereDoIAppearDataTable ABBBBABB7043;
+		public tDiagramListDataSet.vDiagramListDataTable ABBBBABA7044;
+		public vDriverForWebItemDataSet.vItemTableForDriverForWebDataTable ABBBBAAB7045;
+		public vDiagramItemHelperDataSet.vDiagramItemHelperDataTable ABBBBAAA7046;
 		public tItemListDataSet.vItemListDataTable theItemListTable;
-		public vStereotypeDataSet.vStereotypeDataTable theSecondStereotypeViewTable;
-		public vStereotypeDefaultsDataSet.vStereotypeDefaultsDataTable theStereotypeDefaultsTable;
+		public vStereotypeDataSet.vStereotypeDataTable ABBBABBB7047;
+		public vStereotypeDefaultsDataSet.vStereotypeDefaultsDataTable ABBBABBA7048;
 		/// <summary>
 		/// Four lister tables of one type let a screen request several lists in one instruction
 		/// without them overwriting each other.
 		/// </summary>
-		public ListerDataSet.tItemForListerDataTable theListerTable1;
-		public ListerDataSet.tItemForListerDataTable theListerTable2;
-		public ListerDataSet.tItemForListerDataTable theListerTable3;
-		public ListerDataSet.tItemForListerDataTable theListerTable4;
-		public tItemDataSet.tItemDataTable theThirdItemTable;
-		public vAppearsDataSet.vAppearsDataTable theAppearsTable;
-		public vLinkDataSet.vLinkDataTable theLinkViewTable;
-		public vImageExtendedDataSet.vImageExtendedDataTable theImageExtendedTable;
-		public vReferenceAttributesDataSet.vReferenceAttributesDataTable theReferenceAttributesTable;
+		public ListerDataSet.tItemForListerDataTable ABBBABAB7049;
+		public ListerDataSet.tItemForListerDataTable ABBBABAA7050;
+		public ListerDataSet.tItemForListerDataTable ABBBAABB7051;
+		public ListerDataSet.tItemForListerDataTable ABBBAABA7052;
+		public tItemDataSet.tItemDataTable ABBBAAAB7053;
+		public vAppearsDataSet.vAppearsDataTable ABBBAAAA7054;
+		public vLinkDataSet.vLinkDataTable ABBABBBB7055;
+		public vImageExtendedDataSet.vImageExtendedDataTable ABBABBBA7056;
+		public vReferenceAttributesDataSet.vReferenceAttributesDataTable ABBABBAB7057;
 		/// <summary>
 		/// The numbered lookup tables share one type; each number is a separate slot, so two combo
 		/// boxes filled in the same request need different slots.
 		/// </summary>
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable1;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable2;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable3;
-		public tClassDataSet.tClassDataTable theClassTable;
-		public tActorDataSet.tActorDataTable theActorTable;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable4;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable5;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable6;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable7;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable8;
-		public tAttributeDataSet.tAttributeDataTable theAttributeTable;
-		public tOperationDataSet.tOperationDataTable theOperationTable;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable9;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable10;
-		public tModelDataSet.tModelDataTable theModelTable;
-		public tComponentDataSet.tComponentDataTable theComponentTable;
-		public tDeviceDataSet.tDeviceDataTable theDeviceTable;
-		public tDiscussionDataSet.tDiscussionDataTable theDiscussionTable;
-		public tDocumentDataSet.tDocumentDataTable theDocumentTable;
-		public tDocumentHistoryDataSet.tDocumentHistoryDataTable theDocumentHistoryTable;
-		public tDocumentTypeDataSet.tDocumentTypeDataTable theDocumentTypeTable;
-		public tGroupDataSet.tGroupDataTable theGroupTable;
-		public tItemTypeDataSet.tItemTypeDataTable theItemTypeTable;
-		public tLinkDataSet.tLinkDataTable theLinkTable;
-		public tObjectDataSet.tObjectDataTable theObjectTable;
-		public tPackageDataSet.tPackageDataTable thePackageTable;
-		public tProcessDataSet.tProcessDataTable theProcessTable;
-		public tProjectDataSet.tProjectDataTable theProjectTable;
-		public tObjectFlowDataSet.tObjectFlowDataTable theObjectFlowTable;
-		public tRoleDataSet.tRoleDataTable theRoleTable;
-		public tStereotypeDataSet.tStereotypeDataTable theStereotypeTable;
-		public tImageDataSet.tImageDataTable theImageTable;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable11;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable12;
-		public AttributesForAReferenceAdapterDataSet.AttributesForAReferenceDataTable theAttributesForAReferenceTable;
-		public tRequirementDataSet.tRequirementDataTable theRequirementTable;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable13;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable14;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable15;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable16;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable17;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable18;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable19;
-		public tUseCaseDataSet.tUseCaseDataTable theUseCaseTable;
-		public tURLDataSet.tURLDataTable theURLTable;
+		public LookupDataSet.tForFieldComboBoxDataTable ABBABBAA7058;
+		public LookupDataSet.tForFieldComboBoxDataTable ABBABABB7059;
+		public LookupDataSet.tForFieldComboBoxDataTable ABBABABA7060;
+		public tClassDataSet.tClassDataTable ABBABAAB7061;
+		public tActorDataSet.tActorDataTable ABBABAAA7062;
+		public LookupDataSet.tForFieldComboBoxDataTable ABBAABBB7063;
+		public LookupDataSet.tForFieldComboBoxDataTable ABBAABBA7064;
+		public LookupDataSet.tForFieldComboBoxDataTable ABBAABAB7065;
+		public LookupDataSet.tForFieldComboBoxDataTable ABBAABAA7066;
+		public LookupDataSet.tForFieldComboBoxDataTable ABBAAABB7067;
+		public tAttributeDataSet.tAttributeDataTable ABBAAABA7068;
+		public tOperationDataSet.tOperationDataTable ABBAAAAB7069;
+		public LookupDataSet.tForFieldComboBoxDataTable ABBAAAAA7070;
+		public LookupDataSet.tForFieldComboBoxDataTable ABABBBBB7071;
+		public tModelDataSet.tModelDataTable ABABBBBA7072;
+		public tComponentDataSet.tComponentDataTable ABABBBAB7073;
+		public tDeviceDataSet.tDeviceDataTable ABABBBAA7074;
+		public tDiscussionDataSet.tDiscussionDataTable ABABBABB7075;
+		public tDocumentDataSet.tDocumentDataTable ABABBABA7076;
+		public tDocumentHistoryDataSet.tDocumentHistoryDataTable ABABBAAB7077;
+		public tDocumentTypeDataSet.tDocumentTypeDataTable ABABBAAA7078;
+		public tGroupDataSet.tGroupDataTable ABABABBB7079;
+		public tItemTypeDataSet.tItemTypeDataTable ABABABBA7080;
+		public tLinkDataSet.tLinkDataTable ABABABAB7081;
+		public tObjectDataSet.tObjectDataTable ABABABAA7082;
+		public tPackageDataSet.tPackageDataTable ABABAABB7083;
+		public tProcessDataSet.tProcessDataTable ABABAABA7084;
+		public tProjectDataSet.tProjectDataTable ABABAAAB7085;
+		public tObjectFlowDataSet.tObjectFlowDataTable ABABAAAA7086;
+		public tRoleDataSet.tRoleDataTable ABAABBBB7087;
+		public tStereotypeDataSet.tStereotypeDataTable ABAABBBA7088;
+		public tImageDataSet.tImageDataTable ABAABBAB7089;
+		public LookupDataSet.tForFieldComboBoxDataTable ABAABBAA7090;
+		public LookupDataSet.tForFieldComboBoxDataTable ABAABABB7091;
+		public AttributesForAReferenceAdapterDataSet.AttributesForAReferenceDataTable ABAABABA7092;
+		public tRequirementDataSet.tRequirementDataTable ABAABAAB7093;
+		public LookupDataSet.tForFieldComboBoxDataTable ABAABAAA7094;
+		public LookupDataSet.tForFieldComboBoxDataTable ABAAABBB7095;
+		public LookupDataSet.tForFieldComboBoxDataTable ABAAABBA7096;
+		public LookupDataSet.tForFieldComboBoxDataTable ABAAABAB7097;
+		public LookupDataSet.tForFieldComboBoxDataTable ABAAABAA7098;
+		public LookupDataSet.tForFieldComboBoxDataTable ABAAAABB7099;
+		public LookupDataSet.tForFieldComboBoxDataTable ABAAAABA7100;
+		public tUseCaseDataSet.tUseCaseDataTable ABAAAAAB7101;
+		public tURLDataSet.tURLDataTable ABAAAAAA7102;
 
 		public tSendDataSet.tSendDataTable theSendTable;
 
-		public tBenefitDataSet.tBenefitDataTable theBenefitTable;
-		public tParentDataSet.tParentDataTable theParentTable;
-		public tContentDataSet.tContentDataTable theContentTable = null;
-		public tHyperlinkDataSet.tHyperlinkDataTable theHyperlinkTable = null;
-		public tSearchAttributeDataSet.tSearchAttributeDataTable theSearchAttributeTable;
-		public tHostDataSet.tHostDataTable theHostTable;
-		public tImportFilterDataSet.tImportFilterDataTable theImportFilterTable;
-		public tEditingForFieldDataSet.tEditingForFieldDataTable theEditingForFieldTable;
-		public tBibliographyStyleDataSet.tBibliographyStyleDataTable theBibliographyStyleTable;
-		public tFigureAndTableStyleDataSet.tFigureAndTableStyleDataTable theFigureAndTableStyleTable;
-		public tFootnoteStyleDataSet.tFootnoteStyleDataTable theFootnoteStyleTable;
-		public tCitationStyleDataSet.tCitationStyleDataTable theCitationStyleTable;
-		public tOutputStyleSetDataSet.tOutputStyleSetDataTable theOutputStyleSetTable;
+		public tBenefitDataSet.tBenefitDataTable AABBBBBB7103;
+		public tParentDataSet.tParentDataTable AABBBBBA7104;
+		public tContentDataSet.tContentDataTable AABBBBAB7105 = null;
+		public tHyperlinkDataSet.tHyperlinkDataTable AABBBBAA7106 = null;
+		public tSearchAttributeDataSet.tSearchAttributeDataTable AABBBABB7107;
+		public tHostDataSet.tHostDataTable AABBBABA7108;
+		public tImportFilterDataSet.tImportFilterDataTable AABBBAAB7109;
+		public tEditingForFieldDataSet.tEditingForFieldDataTable AABBBAAA7110;
+		public tBibliographyStyleDataSet.tBibliographyStyleDataTable AABBABBB7111;
+		public tFigureAndTableStyleDataSet.tFigureAndTableStyleDataTable AABBABBA7112;
+		public tFootnoteStyleDataSet.tFootnoteStyleDataTable AABBABAB7113;
+		public tCitationStyleDataSet.tCitationStyleDataTable AABBABAA7114;
+		public tOutputStyleSetDataSet.tOutputStyleSetDataTable AABBAABB7115;
 		/// <summary>
 		/// Untyped slot for results that have no typed table here.
 		/// </summary>
-		public System.Data.DataTable theGenericTable;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable20;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable21;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable22;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable23;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable24;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable25;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable26;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable27;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable28;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable29;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable30;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable31;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable32;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable33;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable34;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable35;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable36;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable37;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable38;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable39;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable40;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable41;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable42;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable43;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable44;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable45;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable46;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable47;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable48;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable49;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable50;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable51;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable52;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable53;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable54;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable55;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable56;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable57;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable58;
-		public LookupDataSet.tForFieldComboBoxDataTable theLookupTable59;
-		public DriverDataSet.tDiagramHeaderDataTable theDiagramHeaderTable;
-		public DriverDataSet.tDiagramItemForWordDataTable theDiagramItemForWordTable;
-		public BABABBBB7247.vImageThumnailDataTable theImageThumbnailTable;
+		public System.Data.DataTable AABBAABA7116;
+		public LookupDataSet.tForFieldComboBoxDataTable AABBAAAB7117;
+		public LookupDataSet.tForFieldComboBoxDataTable AABBAAAA7118;
+		public LookupDataSet.tForFieldComboBoxDataTable AABABBBB7119;
+		public LookupDataSet.tForFieldComboBoxDataTable AABABBBA7120;
+		public LookupDataSet.tForFieldComboBoxDataTable AABABBAB7121;
+		public LookupDataSet.tForFieldComboBoxDataTable AABABBAA7122;
+		public LookupDataSet.tForFieldComboBoxDataTable AABABABB7123;
+		public LookupDataSet.tForFieldComboBoxDataTable AABABABA7124;
+		public LookupDataSet.tForFieldComboBoxDataTable AABABAAB7125;
+		public LookupDataSet.tForFieldComboBoxDataTable AABABAAA7126;
+		public LookupDataSet.tForFieldComboBoxDataTable AABAABBB7127;
+		public LookupDataSet.tForFieldComboBoxDataTable AABAABBA7128;
+		public LookupDataSet.tForFieldComboBoxDataTable AABAABAB7129;
+		public LookupDataSet.tForFieldComboBoxDataTable AABAABAA7130;
+		public LookupDataSet.tForFieldComboBoxDataTable AABAAABB7131;
+		public LookupDataSet.tForFieldComboBoxDataTable AABAAABA7132;
+		public LookupDataSet.tForFieldComboBoxDataTable AABAAAAB7133;
+		public LookupDataSet.tForFieldComboBoxDataTable AABAAAAA7134;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABBBBB7135;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABBBBA7136;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABBBAB7137;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABBBAA7138;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABBABB7139;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABBABA7140;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABBAAB7141;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABBAAA7142;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABABBB7143;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABABBA7144;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABABAB7145;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABABAA7146;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABAABB7147;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABAABA7148;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABAAAB7149;
+		public LookupDataSet.tForFieldComboBoxDataTable AAABAAAA7150;
+		public LookupDataSet.tForFieldComboBoxDataTable AAAABBBB7151;
+		public LookupDataSet.tForFieldComboBoxDataTable AAAABBBA7152;
+		public LookupDataSet.tForFieldComboBoxDataTable AAAABBAB7153;
+		public LookupDataSet.tForFieldComboBoxDataTable AAAABBAA7154;
+		public LookupDataSet.tForFieldComboBoxDataTable AAAABABB7155;
+		public LookupDataSet.tForFieldComboBoxDataTable AAAABABA7156;
+		public DriverDataSet.tDiagramHeaderDataTable AAAABAAB7157;
+		public DriverDataSet.tDiagramItemForWordDataTable AAAABAAA7158;
+		public BABABBBB7247.vImageThumnailDataTable AAAAABBB7159;
 
 		/// <summary>
 		/// Single current rows, all null until set; a consumer reading one must check for null.

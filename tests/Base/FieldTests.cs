@@ -1,0 +1,44 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ZalveRo.Tests.Base
+{
+    public class FieldTests
+    {
+        [Fact]
+        public void TickingACheckBoxFieldAndLeavingItReportsTheNewValueOnce()
+        {
+            using (Form form = new Form())
+            {
+                ABAABABA6324 field = new ABAABABA6324();
+                TextBox next = new TextBox();
+                next.Top = 40;
+                form.Controls.Add(field);
+                form.Controls.Add(next);
+                form.Show();
+
+                object reportedBy = null;
+                string reported = null;
+                int reports = 0;
+                field.BABBBBBB4671 += (sender, inMessage, e) => { reportedBy = sender; reported = inMessage; reports++; };
+
+                // Loading the record sets the value an edit is compared with.
+                field.ABBBABBB1927(false, true);
+                CheckBox box = field.Controls.OfType<CheckBox>().Single();
+                box.Focus();
+                box.Checked = true;
+                next.Focus();
+                Application.DoEvents();
+                // Passing through the field again without a change reports nothing more.
+                box.Focus();
+                next.Focus();
+                Application.DoEvents();
+
+                Assert.Equal("1", reported);
+                Assert.Same(field, reportedBy);
+                Assert.Equal(1, reports);
+            }
+        }
+    }
+}
