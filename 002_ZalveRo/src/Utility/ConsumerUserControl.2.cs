@@ -968,7 +968,7 @@ namespace ZalveRo.Utility
             vTableFieldsDataSet.GetTableFieldsRow myRow;
             // The table name is placed inside single quotes in a DataTable filter expression. A
             // name that contains a quote breaks the filter and makes Select throw.
-            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1028,7 +1028,7 @@ namespace ZalveRo.Utility
             MySqlDbType myEnumDataType = MySqlDbType.VarChar;
             inAdapter.InsertCommand = new MySqlCommand("", inConnection);
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1078,7 +1078,7 @@ namespace ZalveRo.Utility
             inAdapter.InsertCommand = new OleDbCommand("", inConnection);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1127,7 +1127,7 @@ namespace ZalveRo.Utility
             inAdapter.InsertCommand = new NpgsqlCommand("", inConnection);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1177,7 +1177,7 @@ namespace ZalveRo.Utility
             inAdapter.InsertCommand = new OracleCommand("", inConnection);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
             string myColumnName = "";
 
             for (int i = 0; i < allRows.Length; i++)
@@ -1249,7 +1249,7 @@ namespace ZalveRo.Utility
             inAdapter.InsertCommand = new System.Data.SQLite.SQLiteCommand("", inConnection);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1296,7 +1296,7 @@ namespace ZalveRo.Utility
             inAdapter.InsertCommand = new QuavonoCommand("", inConnection);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1356,7 +1356,7 @@ namespace ZalveRo.Utility
             returnAdapter.SelectCommand = new SqlCommand("", AAABAABA1004);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1413,7 +1413,7 @@ namespace ZalveRo.Utility
             // The rows are read again so that update parameters are added only after the insert
             // loop has finished. Columns 2..n get Current-version parameters that match the SET
             // list.
-            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1435,7 +1435,7 @@ namespace ZalveRo.Utility
             // parameters. @Original_ binds the Original row version for the WHERE clause. The
             // plain "@" key parameter also binds the Original version, so the trailing select
             // finds the row by its key as it was loaded.
-            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1494,7 +1494,7 @@ namespace ZalveRo.Utility
             returnAdapter.SelectCommand = new MySqlCommand("", AAABAAAB1005);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1546,7 +1546,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1564,7 +1564,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1626,7 +1626,7 @@ namespace ZalveRo.Utility
             returnAdapter.DeleteCommand = new OleDbCommand("", AAABAAAA1006);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1674,7 +1674,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1695,7 +1695,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1755,7 +1755,7 @@ namespace ZalveRo.Utility
             returnAdapter.SelectCommand = new Npgsql.NpgsqlCommand("", AAAABBBB1007);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1809,7 +1809,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1828,7 +1828,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1881,7 +1881,7 @@ namespace ZalveRo.Utility
             returnAdapter.SelectCommand = new IngresCommand("", AAAABABB1011);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1928,7 +1928,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1946,7 +1946,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1998,7 +1998,7 @@ namespace ZalveRo.Utility
             returnAdapter.SelectCommand = new IfxCommand("", AAAABBAB1009);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2044,7 +2044,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2062,7 +2062,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2122,7 +2122,7 @@ namespace ZalveRo.Utility
             returnAdapter.SelectCommand.BindByName = true;
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2200,7 +2200,7 @@ namespace ZalveRo.Utility
             // Every column, including the key, gets a Current-version update parameter named after
             // the column. The WHERE ":key" therefore uses the key's current value, not its
             // original one.
-            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2255,7 +2255,7 @@ namespace ZalveRo.Utility
             returnAdapter.SelectCommand = new SACommand("", AAAABABA1012);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2303,7 +2303,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2321,7 +2321,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2372,7 +2372,7 @@ namespace ZalveRo.Utility
             returnAdapter.SelectCommand = new System.Data.SQLite.SQLiteCommand("", AAAABBBA1008);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2420,7 +2420,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2438,7 +2438,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2491,7 +2491,7 @@ namespace ZalveRo.Utility
             returnAdapter.SelectCommand = new QuavonoCommand("", AAAABAAB1013);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2541,7 +2541,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2559,7 +2559,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.GetTableFieldsDataTable.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = BBBAABAB537.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
