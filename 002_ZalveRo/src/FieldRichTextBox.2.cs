@@ -6,7 +6,7 @@ namespace ZalveRo
     /// A Field whose context menu works on the text and selection it caches. Every menu action is
     /// reported upward through OnIndicateAction and is never carried out inside the field.
     /// </summary>
-    public class FieldRichTextBox : ZalveRo.Field
+    public class FieldTextBase : ZalveRo.Field
     {
 
         /// <summary>
@@ -44,7 +44,6 @@ namespace ZalveRo
         protected System.Windows.Forms.ToolStripMenuItem theSpareToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         protected System.Windows.Forms.ToolStripMenuItem theFaceBookToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         protected System.Windows.Forms.ToolStripMenuItem theMySpaceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-        protected ZalveRo.Utility.Helper theHelper = new ZalveRo.Utility.Helper();
 
         /// <summary>
         /// Cache of the current selection. It starts empty, so every selection-based menu entry
@@ -57,7 +56,7 @@ namespace ZalveRo
         /// </summary>
         protected string theText = "";
 
-        public FieldRichTextBox()
+        public FieldTextBase()
         {
             InitializeComponent();
         }
@@ -87,10 +86,10 @@ namespace ZalveRo
         {
             this.SuspendLayout();
             //
-            // theControl
+            // theLinkLabel
             //
-            this.theControl.LinkArea = new System.Windows.Forms.LinkArea(0, 20);
-            this.theControl.UseCompatibleTextRendering = false;
+            this.theLinkLabel.LinkArea = new System.Windows.Forms.LinkArea(0, 20);
+            this.theLinkLabel.UseCompatibleTextRendering = false;
             // 
             // theContextMenuStrip
             // 
@@ -289,7 +288,7 @@ namespace ZalveRo
             this.AllowDrop = true;
             this.Name = "FieldRichTextBox";
             this.Size = new System.Drawing.Size(288, 24);
-            this.Controls.SetChildIndex(this.theControl, 0);
+            this.Controls.SetChildIndex(this.theLinkLabel, 0);
             this.ResumeLayout(false);
             this.PerformLayout();
 

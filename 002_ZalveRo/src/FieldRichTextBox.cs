@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace ZalveRo
 {
-	public class FieldRichTextBox: FieldTextBase
+	public class BBABABAB5161: FieldTextBase
 	{
         private SpellChecker spelling;
         private WordDictionary dictionary;
@@ -18,10 +18,10 @@ namespace ZalveRo
 
 		private System.ComponentModel.IContainer components = null;
 
-		public FieldRichTextBox()
+		public BBABABAB5161()
 		{
 			InitializeComponent();
-			theSpellCheckMenuItem.Click += new EventHandler(theSpellCheckMenuItem_Click);
+			theCheckSpellingToolStripMenuItem.Click += new EventHandler(theSpellCheckMenuItem_Click);
 
 			// Set Transparent BackColor
 			ControlBackColor = Color.Transparent;
@@ -101,12 +101,12 @@ namespace ZalveRo
 			this.ResumeLayout(false);
 			this.PerformLayout();
 
-			theCutMenuItem.Click += new EventHandler(theCutMenuItem_Click);
-			theCopyMenuItem.Click += new EventHandler(theCopyMenuItem_Click);
-			thePasteMenuItem.Click += new EventHandler(thePasteMenuItem_Click);
-			theAllSelectMenuItem.Click += new EventHandler(theAllSelectMenuItem_Click);
+			theCutToolStripMenuItem.Click += new EventHandler(theCutMenuItem_Click);
+			theCopyToolStripMenuItem.Click += new EventHandler(theCopyMenuItem_Click);
+			thePasteToolStripMenuItem.Click += new EventHandler(thePasteMenuItem_Click);
+			theSelectAllToolStripMenuItem.Click += new EventHandler(theAllSelectMenuItem_Click);
 
-			manuallyInvokeBaseClassFormatMenuItems();
+			UpdateContextMenuItems();
 		}
 		#endregion
 
@@ -122,10 +122,10 @@ namespace ZalveRo
 
 		private void theControl_TextChanged(object sender, EventArgs e)
 		{
-			textValue = theControl.Text;
+			theText = theControl.Text;
 		}
 
-		public bool SetText(string inValue, bool inAllowEdit)
+		public bool ABBBABBB1927(string inValue, bool inAllowEdit)
 		{
 			Enabled = inAllowEdit;
 			theLinkLabel.Enabled = inAllowEdit;
@@ -157,9 +157,9 @@ namespace ZalveRo
 				spelling.EndOfText += new SpellChecker.EndOfTextEventHandler(spelling_EndOfText);
 				spelling.DeletedWord += new SpellChecker.DeletedWordEventHandler(spelling_DeletedWord);
 
-                if (IsLocalAppData())
+                if (AAAAAAAB509())
                 {
-                    // When IsLocalAppData is true, the dictionary folder moves from the
+                    // When AAAAAAAB509 is true, the dictionary folder moves from the
                     // ProgramData tree to the matching Users\Public path.
                     dictionary.WordDictionaryFolder = Application.CommonAppDataPath.Replace("ProgramData", "Users\\Public") + "\\Dictionary";
                 }
@@ -174,7 +174,7 @@ namespace ZalveRo
 
         }
 
-		public bool AppendData(string inValue, bool inQuestionChange)
+		public bool BBABAABB5163(string inValue, bool inQuestionChange)
 		{
 			// Asks for confirmation only when a question is requested and there is existing text;
 			// answering No leaves the text untouched and still returns true.
@@ -185,7 +185,7 @@ namespace ZalveRo
 
             // Appends below the current text with a blank line between, then clears the last value
             // so the forced validation below always reports the combined text.
-            SetText(theControl.Text + "\r\n\r\n" + inValue, true);
+            ABBBABBB1927(theControl.Text + "\r\n\r\n" + inValue, true);
             lastValueOfLongText = string.Empty;
             theControl_Validated(this, new System.EventArgs());
 
@@ -197,7 +197,7 @@ namespace ZalveRo
 			// Stores the trimmed selection that the clipboard menu items test, then refreshes the
 			// format menu items for it.
 			theSelectedText = theControl.SelectedText.Trim();
-			manuallyInvokeBaseClassFormatMenuItems();
+			UpdateContextMenuItems();
 		}
 
 		private void theControl_Validated(object sender, System.EventArgs e)
@@ -207,8 +207,8 @@ namespace ZalveRo
             if (theControl.Text != lastValueOfLongText)
             {				
 				// The text is sent wrapped in single quotes, with embedded quotes escaped by
-				// Toolbox.ReplaceSingleQuote.
-				OnUpdateRecord(this, "'" + Toolbox.ReplaceSingleQuote(theControl.Text) + "'", e);
+				// doubling them.
+				OnUpdateRecord(this, "'" + theControl.Text.Replace("'", "''") + "'", e);
                 lastValueOfLongText = theControl.Text;
             }
 		}
@@ -242,17 +242,17 @@ namespace ZalveRo
         }
 
 
-        public void SetTextContent(string inValue)
+        public void BBABAABA5164(string inValue)
         {
-            SetText(inValue, true);
-            // Unlike ForceEdditSQLText, this keeps the new text as the baseline, so no update is
+            ABBBABBB1927(inValue, true);
+            // Unlike BBABAAAB5165, this keeps the new text as the baseline, so no update is
             // reported.
             lastValueOfLongText = inValue;
         }
 
-        public void ForceEdditSQLText(string inValue)
+        public void BBABAAAB5165(string inValue)
         {
-            SetText(inValue, true);
+            ABBBABBB1927(inValue, true);
             // Clearing the baseline forces the following validation to report the new text even
             // when it equals the old value.
             lastValueOfLongText = string.Empty;

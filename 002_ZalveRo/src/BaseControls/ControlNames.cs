@@ -251,6 +251,10 @@ namespace ZalveRo.BaseControls
 	{
 	}
 
+	public class ExtendedRichTextBox : BRichTextBox
+	{
+	}
+
 	public class ThisLabel : TransparentLabel
 	{
 	}
