@@ -672,25 +672,25 @@ namespace ZalveRo
             // The AppStarting cursor shows the form is busy while still letting the user interact.
             // The cursor saved above is restored after the switch.
             this.Cursor = System.Windows.Forms.Cursors.AppStarting;
-            switch (inSendTableInstruction.TableID)
+            switch (inSendTableInstruction.BAAABAAA7030)
             {
                 case 200:
                     // The ref arguments let PrepareTableTransfer create or replace the per-engine
                     // objects in the fields, which TransferTable then uses on the next line.
                     this.ABAAABAA8122 ("tDiagram", ref this.m_DiagramSqlServer, ref this.m_DiagramMySql, ref this.m_DiagramAccess, ref this.m_DiagramPostgreSql, ref this.m_DiagramSQLite, ref this.m_DiagramInformix, ref this.m_DiagramOracle, ref this.m_DiagramIngres, ref this.m_DiagramSybase, ref this.m_DiagramQuavono, true);
-	                this.ABAAABAB8121 (inSendTableInstruction.DiagramTable, ref this.m_DiagramSqlServer, ref this.m_DiagramMySql, ref this.m_DiagramAccess, ref this.m_DiagramPostgreSql, ref this.m_DiagramSQLite, ref this.m_DiagramInformix, ref this.m_DiagramOracle, ref this.m_DiagramIngres, ref this.m_DiagramSybase, ref this.m_DiagramQuavono);
+	                this.ABAAABAB8121 (inSendTableInstruction.BAAAAAAB7037, ref this.m_DiagramSqlServer, ref this.m_DiagramMySql, ref this.m_DiagramAccess, ref this.m_DiagramPostgreSql, ref this.m_DiagramSQLite, ref this.m_DiagramInformix, ref this.m_DiagramOracle, ref this.m_DiagramIngres, ref this.m_DiagramSybase, ref this.m_DiagramQuavono);
                     break;
                 case 300:
                     this.ABAAABAA8122 ("tDiagramItem", ref this.m_DiagramItemSqlServer, ref this.m_DiagramItemMySql, ref this.m_DiagramItemAccess, ref this.m_DiagramItemPostgreSql, ref this.m_DiagramItemSQLite, ref this.m_DiagramItemInformix, ref this.m_DiagramItemOracle, ref this.m_DiagramItemIngres, ref this.m_DiagramItemSybase, ref this.m_DiagramItemQuavono, true);
-	                this.ABAAABAB8121 (inSendTableInstruction.DiagramItemTable, ref this.m_DiagramItemSqlServer, ref this.m_DiagramItemMySql, ref this.m_DiagramItemAccess, ref this.m_DiagramItemPostgreSql, ref this.m_DiagramItemSQLite, ref this.m_DiagramItemInformix, ref this.m_DiagramItemOracle, ref this.m_DiagramItemIngres, ref this.m_DiagramItemSybase, ref this.m_DiagramItemQuavono);
+	                this.ABAAABAB8121 (inSendTableInstruction.AAABAABA2540, ref this.m_DiagramItemSqlServer, ref this.m_DiagramItemMySql, ref this.m_DiagramItemAccess, ref this.m_DiagramItemPostgreSql, ref this.m_DiagramItemSQLite, ref this.m_DiagramItemInformix, ref this.m_DiagramItemOracle, ref this.m_DiagramItemIngres, ref this.m_DiagramItemSybase, ref this.m_DiagramItemQuavono);
                     break;
                 case 400:
                     this.ABAAABAA8122 ("tImage", ref this.m_ImageSqlServer, ref this.m_ImageMySql, ref this.m_ImageAccess, ref this.m_ImagePostgreSql, ref this.m_ImageSQLite, ref this.m_ImageInformix, ref this.m_ImageOracle, ref this.m_ImageIngres, ref this.m_ImageSybase, ref this.m_ImageQuavono, true);
-	                this.ABAAABAB8121 (inSendTableInstruction.ImageTable, ref this.m_ImageSqlServer, ref this.m_ImageMySql, ref this.m_ImageAccess, ref this.m_ImagePostgreSql, ref this.m_ImageSQLite, ref this.m_ImageInformix, ref this.m_ImageOracle, ref this.m_ImageIngres, ref this.m_ImageSybase, ref this.m_ImageQuavono);
+	                this.ABAAABAB8121 (inSendTableInstruction.ABAABBAB7089, ref this.m_ImageSqlServer, ref this.m_ImageMySql, ref this.m_ImageAccess, ref this.m_ImagePostgreSql, ref this.m_ImageSQLite, ref this.m_ImageInformix, ref this.m_ImageOracle, ref this.m_ImageIngres, ref this.m_ImageSybase, ref this.m_ImageQuavono);
                     break;
                 case 500:
                     this.ABAAABAA8122 ("tDocument", ref this.m_DocumentSqlServer, ref this.m_DocumentMySql, ref this.m_DocumentAccess, ref this.m_DocumentPostgreSql, ref this.m_DocumentSQLite, ref this.m_DocumentInformix, ref this.m_DocumentOracle, ref this.m_DocumentIngres, ref this.m_DocumentSybase, ref this.m_DocumentQuavono, true);
-	                this.ABAAABAB8121 (inSendTableInstruction.DocumentTable, ref this.m_DocumentSqlServer, ref this.m_DocumentMySql, ref this.m_DocumentAccess, ref this.m_DocumentPostgreSql, ref this.m_DocumentSQLite, ref this.m_DocumentInformix, ref this.m_DocumentOracle, ref this.m_DocumentIngres, ref this.m_DocumentSybase, ref this.m_DocumentQuavono);
+	                this.ABAAABAB8121 (inSendTableInstruction.ABABBABA7076, ref this.m_DocumentSqlServer, ref this.m_DocumentMySql, ref this.m_DocumentAccess, ref this.m_DocumentPostgreSql, ref this.m_DocumentSQLite, ref this.m_DocumentInformix, ref this.m_DocumentOracle, ref this.m_DocumentIngres, ref this.m_DocumentSybase, ref this.m_DocumentQuavono);
                     break;
                 default:
                     break;
