@@ -335,10 +335,6 @@ namespace ZalveRo
 		private Quavono.Data.Client.QuavonoDataAdapter ABAABBAB8113;
 
 		/// <summary>
-		/// The consumer the controller's own fill requests name, so their tables come back to it.
-		/// </summary>
-		private ConsumerType BAAAAABB1915 = ConsumerType.ABBBBAAA7814;
-		/// <summary>
 		/// The connection string the constructor hands to the engine's connection.
 		/// </summary>
 		private string ProjectConnectionString = string.Empty;
@@ -443,34 +439,6 @@ namespace ZalveRo
 			if (ReloadCurrentTreeNode != null)
 			{
 				ReloadCurrentTreeNode(this, e);
-			}
-		}
-		#endregion
-
-		#region Tables sent back
-		/// <summary>
-		/// Takes the tables that the controller's own fill requests asked for into BBBAABAB537, as
-		/// the main form hands them back. Any other FillTableType changes nothing.
-		/// </summary>
-		public void BABBABAB585(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction)
-		{
-			switch (inSendTableInstruction.BAAABAAB7029)
-			{
-				case FillTableType.TableFieldsTable:
-					BBBAABAB537.AABBAABA7116 = inSendTableInstruction.AABBAABA7116;
-					break;
-				case FillTableType.ItemTypeViewTable:
-					BBBAABAB537.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
-					break;
-				case FillTableType.StereotypeViewTable:
-					BBBAABAB537.ABBBABBB7047 = inSendTableInstruction.ABBBABBB7047;
-					break;
-				case FillTableType.ProfileTable:
-					BBBAABAB537.BAAAAAAA7038 = inSendTableInstruction.BAAAAAAA7038;
-					break;
-				case FillTableType.StereotypeDefaultsTable:
-					BBBAABAB537.ABBBABBA7048 = inSendTableInstruction.ABBBABBA7048;
-					break;
 			}
 		}
 		#endregion

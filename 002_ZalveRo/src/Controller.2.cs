@@ -20,7 +20,7 @@ using Quavono.Data.Client;
 
 namespace ZalveRo
 {
-    public partial class Controller
+    public partial class ABBBBAAA7814 : Utility.BBABBABA1060
     {
         private System.Drawing.Image theImage;
         private int theImageID;
@@ -59,34 +59,34 @@ namespace ZalveRo
         private int imageHeight;
         private int imageWidth;
 
-        private ConsumerType theCallerType;
+        private ConsumerType BAAAAABB1915 = ConsumerType.Controller;
         private int MySendItemID;
         private int SendStereotypeID;
 
 
-        public void doSendTyangoInstruction(FillTableInstruction inSendTableInstruction)
+        public void BABBABAB585(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction)
         {
             // Only instructions from the Controller caller update the workspace tables. Each
             // FillTableType replaces just its own cached table, and other types are ignored.
-            if (inSendTableInstruction.theCallerType == ConsumerType.Controller)
+            if (inSendTableInstruction.BAAABABA7028 == ConsumerType.Controller)
             {
-                RecordLoadTicks(inSendTableInstruction.theCallerType, inSendTableInstruction.FillInstructionTableType);
-                switch (inSendTableInstruction.FillInstructionTableType)
+                RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
+                switch (inSendTableInstruction.BAAABAAB7029)
                 {
                     case FillTableType.TableFieldsTable:
-                        theXSendWorkspace.theTableFieldsTable = inSendTableInstruction.theTableFieldsTable;
+                        BBBAABAB537.AABBAABA7116 = inSendTableInstruction.AABBAABA7116;
                         break;
                     case FillTableType.StereotypeViewTable:
-                        theXSendWorkspace.theStereotypeViewTable = inSendTableInstruction.theStereotypeViewTable;
+                        BBBAABAB537.ABBBABBB7047 = inSendTableInstruction.ABBBABBB7047;
                         break;
                     case FillTableType.StereotypeDefaultsTable:
-                        theXSendWorkspace.theStereotypeDefaultsTable = inSendTableInstruction.theStereotypeDefaultsTable;
+                        BBBAABAB537.ABBBABBA7048 = inSendTableInstruction.ABBBABBA7048;
                         break;
                     case FillTableType.ProfileTable:
-                        theXSendWorkspace.theProfileTable = inSendTableInstruction.theProfileTable;
+                        BBBAABAB537.BAAAAAAA7038 = inSendTableInstruction.BAAAAAAA7038;
                         break;
                     case FillTableType.ItemTypeViewTable:
-                        theXSendWorkspace.theItemTypeViewTable = inSendTableInstruction.theItemTypeViewTable;
+                        BBBAABAB537.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
                         break;
                 }
             }
@@ -100,7 +100,7 @@ namespace ZalveRo
             switch (inItemTypeID)
             {
                 case ItemTypeIDfor.Document:
-                    CreateImageExtraRecord(inParentID);
+                    ABAAAAAB8125(inParentID);
                     break;
                 default:
                     MessageBox.Show("Controller.PerformCreateExtraRecord: does not handle ItemType of " + inItemTypeID.ToString());
@@ -139,14 +139,14 @@ namespace ZalveRo
             int defaultStereotypeID = 0;
             // The defaults table is loaded only once, on first use. After that the cached table in
             // the workspace is used.
-            if (theXSendWorkspace.theStereotypeDefaultsTable == null)
+            if (BBBAABAB537.ABBBABBA7048 == null)
             {
-                theXSendParameters.Clear();
-                OnFillTable(this, theCallerType, FillTableType.StereotypeDefaultsTable, theXSendParameters, new EventArgs());
+                AABBABAB457.Clear();
+                OnFillTable(this, BAAAAABB1915, FillTableType.StereotypeDefaultsTable, AABBABAB457, new EventArgs());
             }
             // A row whose ItemTypeID equals the enum value gives the stereotype, and the first
             // match wins.
-            foreach (vStereotypeDefaultsDataSet.vStereotypeDefaultsRow vStereotypeDefaultsRow in theXSendWorkspace.theStereotypeDefaultsTable)
+            foreach (vStereotypeDefaultsDataSet.vStereotypeDefaultsRow vStereotypeDefaultsRow in BBBAABAB537.ABBBABBA7048)
             {
                 if (vStereotypeDefaultsRow.ItemTypeID == (ushort)inItemTypeID)
                 {
@@ -165,65 +165,65 @@ namespace ZalveRo
         }
 
         #region Send
-        private int CreateSend(int inParentItemID, TyangoInstruction theTyangoInstruction, string inName , string inDocumentation)
+        private int CreateSend(int inParentItemID, ABBBBABB7555 theTyangoInstruction, string inName , string inDocumentation)
         {
             // The final false and the true passed for tImage set up the same helper differently
             // for the two tables.
-            CreateTableAdapters("tSend", ref msSendAdapter, ref mySqlSendAdapter, ref msAccessSendAdapter, ref postGreSQLSendAdapter, ref sqLiteSendAdapter, ref informixSendAdapter, ref oracleSendAdapter, ref ingresSendAdapter, ref sybaseSendAdapter, ref quavonoSendAdapter, false);
+            ABAAABAA8122("tSend", ref msSendAdapter, ref mySqlSendAdapter, ref msAccessSendAdapter, ref postGreSQLSendAdapter, ref sqLiteSendAdapter, ref informixSendAdapter, ref oracleSendAdapter, ref ingresSendAdapter, ref sybaseSendAdapter, ref quavonoSendAdapter, false);
             int theInsertedItemID = 0;
-            theXSendWorkspace.theSendTable = new tSendDataSet.tSendDataTable();
-            theXSendWorkspace.theSendRow = theXSendWorkspace.theSendTable.NewtSendRow();
+            BBBAABAB537.theSendTable = new tSendDataSet.tSendDataTable();
+            BBBAABAB537.theSendRow = BBBAABAB537.theSendTable.NewtSendRow();
             // The stereotype is stored in the field SendStereotypeID, which HandleSendInstruction
             // later passes to OnInsertNode. It must be set before that call.
             SendStereotypeID = GetDefaultStereoTypeID(ItemTypeIDfor.Send);
             switch (theTyangoInstruction.theTypeOfSend)
             {
                 case TyangoInstructionType.NewXSend:
-                    theXSendWorkspace.theSendRow.TyangoActionID = (int)TyangoActionType.SendTyango;
+                    BBBAABAB537.theSendRow.TyangoActionID = (int)TyangoActionType.SendTyango;
                     break;
                 case TyangoInstructionType.NewXHDFSend:
-                    theXSendWorkspace.theSendRow.TyangoActionID = (int)TyangoActionType.HierarchicalDelimitedFlatSend;
+                    BBBAABAB537.theSendRow.TyangoActionID = (int)TyangoActionType.HierarchicalDelimitedFlatSend;
                     break;
                 case TyangoInstructionType.NewXMLSend:
-                    theXSendWorkspace.theSendRow.TyangoActionID = (int)TyangoActionType.SendXML;
+                    BBBAABAB537.theSendRow.TyangoActionID = (int)TyangoActionType.SendXML;
                     break;
             }
             // The item is created first because the send row is keyed by the item id (itemSendID).
-            theInsertedItemID = CreateAndFillItem(ItemTypeIDfor.Send, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-            theXSendWorkspace.theSendRow.itemSendID = theInsertedItemID;
-            theXSendWorkspace.theSendRow.TyangoActionID = 0;
-            theXSendWorkspace.theSendRow.SendSource = theTyangoInstruction.theSendSource;
-            theXSendWorkspace.theSendRow.AssociativeChildrenDepth = theTyangoInstruction.AssociativeChildrenDepth;
-            theXSendWorkspace.theSendRow.IsTypeSelectable = true;
-            theXSendWorkspace.theSendRow.chkExtraColumn = theTyangoInstruction.theExtraColumn;
-            theXSendWorkspace.theSendRow.IsMigrating = true;
-            theXSendWorkspace.theSendRow.SendStartPoint = theTyangoInstruction.theStartPoint;
-            theXSendWorkspace.theSendRow.SeparatorDelimiter = theTyangoInstruction.theSeparatorDelimiter;
-            theXSendWorkspace.theSendRow.TextDelimiter = theTyangoInstruction.theTextDelimiter;
-            theXSendWorkspace.theSendRow.XMLTagText = theTyangoInstruction.theXMLTagText;
-            theXSendWorkspace.theSendRow.IsCreating = theTyangoInstruction.IsCreating;
-            theXSendWorkspace.theSendRow.DropTables = theTyangoInstruction.DropTables;
-            theXSendWorkspace.theSendRow.OverrideStrings = theTyangoInstruction.OverrideStrings;
-            theXSendWorkspace.theSendRow.OverrideSpaces = theTyangoInstruction.OverrideSpaces;
-            theXSendWorkspace.theSendRow.AscOrDesc = theTyangoInstruction.AscOrDesc;
-            theXSendWorkspace.theSendRow.IsLog = true;
-            theXSendWorkspace.theSendRow.IsOverrideTableNames = theTyangoInstruction.IsOverrideTableNames;
-            theXSendWorkspace.theSendRow.IsLoadSettings = theTyangoInstruction.IsLoadSettings;
-            theXSendWorkspace.theSendRow.OverrideIdentity = theTyangoInstruction.OverrideIdentity;
-            theXSendWorkspace.theSendRow.IsActive = true;
-            theXSendWorkspace.theSendRow.CreatedByUserID = 1;
-            theXSendWorkspace.theSendRow.OwnedByUserID = 1;
-            theXSendWorkspace.theSendRow.Created = System.DateTime.Now;
-            theXSendWorkspace.theSendRow.Modified = System.DateTime.Now;
-            theXSendWorkspace.theSendRow.BackColorRed = 0;
-            theXSendWorkspace.theSendRow.BackColorGreen = 0;
-            theXSendWorkspace.theSendTable.AddtSendRow(theXSendWorkspace.theSendRow);
+            theInsertedItemID = ABAAAAAA8126(ItemTypeIDfor.Send, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+            BBBAABAB537.theSendRow.itemSendID = theInsertedItemID;
+            BBBAABAB537.theSendRow.TyangoActionID = 0;
+            BBBAABAB537.theSendRow.SendSource = theTyangoInstruction.theSendSource;
+            BBBAABAB537.theSendRow.AssociativeChildrenDepth = theTyangoInstruction.AssociativeChildrenDepth;
+            BBBAABAB537.theSendRow.IsTypeSelectable = true;
+            BBBAABAB537.theSendRow.chkExtraColumn = theTyangoInstruction.theExtraColumn;
+            BBBAABAB537.theSendRow.IsMigrating = true;
+            BBBAABAB537.theSendRow.SendStartPoint = theTyangoInstruction.theStartPoint;
+            BBBAABAB537.theSendRow.SeparatorDelimiter = theTyangoInstruction.theSeparatorDelimiter;
+            BBBAABAB537.theSendRow.TextDelimiter = theTyangoInstruction.theTextDelimiter;
+            BBBAABAB537.theSendRow.XMLTagText = theTyangoInstruction.theXMLTagText;
+            BBBAABAB537.theSendRow.IsCreating = theTyangoInstruction.IsCreating;
+            BBBAABAB537.theSendRow.DropTables = theTyangoInstruction.DropTables;
+            BBBAABAB537.theSendRow.OverrideStrings = theTyangoInstruction.OverrideStrings;
+            BBBAABAB537.theSendRow.OverrideSpaces = theTyangoInstruction.OverrideSpaces;
+            BBBAABAB537.theSendRow.AscOrDesc = theTyangoInstruction.AscOrDesc;
+            BBBAABAB537.theSendRow.IsLog = true;
+            BBBAABAB537.theSendRow.IsOverrideTableNames = theTyangoInstruction.IsOverrideTableNames;
+            BBBAABAB537.theSendRow.IsLoadSettings = theTyangoInstruction.IsLoadSettings;
+            BBBAABAB537.theSendRow.OverrideIdentity = theTyangoInstruction.OverrideIdentity;
+            BBBAABAB537.theSendRow.IsActive = true;
+            BBBAABAB537.theSendRow.CreatedByUserID = 1;
+            BBBAABAB537.theSendRow.OwnedByUserID = 1;
+            BBBAABAB537.theSendRow.Created = System.DateTime.Now;
+            BBBAABAB537.theSendRow.Modified = System.DateTime.Now;
+            BBBAABAB537.theSendRow.BackColorRed = 0;
+            BBBAABAB537.theSendRow.BackColorGreen = 0;
+            BBBAABAB537.theSendTable.AddtSendRow(BBBAABAB537.theSendRow);
             // Completing the adapters writes the single new row in theSendTable to the database.
-            CompleteTableAdapters(theXSendWorkspace.theSendTable, ref msSendAdapter, ref mySqlSendAdapter, ref msAccessSendAdapter, ref postGreSQLSendAdapter, ref sqLiteSendAdapter, ref informixSendAdapter, ref oracleSendAdapter, ref ingresSendAdapter, ref sybaseSendAdapter, ref quavonoSendAdapter);
+            ABAAABAB8121(BBBAABAB537.theSendTable, ref msSendAdapter, ref mySqlSendAdapter, ref msAccessSendAdapter, ref postGreSQLSendAdapter, ref sqLiteSendAdapter, ref informixSendAdapter, ref oracleSendAdapter, ref ingresSendAdapter, ref sybaseSendAdapter, ref quavonoSendAdapter);
             return theInsertedItemID;
         }
 
-        public int HandleSendInstruction(TyangoInstruction theTyangoInstruction)
+        public int HandleSendInstruction(ABBBBABB7555 theTyangoInstruction)
         {
             int theInsertedItemID = 0;
             // The name combines the current local time with the title, so each new send gets a
@@ -259,7 +259,7 @@ namespace ZalveRo
 
         private int CreateItem(ItemTypeIDfor inItemTypeID, int inParentItemID, string inName, string inDocumentation)
         {
-            int theInsertedItemID = CreateAndFillItem(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+            int theInsertedItemID = ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
             return theInsertedItemID;
         }
 
@@ -269,58 +269,58 @@ namespace ZalveRo
         /// </summary>
         private void CreateBasicUpdateItemAdapters()
         {
-            if (theDatabaseType == DatabaseType.MicrosoftSQLServer && msUpdateItemForImageAdapter == null)
+            if (BBAABAAA566 == DatabaseType.MicrosoftSQLServer && BBABABBB1063 == null)
             {
-                msUpdateItemForImageAdapter = new System.Data.SqlClient.SqlDataAdapter();
-                this.msUpdateItemForImageAdapter.UpdateCommand = new System.Data.SqlClient.SqlCommand("", this.msSQLConnection);
+                BBABABBB1063 = new System.Data.SqlClient.SqlDataAdapter();
+                this.BBABABBB1063.UpdateCommand = new System.Data.SqlClient.SqlCommand("", this.AAABAABA1004);
             }
-            else if (theDatabaseType == DatabaseType.MySQL && mySqlUpdateItemForImageAdapter == null)
+            else if (BBAABAAA566 == DatabaseType.MySQL && BBABABBA1064 == null)
             {
-                mySqlUpdateItemForImageAdapter = new MySqlDataAdapter();
-                this.mySqlUpdateItemForImageAdapter.UpdateCommand = new MySqlCommand("", this.mySQLConnection);
+                BBABABBA1064 = new MySqlDataAdapter();
+                this.BBABABBA1064.UpdateCommand = new MySqlCommand("", this.AAABAAAB1005);
             }
-            else if (theDatabaseType == DatabaseType.MicrosoftAccess && msAccessUpdateItemForImageAdapter == null)
+            else if (BBAABAAA566 == DatabaseType.MicrosoftAccess && BBABABAB1065 == null)
             {
-                msAccessUpdateItemForImageAdapter = new OleDbDataAdapter();
-                this.msAccessUpdateItemForImageAdapter.UpdateCommand = new OleDbCommand("", this.msAccessConnection);
+                BBABABAB1065 = new OleDbDataAdapter();
+                this.BBABABAB1065.UpdateCommand = new OleDbCommand("", this.AAABAAAA1006);
             }
-            else if (theDatabaseType == DatabaseType.PostGreSQL && postGreSQLUpdateItemForImageAdapter == null)
+            else if (BBAABAAA566 == DatabaseType.PostGreSQL && BBABABAA1066 == null)
             {
-                postGreSQLUpdateItemForImageAdapter = new NpgsqlDataAdapter();
-                this.postGreSQLUpdateItemForImageAdapter.UpdateCommand = new NpgsqlCommand("", this.postGreSQLConnection);
+                BBABABAA1066 = new NpgsqlDataAdapter();
+                this.BBABABAA1066.UpdateCommand = new NpgsqlCommand("", this.AAAABBBB1007);
             }
-            else if (theDatabaseType == DatabaseType.Informix && informixUpdateItemForImageAdapter == null)
+            else if (BBAABAAA566 == DatabaseType.Informix && BBABAABA1068 == null)
             {
-                informixUpdateItemForImageAdapter = new IfxDataAdapter();
-                this.informixUpdateItemForImageAdapter.UpdateCommand = new IfxCommand("", this.informixConnection);
+                BBABAABA1068 = new IfxDataAdapter();
+                this.BBABAABA1068.UpdateCommand = new IfxCommand("", this.AAAABBAB1009);
             }
-            else if (theDatabaseType == DatabaseType.Ingres && ingresUpdateItemForImageAdapter == null)
+            else if (BBAABAAA566 == DatabaseType.Ingres && BBABAAAA1070 == null)
             {
-                ingresUpdateItemForImageAdapter = new IngresDataAdapter();
-                this.ingresUpdateItemForImageAdapter.UpdateCommand = new IngresCommand("", this.ingresConnection);
+                BBABAAAA1070 = new IngresDataAdapter();
+                this.BBABAAAA1070.UpdateCommand = new IngresCommand("", this.AAAABABB1011);
             }
-            else if (theDatabaseType == DatabaseType.Oracle && oracleUpdateItemForImageAdapter == null)
+            else if (BBAABAAA566 == DatabaseType.Oracle && BBABAAAB1069 == null)
             {
-                oracleUpdateItemForImageAdapter = new OracleDataAdapter();
-                this.oracleUpdateItemForImageAdapter.UpdateCommand = new OracleCommand("", this.oracleConnection);
+                BBABAAAB1069 = new OracleDataAdapter();
+                this.BBABAAAB1069.UpdateCommand = new OracleCommand("", this.AAAABBAA1010);
                 // Oracle binds parameters by position unless BindByName is set. Name binding lets
                 // the parameters be added in any order.
-                this.oracleUpdateItemForImageAdapter.UpdateCommand.BindByName = true;
+                this.BBABAAAB1069.UpdateCommand.BindByName = true;
             }
-            else if (theDatabaseType == DatabaseType.SQLite && sqLiteUpdateItemForImageAdapter == null)
+            else if (BBAABAAA566 == DatabaseType.SQLite && BBABAABB1067 == null)
             {
-                sqLiteUpdateItemForImageAdapter = new System.Data.SQLite.SQLiteDataAdapter();
-                this.sqLiteUpdateItemForImageAdapter.UpdateCommand = new System.Data.SQLite.SQLiteCommand("", this.sqLiteConnection);
+                BBABAABB1067 = new System.Data.SQLite.SQLiteDataAdapter();
+                this.BBABAABB1067.UpdateCommand = new System.Data.SQLite.SQLiteCommand("", this.AAAABBBA1008);
             }
-            else if (theDatabaseType == DatabaseType.Quavono && quavonoUpdateItemForImageAdapter == null)
+            else if (BBAABAAA566 == DatabaseType.Quavono && BBAABBBA1072 == null)
             {
-                quavonoUpdateItemForImageAdapter = new Quavono.Data.Client.QuavonoDataAdapter();
-                this.quavonoUpdateItemForImageAdapter.UpdateCommand = new Quavono.Data.Client.QuavonoCommand("", this.quavonoConnection);
+                BBAABBBA1072 = new Quavono.Data.Client.QuavonoDataAdapter();
+                this.BBAABBBA1072.UpdateCommand = new Quavono.Data.Client.QuavonoCommand("", this.AAAABAAB1013);
             }
-            else if (theDatabaseType == DatabaseType.Sybase && sybaseUpdateItemForImageAdapter == null)
+            else if (BBAABAAA566 == DatabaseType.Sybase && BBAABBBB1071 == null)
             {
-                sybaseUpdateItemForImageAdapter = new iAnywhere.Data.SQLAnywhere.SADataAdapter();
-                this.sybaseUpdateItemForImageAdapter.UpdateCommand = new iAnywhere.Data.SQLAnywhere.SACommand("", this.sybaseConnection);
+                BBAABBBB1071 = new iAnywhere.Data.SQLAnywhere.SADataAdapter();
+                this.BBAABBBB1071.UpdateCommand = new iAnywhere.Data.SQLAnywhere.SACommand("", this.AAAABABA1012);
             }
         }
 
@@ -336,24 +336,24 @@ namespace ZalveRo
             {
                 inByteArray = ImageByteArray(theUnknownImage, "image/png");
             }
-            CreateTableAdapters("tImage", ref msImageAdapter, ref mySqlImageAdapter, ref msAccessImageAdapter, ref postGreSQLImageAdapter, ref sqLiteImageAdapter, ref informixImageAdapter, ref oracleImageAdapter, ref ingresImageAdapter, ref sybaseImageAdapter, ref quavonoImageAdapter, true);
+            ABAAABAA8122("tImage", ref msImageAdapter, ref mySqlImageAdapter, ref msAccessImageAdapter, ref postGreSQLImageAdapter, ref sqLiteImageAdapter, ref informixImageAdapter, ref oracleImageAdapter, ref ingresImageAdapter, ref sybaseImageAdapter, ref quavonoImageAdapter, true);
             // Bind events to populate table during AddimageRow  
-            if (theDatabaseType == DatabaseType.Oracle)
+            if (BBAABAAA566 == DatabaseType.Oracle)
             {
                 // Oracle and Access do not return the new key on the inserted row. These handlers
                 // read it into theImageID right after the insert, so they must be attached before
                 // Update and detached afterwards, or they would stack on the reused adapter.
                 oracleImageAdapter.RowUpdated += new OracleRowUpdatedEventHandler(ImageOracleAdapter_RowUpdated);
             }
-            else if (theDatabaseType == DatabaseType.MicrosoftAccess)
+            else if (BBAABAAA566 == DatabaseType.MicrosoftAccess)
             {
                 msAccessImageAdapter.RowUpdated += new OleDbRowUpdatedEventHandler(ImageMicrosoftAccessAdapter_RowUpdated);
             }
             int theInsertedItemID = 0;
-            theXSendWorkspace.theImageTable = new tImageDataSet.tImageDataTable();
-            theXSendWorkspace.theImageRow = theXSendWorkspace.theImageTable.NewtImageRow();
-            theXSendWorkspace.theImageRow.itemID = theInsertedItemID;
-            theXSendWorkspace.theImageRow.ImageBlob = inByteArray;
+            BBBAABAB537.ABAABBAB7089 = new tImageDataSet.tImageDataTable();
+            BBBAABAB537.theImageRow = BBBAABAB537.ABAABBAB7089.NewtImageRow();
+            BBBAABAB537.theImageRow.itemID = theInsertedItemID;
+            BBBAABAB537.theImageRow.ImageBlob = inByteArray;
             // Load the Image
             try
             {
@@ -382,108 +382,111 @@ namespace ZalveRo
             }
             theImage = theUnknownImage.GetThumbnailImage(imageWidth, imageHeight, myCallback, System.IntPtr.Zero);
             // Write the Image Blob
-            theXSendWorkspace.theImageRow.ThumbnailImageBlob = ImageByteArray(theImage, "image/png");
-            theXSendWorkspace.theImageRow.BackColorRed = 0;
-            theXSendWorkspace.theImageRow.BackColorGreen = 0;
-            theXSendWorkspace.theImageTable.AddtImageRow(theXSendWorkspace.theImageRow);
-            if (theDatabaseType == DatabaseType.MicrosoftSQLServer)
+            BBBAABAB537.theImageRow.ThumbnailImageBlob = ImageByteArray(theImage, "image/png");
+            BBBAABAB537.theImageRow.BackColorRed = 0;
+            BBBAABAB537.theImageRow.BackColorGreen = 0;
+            BBBAABAB537.ABAABBAB7089.AddtImageRow(BBBAABAB537.theImageRow);
+            if (BBAABAAA566 == DatabaseType.MicrosoftSQLServer)
             {
-                this.msImageAdapter.Update(theXSendWorkspace.theImageTable);
-                theImageID = theXSendWorkspace.theImageRow.itemImageID;
+                this.msImageAdapter.Update(BBBAABAB537.ABAABBAB7089);
+                theImageID = BBBAABAB537.theImageRow.itemImageID;
             }
-            else if (theDatabaseType == DatabaseType.MySQL)
+            else if (BBAABAAA566 == DatabaseType.MySQL)
             {
-                this.mySqlImageAdapter.Update(theXSendWorkspace.theImageTable);
-                theImageID = theXSendWorkspace.theImageRow.itemImageID;
+                this.mySqlImageAdapter.Update(BBBAABAB537.ABAABBAB7089);
+                theImageID = BBBAABAB537.theImageRow.itemImageID;
             }
-            else if (theDatabaseType == DatabaseType.MicrosoftAccess)
+            else if (BBAABAAA566 == DatabaseType.MicrosoftAccess)
             {
                 // Update fires the RowUpdated handler, which sets theImageID. The select text is
                 // then changed so that @@IDENTITY is replaced by that literal id, and Fill reloads
                 // the row with its key. The original text is put back so the shared adapter keeps
                 // its generic query.
-                this.msAccessImageAdapter.Update(theXSendWorkspace.theImageTable);
+                this.msAccessImageAdapter.Update(BBBAABAB537.ABAABBAB7089);
                 string theOriginalSQL = msAccessImageAdapter.SelectCommand.CommandText;
                 msAccessImageAdapter.SelectCommand.CommandText = msAccessImageAdapter.SelectCommand.CommandText.Replace("@@IDENTITY", theImageID.ToString());
-                this.msAccessImageAdapter.Fill(theXSendWorkspace.theImageTable);
+                this.msAccessImageAdapter.Fill(BBBAABAB537.ABAABBAB7089);
                 this.msAccessImageAdapter.RowUpdated -= new OleDbRowUpdatedEventHandler(ImageMicrosoftAccessAdapter_RowUpdated);
                 msAccessImageAdapter.SelectCommand.CommandText = theOriginalSQL;
             }
-            else if (theDatabaseType == DatabaseType.PostGreSQL)
+            else if (BBAABAAA566 == DatabaseType.PostGreSQL)
             {
-                this.postGreSQLImageAdapter.Update(theXSendWorkspace.theImageTable);
-                theImageID = theXSendWorkspace.theImageRow.itemImageID;
+                this.postGreSQLImageAdapter.Update(BBBAABAB537.ABAABBAB7089);
+                theImageID = BBBAABAB537.theImageRow.itemImageID;
             }
-            else if (theDatabaseType == DatabaseType.Ingres)
+            else if (BBAABAAA566 == DatabaseType.Ingres)
             {
-                this.ingresImageAdapter.Update(theXSendWorkspace.theImageTable);
-                theImageID = theXSendWorkspace.theImageRow.itemImageID;
+                this.ingresImageAdapter.Update(BBBAABAB537.ABAABBAB7089);
+                theImageID = BBBAABAB537.theImageRow.itemImageID;
             }
-            else if (theDatabaseType == DatabaseType.Informix)
+            else if (BBAABAAA566 == DatabaseType.Informix)
             {
-                this.informixImageAdapter.Update(theXSendWorkspace.theImageTable);
-                theImageID = theXSendWorkspace.theImageRow.itemImageID;
+                this.informixImageAdapter.Update(BBBAABAB537.ABAABBAB7089);
+                theImageID = BBBAABAB537.theImageRow.itemImageID;
             }
-            else if (theDatabaseType == DatabaseType.Oracle)
+            else if (BBAABAAA566 == DatabaseType.Oracle)
             {
                 // No itemImageID is copied from the row here. theImageID comes from the sequence
                 // value read in ImageOracleAdapter_RowUpdated.
-                this.oracleImageAdapter.Update(theXSendWorkspace.theImageTable);
+                this.oracleImageAdapter.Update(BBBAABAB537.ABAABBAB7089);
                 oracleImageAdapter.RowUpdated -= new OracleRowUpdatedEventHandler(ImageOracleAdapter_RowUpdated);
             }
-            else if (theDatabaseType == DatabaseType.Sybase)
+            else if (BBAABAAA566 == DatabaseType.Sybase)
             {
-                this.sybaseImageAdapter.Update(theXSendWorkspace.theImageTable);
-                theImageID = theXSendWorkspace.theImageRow.itemImageID;
+                this.sybaseImageAdapter.Update(BBBAABAB537.ABAABBAB7089);
+                theImageID = BBBAABAB537.theImageRow.itemImageID;
             }
-            else if (theDatabaseType == DatabaseType.SQLite)
+            else if (BBAABAAA566 == DatabaseType.SQLite)
             {
-                this.sqLiteImageAdapter.Update(theXSendWorkspace.theImageTable);
-                theImageID = theXSendWorkspace.theImageRow.itemImageID;
+                this.sqLiteImageAdapter.Update(BBBAABAB537.ABAABBAB7089);
+                theImageID = BBBAABAB537.theImageRow.itemImageID;
             }
-            else if (theDatabaseType == DatabaseType.Quavono)
+            else if (BBAABAAA566 == DatabaseType.Quavono)
             {
-                this.quavonoImageAdapter.Update(theXSendWorkspace.theImageTable);
-                theImageID = theXSendWorkspace.theImageRow.itemImageID;
+                this.quavonoImageAdapter.Update(BBBAABAB537.ABAABBAB7089);
+                theImageID = BBBAABAB537.theImageRow.itemImageID;
             }
             // The item row is created only after the image is stored, because it is written with
             // theImageID. That is why the image row first carries itemID 0 and gets the real item
             // id afterwards.
-            theInsertedItemID = CreateAndFillItem(inItemTypeID, inParentItemID, 1, theImageID, inName, true, inDocumentation, false);
-            theXSendWorkspace.theImageRow.itemID = theInsertedItemID;
+            theInsertedItemID = ABAAAAAA8126(inItemTypeID, inParentItemID, 1, theImageID, inName, true, inDocumentation, false);
+            BBBAABAB537.theImageRow.itemID = theInsertedItemID;
             CreateBasicUpdateItemAdapters();
-            CreateUpdateItemAdapters();
+            ABAABAAA8118();
             // Parameters are added in this order, item id first and then image id, and the routine
             // call relies on that order.
-            OrderParametersAndUpdateForImage("inItemID", SqlDbType.Int, MySqlDbType.Int32, OleDbType.Integer, NpgsqlTypes.NpgsqlDbType.Integer, Ingres.Client.IngresType.Int, IBM.Data.Informix.IfxType.Integer, Oracle.DataAccess.Client.OracleDbType.Int32, SADbType.Integer, DbType.Int32, Quavono.Data.Client.QuavonoDbType.Int, theInsertedItemID);
-            OrderParametersAndUpdateForImage("inImageID", SqlDbType.Int, MySqlDbType.Int32, OleDbType.Integer, NpgsqlTypes.NpgsqlDbType.Integer, Ingres.Client.IngresType.Int, IBM.Data.Informix.IfxType.Integer, Oracle.DataAccess.Client.OracleDbType.Int32, SADbType.Integer, DbType.Int32, Quavono.Data.Client.QuavonoDbType.Int, theXSendWorkspace.theImageRow.itemImageID);
+            ABAAAABA8124("inItemID", SqlDbType.Int, MySqlDbType.Int32, OleDbType.Integer, NpgsqlTypes.NpgsqlDbType.Integer, Ingres.Client.IngresType.Int, IBM.Data.Informix.IfxType.Integer, Oracle.DataAccess.Client.OracleDbType.Int32, SADbType.Integer, DbType.Int32, Quavono.Data.Client.QuavonoDbType.Int, theInsertedItemID);
+            ABAAAABA8124("inImageID", SqlDbType.Int, MySqlDbType.Int32, OleDbType.Integer, NpgsqlTypes.NpgsqlDbType.Integer, Ingres.Client.IngresType.Int, IBM.Data.Informix.IfxType.Integer, Oracle.DataAccess.Client.OracleDbType.Int32, SADbType.Integer, DbType.Int32, Quavono.Data.Client.QuavonoDbType.Int, BBBAABAB537.theImageRow.itemImageID);
             // Finally Tell the UpdateItem to update the imageID
-            if (theDatabaseType == DatabaseType.Oracle)
+            if (BBAABAAA566 == DatabaseType.Oracle)
             {
                 // The Oracle routine also returns a cursor, so an output RefCursor parameter must
                 // exist before the command runs.
-                oracleUpdateItemForImageAdapter.UpdateCommand.Parameters.Add("theTable", OracleDbType.RefCursor, ParameterDirection.Output);
+                BBABAAAB1069.UpdateCommand.Parameters.Add("theTable", OracleDbType.RefCursor, ParameterDirection.Output);
             }
-            if (theDatabaseType == DatabaseType.SQLite | theDatabaseType == DatabaseType.Quavono)
+            if (BBAABAAA566 == DatabaseType.SQLite | BBAABAAA566 == DatabaseType.Quavono)
             {
-                MonoToExecuteUpdateItem((GetRoutine(this.theDatabaseType, StoredProcedureType.spUpdateItemForImage)), false);
+                BBAABAAB1077((GetStoredProcedureScript(this.BBAABAAA566, StoredProcedureType.spUpdateItemForImage)), false);
+                BBAABAAA1078();
             }
-            else if (this.theDatabaseType == DatabaseType.MySQL && this.mySQLConnection != null && this.mySQLConnection.ServerVersion.StartsWith("4"))
+            else if (this.BBAABAAA566 == DatabaseType.MySQL && this.AAABAAAB1005 != null && this.AAABAAAB1005.ServerVersion.StartsWith("4"))
             {
                 // 4 does not support output parameters
-                string theHardCodedSoSave = GetRoutine(DatabaseType.MySQL, StoredProcedureType.spUpdateItemForImage);
+                string theHardCodedSoSave = GetStoredProcedureScript(DatabaseType.MySQL, StoredProcedureType.spUpdateItemForImage);
                 theHardCodedSoSave = theHardCodedSoSave.Substring(theHardCodedSoSave.IndexOf("BEGIN", 0) + "BEGIN".Length).Replace("END", " ").Replace("\r\n", " ").Replace("\t", " ");
-                foreach (MySqlParameter theMySQLParameter in mySqlUpdateItemForImageAdapter.UpdateCommand.Parameters)
+                foreach (MySqlParameter theMySQLParameter in BBABABBA1064.UpdateCommand.Parameters)
                 {
                     string theParameterName = theMySQLParameter.ParameterName.Replace("?", "");
                     theHardCodedSoSave = theHardCodedSoSave.Replace(theParameterName, theMySQLParameter.Value.ToString());
                 }
-                MonoToExecuteUpdateItem(theHardCodedSoSave, false);
-                mySqlUpdateItemForImageAdapter.UpdateCommand.CommandType = System.Data.CommandType.Text;
+                BBAABAAB1077(theHardCodedSoSave, false);
+                BBAABAAA1078();
+                BBABABBA1064.UpdateCommand.CommandType = System.Data.CommandType.Text;
             }
             else
             {
-                MonoToExecuteUpdateItem("spUpdateItemForImage", false);
+                BBAABAAB1077("spUpdateItemForImage", false);
+                BBAABAAA1078();
             }
             // These calls rely on theImageRow already holding both the item id and the image id.
             UpdateImageInSituWithNewThumbnailAndImageID();
@@ -496,7 +499,7 @@ namespace ZalveRo
             // new item id.
             if (inReturnImageID)
             {
-                return theXSendWorkspace.theImageRow.itemImageID;
+                return BBBAABAB537.theImageRow.itemImageID;
             }
             return theInsertedItemID;
         }
@@ -504,11 +507,11 @@ namespace ZalveRo
 
         private void ImageOracleAdapter_RowUpdated(object sender, OracleRowUpdatedEventArgs e)
         {
-            if (e.StatementType == StatementType.Insert)
+            if (e.StatementType == System.Data.StatementType.Insert)
             {
                 // CURRVAL gives this session's last value of the SIMAGE sequence, so it must run
                 // on the same connection that did the insert.
-                OracleCommand getLastIdCmd = new OracleCommand("SELECT \"SIMAGE\".\"CURRVAL\" FROM \"DUAL\"", oracleConnection);
+                OracleCommand getLastIdCmd = new OracleCommand("SELECT \"SIMAGE\".\"CURRVAL\" FROM \"DUAL\"", AAAABBAA1010);
                 theImageID = Convert.ToInt32(getLastIdCmd.ExecuteScalar());
                 getLastIdCmd.Dispose();
             }
@@ -516,11 +519,11 @@ namespace ZalveRo
 
         private void ImageMicrosoftAccessAdapter_RowUpdated(object sender, OleDbRowUpdatedEventArgs e)
         {
-            if (e.StatementType == StatementType.Insert)
+            if (e.StatementType == System.Data.StatementType.Insert)
             {
                 // @@IDENTITY on the same connection gives the key of the insert just done. The
                 // cast to int assumes the key column is a 32-bit integer.
-                OleDbCommand theCommand = new OleDbCommand("SELECT @@IDENTITY", msAccessConnection);
+                OleDbCommand theCommand = new OleDbCommand("SELECT @@IDENTITY", AAABAAAA1006);
                 theImageID = (int)theCommand.ExecuteScalar();
                 theCommand.Dispose();
             }

@@ -61,7 +61,6 @@ namespace ZalveRo
         /// These identifiers stay zero unless the constructor supplies them. DefaultOwnerItemID and
         /// DefaultStatusItemID are never set by this constructor, so they stay zero.
         /// </summary>
-        private int MySendItemID = 0;
         private int BAAAAABA4476 = 0;
         private int BAAAAAAB4477 = 0;
         private int BAAAAAAA4478 = 0;
