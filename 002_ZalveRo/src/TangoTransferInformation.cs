@@ -6,7 +6,7 @@ namespace ZalveRo
 	/// Settings bag passed from an export panel to its driver; one instance carries an instruction
 	/// type for each target, and each panel's handler reads only its own one.
 	/// </summary>
-	public sealed class TangoTransferInformation
+	public sealed class ABBBBABB7555
 	{
 		public int QueryItemID = 0;
 		public String FlipperQueryName = "";
@@ -90,10 +90,62 @@ namespace ZalveRo
 		public String HeaderWeKnowSome = "";
 
 		/// <summary>
+		/// The flags and texts the drivers read under numbered names: the connection choice, the
+		/// web and Word publishing options, and the folders and files they write to.
+		/// </summary>
+		public bool BBAABABA6964 = false;
+		public bool BBAABAAA6966 = false;
+		/// <summary>
+		/// True: the driver uses the connection string it was given, not the configured one.
+		/// </summary>
+		public bool BBAAABBB6967 = false;
+		public bool BBAAABBA6968 = false;
+		public bool BBAAABAA6970 = false;
+		public bool BBAAAABB6971 = false;
+		/// <summary>
+		/// Whether table headings get the item id as a comment.
+		/// </summary>
+		public bool BBAAAABA6972 = false;
+		/// <summary>
+		/// Whether diagrams are rendered with automatic numbering.
+		/// </summary>
+		public bool BBAAAAAB6973 = false;
+		public bool BABBBBBB6975 = false;
+		public bool BABBAAAB5197 = false;
+		/// <summary>
+		/// True: items whose ABBABBAB401 is blank are left out.
+		/// </summary>
+		public bool BABABBBB5199 = false;
+		public bool BABABBBA5200 = false;
+		public bool BABABABB5203 = false;
+		/// <summary>
+		/// The shared images and shared documents folders of a web publish.
+		/// </summary>
+		public String ABABAAAA7598 = "";
+		public String ABAABBBB7599 = "";
+		public bool ABAABBBA7600 = false;
+		public bool ABAABBAA7602 = false;
+		/// <summary>
+		/// True: a static publish gets the helper block near the end of each page.
+		/// </summary>
+		public bool ABAABABB7603 = false;
+		/// <summary>
+		/// Texts of a web publish that the driver puts on its pages.
+		/// </summary>
+		public String ABAABABA7604 = "";
+		public String ABAABAAB7605 = "";
+		public String ABAABAAA7606 = "";
+		/// <summary>
+		/// The file the driver writes, and the folder of the driver's files.
+		/// </summary>
+		public String ABAAAABB7611 = "";
+		public String ABAAAABA7612 = "";
+
+		/// <summary>
 		/// Every field has an initializer, so a new instance has all flags false, all numbers zero,
 		/// all strings empty and all instruction types NotSet.
 		/// </summary>
-		public TangoTransferInformation()
+		public ABBBBABB7555()
 		{
 		}
 
