@@ -443,6 +443,35 @@ namespace ZalveRo
 		}
 		#endregion
 
+		#region Image helpers
+		/// <summary>
+		/// The image encoded in the format of inMimeType (for example "image/png").
+		/// </summary>
+		private byte[] ImageByteArray(System.Drawing.Image inImage, string inMimeType)
+		{
+			System.Drawing.Imaging.ImageFormat format = System.Drawing.Imaging.ImageFormat.Png;
+			foreach (System.Drawing.Imaging.ImageCodecInfo codec in System.Drawing.Imaging.ImageCodecInfo.GetImageEncoders())
+			{
+				if (codec.MimeType == inMimeType)
+				{
+					format = new System.Drawing.Imaging.ImageFormat(codec.FormatID);
+				}
+			}
+			System.IO.MemoryStream stream = new System.IO.MemoryStream();
+			inImage.Save(stream, format);
+			return stream.ToArray();
+		}
+
+		/// <summary>
+		/// Writes the image row, which now carries its item's ID, through the tImage adapters that
+		/// CreateImage prepared.
+		/// </summary>
+		private void CompleteImageUpdate()
+		{
+			ABAAABAB8121(BBBAABAB537.ABAABBAB7089, ref msImageAdapter, ref mySqlImageAdapter, ref msAccessImageAdapter, ref postGreSQLImageAdapter, ref sqLiteImageAdapter, ref informixImageAdapter, ref oracleImageAdapter, ref ingresImageAdapter, ref sybaseImageAdapter, ref quavonoImageAdapter);
+		}
+		#endregion
+
 		#region Repository checks
 		/// <summary>
 		/// True when the Access repository holds no tables yet, so that CreateAndFillTest fills it.
