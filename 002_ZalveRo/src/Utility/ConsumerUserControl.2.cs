@@ -3205,7 +3205,7 @@ namespace ZalveRo.Utility
         /// Oracle and Quavono are closed if open, and the other engines are left as they are. The
         /// matching connection field must not be null, or the State check throws.
         /// </summary>
-        protected void CloseConnection()
+        protected void BBABBBBB1055()
         {
             if (BBAABAAA566 == DatabaseType.MicrosoftSQLServer)
             {
