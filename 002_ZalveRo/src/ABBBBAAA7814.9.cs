@@ -443,6 +443,110 @@ namespace ZalveRo
 		}
 		#endregion
 
+		#region Item creation
+		/// <summary>
+		/// Makes an item of inItemTypeID and its type's own record, as CreateAndPlace asks: diagrams,
+		/// links and the class-like kinds (as the command filter classes them) and images through
+		/// their creators, every other kind with a creator of its name through that one, and any
+		/// kind without one as a plain item. The new item takes inStereotypeID. Returns its ID.
+		/// </summary>
+		private int CreateItem(ItemTypeIDfor inItemTypeID, int inStereotypeID, int inParentItemID, string inName, string inDocumentation, byte[] inByteArray, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID)
+		{
+			ABBBAAAA7822 = inStereotypeID;
+			if (AAABAABB491(inItemTypeID))
+			{
+				return CreateDiagram(inItemTypeID, inParentItemID, inName, inDocumentation);
+			}
+			if (AAABAAAA494(inItemTypeID))
+			{
+				return CreateLink(inItemTypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, inDocumentation);
+			}
+			if (AAABAAAB493(inItemTypeID))
+			{
+				return CreateClass(inItemTypeID, inParentItemID, inName, inDocumentation);
+			}
+			switch (inItemTypeID)
+			{
+				case ItemTypeIDfor.Image:
+					return CreateImage(inItemTypeID, inParentItemID, inName, inDocumentation, inByteArray, false, false);
+				case ItemTypeIDfor.Action:
+					return CreateAction(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.Activity:
+					return CreateActivity(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.Actor:
+					return CreateActor(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.Attribute:
+					return CreateAttribute(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.Benefit:
+					return CreateBenefit(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.BibliographyStyle:
+					return CreateBibliographyStyle(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.CitationStyle:
+					return CreateCitationStyle(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.Document:
+					return CreateDocument(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.EditingForField:
+					return CreateEditingForField(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.FigureAndTableStyle:
+					return CreateFigureAndTableStyle(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.FootnoteStyle:
+					return CreateFootnoteStyle(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.Group:
+					return CreateGroup(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.GroupType:
+					return CreateGroupType(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.Host:
+					return CreateHost(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.ImportFilter:
+					return CreateImportFilter(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.ImportFilterFieldTag:
+					return CreateImportFilterFieldTag(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.Model:
+					return CreateModel(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.Note:
+					return CreateNote(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.Object:
+					return CreateObject(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.Operation:
+					return CreateOperation(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.OutputStyleSet:
+					return CreateOutputStyleSet(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.Package:
+					return CreatePackage(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.Reference:
+					return CreateReference(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.ReferenceAttribute:
+					return CreateReferenceAttribute(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.ReferenceField:
+					return CreateReferenceField(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.ReferenceType:
+					return CreateReferenceType(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.Release:
+					return CreateRelease(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.Requirement:
+					return CreateRequirement(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.SearchAttribute:
+					return CreateSearchAttribute(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.State:
+					return CreateState(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.Swimlane:
+					return CreateSwimlane(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.Task:
+					return CreateTask(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.TextBox:
+					return CreateTextBox(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.URL:
+					return CreateURL(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.UseCase:
+					return CreateUseCase(inItemTypeID, inParentItemID, inName, inDocumentation);
+				case ItemTypeIDfor.User:
+					return CreateUser(inItemTypeID, inParentItemID, inName, inDocumentation);
+				default:
+					return CreateItem(inItemTypeID, inParentItemID, inName, inDocumentation);
+			}
+		}
+		#endregion
+
 		#region Image helpers
 		/// <summary>
 		/// The image encoded in the format of inMimeType (for example "image/png").
