@@ -101,7 +101,7 @@ namespace ZalveRo.Tests.Quavono
                 execute(c, "CREATE TABLE stock (id INTEGER PRIMARY KEY, qty INTEGER)");
                 execute(c, "INSERT INTO stock VALUES (1, 5), (2, 7)");
                 QuavonoCommand table = new QuavonoCommand("stock", c);
-                table.CommandType = CommandType.TableDirect;
+                table.CommandType = System.Data.CommandType.TableDirect;
                 int rows = 0;
                 using (QuavonoDataReader r = table.ExecuteReader())
                     while (r.Read())
