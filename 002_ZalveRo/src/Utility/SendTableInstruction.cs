@@ -200,12 +200,12 @@ namespace ZalveRo.Utility
 		public tBenefitDataSet.AABBAABB7371 theBenefitRow = null;
 		public tSearchAttributeDataSet.AABAAABB2011 theSearchAttributeRow = null;
 		public tHostDataSet.BBAAABBA8248 theHostRow = null;
-		public tImportFilterDataSet.BABABAAA7766 theImportFilterRow = null;
+		public tImportFilterDataSet.tImportFilterRow theImportFilterRow = null;
 		public tEditingForFieldDataSet.BBBABBBA2064 theEditingForFieldRow = null;
 
-		public tBibliographyStyleDataSet.ABAABBBA6320 theBibliographyStyleRow = null;
+		public tBibliographyStyleDataSet.tBibliographyStyleRow theBibliographyStyleRow = null;
 		public tFigureAndTableStyleDataSet.ABABBBAB6305 theFigureAndTableStyleRow = null;
-		public tFootnoteStyleDataSet.ABBAAABB6299 theFootnoteStyleRow = null;
+		public tFootnoteStyleDataSet.tFootnoteStyleRow theFootnoteStyleRow = null;
 		public tOutputStyleSetDataSet.BABAAAAB3421 theOutputStyleSetRow = null;
 		public tCitationStyleDataSet.BAABABAA362 theCitationStyleRow = null;
 
@@ -213,7 +213,7 @@ namespace ZalveRo.Utility
 		/// <summary>
 		/// Both profile rows use the item row type, so one item table can supply either.
 		/// </summary>
-		public tItemDataSet.BABAAABA4188 theDiagramProfileRow = null;
-		public tItemDataSet.BABAAABA4188 theItemProfileRow = null;
+		public tItemDataSet.tItemRow theDiagramProfileRow = null;
+		public tItemDataSet.tItemRow theItemProfileRow = null;
 	}
 }
