@@ -370,8 +370,8 @@ namespace ZalveRo
                         if( useSplitProcedures )
                         {
                             // Quavono parameters carry numbered suffixes in their names, and the
-                            // search pattern is passed once for each place it is used. Only mode 2
-                            // needs the second copy.
+                            // search pattern is passed once for each place it is used. Only mode 1
+                            // (name and documentation) needs the second copy.
                             if( BBAABAAA566 == DatabaseType.Quavono )
                             {
                                 ABAAAABB8123( "inItemTypeID01" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
@@ -386,7 +386,7 @@ namespace ZalveRo
                                 // example, "Ab*C" becomes "%ab\*c%".
                                 string theSearchPattern = "%" + inParameters[2].Value.ToString( ).ToLower( ).Replace( "*" , "\\*" ).ToLower( ) + "%";
                                 ABAAAABB8123( "inSearchString03" , SqlDbType.VarChar , MySql.Data.MySqlClient.MySqlDbType.String , OleDbType.LongVarWChar , NpgsqlTypes.NpgsqlDbType.Text , Ingres.Client.IngresType.VarChar , IBM.Data.Informix.IfxType.VarChar , Oracle.DataAccess.Client.OracleDbType.Varchar2 , iAnywhere.Data.SQLAnywhere.SADbType.VarChar , DbType.String , Quavono.Data.Client.QuavonoDbType.VarChar , theSearchPattern );
-                                if( Convert.ToInt32( inParameters[3].Value ) == 2 )
+                                if( Convert.ToInt32( inParameters[3].Value ) == 1 )
                                     ABAAAABB8123( "inSearchString04" , SqlDbType.VarChar , MySql.Data.MySqlClient.MySqlDbType.String , OleDbType.LongVarWChar , NpgsqlTypes.NpgsqlDbType.Text , Ingres.Client.IngresType.VarChar , IBM.Data.Informix.IfxType.VarChar , Oracle.DataAccess.Client.OracleDbType.Varchar2 , iAnywhere.Data.SQLAnywhere.SADbType.VarChar , DbType.String , Quavono.Data.Client.QuavonoDbType.VarChar , theSearchPattern );
                             }
                             else
@@ -1652,13 +1652,13 @@ namespace ZalveRo
                         {
 							BABABBBA4688 = 0;
 							BBBAABBA536.AAAABABA7156 = new LookupDataSet.tForFieldComboBoxDataTable();
-							string[] theEnumList = System.Enum.GetNames( typeof( BAABAAAA5486 ) );
+							string[] theEnumList = System.Enum.GetNames( typeof( DiagramPaperType ) );
 							for ( int i = 0 ; i < theEnumList.Length ; i++ )
 							{
 								string theString = theEnumList[i];
 								BABABBBA4688 ++;
 								LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAAABABA7156.NewtForFieldComboBoxRow( );
-								tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( BAABAAAA5486 ), theString ) );
+								tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( DiagramPaperType ), theString ) );
 								tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
 								BBBAABBA536.AAAABABA7156.AddtForFieldComboBoxRow( tempRow );
 							}

@@ -574,6 +574,20 @@ namespace ZalveRo
 		{
 			ABAAABAB8121(BBBAABAB537.ABAABBAB7089, ref msImageAdapter, ref mySqlImageAdapter, ref msAccessImageAdapter, ref postGreSQLImageAdapter, ref sqLiteImageAdapter, ref informixImageAdapter, ref oracleImageAdapter, ref ingresImageAdapter, ref sybaseImageAdapter, ref quavonoImageAdapter);
 		}
+
+		/// <summary>
+		/// Puts the new image's key and thumbnail into the image row in place before
+		/// CompleteImageUpdate writes it: theImageID is the key that the Oracle and Access
+		/// handlers read after the insert, the other engines hand it back on the row itself.
+		/// </summary>
+		private void UpdateImageInSituWithNewThumbnailAndImageID()
+		{
+			if (BBBAABAB537.theImageRow.itemImageID != theImageID)
+			{
+				BBBAABAB537.theImageRow.itemImageID = theImageID;
+			}
+			BBBAABAB537.theImageRow.ThumbnailImageBlob = ImageByteArray(theImage, "image/png");
+		}
 		#endregion
 
 		#region Repository checks

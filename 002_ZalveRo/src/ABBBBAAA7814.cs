@@ -407,6 +407,7 @@ namespace ZalveRo
             , object inValue
 		    )
 		{
+			inValue = inValue ?? DBNull.Value;
 			if ( BBAABAAA566 == DatabaseType.MicrosoftSQLServer )
 			{
 				BBABABBB1063.SelectCommand.Parameters.Add(inParameterName, inSqlDbType);

@@ -1008,4 +1008,31 @@ namespace ZalveRo {
         LineColor = ABAABBBA5552,
         BorderColor = ABAABBBA5552,
     }
+    
+    /// <summary>
+    /// The choices of the style screens' lookups (figure placement, abbreviated list, title
+    /// capitalisation, alpha order, journal name format, page number format, anonymous format),
+    /// stored as a byte in their style tables. Their members are not in the first commit: the
+    /// lookups built from them list no choice.
+    /// </summary>
+    public enum ABABBABB6307 : byte {
+    }
+    
+    public enum AbbreviatedListType : byte {
+    }
+    
+    public enum ABBAAAAA6302 : byte {
+    }
+    
+    public enum AlphaOrderType : byte {
+    }
+    
+    public enum BAABABAB3433 : byte {
+    }
+    
+    public enum BAABABBA3432 : byte {
+    }
+    
+    public enum AnonymousFormatType : byte {
+    }
 }

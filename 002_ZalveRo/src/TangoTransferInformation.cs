@@ -142,6 +142,27 @@ namespace ZalveRo
 		public String ABAAAABA7612 = "";
 
 		/// <summary>
+		/// The settings of a new send that the controller stores in tSend (CreateSend): its kind
+		/// and title, where it starts and what it takes, how it writes its text and its tables.
+		/// </summary>
+		public TyangoInstructionType theTypeOfSend = TyangoInstructionType.NotSet;
+		public String theNewSendTitle = "";
+		public int theSendSource = 0;
+		public int theStartPoint = 0;
+		public int AssociativeChildrenDepth = 0;
+		public String theSeparatorDelimiter = "";
+		public String theTextDelimiter = "";
+		public String theXMLTagText = "";
+		public bool IsCreating = false;
+		public bool DropTables = false;
+		public bool OverrideStrings = false;
+		public bool OverrideSpaces = false;
+		public bool AscOrDesc = false;
+		public bool IsOverrideTableNames = false;
+		public bool IsLoadSettings = false;
+		public bool OverrideIdentity = false;
+
+		/// <summary>
 		/// Every field has an initializer, so a new instance has all flags false, all numbers zero,
 		/// all strings empty and all instruction types NotSet.
 		/// </summary>
@@ -729,5 +750,28 @@ namespace ZalveRo
 			}
 		}
 
+	}
+
+	/// <summary>
+	/// The kind of send asked for; NotSet until the sender chooses one.
+	/// </summary>
+	public enum TyangoInstructionType : byte
+	{
+		NotSet = 0,
+		NewXSend = 1,
+		NewXHDFSend = 2,
+		NewXMLSend = 3,
+		NewXPPSend = 4,
+		NewXProjSend = 5,
+	}
+
+	/// <summary>
+	/// What a stored send does, kept in tSend.TyangoActionID.
+	/// </summary>
+	public enum TyangoActionType : byte
+	{
+		SendTyango = 0,
+		HierarchicalDelimitedFlatSend = 1,
+		SendXML = 2,
 	}
 }

@@ -19,7 +19,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for Utility.
 	/// </summary>
-	public partial class DatabaseManager
+	public partial class ABBBBAAA7814
 	{
         private byte[] Zip(string strInput)
         {
@@ -113,68 +113,68 @@ namespace ZalveRo
             // Send status
             this.OnSendStatusAndProgress(this, "Writing Data to XML in " + theFolder + " [" + inSelectCommandText + ']', 0, 0, 1, new EventArgs());
 
-            if (DatabaseTypeOfDatabaseConnection == DatabaseType.MicrosoftSQLServer)
+            if (BBAABAAA566 == DatabaseType.MicrosoftSQLServer)
             {
-                base.MicrosoftSQLServerDataAdapter.SelectCommand.CommandType = System.Data.CommandType.Text;
-                base.MicrosoftSQLServerDataAdapter.SelectCommand.CommandText = inSelectCommandText;
+                base.BBABABBB1063.SelectCommand.CommandType = System.Data.CommandType.Text;
+                base.BBABABBB1063.SelectCommand.CommandText = inSelectCommandText;
                 // Fill appends rows to any already in inDataTable, so a reused table exports both
                 // old and new rows.
-                iRows = base.MicrosoftSQLServerDataAdapter.Fill(inDataTable);
+                iRows = base.BBABABBB1063.Fill(inDataTable);
             }
-            else if (DatabaseTypeOfDatabaseConnection == DatabaseType.MySQL)
+            else if (BBAABAAA566 == DatabaseType.MySQL)
             {
-                base.MySQLDataAdapter.SelectCommand.CommandType = System.Data.CommandType.Text;
-                base.MySQLDataAdapter.SelectCommand.CommandText = inSelectCommandText;
-                iRows = base.MySQLDataAdapter.Fill(inDataTable);
+                base.BBABABBA1064.SelectCommand.CommandType = System.Data.CommandType.Text;
+                base.BBABABBA1064.SelectCommand.CommandText = inSelectCommandText;
+                iRows = base.BBABABBA1064.Fill(inDataTable);
             }
-            else if (DatabaseTypeOfDatabaseConnection == DatabaseType.MicrosoftAccess)
+            else if (BBAABAAA566 == DatabaseType.MicrosoftAccess)
             {
-                base.OleDbDataAdapter.SelectCommand.CommandType = System.Data.CommandType.Text;
-                base.OleDbDataAdapter.SelectCommand.CommandText = inSelectCommandText;
+                base.BBABABAB1065.SelectCommand.CommandType = System.Data.CommandType.Text;
+                base.BBABABAB1065.SelectCommand.CommandText = inSelectCommandText;
 
-                iRows = base.OleDbDataAdapter.Fill(inDataTable);
+                iRows = base.BBABABAB1065.Fill(inDataTable);
             }
-            else if (DatabaseTypeOfDatabaseConnection == DatabaseType.PostGreSQL)
+            else if (BBAABAAA566 == DatabaseType.PostGreSQL)
             {
-                base.PostGreSQLDataAdapter.SelectCommand.CommandType = System.Data.CommandType.Text;
-                base.PostGreSQLDataAdapter.SelectCommand.CommandText = inSelectCommandText;
-                iRows = base.PostGreSQLDataAdapter.Fill(inDataTable);
+                base.BBABABAA1066.SelectCommand.CommandType = System.Data.CommandType.Text;
+                base.BBABABAA1066.SelectCommand.CommandText = inSelectCommandText;
+                iRows = base.BBABABAA1066.Fill(inDataTable);
             }
-            else if (DatabaseTypeOfDatabaseConnection == DatabaseType.Ingres)
+            else if (BBAABAAA566 == DatabaseType.Ingres)
             {
-                base.IngresDataAdapter.SelectCommand.CommandType = System.Data.CommandType.Text;
-                base.IngresDataAdapter.SelectCommand.CommandText = inSelectCommandText;
-                iRows = base.IngresDataAdapter.Fill(inDataTable);
+                base.BBABAAAA1070.SelectCommand.CommandType = System.Data.CommandType.Text;
+                base.BBABAAAA1070.SelectCommand.CommandText = inSelectCommandText;
+                iRows = base.BBABAAAA1070.Fill(inDataTable);
             }
-            else if (DatabaseTypeOfDatabaseConnection == DatabaseType.Informix)
+            else if (BBAABAAA566 == DatabaseType.Informix)
             {
-                base.InformixDataAdapter.SelectCommand.CommandType = System.Data.CommandType.Text;
-                base.InformixDataAdapter.SelectCommand.CommandText = inSelectCommandText;
-                iRows = base.InformixDataAdapter.Fill(inDataTable);
+                base.BBABAABA1068.SelectCommand.CommandType = System.Data.CommandType.Text;
+                base.BBABAABA1068.SelectCommand.CommandText = inSelectCommandText;
+                iRows = base.BBABAABA1068.Fill(inDataTable);
             }
-            else if (DatabaseTypeOfDatabaseConnection == DatabaseType.Oracle)
+            else if (BBAABAAA566 == DatabaseType.Oracle)
             {
-                base.OracleDataAdapter.SelectCommand.CommandType = System.Data.CommandType.Text;
-                base.OracleDataAdapter.SelectCommand.CommandText = inSelectCommandText;
-                iRows = base.OracleDataAdapter.Fill(inDataTable);
+                base.BBABAAAB1069.SelectCommand.CommandType = System.Data.CommandType.Text;
+                base.BBABAAAB1069.SelectCommand.CommandText = inSelectCommandText;
+                iRows = base.BBABAAAB1069.Fill(inDataTable);
             }
-            else if (DatabaseTypeOfDatabaseConnection == DatabaseType.Sybase)
+            else if (BBAABAAA566 == DatabaseType.Sybase)
             {
-                base.SybaseDataAdapter.SelectCommand.CommandType = System.Data.CommandType.Text;
-                base.SybaseDataAdapter.SelectCommand.CommandText = inSelectCommandText;
-                iRows = base.SybaseDataAdapter.Fill(inDataTable);
+                base.BBAABBBB1071.SelectCommand.CommandType = System.Data.CommandType.Text;
+                base.BBAABBBB1071.SelectCommand.CommandText = inSelectCommandText;
+                iRows = base.BBAABBBB1071.Fill(inDataTable);
             }
-            else if (DatabaseTypeOfDatabaseConnection == DatabaseType.SQLite)
+            else if (BBAABAAA566 == DatabaseType.SQLite)
             {
-                base.SQLiteDataAdapter.SelectCommand.CommandType = System.Data.CommandType.Text;
-                base.SQLiteDataAdapter.SelectCommand.CommandText = inSelectCommandText;
-                iRows = base.SQLiteDataAdapter.Fill(inDataTable);
+                base.BBABAABB1067.SelectCommand.CommandType = System.Data.CommandType.Text;
+                base.BBABAABB1067.SelectCommand.CommandText = inSelectCommandText;
+                iRows = base.BBABAABB1067.Fill(inDataTable);
             }
-            else if (DatabaseTypeOfDatabaseConnection == DatabaseType.Quavono)
+            else if (BBAABAAA566 == DatabaseType.Quavono)
             {
-                base.QuavonoDataAdapter.SelectCommand.CommandType = System.Data.CommandType.Text;
-                base.QuavonoDataAdapter.SelectCommand.CommandText = inSelectCommandText;
-                iRows = base.QuavonoDataAdapter.Fill(inDataTable);
+                base.BBAABBBA1072.SelectCommand.CommandType = System.Data.CommandType.Text;
+                base.BBAABBBA1072.SelectCommand.CommandText = inSelectCommandText;
+                iRows = base.BBAABBBA1072.Fill(inDataTable);
             }
 
             // Create the folder if it doesn't exist

@@ -1307,6 +1307,14 @@ namespace ZalveRo {
                     this[this._tabletFootnoteStyle.ItemIDColumn] = value;
                 }
             }
+            /// <summary>
+            /// The numbered names under which the controller writes these columns.
+            /// </summary>
+            public int AABBBABA196 { get { return (int)this["ItemID"]; } set { this["ItemID"] = value; } }
+            public int BBBABBAB273 { get { return (int)this["OriginalID"]; } set { this["OriginalID"] = value; } }
+            public int BBBABBAA274 { get { return (int)this["SourceID"]; } set { this["SourceID"] = value; } }
+            public string ABBAAAAB6301 { get { return (string)this["MultipleCitationSeparator"]; } set { this["MultipleCitationSeparator"] = value; } }
+            public byte ABBAAAAA6302 { get { return (byte)this["TitleCapitalisationType"]; } set { this["TitleCapitalisationType"] = value; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string MultipleCitationSeparator {

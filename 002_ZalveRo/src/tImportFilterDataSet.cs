@@ -1410,6 +1410,20 @@ namespace ZalveRo {
                     this[this.tableTable.ItemIDColumn] = value;
                 }
             }
+            /// <summary>
+            /// The numbered names under which the controller writes these columns.
+            /// </summary>
+            public int AABBBABA196 { get { return (int)this["ItemID"]; } set { this["ItemID"] = value; } }
+            public int BBBABBAB273 { get { return (int)this["OriginalID"]; } set { this["OriginalID"] = value; } }
+            public int BBBABBAA274 { get { return (int)this["SourceID"]; } set { this["SourceID"] = value; } }
+            public string BAABBABB3427 { get { return (string)this["BasedUpon"]; } set { this["BasedUpon"] = value; } }
+            public string BAABBABA3428 { get { return (string)this["Category"]; } set { this["Category"] = value; } }
+            public string BAABBAAB3429 { get { return (string)this["Limitations"]; } set { this["Limitations"] = value; } }
+            public byte BABAABBA7768 { get { return (byte)this["POAIFNamesAs"]; } set { this["POAIFNamesAs"] = value; } }
+            public byte BABAABAB7769 { get { return (byte)this["PoEIFNamesAs"]; } set { this["PoEIFNamesAs"] = value; } }
+            public byte BABAABAA7770 { get { return (byte)this["PoENSLaFNames"]; } set { this["PoENSLaFNames"] = value; } }
+            public string BABAAABB7771 { get { return (string)this["PoENSLaFNamesOtherValue"]; } set { this["PoENSLaFNamesOtherValue"] = value; } }
+            public int BABAAABA7772 { get { return (int)this["DefaultReferenceTypeItemID"]; } set { this["DefaultReferenceTypeItemID"] = value; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string BasedUpon {

@@ -239,6 +239,82 @@ namespace ZalveRo {
                     this[this._tableTItem.ItemIDColumn] = value;
                 }
             }
+            /// <summary>
+            /// The numbered names under which the controller copies a profile item onto a new item.
+            /// </summary>
+            public int ABBABBAA402 { get { return this.OwnerItemID; } set { this.OwnerItemID = value; } }
+            public int ABBABABB403 { get { return this.ReviewerItemID; } set { this.ReviewerItemID = value; } }
+            public int BABAAAAA4190 { get { return this.ForItemTypeID; } set { this.ForItemTypeID = value; } }
+            public int BAABBBBB4191 { get { return this.TreeImageID; } set { this.TreeImageID = value; } }
+            public int BAABBBBA4192 { get { return this.WebImageID; } set { this.WebImageID = value; } }
+            public int BAABBBAB4193 { get { return this.AudioID; } set { this.AudioID = value; } }
+            public int BAABBBAA4194 { get { return this.BasedFromItemID; } set { this.BasedFromItemID = value; } }
+            public int BAABBABB4195 { get { return this.ConvertIntoID; } set { this.ConvertIntoID = value; } }
+            public int BAABBABA4196 { get { return this.DefaultPreSetItemID; } set { this.DefaultPreSetItemID = value; } }
+            public int BAABBAAB4197 { get { return this.DeletedByUserID; } set { this.DeletedByUserID = value; } }
+            public int BAABBAAA4198 { get { return this.UpdatedByUserID; } set { this.UpdatedByUserID = value; } }
+            public int BAABABBB4199 { get { return this.PriorityID; } set { this.PriorityID = value; } }
+            public int BAABABBA4200 { get { return this.AudienceID; } set { this.AudienceID = value; } }
+            public int BABAAAAA2398 { get { return this.TrademarkID; } set { this.TrademarkID = value; } }
+            public string BABABAAB3413 { get { return this.WebAddress; } set { this.WebAddress = value; } }
+            public string BAABABAB4201 { get { return this.ItemAlias; } set { this.ItemAlias = value; } }
+            public string BAABABAA4202 { get { return this.ItemAcronym; } set { this.ItemAcronym = value; } }
+            public string BAABAABB4203 { get { return this.ItemAbbreviation; } set { this.ItemAbbreviation = value; } }
+            public bool BBABBBBB2079 { get { return this.Locked; } set { this.Locked = value; } }
+            public bool BAABAABA4204 { get { return this.Template; } set { this.Template = value; } }
+            public int BBABBAAB2085 { get { return this.Depth; } set { this.Depth = value; } }
+            public bool BAABAAAB4205 { get { return this.UseTextColour; } set { this.UseTextColour = value; } }
+            public bool BBABBAAA2086 { get { return this.UseLineColour; } set { this.UseLineColour = value; } }
+            public byte BBABABBB2087 { get { return this.LineColourFillType; } set { this.LineColourFillType = value; } }
+            public byte BBABABBA2088 { get { return this.LineColourA; } set { this.LineColourA = value; } }
+            public byte BBABABAB2089 { get { return this.LineColourR; } set { this.LineColourR = value; } }
+            public byte BBABABAA2090 { get { return this.LineColourG; } set { this.LineColourG = value; } }
+            public byte BBABAABB2091 { get { return this.LineColourB; } set { this.LineColourB = value; } }
+            public byte BBABAABA2092 { get { return this.LineColourAto; } set { this.LineColourAto = value; } }
+            public byte BBABAAAB2093 { get { return this.LineColourRto; } set { this.LineColourRto = value; } }
+            public byte BBABAAAA2094 { get { return this.LineColourGto; } set { this.LineColourGto = value; } }
+            public byte BBAABBBB2095 { get { return this.LineColourBto; } set { this.LineColourBto = value; } }
+            public short BBAABBBA2096 { get { return this.LineColourGradientAngle; } set { this.LineColourGradientAngle = value; } }
+            public int BBAABBAB2097 { get { return this.LineColourTextureImageID; } set { this.LineColourTextureImageID = value; } }
+            public byte BBAABBAA2098 { get { return this.LineColourTextureZoomFactor; } set { this.LineColourTextureZoomFactor = value; } }
+            public byte BBAABABB2099 { get { return this.LineColourTextureWrapType; } set { this.LineColourTextureWrapType = value; } }
+            public bool BBAABABA2100 { get { return this.UseFillColour; } set { this.UseFillColour = value; } }
+            public byte BBAABAAB2101 { get { return this.FillColourFillType; } set { this.FillColourFillType = value; } }
+            public byte BBAABAAA2102 { get { return this.FillColourA; } set { this.FillColourA = value; } }
+            public byte BBAAABBB2103 { get { return this.FillColourR; } set { this.FillColourR = value; } }
+            public byte BBAAABBA2104 { get { return this.FillColourG; } set { this.FillColourG = value; } }
+            public byte BBAAABAB2105 { get { return this.FillColourB; } set { this.FillColourB = value; } }
+            public byte BBAAABAA2106 { get { return this.FillColourAto; } set { this.FillColourAto = value; } }
+            public byte BBAAAABB2107 { get { return this.FillColourRto; } set { this.FillColourRto = value; } }
+            public byte BBAAAABA2108 { get { return this.FillColourGto; } set { this.FillColourGto = value; } }
+            public byte BBAAAAAB2109 { get { return this.FillColourBto; } set { this.FillColourBto = value; } }
+            public short BBAAAAAA2110 { get { return this.FillColourGradientAngle; } set { this.FillColourGradientAngle = value; } }
+            public int BABBBBBB2111 { get { return this.FillColourTextureImageID; } set { this.FillColourTextureImageID = value; } }
+            public byte BABBBBBA2112 { get { return this.FillColourTextureZoomFactor; } set { this.FillColourTextureZoomFactor = value; } }
+            public byte BABBBBAB2113 { get { return this.FillColourTextureWrapType; } set { this.FillColourTextureWrapType = value; } }
+            public byte BABBBBAA2114 { get { return this.TextColourFillType; } set { this.TextColourFillType = value; } }
+            public byte BABBBABB2115 { get { return this.TextColourA; } set { this.TextColourA = value; } }
+            public byte BABBBABA2116 { get { return this.TextColourR; } set { this.TextColourR = value; } }
+            public byte BABBBAAB2117 { get { return this.TextColourG; } set { this.TextColourG = value; } }
+            public byte BABBBAAA2118 { get { return this.TextColourB; } set { this.TextColourB = value; } }
+            public byte BABBABBB2119 { get { return this.TextColourAto; } set { this.TextColourAto = value; } }
+            public byte BABBABBA2120 { get { return this.TextColourRto; } set { this.TextColourRto = value; } }
+            public byte BABBABAB2121 { get { return this.TextColourGto; } set { this.TextColourGto = value; } }
+            public byte BABBABAA2122 { get { return this.TextColourBto; } set { this.TextColourBto = value; } }
+            public short BABBAABB2123 { get { return this.TextColourGradientAngle; } set { this.TextColourGradientAngle = value; } }
+            public int BABBAABA2124 { get { return this.TextColourTextureImageID; } set { this.TextColourTextureImageID = value; } }
+            public byte BABBAAAB2125 { get { return this.TextColourTextureZoomFactor; } set { this.TextColourTextureZoomFactor = value; } }
+            public byte BABBAAAA2126 { get { return this.TextColourTextureWrapType; } set { this.TextColourTextureWrapType = value; } }
+            public byte BABABBBB2127 { get { return this.PenWidth; } set { this.PenWidth = value; } }
+            public bool BABABABB2131 { get { return this.DisplayAttributes; } set { this.DisplayAttributes = value; } }
+            public bool BABABABA2132 { get { return this.DisplayOperations; } set { this.DisplayOperations = value; } }
+            public bool BABABAAB2133 { get { return this.DisplayStereotypeLabel; } set { this.DisplayStereotypeLabel = value; } }
+            public bool BABABAAA2134 { get { return this.DisplayLabel; } set { this.DisplayLabel = value; } }
+            public bool BABAABBA2136 { get { return this.DisplayShading; } set { this.DisplayShading = value; } }
+            public byte BABAABAB2137 { get { return this.DisplayDotPoint; } set { this.DisplayDotPoint = value; } }
+            public bool BABAABAA2138 { get { return this.ShowVisibility; } set { this.ShowVisibility = value; } }
+            public int BBBABBAB273 { get { return this.OriginalID; } set { this.OriginalID = value; } }
+            public int BBBABBAA274 { get { return this.SourceID; } set { this.SourceID = value; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ItemTypeID {

@@ -113,6 +113,7 @@ namespace IBM.Data.Informix
         private readonly List<IfxParameter> items = new List<IfxParameter>();
 
         public IfxParameter Add(IfxParameter parameter) { items.Add(parameter); return parameter; }
+        public IfxParameter Add(string parameterName, IfxType type) { return Add(new IfxParameter(parameterName, type)); }
         public new IfxParameter this[int index] { get { return items[index]; } set { items[index] = value; } }
         public new IfxParameter this[string parameterName] { get { return items[IndexOf(parameterName)]; } set { items[IndexOf(parameterName)] = value; } }
 

@@ -114,6 +114,7 @@ namespace Ingres.Client
         private readonly List<IngresParameter> items = new List<IngresParameter>();
 
         public IngresParameter Add(IngresParameter parameter) { items.Add(parameter); return parameter; }
+        public IngresParameter Add(string parameterName, IngresType type) { return Add(new IngresParameter(parameterName, type)); }
         public new IngresParameter this[int index] { get { return items[index]; } set { items[index] = value; } }
         public new IngresParameter this[string parameterName] { get { return items[IndexOf(parameterName)]; } set { items[IndexOf(parameterName)] = value; } }
 

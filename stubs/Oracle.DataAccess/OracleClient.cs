@@ -116,6 +116,7 @@ namespace Oracle.DataAccess.Client
         private readonly List<OracleParameter> items = new List<OracleParameter>();
 
         public OracleParameter Add(OracleParameter parameter) { items.Add(parameter); return parameter; }
+        public OracleParameter Add(string parameterName, OracleDbType type) { return Add(new OracleParameter(parameterName, type)); }
         public OracleParameter Add(string parameterName, OracleDbType type, ParameterDirection direction) { return Add(new OracleParameter(parameterName, type, direction)); }
         public new OracleParameter this[int index] { get { return items[index]; } set { items[index] = value; } }
         public new OracleParameter this[string parameterName] { get { return items[IndexOf(parameterName)]; } set { items[IndexOf(parameterName)] = value; } }

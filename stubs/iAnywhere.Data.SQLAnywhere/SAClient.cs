@@ -113,6 +113,7 @@ namespace iAnywhere.Data.SQLAnywhere
         private readonly List<SAParameter> items = new List<SAParameter>();
 
         public SAParameter Add(SAParameter parameter) { items.Add(parameter); return parameter; }
+        public SAParameter Add(string parameterName, SADbType type) { return Add(new SAParameter(parameterName, type)); }
         public new SAParameter this[int index] { get { return items[index]; } set { items[index] = value; } }
         public new SAParameter this[string parameterName] { get { return items[IndexOf(parameterName)]; } set { items[IndexOf(parameterName)] = value; } }
 

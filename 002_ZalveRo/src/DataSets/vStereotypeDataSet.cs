@@ -25,6 +25,7 @@ namespace ZalveRo {
                 this.TableName = "vStereotype";
                 base.Columns.Add("StereotypeID", typeof(int));
                 base.Columns.Add("StereotypeName", typeof(string));
+                base.Columns.Add("ImageID", typeof(int));
             }
             
             public int Count { get { return this.Rows.Count; } }
@@ -49,6 +50,11 @@ namespace ZalveRo {
             public int AABBABBA200 { get { return ((int)(this["StereotypeID"])); } set { this["StereotypeID"] = value; } }
             
             public string AABBABAB201 { get { return ((string)(this["StereotypeName"])); } set { this["StereotypeName"] = value; } }
+            
+            /// <summary>
+            /// The image of the stereotype's item, which a new item of the stereotype takes when it has none.
+            /// </summary>
+            public int ImageID { get { return ((int)(this["ImageID"])); } set { this["ImageID"] = value; } }
         }
     }
 }

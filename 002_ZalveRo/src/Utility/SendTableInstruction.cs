@@ -29,9 +29,9 @@ namespace ZalveRo.Utility
 		/// <summary>
 		/// Kept next to BAAAABBA7032 so the last fill result travels with that table.
 		/// </summary>
-		public long BAAAABBB7031 = 0;
+		public long LastFillResultFor_theBrowserTable = 0;
 
-		public vItemTypeDataSet.vItemTypeDataTable theItemTypeViewTable;
+		public vItemTypeDataSet.vItemTypeDataTable BAAAABBB7031;
 		/// <summary>
 		/// Created eagerly, so these two are never null on a new instance, unlike the other tables.
 		/// </summary>
@@ -41,7 +41,7 @@ namespace ZalveRo.Utility
 		public TreeDataSet.vForceAcceptanceDataTable BAAAAABB7035;
 		public tMoveDataSet.tMoveDataTable BAAAAABA7036;
 		public tDiagramDataSet.tDiagramDataTable BAAAAAAB7037;
-		public tDiagramItemDataSet.tDiagramItemDataTable theDiagramItemTable;
+		public tDiagramItemDataSet.tDiagramItemDataTable AAABAABA2540;
 		public tItemDataSet.tItemDataTable BAAAAAAA7038;
 		public tItemDataSet.tItemDataTable ABBBBBBB7039;
 		public tDiagramItemDataSet.tDiagramItemDataTable ABBBBBBA7040;
@@ -50,8 +50,8 @@ namespace ZalveRo.Utility
 		public DesignerDataSet.spWhereDoIAppearDataTable ABBBBABB7043;
 		public tDiagramListDataSet.vDiagramListDataTable ABBBBABA7044;
 		public vDriverForWebItemDataSet.vItemTableForDriverForWebDataTable ABBBBAAB7045;
-		public vDiagramItemHelperDataSet.vDiagramItemHelperDataTable ABBBBAAA7046;
-		public tItemListDataSet.vItemListDataTable theItemListTable;
+		public vDiagramItemHelperDataSet.vDiagramItemHelperDataTable AAABAAAB2541;
+		public tItemListDataSet.vItemListDataTable ABBBBAAA7046;
 		public vStereotypeDataSet.vStereotypeDataTable ABBBABBB7047;
 		public vStereotypeDefaultsDataSet.vStereotypeDefaultsDataTable ABBBABBA7048;
 		/// <summary>

@@ -29,7 +29,7 @@ namespace ZalveRo {
                 this.Columns.Add("DiagramStencilItemID", typeof(int));
                 this.Columns.Add("HeaderItemID", typeof(int));
                 this.Columns.Add("FooterItemID", typeof(int));
-                this.Columns.Add("BAABAAAA5486", typeof(int));
+                this.Columns.Add("DiagramType", typeof(int));
                 this.Columns.Add("BAABAABB5483", typeof(int));
                 this.Columns.Add("BAABAABA5484", typeof(int));
                 this.Columns.Add("BAABAAAB5485", typeof(int));
@@ -43,7 +43,7 @@ namespace ZalveRo {
                 this.Columns.Add("BAAABBAA5490", typeof(int));
                 this.Columns.Add("BAAABABB5491", typeof(int));
                 this.Columns.Add("BAAABABA5492", typeof(bool));
-                this.Columns.Add("BAAABAAB5493", typeof(string));
+                this.Columns.Add("BAAABAAB5493", typeof(int));
                 this.Columns.Add("BAAABAAA5494", typeof(string));
                 this.Columns.Add("BAAAABBB5495", typeof(string));
                 this.Columns.Add("BAAAABBA5496", typeof(string));
@@ -118,8 +118,8 @@ namespace ZalveRo {
             /// <summary>Column FooterItemID.</summary>
             public int FooterItemID { get { return (int)this["FooterItemID"]; } set { this["FooterItemID"] = value; } }
 
-            /// <summary>Column BAABAAAA5486.</summary>
-            public int BAABAAAA5486 { get { return (int)this["BAABAAAA5486"]; } set { this["BAABAAAA5486"] = value; } }
+            /// <summary>Column DiagramType, read as the diagram's DiagramPaperType.</summary>
+            public int BAABAAAA5486 { get { return (int)this["DiagramType"]; } set { this["DiagramType"] = value; } }
 
             /// <summary>Column BAABAABB5483.</summary>
             public int BAABAABB5483 { get { return (int)this["BAABAABB5483"]; } set { this["BAABAABB5483"] = value; } }
@@ -161,7 +161,7 @@ namespace ZalveRo {
             public bool BAAABABA5492 { get { return (bool)this["BAAABABA5492"]; } set { this["BAAABABA5492"] = value; } }
 
             /// <summary>Column BAAABAAB5493.</summary>
-            public string BAAABAAB5493 { get { return (string)this["BAAABAAB5493"]; } set { this["BAAABAAB5493"] = value; } }
+            public int BAAABAAB5493 { get { return (int)this["BAAABAAB5493"]; } set { this["BAAABAAB5493"] = value; } }
 
             /// <summary>Column BAAABAAA5494.</summary>
             public string BAAABAAA5494 { get { return (string)this["BAAABAAA5494"]; } set { this["BAAABAAA5494"] = value; } }

@@ -28,6 +28,9 @@ namespace ZalveRo {
                 this.Columns.Add("PictureOfImage", typeof(byte[]));
                 this.Columns.Add("STHUMB", typeof(byte[]));
                 this.Columns.Add("SDIAG", typeof(byte[]));
+                this.Columns.Add("ItemID", typeof(int));
+                this.Columns.Add("BackColorRed", typeof(int));
+                this.Columns.Add("BackColorGreen", typeof(int));
             }
 
             /// <summary>The number of rows.</summary>
@@ -72,6 +75,18 @@ namespace ZalveRo {
 
             /// <summary>Column SDIAG.</summary>
             public byte[] SDIAG { get { return (byte[])this["SDIAG"]; } set { this["SDIAG"] = value; } }
+
+            /// <summary>Column ItemID: the image item that CreateImage makes for the image.</summary>
+            public int itemID { get { return (int)this["ItemID"]; } set { this["ItemID"] = value; } }
+
+            /// <summary>Columns BackColorRed and BackColorGreen.</summary>
+            public int BackColorRed { get { return (int)this["BackColorRed"]; } set { this["BackColorRed"] = value; } }
+            public int BackColorGreen { get { return (int)this["BackColorGreen"]; } set { this["BackColorGreen"] = value; } }
+
+            /// <summary>The image key, picture and thumbnail under the names CreateImage writes them.</summary>
+            public int itemImageID { get { return this.ImageID; } set { this.ImageID = value; } }
+            public byte[] ImageBlob { get { return this.PictureOfImage; } set { this.PictureOfImage = value; } }
+            public byte[] ThumbnailImageBlob { get { return this.STHUMB; } set { this.STHUMB = value; } }
         }
 
         /// <summary>The tImage row under the name tImageDataRow.</summary>
