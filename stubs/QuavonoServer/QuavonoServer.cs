@@ -303,6 +303,13 @@ namespace QuavonoServer
             int maxWords = (int)Ix.sv5 + _np[8];
             string sql = _np.GetStringFromNcharNoNull(84, _np[11]);
             _np.StatementIdentifier = 0;
+            string ddl = dialect(sql);
+            if (ddl != null)
+            {
+                script(ddl);
+                describe(new Stmt(), maxWords); // a definition that has run, as CREATE does
+                return;
+            }
             Stmt st = prepare(sql);
             try
             {
@@ -519,6 +526,62 @@ namespace QuavonoServer
         #endregion
 
         #region Statements
+        static readonly Regex CreateSequence = new Regex(@"^\s*CREATE\s+SEQUENCE\s+(\w+)\s*;?\s*$", RegexOptions.IgnoreCase);
+        static readonly Regex RestartSequence = new Regex(@"^\s*ALTER\s+SEQUENCE\s+(\w+)\s+RESTART\s+WITH\s+(\d+)\s*;?\s*$", RegexOptions.IgnoreCase);
+        static readonly Regex NextValue = new Regex(@"^\s*CREATE\s+TABLE\s+(\w+).*?\bDEFAULT\s+NEXT_VALUE\s+OF\s+(\w+)", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+        static readonly Regex OdbcBit = new Regex(@"^\s*CREATE\s+TABLE\b.*?\bODBC\.BIT\b", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+        static readonly Regex AddForeignKey = new Regex(@"\s*ALTER\s+TABLE\s+(\w+)\s+ADD\s+CONSTRAINT\s+(\w+)\s+FOREIGN\s+KEY\s*\(\s*(\w+)\s*\)\s*REFERENCES\s+(\w+)\s*\(\s*(\w+)\s*\)\s*;?\s*", RegexOptions.IgnoreCase);
+
+        /// <summary>
+        /// The Quavono definitions that SQLite has no words for, as the SQLite script that does
+        /// the same, or null for any other statement. A sequence is a row of QUAVONO_SEQUENCES;
+        /// a key column "INTEGER PRIMARY KEY DEFAULT NEXT_VALUE OF s" is an AUTOINCREMENT key
+        /// whose counter (sqlite_sequence) the sequence then stands for, so "ALTER SEQUENCE s
+        /// RESTART WITH n" makes n the next key the table draws; "ALTER TABLE c ADD CONSTRAINT f
+        /// FOREIGN KEY (x) REFERENCES p (y)", one or several in a command, adds the constraint
+        /// to the table's definition in the schema, as SQLite's documentation shows for
+        /// definition changes that leave the stored rows as they are. The column type ODBC.BIT
+        /// is BOOLEAN.
+        /// </summary>
+        string dialect(string sql)
+        {
+            bool bit = OdbcBit.IsMatch(sql);
+            if (bit)
+                sql = Regex.Replace(sql, @"\bODBC\.BIT\b", "BOOLEAN", RegexOptions.IgnoreCase);
+            Match m = CreateSequence.Match(sql);
+            if (m.Success)
+                return "CREATE TABLE IF NOT EXISTS QUAVONO_SEQUENCES (SEQUENCE_NAME TEXT PRIMARY KEY COLLATE NOCASE, TABLE_NAME TEXT);"
+                    + "INSERT INTO QUAVONO_SEQUENCES (SEQUENCE_NAME) VALUES ('" + m.Groups[1].Value + "')";
+            m = NextValue.Match(sql);
+            if (m.Success)
+            {
+                if (query("SELECT SEQUENCE_NAME, 0 FROM QUAVONO_SEQUENCES WHERE SEQUENCE_NAME = ?", m.Groups[2].Value).Count == 0)
+                    throw new SqlFailure(-10001, "42000", "No sequence " + m.Groups[2].Value + ".");
+                return Regex.Replace(sql, @"\bDEFAULT\s+NEXT_VALUE\s+OF\s+\w+", "AUTOINCREMENT", RegexOptions.IgnoreCase).TrimEnd().TrimEnd(';') + ";"
+                    + "UPDATE QUAVONO_SEQUENCES SET TABLE_NAME = '" + m.Groups[1].Value + "' WHERE SEQUENCE_NAME = '" + m.Groups[2].Value + "'";
+            }
+            m = RestartSequence.Match(sql);
+            if (m.Success)
+            {
+                List<object[]> bound = query("SELECT TABLE_NAME, 0 FROM QUAVONO_SEQUENCES WHERE SEQUENCE_NAME = ? AND TABLE_NAME IS NOT NULL", m.Groups[1].Value);
+                if (bound.Count == 0)
+                    throw new SqlFailure(-10001, "42000", "No sequence " + m.Groups[1].Value + " serves a table.");
+                string table = (string)bound[0][0];
+                return "DELETE FROM sqlite_sequence WHERE name = '" + table + "';"
+                    + "INSERT INTO sqlite_sequence (name, seq) VALUES ('" + table + "', " + m.Groups[2].Value + " - 1)";
+            }
+            if (AddForeignKey.Match(sql).Success && AddForeignKey.Replace(sql, "").Trim().Length == 0)
+            {
+                StringBuilder edits = new StringBuilder("PRAGMA writable_schema = ON;");
+                foreach (Match k in AddForeignKey.Matches(sql))
+                    edits.Append("UPDATE sqlite_master SET sql = substr(rtrim(sql, char(32, 9, 10, 13)), 1, length(rtrim(sql, char(32, 9, 10, 13))) - 1) || ', CONSTRAINT " + k.Groups[2].Value
+                        + " FOREIGN KEY (" + k.Groups[3].Value + ") REFERENCES " + k.Groups[4].Value + " (" + k.Groups[5].Value + "))' WHERE type = 'table' AND name = '" + k.Groups[1].Value + "';");
+                long version = (long)query("SELECT 'schema_version', schema_version FROM pragma_schema_version")[0][1];
+                return edits + "PRAGMA schema_version = " + (version + 1) + ";PRAGMA writable_schema = OFF";
+            }
+            return bit ? sql : null;
+        }
+
         Stmt prepare(string sql)
         {
             Match assignment = Assignment.Match(sql);

@@ -58,9 +58,9 @@ namespace ZalveRo {
                 this.Columns.Add("AuthorName_NF_OANFType", typeof(int));
                 this.Columns.Add("AuthorName_NF_CapitalisationType", typeof(int));
                 this.Columns.Add("AuthorName_NF_InitialsType", typeof(int));
-                this.Columns.Add("AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText", typeof(string));
-                this.Columns.Add("AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors", typeof(bool));
-                this.Columns.Add("AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith", typeof(bool));
+                this.Columns.Add("ANCCBTSA_SeparateTheseCitationsWithText", typeof(string));
+                this.Columns.Add("ANCCBTSA_OmitRepeatedAuthors", typeof(bool));
+                this.Columns.Add("ANCCBTSA_SeparateTheseCitationsWith", typeof(bool));
                 this.Columns.Add("AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes", typeof(bool));
                 this.Columns.Add("Numbering_ReferencesAsNumberedRangesWhereRelatedForCitations", typeof(bool));
                 this.Columns.Add("NGRUONFRAC_Together", typeof(bool));
@@ -214,14 +214,14 @@ namespace ZalveRo {
             /// <summary>Column AuthorName_NF_InitialsType.</summary>
             public int AuthorName_NF_InitialsType { get { return (int)this["AuthorName_NF_InitialsType"]; } set { this["AuthorName_NF_InitialsType"] = value; } }
 
-            /// <summary>Column AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText.</summary>
-            public string AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText { get { return (string)this["AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText"]; } set { this["AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText"] = value; } }
+            /// <summary>Column ANCCBTSA_SeparateTheseCitationsWithText: AuthorName_ConsecutiveCitationsByTheSameAuthor_ is longer than PostgreSQL and MySQL names go.</summary>
+            public string AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText { get { return (string)this["ANCCBTSA_SeparateTheseCitationsWithText"]; } set { this["ANCCBTSA_SeparateTheseCitationsWithText"] = value; } }
 
-            /// <summary>Column AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.</summary>
-            public bool AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors { get { return (bool)this["AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors"]; } set { this["AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors"] = value; } }
+            /// <summary>Column ANCCBTSA_OmitRepeatedAuthors: AuthorName_ConsecutiveCitationsByTheSameAuthor_ is longer than PostgreSQL and MySQL names go.</summary>
+            public bool AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors { get { return (bool)this["ANCCBTSA_OmitRepeatedAuthors"]; } set { this["ANCCBTSA_OmitRepeatedAuthors"] = value; } }
 
-            /// <summary>Column AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith.</summary>
-            public bool AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith { get { return (bool)this["AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith"]; } set { this["AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith"] = value; } }
+            /// <summary>Column ANCCBTSA_SeparateTheseCitationsWith: AuthorName_ConsecutiveCitationsByTheSameAuthor_ is longer than PostgreSQL and MySQL names go.</summary>
+            public bool AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith { get { return (bool)this["ANCCBTSA_SeparateTheseCitationsWith"]; } set { this["ANCCBTSA_SeparateTheseCitationsWith"] = value; } }
 
             /// <summary>Column AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes.</summary>
             public bool AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes { get { return (bool)this["AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes"]; } set { this["AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes"] = value; } }
@@ -304,14 +304,14 @@ namespace ZalveRo {
             /// <summary>Column AuthorName_NF_CapitalisationType.</summary>
             public int BAAABAAA374 { get { return (int)this["AuthorName_NF_CapitalisationType"]; } set { this["AuthorName_NF_CapitalisationType"] = value; } }
 
-            /// <summary>Column AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText.</summary>
-            public string BAAAABAA378 { get { return (string)this["AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText"]; } set { this["AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText"] = value; } }
+            /// <summary>Column ANCCBTSA_SeparateTheseCitationsWithText: AuthorName_ConsecutiveCitationsByTheSameAuthor_ is longer than PostgreSQL and MySQL names go.</summary>
+            public string BAAAABAA378 { get { return (string)this["ANCCBTSA_SeparateTheseCitationsWithText"]; } set { this["ANCCBTSA_SeparateTheseCitationsWithText"] = value; } }
 
-            /// <summary>Column AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.</summary>
-            public bool BAAAABBA376 { get { return (bool)this["AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors"]; } set { this["AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors"] = value; } }
+            /// <summary>Column ANCCBTSA_OmitRepeatedAuthors: AuthorName_ConsecutiveCitationsByTheSameAuthor_ is longer than PostgreSQL and MySQL names go.</summary>
+            public bool BAAAABBA376 { get { return (bool)this["ANCCBTSA_OmitRepeatedAuthors"]; } set { this["ANCCBTSA_OmitRepeatedAuthors"] = value; } }
 
-            /// <summary>Column AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith.</summary>
-            public bool BAAAABAB377 { get { return (bool)this["AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith"]; } set { this["AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith"] = value; } }
+            /// <summary>Column ANCCBTSA_SeparateTheseCitationsWith: AuthorName_ConsecutiveCitationsByTheSameAuthor_ is longer than PostgreSQL and MySQL names go.</summary>
+            public bool BAAAABAB377 { get { return (bool)this["ANCCBTSA_SeparateTheseCitationsWith"]; } set { this["ANCCBTSA_SeparateTheseCitationsWith"] = value; } }
 
             /// <summary>Column AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes.</summary>
             public bool BAAAAABB379 { get { return (bool)this["AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes"]; } set { this["AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes"] = value; } }
