@@ -26,10 +26,10 @@ namespace ZalveRo
 		
 			if (BBAABAAA566 == DatabaseType.SQLite)
 			{
-				// The file path is taken by lower-casing the connection string and removing "data
-				// source=", e.g. "Data Source=C:\Repo.six" gives "c:\repo.six". This only works
-				// when the string holds nothing but that one key; Windows paths ignore case.
-				if (System.IO.File.Exists(AAAABBBA1008.ConnectionString.ToLower().Replace("data source=","")))
+				// The file path is the connection string without "data source=" in any case, e.g.
+				// "Data Source=C:\Repo.six" gives "C:\Repo.six". This only works when the string
+				// holds nothing but that one key; the path keeps its case for file systems that heed it.
+				if (System.IO.File.Exists(System.Text.RegularExpressions.Regex.Replace(AAAABBBA1008.ConnectionString, "data source=", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase)))
 				{
 					MessageBox.Show(AAAABBBA1008.ConnectionString, ".SIX exists and will be used");
 					// An existing SQLite file is reused as is, and none of the setup below runs.
