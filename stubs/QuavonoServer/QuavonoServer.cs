@@ -128,6 +128,9 @@ namespace QuavonoServer
         public readonly List<Col> Columns = new List<Col>(), Parameters = new List<Col>();
         public int RowBytes;
         public bool Open;
+        /// <summary>The statements of a command that holds several, in their order, and the select being fetched.</summary>
+        public List<Stmt> Parts;
+        public Stmt Current;
     }
 
     /// <summary>A base table that select columns came from; its index + 1 is its table id.</summary>
@@ -310,6 +313,28 @@ namespace QuavonoServer
                 describe(new Stmt(), maxWords); // a definition that has run, as CREATE does
                 return;
             }
+            List<string> texts = split(sql);
+            if (texts.Count > 1)
+            {
+                // A command of several statements (INSERT or UPDATE and a select that reads the
+                // row back): each is described in turn; none is a definition that runs here.
+                Stmt batch = new Stmt { Parts = new List<Stmt>() };
+                try
+                {
+                    foreach (string text in texts)
+                        batch.Parts.Add(prepare(text));
+                    describe(batch, maxWords);
+                }
+                catch
+                {
+                    foreach (Stmt part in batch.Parts)
+                        raw.sqlite3_finalize(part.Handle);
+                    throw;
+                }
+                _statements[_nextStatement] = batch;
+                _np.StatementIdentifier = _nextStatement++;
+                return;
+            }
             Stmt st = prepare(sql);
             try
             {
@@ -334,18 +359,36 @@ namespace QuavonoServer
         void execute()
         {
             Stmt st = statement(_np.StatementIdentifier);
-            int changes = 0;
-            if (st.Type != Kind.Select)
-            {
-                bind(st, 40);
-                runToEnd(st);
-                changes = raw.sqlite3_changes(_db);
-            }
+            List<Stmt> parts = st.Parts ?? new List<Stmt> { st };
+            // The client writes the parameters of the statements that are not selects, the last
+            // statement first, each group from a word boundary; they run in their own order.
+            int record = 40;
+            for (int i = parts.Count - 1; i >= 0; i--)
+                if (parts[i].Type != Kind.Select)
+                {
+                    record = (record + 3) / 4 * 4;
+                    bind(parts[i], record);
+                    foreach (Col p in parts[i].Parameters)
+                        record += p.IsOutput ? 0 : p.Bytes;
+                }
+            List<int> changes = new List<int>();
+            foreach (Stmt part in parts)
+                if (part.Type != Kind.Select)
+                {
+                    runToEnd(part);
+                    changes.Add(raw.sqlite3_changes(_db));
+                }
+            if (changes.Count == 0)
+                changes.Add(0);
             ok();
-            _np[7] = 5; // one statement: its row count at word 10
-            _np[10] = changes;
-            _np[11] = 0;
-            _np.PackageLength = 48;
+            _np[7] = 3 + 2 * changes.Count; // the statements' row counts from word 10
+            _np.CheckSize(12 + 2 * changes.Count);
+            for (int i = 0; i < changes.Count; i++)
+            {
+                _np[10 + 2 * i] = changes[i];
+                _np[11 + 2 * i] = 0;
+            }
+            _np.PackageLength = (10 + 2 * changes.Count) * 4;
         }
 
         void call()
@@ -381,6 +424,12 @@ namespace QuavonoServer
         {
             int functionCode = _np[Ix.ReturnCode];
             Stmt st = statement(_np.StatementIdentifier);
+            if (st.Parts != null)
+            {
+                if (functionCode > 0 && functionCode <= st.Parts.Count)
+                    st.Current = st.Parts[functionCode - 1];
+                st = st.Current ?? st.Parts[0];
+            }
             if (st.Type != Kind.Select)
                 throw new SqlFailure(ProtocolError, "24000", "The statement is not a select.");
             int maxWords = _np[10];
@@ -582,8 +631,33 @@ namespace QuavonoServer
             return bit ? sql : null;
         }
 
+        /// <summary>The statements of a command, split at the semicolons outside quotes.</summary>
+        static List<string> split(string sql)
+        {
+            List<string> texts = new List<string>();
+            int start = 0;
+            char quote = '\0';
+            for (int i = 0; i <= sql.Length; i++)
+            {
+                char c = i < sql.Length ? sql[i] : ';';
+                if (quote != '\0')
+                    quote = c == quote ? '\0' : quote;
+                else if (c == '\'' || c == '"')
+                    quote = c;
+                else if (c == ';')
+                {
+                    if (sql.Substring(start, i - start).Trim().Length > 0)
+                        texts.Add(sql.Substring(start, i - start));
+                    start = i + 1;
+                }
+            }
+            return texts;
+        }
+
         Stmt prepare(string sql)
         {
+            // Quavono's "CURRENT_VALUE OF s": the last key that the sequence's table drew.
+            sql = Regex.Replace(sql, @"\bCURRENT_VALUE\s+OF\s+(\w+)", "(SELECT seq FROM sqlite_sequence WHERE name = (SELECT TABLE_NAME FROM QUAVONO_SEQUENCES WHERE SEQUENCE_NAME = '$1'))", RegexOptions.IgnoreCase);
             Match assignment = Assignment.Match(sql);
             string text = assignment.Success ? "SELECT " + assignment.Groups[2].Value : sql;
             if (text.IndexOf("INFORMATION_SCHEMA", StringComparison.OrdinalIgnoreCase) >= 0)
@@ -631,10 +705,14 @@ namespace QuavonoServer
                 string name = assignment.Groups[1].Value;
                 st.Parameters.Add(new Col { Type = value.Type, Precision = value.Precision, Scale = value.Scale, Name = name == "?" ? name : name.Substring(1), Unnamed = (int)Defs.UnnamedMode.ParamOutput });
             }
+            Dictionary<string, int> widths = parameterWidths(text);
             for (int i = 1; i <= raw.sqlite3_bind_parameter_count(handle); i++)
             {
                 string name = raw.sqlite3_bind_parameter_name(handle, i).utf8_to_string();
-                st.Parameters.Add(new Col { Type = DT.NcharVarying, Precision = ParameterLength, Name = name == null ? "?" : name.Substring(1) });
+                int width;
+                if (!widths.TryGetValue(name ?? "?" + i, out width))
+                    width = ParameterLength;
+                st.Parameters.Add(new Col { Type = DT.NcharVarying, Precision = width, Name = name == null ? "?" : name.Substring(1) });
             }
 
             int offset = 0;
@@ -654,6 +732,57 @@ namespace QuavonoServer
                     input += p.Bytes;
             }
             return st;
+        }
+
+        static readonly Regex Marker = new Regex(@"'[^']*'|[:@$]\w+|\?\d*");
+        static readonly Regex InsertColumns = new Regex(@"^\s*INSERT\s+INTO\s+(\w+)\s*\(([^)]*)\)\s*VALUES\s*\(([^)]*)\)", RegexOptions.IgnoreCase);
+        static readonly Regex ColumnIs = new Regex(@"(\w+)\s*=\s*([:@$]\w+|\?\d*)");
+        static readonly Regex TableOf = new Regex(@"^\s*(?:UPDATE\s+(\w+)|.*?\bFROM\s+(\w+))", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+
+        /// <summary>
+        /// The text width of the parameters that stand for a column (a value of an INSERT's column
+        /// list, or "column = parameter"), by the parameter's name, or "?" and its place for an
+        /// unnamed one: a text column's length, 20 for a number, 30 for a date; a value of any
+        /// other parameter is up to ParameterLength characters long.
+        /// </summary>
+        Dictionary<string, int> parameterWidths(string sql)
+        {
+            Dictionary<string, string> columns = new Dictionary<string, string>();
+            List<string> markers = new List<string>();
+            foreach (Match m in Marker.Matches(sql))
+                if (!m.Value.StartsWith("'"))
+                    markers.Add(m.Value == "?" ? "?" + (markers.Count + 1) : m.Value);
+            Match insert = InsertColumns.Match(sql);
+            string table = insert.Success ? insert.Groups[1].Value : null;
+            if (insert.Success)
+            {
+                string[] names = insert.Groups[2].Value.Split(','), values = insert.Groups[3].Value.Split(',');
+                for (int i = 0, unnamed = 0; i < names.Length && i < values.Length; i++)
+                    columns[values[i].Trim() == "?" ? "?" + ++unnamed : values[i].Trim()] = names[i].Trim();
+            }
+            else
+            {
+                Match from = TableOf.Match(sql);
+                table = from.Groups[1].Success ? from.Groups[1].Value : from.Groups[2].Value;
+                foreach (Match m in ColumnIs.Matches(sql))
+                    columns[m.Groups[2].Value] = m.Groups[1].Value;
+            }
+            Dictionary<string, int> widths = new Dictionary<string, int>();
+            for (int i = 0; i < markers.Count; i++)
+            {
+                string column;
+                if (!columns.TryGetValue(markers[i], out column))
+                    continue;
+                List<object[]> declared = query("SELECT type, 0 FROM pragma_table_info(?) WHERE name = ? COLLATE NOCASE", table ?? "", column);
+                if (declared.Count == 0)
+                    continue;
+                Col c = new Col();
+                declaredType(c, (string)declared[0][0] ?? "");
+                widths[markers[i]] = c.Type == DT.CharacterVarying || c.Type == DT.NcharVarying || c.Type == DT.Character || c.Type == DT.Nchar ? c.Precision
+                    : c.Type == DT.T_Integer || c.Type == DT.T_Smallint || c.Type == DT.T_Bigint || c.Type == DT.Boolean || c.Type == DT.Float ? 20
+                    : c.Type == DT.Date || c.Type == DT.Time || c.Type == DT.Timestamp ? 30 : ParameterLength;
+            }
+            return widths;
         }
 
         /// <summary>The SQLite storage class of each column in the first row, read with NULL parameters.</summary>
@@ -772,15 +901,19 @@ namespace QuavonoServer
         }
 
         /// <summary>Writes the naming descriptor of a statement at word 6 (sv5).</summary>
-        void describe(Stmt st, int maxWords)
+        void describe(Stmt batch, int maxWords)
         {
             const int b = (int)Ix.sv5;
+            List<Stmt> parts = batch.Parts ?? new List<Stmt> { batch };
             List<Col> entries = new List<Col>();
-            if (st.Type == Kind.Select)
-                entries.AddRange(st.Columns);
-            entries.AddRange(st.Parameters);
+            foreach (Stmt part in parts)
+            {
+                if (part.Type == Kind.Select)
+                    entries.AddRange(part.Columns);
+                entries.AddRange(part.Parameters);
+            }
             List<byte[]> names = entries.ConvertAll(e => Encoding.Latin1.GetBytes(e.Name ?? ""));
-            int nameWord = b + 9 + 8 + 9 * entries.Count;
+            int nameWord = b + 9 + 8 * parts.Count + 9 * entries.Count;
             int total = nameWord * 4;
             foreach (byte[] name in names)
                 total += name.Length;
@@ -789,37 +922,40 @@ namespace QuavonoServer
                 throw new SqlFailure(-10018, "54011", "The statement has too many columns to describe.");
             _np.CheckSize(words + 1);
             _np[b + 1] = nameWord - b; // names
-            _np[b + 3] = 1;            // statements
+            _np[b + 3] = parts.Count;  // statements
             _np[b + 4] = 9;            // first statement
             _np[b + 5] = 8;            // words of a statement entry
             _np[b + 6] = 9;            // words of a column entry
             _np[b + 7] = 0;            // no execution result
             _np[b + 8] = 0;
-            int w = b + 9;
-            _np[w] = (int)st.Type;
-            _np[w + 1] = 0;
-            _np[w + 2] = 0;
-            _np[w + 3] = st.Type == Kind.Select ? st.Columns.Count : 0;
-            _np[w + 4] = st.Parameters.Count;
-            _np[w + 5] = 0;
-            _np[w + 6] = 0;
-            _np[w + 7] = 0; // routine id
-            w += 8;
-            int offset = 0;
-            for (int i = 0; i < entries.Count; i++, w += 9)
+            int w = b + 9, i = 0, offset = 0;
+            foreach (Stmt st in parts)
             {
-                Col e = entries[i];
-                _np[w] = e.Nullable ? -(int)e.Type : (int)e.Type;
-                _np[w + 1] = e.Precision;
-                _np[w + 2] = e.Scale;
-                _np[w + 3] = offset;
-                _np[w + 4] = names[i].Length;
-                _np[w + 5] = e.TableId;
-                _np[w + 6] = e.ColumnNumber;
-                _np[w + 7] = 0; // domain id
-                _np[w + 8] = e.Unnamed;
-                _np.SetBytes(names[i], nameWord * 4 + offset);
-                offset += names[i].Length;
+                int columns = st.Type == Kind.Select ? st.Columns.Count : 0;
+                _np[w] = (int)st.Type;
+                _np[w + 1] = 0;
+                _np[w + 2] = 0;
+                _np[w + 3] = columns;
+                _np[w + 4] = st.Parameters.Count;
+                _np[w + 5] = 0;
+                _np[w + 6] = 0;
+                _np[w + 7] = 0; // routine id
+                w += 8;
+                for (int end = i + columns + st.Parameters.Count; i < end; i++, w += 9)
+                {
+                    Col e = entries[i];
+                    _np[w] = e.Nullable ? -(int)e.Type : (int)e.Type;
+                    _np[w + 1] = e.Precision;
+                    _np[w + 2] = e.Scale;
+                    _np[w + 3] = offset;
+                    _np[w + 4] = names[i].Length;
+                    _np[w + 5] = e.TableId;
+                    _np[w + 6] = e.ColumnNumber;
+                    _np[w + 7] = 0; // domain id
+                    _np[w + 8] = e.Unnamed;
+                    _np.SetBytes(names[i], nameWord * 4 + offset);
+                    offset += names[i].Length;
+                }
             }
             ok();
             _np[b] = words - b;
@@ -975,7 +1111,8 @@ namespace QuavonoServer
             Stmt st;
             if (_statements.TryGetValue(id, out st))
             {
-                raw.sqlite3_finalize(st.Handle);
+                foreach (Stmt part in st.Parts ?? new List<Stmt> { st })
+                    raw.sqlite3_finalize(part.Handle);
                 _statements.Remove(id);
             }
         }
@@ -1060,9 +1197,8 @@ namespace QuavonoServer
 
         void close()
         {
-            foreach (Stmt st in _statements.Values)
-                raw.sqlite3_finalize(st.Handle);
-            _statements.Clear();
+            foreach (int id in new List<int>(_statements.Keys))
+                release(id);
             if (_connection != null)
                 _connection.Dispose(); // SQLite rolls back what is not committed
             try

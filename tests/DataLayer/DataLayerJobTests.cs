@@ -47,13 +47,7 @@ namespace ZalveRo.Tests.DataLayer
             createReadAndWrite("data source=" + file, DatabaseType.SQLite);
             using (Repository repository = new Repository("data source=" + file, DatabaseType.SQLite))
             {
-                // The designer saves a diagram through SendTable with mask 200.
-                Utility.BAAABABB7027 save = new Utility.BAAABABB7027 { BAAABAAA7030 = 200, BAAAAAAB7037 = new tDiagramDataSet.tDiagramDataTable() };
-                DataRow diagram = save.BAAAAAAB7037.NewRow();
-                diagram["ItemID"] = 0;
-                diagram["DiagramType"] = (int)DiagramPaperType.Graph;
-                save.BAAAAAAB7037.Rows.Add(diagram);
-                repository.Controller.AABBABAA8138(save);
+                repository.SaveDiagram(0, DiagramPaperType.Graph);
                 DataTable diagrams = repository.Fill(FillTableType.DiagramTable, i => i.BAAAAAAB7037, "inItemID", 0);
                 Assert.Equal((int)DiagramPaperType.Graph, diagrams.Rows.Cast<DataRow>().Single()["DiagramType"]);
 
@@ -124,6 +118,8 @@ namespace ZalveRo.Tests.DataLayer
                 {
                     Assert.Equal(Enum.GetValues(typeof(ItemTypeIDfor)).Cast<ItemTypeIDfor>().Distinct().Count(), repository.Fill(FillTableType.ItemTypeViewTable, i => i.BAAAABBB7031).Rows.Count);
                     Assert.Equal("Repository", repository.Fill(FillTableType.ItemTable, i => i.ABBBAAAB7053, "inItemID", 0).Rows[0]["Name"]);
+                    repository.SaveDiagram(0, DiagramPaperType.Ruled);
+                    Assert.Equal((int)DiagramPaperType.Ruled, repository.Fill(FillTableType.DiagramTable, i => i.BAAAAAAB7037, "inItemID", 0).Rows.Cast<DataRow>().Single()["DiagramType"]);
                     // The controller closes its Quavono connection after a field is written.
                     repository.UpdateField("tItem", 0, "Name", "'Our Model'");
                 }

@@ -67,6 +67,17 @@ namespace ZalveRo.Tests.DataLayer
             Controller.AABBBBAA8130(new BABBABAB4681 { BAAABABB1907 = inTable, ABAABBBB4271 = inItemID, BABBABAA4682 = inField, BABBAABB4683 = inValue }, false, false);
         }
 
+        /// <summary>Saves a new diagram of an item as the designer does: SendTable with mask 200.</summary>
+        public void SaveDiagram(int inItemID, DiagramPaperType inPaper)
+        {
+            BAAABABB7027 save = new BAAABABB7027 { BAAABAAA7030 = 200, BAAAAAAB7037 = new tDiagramDataSet.tDiagramDataTable() };
+            DataRow diagram = save.BAAAAAAB7037.NewRow();
+            diagram["ItemID"] = inItemID;
+            diagram["DiagramType"] = (int)inPaper;
+            save.BAAAAAAB7037.Rows.Add(diagram);
+            Controller.AABBABAA8138(save);
+        }
+
         public void Dispose()
         {
             _answer.Dispose();
