@@ -10,14 +10,19 @@
 //
 // serves one database, named after its file (demo.db is "demo"; created when missing), to one
 // user. What the stand-in chooses where the client leaves it open:
-// - one statement per command; INSERT, UPDATE and DELETE run at execute, a statement with result
-//   columns is a select read by fetch, "SET ? = expression" is an assignment answered by call,
-//   and any other statement (CREATE, DROP, ...) runs when it is compiled;
+// - INSERT, UPDATE and DELETE run at execute, a statement with result columns is a select read by
+//   fetch, "SET ? = expression" is an assignment answered by call, and any other statement
+//   (CREATE, DROP, ...) runs when it is compiled; a command of several statements (split at the
+//   semicolons) is described statement by statement, its statements that are not selects run
+//   in order at execute and its selects are fetched by number; the Quavono definitions SQLite
+//   lacks (sequences, NEXT_VALUE OF, ALTER TABLE ADD CONSTRAINT FOREIGN KEY, ODBC.BIT) are
+//   mapped onto SQLite (dialect below);
 // - column types come from the declared SQLite type (INTEGER, BIGINT, SMALLINT, DECIMAL(p,s),
 //   NUMERIC(p,s), REAL, FLOAT/DOUBLE, CHAR(n), VARCHAR(n), NCHAR(n), NVARCHAR(n), TEXT, BLOB,
 //   BINARY(n), VARBINARY(n), BOOLEAN, DATE, TIME, TIMESTAMP/DATETIME); an expression takes the
 //   type of its value in the first row; TEXT and unknown types are NVARCHAR(1000), BLOB is
-//   VARBINARY(4000); every parameter is NVARCHAR(1000) and is bound as text;
+//   VARBINARY(4000); every parameter is NVARCHAR, as wide as the column it stands for or
+//   1000, and is bound as text;
 // - return codes: -10000 minus the SQLite result code for an SQL error, -10100 for a value that
 //   does not convert, -10200 for a request it does not serve, -16229 for a cancelled statement,
 //   -18508 for an unknown database (at the handshake) and 90 for a wrong user name or password;
@@ -671,7 +676,7 @@ namespace QuavonoServer
             if (!string.IsNullOrWhiteSpace(tail))
             {
                 raw.sqlite3_finalize(handle);
-                throw new SqlFailure(-10001, "42000", "The stand-in server runs one statement per command.");
+                throw new SqlFailure(-10001, "42000", "The statement is followed by another.");
             }
             int columns = raw.sqlite3_column_count(handle);
             string keyword = Regex.Match(text, @"^\s*(\w+)").Groups[1].Value.ToUpperInvariant();
