@@ -4,10 +4,8 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Globalization;
 using System.Resources;
-using ZalveRo.Core;
 using ZalveRo.BaseControls;
 using ZalveRo.Utility;
-using ZalveRo.OutputControls;
 
 namespace ZalveRo
 {

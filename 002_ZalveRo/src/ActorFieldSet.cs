@@ -3,15 +3,11 @@ using System.Data;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ZalveRo.Constants;
 using ZalveRo.Utility;
-using ZalveRo.Data;
-using ZalveRo.Interfaces;
-using ZalveRo.TableControls;
 using ZalveRo.BaseControls;
 namespace ZalveRo
 {
-  public sealed class ActorFieldSet : BAAABBAA1906
+  public sealed class AAABBBBB4319 : BAAABBAA1906
   {
     #region Class Data
 
@@ -31,7 +27,7 @@ namespace ZalveRo
 
     #region Constructors
 
-    public ActorFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
+    public AAABBBBB4319(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
     {
       // Resources must be set before InitializeComponent builds the child fields, which may read
       // them while being created.

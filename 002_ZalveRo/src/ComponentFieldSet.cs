@@ -5,22 +5,21 @@ namespace ZalveRo
 	using System.Data.OleDb;
 	using System.Resources;
 	using System.Globalization;
-	using ZalveRo.Layout;
 	using ZalveRo.Utility;
 
 	/// <summary>
 	/// Summary description for ComponentFieldSet.
 	/// </summary>
-	public sealed class ComponentFieldSet : SIFieldSet
+	public sealed class AABAAAAA4318 : BAAABBAA1906
 	{
 		private System.ComponentModel.IContainer components = null;
 
 		#region constructors/destructors
-		public ComponentFieldSet(ResourceManager inResourceManager, CultureInfo inCultureInfo) 
+		public AABAAAAA4318(ResourceManager inResourceManager, CultureInfo inCultureInfo) 
 		{
 			// This call is required by the Windows.Forms Designer.
 			//
-			SetTranslationManager(inResourceManager, inCultureInfo);
+			BAAAABAB1913(inResourceManager, inCultureInfo);
 			InitializeComponent();
 		}
 	
@@ -56,14 +55,14 @@ namespace ZalveRo
 		/// The load time is recorded for any table type, but only the component table is kept;
 		/// every other type is ignored.
 		/// </summary>
-		public void ReceiveTable(ZalveRo.Utility.SendTableInstruction inSendTableInstruction)
+		public void BABBABAB585(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction)
 		{
-			RecordLoadTicks(inSendTableInstruction.StartTicks, inSendTableInstruction.FillTableType);
+			RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 
-			switch(inSendTableInstruction.FillTableType)
+			switch(inSendTableInstruction.BAAABAAB7029)
 			{
 				case FillTableType.ComponentTable:
-					Tables.ComponentTable=inSendTableInstruction.ComponentTable;
+					BBBAABAB537.ABABBBAB7073=inSendTableInstruction.ABABBBAB7073;
 					break;
 			}
 		}

@@ -1,15 +1,15 @@
 namespace ZalveRo
 {
-	public sealed class DiscussionFieldSet : BaseFieldSet
+	public sealed class BAAAAAAA7806 : BAAABBAA1906
 	{
 		/// <summary> 
 		/// Required designer variable.
 		/// </summary>
 		private System.ComponentModel.IContainer components = null;
 
-		public DiscussionFieldSet(System.Resources.ResourceManager inResourceManager,System.Globalization.CultureInfo inCultureInfo)
+		public BAAAAAAA7806(System.Resources.ResourceManager inResourceManager,System.Globalization.CultureInfo inCultureInfo)
 		{
-			this.SetResources(inResourceManager,inCultureInfo);
+			this.BAAAABAB1913(inResourceManager,inCultureInfo);
 			// This call is required by the Windows.Forms Designer.
 			this.InitializeComponent();
 		}
@@ -45,14 +45,14 @@ namespace ZalveRo
         /// to handle incoming database results tables
         /// </summary>
         /// <param name="inSendTableInstruction"></param>
-        public void SendTable(ZalveRo.Utility.SendTableInstruction inSendTableInstruction)
+        public void BABBABAB585(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction)
         {
-            this.RecordLoadTicks(inSendTableInstruction.LoadTicks, inSendTableInstruction.TableType);
+            this.RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 
-            switch (inSendTableInstruction.TableType)
+            switch (inSendTableInstruction.BAAABAAB7029)
             {
                 case FillTableType.DiscussionTable:
-                    this.theTables.DiscussionTable = inSendTableInstruction.DiscussionTable;
+                    this.BBBAABAB537.ABABBABB7075 = inSendTableInstruction.ABABBABB7075;
                     break;
             }
         }

@@ -1,6 +1,6 @@
 namespace ZalveRo
 {
-	public sealed class EmptyFieldSet : BaseFieldSet
+	public sealed class EmptyFieldSet : BAAABBAA1906
 	{
 		/// <summary> 
 		/// Required designer variable.
@@ -9,7 +9,7 @@ namespace ZalveRo
 
 		public EmptyFieldSet(System.Resources.ResourceManager inResourceManager,System.Globalization.CultureInfo inCultureInfo)
 		{
-			this.SetResources(inResourceManager,inCultureInfo);
+			this.BAAAABAB1913(inResourceManager,inCultureInfo);
 			// This call is required by the Windows.Forms Designer.
 			this.InitializeComponent();
 		}

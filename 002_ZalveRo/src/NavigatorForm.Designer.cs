@@ -1,8 +1,8 @@
 namespace ZalveRo {
-    public sealed class NavigatorForm : BAAABBAA1906 {
+    public sealed class ABABBABB2467 : BAAABBAA1906 {
         private System.ComponentModel.IContainer components = null;
         
-        public NavigatorForm(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo) {
+        public ABABBABB2467(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo) {
             BAAAABAB1913(inResourceManager, inCultureInfo);
             InitializeComponent();
         }
@@ -18,7 +18,7 @@ namespace ZalveRo {
             this.components = new System.ComponentModel.Container();
         }
 
-        public void ReceiveTableData(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction) { 
+        public void BABBABAB585(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction) { 
             RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
             switch (inSendTableInstruction.BAAABAAB7029) {
                 case (FillTableType.DocumentHistoryTable):

@@ -7,7 +7,7 @@ namespace ZalveRo
 	/// <summary>
 	/// FieldSet for an Operation.  
 	/// </summary>
-	public sealed class OperationSizeFieldSet : FieldSet
+	public sealed class ABAAABBB6327 : BAAABBAA1906
 	{
 		#region Member Data
 		/// <summary>
@@ -17,10 +17,10 @@ namespace ZalveRo
 		#endregion
 
 		#region Constructors etc
-		public OperationSizeFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
+		public ABAAABBB6327(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
 			// Like OperationFieldSet, but no table name is set and no fields are built.
-			InitialiseFieldSet(inResourceManager, inCultureInfo);
+			BAAAABAB1913(inResourceManager, inCultureInfo);
 			InitializeComponent();
 		}
 
@@ -42,15 +42,15 @@ namespace ZalveRo
 		}
 		#endregion
 		#region Database Methods
-		public void SendTable(Utility.SendTableInstruction inSendTableInstruction)
+		public void BABBABAB585(Utility.BAAABABB7027 inSendTableInstruction)
 		{
-			RecordLoadTicks(inSendTableInstruction.StartTicks, inSendTableInstruction.FillTableType);
+			RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 			// Only object-flow tables are kept; any other FillTableType is ignored after its load
 			// time is recorded.
-			switch (inSendTableInstruction.FillTableType)
+			switch (inSendTableInstruction.BAAABAAB7029)
 			{
 				case FillTableType.ObjectFlowTable:
-					this.tOperationDataSet1.tObjectFlow = inSendTableInstruction.tObjectFlow;
+					this.BBBAABAB537.ABABAAAA7086 = inSendTableInstruction.ABABAAAA7086;
 					break;
 			}
 		}

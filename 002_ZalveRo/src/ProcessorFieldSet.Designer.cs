@@ -1,15 +1,15 @@
 namespace ZalveRo
 {
-	public sealed class ProcessorFieldSet : BaseFieldSet
+	public sealed class BAABBBAA8290 : BAAABBAA1906
 	{
 		/// <summary> 
 		/// Required designer variable.
 		/// </summary>
 		private System.ComponentModel.IContainer components = null;
 
-		public ProcessorFieldSet(System.Resources.ResourceManager inResourceManager,System.Globalization.CultureInfo inCultureInfo)
+		public BAABBBAA8290(System.Resources.ResourceManager inResourceManager,System.Globalization.CultureInfo inCultureInfo)
 		{
-			this.SetResources(inResourceManager,inCultureInfo);
+			this.BAAAABAB1913(inResourceManager,inCultureInfo);
 			// This call is required by the Windows.Forms Designer.
 			this.InitializeComponent();
 		}
