@@ -12,12 +12,10 @@ using System.Resources;
 
 
 
-using ZalveRo.Core;
 
 using ZalveRo.BaseControls;
 
 using ZalveRo.Utility;
-using ZalveRo.OutputControls;
 
 namespace ZalveRo
 {

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using ZalveRo.BaseControls;
-using ZalveRo.BaseElements;
 using ZalveRo.Utility;
 
 namespace ZalveRo

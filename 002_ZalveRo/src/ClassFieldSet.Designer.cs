@@ -3,27 +3,27 @@ namespace ZalveRo
     using System;
     using System.Data;
 
-	public sealed class ClassFieldSet : BaseFieldSet
+	public sealed class BAABBABA8292 : BAAABBAA1906
 	{
-		private LookupField Field_ClassTypeID;
-		private SpaceField Field_SpaceSetting;
-		private LookupField Field_MultiplicityID;
-		private LookupField Field_ConcurrencyID;
-		private CheckBoxField Field_Abstract;
-		private CheckBoxField Field_ShowInherited;
-		private CheckBoxField Field_Persistent;
+		private BABABBAB7505 Field_ClassTypeID;
+		private BBABABAB5161 Field_SpaceSetting;
+		private BABABBAB7505 Field_MultiplicityID;
+		private BABABBAB7505 Field_ConcurrencyID;
+		private ABAABABA6324 Field_Abstract;
+		private ABAABABA6324 Field_ShowInherited;
+		private ABAABABA6324 Field_Persistent;
 		private ConsumerType theConsumerType = ConsumerType.ClassFieldSet;
 		/// <summary> 
 		/// Required designer variable.
 		/// </summary>
 		private System.ComponentModel.IContainer components = null;
 
-		public ClassFieldSet(System.Resources.ResourceManager inResourceManager,System.Globalization.CultureInfo inCultureInfo)
+		public BAABBABA8292(System.Resources.ResourceManager inResourceManager,System.Globalization.CultureInfo inCultureInfo)
 		{
-			this.SetResources(inResourceManager,inCultureInfo);
+			this.BAAAABAB1913(inResourceManager,inCultureInfo);
 			// This call is required by the Windows.Forms Designer.
 			this.InitializeComponent();
-			this.SetTableName("tClass");
+			this.BAAABAAA1910("tClass");
 		}
 
 		/// <summary> 
@@ -48,13 +48,13 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.Field_ClassTypeID = new LookupField();
-			this.Field_SpaceSetting = new SpaceField();
-			this.Field_MultiplicityID = new LookupField();
-			this.Field_ConcurrencyID = new LookupField();
-			this.Field_Abstract = new CheckBoxField();
-			this.Field_ShowInherited = new CheckBoxField();
-			this.Field_Persistent = new CheckBoxField();
+			this.Field_ClassTypeID = new BABABBAB7505();
+			this.Field_SpaceSetting = new BBABABAB5161();
+			this.Field_MultiplicityID = new BABABBAB7505();
+			this.Field_ConcurrencyID = new BABABBAB7505();
+			this.Field_Abstract = new ABAABABA6324();
+			this.Field_ShowInherited = new ABAABABA6324();
+			this.Field_Persistent = new ABAABABA6324();
 			this.SuspendLayout();
 			// 
 			// Field_ClassTypeID
@@ -65,7 +65,7 @@ namespace ZalveRo
 			this.Field_ClassTypeID.Size = new System.Drawing.Size(288, 24);
 			this.Field_ClassTypeID.TabIndex = 0;
 			this.Field_ClassTypeID.Tag = "Class Type";
-			this.Field_ClassTypeID.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ClassTypeID_UpdateRecord);
+			this.Field_ClassTypeID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ClassTypeID_UpdateRecord);
 			// 
 			// Field_SpaceSetting
 			// 
@@ -75,7 +75,7 @@ namespace ZalveRo
 			this.Field_SpaceSetting.Size = new System.Drawing.Size(288, 24);
 			this.Field_SpaceSetting.TabIndex = 1;
 			this.Field_SpaceSetting.Tag = "Space";
-			this.Field_SpaceSetting.UpdateRecord += new Field.UpdateRecordHandler(this.Field_SpaceSetting_UpdateRecord);
+			this.Field_SpaceSetting.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SpaceSetting_UpdateRecord);
 			// 
 			// Field_MultiplicityID
 			// 
@@ -85,7 +85,7 @@ namespace ZalveRo
 			this.Field_MultiplicityID.Size = new System.Drawing.Size(288, 24);
 			this.Field_MultiplicityID.TabIndex = 2;
 			this.Field_MultiplicityID.Tag = "Multiplicity";
-			this.Field_MultiplicityID.UpdateRecord += new Field.UpdateRecordHandler(this.Field_MultiplicityID_UpdateRecord);
+			this.Field_MultiplicityID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_MultiplicityID_UpdateRecord);
 			// 
 			// Field_ConcurrencyID
 			// 
@@ -95,7 +95,7 @@ namespace ZalveRo
 			this.Field_ConcurrencyID.Size = new System.Drawing.Size(288, 24);
 			this.Field_ConcurrencyID.TabIndex = 3;
 			this.Field_ConcurrencyID.Tag = "Concurrency";
-			this.Field_ConcurrencyID.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ConcurrencyID_UpdateRecord);
+			this.Field_ConcurrencyID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ConcurrencyID_UpdateRecord);
 			// 
 			// Field_Abstract
 			// 
@@ -104,7 +104,7 @@ namespace ZalveRo
 			this.Field_Abstract.Size = new System.Drawing.Size(128, 16);
 			this.Field_Abstract.TabIndex = 4;
 			this.Field_Abstract.Tag = "Abstract";
-			this.Field_Abstract.UpdateRecord += new Field.UpdateRecordHandler(this.Field_Abstract_UpdateRecord);
+			this.Field_Abstract.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Abstract_UpdateRecord);
 			// 
 			// Field_ShowInherited
 			// 
@@ -113,7 +113,7 @@ namespace ZalveRo
 			this.Field_ShowInherited.Size = new System.Drawing.Size(128, 16);
 			this.Field_ShowInherited.TabIndex = 5;
 			this.Field_ShowInherited.Tag = "Show Inherited";
-			this.Field_ShowInherited.UpdateRecord += new Field.UpdateRecordHandler(this.Field_ShowInherited_UpdateRecord);
+			this.Field_ShowInherited.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ShowInherited_UpdateRecord);
 			// 
 			// Field_Persistent
 			// 
@@ -122,7 +122,7 @@ namespace ZalveRo
 			this.Field_Persistent.Size = new System.Drawing.Size(128, 16);
 			this.Field_Persistent.TabIndex = 6;
 			this.Field_Persistent.Tag = "Persistent";
-            this.Field_Persistent.UpdateRecord += new Field.UpdateRecordHandler(this.Field_Persistent_UpdateRecord);
+            this.Field_Persistent.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Persistent_UpdateRecord);
 			// 
 			// ClassFieldSet
 			// 
@@ -145,15 +145,15 @@ namespace ZalveRo
         public void FillAndLoad()
         {
             FilledAndLoadedOnce = true;
-            theParameters.Clear();
-            this.OnFillTable(this, this.theConsumerType, FillTableType.ClassTypeLookup, theParameters, new EventArgs());
-            this.Field_ClassTypeID.FillLookup(false, this.theTables.ClassTypeLookupTable);
+            AABBABAB457.Clear();
+            this.OnFillTable(this, this.theConsumerType, FillTableType.ClassTypeLookup, AABBABAB457, new EventArgs());
+            this.Field_ClassTypeID.BAABABAA7530(false, this.BBBAABAB537.ABBABBAA7058);
 
-            this.OnFillTable(this, this.theConsumerType, FillTableType.MultiplicityLookup, theParameters, new EventArgs());
-            this.Field_MultiplicityID.FillLookup(false, this.theTables.MultiplicityLookupTable);
+            this.OnFillTable(this, this.theConsumerType, FillTableType.MultiplicityLookup, AABBABAB457, new EventArgs());
+            this.Field_MultiplicityID.BAABABAA7530(false, this.BBBAABAB537.ABBABABB7059);
 
-            this.OnFillTable(this, this.theConsumerType, FillTableType.ConcurrencyLookup, theParameters, new EventArgs());
-            this.Field_ConcurrencyID.FillLookup(false, this.theTables.ConcurrencyLookupTable);
+            this.OnFillTable(this, this.theConsumerType, FillTableType.ConcurrencyLookup, AABBABAB457, new EventArgs());
+            this.Field_ConcurrencyID.BAABABAA7530(false, this.BBBAABAB537.ABBABABA7060);
         }
 
         /// <summary>
@@ -161,23 +161,23 @@ namespace ZalveRo
         /// to handle incoming database results tables
         /// </summary>
         /// <param name="inSendTableInstruction"></param>
-        public void SendTable(ZalveRo.Utility.SendTableInstruction inSendTableInstruction)
+        public void BABBABAB585(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction)
         {
-            this.RecordLoadTicks(inSendTableInstruction.LoadTicks, inSendTableInstruction.TableType);
+            this.RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 
-            switch (inSendTableInstruction.TableType)
+            switch (inSendTableInstruction.BAAABAAB7029)
             {
                 case FillTableType.ClassTypeLookup:
-                    this.theTables.ClassTypeLookupTable = inSendTableInstruction.ClassTypeLookupTable;
+                    this.BBBAABAB537.ABBABBAA7058 = inSendTableInstruction.ABBABBAA7058;
                     break;
                 case FillTableType.MultiplicityLookup:
-                    this.theTables.MultiplicityLookupTable = inSendTableInstruction.MultiplicityLookupTable;
+                    this.BBBAABAB537.ABBABABB7059 = inSendTableInstruction.ABBABABB7059;
                     break;
                 case FillTableType.ConcurrencyLookup:
-                    this.theTables.ConcurrencyLookupTable = inSendTableInstruction.ConcurrencyLookupTable;
+                    this.BBBAABAB537.ABBABABA7060 = inSendTableInstruction.ABBABABA7060;
                     break;
                 case FillTableType.ClassTable:
-                    this.theTables.ClassTable = inSendTableInstruction.ClassTable;
+                    this.BBBAABAB537.ABBABAAB7061 = inSendTableInstruction.ABBABAAB7061;
                     break;
             }
         }
@@ -188,29 +188,29 @@ namespace ZalveRo
         /// <param name="inParentID">The ID of the parent record.</param>
         /// <param name="inAllowEdit"></param>
         /// <returns></returns>
-        public bool Initialise(int inParentID, bool inAllowEdit)
+        public bool ABBBABBB1927(int inParentID, bool inAllowEdit)
         {
             if (!this.FilledAndLoadedOnce)
             {
                 FillAndLoad();
             }
 
-            this.ParentID = inParentID;	// Set the global parent id
+            this.BAAABABA1908 = inParentID;	// Set the global parent id
 
-            this.theParameters.Clear();
-            this.theParameters.Add("inItemID", SqlDbType.Int).Value = this.ParentID;
-            this.OnFillTable(this, this.theConsumerType, FillTableType.ClassTable, theParameters, new EventArgs());
+            this.AABBABAB457.Clear();
+            this.AABBABAB457.Add("inItemID", SqlDbType.Int).Value = this.BAAABABA1908;
+            this.OnFillTable(this, this.theConsumerType, FillTableType.ClassTable, AABBABAB457, new EventArgs());
 
             // Load the specific part of the set we are for...
-            foreach (tClassDataSet.tClassRow ryRow in this.theTables.ClassTable)
+            foreach (tClassDataSet.tClassRow ryRow in this.BBBAABAB537.ABBABAAB7061)
             {
-                this.Field_Abstract.Initialise(ryRow.Abstract, inAllowEdit);
-                this.Field_ClassTypeID.Initialise(ryRow.ClassTypeID, inAllowEdit);
-                this.Field_ConcurrencyID.Initialise(ryRow.ConcurrencyID, inAllowEdit);
-                this.Field_MultiplicityID.Initialise(ryRow.MultiplicityID, inAllowEdit);
-                this.Field_Persistent.Initialise(ryRow.Persistent, inAllowEdit);
-                this.Field_ShowInherited.Initialise(ryRow.ShowInherited, inAllowEdit);
-                this.Field_SpaceSetting.Initialise(ryRow.SpaceSetting, inAllowEdit);
+                this.Field_Abstract.ABBBABBB1927(ryRow.Abstract, inAllowEdit);
+                this.Field_ClassTypeID.ABBBABBB1927(ryRow.ClassTypeID, inAllowEdit);
+                this.Field_ConcurrencyID.ABBBABBB1927(ryRow.ConcurrencyID, inAllowEdit);
+                this.Field_MultiplicityID.ABBBABBB1927(ryRow.MultiplicityID, inAllowEdit);
+                this.Field_Persistent.ABBBABBB1927(ryRow.Persistent, inAllowEdit);
+                this.Field_ShowInherited.ABBBABBB1927(ryRow.ShowInherited, inAllowEdit);
+                this.Field_SpaceSetting.ABBBABBB1927(ryRow.SpaceSetting, inAllowEdit);
             }
 
             return true;
@@ -226,7 +226,7 @@ namespace ZalveRo
         /// <param name="e"></param>
         private void Field_ClassTypeID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.RaiseUpdateRecord(sender, "ClassTypeID", inMessage, null, false, false, e);
+            this.BAAAABBA1912(sender, "ClassTypeID", inMessage, null, false, false, e);
         }
 
         /// <summary>
@@ -237,7 +237,7 @@ namespace ZalveRo
         /// <param name="e"></param>
         private void Field_MultiplicityID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.RaiseUpdateRecord(sender, "MultiplicityID", inMessage, null, false, false, e);
+            this.BAAAABBA1912(sender, "MultiplicityID", inMessage, null, false, false, e);
         }
 
         /// <summary>
@@ -248,7 +248,7 @@ namespace ZalveRo
         /// <param name="e"></param>
         private void Field_ConcurrencyID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.RaiseUpdateRecord(sender, "ConcurrencyID", inMessage, null, false, false, e);
+            this.BAAAABBA1912(sender, "ConcurrencyID", inMessage, null, false, false, e);
         }
 
         /// <summary>
@@ -259,7 +259,7 @@ namespace ZalveRo
         /// <param name="e"></param>
         private void Field_SpaceSetting_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.RaiseUpdateRecord(sender, "SpaceSetting", inMessage, null, false, false, e);
+            this.BAAAABBA1912(sender, "SpaceSetting", inMessage, null, false, false, e);
         }
 
         /// <summary>
@@ -270,7 +270,7 @@ namespace ZalveRo
         /// <param name="e"></param>
         private void Field_Abstract_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.RaiseUpdateRecord(sender, "Abstract", inMessage, null, false, false, e);
+            this.BAAAABBA1912(sender, "Abstract", inMessage, null, false, false, e);
         }
 
         /// <summary>
@@ -281,7 +281,7 @@ namespace ZalveRo
         /// <param name="e"></param>
         private void Field_ShowInherited_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.RaiseUpdateRecord(sender, "ShowInherited", inMessage, null, false, false, e);
+            this.BAAAABBA1912(sender, "ShowInherited", inMessage, null, false, false, e);
         }
 
         /// <summary>
@@ -292,7 +292,7 @@ namespace ZalveRo
         /// <param name="e"></param>
         private void Field_Persistent_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.RaiseUpdateRecord(sender, "Persistent", inMessage, null, false, false, e);
+            this.BAAAABBA1912(sender, "Persistent", inMessage, null, false, false, e);
 		}
 		#endregion
 	}

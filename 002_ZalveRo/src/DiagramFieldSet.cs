@@ -9,35 +9,33 @@ namespace ZalveRo
 	using System.Globalization;
 	using System.Data;
 
-	using ZalveRo.Layout;
 	using ZalveRo.Utility;
-	using ZalveRo.Data;
 
 	/// <summary>
 	/// Summary description for DiagramFieldSet.
 	/// </summary>
-	public sealed class DiagramFieldSet : SIFieldSet
+	public sealed class AABAAAAB4317 : BAAABBAA1906
 	{
-		private ZalveRo.FieldLookup Field_FooterItemID;
-		private ZalveRo.FieldLookup Field_HeaderItemID;
-		private ZalveRo.FieldCheckBox Field_AlphaOrderDisplay;
-		private ZalveRo.FieldNumeric Field_VerticalScrollBar;
-		private ZalveRo.FieldNumeric Field_HorizontalScrollBar;
-		private ZalveRo.FieldNumeric Field_ScaleFactor;
-		private ZalveRo.FieldLookup Field_DiagramType;
+		private BABABBAB7505 Field_FooterItemID;
+		private BABABBAB7505 Field_HeaderItemID;
+		private ABAABABA6324 Field_AlphaOrderDisplay;
+		private BABBBABA4676 Field_VerticalScrollBar;
+		private BABBBABA4676 Field_HorizontalScrollBar;
+		private BABBBABA4676 Field_ScaleFactor;
+		private BABABBAB7505 Field_DiagramType;
 		private ConsumerType consumerType = ConsumerType.DiagramFieldSet;
 		private System.ComponentModel.IContainer components = null;
 
 		#region constructors/destructors
-		public DiagramFieldSet(ResourceManager inResourceManager, CultureInfo inCultureInfo) 
+		public AABAAAAB4317(ResourceManager inResourceManager, CultureInfo inCultureInfo) 
 		{
 			// This call is required by the Windows.Forms Designer.
 			//
-			SetTranslationManager(inResourceManager, inCultureInfo);
+			BAAAABAB1913(inResourceManager, inCultureInfo);
 			InitializeComponent();
 			// The type code is set only after InitializeComponent, so the designer-built fields
 			// exist before the panel adjusts its display for that type.
-			SetDisplayForFieldType("tDiagram");
+			BAAABAAA1910("tDiagram");
 		}
 
 		/// <summary>
@@ -64,13 +62,13 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.Field_FooterItemID = new ZalveRo.FieldLookup();
-			this.Field_HeaderItemID = new ZalveRo.FieldLookup();
-			this.Field_VerticalScrollBar = new ZalveRo.FieldNumeric();
-			this.Field_HorizontalScrollBar = new ZalveRo.FieldNumeric();
-			this.Field_ScaleFactor = new ZalveRo.FieldNumeric();
-			this.Field_AlphaOrderDisplay = new ZalveRo.FieldCheckBox();
-			this.Field_DiagramType = new ZalveRo.FieldLookup();
+			this.Field_FooterItemID = new BABABBAB7505();
+			this.Field_HeaderItemID = new BABABBAB7505();
+			this.Field_VerticalScrollBar = new BABBBABA4676();
+			this.Field_HorizontalScrollBar = new BABBBABA4676();
+			this.Field_ScaleFactor = new BABBBABA4676();
+			this.Field_AlphaOrderDisplay = new ABAABABA6324();
+			this.Field_DiagramType = new BABABBAB7505();
 			this.SuspendLayout();
 			// 
 			// Field_FooterItemID
@@ -82,7 +80,7 @@ namespace ZalveRo
 			this.Field_FooterItemID.Size = new System.Drawing.Size(288, 24);
 			this.Field_FooterItemID.TabIndex = 2;
 			this.Field_FooterItemID.Tag = "Footer";
-			this.Field_FooterItemID.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_FooterItemID_UpdateRecord);
+			this.Field_FooterItemID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_FooterItemID_UpdateRecord);
 			// 
 			// Field_HeaderItemID
 			// 
@@ -93,7 +91,7 @@ namespace ZalveRo
 			this.Field_HeaderItemID.Size = new System.Drawing.Size(288, 24);
 			this.Field_HeaderItemID.TabIndex = 1;
 			this.Field_HeaderItemID.Tag = "Header";
-			this.Field_HeaderItemID.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_HeaderItemID_UpdateRecord);
+			this.Field_HeaderItemID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_HeaderItemID_UpdateRecord);
 			// 
 			// Field_VerticalScrollBar
 			// 
@@ -104,7 +102,7 @@ namespace ZalveRo
 			this.Field_VerticalScrollBar.Size = new System.Drawing.Size(288, 24);
 			this.Field_VerticalScrollBar.TabIndex = 4;
 			this.Field_VerticalScrollBar.Tag = "Vertical Scroll";
-			this.tParser.SetToolTip(this.Field_VerticalScrollBar, "Default placement of vertical scroll bar for this diagram");
+			this.AABBABBA456.SetToolTip(this.Field_VerticalScrollBar, "Default placement of vertical scroll bar for this diagram");
 			this.Field_VerticalScrollBar.Leave += new System.EventHandler(this.Field_VerticalScrollBar_Leave);
 			// 
 			// Field_HorizontalScrollBar
@@ -116,7 +114,7 @@ namespace ZalveRo
 			this.Field_HorizontalScrollBar.Size = new System.Drawing.Size(288, 24);
 			this.Field_HorizontalScrollBar.TabIndex = 5;
 			this.Field_HorizontalScrollBar.Tag = "Horizontal Scroll";
-			this.tParser.SetToolTip(this.Field_HorizontalScrollBar, "Default placement of horizontal scroll bar for this diagram");
+			this.AABBABBA456.SetToolTip(this.Field_HorizontalScrollBar, "Default placement of horizontal scroll bar for this diagram");
 			this.Field_HorizontalScrollBar.Leave += new System.EventHandler(this.Field_HorizontalScrollBar_Leave);
 			// 
 			// Field_ScaleFactor
@@ -128,7 +126,7 @@ namespace ZalveRo
 			this.Field_ScaleFactor.Size = new System.Drawing.Size(288, 24);
 			this.Field_ScaleFactor.TabIndex = 6;
 			this.Field_ScaleFactor.Tag = "Scale Factor";
-			this.tParser.SetToolTip(this.Field_ScaleFactor, "Default scale factor for this diagram");
+			this.AABBABBA456.SetToolTip(this.Field_ScaleFactor, "Default scale factor for this diagram");
 			this.Field_ScaleFactor.Leave += new System.EventHandler(this.Field_ScaleFactor_Leave);
 			// 
 			// Field_AlphaOrderDisplay
@@ -138,7 +136,7 @@ namespace ZalveRo
 			this.Field_AlphaOrderDisplay.Size = new System.Drawing.Size(128, 32);
 			this.Field_AlphaOrderDisplay.TabIndex = 3;
 			this.Field_AlphaOrderDisplay.Tag = "Alpha Order Display";
-			this.Field_AlphaOrderDisplay.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_AlphaOrderDisplay_UpdateRecord);
+			this.Field_AlphaOrderDisplay.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_AlphaOrderDisplay_UpdateRecord);
 			// 
 			// Field_DiagramType
 			// 
@@ -150,7 +148,7 @@ namespace ZalveRo
 			this.Field_DiagramType.Size = new System.Drawing.Size(288, 24);
 			this.Field_DiagramType.TabIndex = 0;
 			this.Field_DiagramType.Tag = "Diagram Type";
-			this.Field_DiagramType.UpdateRecord += new ZalveRo.Field.UpdateRecordEventHandler(this.Field_DiagramType_UpdateRecord);
+			this.Field_DiagramType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_DiagramType_UpdateRecord);
 			// 
 			// DiagramFieldSet
 			// 
@@ -169,26 +167,26 @@ namespace ZalveRo
 		}
 		#endregion
 
-		public void ReceiveTable(ZalveRo.Utility.SendTableInstruction inSendTableInstruction)
+		public void BABBABAB585(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction)
 		{
 			// The load time is recorded before the table is stored, for every table type,
 			// including types this switch ignores.
-			RecordLoadTicks(inSendTableInstruction.StartTicks, inSendTableInstruction.FillTableType);
+			RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 
 			// Table types this panel does not use fall through with no change.
-			switch(inSendTableInstruction.FillTableType)
+			switch(inSendTableInstruction.BAAABAAB7029)
 			{
 				case FillTableType.DiagramTable:
-					Tables.DiagramTable=inSendTableInstruction.DiagramTable;
+					BBBAABAB537.BAAAAAAB7037=inSendTableInstruction.BAAAAAAB7037;
 					break;
 				case FillTableType.HeaderLookup:
-					Tables.HeaderLookup=inSendTableInstruction.HeaderLookup;
+					BBBAABAB537.ABBAAAAA7070=inSendTableInstruction.ABBAAAAA7070;
 					break;
 				case FillTableType.FooterLookup:
-					Tables.FooterLookup=inSendTableInstruction.FooterLookup;
+					BBBAABAB537.ABABBBBB7071=inSendTableInstruction.ABABBBBB7071;
 					break;
 				case FillTableType.DiagramTypeLookup:
-					Tables.DiagramTypeLookup=inSendTableInstruction.DiagramTypeLookup;
+					BBBAABAB537.AAAABABA7156=inSendTableInstruction.AAAABABA7156;
 					break;
 			}
 		}
@@ -196,29 +194,29 @@ namespace ZalveRo
 		public void FillAndLoad()
 		{
 			this.FilledAndLoadedOnce	=	true;
-			Parameters.Clear();
+			AABBABAB457.Clear();
 			
 			// Each lookup table must be in Tables before SetShowUnassigned hands it to its field,
 			// so every fill request comes before the lines that use it.
-			this.OnFillTable(this,consumerType,FillTableType.HeaderLookup,Parameters,new EventArgs());
-				this.Field_HeaderItemID.SetShowUnassigned(false,Tables.HeaderLookup);
-				this.Field_HeaderItemID.AddLookupReference();
+			this.OnFillTable(this,consumerType,FillTableType.HeaderLookup,AABBABAB457,new EventArgs());
+				this.Field_HeaderItemID.BAABABAA7530(false,BBBAABAB537.ABBAAAAA7070);
+				this.Field_HeaderItemID.BAABABAB7529();
 				// This handler is attached only here, and FillAndLoad runs only while
 				// FilledAndLoadedOnce is false; calling it a second time would attach the handler
 				// again.
-				this.Field_HeaderItemID.SelectInBrowser+=new ZalveRo.FieldLookup.SelectInBrowserEventHandler(this.Common_SelectInBrowser);
+				this.Field_HeaderItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
 		
-			this.OnFillTable(this,consumerType,FillTableType.FooterLookup,Parameters,new EventArgs());
-				this.Field_FooterItemID.SetShowUnassigned(false,Tables.FooterLookup);
-				this.Field_FooterItemID.AddLookupReference();
-				this.Field_FooterItemID.SelectInBrowser+=new ZalveRo.FieldLookup.SelectInBrowserEventHandler(this.Common_SelectInBrowser);
+			this.OnFillTable(this,consumerType,FillTableType.FooterLookup,AABBABAB457,new EventArgs());
+				this.Field_FooterItemID.BAABABAA7530(false,BBBAABAB537.ABABBBBB7071);
+				this.Field_FooterItemID.BAABABAB7529();
+				this.Field_FooterItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
 
-			this.OnFillTable(this,consumerType,FillTableType.DiagramTypeLookup,Parameters,new EventArgs());
-				this.Field_DiagramType.SetShowUnassigned(false,Tables.DiagramTypeLookup);
+			this.OnFillTable(this,consumerType,FillTableType.DiagramTypeLookup,AABBABAB457,new EventArgs());
+				this.Field_DiagramType.BAABABAA7530(false,BBBAABAB537.AAAABABA7156);
 
 		}
 
-		public bool LoadValue(int inItemID,bool inAllowEdit)
+		public bool ABBBABBB1927(int inItemID,bool inAllowEdit)
 		{
 			SuspendLayout();
 
@@ -227,32 +225,32 @@ namespace ZalveRo
 			if(!FilledAndLoadedOnce==true)
 				FillAndLoad();
 
-			ItemID = inItemID;
+			BAAABABA1908 = inItemID;
 
-			// The same Parameters collection was used for the lookup fills, so it is cleared
+			// The same AABBABAB457 collection was used for the lookup fills, so it is cleared
 			// before the item ID is added.
-			Parameters.Clear();
+			AABBABAB457.Clear();
 
-			Parameters.Add("inItemID",SqlDbType.Int);
-			Parameters["inItemID"].Value=ItemID;
+			AABBABAB457.Add("inItemID",SqlDbType.Int);
+			AABBABAB457["inItemID"].Value=BAAABABA1908;
 
 			// The fill request is expected to come back through ReceiveTable and set
-			// Tables.DiagramTable before the loop below reads it.
-			this.OnFillTable(this,consumerType,FillTableType.DiagramTable,Parameters,new EventArgs());
+			// BBBAABAB537.BAAAAAAB7037 before the loop below reads it.
+			this.OnFillTable(this,consumerType,FillTableType.DiagramTable,AABBABAB457,new EventArgs());
 		
 			// If no row matches the item ID, the fields keep whatever the previous load showed;
 			// with several rows, the last one wins.
-			foreach(tDiagramDataSet.tDiagramRow Lv_Row in Tables.DiagramTable)
+			foreach(tDiagramDataSet.tDiagramRow Lv_Row in BBBAABAB537.BAAAAAAB7037)
 			{
-				this.Field_AlphaOrderDisplay.LoadValue(Lv_Row.I_AlphaOrderDisplay,inAllowEdit);
-				this.Field_FooterItemID.LoadValue(Lv_Row.I_FooterItemID,inAllowEdit);
-				this.Field_HeaderItemID.LoadValue(Lv_Row.I_HeaderItemID,inAllowEdit);
-				this.Field_DiagramType.LoadValue(Lv_Row.I_DiagramTypeLookupItemID,inAllowEdit);
+				this.Field_AlphaOrderDisplay.ABBBABBB1927(Lv_Row.I_AlphaOrderDisplay,inAllowEdit);
+				this.Field_FooterItemID.ABBBABBB1927(Lv_Row.I_FooterItemID,inAllowEdit);
+				this.Field_HeaderItemID.ABBBABBB1927(Lv_Row.I_HeaderItemID,inAllowEdit);
+				this.Field_DiagramType.ABBBABBB1927(Lv_Row.I_DiagramTypeLookupItemID,inAllowEdit);
 
 				// The numeric fields take decimal, so the row values are cast before loading.
-				this.Field_HorizontalScrollBar.LoadValue((decimal)Lv_Row.I_HorizontalScrollBar,inAllowEdit);
-				this.Field_ScaleFactor.LoadValue((decimal)Lv_Row.I_ScaleFactor,inAllowEdit);
-				this.Field_VerticalScrollBar.LoadValue((decimal)Lv_Row.I_VerticalScrollBar,inAllowEdit);
+				this.Field_HorizontalScrollBar.ABBBABBB1927((decimal)Lv_Row.I_HorizontalScrollBar,inAllowEdit);
+				this.Field_ScaleFactor.ABBBABBB1927((decimal)Lv_Row.I_ScaleFactor,inAllowEdit);
+				this.Field_VerticalScrollBar.ABBBABBB1927((decimal)Lv_Row.I_VerticalScrollBar,inAllowEdit);
 			}
 		
 			ResumeLayout(false);
@@ -261,17 +259,17 @@ namespace ZalveRo
 
 		private void Field_HeaderItemID_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			this.UpdateRecordField(sender,"HeaderItemID",inMessage,null,false,false,e);
+			this.BAAAABBA1912(sender,"HeaderItemID",inMessage,null,false,false,e);
 		}
 
 		private void Field_FooterItemID_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			this.UpdateRecordField(sender,"FooterItemID",inMessage,null,false,false,e);
+			this.BAAAABBA1912(sender,"FooterItemID",inMessage,null,false,false,e);
 		}
 
 		private void Field_AlphaOrderDisplay_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			this.UpdateRecordField(sender,"AlphaOrderDisplay",inMessage,null,false,false,e);
+			this.BAAAABBA1912(sender,"AlphaOrderDisplay",inMessage,null,false,false,e);
 		}
 		/// <summary>
 		/// The numeric fields save when focus leaves them, using their current value, whereas the
@@ -279,19 +277,19 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_VerticalScrollBar_Leave(object sender, System.EventArgs e)
 		{
-			this.UpdateRecordField(sender,"VerticalScrollBar",this.Field_VerticalScrollBar.GetValue(),null,false,false,e);
+			this.BAAAABBA1912(sender,"VerticalScrollBar",this.Field_VerticalScrollBar.GetValue(),null,false,false,e);
 		}
 		private void Field_HorizontalScrollBar_Leave(object sender, System.EventArgs e)
 		{
-			this.UpdateRecordField(sender,"HorizontalScrollBar",this.Field_HorizontalScrollBar.GetValue(),null,false,false,e);
+			this.BAAAABBA1912(sender,"HorizontalScrollBar",this.Field_HorizontalScrollBar.GetValue(),null,false,false,e);
 		}
 		private void Field_ScaleFactor_Leave(object sender, System.EventArgs e)
 		{
-			this.UpdateRecordField(sender,"ScaleFactor",this.Field_ScaleFactor.GetValue(),null,false,false,e);
+			this.BAAAABBA1912(sender,"ScaleFactor",this.Field_ScaleFactor.GetValue(),null,false,false,e);
 		}
 		private void Field_DiagramType_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			this.UpdateRecordField(sender,"DiagramType",inMessage,null,false,false,e);
+			this.BAAAABBA1912(sender,"DiagramType",inMessage,null,false,false,e);
 		}
 	}
 }

@@ -16,7 +16,7 @@ namespace ZalveRo
 	/// once. ABBBABBB1927 then loads one record into the tab fields and applies the
 	/// repeated-citation enabling rules. Each field edit is written back through its own handler.
 	/// </summary>
-	public class FootnoteStyleFieldSet : BaseFieldSet
+	public class BABBAAAA3918 : BAAABBAA1906
 	{
 		private AAAABAAB6389 theTabControl;
 		private BABBABBA6728 theTemplatesPage; //TEMPLATES
@@ -110,7 +110,7 @@ namespace ZalveRo
 		/// while the controls are built. BAAABAAA1910 gets the table name only after all fields
 		/// exist.
 		/// </summary>
-		public FootnoteStyleFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
+		public BABBAAAA3918(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
 			BAAAABAB1913(inResourceManager, inCultureInfo);
 			InitializeComponent();

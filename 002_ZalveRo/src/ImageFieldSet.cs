@@ -6,7 +6,7 @@ namespace ZalveRo
     using System.Windows.Forms;
     using System.IO;
 
-    public sealed class ImageFieldSet : BaseFieldSet
+    public sealed class BAAAAABB7803 : BAAABBAA1906
     {
         private ZalveRo.BaseControls.ColourButton theButton = new ZalveRo.BaseControls.ColourButton();
 
@@ -30,17 +30,17 @@ namespace ZalveRo
 
         private ConsumerType theConsumerType = ConsumerType.ImageFieldSet;
 
-        public ImageFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, string inGraphicLocation)
+        public BAAAAABB7803(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, string inGraphicLocation)
         {
             // This folder is stored before InitializeComponent runs and is later used as the file
             // dialog's starting folder.
             theGraphicLocation = inGraphicLocation;
 
-            this.SetResources(inResourceManager, inCultureInfo);
+            this.BAAAABAB1913(inResourceManager, inCultureInfo);
             // This call is required by the Windows.Forms Designer.
             this.InitializeComponent();
 
-            this.SetTableName("tImage");
+            this.BAAABAAA1910("tImage");
         }
 
         /// <summary> 
@@ -91,8 +91,8 @@ namespace ZalveRo
             this.theButton.Size = new System.Drawing.Size(24, 64);
             this.theButton.Dock = System.Windows.Forms.DockStyle.Top;
             this.theButton.TabIndex = 11;
-            this.theButton.Text = this.theResourceManager.GetString("theImageLoadButtonText", this.theCultureInfo);
-            this.theToolTip.SetToolTip(this.theButton, this.theResourceManager.GetString("theImageLoadButtonTooltip", this.theCultureInfo));
+            this.theButton.Text = this.BBBABBAA530.GetString("theImageLoadButtonText", this.BBBABABB531);
+            this.AABBABBA456.SetToolTip(this.theButton, this.BBBABBAA530.GetString("theImageLoadButtonTooltip", this.BBBABABB531));
             this.theButton.GradientStartColour = Color.AliceBlue;
             this.theButton.BorderColour = Color.Blue;
             this.theButton.GradientEndColour = Color.Ivory;
@@ -122,16 +122,16 @@ namespace ZalveRo
         /// to handle incoming database results tables
         /// </summary>
         /// <param name="inSendTableInstruction"></param>
-        public void SendTable(ZalveRo.Utility.SendTableInstruction inSendTableInstruction)
+        public void BABBABAB585(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction)
         {
-            this.RecordLoadTicks(inSendTableInstruction.LoadTicks, inSendTableInstruction.TableType);
+            this.RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 
             // Only ImageTable results are kept. Any other table type is recorded for timing and
             // otherwise ignored.
-            switch (inSendTableInstruction.TableType)
+            switch (inSendTableInstruction.BAAABAAB7029)
             {
                 case FillTableType.ImageTable:
-                    this.theTables.ImageTable = inSendTableInstruction.ImageTable;
+                    this.BBBAABAB537.ABAABBAB7089 = inSendTableInstruction.ABAABBAB7089;
                     break;
             }
         }
@@ -142,18 +142,18 @@ namespace ZalveRo
         /// <param name="inParentID"></param>
         /// <param name="inAllowEdit"></param>
         /// <returns></returns>
-        public bool Initialise(int inParentID, bool inAllowEdit)
+        public bool ABBBABBB1927(int inParentID, bool inAllowEdit)
         {
             // Layout is held off while the picture is swapped. It is resumed before returning.
             this.SuspendLayout();
-            this.ParentID = inParentID;
+            this.BAAABABA1908 = inParentID;
 
-            this.theParameters.Clear();
-            this.theParameters.Add("inItemID", SqlDbType.Int).Value = this.ParentID;
-            this.OnFillTable(this, this.theConsumerType, FillTableType.ImageTable, theParameters, new EventArgs());
+            this.AABBABAB457.Clear();
+            this.AABBABAB457.Add("inItemID", SqlDbType.Int).Value = this.BAAABABA1908;
+            this.OnFillTable(this, this.theConsumerType, FillTableType.ImageTable, AABBABAB457, new EventArgs());
 
             // Load the specific part of the set we are for...
-            foreach (tImageDataSet.tImageRow ryRow in this.theTables.ImageTable)
+            foreach (tImageDataSet.tImageRow ryRow in this.BBBAABAB537.ABAABBAB7089)
             {
                 // PictureOfImage must hold bytes that Image.FromStream can decode, otherwise this
                 // line throws.
@@ -227,7 +227,7 @@ namespace ZalveRo
 
                     // The raw file bytes are reported before any decoding is tried. The record
                     // therefore receives them even when they are not a readable image.
-                    this.RaiseUpdateRecord(this, "PictureOfImage", "", ryBytes, true, false, new EventArgs());
+                    this.BAAAABBA1912(this, "PictureOfImage", "", ryBytes, true, false, new EventArgs());
 
                     // If the bytes do not decode as an image, a 1x1 bitmap stands in so that a
                     // thumbnail can still be built. That thumbnail comes out 100x100.
@@ -261,11 +261,11 @@ namespace ZalveRo
 
                     theThumbnail = ryImage.GetThumbnailImage(theThumbnailWidth, theThumbnailHeight, ryAbort, IntPtr.Zero);
                     // The thumbnail is stored as PNG bytes alongside the full picture.
-                    this.RaiseUpdateRecord(this, "PictureOfThumbnailImage", "", this.ImageToBytes(theThumbnail, "image/png"), true, false, new EventArgs());
+                    this.BAAAABBA1912(this, "PictureOfThumbnailImage", "", this.ImageToBytes(theThumbnail, "image/png"), true, false, new EventArgs());
 
                     // Reload from the database so the picture box shows what ImageTable holds
                     // after the two updates above. Editing is re-enabled at the same time.
-                    this.Initialise(ParentID, true);
+                    this.Initialise(BAAABABA1908, true);
                 }
             }
         }

@@ -10,7 +10,7 @@ namespace ZalveRo
 	/// <summary>
 	/// FieldSet for an Operation.  
 	/// </summary>
-	public sealed class OperationFieldSet : FieldSet
+	public sealed class ABAABAAA6326 : BAAABBAA1906
 	{
 		#region Member Data
 		// This lot are all private and so can only be set through the corresponding event handler and can only
@@ -18,21 +18,21 @@ namespace ZalveRo
 		// i.e. they are forms with their own behaviour.
 		// They are not cached since they - like all controls - are continuously present to the user and therefore must
 		// be brought up to date straight away, they can't wait until they are about to be shown.
-		private Field_Lookup					Field_ConcurrencyID;
+		private BABABBAB7505					Field_ConcurrencyID;
 		/// <summary>
 		/// The two lookup fields take their choice lists from FillAndLoad; the long-text fields
 		/// need no list.
 		/// </summary>
-		private Field_Lookup					Field_ReturnTypeClassificationID;
-		private Field_LongText					Field_ReturnType;
-		private Field_LongText					Field_Protocol;
-		private Field_LongText					Field_Qualifications;
-		private Field_LongText					Field_Exceptions;
-		private Field_LongText					Field_OperationSize;
-		private Field_LongText					Field_OperationTime;
-		private Field_LongText					Field_PreConditions;
-		private Field_LongText					Field_Semantics;
-		private Field_LongText					Field_PostConditions;
+		private BABABBAB7505					Field_ReturnTypeClassificationID;
+		private BBABABAB5161					Field_ReturnType;
+		private BBABABAB5161					Field_Protocol;
+		private BBABABAB5161					Field_Qualifications;
+		private BBABABAB5161					Field_Exceptions;
+		private BBABABAB5161					Field_OperationSize;
+		private BBABABAB5161					Field_OperationTime;
+		private BBABABAB5161					Field_PreConditions;
+		private BBABABAB5161					Field_Semantics;
+		private BBABABAB5161					Field_PostConditions;
 		/// <summary>
 		/// Passed with every OnFillTable call so the handler knows which panel asked and which
 		/// SendTable to answer.
@@ -42,14 +42,14 @@ namespace ZalveRo
 		#endregion
 
 		#region Constructors etc
-		public OperationFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
+		public ABAABAAA6326(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
 			// Base set-up runs before InitializeComponent, which already uses the base ToolTip.
-			InitialiseFieldSet(inResourceManager, inCultureInfo);
+			BAAAABAB1913(inResourceManager, inCultureInfo);
 			InitializeComponent();
 
 			// Names the table that UpdateRecord writes the reported field changes to.
-			SetTableName("tOperation");
+			BAAABAAA1910("tOperation");
 		}
 
 		protected override void Dispose( bool disposing )
@@ -66,17 +66,17 @@ namespace ZalveRo
 
 		private void InitializeComponent()
 		{
-			this.Field_ReturnType = new Field_LongText(); 
-			this.Field_Protocol = new Field_LongText(); 
-			this.Field_Qualifications = new Field_LongText(); 
-			this.Field_Exceptions = new Field_LongText(); 
-			this.Field_OperationSize = new Field_LongText(); 
-			this.Field_OperationTime = new Field_LongText(); 
-			this.Field_PreConditions = new Field_LongText(); 
-			this.Field_Semantics = new Field_LongText(); 
-			this.Field_PostConditions = new Field_LongText(); 
-			this.Field_ConcurrencyID = new Field_Lookup();
-			this.Field_ReturnTypeClassificationID = new Field_Lookup();
+			this.Field_ReturnType = new BBABABAB5161(); 
+			this.Field_Protocol = new BBABABAB5161(); 
+			this.Field_Qualifications = new BBABABAB5161(); 
+			this.Field_Exceptions = new BBABABAB5161(); 
+			this.Field_OperationSize = new BBABABAB5161(); 
+			this.Field_OperationTime = new BBABABAB5161(); 
+			this.Field_PreConditions = new BBABABAB5161(); 
+			this.Field_Semantics = new BBABABAB5161(); 
+			this.Field_PostConditions = new BBABABAB5161(); 
+			this.Field_ConcurrencyID = new BABABBAB7505();
+			this.Field_ReturnTypeClassificationID = new BABABBAB7505();
 			this.SuspendLayout();
 			// 
 			// Field_ReturnType
@@ -88,9 +88,9 @@ namespace ZalveRo
 			this.Field_ReturnType.Size = new System.Drawing.Size(288, 44);
 			this.Field_ReturnType.TabIndex = 3;
 			this.Field_ReturnType.Tag = "Return Type";
-			this.ToolTip.SetToolTip(this.Field_ReturnType, "Return Type for the operation");
-			this.Field_ReturnType.UpdateRecord += new Field.UpdateHandler(this.Field_ReturnType_UpdateRecord);
-			this.Field_ReturnType.IndicateAction += new ZalveRo.BaseControls.Field.CommonIndicateAction(this.Common_IndicateAction);
+			this.AABBABBA456.SetToolTip(this.Field_ReturnType, "Return Type for the operation");
+			this.Field_ReturnType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ReturnType_UpdateRecord);
+			this.Field_ReturnType.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_Protocol
 			// 
@@ -101,9 +101,9 @@ namespace ZalveRo
 			this.Field_Protocol.Size = new System.Drawing.Size(288, 44);
 			this.Field_Protocol.TabIndex = 4;
 			this.Field_Protocol.Tag = "Protocol";
-			this.ToolTip.SetToolTip(this.Field_Protocol, "Protocol for the operation");
-			this.Field_Protocol.UpdateRecord += new Field.UpdateHandler(this.Field_Protocol_UpdateRecord);
-			this.Field_Protocol.IndicateAction += new ZalveRo.BaseControls.Field.CommonIndicateAction(this.Common_IndicateAction);
+			this.AABBABBA456.SetToolTip(this.Field_Protocol, "Protocol for the operation");
+			this.Field_Protocol.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Protocol_UpdateRecord);
+			this.Field_Protocol.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_Qualifications
 			// 
@@ -114,9 +114,9 @@ namespace ZalveRo
 			this.Field_Qualifications.Size = new System.Drawing.Size(288, 44);
 			this.Field_Qualifications.TabIndex = 5;
 			this.Field_Qualifications.Tag = "Qualifications";
-			this.ToolTip.SetToolTip(this.Field_Qualifications, "Qualifications for the operation");
-			this.Field_Qualifications.UpdateRecord += new Field.UpdateHandler(this.Field_Qualifications_UpdateRecord);
-			this.Field_Qualifications.IndicateAction += new ZalveRo.BaseControls.Field.CommonIndicateAction(this.Common_IndicateAction);
+			this.AABBABBA456.SetToolTip(this.Field_Qualifications, "Qualifications for the operation");
+			this.Field_Qualifications.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Qualifications_UpdateRecord);
+			this.Field_Qualifications.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_Exceptions
 			// 
@@ -127,9 +127,9 @@ namespace ZalveRo
 			this.Field_Exceptions.Size = new System.Drawing.Size(288, 44);
 			this.Field_Exceptions.TabIndex = 6;
 			this.Field_Exceptions.Tag = "Exceptions";
-			this.ToolTip.SetToolTip(this.Field_Exceptions, "Exceptions for the operation");
-			this.Field_Exceptions.UpdateRecord += new Field.UpdateHandler(this.Field_Exceptions_UpdateRecord);
-			this.Field_Exceptions.IndicateAction += new ZalveRo.BaseControls.Field.CommonIndicateAction(this.Common_IndicateAction);
+			this.AABBABBA456.SetToolTip(this.Field_Exceptions, "Exceptions for the operation");
+			this.Field_Exceptions.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Exceptions_UpdateRecord);
+			this.Field_Exceptions.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_OperationSize
 			// 
@@ -140,9 +140,9 @@ namespace ZalveRo
 			this.Field_OperationSize.Size = new System.Drawing.Size(288, 44);
 			this.Field_OperationSize.TabIndex = 7;
 			this.Field_OperationSize.Tag = "Size";
-			this.ToolTip.SetToolTip(this.Field_OperationSize, "Size of or for the operation");
-			this.Field_OperationSize.UpdateRecord += new Field.UpdateHandler(this.Field_OperationSize_UpdateRecord);
-			this.Field_OperationSize.IndicateAction += new ZalveRo.BaseControls.Field.CommonIndicateAction(this.Common_IndicateAction);
+			this.AABBABBA456.SetToolTip(this.Field_OperationSize, "Size of or for the operation");
+			this.Field_OperationSize.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_OperationSize_UpdateRecord);
+			this.Field_OperationSize.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_OperationTime
 			// 
@@ -153,9 +153,9 @@ namespace ZalveRo
 			this.Field_OperationTime.Size = new System.Drawing.Size(288, 44);
 			this.Field_OperationTime.TabIndex = 8;
 			this.Field_OperationTime.Tag = "Time";
-			this.ToolTip.SetToolTip(this.Field_OperationTime, "Time of or for the operation");
-			this.Field_OperationTime.UpdateRecord += new Field.UpdateHandler(this.Field_OperationTime_UpdateRecord);
-			this.Field_OperationTime.IndicateAction += new ZalveRo.BaseControls.Field.CommonIndicateAction(this.Common_IndicateAction);
+			this.AABBABBA456.SetToolTip(this.Field_OperationTime, "Time of or for the operation");
+			this.Field_OperationTime.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_OperationTime_UpdateRecord);
+			this.Field_OperationTime.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_PreConditions
 			// 
@@ -166,9 +166,9 @@ namespace ZalveRo
 			this.Field_PreConditions.Size = new System.Drawing.Size(288, 44);
 			this.Field_PreConditions.TabIndex = 9;
 			this.Field_PreConditions.Tag = "Pre Conditions";
-			this.ToolTip.SetToolTip(this.Field_PreConditions, "Pre Conditions for the operation");
-			this.Field_PreConditions.UpdateRecord += new Field.UpdateHandler(this.Field_PreConditions_UpdateRecord);
-			this.Field_PreConditions.IndicateAction += new ZalveRo.BaseControls.Field.CommonIndicateAction(this.Common_IndicateAction);
+			this.AABBABBA456.SetToolTip(this.Field_PreConditions, "Pre Conditions for the operation");
+			this.Field_PreConditions.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PreConditions_UpdateRecord);
+			this.Field_PreConditions.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_Semantics
 			// 
@@ -179,9 +179,9 @@ namespace ZalveRo
 			this.Field_Semantics.Size = new System.Drawing.Size(288, 44);
 			this.Field_Semantics.TabIndex = 10;
 			this.Field_Semantics.Tag = "Semantics";
-			this.ToolTip.SetToolTip(this.Field_Semantics, "Semantics for the operation");
-			this.Field_Semantics.UpdateRecord += new Field.UpdateHandler(this.Field_Semantics_UpdateRecord);
-			this.Field_Semantics.IndicateAction += new ZalveRo.BaseControls.Field.CommonIndicateAction(this.Common_IndicateAction);
+			this.AABBABBA456.SetToolTip(this.Field_Semantics, "Semantics for the operation");
+			this.Field_Semantics.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Semantics_UpdateRecord);
+			this.Field_Semantics.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_PostConditions
 			// 
@@ -192,9 +192,9 @@ namespace ZalveRo
 			this.Field_PostConditions.Size = new System.Drawing.Size(288, 44);
 			this.Field_PostConditions.TabIndex = 11;
 			this.Field_PostConditions.Tag = "Post Conditions";
-			this.ToolTip.SetToolTip(this.Field_PostConditions, "Post Conditions for the operation");
-			this.Field_PostConditions.UpdateRecord += new Field.UpdateHandler(this.Field_PostConditions_UpdateRecord);
-			this.Field_PostConditions.IndicateAction += new ZalveRo.BaseControls.Field.CommonIndicateAction(this.Common_IndicateAction);
+			this.AABBABBA456.SetToolTip(this.Field_PostConditions, "Post Conditions for the operation");
+			this.Field_PostConditions.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PostConditions_UpdateRecord);
+			this.Field_PostConditions.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_ConcurrencyID
 			// 
@@ -205,7 +205,7 @@ namespace ZalveRo
 			this.Field_ConcurrencyID.Size = new System.Drawing.Size(288, 24);
 			this.Field_ConcurrencyID.TabIndex = 2;
 			this.Field_ConcurrencyID.Tag = "Concurrency";
-			this.Field_ConcurrencyID.UpdateRecord += new Field.UpdateHandler(this.Field_ConcurrencyID_UpdateRecord);
+			this.Field_ConcurrencyID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ConcurrencyID_UpdateRecord);
 			// 
 			// Field_ReturnTypeClassificationID
 			// 
@@ -216,7 +216,7 @@ namespace ZalveRo
 			this.Field_ReturnTypeClassificationID.Size = new System.Drawing.Size(288, 28);
 			this.Field_ReturnTypeClassificationID.TabIndex = 1;
 			this.Field_ReturnTypeClassificationID.Tag = "Return Type Classification";
-			this.Field_ReturnTypeClassificationID.UpdateRecord += new Field.UpdateHandler(this.Field_ReturnTypeClassificationID_UpdateRecord);
+			this.Field_ReturnTypeClassificationID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ReturnTypeClassificationID_UpdateRecord);
 			// 
 			// OperationFieldSet
 			// 
@@ -238,25 +238,25 @@ namespace ZalveRo
 		}
 		#endregion
 		#region Database Methods
-		public void SendTable(Utility.SendTableInstruction inSendTableInstruction)
+		public void BABBABAB585(Utility.BAAABABB7027 inSendTableInstruction)
 		{
 			// Load time is recorded for every table sent, including types this panel then ignores.
-			RecordLoadTicks(inSendTableInstruction.StartTicks, inSendTableInstruction.FillTableType);
+			RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 			// A FillTableType with no case here is dropped without error, and the dataset keeps
 			// its previous table.
-			switch (inSendTableInstruction.FillTableType)
+			switch (inSendTableInstruction.BAAABAAB7029)
 			{
 				case FillTableType.ConcurrencyLookup:
-					this.tOperationDataSet1.tConcurrencyLookup = inSendTableInstruction.tConcurrencyLookup;
+					this.BBBAABAB537.ABBABABA7060 = inSendTableInstruction.ABBABABA7060;
 					break;
 				case FillTableType.ReturnTypeClassificationLookup:
-					this.tOperationDataSet1.tReturnTypeClassificationLookup = inSendTableInstruction.tReturnTypeClassificationLookup;
+					this.BBBAABAB537.ABBAABAA7066 = inSendTableInstruction.ABBAABAA7066;
 					break;
 				case FillTableType.OperationTable:
-					this.tOperationDataSet1.tOperation = inSendTableInstruction.tOperation;
+					this.BBBAABAB537.ABBAAAAB7069 = inSendTableInstruction.ABBAAAAB7069;
 					break;
 				case FillTableType.ContainmentLookup:
-					this.tOperationDataSet1.tContainmentLookup = inSendTableInstruction.tContainmentLookup;
+					this.BBBAABAB537.ABBAAABB7067 = inSendTableInstruction.ABBAAABB7067;
 					break;
 			}
 		}
@@ -265,49 +265,49 @@ namespace ZalveRo
 			// Set first so that DisplayInfo never reloads the lookups, even when one of the loads
 			// below fails.
 			FilledAndLoadedOnce = true;
-			DbParameters.Clear();
+			AABBABAB457.Clear();
 			// Each OnFillTable must deliver its table through SendTable before it returns;
 			// otherwise the Load on the next line binds the old or empty lookup table.
-			OnFillTable(this, ConsumerType, FillTableType.ConcurrencyLookup, DbParameters, EventArgs.Empty);			
-			Field_ConcurrencyID.Load(false, tOperationDataSet1.tConcurrencyLookup);
-			OnFillTable(this, ConsumerType, FillTableType.ReturnTypeClassificationLookup, DbParameters, EventArgs.Empty);			
-			Field_ReturnTypeClassificationID.Load(false, tOperationDataSet1.tReturnTypeClassificationLookup);
+			OnFillTable(this, ConsumerType, FillTableType.ConcurrencyLookup, AABBABAB457, EventArgs.Empty);			
+			Field_ConcurrencyID.BAABABAA7530(false, BBBAABAB537.ABBABABA7060);
+			OnFillTable(this, ConsumerType, FillTableType.ReturnTypeClassificationLookup, AABBABAB457, EventArgs.Empty);			
+			Field_ReturnTypeClassificationID.BAABABAA7530(false, BBBAABAB537.ABBAABAA7066);
 		}
 		/// <summary>
 		/// Shows the operation with the given id. Always returns true, even when no row was found.
 		/// </summary>
-		public bool DisplayInfo(int inID, bool inAllowEdit)
+		public bool ABBBABBB1927(int inID, bool inAllowEdit)
 		{
 			// Lookups have to be loaded before the two lookup fields can show the ids read below.
 			if (!FilledAndLoadedOnce)
 				FillAndLoad();
 			
-			EnclosingID = inID;
+			BAAABABA1908 = inID;
 			// Clears parameters left from FillAndLoad or an earlier record, so inItemID is added
 			// only once.
-			DbParameters.Clear();
+			AABBABAB457.Clear();
 
 			// Fetch the database info we need to display
-			DbParameters.Add("inItemID", SqlDbType.Int);
-			DbParameters["inItemID"].Value = EnclosingID;
+			AABBABAB457.Add("inItemID", SqlDbType.Int);
+			AABBABAB457["inItemID"].Value = BAAABABA1908;
 			
-			OnFillTable(this, ConsumerType, FillTableType.OperationTable, DbParameters, EventArgs.Empty);
+			OnFillTable(this, ConsumerType, FillTableType.OperationTable, AABBABAB457, EventArgs.Empty);
 
 			// With no matching row the fields keep the previous record's values; with several rows
 			// the last one wins.
-			foreach (tOperationDataSet.tOperationRow r in tOperationDataSet1.tOperation)
+			foreach (tOperationDataSet.tOperationRow r in BBBAABAB537.ABBAAAAB7069)
 			{
-				Field_ConcurrencyID.DisplayInfo(r.ConcurrencyID, inAllowEdit);
-				Field_Exceptions.DisplayInfo(r.Exceptions, inAllowEdit);
-				Field_OperationSize.DisplayInfo(r.OperationSize, inAllowEdit);
-				Field_OperationTime.DisplayInfo(r.OperationTime, inAllowEdit);
-				Field_PostConditions.DisplayInfo(r.PostConditions, inAllowEdit);
-				Field_PreConditions.DisplayInfo(r.PreConditions, inAllowEdit);
-				Field_Protocol.DisplayInfo(r.Protocol, inAllowEdit);
-				Field_Qualifications.DisplayInfo(r.Qualifications, inAllowEdit);
-				Field_ReturnType.DisplayInfo(r.ReturnType, inAllowEdit);
-				Field_ReturnTypeClassificationID.DisplayInfo(r.ReturnTypeClassificationID, inAllowEdit);
-				Field_Semantics.DisplayInfo(r.Semantics, inAllowEdit);
+				Field_ConcurrencyID.ABBBABBB1927(r.ConcurrencyID, inAllowEdit);
+				Field_Exceptions.ABBBABBB1927(r.Exceptions, inAllowEdit);
+				Field_OperationSize.ABBBABBB1927(r.OperationSize, inAllowEdit);
+				Field_OperationTime.ABBBABBB1927(r.OperationTime, inAllowEdit);
+				Field_PostConditions.ABBBABBB1927(r.PostConditions, inAllowEdit);
+				Field_PreConditions.ABBBABBB1927(r.PreConditions, inAllowEdit);
+				Field_Protocol.ABBBABBB1927(r.Protocol, inAllowEdit);
+				Field_Qualifications.ABBBABBB1927(r.Qualifications, inAllowEdit);
+				Field_ReturnType.ABBBABBB1927(r.ReturnType, inAllowEdit);
+				Field_ReturnTypeClassificationID.ABBBABBB1927(r.ReturnTypeClassificationID, inAllowEdit);
+				Field_Semantics.ABBBABBB1927(r.Semantics, inAllowEdit);
 			}
 
 			return true;
@@ -319,47 +319,47 @@ namespace ZalveRo
 		{
 			// Column name must match the tOperation column exactly. The null and two false values
 			// are the same for every field here.
-			UpdateRecord(sender, "ReturnTypeClassificationID", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ReturnTypeClassificationID", inMessage, null, false, false, e);
 		}
 		private void Field_ConcurrencyID_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateRecord(sender, "ConcurrencyID", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ConcurrencyID", inMessage, null, false, false, e);
 		}
 		private void Field_ReturnType_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateRecord(sender, "ReturnType", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ReturnType", inMessage, null, false, false, e);
 		}
 		private void Field_Protocol_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateRecord(sender, "Protocol", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "Protocol", inMessage, null, false, false, e);
 		}
 		private void Field_Qualifications_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateRecord(sender, "Qualifications", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "Qualifications", inMessage, null, false, false, e);
 		}
 		private void Field_Exceptions_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateRecord(sender, "Exceptions", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "Exceptions", inMessage, null, false, false, e);
 		}
 		private void Field_OperationSize_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateRecord(sender, "OperationSize", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "OperationSize", inMessage, null, false, false, e);
 		}
 		private void Field_OperationTime_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateRecord(sender, "OperationTime", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "OperationTime", inMessage, null, false, false, e);
 		}
 		private void Field_PreConditions_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateRecord(sender, "PreConditions", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "PreConditions", inMessage, null, false, false, e);
 		}
 		private void Field_Semantics_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateRecord(sender, "Semantics", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "Semantics", inMessage, null, false, false, e);
 		}
 		private void Field_PostConditions_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			UpdateRecord(sender, "PostConditions", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "PostConditions", inMessage, null, false, false, e);
 		}
 		#endregion
 	}

@@ -10,19 +10,19 @@ using ZalveRo.Utility;
 
 namespace ZalveRo
 {
-	public sealed class PackageFieldSet : ItemFieldSet
+	public sealed class BBBABBAA5906 : BAAABBAA1906
 	{
 		private ConsumerType m_eConsumerType=ConsumerType.PackageFieldSet;
-		private ProjectField Field_ProjectID;
-		private GlobalSetting Field_GlobalSetting;
+		private BABABBAB7505 Field_ProjectID;
+		private ABAABABA6324 Field_GlobalSetting;
 		private System.ComponentModel.IContainer components = null;
 
 		#region Constructors
-		public PackageFieldSet(ResourceManager inResourceManager, CultureInfo inCultureInfo)
+		public BBBABBAA5906(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
-			SetResources(inResourceManager,inCultureInfo);
+			BAAAABAB1913(inResourceManager,inCultureInfo);
 			InitializeComponent();
-			SetItemType("tPackage");
+			BAAABAAA1910("tPackage");
 		}
 		#endregion
 
@@ -43,8 +43,8 @@ namespace ZalveRo
 		#region Component Designer generated code
 		private void InitializeComponent()
 		{
-			this.Field_GlobalSetting = new ZalveRo.GlobalSetting();
-			this.Field_ProjectID = new ZalveRo.ProjectField();
+			this.Field_GlobalSetting = new ABAABABA6324();
+			this.Field_ProjectID = new BABABBAB7505();
 			this.SuspendLayout();
 			// 
 			// Field_GlobalSetting
@@ -54,8 +54,8 @@ namespace ZalveRo
 			this.Field_GlobalSetting.Size = new System.Drawing.Size(128, 16);
 			this.Field_GlobalSetting.TabIndex = 13;
 			this.Field_GlobalSetting.Tag = "Global Setting";
-			ToolTip.SetToolTip(this.Field_GlobalSetting, "Is the project global?");
-			this.Field_GlobalSetting.UpdateRecord += new ZalveRo.Field.FieldEventHandler(this.Field_GlobalSetting_UpdateRecord);
+			AABBABBA456.SetToolTip(this.Field_GlobalSetting, "Is the project global?");
+			this.Field_GlobalSetting.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_GlobalSetting_UpdateRecord);
 			// 
 			// Field_ProjectID
 			// 
@@ -66,8 +66,8 @@ namespace ZalveRo
 			this.Field_ProjectID.Size = new System.Drawing.Size(288, 24);
 			this.Field_ProjectID.TabIndex = 12;
 			this.Field_ProjectID.Tag = "Project";
-			ToolTip.SetToolTip(this.Field_ProjectID, "Project for the package");
-			this.Field_ProjectID.UpdateRecord += new ZalveRo.Field.FieldEventHandler(this.Field_ProjectID_UpdateRecord);
+			AABBABBA456.SetToolTip(this.Field_ProjectID, "Project for the package");
+			this.Field_ProjectID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ProjectID_UpdateRecord);
 			// 
 			// PackageFieldSet
 			// 
@@ -80,21 +80,21 @@ namespace ZalveRo
 		#endregion
 		
 		#region SendTable
-		public void SendTable(SendTableInstruction inSendTableInstruction)
+		public void BABBABAB585(BAAABABB7027 inSendTableInstruction)
 		{
 			// Logs the command text and table type before storing the result, whatever the table
 			// type.
-			RecordLoadTicks(inSendTableInstruction.m_strCommandText,inSendTableInstruction.m_eFillTableType);
+			RecordLoadTicks(inSendTableInstruction.BAAABABA7028,inSendTableInstruction.BAAABAAB7029);
 		
-			switch(inSendTableInstruction.m_eFillTableType)
+			switch(inSendTableInstruction.BAAABAAB7029)
 			{
 				// Table types other than these two are ignored, so the cached tables stay as they
 				// were.
 				case FillTableType.PackageTable:
-					mActual.tPackage=inSendTableInstruction.tPackage;
+					BBBAABAB537.ABABAABB7083=inSendTableInstruction.ABABAABB7083;
 					break;
 				case FillTableType.ProjectLookup:
-					mActual.tProjectLookup=inSendTableInstruction.tProjectLookup;
+					BBBAABAB537.ABAABABB7091=inSendTableInstruction.ABAABABB7091;
 					break;
 			}
 		}
@@ -107,18 +107,18 @@ namespace ZalveRo
 			// SelectInBrowser handler.
 			FilledAndLoadedOnce=true;
 			
-			m_TableFillParameters.Clear();
+			AABBABAB457.Clear();
 			// The lookup table must be in place before the project field is filled from it.
-			OnFillTable(this,m_eConsumerType,FillTableType.ProjectLookup,m_TableFillParameters,new EventArgs());
+			OnFillTable(this,m_eConsumerType,FillTableType.ProjectLookup,AABBABAB457,new EventArgs());
 			
-			Field_ProjectID.FillField(false,mActual.tProjectLookup);
-			Field_ProjectID.CommitChange();
-			Field_ProjectID.SelectInBrowser+=new ProjectField.SelectInBrowserEventHandler(Common_SelectInBrowser);
+			Field_ProjectID.BAABABAA7530(false,BBBAABAB537.ABAABABB7091);
+			Field_ProjectID.BAABABAB7529();
+			Field_ProjectID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(Common_SelectInBrowser);
 		}
 		#endregion
 
 		#region FillFields
-		public bool FillFields(int inItemID ,bool inAllowEdit)
+		public bool ABBBABBB1927(int inItemID ,bool inAllowEdit)
 		{
 			SuspendLayout();
 			if(!FilledAndLoadedOnce)
@@ -126,18 +126,18 @@ namespace ZalveRo
 				FillAndLoad();
 			}
 			// Kept so later edits know which package they belong to.
-			m_nCurrentItemID=inItemID;
-			m_TableFillParameters.Clear();
-			m_TableFillParameters.Add("inItemID", SqlDbType.Int);
-			m_TableFillParameters["inItemID"].Value=m_nCurrentItemID;
-			OnFillTable(this,m_eConsumerType,FillTableType.PackageTable,m_TableFillParameters,new EventArgs());
+			BAAABABA1908=inItemID;
+			AABBABAB457.Clear();
+			AABBABAB457.Add("inItemID", SqlDbType.Int);
+			AABBABAB457["inItemID"].Value=BAAABABA1908;
+			OnFillTable(this,m_eConsumerType,FillTableType.PackageTable,AABBABAB457,new EventArgs());
 
 			// One record is expected per ID. If several come back, the last one wins. If none do,
 			// the fields keep their previous values.
-			foreach(tPackageDataSet.tPackageRow currentRow in mActual.tPackage)
+			foreach(tPackageDataSet.tPackageRow currentRow in BBBAABAB537.ABABAABB7083)
 			{
-				Field_ProjectID.FillFields(currentRow.ProjectID,inAllowEdit);
-				Field_GlobalSetting.FillFields(currentRow.GlobalSetting,inAllowEdit);
+				Field_ProjectID.ABBBABBB1927(currentRow.ProjectID,inAllowEdit);
+				Field_GlobalSetting.ABBBABBB1927(currentRow.GlobalSetting,inAllowEdit);
 			}
 			ResumeLayout(false);
 			return true;
@@ -148,12 +148,12 @@ namespace ZalveRo
 		private void Field_ProjectID_UpdateRecord( Object sender, string inMessage, EventArgs e )
 		{
 			// The column name passed here must match the stored column for the save to reach it.
-			OnUpdateRecord(sender,"ProjectID",inMessage,null,false,false,e);
+			BAAAABBA1912(sender,"ProjectID",inMessage,null,false,false,e);
 		}
 		
 		private void Field_GlobalSetting_UpdateRecord( Object sender, string inMessage, EventArgs e )
 		{
-			OnUpdateRecord(sender,"GlobalSetting",inMessage,null,false,false,e);
+			BAAAABBA1912(sender,"GlobalSetting",inMessage,null,false,false,e);
 		}
 		#endregion
 	}

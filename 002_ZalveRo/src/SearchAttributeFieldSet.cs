@@ -11,14 +11,14 @@ using ZalveRo.Utility;
 
 namespace ZalveRo
 {
-	public class SearchAttributeFieldSet : ZalveRo.FieldSet
+	public class ABAABAAB6325 : BAAABBAA1906
 	{
-		private ZalveRo.LookupField Field_Z39_50Use;
-		private ZalveRo.LookupField Field_Z39_50Relation;
-		private ZalveRo.LookupField Field_Z39_50Position;
-		private ZalveRo.LookupField Field_Z39_50Structure;
-		private ZalveRo.LookupField Field_Z39_50Truncation;
-		private ZalveRo.LookupField Field_Z39_50Completeness;
+		private BABABBAB7505 Field_Z39_50Use;
+		private BABABBAB7505 Field_Z39_50Relation;
+		private BABABBAB7505 Field_Z39_50Position;
+		private BABABBAB7505 Field_Z39_50Structure;
+		private BABABBAB7505 Field_Z39_50Truncation;
+		private BABABBAB7505 Field_Z39_50Completeness;
 		private System.ComponentModel.IContainer components = null;		
 
 		private ConsumerType consumerType = ConsumerType.SearchAttributeFieldSet;
@@ -28,15 +28,15 @@ namespace ZalveRo
 		/// Resources are set before InitializeComponent so they are in place when the controls are
 		/// built.
 		/// </summary>
-		public SearchAttributeFieldSet(ResourceManager inResourceManager, CultureInfo inCultureInfo)
+		public ABAABAAB6325(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
-			SetResources(inResourceManager, inCultureInfo);
+			BAAAABAB1913(inResourceManager, inCultureInfo);
 				
 			InitializeComponent();
 
 			// This table name should match the table that LoadRecord fills and the columns passed
 			// in the update handlers.
-			SetTableName("tSearchAttribute");
+			BAAABAAA1910("tSearchAttribute");
 		}
 
 		protected override void Dispose( bool disposing )
@@ -54,12 +54,12 @@ namespace ZalveRo
 
 		private void InitializeComponent()
 		{
-			this.Field_Z39_50Use = new ZalveRo.LookupField();
-			this.Field_Z39_50Relation = new ZalveRo.LookupField();
-			this.Field_Z39_50Position = new ZalveRo.LookupField();
-			this.Field_Z39_50Structure = new ZalveRo.LookupField();
-			this.Field_Z39_50Truncation = new ZalveRo.LookupField();
-			this.Field_Z39_50Completeness = new ZalveRo.LookupField();
+			this.Field_Z39_50Use = new BABABBAB7505();
+			this.Field_Z39_50Relation = new BABABBAB7505();
+			this.Field_Z39_50Position = new BABABBAB7505();
+			this.Field_Z39_50Structure = new BABABBAB7505();
+			this.Field_Z39_50Truncation = new BABABBAB7505();
+			this.Field_Z39_50Completeness = new BABABBAB7505();
 			this.SuspendLayout();
 			// 
 			// Field_Z39_50Use
@@ -70,7 +70,7 @@ namespace ZalveRo
 			this.Field_Z39_50Use.Size = new System.Drawing.Size(384, 40);
 			this.Field_Z39_50Use.TabIndex = 2;
 			this.Field_Z39_50Use.Tag = "Use";
-			this.Field_Z39_50Use.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(this.Field_Z39_50Use_UpdateRecord);
+			this.Field_Z39_50Use.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Z39_50Use_UpdateRecord);
 			// 
 			// Field_Z39_50Relation
 			// 
@@ -80,7 +80,7 @@ namespace ZalveRo
 			this.Field_Z39_50Relation.Size = new System.Drawing.Size(384, 40);
 			this.Field_Z39_50Relation.TabIndex = 3;
 			this.Field_Z39_50Relation.Tag = "Relation";
-			this.Field_Z39_50Relation.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(this.Field_Z39_50Relation_UpdateRecord);
+			this.Field_Z39_50Relation.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Z39_50Relation_UpdateRecord);
 			// 
 			// Field_Z39_50Position
 			// 
@@ -90,7 +90,7 @@ namespace ZalveRo
 			this.Field_Z39_50Position.Size = new System.Drawing.Size(384, 40);
 			this.Field_Z39_50Position.TabIndex = 4;
 			this.Field_Z39_50Position.Tag = "Position";
-			this.Field_Z39_50Position.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(this.Field_Z39_50Position_UpdateRecord);
+			this.Field_Z39_50Position.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Z39_50Position_UpdateRecord);
 			// 
 			// Field_Z39_50Structure
 			// 
@@ -100,7 +100,7 @@ namespace ZalveRo
 			this.Field_Z39_50Structure.Size = new System.Drawing.Size(384, 40);
 			this.Field_Z39_50Structure.TabIndex = 5;
 			this.Field_Z39_50Structure.Tag = "Structure";
-			this.Field_Z39_50Structure.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(this.Field_Z39_50Structure_UpdateRecord);
+			this.Field_Z39_50Structure.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Z39_50Structure_UpdateRecord);
 			// 
 			// Field_Z39_50Truncation
 			// 
@@ -110,7 +110,7 @@ namespace ZalveRo
 			this.Field_Z39_50Truncation.Size = new System.Drawing.Size(384, 40);
 			this.Field_Z39_50Truncation.TabIndex = 6;
 			this.Field_Z39_50Truncation.Tag = "Truncation";
-			this.Field_Z39_50Truncation.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(this.Field_Z39_50Truncation_UpdateRecord);
+			this.Field_Z39_50Truncation.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Z39_50Truncation_UpdateRecord);
 			// 
 			// Field_Z39_50Completeness
 			// 
@@ -120,7 +120,7 @@ namespace ZalveRo
 			this.Field_Z39_50Completeness.Size = new System.Drawing.Size(384, 40);
 			this.Field_Z39_50Completeness.TabIndex = 7;
 			this.Field_Z39_50Completeness.Tag = "Completeness";
-			this.Field_Z39_50Completeness.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(this.Field_Z39_50Completeness_UpdateRecord);
+			this.Field_Z39_50Completeness.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Z39_50Completeness_UpdateRecord);
 			// 
 			// SearchAttributeFieldSet
 			// 
@@ -141,33 +141,33 @@ namespace ZalveRo
 		/// This stores each incoming table in FieldSetData under its fill type. Any other fill type
 		/// is only timed and then ignored.
 		/// </summary>
-		public void ReceiveTable(Utility.SendTableInstruction inSendTableInstruction)
+		public void BABBABAB585(Utility.BAAABABB7027 inSendTableInstruction)
 		{
 			// Load time is recorded for every instruction, including ones the switch ignores.
-			RecordLoadTicks(inSendTableInstruction.LoadTicks, inSendTableInstruction.FillTableType);
+			RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 
-			switch (inSendTableInstruction.FillTableType)
+			switch (inSendTableInstruction.BAAABAAB7029)
 			{
 				case FillTableType.SearchAttributeTable:
-					FieldSetData.tSearchAttribute = inSendTableInstruction.tSearchAttribute;
+					BBBAABAB537.AABBBABB7107 = inSendTableInstruction.AABBBABB7107;
 					break;
 				case FillTableType.UseAttributeTypeLookup:
-					FieldSetData.UseAttributeTypeLookup = inSendTableInstruction.UseAttributeTypeLookup;
+					BBBAABAB537.AAABAAAB7149 = inSendTableInstruction.AAABAAAB7149;
 					break;
 				case FillTableType.RelationAttributeTypeLookup:
-					FieldSetData.RelationAttributeTypeLookup = inSendTableInstruction.RelationAttributeTypeLookup;
+					BBBAABAB537.AAABAAAA7150 = inSendTableInstruction.AAABAAAA7150;
 					break;
 				case FillTableType.PositionAttributeTypeLookup:
-					FieldSetData.PositionAttributeTypeLookup = inSendTableInstruction.PositionAttributeTypeLookup;
+					BBBAABAB537.AAAABBBB7151 = inSendTableInstruction.AAAABBBB7151;
 					break;
 				case FillTableType.StructureAttributeTypeLookup:
-					FieldSetData.StructureAttributeTypeLookup = inSendTableInstruction.StructureAttributeTypeLookup;
+					BBBAABAB537.AAAABBBA7152 = inSendTableInstruction.AAAABBBA7152;
 					break;
 				case FillTableType.TruncationAttributeTypeLookup:
-					FieldSetData.TruncationAttributeTypeLookup = inSendTableInstruction.TruncationAttributeTypeLookup;
+					BBBAABAB537.AAAABBAB7153 = inSendTableInstruction.AAAABBAB7153;
 					break;
 				case FillTableType.CompletenessAttributeTypeLookup:
-					FieldSetData.CompletenessAttributeTypeLookup = inSendTableInstruction.CompletenessAttributeTypeLookup;
+					BBBAABAB537.AAAABBAA7154 = inSendTableInstruction.AAAABBAA7154;
 					break;
 				default:
 					break;
@@ -182,29 +182,29 @@ namespace ZalveRo
 
 			// The lookup requests carry no parameters. The list is cleared once and then shared by
 			// all six requests.
-			Parameters.Clear();
-			OnFillTable(this, consumerType, FillTableType.UseAttributeTypeLookup, Parameters, EventArgs.Empty);
+			AABBABAB457.Clear();
+			OnFillTable(this, consumerType, FillTableType.UseAttributeTypeLookup, AABBABAB457, EventArgs.Empty);
 			// FillLookup reads FieldSetData right after the request, so the matching table must
 			// already be stored by ReceiveTable at that point.
-			Field_Z39_50Use.FillLookup(false, FieldSetData.UseAttributeTypeLookup);
+			Field_Z39_50Use.BAABABAA7530(false, BBBAABAB537.AAABAAAB7149);
 			
-			OnFillTable(this, consumerType, FillTableType.RelationAttributeTypeLookup, Parameters, EventArgs.Empty);
-			Field_Z39_50Relation.FillLookup(false, FieldSetData.RelationAttributeTypeLookup);
+			OnFillTable(this, consumerType, FillTableType.RelationAttributeTypeLookup, AABBABAB457, EventArgs.Empty);
+			Field_Z39_50Relation.BAABABAA7530(false, BBBAABAB537.AAABAAAA7150);
 
-			OnFillTable(this, consumerType, FillTableType.PositionAttributeTypeLookup, Parameters, EventArgs.Empty);
-			Field_Z39_50Position.FillLookup(false, FieldSetData.PositionAttributeTypeLookup);
+			OnFillTable(this, consumerType, FillTableType.PositionAttributeTypeLookup, AABBABAB457, EventArgs.Empty);
+			Field_Z39_50Position.BAABABAA7530(false, BBBAABAB537.AAAABBBB7151);
 
-			OnFillTable(this, consumerType, FillTableType.StructureAttributeTypeLookup, Parameters, EventArgs.Empty);
-			Field_Z39_50Structure.FillLookup(false, FieldSetData.StructureAttributeTypeLookup);
+			OnFillTable(this, consumerType, FillTableType.StructureAttributeTypeLookup, AABBABAB457, EventArgs.Empty);
+			Field_Z39_50Structure.BAABABAA7530(false, BBBAABAB537.AAAABBBA7152);
 
-			OnFillTable(this, consumerType, FillTableType.TruncationAttributeTypeLookup, Parameters, EventArgs.Empty);
-			Field_Z39_50Truncation.FillLookup(false, FieldSetData.TruncationAttributeTypeLookup);
+			OnFillTable(this, consumerType, FillTableType.TruncationAttributeTypeLookup, AABBABAB457, EventArgs.Empty);
+			Field_Z39_50Truncation.BAABABAA7530(false, BBBAABAB537.AAAABBAB7153);
 
-			OnFillTable(this, consumerType, FillTableType.CompletenessAttributeTypeLookup, Parameters, EventArgs.Empty);
-			Field_Z39_50Completeness.FillLookup(false, FieldSetData.CompletenessAttributeTypeLookup);
+			OnFillTable(this, consumerType, FillTableType.CompletenessAttributeTypeLookup, AABBABAB457, EventArgs.Empty);
+			Field_Z39_50Completeness.BAABABAA7530(false, BBBAABAB537.AAAABBAA7154);
 		}
 
-		public bool LoadRecord(int inItemID, bool inAllowEdit)
+		public bool ABBBABBB1927(int inItemID, bool inAllowEdit)
 		{
 			// The choice lists are filled only on the first load. Values can only be matched
 			// against a list once it has been filled.
@@ -215,23 +215,23 @@ namespace ZalveRo
 			
 			// Each load runs with only the item ID as a parameter, so it must be cleared of
 			// anything left over from the lookup requests.
-			ItemID = inItemID;
-			Parameters.Clear();
-			Parameters.Add("inItemID", SqlDbType.Int).Value = ItemID;
+			BAAABABA1908 = inItemID;
+			AABBABAB457.Clear();
+			AABBABAB457.Add("inItemID", SqlDbType.Int).Value = BAAABABA1908;
 
-			OnFillTable(this, consumerType, FillTableType.SearchAttributeTable, Parameters, EventArgs.Empty);
+			OnFillTable(this, consumerType, FillTableType.SearchAttributeTable, AABBABAB457, EventArgs.Empty);
 
 			// Each row overwrites all six fields, so if several rows come back, the last one is
 			// what is shown. If no rows come back, the fields keep the values from the previous
 			// item.
-			foreach (tSearchAttributeDataSet.tSearchAttributeRow row in FieldSetData.tSearchAttribute)
+			foreach (tSearchAttributeDataSet.tSearchAttributeRow row in BBBAABAB537.AABBBABB7107)
 			{
-				Field_Z39_50Use.LoadRecord(row.Z39_50Use, inAllowEdit);
-				Field_Z39_50Relation.LoadRecord(row.Z39_50Relation, inAllowEdit);
-				Field_Z39_50Position.LoadRecord(row.Z39_50Position, inAllowEdit);
-				Field_Z39_50Structure.LoadRecord(row.Z39_50Structure, inAllowEdit);
-				Field_Z39_50Truncation.LoadRecord(row.Z39_50Truncation, inAllowEdit);
-				Field_Z39_50Completeness.LoadRecord(row.Z39_50Completeness, inAllowEdit);
+				Field_Z39_50Use.ABBBABBB1927(row.Z39_50Use, inAllowEdit);
+				Field_Z39_50Relation.ABBBABBB1927(row.Z39_50Relation, inAllowEdit);
+				Field_Z39_50Position.ABBBABBB1927(row.Z39_50Position, inAllowEdit);
+				Field_Z39_50Structure.ABBBABBB1927(row.Z39_50Structure, inAllowEdit);
+				Field_Z39_50Truncation.ABBBABBB1927(row.Z39_50Truncation, inAllowEdit);
+				Field_Z39_50Completeness.ABBBABBB1927(row.Z39_50Completeness, inAllowEdit);
 			}
 	
 			// This always returns true. Neither an empty result nor a failed fill is reported
@@ -246,32 +246,32 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_Z39_50Use_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			OnUpdateRecord(sender, "Z39_50Use", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "Z39_50Use", inMessage, null, false, false, e);
 		}
 
 		private void Field_Z39_50Relation_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			OnUpdateRecord(sender, "Z39_50Relation", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "Z39_50Relation", inMessage, null, false, false, e);
 		}
 
 		private void Field_Z39_50Position_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			OnUpdateRecord(sender, "Z39_50Position", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "Z39_50Position", inMessage, null, false, false, e);
 		}
 
 		private void Field_Z39_50Structure_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			OnUpdateRecord(sender, "Z39_50Structure", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "Z39_50Structure", inMessage, null, false, false, e);
 		}
 
 		private void Field_Z39_50Truncation_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			OnUpdateRecord(sender, "Z39_50Truncation", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "Z39_50Truncation", inMessage, null, false, false, e);
 		}
 
 		private void Field_Z39_50Completeness_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			OnUpdateRecord(sender, "Z39_50Completeness", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "Z39_50Completeness", inMessage, null, false, false, e);
 		}
 		#endregion
 	}
