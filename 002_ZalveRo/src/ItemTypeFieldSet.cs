@@ -1,33 +1,33 @@
 namespace ZalveRo
 {
-	public sealed class ItemTypeFieldSet : FieldSet
+	public sealed class BABBAABA3916 : BAAABBAA1906
 	{
-		private LookupField Field_DefaultHeaderItemID;
-		private LookupField Field_DefaultFooterItemID;
-		private TextField Field_Name;
-		private TextField Field_CreateString;
-		private CheckBoxField Field_Container;
-		private TextField Field_CreateDocumentation;
-		private CheckBoxField Field_ShowGeneralTabPage;
-		private CheckBoxField Field_ShowAttributesTabPage;
-		private CheckBoxField Field_ShowOperationsTabPage;
-		private CheckBoxField Field_ShowFormalArgumentsTabPage;
-		private CheckBoxField Field_ShowDiagramsTabPage;
-		private CheckBoxField Field_ShowFilesTabPage;
-		private CheckBoxField Field_ShowNestedTabPage;
-		private CheckBoxField Field_ShowComponentsTabPage;
-		private CheckBoxField Field_ShowAppearsTabPage;
-		private CheckBoxField Field_ShowLinkedToTabPage;
+		private BABABBAB7505 Field_DefaultHeaderItemID;
+		private BABABBAB7505 Field_DefaultFooterItemID;
+		private BBABABAB5161 Field_Name;
+		private BBABABAB5161 Field_CreateString;
+		private ABAABABA6324 Field_Container;
+		private BBABABAB5161 Field_CreateDocumentation;
+		private ABAABABA6324 Field_ShowGeneralTabPage;
+		private ABAABABA6324 Field_ShowAttributesTabPage;
+		private ABAABABA6324 Field_ShowOperationsTabPage;
+		private ABAABABA6324 Field_ShowFormalArgumentsTabPage;
+		private ABAABABA6324 Field_ShowDiagramsTabPage;
+		private ABAABABA6324 Field_ShowFilesTabPage;
+		private ABAABABA6324 Field_ShowNestedTabPage;
+		private ABAABABA6324 Field_ShowComponentsTabPage;
+		private ABAABABA6324 Field_ShowAppearsTabPage;
+		private ABAABABA6324 Field_ShowLinkedToTabPage;
 		private System.Windows.Forms.GroupBox theSheetGroupBox;
-		private LookupField Field_ItemTypeClassificationID;
-		private CheckBoxField Field_ShowColoursTabPage;
-		public ItemTypeFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
+		private BABABBAB7505 Field_ItemTypeClassificationID;
+		private ABAABABA6324 Field_ShowColoursTabPage;
+		public BABBAABA3916(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
-			SetResources(inResourceManager, inCultureInfo);
+			BAAAABAB1913(inResourceManager, inCultureInfo);
 			InitializeComponent();
 			// The table name is set after the controls exist. SaveField handlers use it to know
 			// which table the edits go to.
-			SetTableName("tItemType");
+			BAAABAAA1910("tItemType");
 		}
 
 		protected override void Dispose(bool disposing)
@@ -47,25 +47,25 @@ namespace ZalveRo
 		private void InitializeComponent()
 		{
 			components = new System.ComponentModel.Container();
-			Field_ItemTypeClassificationID = new LookupField();
-			Field_DefaultHeaderItemID = new LookupField();
-			Field_DefaultFooterItemID = new LookupField();
-			Field_Container = new CheckBoxField();
-			Field_Name = new TextField();
-			Field_CreateString = new TextField();
-			Field_CreateDocumentation = new TextField();
-			Field_ShowGeneralTabPage = new CheckBoxField();
-			Field_ShowAttributesTabPage = new CheckBoxField();
-			Field_ShowOperationsTabPage = new CheckBoxField();
-			Field_ShowFormalArgumentsTabPage = new CheckBoxField();
-			Field_ShowDiagramsTabPage = new CheckBoxField();
-			Field_ShowFilesTabPage = new CheckBoxField();
-			Field_ShowNestedTabPage = new CheckBoxField();
-			Field_ShowComponentsTabPage = new CheckBoxField();
-			Field_ShowAppearsTabPage = new CheckBoxField();
-			Field_ShowLinkedToTabPage = new CheckBoxField();
+			Field_ItemTypeClassificationID = new BABABBAB7505();
+			Field_DefaultHeaderItemID = new BABABBAB7505();
+			Field_DefaultFooterItemID = new BABABBAB7505();
+			Field_Container = new ABAABABA6324();
+			Field_Name = new BBABABAB5161();
+			Field_CreateString = new BBABABAB5161();
+			Field_CreateDocumentation = new BBABABAB5161();
+			Field_ShowGeneralTabPage = new ABAABABA6324();
+			Field_ShowAttributesTabPage = new ABAABABA6324();
+			Field_ShowOperationsTabPage = new ABAABABA6324();
+			Field_ShowFormalArgumentsTabPage = new ABAABABA6324();
+			Field_ShowDiagramsTabPage = new ABAABABA6324();
+			Field_ShowFilesTabPage = new ABAABABA6324();
+			Field_ShowNestedTabPage = new ABAABABA6324();
+			Field_ShowComponentsTabPage = new ABAABABA6324();
+			Field_ShowAppearsTabPage = new ABAABABA6324();
+			Field_ShowLinkedToTabPage = new ABAABABA6324();
 			theSheetGroupBox = new System.Windows.Forms.GroupBox();
-			Field_ShowColoursTabPage = new CheckBoxField();
+			Field_ShowColoursTabPage = new ABAABABA6324();
 			theSheetGroupBox.SuspendLayout();
 			SuspendLayout();
 			// 
@@ -80,7 +80,7 @@ namespace ZalveRo
 			Field_ItemTypeClassificationID.Size = new System.Drawing.Size(288, 40);
 			Field_ItemTypeClassificationID.TabIndex = 8;
 			Field_ItemTypeClassificationID.Tag = "Item Type Classification";
-			Field_ItemTypeClassificationID.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(Field_ItemTypeClassifcationID_UpdateRecord);
+			Field_ItemTypeClassificationID.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ItemTypeClassifcationID_UpdateRecord);
 			// 
 			// Field_DefaultHeaderItemID
 			// 
@@ -93,7 +93,7 @@ namespace ZalveRo
 			Field_DefaultHeaderItemID.Size = new System.Drawing.Size(288, 24);
 			Field_DefaultHeaderItemID.TabIndex = 9;
 			Field_DefaultHeaderItemID.Tag = "Default Header";
-			Field_DefaultHeaderItemID.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(Field_DefaultHeaderItemID_UpdateRecord);
+			Field_DefaultHeaderItemID.BABBBBBB4671 += new Field.BABBBBAA4674(Field_DefaultHeaderItemID_UpdateRecord);
 			// 
 			// Field_DefaultFooterItemID
 			// 
@@ -106,7 +106,7 @@ namespace ZalveRo
 			Field_DefaultFooterItemID.Size = new System.Drawing.Size(288, 24);
 			Field_DefaultFooterItemID.TabIndex = 10;
 			Field_DefaultFooterItemID.Tag = "Default Footer";
-			Field_DefaultFooterItemID.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(Field_DefaultFooterItemID_UpdateRecord);
+			Field_DefaultFooterItemID.BABBBBBB4671 += new Field.BABBBBAA4674(Field_DefaultFooterItemID_UpdateRecord);
 			// 
 			// Field_Container
 			// 
@@ -116,8 +116,8 @@ namespace ZalveRo
 			Field_Container.Size = new System.Drawing.Size(128, 16);
 			Field_Container.TabIndex = 13;
 			Field_Container.Tag = "Container";
-			theToolTip.SetToolTip(Field_Container, "Is this item type a container for others?");
-			Field_Container.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(Field_Container_UpdateRecord);
+			AABBABBA456.SetToolTip(Field_Container, "Is this item type a container for others?");
+			Field_Container.BABBBBBB4671 += new Field.BABBBBAA4674(Field_Container_UpdateRecord);
 			// 
 			// Field_Name
 			// 
@@ -129,7 +129,7 @@ namespace ZalveRo
 			Field_Name.Size = new System.Drawing.Size(153, 56);
 			Field_Name.TabIndex = 12;
 			Field_Name.Tag = "Display Name";
-			Field_Name.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(Field_Name_UpdateRecord);
+			Field_Name.BABBBBBB4671 += new Field.BABBBBAA4674(Field_Name_UpdateRecord);
 			// 
 			// Field_CreateString
 			// 
@@ -142,8 +142,8 @@ namespace ZalveRo
 			Field_CreateString.Size = new System.Drawing.Size(145, 56);
 			Field_CreateString.TabIndex = 14;
 			Field_CreateString.Tag = "Creation Name";
-			theToolTip.SetToolTip(Field_CreateString, "The text which fills the name field during creation");
-			Field_CreateString.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(Field_CreateString_UpdateRecord);
+			AABBABBA456.SetToolTip(Field_CreateString, "The text which fills the name field during creation");
+			Field_CreateString.BABBBBBB4671 += new Field.BABBBBAA4674(Field_CreateString_UpdateRecord);
 			// 
 			// Field_CreateDocumentation
 			// 
@@ -156,8 +156,8 @@ namespace ZalveRo
 			Field_CreateDocumentation.Size = new System.Drawing.Size(288, 65);
 			Field_CreateDocumentation.TabIndex = 15;
 			Field_CreateDocumentation.Tag = "Creation Documentation";
-			theToolTip.SetToolTip(Field_CreateDocumentation, "The text which fills the documentation field during creation");
-			Field_CreateDocumentation.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(Field_CreateDocumentation_UpdateRecord);
+			AABBABBA456.SetToolTip(Field_CreateDocumentation, "The text which fills the documentation field during creation");
+			Field_CreateDocumentation.BABBBBBB4671 += new Field.BABBBBAA4674(Field_CreateDocumentation_UpdateRecord);
 			// 
 			// Field_ShowGeneralTabPage
 			// 
@@ -167,8 +167,8 @@ namespace ZalveRo
 			Field_ShowGeneralTabPage.Size = new System.Drawing.Size(128, 16);
 			Field_ShowGeneralTabPage.TabIndex = 16;
 			Field_ShowGeneralTabPage.Tag = "General";
-			theToolTip.SetToolTip(Field_ShowGeneralTabPage, "Show the general tab on the sheet for items of this type");
-			Field_ShowGeneralTabPage.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(Field_ShowGeneralTabPage_UpdateRecord);
+			AABBABBA456.SetToolTip(Field_ShowGeneralTabPage, "Show the general tab on the sheet for items of this type");
+			Field_ShowGeneralTabPage.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ShowGeneralTabPage_UpdateRecord);
 			// 
 			// Field_ShowAttributesTabPage
 			// 
@@ -178,8 +178,8 @@ namespace ZalveRo
 			Field_ShowAttributesTabPage.Size = new System.Drawing.Size(128, 17);
 			Field_ShowAttributesTabPage.TabIndex = 17;
 			Field_ShowAttributesTabPage.Tag = "Attributes";
-			theToolTip.SetToolTip(Field_ShowAttributesTabPage, "Show the attributes tab on the sheet for items of this type");
-			Field_ShowAttributesTabPage.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(Field_ShowAttributesTabPage_UpdateRecord);
+			AABBABBA456.SetToolTip(Field_ShowAttributesTabPage, "Show the attributes tab on the sheet for items of this type");
+			Field_ShowAttributesTabPage.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ShowAttributesTabPage_UpdateRecord);
 			// 
 			// Field_ShowOperationsTabPage
 			// 
@@ -189,8 +189,8 @@ namespace ZalveRo
 			Field_ShowOperationsTabPage.Size = new System.Drawing.Size(128, 16);
 			Field_ShowOperationsTabPage.TabIndex = 18;
 			Field_ShowOperationsTabPage.Tag = "Operations";
-			theToolTip.SetToolTip(Field_ShowOperationsTabPage, "Show the operations tab on the sheet for items of this type");
-			Field_ShowOperationsTabPage.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(Field_ShowOperationsTabPage_UpdateRecord);
+			AABBABBA456.SetToolTip(Field_ShowOperationsTabPage, "Show the operations tab on the sheet for items of this type");
+			Field_ShowOperationsTabPage.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ShowOperationsTabPage_UpdateRecord);
 			// 
 			// Field_ShowFormalArgumentsTabPage
 			// 
@@ -200,8 +200,8 @@ namespace ZalveRo
 			Field_ShowFormalArgumentsTabPage.Size = new System.Drawing.Size(128, 16);
 			Field_ShowFormalArgumentsTabPage.TabIndex = 19;
 			Field_ShowFormalArgumentsTabPage.Tag = "Formal Arguments";
-			theToolTip.SetToolTip(Field_ShowFormalArgumentsTabPage, "Show the formal arguments tab on the sheet for items of this type");
-			Field_ShowFormalArgumentsTabPage.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(Field_ShowFormalArgumentsTabPage_UpdateRecord);
+			AABBABBA456.SetToolTip(Field_ShowFormalArgumentsTabPage, "Show the formal arguments tab on the sheet for items of this type");
+			Field_ShowFormalArgumentsTabPage.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ShowFormalArgumentsTabPage_UpdateRecord);
 			// 
 			// Field_ShowDiagramsTabPage
 			// 
@@ -211,8 +211,8 @@ namespace ZalveRo
 			Field_ShowDiagramsTabPage.Size = new System.Drawing.Size(128, 16);
 			Field_ShowDiagramsTabPage.TabIndex = 20;
 			Field_ShowDiagramsTabPage.Tag = "Diagrams";
-			theToolTip.SetToolTip(Field_ShowDiagramsTabPage, "Show the diagrams tab on the sheet for items of this type");
-			Field_ShowDiagramsTabPage.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(Field_ShowDiagramsTabPage_UpdateRecord);
+			AABBABBA456.SetToolTip(Field_ShowDiagramsTabPage, "Show the diagrams tab on the sheet for items of this type");
+			Field_ShowDiagramsTabPage.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ShowDiagramsTabPage_UpdateRecord);
 			// 
 			// Field_ShowFilesTabPage
 			// 
@@ -222,8 +222,8 @@ namespace ZalveRo
 			Field_ShowFilesTabPage.Size = new System.Drawing.Size(128, 16);
 			Field_ShowFilesTabPage.TabIndex = 21;
 			Field_ShowFilesTabPage.Tag = "Files";
-			theToolTip.SetToolTip(Field_ShowFilesTabPage, "Show the files tab on the sheet for items of this type");
-			Field_ShowFilesTabPage.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(Field_ShowFilesTabPage_UpdateRecord);
+			AABBABBA456.SetToolTip(Field_ShowFilesTabPage, "Show the files tab on the sheet for items of this type");
+			Field_ShowFilesTabPage.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ShowFilesTabPage_UpdateRecord);
 			// 
 			// Field_ShowNestedTabPage
 			// 
@@ -233,8 +233,8 @@ namespace ZalveRo
 			Field_ShowNestedTabPage.Size = new System.Drawing.Size(128, 16);
 			Field_ShowNestedTabPage.TabIndex = 22;
 			Field_ShowNestedTabPage.Tag = "Nested";
-			theToolTip.SetToolTip(Field_ShowNestedTabPage, "Show the nested tab on the sheet for items of this type");
-			Field_ShowNestedTabPage.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(Field_ShowNestedTabPage_UpdateRecord);
+			AABBABBA456.SetToolTip(Field_ShowNestedTabPage, "Show the nested tab on the sheet for items of this type");
+			Field_ShowNestedTabPage.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ShowNestedTabPage_UpdateRecord);
 			// 
 			// Field_ShowComponentsTabPage
 			// 
@@ -244,8 +244,8 @@ namespace ZalveRo
 			Field_ShowComponentsTabPage.Size = new System.Drawing.Size(128, 16);
 			Field_ShowComponentsTabPage.TabIndex = 23;
 			Field_ShowComponentsTabPage.Tag = "Components";
-			theToolTip.SetToolTip(Field_ShowComponentsTabPage, "Show the components tab on the sheet for items of this type");
-			Field_ShowComponentsTabPage.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(Field_ShowComponentsTabPage_UpdateRecord);
+			AABBABBA456.SetToolTip(Field_ShowComponentsTabPage, "Show the components tab on the sheet for items of this type");
+			Field_ShowComponentsTabPage.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ShowComponentsTabPage_UpdateRecord);
 			// 
 			// Field_ShowAppearsTabPage
 			// 
@@ -255,8 +255,8 @@ namespace ZalveRo
 			Field_ShowAppearsTabPage.Size = new System.Drawing.Size(128, 16);
 			Field_ShowAppearsTabPage.TabIndex = 24;
 			Field_ShowAppearsTabPage.Tag = "Appears";
-			theToolTip.SetToolTip(Field_ShowAppearsTabPage, "Show the appears tab on the sheet for items of this type");
-			Field_ShowAppearsTabPage.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(Field_ShowAppearsTabPage_UpdateRecord);
+			AABBABBA456.SetToolTip(Field_ShowAppearsTabPage, "Show the appears tab on the sheet for items of this type");
+			Field_ShowAppearsTabPage.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ShowAppearsTabPage_UpdateRecord);
 			// 
 			// Field_ShowLinkedToTabPage
 			// 
@@ -266,8 +266,8 @@ namespace ZalveRo
 			Field_ShowLinkedToTabPage.Size = new System.Drawing.Size(128, 16);
 			Field_ShowLinkedToTabPage.TabIndex = 25;
 			Field_ShowLinkedToTabPage.Tag = "Linked To";
-			theToolTip.SetToolTip(Field_ShowLinkedToTabPage, "Show the linked to tab on the sheet for items of this type");
-			Field_ShowLinkedToTabPage.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(Field_ShowLinkedToTabPage_UpdateRecord);
+			AABBABBA456.SetToolTip(Field_ShowLinkedToTabPage, "Show the linked to tab on the sheet for items of this type");
+			Field_ShowLinkedToTabPage.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ShowLinkedToTabPage_UpdateRecord);
 			// 
 			// theSheetGroupBox
 			// 
@@ -294,8 +294,8 @@ namespace ZalveRo
 			Field_ShowColoursTabPage.Size = new System.Drawing.Size(128, 16);
 			Field_ShowColoursTabPage.TabIndex = 26;
 			Field_ShowColoursTabPage.Tag = "Colours Page";
-			theToolTip.SetToolTip(Field_ShowColoursTabPage, "Show the colours tab on the sheet for items of this type");
-			Field_ShowColoursTabPage.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(Field_ShowColoursTabPage_UpdateRecord);
+			AABBABBA456.SetToolTip(Field_ShowColoursTabPage, "Show the colours tab on the sheet for items of this type");
+			Field_ShowColoursTabPage.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ShowColoursTabPage_UpdateRecord);
 			// 
 			// ItemTypeFieldSet
 			// 
@@ -320,24 +320,24 @@ namespace ZalveRo
 		}
 		// Information from LookupTables
 
-		public void ReceiveTable(ZalveRo.Utility.SendTableInstruction inSendTableInstruction)
+		public void BABBABAB585(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction)
 		{
-			RecordLoadTicks(inSendTableInstruction.Ticks, inSendTableInstruction.TableType);
-			switch (inSendTableInstruction.TableType)
+			RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
+			switch (inSendTableInstruction.BAAABAAB7029)
 			{
 				// A fill for this table replaces the reference outright, so any field already
 				// bound to the previous table object must be rebound.
 				case FillTableType.ItemTypeTable:
-					DataTables.ItemTypeTable = inSendTableInstruction.ItemTypeTable;
+					BBBAABAB537.ABABABBA7080 = inSendTableInstruction.ABABABBA7080;
 					break;
 				case FillTableType.ItemTypeClassificationLookup:
-					DataTables.ItemTypeClassificationLookup = inSendTableInstruction.ItemTypeClassificationLookup;
+					BBBAABAB537.ABAABBAA7090 = inSendTableInstruction.ABAABBAA7090;
 					break;
 				case FillTableType.HeaderLookup:
-					DataTables.HeaderLookup = inSendTableInstruction.HeaderLookup;
+					BBBAABAB537.ABBAAAAA7070 = inSendTableInstruction.ABBAAAAA7070;
 					break;
 				case FillTableType.FooterLookup:
-					DataTables.FooterLookup = inSendTableInstruction.FooterLookup;
+					BBBAABAB537.ABABBBBB7071 = inSendTableInstruction.ABABBBBB7071;
 					break;
 			}
 		}
@@ -348,51 +348,51 @@ namespace ZalveRo
 			// Set before the fills so a LoadData reached while filling does not start this setup
 			// again.
 			FilledAndLoadedOnce = true;
-			if (((object) DataTables.HeaderLookup == null))
+			if (((object) BBBAABAB537.ABBAAAAA7070 == null))
 			{
-				DataTables.HeaderLookup = (new LookupDataSet.tForFieldComboBoxDataTable());
+				BBBAABAB537.ABBAAAAA7070 = (new LookupDataSet.tForFieldComboBoxDataTable());
 			}
 			else
 			{
 				// The existing table is reused and emptied so rows from an earlier fill are not
 				// mixed with the new ones.
-				DataTables.HeaderLookup.Clear();
+				BBBAABAB537.ABBAAAAA7070.Clear();
 			}
-			((System.Data.SqlClient.SqlParameterCollection) theParameters).Clear();
+			((System.Data.SqlClient.SqlParameterCollection) AABBABAB457).Clear();
 			OnFillTable(this, theConsumerType, FillTableType.HeaderLookup
-			, theParameters, new System.EventArgs());
+			, AABBABAB457, new System.EventArgs());
 			// Bound only after the fill, because ReceiveTable may have replaced the DataTables
 			// reference during OnFillTable. Binding earlier could leave the field showing the old,
 			// cleared table.
-			Field_DefaultHeaderItemID.SetDataSource(false, DataTables.HeaderLookup);
-			Field_DefaultHeaderItemID.EnableBrowse();
-			Field_DefaultHeaderItemID.SelectInBrowser += new LookupField.SelectInBrowserHandler(Common_SelectInBrowser);
-			if (((object) DataTables.FooterLookup == null))
+			Field_DefaultHeaderItemID.BAABABAA7530(false, BBBAABAB537.ABBAAAAA7070);
+			Field_DefaultHeaderItemID.BAABABAB7529();
+			Field_DefaultHeaderItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(Common_SelectInBrowser);
+			if (((object) BBBAABAB537.ABABBBBB7071 == null))
 			{
-				DataTables.FooterLookup = (new LookupDataSet.tForFieldComboBoxDataTable());
+				BBBAABAB537.ABABBBBB7071 = (new LookupDataSet.tForFieldComboBoxDataTable());
 			}
 			else
 			{
-				DataTables.FooterLookup.Clear();
+				BBBAABAB537.ABABBBBB7071.Clear();
 			}
-			((System.Data.SqlClient.SqlParameterCollection) theParameters).Clear();
+			((System.Data.SqlClient.SqlParameterCollection) AABBABAB457).Clear();
 			OnFillTable(this, theConsumerType, FillTableType.FooterLookup
-			, theParameters, new System.EventArgs());
-			Field_DefaultFooterItemID.SetDataSource(false, DataTables.FooterLookup);
-			Field_DefaultFooterItemID.EnableBrowse();
-			Field_DefaultFooterItemID.SelectInBrowser += new LookupField.SelectInBrowserHandler(Common_SelectInBrowser);
-			if (((object) DataTables.ItemTypeClassificationLookup == null))
+			, AABBABAB457, new System.EventArgs());
+			Field_DefaultFooterItemID.BAABABAA7530(false, BBBAABAB537.ABABBBBB7071);
+			Field_DefaultFooterItemID.BAABABAB7529();
+			Field_DefaultFooterItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(Common_SelectInBrowser);
+			if (((object) BBBAABAB537.ABAABBAA7090 == null))
 			{
-				DataTables.ItemTypeClassificationLookup = (new LookupDataSet.tForFieldComboBoxDataTable());
+				BBBAABAB537.ABAABBAA7090 = (new LookupDataSet.tForFieldComboBoxDataTable());
 			}
 			else
 			{
-				DataTables.ItemTypeClassificationLookup.Clear();
+				BBBAABAB537.ABAABBAA7090.Clear();
 			}
-			((System.Data.SqlClient.SqlParameterCollection) theParameters).Clear();
+			((System.Data.SqlClient.SqlParameterCollection) AABBABAB457).Clear();
 			OnFillTable(this, theConsumerType, FillTableType.ItemTypeClassificationLookup
-			, theParameters, new System.EventArgs());
-			Field_ItemTypeClassificationID.SetDataSource(false, DataTables.ItemTypeClassificationLookup);
+			, AABBABAB457, new System.EventArgs());
+			Field_ItemTypeClassificationID.BAABABAA7530(false, BBBAABAB537.ABAABBAA7090);
 		}
 
 		/// <summary>
@@ -401,49 +401,49 @@ namespace ZalveRo
 		/// subscriptions, from repeating. Always returns true. If the fill yields no row, the
 		/// fields keep whatever they showed before. If it yields several rows, the last one wins.
 		/// </summary>
-		public bool LoadData(int inItemID, bool inAllowEdit)
+		public bool ABBBABBB1927(int inItemID, bool inAllowEdit)
 		{
 			if (!(FilledAndLoadedOnce))
 			{
 				FillAndLoad();
 			}
-			theItemID = inItemID;
-			if (((object) DataTables.ItemTypeTable == null))
+			BAAABABA1908 = inItemID;
+			if (((object) BBBAABAB537.ABABABBA7080 == null))
 			{
-				DataTables.ItemTypeTable = (new tItemTypeDataSet.tItemTypeDataTable());
+				BBBAABAB537.ABABABBA7080 = (new tItemTypeDataSet.tItemTypeDataTable());
 			}
 			else
 			{
 				// Emptied so an item with no row does not keep the previous item's values in the
 				// table.
-				DataTables.ItemTypeTable.Clear();
+				BBBAABAB537.ABABABBA7080.Clear();
 			}
-			((System.Data.SqlClient.SqlParameterCollection) theParameters).Clear();
-			theParameters.Add("inItemID", System.Data.SqlDbType.Int);
+			((System.Data.SqlClient.SqlParameterCollection) AABBABAB457).Clear();
+			AABBABAB457.Add("inItemID", System.Data.SqlDbType.Int);
 			// The parameter name must match the one the fill for ItemTypeTable reads.
-			theParameters["inItemID"].Value = (theItemID);
+			AABBABAB457["inItemID"].Value = (BAAABABA1908);
 			OnFillTable(this, theConsumerType, FillTableType.ItemTypeTable
-			, theParameters, new System.EventArgs());
-			foreach (tItemTypeDataSet.tItemTypeRow record in DataTables.ItemTypeTable)
+			, AABBABAB457, new System.EventArgs());
+			foreach (tItemTypeDataSet.tItemTypeRow record in BBBAABAB537.ABABABBA7080)
 			{
-				Field_Container.LoadData(record.Container, inAllowEdit);
-				Field_CreateDocumentation.LoadData(record.CreateDocumentation, inAllowEdit);
-				Field_CreateString.LoadData(record.CreateString, inAllowEdit);
-				Field_DefaultFooterItemID.LoadData(record.DefaultFooterItemID, inAllowEdit);
-				Field_DefaultHeaderItemID.LoadData(record.DefaultHeaderItemID, inAllowEdit);
-				Field_ItemTypeClassificationID.LoadData(record.ItemTypeClassificationID, inAllowEdit);
-				Field_Name.LoadData(record.Name, inAllowEdit);
-				Field_ShowAppearsTabPage.LoadData(record.ShowAppearsTabPage, inAllowEdit);
-				Field_ShowAttributesTabPage.LoadData(record.ShowAttributesTabPage, inAllowEdit);
-				Field_ShowComponentsTabPage.LoadData(record.ShowComponentsTabPage, inAllowEdit);
-				Field_ShowDiagramsTabPage.LoadData(record.ShowDiagramsTabPage, inAllowEdit);
-				Field_ShowFilesTabPage.LoadData(record.ShowFilesTabPage, inAllowEdit);
-				Field_ShowFormalArgumentsTabPage.LoadData(record.ShowFormalArgumentsTabPage, inAllowEdit);
-				Field_ShowGeneralTabPage.LoadData(record.ShowGeneralTabPage, inAllowEdit);
-				Field_ShowLinkedToTabPage.LoadData(record.ShowLinkedToTabPage, inAllowEdit);
-				Field_ShowNestedTabPage.LoadData(record.ShowNestedTabPage, inAllowEdit);
-				Field_ShowOperationsTabPage.LoadData(record.ShowOperationsTabPage, inAllowEdit);
-				Field_ShowColoursTabPage.LoadData(record.ShowColoursTabPage, inAllowEdit);
+				Field_Container.ABBBABBB1927(record.Container, inAllowEdit);
+				Field_CreateDocumentation.ABBBABBB1927(record.CreateDocumentation, inAllowEdit);
+				Field_CreateString.ABBBABBB1927(record.CreateString, inAllowEdit);
+				Field_DefaultFooterItemID.ABBBABBB1927(record.DefaultFooterItemID, inAllowEdit);
+				Field_DefaultHeaderItemID.ABBBABBB1927(record.DefaultHeaderItemID, inAllowEdit);
+				Field_ItemTypeClassificationID.ABBBABBB1927(record.ItemTypeClassificationID, inAllowEdit);
+				Field_Name.ABBBABBB1927(record.Name, inAllowEdit);
+				Field_ShowAppearsTabPage.ABBBABBB1927(record.ShowAppearsTabPage, inAllowEdit);
+				Field_ShowAttributesTabPage.ABBBABBB1927(record.ShowAttributesTabPage, inAllowEdit);
+				Field_ShowComponentsTabPage.ABBBABBB1927(record.ShowComponentsTabPage, inAllowEdit);
+				Field_ShowDiagramsTabPage.ABBBABBB1927(record.ShowDiagramsTabPage, inAllowEdit);
+				Field_ShowFilesTabPage.ABBBABBB1927(record.ShowFilesTabPage, inAllowEdit);
+				Field_ShowFormalArgumentsTabPage.ABBBABBB1927(record.ShowFormalArgumentsTabPage, inAllowEdit);
+				Field_ShowGeneralTabPage.ABBBABBB1927(record.ShowGeneralTabPage, inAllowEdit);
+				Field_ShowLinkedToTabPage.ABBBABBB1927(record.ShowLinkedToTabPage, inAllowEdit);
+				Field_ShowNestedTabPage.ABBBABBB1927(record.ShowNestedTabPage, inAllowEdit);
+				Field_ShowOperationsTabPage.ABBBABBB1927(record.ShowOperationsTabPage, inAllowEdit);
+				Field_ShowColoursTabPage.ABBBABBB1927(record.ShowColoursTabPage, inAllowEdit);
 			}
 			return true;
 		}
@@ -451,109 +451,109 @@ namespace ZalveRo
 		// Generated for each Field.UpdateRecord handler
 		private void Field_ItemTypeClassifcationID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			SaveField(sender, "ItemTypeClassificationID", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ItemTypeClassificationID", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_DefaultHeaderItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			SaveField(sender, "DefaultHeaderItemID", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "DefaultHeaderItemID", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_DefaultFooterItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			SaveField(sender, "DefaultFooterItemID", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "DefaultFooterItemID", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_Name_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			SaveField(sender, "Name", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "Name", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_CreateString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			SaveField(sender, "CreateString", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "CreateString", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_CreateDocumentation_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			SaveField(sender, "CreateDocumentation", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "CreateDocumentation", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_Container_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			SaveField(sender, "Container", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "Container", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_ShowGeneralTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			SaveField(sender, "ShowGeneralTabPage", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ShowGeneralTabPage", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_ShowAttributesTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			SaveField(sender, "ShowAttributesTabPage", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ShowAttributesTabPage", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_ShowOperationsTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			SaveField(sender, "ShowOperationsTabPage", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ShowOperationsTabPage", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_ShowFormalArgumentsTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			SaveField(sender, "ShowFormalArgumentsTabPage", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ShowFormalArgumentsTabPage", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_ShowDiagramsTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			SaveField(sender, "ShowDiagramsTabPage", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ShowDiagramsTabPage", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_ShowFilesTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			SaveField(sender, "ShowFilesTabPage", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ShowFilesTabPage", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_ShowNestedTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			SaveField(sender, "ShowNestedTabPage", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ShowNestedTabPage", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_ShowComponentsTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			SaveField(sender, "ShowComponentsTabPage", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ShowComponentsTabPage", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_ShowAppearsTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			SaveField(sender, "ShowAppearsTabPage", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ShowAppearsTabPage", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_ShowLinkedToTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			SaveField(sender, "ShowLinkedToTabPage", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ShowLinkedToTabPage", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_ShowColoursTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			SaveField(sender, "ShowColoursTabPage", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ShowColoursTabPage", inMessage, null, false, false, e);
 		}
 		/// <summary>
 		/// Sent with every OnFillTable call so the answering side can route tables back to this

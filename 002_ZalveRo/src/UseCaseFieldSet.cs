@@ -17,35 +17,35 @@ namespace ZalveRo
 	/// Editing panel for one record of tUseCase. Each field change is posted under its column name,
 	/// and the main actor is picked from tActorLookup.
 	/// </summary>
-	public sealed class UseCaseFieldSet : C03_128_BaseFieldSet
+	public sealed class BAAAABAA1914 : BAAABBAA1906
 	{
-        private UniqueID_Field Field_MainActorItemID;
+        private BABABBAB7505 Field_MainActorItemID;
         private TabControl theTabControl;
         private BaseTabPage theNormalFlowPage;
         private BaseTabPage thePreConditionsPage;
         private BaseTabPage thePostConditionsPage;
-        private MultiLineField Field_PreConditions;
-        private MultiLineField Field_PostConditions;
-        private SingleLineField Field_CostToProvide;
-        private SingleLineField Field_CostToConsume;
+        private BBABABAB5161 Field_PreConditions;
+        private BBABABAB5161 Field_PostConditions;
+        private BABBBABA4676 Field_CostToProvide;
+        private BABBBABA4676 Field_CostToConsume;
         private BaseTabPage theStartPage;
-        private MultiLineField Field_StartsWhen;
+        private BBABABAB5161 Field_StartsWhen;
         private BaseTabPage theFinishPage;
-        private MultiLineField Field_FinishesWhen;
+        private BBABABAB5161 Field_FinishesWhen;
         private TabControl theFlowTabControl;
-        private MultiLineField Field_NormalFlow;
+        private BBABABAB5161 Field_NormalFlow;
         private BaseTabPage theExtrasPage;
-        private CheckBoxField Field_Abstract;
-        private CheckBoxField Field_AsIs;
-        private CheckBoxField Field_ToBe;
-        private MultiLineField Field_Rank;
+        private ABAABABA6324 Field_Abstract;
+        private ABAABABA6324 Field_AsIs;
+        private ABAABABA6324 Field_ToBe;
+        private BBABABAB5161 Field_Rank;
         private BaseTabPage theNormalPage;
         private BaseTabPage theAlt1Page;
         private BaseTabPage theAlt2Page;
         private BaseTabPage theAlt3Page;
-        private MultiLineField Field_AlternateFlow01;
-        private MultiLineField Field_AlternateFlow03;
-        private MultiLineField Field_AlternateFlow02;
+        private BBABABAB5161 Field_AlternateFlow01;
+        private BBABABAB5161 Field_AlternateFlow03;
+        private BBABABAB5161 Field_AlternateFlow02;
 
         /// <summary>
         /// Passed with every fill request so the provider knows which consumer is asking.
@@ -58,15 +58,15 @@ namespace ZalveRo
         /// <summary>
         /// Constructor
         /// </summary>
-		public UseCaseFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
+		public BAAAABAA1914(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
 			// Resources are set before the controls are built, and the table name after, so every
 			// later post goes to tUseCase.
-			SetResources(inResourceManager, inCultureInfo);
+			BAAAABAB1913(inResourceManager, inCultureInfo);
 
 			InitializeComponent();
 
-			SetTableName("tUseCase");
+			BAAABAAA1910("tUseCase");
 		}
 
 		/// <summary> 
@@ -88,22 +88,22 @@ namespace ZalveRo
         private void InitializeComponent()
         {
             
-            this.Field_MainActorItemID = new UniqueID_Field();
-            this.Field_PreConditions = new MultiLineField();
-            this.Field_PostConditions = new MultiLineField();
-            this.Field_CostToProvide = new SingleLineField();
-            this.Field_CostToConsume = new SingleLineField();
-            this.Field_StartsWhen = new MultiLineField();
-            this.Field_FinishesWhen = new MultiLineField();
-            this.Field_NormalFlow = new MultiLineField();
-            this.Field_Abstract = new CheckBoxField();
-            this.Field_AsIs = new CheckBoxField();
-            this.Field_ToBe = new CheckBoxField();
-            this.Field_Rank = new MultiLineField();
+            this.Field_MainActorItemID = new BABABBAB7505();
+            this.Field_PreConditions = new BBABABAB5161();
+            this.Field_PostConditions = new BBABABAB5161();
+            this.Field_CostToProvide = new BABBBABA4676();
+            this.Field_CostToConsume = new BABBBABA4676();
+            this.Field_StartsWhen = new BBABABAB5161();
+            this.Field_FinishesWhen = new BBABABAB5161();
+            this.Field_NormalFlow = new BBABABAB5161();
+            this.Field_Abstract = new ABAABABA6324();
+            this.Field_AsIs = new ABAABABA6324();
+            this.Field_ToBe = new ABAABABA6324();
+            this.Field_Rank = new BBABABAB5161();
             this.theTabControl = new System.Windows.Forms.TabControl();
-            this.Field_AlternateFlow01 = new MultiLineField();
-            this.Field_AlternateFlow03 = new MultiLineField();
-            this.Field_AlternateFlow02 = new MultiLineField();
+            this.Field_AlternateFlow01 = new BBABABAB5161();
+            this.Field_AlternateFlow03 = new BBABABAB5161();
+            this.Field_AlternateFlow02 = new BBABABAB5161();
             this.theExtrasPage = new ZalveRo.BaseControls.BaseTabPage();
             this.theNormalPage = new ZalveRo.BaseControls.BaseTabPage();
             this.theAlt1Page = new ZalveRo.BaseControls.BaseTabPage();
@@ -139,8 +139,8 @@ namespace ZalveRo
             this.Field_MainActorItemID.Size = new System.Drawing.Size(296, 26);
             this.Field_MainActorItemID.TabIndex = 7;
             this.Field_MainActorItemID.Tag = "Main Actor";
-            this.Tips.SetToolTip(this.Field_MainActorItemID, "The main actor for this use case");
-            this.Field_MainActorItemID.UpdateRecord += new Field.UpdateRecordEvent(this.Field_MainActorItemID_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_MainActorItemID, "The main actor for this use case");
+            this.Field_MainActorItemID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_MainActorItemID_UpdateRecord);
             // 
             // Field_PreConditions
             // 
@@ -150,8 +150,8 @@ namespace ZalveRo
             this.Field_PreConditions.Size = new System.Drawing.Size(292, 211);
             this.Field_PreConditions.TabIndex = 9;
             this.Field_PreConditions.Tag = "Pre Conditions";
-            this.Tips.SetToolTip(this.Field_PreConditions, "Conditions to be met prior to starting");
-            this.Field_PreConditions.UpdateRecord += new Field.UpdateRecordEvent(this.Field_PreConditions_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_PreConditions, "Conditions to be met prior to starting");
+            this.Field_PreConditions.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PreConditions_UpdateRecord);
             // 
             // Field_PostConditions
             // 
@@ -161,8 +161,8 @@ namespace ZalveRo
             this.Field_PostConditions.Size = new System.Drawing.Size(292, 211);
             this.Field_PostConditions.TabIndex = 12;
             this.Field_PostConditions.Tag = "Post Conditions";
-            this.Tips.SetToolTip(this.Field_PostConditions, "Conditions to be met upon completion");
-            this.Field_PostConditions.UpdateRecord += new Field.UpdateRecordEvent(this.Field_PostConditions_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_PostConditions, "Conditions to be met upon completion");
+            this.Field_PostConditions.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PostConditions_UpdateRecord);
             // 
             // Field_CostToProvide
             // 
@@ -173,7 +173,7 @@ namespace ZalveRo
             this.Field_CostToProvide.Size = new System.Drawing.Size(280, 24);
             this.Field_CostToProvide.TabIndex = 23;
             this.Field_CostToProvide.Tag = "Cost To Provide";
-            this.Tips.SetToolTip(this.Field_CostToProvide, "What is the cost to provide?");
+            this.AABBABBA456.SetToolTip(this.Field_CostToProvide, "What is the cost to provide?");
             this.Field_CostToProvide.Leave += new System.EventHandler(this.Field_CostToProvide_Leave);
             // 
             // Field_CostToConsume
@@ -185,7 +185,7 @@ namespace ZalveRo
             this.Field_CostToConsume.Size = new System.Drawing.Size(280, 24);
             this.Field_CostToConsume.TabIndex = 22;
             this.Field_CostToConsume.Tag = "Cost to Consume";
-            this.Tips.SetToolTip(this.Field_CostToConsume, "What is the cost to consume?");
+            this.AABBABBA456.SetToolTip(this.Field_CostToConsume, "What is the cost to consume?");
             this.Field_CostToConsume.Leave += new System.EventHandler(this.Field_CostToConsume_Leave);
             // 
             // Field_StartsWhen
@@ -196,8 +196,8 @@ namespace ZalveRo
             this.Field_StartsWhen.Size = new System.Drawing.Size(292, 211);
             this.Field_StartsWhen.TabIndex = 10;
             this.Field_StartsWhen.Tag = "Starts When";
-            this.Tips.SetToolTip(this.Field_StartsWhen, "This use case starts when...");
-            this.Field_StartsWhen.UpdateRecord += new Field.UpdateRecordEvent(this.Field_StartsWhen_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_StartsWhen, "This use case starts when...");
+            this.Field_StartsWhen.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_StartsWhen_UpdateRecord);
             // 
             // Field_FinishesWhen
             // 
@@ -207,8 +207,8 @@ namespace ZalveRo
             this.Field_FinishesWhen.Size = new System.Drawing.Size(292, 211);
             this.Field_FinishesWhen.TabIndex = 11;
             this.Field_FinishesWhen.Tag = "Finishes When";
-            this.Tips.SetToolTip(this.Field_FinishesWhen, "This use case finishes when...");
-            this.Field_FinishesWhen.UpdateRecord += new Field.UpdateRecordEvent(this.Field_FinishesWhen_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_FinishesWhen, "This use case finishes when...");
+            this.Field_FinishesWhen.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_FinishesWhen_UpdateRecord);
             // 
             // Field_NormalFlow
             // 
@@ -218,8 +218,8 @@ namespace ZalveRo
             this.Field_NormalFlow.Size = new System.Drawing.Size(284, 185);
             this.Field_NormalFlow.TabIndex = 12;
             this.Field_NormalFlow.Tag = "Normal Flow";
-            this.Tips.SetToolTip(this.Field_NormalFlow, "What normally occurs during this use case");
-            this.Field_NormalFlow.UpdateRecord += new Field.UpdateRecordEvent(this.Field_NormalFlow_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_NormalFlow, "What normally occurs during this use case");
+            this.Field_NormalFlow.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_NormalFlow_UpdateRecord);
             // 
             // Field_Abstract
             // 
@@ -228,8 +228,8 @@ namespace ZalveRo
             this.Field_Abstract.Size = new System.Drawing.Size(88, 16);
             this.Field_Abstract.TabIndex = 24;
             this.Field_Abstract.Tag = "Is Abstract";
-            this.Tips.SetToolTip(this.Field_Abstract, "Other use cases are formed from abstract use cases");
-            this.Field_Abstract.UpdateRecord += new Field.UpdateRecordEvent(this.Field_Abstract_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_Abstract, "Other use cases are formed from abstract use cases");
+            this.Field_Abstract.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Abstract_UpdateRecord);
             // 
             // Field_AsIs
             // 
@@ -238,8 +238,8 @@ namespace ZalveRo
             this.Field_AsIs.Size = new System.Drawing.Size(88, 16);
             this.Field_AsIs.TabIndex = 25;
             this.Field_AsIs.Tag = "As Is";
-            this.Tips.SetToolTip(this.Field_AsIs, "Is this an As-Is (current state) use case?");
-            this.Field_AsIs.UpdateRecord += new Field.UpdateRecordEvent(this.Field_AsIs_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_AsIs, "Is this an As-Is (current state) use case?");
+            this.Field_AsIs.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_AsIs_UpdateRecord);
             // 
             // Field_ToBe
             // 
@@ -248,8 +248,8 @@ namespace ZalveRo
             this.Field_ToBe.Size = new System.Drawing.Size(88, 16);
             this.Field_ToBe.TabIndex = 26;
             this.Field_ToBe.Tag = "To Be";
-            this.Tips.SetToolTip(this.Field_ToBe, "Is this a To Be (future state) use case?");
-            this.Field_ToBe.UpdateRecord += new Field.UpdateRecordEvent(this.Field_ToBe_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_ToBe, "Is this a To Be (future state) use case?");
+            this.Field_ToBe.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ToBe_UpdateRecord);
             // 
             // Field_Rank
             // 
@@ -262,8 +262,8 @@ namespace ZalveRo
             this.Field_Rank.Size = new System.Drawing.Size(165, 136);
             this.Field_Rank.TabIndex = 27;
             this.Field_Rank.Tag = "Rank";
-            this.Tips.SetToolTip(this.Field_Rank, "Ranking for this use case");
-            this.Field_Rank.UpdateRecord += new Field.UpdateRecordEvent(this.Field_Rank_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_Rank, "Ranking for this use case");
+            this.Field_Rank.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Rank_UpdateRecord);
             // 
             // theTabControl
             // 
@@ -292,7 +292,7 @@ namespace ZalveRo
             this.Field_AlternateFlow01.Size = new System.Drawing.Size(284, 185);
             this.Field_AlternateFlow01.TabIndex = 0;
             this.Field_AlternateFlow01.Tag = "Alternate Flow 1";
-            this.Field_AlternateFlow01.UpdateRecord += new Field.UpdateRecordEvent(this.Field_AlternateFlow01_UpdateRecord);
+            this.Field_AlternateFlow01.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_AlternateFlow01_UpdateRecord);
             // 
             // Field_AlternateFlow03
             // 
@@ -302,7 +302,7 @@ namespace ZalveRo
             this.Field_AlternateFlow03.Size = new System.Drawing.Size(284, 185);
             this.Field_AlternateFlow03.TabIndex = 0;
             this.Field_AlternateFlow03.Tag = "Alternate Flow 3";
-            this.Field_AlternateFlow03.UpdateRecord += new Field.UpdateRecordEvent(this.Field_AlternateFlow03_UpdateRecord);
+            this.Field_AlternateFlow03.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_AlternateFlow03_UpdateRecord);
             // 
             // Field_AlternateFlow02
             // 
@@ -312,7 +312,7 @@ namespace ZalveRo
             this.Field_AlternateFlow02.Size = new System.Drawing.Size(284, 185);
             this.Field_AlternateFlow02.TabIndex = 0;
             this.Field_AlternateFlow02.Tag = "Alternate Flow 2";
-            this.Field_AlternateFlow02.UpdateRecord += new Field.UpdateRecordEvent(this.Field_AlternateFlow02_UpdateRecord);
+            this.Field_AlternateFlow02.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_AlternateFlow02_UpdateRecord);
             // 
             // theExtrasPage
             // 
@@ -456,23 +456,23 @@ namespace ZalveRo
         /// <summary>
         /// Handle fill table instructions for the use case table and the actor lookup table.
         /// </summary>
-        public void HandleSendTable(ZalveRo.Utility.SendTableInstruction inSendTableInstruction)
+        public void BABBABAB585(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction)
         {
             // Load ticks are recorded for every fill type, including ones the switch below
             // ignores.
-            RecordLoadTicks(inSendTableInstruction.NumTicks, inSendTableInstruction.FillType);
+            RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 
             // Fill types other than these two are dropped without being stored.
-            switch (inSendTableInstruction.FillType)
+            switch (inSendTableInstruction.BAAABAAB7029)
             {
                 case FillTableType.UseCaseTable:
                 {
-                    MyDataSet.tUseCase = inSendTableInstruction.tUseCase;
+                    BBBAABAB537.ABAAAAAB7101 = inSendTableInstruction.ABAAAAAB7101;
 					return;
                 }
                 case FillTableType.ActorLookup:
                 {
-                    MyDataSet.tActorLookup = inSendTableInstruction.tActorLookup;
+                    BBBAABAB537.ABAAAABA7100 = inSendTableInstruction.ABAAAABA7100;
                     return;
                 }
             }
@@ -486,20 +486,20 @@ namespace ZalveRo
             // twice.
             FilledAndLoadedOnce = true;
 
-            FillParameters.Clear();
+            AABBABAB457.Clear();
             // The lookup has to be filled before the actor field is bound to it. Otherwise
             // ChangeDataSource gets the old or empty table.
-            OnFillTable(this, GetMyProvider, FillTableType.ActorLookup, FillParameters, new System.EventArgs());
+            OnFillTable(this, GetMyProvider, FillTableType.ActorLookup, AABBABAB457, new System.EventArgs());
 
-            Field_MainActorItemID.ChangeDataSource(false, MyDataSet.tActorLookup);
-            Field_MainActorItemID.ShowItemIDValue();
-            Field_MainActorItemID.SelectInBrowser += new UniqueID_Field.SelectInBrowserEvent(Common_SelectInBrowser);
+            Field_MainActorItemID.BAABABAA7530(false, BBBAABAB537.ABAAAABA7100);
+            Field_MainActorItemID.BAABABAB7529();
+            Field_MainActorItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(Common_SelectInBrowser);
         }
 
         /// <summary>
         /// Loads the given use case record into the fields.
         /// </summary>
-        public bool LoadRecord(int inItemID, bool inAllowEdit)
+        public bool ABBBABBB1927(int inItemID, bool inAllowEdit)
         {
             // Layout stays suspended while every field is loaded, then resumes without an
             // immediate relayout.
@@ -511,34 +511,34 @@ namespace ZalveRo
             }
 			
 
-            CurrentItemID = inItemID;
-            FillParameters.Clear();
+            BAAABABA1908 = inItemID;
+            AABBABAB457.Clear();
             // The parameter name must match what the UseCaseTable fill expects for the item key.
-            FillParameters.Add("inItemID", SqlDbType.Int);
-            FillParameters["inItemID"].Value = CurrentItemID;
-            OnFillTable(this, GetMyProvider, FillTableType.UseCaseTable, FillParameters, new System.EventArgs());
+            AABBABAB457.Add("inItemID", SqlDbType.Int);
+            AABBABAB457["inItemID"].Value = BAAABABA1908;
+            OnFillTable(this, GetMyProvider, FillTableType.UseCaseTable, AABBABAB457, new System.EventArgs());
 
             // If no row comes back, the fields keep the values of the previously loaded record. If
             // several come back, the last row wins.
-            foreach (tUseCaseDataSet.tUseCaseRow theRow in MyDataSet.tUseCase.Rows)
+            foreach (tUseCaseDataSet.tUseCaseRow theRow in BBBAABAB537.ABAAAAAB7101.Rows)
             {
-				Field_Abstract.LoadRecord(         theRow.Abstract,        inAllowEdit);
-				Field_AlternateFlow01.LoadRecord(        theRow.AlternateFlow01,       inAllowEdit);
-				Field_AlternateFlow02.LoadRecord(        theRow.AlternateFlow02,       inAllowEdit);
-				Field_AlternateFlow03.LoadRecord(        theRow.AlternateFlow03,       inAllowEdit);
-				Field_AsIs.LoadRecord(                   theRow.AsIs,       inAllowEdit);
-				Field_ToBe.LoadRecord(                   theRow.ToBe,       inAllowEdit);
+				Field_Abstract.ABBBABBB1927(         theRow.Abstract,        inAllowEdit);
+				Field_AlternateFlow01.ABBBABBB1927(        theRow.AlternateFlow01,       inAllowEdit);
+				Field_AlternateFlow02.ABBBABBB1927(        theRow.AlternateFlow02,       inAllowEdit);
+				Field_AlternateFlow03.ABBBABBB1927(        theRow.AlternateFlow03,       inAllowEdit);
+				Field_AsIs.ABBBABBB1927(                   theRow.AsIs,       inAllowEdit);
+				Field_ToBe.ABBBABBB1927(                   theRow.ToBe,       inAllowEdit);
 				// These columns are cast to decimal because that is the overload the single-line
 				// field takes. The cast fails if the column holds anything that is not a decimal.
-				Field_CostToConsume.LoadRecord(   (decimal) theRow.CostToConsume, inAllowEdit);
-				Field_CostToProvide.LoadRecord(   (decimal) theRow.CostToProvide, inAllowEdit);
-				Field_FinishesWhen.LoadRecord(           theRow.FinishesWhen,       inAllowEdit);
-				Field_MainActorItemID.LoadRecord(        theRow.MainActorItemID,       inAllowEdit);
-				Field_NormalFlow.LoadRecord(             theRow.NormalFlow,       inAllowEdit);
-				Field_PostConditions.LoadRecord(         theRow.PostConditions,       inAllowEdit);
-				Field_PreConditions.LoadRecord(          theRow.PreConditions,       inAllowEdit);
-				Field_Rank.LoadRecord(                   theRow.Rank,       inAllowEdit); 
-				Field_StartsWhen.LoadRecord(             theRow.StartsWhen,       inAllowEdit);
+				Field_CostToConsume.ABBBABBB1927(   (decimal) theRow.CostToConsume, inAllowEdit);
+				Field_CostToProvide.ABBBABBB1927(   (decimal) theRow.CostToProvide, inAllowEdit);
+				Field_FinishesWhen.ABBBABBB1927(           theRow.FinishesWhen,       inAllowEdit);
+				Field_MainActorItemID.ABBBABBB1927(        theRow.MainActorItemID,       inAllowEdit);
+				Field_NormalFlow.ABBBABBB1927(             theRow.NormalFlow,       inAllowEdit);
+				Field_PostConditions.ABBBABBB1927(         theRow.PostConditions,       inAllowEdit);
+				Field_PreConditions.ABBBABBB1927(          theRow.PreConditions,       inAllowEdit);
+				Field_Rank.ABBBABBB1927(                   theRow.Rank,       inAllowEdit); 
+				Field_StartsWhen.ABBBABBB1927(             theRow.StartsWhen,       inAllowEdit);
             }
 
 
@@ -553,79 +553,79 @@ namespace ZalveRo
         private void Field_Rank_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // Each column name passed to PostUpdate must match a column of tUseCase exactly.
-            PostUpdate(sender, "Rank", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "Rank", inMessage, null, false, false, e);
         }
 
         private void Field_MainActorItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            PostUpdate( sender,  "MainActorItemID",  inMessage,  null, false, false, e);
+            BAAAABBA1912( sender,  "MainActorItemID",  inMessage,  null, false, false, e);
         }
 
         private void Field_CostToConsume_Leave(object sender, System.EventArgs e)
         {
             // Costs are posted on Leave with the raw text, so a post happens whenever focus leaves
             // the field, even when nothing changed.
-            PostUpdate( sender,  "CostToConsume",  Field_CostToConsume.GetText(),  null, false, false, e);
+            BAAAABBA1912( sender,  "CostToConsume",  Field_CostToConsume.GetValue(),  null, false, false, e);
         }
 
         private void Field_CostToProvide_Leave(object sender, System.EventArgs e)
         {
-            PostUpdate( sender,  "CostToProvide",  Field_CostToProvide.GetText(),  null, false, false, e);
+            BAAAABBA1912( sender,  "CostToProvide",  Field_CostToProvide.GetValue(),  null, false, false, e);
         }
 
 		private void Field_Abstract_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			PostUpdate(sender, "Abstract", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "Abstract", inMessage, null, false, false, e);
 		}
 
 		private void Field_AsIs_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			PostUpdate(sender, "AsIs", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "AsIs", inMessage, null, false, false, e);
 		}
 
 		private void Field_ToBe_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			PostUpdate(sender, "ToBe", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ToBe", inMessage, null, false, false, e);
 		}
 
         private void Field_PreConditions_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            PostUpdate(sender, "PreConditions", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "PreConditions", inMessage, null, false, false, e);
         }
 
         private void Field_StartsWhen_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            PostUpdate(sender, "StartsWhen", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "StartsWhen", inMessage, null, false, false, e);
         }
 
         private void Field_NormalFlow_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            PostUpdate(sender, "NormalFlow", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "NormalFlow", inMessage, null, false, false, e);
         }
 
 		private void Field_AlternateFlow01_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			PostUpdate(sender, "AlternateFlow01", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "AlternateFlow01", inMessage, null, false, false, e);
 		}
 
 		private void Field_AlternateFlow02_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			PostUpdate(sender, "AlternateFlow02", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "AlternateFlow02", inMessage, null, false, false, e);
 		}
 
 		private void Field_AlternateFlow03_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			PostUpdate(sender, "AlternateFlow03", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "AlternateFlow03", inMessage, null, false, false, e);
 		}
 
         private void Field_FinishesWhen_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            PostUpdate(sender, "FinishesWhen", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "FinishesWhen", inMessage, null, false, false, e);
         }
 
         private void Field_PostConditions_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            PostUpdate(sender, "PostConditions", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "PostConditions", inMessage, null, false, false, e);
         }
         #endregion
     }
