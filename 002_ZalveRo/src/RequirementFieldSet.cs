@@ -9,7 +9,7 @@ using ZalveRo.BaseControls;
 using ZalveRo.Utility;
 
 namespace ZalveRo {
-	public sealed class RequirementFieldSet : FieldSet
+	public sealed class BAABAAAA7534 : BAAABBAA1906
 	{
 		/// <summary>
 		/// Each tab page groups fields of one tRequirement record. Field_ImpactOfDelay sits outside
@@ -27,37 +27,37 @@ namespace ZalveRo {
 		/// </summary>
 		private ConsumerType ConsumerType_ = ConsumerType.RequirementFieldSet;
 
-		private TextField Field_ImpactOfDelay;
-		private TextField Field_MethodOfImplementation;
-		private TextField Field_ReasonFor;
-		private TextField Field_SuspectDateTime;
-		private TextField Field_Flags;
-		private TextField Field_CustomerImpactOfDoing;
-		private TextField Field_ProjectImpactOfDoing;
-		private TextField Field_BusinessImpactOfDoing;
-		private TextField Field_CustomerImpactOfNotDoing;
-		private TextField Field_ProjectImpactOfNotDoing;
-		private TextField Field_BusinessImpactOfNotDoing;
-		private TextField Field_RequirementPrefix;
-		private TextField Field_LastChildTag;
-		private TextField Field_BookmarkName;
-		private TextField Field_DocumentPosition;
-		private TextField Field_LongTagNumber;
+		private BBABABAB5161 Field_ImpactOfDelay;
+		private BBABABAB5161 Field_MethodOfImplementation;
+		private BBABABAB5161 Field_ReasonFor;
+		private BBABABAB5161 Field_SuspectDateTime;
+		private BBABABAB5161 Field_Flags;
+		private BBABABAB5161 Field_CustomerImpactOfDoing;
+		private BBABABAB5161 Field_ProjectImpactOfDoing;
+		private BBABABAB5161 Field_BusinessImpactOfDoing;
+		private BBABABAB5161 Field_CustomerImpactOfNotDoing;
+		private BBABABAB5161 Field_ProjectImpactOfNotDoing;
+		private BBABABAB5161 Field_BusinessImpactOfNotDoing;
+		private BBABABAB5161 Field_RequirementPrefix;
+		private BBABABAB5161 Field_LastChildTag;
+		private BBABABAB5161 Field_BookmarkName;
+		private BBABABAB5161 Field_DocumentPosition;
+		private BBABABAB5161 Field_LongTagNumber;
 
-		private ForeignKeyField Field_RequirementTypeID;
-		private ForeignKeyField Field_GoConditionID;
-		private ForeignKeyField Field_TestingExpectedTimeID;
-		private ForeignKeyField Field_DevelopmentExpectedTimeID;
-		private ForeignKeyField Field_ApprovalExpectTimeID;
-		private ForeignKeyField Field_DueInReleaseID;
-		private ForeignKeyField Field_PostPoneUntilReleaseID;
-		private ForeignKeyField Field_BookmarkDocumentID;
+		private BABABBAB7505 Field_RequirementTypeID;
+		private BABABBAB7505 Field_GoConditionID;
+		private BABABBAB7505 Field_TestingExpectedTimeID;
+		private BABABBAB7505 Field_DevelopmentExpectedTimeID;
+		private BABABBAB7505 Field_ApprovalExpectTimeID;
+		private BABABBAB7505 Field_DueInReleaseID;
+		private BABABBAB7505 Field_PostPoneUntilReleaseID;
+		private BABABBAB7505 Field_BookmarkDocumentID;
 
-		private BooleanField Field_PostPone;
-		private BooleanField Field_Negotiable;
-		private BooleanField Field_IsUnambiguous;
-		private BooleanField Field_IsTraceable;
-		private BooleanField Field_IsVerifiable;
+		private ABAABABA6324 Field_PostPone;
+		private ABAABABA6324 Field_Negotiable;
+		private ABAABABA6324 Field_IsUnambiguous;
+		private ABAABABA6324 Field_IsTraceable;
+		private ABAABABA6324 Field_IsVerifiable;
 
 		private System.ComponentModel.IContainer components = null;
 
@@ -65,11 +65,11 @@ namespace ZalveRo {
 		/// Resources come before InitializeComponent, and DefineBrowserFields runs after the Field
 		/// controls exist. It is given the table name the UpdateRecord handlers write to.
 		/// </summary>
-		public RequirementFieldSet(ResourceManager inResourceManager, CultureInfo inCultureInfo)
+		public BAABAAAA7534(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
-			InitializeResources(inResourceManager, inCultureInfo);
+			BAAAABAB1913(inResourceManager, inCultureInfo);
 			InitializeComponent();
-			DefineBrowserFields("tRequirement");
+			BAAABAAA1910("tRequirement");
 		}
 
 		protected override void Dispose( bool disposing )
@@ -89,40 +89,40 @@ namespace ZalveRo {
 		{
 			this.theTabControl = new FieldTabControl();
 			this.theBackgroundTabPage = new FieldTabPage();
-			this.Field_ReasonFor = new TextField();
-			this.Field_GoConditionID = new ForeignKeyField();
-			this.Field_RequirementTypeID = new ForeignKeyField();
-			this.Field_MethodOfImplementation = new TextField();
+			this.Field_ReasonFor = new BBABABAB5161();
+			this.Field_GoConditionID = new BABABBAB7505();
+			this.Field_RequirementTypeID = new BABABBAB7505();
+			this.Field_MethodOfImplementation = new BBABABAB5161();
 			this.theTracingTabPage = new FieldTabPage();
-			this.Field_Flags = new TextField();
-			this.Field_SuspectDateTime = new TextField();
-			this.Field_IsUnambiguous = new BooleanField();
-			this.Field_IsTraceable = new BooleanField();
-			this.Field_IsVerifiable = new BooleanField();
+			this.Field_Flags = new BBABABAB5161();
+			this.Field_SuspectDateTime = new BBABABAB5161();
+			this.Field_IsUnambiguous = new ABAABABA6324();
+			this.Field_IsTraceable = new ABAABABA6324();
+			this.Field_IsVerifiable = new ABAABABA6324();
 			this.theImpactOfDoingTabPage = new FieldTabPage();
-			this.Field_CustomerImpactOfDoing = new TextField();
-			this.Field_ProjectImpactOfDoing = new TextField();
-			this.Field_BusinessImpactOfDoing = new TextField();
+			this.Field_CustomerImpactOfDoing = new BBABABAB5161();
+			this.Field_ProjectImpactOfDoing = new BBABABAB5161();
+			this.Field_BusinessImpactOfDoing = new BBABABAB5161();
 			this.theImpactOfNotDoingTabPage = new FieldTabPage();
-			this.Field_CustomerImpactOfNotDoing = new TextField();
-			this.Field_ProjectImpactOfNotDoing = new TextField();
-			this.Field_BusinessImpactOfNotDoing = new TextField();
+			this.Field_CustomerImpactOfNotDoing = new BBABABAB5161();
+			this.Field_ProjectImpactOfNotDoing = new BBABABAB5161();
+			this.Field_BusinessImpactOfNotDoing = new BBABABAB5161();
 			this.theSchduldingTabPage = new FieldTabPage();
-			this.Field_TestingExpectedTimeID = new ForeignKeyField();
-			this.Field_DevelopmentExpectedTimeID = new ForeignKeyField();
-			this.Field_ApprovalExpectTimeID = new ForeignKeyField();
-			this.Field_DueInReleaseID = new ForeignKeyField();
-			this.Field_PostPoneUntilReleaseID = new ForeignKeyField();
-			this.Field_PostPone = new BooleanField();
-			this.Field_Negotiable = new BooleanField();
+			this.Field_TestingExpectedTimeID = new BABABBAB7505();
+			this.Field_DevelopmentExpectedTimeID = new BABABBAB7505();
+			this.Field_ApprovalExpectTimeID = new BABABBAB7505();
+			this.Field_DueInReleaseID = new BABABBAB7505();
+			this.Field_PostPoneUntilReleaseID = new BABABBAB7505();
+			this.Field_PostPone = new ABAABABA6324();
+			this.Field_Negotiable = new ABAABABA6324();
 			this.theReferencingTabPage = new FieldTabPage();
-			this.Field_LongTagNumber = new TextField();
-			this.Field_DocumentPosition = new TextField();
-			this.Field_BookmarkName = new TextField();
-			this.Field_LastChildTag = new TextField();
-			this.Field_RequirementPrefix = new TextField();
-			this.Field_BookmarkDocumentID = new ForeignKeyField();
-			this.Field_ImpactOfDelay = new TextField();
+			this.Field_LongTagNumber = new BBABABAB5161();
+			this.Field_DocumentPosition = new BBABABAB5161();
+			this.Field_BookmarkName = new BBABABAB5161();
+			this.Field_LastChildTag = new BBABABAB5161();
+			this.Field_RequirementPrefix = new BBABABAB5161();
+			this.Field_BookmarkDocumentID = new BABABBAB7505();
+			this.Field_ImpactOfDelay = new BBABABAB5161();
 			this.theTabControl.SuspendLayout();
 			this.theBackgroundTabPage.SuspendLayout();
 			this.theTracingTabPage.SuspendLayout();
@@ -175,9 +175,9 @@ namespace ZalveRo {
 			this.Field_ReasonFor.Size = new System.Drawing.Size(392, 79);
 			this.Field_ReasonFor.TabIndex = 26;
 			this.Field_ReasonFor.Tag = "Reason For";
-			this.theToolTip.SetToolTip(this.Field_ReasonFor, "What is the reason for this requirement?");
-			this.Field_ReasonFor.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ReasonFor_UpdateRecord);
-			this.Field_ReasonFor.IndicateAction += new ZalveRo.BaseControls.Consumer.IndicateActionEventHandler(this.Common_IndicateAction);
+			this.AABBABBA456.SetToolTip(this.Field_ReasonFor, "What is the reason for this requirement?");
+			this.Field_ReasonFor.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ReasonFor_UpdateRecord);
+			this.Field_ReasonFor.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_GoConditionID
 			// 
@@ -188,7 +188,7 @@ namespace ZalveRo {
 			this.Field_GoConditionID.Size = new System.Drawing.Size(392, 40);
 			this.Field_GoConditionID.TabIndex = 25;
 			this.Field_GoConditionID.Tag = "Go Condition";
-			this.Field_GoConditionID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_GoConditionID_UpdateRecord);
+			this.Field_GoConditionID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_GoConditionID_UpdateRecord);
 			// 
 			// Field_RequirementTypeID
 			// 
@@ -199,7 +199,7 @@ namespace ZalveRo {
 			this.Field_RequirementTypeID.Size = new System.Drawing.Size(392, 40);
 			this.Field_RequirementTypeID.TabIndex = 24;
 			this.Field_RequirementTypeID.Tag = "Requirement Type";
-			this.Field_RequirementTypeID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_RequirementTypeID_UpdateRecord);
+			this.Field_RequirementTypeID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_RequirementTypeID_UpdateRecord);
 			// 
 			// Field_MethodOfImplementation
 			// 
@@ -211,9 +211,9 @@ namespace ZalveRo {
 			this.Field_MethodOfImplementation.Size = new System.Drawing.Size(392, 56);
 			this.Field_MethodOfImplementation.TabIndex = 16;
 			this.Field_MethodOfImplementation.Tag = "Method of Implementation";
-			this.theToolTip.SetToolTip(this.Field_MethodOfImplementation, "How will this requirement be implemented?");
-			this.Field_MethodOfImplementation.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_MethodOfImplementation_UpdateRecord);
-			this.Field_MethodOfImplementation.IndicateAction += new ZalveRo.BaseControls.Consumer.IndicateActionEventHandler(this.Common_IndicateAction);
+			this.AABBABBA456.SetToolTip(this.Field_MethodOfImplementation, "How will this requirement be implemented?");
+			this.Field_MethodOfImplementation.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_MethodOfImplementation_UpdateRecord);
+			this.Field_MethodOfImplementation.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// theTracingTabPage
 			// 
@@ -238,9 +238,9 @@ namespace ZalveRo {
 			this.Field_Flags.Size = new System.Drawing.Size(384, 24);
 			this.Field_Flags.TabIndex = 15;
 			this.Field_Flags.Tag = "Flags";
-			this.theToolTip.SetToolTip(this.Field_Flags, "Are there any flags for this requirement?");
-			this.Field_Flags.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Flags_UpdateRecord);
-			this.Field_Flags.IndicateAction += new ZalveRo.BaseControls.Consumer.IndicateActionEventHandler(this.Common_IndicateAction);
+			this.AABBABBA456.SetToolTip(this.Field_Flags, "Are there any flags for this requirement?");
+			this.Field_Flags.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Flags_UpdateRecord);
+			this.Field_Flags.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_SuspectDateTime
 			// 
@@ -251,8 +251,8 @@ namespace ZalveRo {
 			this.Field_SuspectDateTime.Size = new System.Drawing.Size(384, 24);
 			this.Field_SuspectDateTime.TabIndex = 14;
 			this.Field_SuspectDateTime.Tag = "Suspect Date Time Stamp";
-			this.theToolTip.SetToolTip(this.Field_SuspectDateTime, "When the requirement became suspect");
-			this.Field_SuspectDateTime.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_SuspectDateTime_UpdateRecord);
+			this.AABBABBA456.SetToolTip(this.Field_SuspectDateTime, "When the requirement became suspect");
+			this.Field_SuspectDateTime.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SuspectDateTime_UpdateRecord);
 			// 
 			// Field_IsUnambiguous
 			// 
@@ -261,7 +261,7 @@ namespace ZalveRo {
 			this.Field_IsUnambiguous.Size = new System.Drawing.Size(128, 16);
 			this.Field_IsUnambiguous.TabIndex = 13;
 			this.Field_IsUnambiguous.Tag = "Is Unambiguous";
-			this.Field_IsUnambiguous.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_IsUnambiguous_UpdateRecord);
+			this.Field_IsUnambiguous.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_IsUnambiguous_UpdateRecord);
 			// 
 			// Field_IsTraceable
 			// 
@@ -270,7 +270,7 @@ namespace ZalveRo {
 			this.Field_IsTraceable.Size = new System.Drawing.Size(128, 16);
 			this.Field_IsTraceable.TabIndex = 12;
 			this.Field_IsTraceable.Tag = "Is Traceable";
-			this.Field_IsTraceable.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_IsTraceable_UpdateRecord);
+			this.Field_IsTraceable.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_IsTraceable_UpdateRecord);
 			// 
 			// Field_IsVerifiable
 			// 
@@ -279,7 +279,7 @@ namespace ZalveRo {
 			this.Field_IsVerifiable.Size = new System.Drawing.Size(128, 16);
 			this.Field_IsVerifiable.TabIndex = 11;
 			this.Field_IsVerifiable.Tag = "Is Verifiable";
-			this.Field_IsVerifiable.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_IsVerifiable_UpdateRecord);
+			this.Field_IsVerifiable.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_IsVerifiable_UpdateRecord);
 			// 
 			// theImpactOfDoingTabPage
 			// 
@@ -303,8 +303,8 @@ namespace ZalveRo {
 			this.Field_CustomerImpactOfDoing.Size = new System.Drawing.Size(394, 56);
 			this.Field_CustomerImpactOfDoing.TabIndex = 20;
 			this.Field_CustomerImpactOfDoing.Tag = "Customer Impact of Doing";
-			this.Field_CustomerImpactOfDoing.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_CustomerImpactOfDoing_UpdateRecord);
-			this.Field_CustomerImpactOfDoing.IndicateAction += new ZalveRo.BaseControls.Consumer.IndicateActionEventHandler(this.Common_IndicateAction);
+			this.Field_CustomerImpactOfDoing.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_CustomerImpactOfDoing_UpdateRecord);
+			this.Field_CustomerImpactOfDoing.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_ProjectImpactOfDoing
 			// 
@@ -316,8 +316,8 @@ namespace ZalveRo {
 			this.Field_ProjectImpactOfDoing.Size = new System.Drawing.Size(394, 56);
 			this.Field_ProjectImpactOfDoing.TabIndex = 19;
 			this.Field_ProjectImpactOfDoing.Tag = "Project Impact of Doing";
-			this.Field_ProjectImpactOfDoing.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ProjectImpactOfDoing_UpdateRecord);
-			this.Field_ProjectImpactOfDoing.IndicateAction += new ZalveRo.BaseControls.Consumer.IndicateActionEventHandler(this.Common_IndicateAction);
+			this.Field_ProjectImpactOfDoing.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ProjectImpactOfDoing_UpdateRecord);
+			this.Field_ProjectImpactOfDoing.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_BusinessImpactOfDoing
 			// 
@@ -329,8 +329,8 @@ namespace ZalveRo {
 			this.Field_BusinessImpactOfDoing.Size = new System.Drawing.Size(394, 56);
 			this.Field_BusinessImpactOfDoing.TabIndex = 18;
 			this.Field_BusinessImpactOfDoing.Tag = "Business Impact of Doing";
-			this.Field_BusinessImpactOfDoing.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_BusinessImpactOfDoing_UpdateRecord);
-			this.Field_BusinessImpactOfDoing.IndicateAction += new ZalveRo.BaseControls.Consumer.IndicateActionEventHandler(this.Common_IndicateAction);
+			this.Field_BusinessImpactOfDoing.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_BusinessImpactOfDoing_UpdateRecord);
+			this.Field_BusinessImpactOfDoing.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// theImpactOfNotDoingTabPage
 			// 
@@ -353,7 +353,7 @@ namespace ZalveRo {
 			this.Field_CustomerImpactOfNotDoing.Size = new System.Drawing.Size(400, 56);
 			this.Field_CustomerImpactOfNotDoing.TabIndex = 16;
 			this.Field_CustomerImpactOfNotDoing.Tag = "Customer Impact of Not Doing";
-			this.Field_CustomerImpactOfNotDoing.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_CustomerImpactOfNotDoing_UpdateRecord);
+			this.Field_CustomerImpactOfNotDoing.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_CustomerImpactOfNotDoing_UpdateRecord);
 			// 
 			// Field_ProjectImpactOfNotDoing
 			// 
@@ -365,8 +365,8 @@ namespace ZalveRo {
 			this.Field_ProjectImpactOfNotDoing.Size = new System.Drawing.Size(400, 56);
 			this.Field_ProjectImpactOfNotDoing.TabIndex = 15;
 			this.Field_ProjectImpactOfNotDoing.Tag = "Project Impact of Not Doing";
-			this.Field_ProjectImpactOfNotDoing.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ProjectImpactOfNotDoing_UpdateRecord);
-			this.Field_ProjectImpactOfNotDoing.IndicateAction += new ZalveRo.BaseControls.Consumer.IndicateActionEventHandler(this.Common_IndicateAction);
+			this.Field_ProjectImpactOfNotDoing.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ProjectImpactOfNotDoing_UpdateRecord);
+			this.Field_ProjectImpactOfNotDoing.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_BusinessImpactOfNotDoing
 			// 
@@ -378,8 +378,8 @@ namespace ZalveRo {
 			this.Field_BusinessImpactOfNotDoing.Size = new System.Drawing.Size(400, 56);
 			this.Field_BusinessImpactOfNotDoing.TabIndex = 14;
 			this.Field_BusinessImpactOfNotDoing.Tag = "Business Impact of Not Doing";
-			this.Field_BusinessImpactOfNotDoing.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_BusinessImpactOfNotDoing_UpdateRecord);
-			this.Field_BusinessImpactOfNotDoing.IndicateAction += new ZalveRo.BaseControls.Consumer.IndicateActionEventHandler(this.Common_IndicateAction);
+			this.Field_BusinessImpactOfNotDoing.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_BusinessImpactOfNotDoing_UpdateRecord);
+			this.Field_BusinessImpactOfNotDoing.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// theSchduldingTabPage
 			// 
@@ -406,7 +406,7 @@ namespace ZalveRo {
 			this.Field_TestingExpectedTimeID.Size = new System.Drawing.Size(385, 40);
 			this.Field_TestingExpectedTimeID.TabIndex = 29;
 			this.Field_TestingExpectedTimeID.Tag = "Expected Time for Testing";
-			this.Field_TestingExpectedTimeID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_TestingExpectedTimeID_UpdateRecord);
+			this.Field_TestingExpectedTimeID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_TestingExpectedTimeID_UpdateRecord);
 			// 
 			// Field_DevelopmentExpectedTimeID
 			// 
@@ -417,7 +417,7 @@ namespace ZalveRo {
 			this.Field_DevelopmentExpectedTimeID.Size = new System.Drawing.Size(385, 40);
 			this.Field_DevelopmentExpectedTimeID.TabIndex = 28;
 			this.Field_DevelopmentExpectedTimeID.Tag = "Expected Development Time";
-			this.Field_DevelopmentExpectedTimeID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_DevelopmentExpectedTimeID_UpdateRecord);
+			this.Field_DevelopmentExpectedTimeID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_DevelopmentExpectedTimeID_UpdateRecord);
 			// 
 			// Field_ApprovalExpectTimeID
 			// 
@@ -428,7 +428,7 @@ namespace ZalveRo {
 			this.Field_ApprovalExpectTimeID.Size = new System.Drawing.Size(385, 40);
 			this.Field_ApprovalExpectTimeID.TabIndex = 27;
 			this.Field_ApprovalExpectTimeID.Tag = "Expected Time for Approval";
-			this.Field_ApprovalExpectTimeID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ApprovalExpectTimeID_UpdateRecord);
+			this.Field_ApprovalExpectTimeID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ApprovalExpectTimeID_UpdateRecord);
 			// 
 			// Field_DueInReleaseID
 			// 
@@ -439,7 +439,7 @@ namespace ZalveRo {
 			this.Field_DueInReleaseID.Size = new System.Drawing.Size(385, 40);
 			this.Field_DueInReleaseID.TabIndex = 26;
 			this.Field_DueInReleaseID.Tag = "Due in Release";
-			this.Field_DueInReleaseID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_DueInReleaseID_UpdateRecord);
+			this.Field_DueInReleaseID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_DueInReleaseID_UpdateRecord);
 			// 
 			// Field_PostPoneUntilReleaseID
 			// 
@@ -450,7 +450,7 @@ namespace ZalveRo {
 			this.Field_PostPoneUntilReleaseID.Size = new System.Drawing.Size(385, 40);
 			this.Field_PostPoneUntilReleaseID.TabIndex = 25;
 			this.Field_PostPoneUntilReleaseID.Tag = "Post pone until release";
-			this.Field_PostPoneUntilReleaseID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_PostPoneUntilReleaseID_UpdateRecord);
+			this.Field_PostPoneUntilReleaseID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PostPoneUntilReleaseID_UpdateRecord);
 			// 
 			// Field_PostPone
 			// 
@@ -459,7 +459,7 @@ namespace ZalveRo {
 			this.Field_PostPone.Size = new System.Drawing.Size(128, 16);
 			this.Field_PostPone.TabIndex = 24;
 			this.Field_PostPone.Tag = "Post Pone";
-			this.Field_PostPone.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_PostPone_UpdateRecord);
+			this.Field_PostPone.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PostPone_UpdateRecord);
 			// 
 			// Field_Negotiable
 			// 
@@ -468,7 +468,7 @@ namespace ZalveRo {
 			this.Field_Negotiable.Size = new System.Drawing.Size(128, 16);
 			this.Field_Negotiable.TabIndex = 23;
 			this.Field_Negotiable.Tag = "Negotiable";
-			this.Field_Negotiable.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_Negotiable_UpdateRecord);
+			this.Field_Negotiable.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Negotiable_UpdateRecord);
 			// 
 			// theReferencingTabPage
 			// 
@@ -494,8 +494,8 @@ namespace ZalveRo {
 			this.Field_LongTagNumber.Size = new System.Drawing.Size(400, 24);
 			this.Field_LongTagNumber.TabIndex = 35;
 			this.Field_LongTagNumber.Tag = "Long Tag Number";
-			this.theToolTip.SetToolTip(this.Field_LongTagNumber, "What is the long tag number?");
-			this.Field_LongTagNumber.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_LongTagNumber_UpdateRecord);
+			this.AABBABBA456.SetToolTip(this.Field_LongTagNumber, "What is the long tag number?");
+			this.Field_LongTagNumber.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_LongTagNumber_UpdateRecord);
 			// 
 			// Field_DocumentPosition
 			// 
@@ -506,7 +506,7 @@ namespace ZalveRo {
 			this.Field_DocumentPosition.Size = new System.Drawing.Size(400, 24);
 			this.Field_DocumentPosition.TabIndex = 34;
 			this.Field_DocumentPosition.Tag = "Document Position";
-			this.Field_DocumentPosition.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_DocumentPosition_UpdateRecord);
+			this.Field_DocumentPosition.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_DocumentPosition_UpdateRecord);
 			// 
 			// Field_BookmarkName
 			// 
@@ -517,9 +517,9 @@ namespace ZalveRo {
 			this.Field_BookmarkName.Size = new System.Drawing.Size(400, 24);
 			this.Field_BookmarkName.TabIndex = 33;
 			this.Field_BookmarkName.Tag = "Bookmark Name";
-			this.theToolTip.SetToolTip(this.Field_BookmarkName, "What is the name of the bookmark?");
-			this.Field_BookmarkName.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_BookmarkName_UpdateRecord);
-			this.Field_BookmarkName.IndicateAction += new ZalveRo.BaseControls.Consumer.IndicateActionEventHandler(this.Common_IndicateAction);
+			this.AABBABBA456.SetToolTip(this.Field_BookmarkName, "What is the name of the bookmark?");
+			this.Field_BookmarkName.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_BookmarkName_UpdateRecord);
+			this.Field_BookmarkName.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_LastChildTag
 			// 
@@ -530,9 +530,9 @@ namespace ZalveRo {
 			this.Field_LastChildTag.Size = new System.Drawing.Size(400, 24);
 			this.Field_LastChildTag.TabIndex = 32;
 			this.Field_LastChildTag.Tag = "Last Child Tag";
-			this.theToolTip.SetToolTip(this.Field_LastChildTag, "What is the last child tag?");
-			this.Field_LastChildTag.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_LastChildTag_UpdateRecord);
-			this.Field_LastChildTag.IndicateAction += new ZalveRo.BaseControls.Consumer.IndicateActionEventHandler(this.Common_IndicateAction);
+			this.AABBABBA456.SetToolTip(this.Field_LastChildTag, "What is the last child tag?");
+			this.Field_LastChildTag.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_LastChildTag_UpdateRecord);
+			this.Field_LastChildTag.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_RequirementPrefix
 			// 
@@ -543,9 +543,9 @@ namespace ZalveRo {
 			this.Field_RequirementPrefix.Size = new System.Drawing.Size(400, 24);
 			this.Field_RequirementPrefix.TabIndex = 31;
 			this.Field_RequirementPrefix.Tag = "Requirement Prefix";
-			this.theToolTip.SetToolTip(this.Field_RequirementPrefix, "What is the prefix for this requirement?");
-			this.Field_RequirementPrefix.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_RequirementPrefix_UpdateRecord);
-			this.Field_RequirementPrefix.IndicateAction += new ZalveRo.BaseControls.Consumer.IndicateActionEventHandler(this.Common_IndicateAction);
+			this.AABBABBA456.SetToolTip(this.Field_RequirementPrefix, "What is the prefix for this requirement?");
+			this.Field_RequirementPrefix.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_RequirementPrefix_UpdateRecord);
+			this.Field_RequirementPrefix.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_BookmarkDocumentID
 			// 
@@ -556,7 +556,7 @@ namespace ZalveRo {
 			this.Field_BookmarkDocumentID.Size = new System.Drawing.Size(400, 40);
 			this.Field_BookmarkDocumentID.TabIndex = 15;
 			this.Field_BookmarkDocumentID.Tag = "Bookmark Document";
-			this.Field_BookmarkDocumentID.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_BookmarkDocumentID_UpdateRecord);
+			this.Field_BookmarkDocumentID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_BookmarkDocumentID_UpdateRecord);
 			// 
 			// Field_ImpactOfDelay
 			// 
@@ -568,9 +568,9 @@ namespace ZalveRo {
 			this.Field_ImpactOfDelay.Size = new System.Drawing.Size(408, 64);
 			this.Field_ImpactOfDelay.TabIndex = 6;
 			this.Field_ImpactOfDelay.Tag = "Impact of Delay";
-			this.theToolTip.SetToolTip(this.Field_ImpactOfDelay, "What is the impact of delaying on this requirement?");
-			this.Field_ImpactOfDelay.UpdateRecord += new Field.UpdateRecordEventHandler(this.Field_ImpactOfDelay_UpdateRecord);
-			this.Field_ImpactOfDelay.IndicateAction += new ZalveRo.BaseControls.Consumer.IndicateActionEventHandler(this.Common_IndicateAction);
+			this.AABBABBA456.SetToolTip(this.Field_ImpactOfDelay, "What is the impact of delaying on this requirement?");
+			this.Field_ImpactOfDelay.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ImpactOfDelay_UpdateRecord);
+			this.Field_ImpactOfDelay.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// RequirementFieldSet
 			// 
@@ -598,30 +598,30 @@ namespace ZalveRo {
 		/// reads the fresh table. A FillTableType not listed is ignored after its load ticks are
 		/// recorded.
 		/// </summary>
-		public void FillTableHasBeenTriggered(SendTableInstructionEventArgs inSendTableInstruction)
+		public void BABBABAB585(BAAABABB7027 inSendTableInstruction)
 		{
-			RecordLoadTicks(inSendTableInstruction.LastDirtyCallTicks, inSendTableInstruction.FillTableType);
-			switch (inSendTableInstruction.FillTableType)
+			RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
+			switch (inSendTableInstruction.BAAABAAB7029)
 			{
 				case FillTableType.RequirementTable:
-					DataSets_.tRequirementDataSet_ = inSendTableInstruction.tRequirementDataSet_;
+					BBBAABAB537.ABAABAAB7093 = inSendTableInstruction.ABAABAAB7093;
 					break;
 				case FillTableType.RequirementTypeLookup:
-					DataSets_.tRequirementTypeDataSet_ = inSendTableInstruction.tRequirementTypeDataSet_;
+					BBBAABAB537.ABAABAAA7094 = inSendTableInstruction.ABAABAAA7094;
 					break;
 				case FillTableType.GoConditionLookup:
-					DataSets_.tGoConditionDataSet_ = inSendTableInstruction.tGoConditionDataSet_;
+					BBBAABAB537.ABAAABBB7095 = inSendTableInstruction.ABAAABBB7095;
 					break;
 				case FillTableType.ExpectedTimeLookup:
-					DataSets_.tExpectedTimeDataSet_ = inSendTableInstruction.tExpectedTimeDataSet_;
+					BBBAABAB537.ABAAABAA7098 = inSendTableInstruction.ABAAABAA7098;
 					break;
 				// The bookmark document lookup is stored in the document status data set slot, and
 				// Field_BookmarkDocumentID reads from that same slot.
 				case FillTableType.BookmarkDocumentLookup:
-					DataSets_.tDocumentStatusDataSet_ = inSendTableInstruction.tDocumentStatusDataSet_;
+					BBBAABAB537.ABAAABBA7096 = inSendTableInstruction.ABAAABBA7096;
 					break;
 				case FillTableType.ReleaseLookup:
-					DataSets_.tReleaseDataSet_ = inSendTableInstruction.tReleaseDataSet_;
+					BBBAABAB537.ABAAABAB7097 = inSendTableInstruction.ABAAABAB7097;
 					break;
 			}
 		}
@@ -636,105 +636,105 @@ namespace ZalveRo {
 			// this panel, even if a lookup fetch below fails partway through. The
 			// SelectButtonClicked handlers added here are therefore attached only once per panel.
 			FilledAndLoadedOnce = true;
-			AQParameters_.Clear();
+			AABBABAB457.Clear();
 	  
 			// tRequirementTypeDataSet_
-			OnFillTable(this, ConsumerType_, FillTableType.RequirementTypeLookup, AQParameters_, new EventArgs());
+			OnFillTable(this, ConsumerType_, FillTableType.RequirementTypeLookup, AABBABAB457, new EventArgs());
 			// Requirement type gets no AddEmptyRow and no select button handler, unlike the other
 			// lookups, so it offers no blank choice.
-			Field_RequirementTypeID.FillDataSource(false, DataSets_.tRequirementTypeDataSet_);
+			Field_RequirementTypeID.BAABABAA7530(false, BBBAABAB537.ABAABAAA7094);
 
 			// tGoConditionDataSet_
-			OnFillTable(this, ConsumerType_, FillTableType.GoConditionLookup, AQParameters_, new EventArgs());
-			Field_GoConditionID.FillDataSource(false, DataSets_.tGoConditionDataSet_);
-			Field_GoConditionID.AddEmptyRow();
-			Field_GoConditionID.SelectButtonClicked += new ForeignKeyField.RequestForeignKeySelectHandler(this.Common_SelectInBrowser);
+			OnFillTable(this, ConsumerType_, FillTableType.GoConditionLookup, AABBABAB457, new EventArgs());
+			Field_GoConditionID.BAABABAA7530(false, BBBAABAB537.ABAAABBB7095);
+			Field_GoConditionID.BAABABAB7529();
+			Field_GoConditionID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
 
 			// tExpectedTimeDataSet_
-			OnFillTable(this, ConsumerType_, FillTableType.ExpectedTimeLookup, AQParameters_, new EventArgs());
+			OnFillTable(this, ConsumerType_, FillTableType.ExpectedTimeLookup, AABBABAB457, new EventArgs());
 			// Testing, development and approval time all bind the same ExpectedTime data set. A
 			// single fetch serves all three fields.
-			Field_TestingExpectedTimeID.FillDataSource(false, DataSets_.tExpectedTimeDataSet_);
-			Field_TestingExpectedTimeID.AddEmptyRow();
-			Field_TestingExpectedTimeID.SelectButtonClicked += new ForeignKeyField.RequestForeignKeySelectHandler(this.Common_SelectInBrowser);
-			Field_DevelopmentExpectedTimeID.FillDataSource(false, DataSets_.tExpectedTimeDataSet_);
-			Field_DevelopmentExpectedTimeID.AddEmptyRow();
-			Field_DevelopmentExpectedTimeID.SelectButtonClicked += new ForeignKeyField.RequestForeignKeySelectHandler(this.Common_SelectInBrowser);
-			Field_ApprovalExpectTimeID.FillDataSource(false, DataSets_.tExpectedTimeDataSet_);
-			Field_ApprovalExpectTimeID.AddEmptyRow();
-			Field_ApprovalExpectTimeID.SelectButtonClicked += new ForeignKeyField.RequestForeignKeySelectHandler(this.Common_SelectInBrowser);
+			Field_TestingExpectedTimeID.BAABABAA7530(false, BBBAABAB537.ABAAABAA7098);
+			Field_TestingExpectedTimeID.BAABABAB7529();
+			Field_TestingExpectedTimeID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
+			Field_DevelopmentExpectedTimeID.BAABABAA7530(false, BBBAABAB537.ABAAABAA7098);
+			Field_DevelopmentExpectedTimeID.BAABABAB7529();
+			Field_DevelopmentExpectedTimeID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
+			Field_ApprovalExpectTimeID.BAABABAA7530(false, BBBAABAB537.ABAAABAA7098);
+			Field_ApprovalExpectTimeID.BAABABAB7529();
+			Field_ApprovalExpectTimeID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
 
 			// tReleaseDataSet_
-			OnFillTable(this, ConsumerType_, FillTableType.ReleaseLookup, AQParameters_, new EventArgs());
+			OnFillTable(this, ConsumerType_, FillTableType.ReleaseLookup, AABBABAB457, new EventArgs());
 			// Due release and postpone-until release share one Release data set fetch.
-			Field_DueInReleaseID.FillDataSource(false, DataSets_.tReleaseDataSet_);
-			Field_DueInReleaseID.AddEmptyRow();
-			Field_DueInReleaseID.SelectButtonClicked += new ForeignKeyField.RequestForeignKeySelectHandler(this.Common_SelectInBrowser);
-			Field_PostPoneUntilReleaseID.FillDataSource(false, DataSets_.tReleaseDataSet_);
-			Field_PostPoneUntilReleaseID.AddEmptyRow();
-			Field_PostPoneUntilReleaseID.SelectButtonClicked += new ForeignKeyField.RequestForeignKeySelectHandler(this.Common_SelectInBrowser);
+			Field_DueInReleaseID.BAABABAA7530(false, BBBAABAB537.ABAAABAB7097);
+			Field_DueInReleaseID.BAABABAB7529();
+			Field_DueInReleaseID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
+			Field_PostPoneUntilReleaseID.BAABABAA7530(false, BBBAABAB537.ABAAABAB7097);
+			Field_PostPoneUntilReleaseID.BAABABAB7529();
+			Field_PostPoneUntilReleaseID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
 
-			OnFillTable(this, ConsumerType_, FillTableType.BookmarkDocumentLookup, AQParameters_, new EventArgs());
-			Field_BookmarkDocumentID.FillDataSource(false, DataSets_.tDocumentStatusDataSet_);
-			Field_BookmarkDocumentID.AddEmptyRow();
-			Field_BookmarkDocumentID.SelectButtonClicked += new ForeignKeyField.RequestForeignKeySelectHandler(this.Common_SelectInBrowser);
+			OnFillTable(this, ConsumerType_, FillTableType.BookmarkDocumentLookup, AABBABAB457, new EventArgs());
+			Field_BookmarkDocumentID.BAABABAA7530(false, BBBAABAB537.ABAAABBA7096);
+			Field_BookmarkDocumentID.BAABABAB7529();
+			Field_BookmarkDocumentID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
 		}
 
 		/// <summary>
 		/// Always returns true. SuspendLayout here is balanced by the ResumeLayout(false) at the
 		/// end, so the many LoadValue calls cause no layout pass until every field is set.
 		/// </summary>
-		public bool LoadTable(int inItemID, bool inAllowEdit)
+		public bool ABBBABBB1927(int inItemID, bool inAllowEdit)
 		{
 			this.SuspendLayout();
-			// Lookup lists must be in place before the record loads, so that each ForeignKeyField
+			// Lookup lists must be in place before the record loads, so that each BABABBAB7505
 			// can resolve the ID it is given against a filled data source.
 			if (!FilledAndLoadedOnce) FillAndLoad();
-			BrowserItemID_ = inItemID;
-			// FillAndLoad leaves its own parameter state in AQParameters_, so the collection is
+			BAAABABA1908 = inItemID;
+			// FillAndLoad leaves its own parameter state in AABBABAB457, so the collection is
 			// cleared again here. Only inItemID should go with the record request.
-			AQParameters_.Clear();
-			AQParameters_.Add("inItemID", System.Data.SqlDbType.Int);
-			AQParameters_["inItemID"].Value = BrowserItemID_;
-			OnFillTable(this, ConsumerType_, FillTableType.RequirementTable, AQParameters_, new EventArgs());
+			AABBABAB457.Clear();
+			AABBABAB457.Add("inItemID", System.Data.SqlDbType.Int);
+			AABBABAB457["inItemID"].Value = BAAABABA1908;
+			OnFillTable(this, ConsumerType_, FillTableType.RequirementTable, AABBABAB457, new EventArgs());
 
 			// The loop loads whatever rows the last RequirementTable fill left in the data set.
 			// With no row, every field keeps its previous values. With several rows, the last row
 			// wins.
-			foreach(tRequirementDataSet.tRequirementRow dRow in DataSets_.tRequirementDataSet_)
+			foreach(tRequirementDataSet.tRequirementRow dRow in BBBAABAB537.ABAABAAB7093)
 			{
-				Field_ImpactOfDelay.LoadValue(dRow.ImpactOfDelay, inAllowEdit);
-				Field_MethodOfImplementation.LoadValue(dRow.MethodOfImplementation, inAllowEdit);
-				Field_ReasonFor.LoadValue(dRow.ReasonFor, inAllowEdit);
+				Field_ImpactOfDelay.ABBBABBB1927(dRow.ImpactOfDelay, inAllowEdit);
+				Field_MethodOfImplementation.ABBBABBB1927(dRow.MethodOfImplementation, inAllowEdit);
+				Field_ReasonFor.ABBBABBB1927(dRow.ReasonFor, inAllowEdit);
 				// SuspectDateTime, Flags, LastChildTag and DocumentPosition are not strings in the
 				// row, so they go through ToString().Trim() before display. The other text fields
 				// pass their string column straight through.
-				Field_SuspectDateTime.LoadValue(dRow.SuspectDateTime.ToString().Trim(), inAllowEdit);
-				Field_Flags.LoadValue(dRow.Flags.ToString().Trim(), inAllowEdit);
-				Field_CustomerImpactOfDoing.LoadValue(dRow.CustomerImpactOfDoing, inAllowEdit);
-				Field_ProjectImpactOfDoing.LoadValue(dRow.ProjectImpactOfDoing, inAllowEdit);
-				Field_BusinessImpactOfDoing.LoadValue(dRow.BusinessImpactOfDoing, inAllowEdit);
-				Field_CustomerImpactOfNotDoing.LoadValue(dRow.CustomerImpactOfNotDoing, inAllowEdit);
-				Field_ProjectImpactOfNotDoing.LoadValue(dRow.ProjectImpactOfNotDoing, inAllowEdit);
-				Field_BusinessImpactOfNotDoing.LoadValue(dRow.BusinessImpactOfNotDoing, inAllowEdit);
-				Field_RequirementPrefix.LoadValue(dRow.RequirementPrefix, inAllowEdit);
-				Field_LastChildTag.LoadValue(dRow.LastChildTag.ToString().Trim(), inAllowEdit);
-				Field_BookmarkName.LoadValue(dRow.BookmarkName, inAllowEdit);
-				Field_DocumentPosition.LoadValue(dRow.DocumentPosition.ToString().Trim(), inAllowEdit);
-				Field_LongTagNumber.LoadValue(dRow.LongTagNumber, inAllowEdit);
-				Field_RequirementTypeID.LoadValue(dRow.RequirementTypeID, inAllowEdit);
-				Field_GoConditionID.LoadValue(dRow.GoConditionID, inAllowEdit);
-				Field_TestingExpectedTimeID.LoadValue(dRow.TestingExpectedTimeID, inAllowEdit);
-				Field_DevelopmentExpectedTimeID.LoadValue(dRow.DevelopmentExpectedTimeID, inAllowEdit);
-				Field_ApprovalExpectTimeID.LoadValue(dRow.ApprovalExpectTimeID, inAllowEdit);
-				Field_DueInReleaseID.LoadValue(dRow.DueInReleaseID, inAllowEdit);
-				Field_PostPoneUntilReleaseID.LoadValue(dRow.PostPoneUntilReleaseID, inAllowEdit);
-				Field_BookmarkDocumentID.LoadValue(dRow.BookmarkDocumentID, inAllowEdit);
-				Field_PostPone.LoadValue(dRow.PostPone, inAllowEdit);
-				Field_Negotiable.LoadValue(dRow.Negotiable, inAllowEdit);
-				Field_IsUnambiguous.LoadValue(dRow.IsUnambiguous, inAllowEdit);
-				Field_IsTraceable.LoadValue(dRow.IsTraceable, inAllowEdit);
-				Field_IsVerifiable.LoadValue(dRow.IsVerifiable, inAllowEdit);
+				Field_SuspectDateTime.ABBBABBB1927(dRow.SuspectDateTime.ToString().Trim(), inAllowEdit);
+				Field_Flags.ABBBABBB1927(dRow.Flags.ToString().Trim(), inAllowEdit);
+				Field_CustomerImpactOfDoing.ABBBABBB1927(dRow.CustomerImpactOfDoing, inAllowEdit);
+				Field_ProjectImpactOfDoing.ABBBABBB1927(dRow.ProjectImpactOfDoing, inAllowEdit);
+				Field_BusinessImpactOfDoing.ABBBABBB1927(dRow.BusinessImpactOfDoing, inAllowEdit);
+				Field_CustomerImpactOfNotDoing.ABBBABBB1927(dRow.CustomerImpactOfNotDoing, inAllowEdit);
+				Field_ProjectImpactOfNotDoing.ABBBABBB1927(dRow.ProjectImpactOfNotDoing, inAllowEdit);
+				Field_BusinessImpactOfNotDoing.ABBBABBB1927(dRow.BusinessImpactOfNotDoing, inAllowEdit);
+				Field_RequirementPrefix.ABBBABBB1927(dRow.RequirementPrefix, inAllowEdit);
+				Field_LastChildTag.ABBBABBB1927(dRow.LastChildTag.ToString().Trim(), inAllowEdit);
+				Field_BookmarkName.ABBBABBB1927(dRow.BookmarkName, inAllowEdit);
+				Field_DocumentPosition.ABBBABBB1927(dRow.DocumentPosition.ToString().Trim(), inAllowEdit);
+				Field_LongTagNumber.ABBBABBB1927(dRow.LongTagNumber, inAllowEdit);
+				Field_RequirementTypeID.ABBBABBB1927(dRow.RequirementTypeID, inAllowEdit);
+				Field_GoConditionID.ABBBABBB1927(dRow.GoConditionID, inAllowEdit);
+				Field_TestingExpectedTimeID.ABBBABBB1927(dRow.TestingExpectedTimeID, inAllowEdit);
+				Field_DevelopmentExpectedTimeID.ABBBABBB1927(dRow.DevelopmentExpectedTimeID, inAllowEdit);
+				Field_ApprovalExpectTimeID.ABBBABBB1927(dRow.ApprovalExpectTimeID, inAllowEdit);
+				Field_DueInReleaseID.ABBBABBB1927(dRow.DueInReleaseID, inAllowEdit);
+				Field_PostPoneUntilReleaseID.ABBBABBB1927(dRow.PostPoneUntilReleaseID, inAllowEdit);
+				Field_BookmarkDocumentID.ABBBABBB1927(dRow.BookmarkDocumentID, inAllowEdit);
+				Field_PostPone.ABBBABBB1927(dRow.PostPone, inAllowEdit);
+				Field_Negotiable.ABBBABBB1927(dRow.Negotiable, inAllowEdit);
+				Field_IsUnambiguous.ABBBABBB1927(dRow.IsUnambiguous, inAllowEdit);
+				Field_IsTraceable.ABBBABBB1927(dRow.IsTraceable, inAllowEdit);
+				Field_IsVerifiable.ABBBABBB1927(dRow.IsVerifiable, inAllowEdit);
 			}
 			this.ResumeLayout(false);
 			return true;
@@ -749,147 +749,147 @@ namespace ZalveRo {
 		/// </summary>
 		private void Field_ImpactOfDelay_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "ImpactOfDelay", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ImpactOfDelay", inMessage, null, false, false, e);
 		}
 
 		private void Field_RequirementTypeID_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "RequirementTypeID", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "RequirementTypeID", inMessage, null, false, false, e);
 		}
 
 		private void Field_GoConditionID_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "GoConditionID", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "GoConditionID", inMessage, null, false, false, e);
 		}
 
 		private void Field_MethodOfImplementation_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "MethodOfImplementation", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "MethodOfImplementation", inMessage, null, false, false, e);
 		}
 
 		private void Field_ReasonFor_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "ReasonFor", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ReasonFor", inMessage, null, false, false, e);
 		}
 
 		private void Field_SuspectDateTime_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "SuspectDateTime", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "SuspectDateTime", inMessage, null, false, false, e);
 		}
 
 		private void Field_Flags_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "Flags", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "Flags", inMessage, null, false, false, e);
 		}
 
 		private void Field_IsUnambiguous_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "IsUnambiguous", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "IsUnambiguous", inMessage, null, false, false, e);
 		}
 
 		private void Field_IsTraceable_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "IsTraceable", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "IsTraceable", inMessage, null, false, false, e);
 		}
 
 		private void Field_IsVerifiable_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "IsVerifiable", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "IsVerifiable", inMessage, null, false, false, e);
 		}
 
 		private void Field_BookmarkDocumentID_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "BookmarkDocumentID", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "BookmarkDocumentID", inMessage, null, false, false, e);
 		}
 
 		private void Field_RequirementPrefix_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "RequirementPrefix", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "RequirementPrefix", inMessage, null, false, false, e);
 		}
 
 		private void Field_LastChildTag_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "LastChildTag", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "LastChildTag", inMessage, null, false, false, e);
 		}
 
 		private void Field_BookmarkName_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "BookmarkName", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "BookmarkName", inMessage, null, false, false, e);
 		}
 
 		private void Field_DocumentPosition_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "DocumentPosition", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "DocumentPosition", inMessage, null, false, false, e);
 		}
 
 		private void Field_LongTagNumber_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "LongTagNumber", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "LongTagNumber", inMessage, null, false, false, e);
 		}
 
 		private void Field_Negotiable_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "Negotiable", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "Negotiable", inMessage, null, false, false, e);
 		}
 
 		private void Field_PostPone_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "PostPone", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "PostPone", inMessage, null, false, false, e);
 		}
 
 		private void Field_PostPoneUntilReleaseID_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "PostPoneUntilReleaseID", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "PostPoneUntilReleaseID", inMessage, null, false, false, e);
 		}
 
 		private void Field_DueInReleaseID_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "DueInReleaseID", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "DueInReleaseID", inMessage, null, false, false, e);
 		}
 
 		private void Field_ApprovalExpectTimeID_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "ApprovalExpectTimeID", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ApprovalExpectTimeID", inMessage, null, false, false, e);
 		}
 
 		private void Field_DevelopmentExpectedTimeID_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "DevelopmentExpectedTimeID", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "DevelopmentExpectedTimeID", inMessage, null, false, false, e);
 		}
 
 		private void Field_TestingExpectedTimeID_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "TestingExpectedTimeID", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "TestingExpectedTimeID", inMessage, null, false, false, e);
 		}
 
 		private void Field_BusinessImpactOfDoing_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "BusinessImpactOfDoing", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "BusinessImpactOfDoing", inMessage, null, false, false, e);
 		}
 
 		private void Field_ProjectImpactOfDoing_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "ProjectImpactOfDoing", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ProjectImpactOfDoing", inMessage, null, false, false, e);
 		}
 
 		private void Field_CustomerImpactOfDoing_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "CustomerImpactOfDoing", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "CustomerImpactOfDoing", inMessage, null, false, false, e);
 		}
 
 		private void Field_BusinessImpactOfNotDoing_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "BusinessImpactOfNotDoing", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "BusinessImpactOfNotDoing", inMessage, null, false, false, e);
 		}
 
 		private void Field_ProjectImpactOfNotDoing_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "ProjectImpactOfNotDoing", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ProjectImpactOfNotDoing", inMessage, null, false, false, e);
 		}
 
 		private void Field_CustomerImpactOfNotDoing_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			UpdateBrowser(sender, "CustomerImpactOfNotDoing", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "CustomerImpactOfNotDoing", inMessage, null, false, false, e);
 		}
 		#endregion
 	}
