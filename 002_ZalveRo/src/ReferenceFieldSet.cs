@@ -8,35 +8,17 @@ namespace ZalveRo {
     using System.Windows.Forms;
     using ZalveRo.Utility;
     using ZalveRo.BaseControls;
-    using ZalveRo.ConnectionToServer;
-    using ZalveRo.Table.DataSetTableTableAdapters;
-    using ZalveRo.Table;
-    using ZalveRo.Table.Attribut;
-    using ZalveRo.Table.Reference2;
-    using ZalveRo.Table.Reference2TableAdapters;
-    using ZalveRo.Table.Reference;
-    using ZalveRo.Table.ReferenceTableAdapters;
-    using ZalveRo.Table.Table2;
-    using ZalveRo.Table.Table2TableAdapters;
-    using ZalveRo.Table.Table;
-    using ZalveRo.Table.TableTableAdapters;
-    using ZalveRo.Table.Log;
-    using ZalveRo.Table.LogTableAdapters;
-    using ZalveRo.Table.Customer;
-    using ZalveRo.Table.CustomerTableAdapters;
     using System.Xml.Serialization;
-    using ZalveRo.Dialog;
-    using AldeRio.EWSoftware.WebResourcesCSharp;
     using System.Security.Cryptography;
     using System.Drawing.Imaging;
     
     
     /// <summary>
-    /// Panel of sixty fixed FieldTextBox controls, one per attribute row of a single item. Rows
+    /// Panel of sixty fixed BBABABAB5161 controls, one per attribute row of a single item. Rows
     /// beyond the sixtieth get no box, and boxes past the last row are hidden and disabled on each
     /// load.
     /// </summary>
-    public class ReferenceFieldSet : BaseUserControl {
+    public class AAABBBAB6625 : BAAABBAA1906 {
         
         /// <summary>
         /// Required designer variable.
@@ -57,74 +39,74 @@ namespace ZalveRo {
         /// </summary>
         System.Drawing.Size theFieldSize = new System.Drawing.Size(310, 28);
 
-        FieldTextBox theFieldTextBox001 = new FieldTextBox();
-        FieldTextBox theFieldTextBox002 = new FieldTextBox();
-        FieldTextBox theFieldTextBox003 = new FieldTextBox();
-        FieldTextBox theFieldTextBox004 = new FieldTextBox();
-        FieldTextBox theFieldTextBox005 = new FieldTextBox();
-        FieldTextBox theFieldTextBox006 = new FieldTextBox();
-        FieldTextBox theFieldTextBox007 = new FieldTextBox();
-        FieldTextBox theFieldTextBox008 = new FieldTextBox();
-        FieldTextBox theFieldTextBox009 = new FieldTextBox();
-        FieldTextBox theFieldTextBox010 = new FieldTextBox();
-        FieldTextBox theFieldTextBox011 = new FieldTextBox();
-        FieldTextBox theFieldTextBox012 = new FieldTextBox();
-        FieldTextBox theFieldTextBox013 = new FieldTextBox();
-        FieldTextBox theFieldTextBox014 = new FieldTextBox();
-        FieldTextBox theFieldTextBox015 = new FieldTextBox();
-        FieldTextBox theFieldTextBox016 = new FieldTextBox();
-        FieldTextBox theFieldTextBox017 = new FieldTextBox();
-        FieldTextBox theFieldTextBox018 = new FieldTextBox();
-        FieldTextBox theFieldTextBox019 = new FieldTextBox();
-        FieldTextBox theFieldTextBox020 = new FieldTextBox();
-        FieldTextBox theFieldTextBox021 = new FieldTextBox();
-        FieldTextBox theFieldTextBox022 = new FieldTextBox();
-        FieldTextBox theFieldTextBox023 = new FieldTextBox();
-        FieldTextBox theFieldTextBox024 = new FieldTextBox();
-        FieldTextBox theFieldTextBox025 = new FieldTextBox();
-        FieldTextBox theFieldTextBox026 = new FieldTextBox();
-        FieldTextBox theFieldTextBox027 = new FieldTextBox();
-        FieldTextBox theFieldTextBox028 = new FieldTextBox();
-        FieldTextBox theFieldTextBox029 = new FieldTextBox();
-        FieldTextBox theFieldTextBox030 = new FieldTextBox();
-        FieldTextBox theFieldTextBox031 = new FieldTextBox();
-        FieldTextBox theFieldTextBox032 = new FieldTextBox();
-        FieldTextBox theFieldTextBox033 = new FieldTextBox();
-        FieldTextBox theFieldTextBox034 = new FieldTextBox();
-        FieldTextBox theFieldTextBox035 = new FieldTextBox();
-        FieldTextBox theFieldTextBox036 = new FieldTextBox();
-        FieldTextBox theFieldTextBox037 = new FieldTextBox();
-        FieldTextBox theFieldTextBox038 = new FieldTextBox();
-        FieldTextBox theFieldTextBox039 = new FieldTextBox();
-        FieldTextBox theFieldTextBox040 = new FieldTextBox();
-        FieldTextBox theFieldTextBox041 = new FieldTextBox();
-        FieldTextBox theFieldTextBox042 = new FieldTextBox();
-        FieldTextBox theFieldTextBox043 = new FieldTextBox();
-        FieldTextBox theFieldTextBox044 = new FieldTextBox();
-        FieldTextBox theFieldTextBox045 = new FieldTextBox();
-        FieldTextBox theFieldTextBox046 = new FieldTextBox();
-        FieldTextBox theFieldTextBox047 = new FieldTextBox();
-        FieldTextBox theFieldTextBox048 = new FieldTextBox();
-        FieldTextBox theFieldTextBox049 = new FieldTextBox();
-        FieldTextBox theFieldTextBox050 = new FieldTextBox();
-        FieldTextBox theFieldTextBox051 = new FieldTextBox();
-        FieldTextBox theFieldTextBox052 = new FieldTextBox();
-        FieldTextBox theFieldTextBox053 = new FieldTextBox();
-        FieldTextBox theFieldTextBox054 = new FieldTextBox();
-        FieldTextBox theFieldTextBox055 = new FieldTextBox();
-        FieldTextBox theFieldTextBox056 = new FieldTextBox();
-        FieldTextBox theFieldTextBox057 = new FieldTextBox();
-        FieldTextBox theFieldTextBox058 = new FieldTextBox();
-        FieldTextBox theFieldTextBox059 = new FieldTextBox();
-        FieldTextBox theFieldTextBox060 = new FieldTextBox();
+        BBABABAB5161 theFieldTextBox001 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox002 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox003 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox004 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox005 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox006 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox007 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox008 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox009 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox010 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox011 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox012 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox013 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox014 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox015 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox016 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox017 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox018 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox019 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox020 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox021 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox022 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox023 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox024 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox025 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox026 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox027 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox028 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox029 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox030 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox031 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox032 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox033 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox034 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox035 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox036 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox037 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox038 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox039 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox040 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox041 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox042 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox043 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox044 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox045 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox046 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox047 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox048 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox049 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox050 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox051 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox052 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox053 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox054 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox055 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox056 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox057 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox058 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox059 = new BBABABAB5161();
+        BBABABAB5161 theFieldTextBox060 = new BBABABAB5161();
         
         /// <summary>
         /// Resources are set before InitializeComponent, and the boxes are added only after it.
         /// Layout stays suspended while all sixty boxes are added, so the panel lays out once
         /// instead of sixty times.
         /// </summary>
-        public ReferenceFieldSet(ResourceManager inResourceManager, CultureInfo inCultureInfo) {
-            this.SetResources(inResourceManager, inCultureInfo);
+        public AAABBBAB6625(ResourceManager inResourceManager, CultureInfo inCultureInfo) {
+            this.BAAAABAB1913(inResourceManager, inCultureInfo);
             this.InitializeComponent();
             this.SuspendLayout();
             // The order of these calls matters. LoadRecord and theFieldTextBox_UpdateRecord find
@@ -221,11 +203,11 @@ namespace ZalveRo {
         /// Stores the attribute rows sent back for this consumer. Other table types are only
         /// recorded in the load ticks and are otherwise ignored.
         /// </summary>
-        public void ReceiveTable(SendTableInstruction inSendTableInstruction) {    
-            this.RecordLoadTicks (inSendTableInstruction.Ticks,inSendTableInstruction.TableType);
-            switch (inSendTableInstruction.TableType) {
+        public void BABBABAB585(BAAABABB7027 inSendTableInstruction) {    
+            this.RecordLoadTicks (inSendTableInstruction.BAAABABA7028,inSendTableInstruction.BAAABAAB7029);
+            switch (inSendTableInstruction.BAAABAAB7029) {
                 case FillTableType.AttributesForAReferenceTable:
-                    this.TableSet.AttributesForAReference = inSendTableInstruction.AttributesForAReference;
+                    this.BBBAABAB537.ABAABABA7092 = inSendTableInstruction.ABAABABA7092;
                     break;
             }
         }
@@ -235,7 +217,7 @@ namespace ZalveRo {
         /// Controls. The box's index in Controls therefore equals the count before the call.
         /// </summary>
         void AddFieldTextBox(
-                    FieldTextBox inFieldtextBox,
+                    BBABABAB5161 inFieldtextBox,
                     System.String inName) {
             // The 8-pixel margin is added after stacking. For example, the third box (count 2)
             // gets top = 2 * 28 + 8 = 64, with left fixed at 8.
@@ -251,12 +233,10 @@ namespace ZalveRo {
             // Anchoring right lets the boxes widen with the panel, while the top anchor keeps
             // their stacked position.
             inFieldtextBox.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
-            inFieldtextBox.UpdateRecord +=
-                new Field.UpdateRecordHandler(
+            inFieldtextBox.BABBBBBB4671 +=
+                new Field.BABBBBAA4674(
                         this.theFieldTextBox_UpdateRecord);
-            inFieldtextBox.IndicateAction +=
-                new BaseControls.BaseControl.IndicateActionHandler(
-                        this.Common_IndicateAction);
+            inFieldtextBox.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
             this.Controls.Add(inFieldtextBox);
             theFieldCount++;
         }
@@ -277,28 +257,28 @@ namespace ZalveRo {
         /// Fills the attribute table for the item, then gives the Nth row to the Nth box in row
         /// order. Always returns true.
         /// </summary>
-        public bool LoadRecord(int inItemID, bool inAllowEdit) {
+        public bool ABBBABBB1927(int inItemID, bool inAllowEdit) {
             this.SuspendLayout();
             if (this.FilledAndLoadedOnce==false) {
                 this.FillAndLoad();
             }
-            // ItemID must be set before building the parameter, because the parameter value is
+            // BAAABABA1908 must be set before building the parameter, because the parameter value is
             // read from it.
-            this.ItemID = inItemID;
+            this.BAAABABA1908 = inItemID;
             // The parameter list is cleared first so that repeated loads do not add a second
             // "inItemID" entry.
-            this.theParameters.Clear();
-            this.theParameters.Add("inItemID", System.Data.SqlDbType.Int);
-            this.theParameters["inItemID"].Value = this.ItemID;
+            this.AABBABAB457.Clear();
+            this.AABBABAB457.Add("inItemID", System.Data.SqlDbType.Int);
+            this.AABBABAB457["inItemID"].Value = this.BAAABABA1908;
             // The rows are read straight after this call, so OnFillTable must have delivered the
             // table through ReceiveTable by the time it returns. Otherwise the loop below shows
             // the previous item's rows.
-            this.OnFillTable (this, theConsumerType, FillTableType.AttributesForAReferenceTable, theParameters, new System.EventArgs());
+            this.OnFillTable (this, theConsumerType, FillTableType.AttributesForAReferenceTable, AABBABAB457, new System.EventArgs());
             int i = 0;
             // Controls[i] is indexed before i is incremented, and the switch uses the value after
             // the increment. So row 0 sets the tag of Controls[0] and loads theFieldTextBox001,
             // which keep matching only while the index-to-box order from the constructor holds.
-            foreach (AttributesForAReferenceAdapterDataSet.AttributesForAReferenceRow item in this.TableSet.AttributesForAReference) {
+            foreach (AttributesForAReferenceAdapterDataSet.AttributesForAReferenceRow item in this.BBBAABAB537.ABAABABA7092) {
                 // Each box carries its attribute tag, which replaces the name given at
                 // construction.
                 this.Controls[i].Tag = item.Tag;             
@@ -309,184 +289,184 @@ namespace ZalveRo {
                 // because only sixty controls are added.
                 switch (i) {
                     case 1:
-                        this.theFieldTextBox001.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox001.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 2:
-                        this.theFieldTextBox002.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox002.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 3:
-                        this.theFieldTextBox003.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox003.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 4:
-                        this.theFieldTextBox004.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox004.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 5:
-                        this.theFieldTextBox005.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox005.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 6:
-                        this.theFieldTextBox006.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox006.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 7:
-                        this.theFieldTextBox007.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox007.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 8:
-                        this.theFieldTextBox008.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox008.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 9:
-                        this.theFieldTextBox009.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox009.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 10:
-                        this.theFieldTextBox010.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox010.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 11:
-                        this.theFieldTextBox011.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox011.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 12:
-                        this.theFieldTextBox012.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox012.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 13:
-                        this.theFieldTextBox013.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox013.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 14:
-                        this.theFieldTextBox014.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox014.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 15:
-                        this.theFieldTextBox015.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox015.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 16:
-                        this.theFieldTextBox016.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox016.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 17:
-                        this.theFieldTextBox017.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox017.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 18:
-                        this.theFieldTextBox018.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox018.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 19:
-                        this.theFieldTextBox019.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox019.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 20:
-                        this.theFieldTextBox020.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox020.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 21:
-                        this.theFieldTextBox021.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox021.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 22:
-                        this.theFieldTextBox022.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox022.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 23:
-                        this.theFieldTextBox023.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox023.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 24:
-                        this.theFieldTextBox024.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox024.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 25:
-                        this.theFieldTextBox025.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox025.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 26:
-                        this.theFieldTextBox026.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox026.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 27:
-                        this.theFieldTextBox027.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox027.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 28:
-                        this.theFieldTextBox028.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox028.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 29:
-                        this.theFieldTextBox029.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox029.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 30:
-                        this.theFieldTextBox030.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox030.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 31:
-                        this.theFieldTextBox031.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox031.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 32:
-                        this.theFieldTextBox032.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox032.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 33:
-                        this.theFieldTextBox033.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox033.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 34:
-                        this.theFieldTextBox034.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox034.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 35:
-                        this.theFieldTextBox035.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox035.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 36:
-                        this.theFieldTextBox036.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox036.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 37:
-                        this.theFieldTextBox037.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox037.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 38:
-                        this.theFieldTextBox038.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox038.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 39:
-                        this.theFieldTextBox039.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox039.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 40:
-                        this.theFieldTextBox040.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox040.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 41:
-                        this.theFieldTextBox041.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox041.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 42:
-                        this.theFieldTextBox042.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox042.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 43:
-                        this.theFieldTextBox043.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox043.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 44:
-                        this.theFieldTextBox044.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox044.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 45:
-                        this.theFieldTextBox045.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox045.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 46:
-                        this.theFieldTextBox046.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox046.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 47:
-                        this.theFieldTextBox047.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox047.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 48:
-                        this.theFieldTextBox048.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox048.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 49:
-                        this.theFieldTextBox049.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox049.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 50:
-                        this.theFieldTextBox050.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox050.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 51:
-                        this.theFieldTextBox051.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox051.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 52:
-                        this.theFieldTextBox052.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox052.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 53:
-                        this.theFieldTextBox053.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox053.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 54:
-                        this.theFieldTextBox054.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox054.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 55:
-                        this.theFieldTextBox055.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox055.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 56:
-                        this.theFieldTextBox056.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox056.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 57:
-                        this.theFieldTextBox057.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox057.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 58:
-                        this.theFieldTextBox058.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox058.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 59:
-                        this.theFieldTextBox059.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox059.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 60:
-                        this.theFieldTextBox060.LoadRecord(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox060.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
                     break;
                 }
             }
@@ -516,16 +496,16 @@ namespace ZalveRo {
             for (int i = 0; i < 60; i++) {
                 if (Controls[i] == sender) {
                     int j = 0;
-                    foreach (AttributesForAReferenceAdapterDataSet.AttributesForAReferenceRow item in this.TableSet.AttributesForAReference) {
+                    foreach (AttributesForAReferenceAdapterDataSet.AttributesForAReferenceRow item in this.BBBAABAB537.ABAABABA7092) {
                         // Whichever attribute box was edited, the update always writes the Name
                         // field of tItem for that row's item. The edited text becomes the item's
                         // name.
                         if (i == j) {
-                            UpdateField updateField = new UpdateField();
-                            updateField.TableName = "tItem";
-                            updateField.FieldName = "Name";
-                            updateField.Value = inUpdateValue;
-                            updateField.ItemId = item.ItemID;
+                            BABBABAB4681 updateField = new BABBABAB4681();
+                            updateField.BAAABABB1907 = "tItem";
+                            updateField.BABBABAA4682 = "Name";
+                            updateField.BABBAABB4683 = inUpdateValue;
+                            updateField.ABAABBBB4271 = item.ItemID;
                             // The two true flags are passed through to OnUpdateField unchanged.
                             this.OnUpdateField(
                                         this,
