@@ -12,7 +12,7 @@ namespace ZalveRo
     /// <summary>
     /// The Host Field Set Control.
     /// </summary>
-    public partial class ConnectionSettingsFieldSet : FieldSet
+    public partial class BBABBBAB6689 : BAAABBAA1906
     {
         #region Construction and Destruction
                 
@@ -28,39 +28,39 @@ namespace ZalveRo
             
             // The lookup fills take no parameters. Clearing the list drops any item identifier
             // left from an earlier LoadItem.
-            this.theUpdateParameters.Clear();
+            this.AABBABAB457.Clear();
             // The table read on the next step is the one SendTable stored for ImportFilterLookup.
             // If nothing has been stored yet, the list is set from whatever theFieldSetData holds.
-            this.OnFillTable(this, this.ConsumerType, FillTableType.ImportFilterLookup, this.theUpdateParameters, new EventArgs());
+            this.OnFillTable(this, this.ConsumerType, FillTableType.ImportFilterLookup, this.AABBABAB457, new EventArgs());
 
             // Set Combo Box Fields
-            this.Field_ImportFilterID.SetListData(false, this.theFieldSetData.tbl_cImportFilterLookup);
+            this.Field_ImportFilterID.BAABABAA7530(false, this.BBBAABAB537.AABABAAA7126);
             
             // The first selection is made before the handler is attached. If SelectInBrowser
             // raises BrowserSelectionChanged, that first change does not reach
             // Common_SelectInBrowser.
-            this.Field_ImportFilterID.SelectInBrowser();
+            this.Field_ImportFilterID.BAABABAB7529();
             // This subscription only runs inside FillAndLoad, so guarding that method with
             // FilledAndLoadedOnce is what keeps the handler from being attached twice.
-            this.Field_ImportFilterID.BrowserSelectionChanged += new ListField.BrowserSelectionChangedHandler(this.Common_SelectInBrowser);
+            this.Field_ImportFilterID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
             
             // Reset update parameters
-            this.theUpdateParameters.Clear();
+            this.AABBABAB457.Clear();
             
             // Retrieve the filling data and do what it says.
-            this.OnFillTable(this, this.ConsumerType, FillTableType.ConnectionTextLookup, this.theUpdateParameters, new EventArgs());
+            this.OnFillTable(this, this.ConsumerType, FillTableType.ConnectionTextLookup, this.AABBABAB457, new EventArgs());
             
             // The same pattern applies here: the list is taken from the table stored for
             // ConnectionTextLookup by the fill just above.
-            this.Field_ConnectionText.SetListData(false, this.theFieldSetData.tbl_cConnectionTextLookup);
+            this.Field_ConnectionText.BAABABAA7530(false, this.BBBAABAB537.AABAABBA7128);
             
             // The parameters are not cleared again before this fill. They are still empty from the
             // clear before the ConnectionTextLookup fill, and that only holds while no fill in
             // between adds to them.
-            this.OnFillTable(this, this.ConsumerType, FillTableType.RecordSyntaxLookup, this.theUpdateParameters, new EventArgs());
+            this.OnFillTable(this, this.ConsumerType, FillTableType.RecordSyntaxLookup, this.AABBABAB457, new EventArgs());
 
             // Set Combo Box Fields
-            this.Field_ConnectionRecordSyntax.SetListData(false, this.theFieldSetData.tbl_cRecordSyntaxLookup);
+            this.Field_ConnectionRecordSyntax.BAABABAA7530(false, this.BBBAABAB537.AABAABBB7127);
         }
         
         #endregion
@@ -71,44 +71,44 @@ namespace ZalveRo
         /// Method receives a table sent to the field set and stores it.
         /// </summary>
         /// <param name="inSendTableInstruction">The table sending instruction.</param>
-        public void SendTable(
-            ZalveRo.Utility.SendTable inSendTableInstruction)
+        public void BABBABAB585(
+            ZalveRo.Utility.BAAABABB7027 inSendTableInstruction)
         {
             // Set up the time tracking.
             this.RecordLoadTicks(
-                inSendTableInstruction.inThreadStartTicks,
-                inSendTableInstruction.TableType);
+                inSendTableInstruction.BAAABABA7028,
+                inSendTableInstruction.BAAABAAB7029);
             
-            // Each table type overwrites only its own table in theFieldSetData. A second send of
+            // Each table type overwrites only its own table in BBBAABAB537. A second send of
             // the same type replaces the first.
-            switch (inSendTableInstruction.TableType)
+            switch (inSendTableInstruction.BAAABAAB7029)
             {
                 // The host table is the one LoadItem reads its field values from.
                 case FillTableType.HostTable:
                     
-                    this.theFieldSetData.tbl_cHost =
-                        inSendTableInstruction.tbl_cHost;
+                    this.BBBAABAB537.AABBBABA7108 =
+                        inSendTableInstruction.AABBBABA7108;
                     
                     break;
                 
                 case FillTableType.ImportFilterLookup:
                 
-                    this.theFieldSetData.tbl_cImportFilterLookup =
-                        inSendTableInstruction.tbl_cImportFilterLookup;
+                    this.BBBAABAB537.AABABAAA7126 =
+                        inSendTableInstruction.AABABAAA7126;
                     
                     break;
                 
                 case FillTableType.ConnectionTextLookup:
                 
-                    this.theFieldSetData.tbl_cConnectionTextLookup =
-                        inSendTableInstruction.tbl_cConnectionTextLookup;
+                    this.BBBAABAB537.AABAABBA7128 =
+                        inSendTableInstruction.AABAABBA7128;
                     
                     break;
                 
                 case FillTableType.RecordSyntaxLookup:
                 
-                    this.theFieldSetData.tbl_cRecordSyntaxLookup =
-                        inSendTableInstruction.tbl_cRecordSyntaxLookup;
+                    this.BBBAABAB537.AABAABBB7127 =
+                        inSendTableInstruction.AABAABBB7127;
                     
                     break;
                     
@@ -126,7 +126,7 @@ namespace ZalveRo
         /// <param name="inItemIdentifier">The item ID to load.</param>
         /// <param name="inAllowEdit">Whether or not editing is allowed.</param>
         /// <returns>Boolean indicating success.</returns>
-        public new bool LoadItem(int inItemIdentifier, bool inAllowEdit)
+        public new bool ABBBABBB1927(int inItemIdentifier, bool inAllowEdit)
         {
             // The lookup lists must be filled before loading. Otherwise the list fields below
             // would be loaded with values that have no entries to show.
@@ -137,50 +137,50 @@ namespace ZalveRo
             
             // The identifier is kept on the field set as well as passed to the fill, so other code
             // sees which item is loaded.
-            this.ItemIdentifier = inItemIdentifier;
+            this.BAAABABA1908 = inItemIdentifier;
             
             // Clearing first keeps parameters from earlier fills out of the host query.
-            this.theUpdateParameters.Clear();
+            this.AABBABAB457.Clear();
             
             // The parameter name and type must match what the fill for HostTable expects, so
             // renaming it here alone breaks the lookup.
-            this.theUpdateParameters.Add("inItemID", SqlDbType.Int);
+            this.AABBABAB457.Add("inItemID", SqlDbType.Int);
             
-            // ItemIdentifier is read back rather than inItemIdentifier, so the value sent always
+            // BAAABABA1908 is read back rather than inItemIdentifier, so the value sent always
             // matches what was stored above.
-            this.theUpdateParameters["inItemID"].Value = this.ItemIdentifier;
+            this.AABBABAB457["inItemID"].Value = this.BAAABABA1908;
             
             // Retrieve the filling data and do what it says.
-            this.OnFillTable(this, this.ConsumerType, FillTableType.HostTable, this.theUpdateParameters, new EventArgs());
+            this.OnFillTable(this, this.ConsumerType, FillTableType.HostTable, this.AABBABAB457, new EventArgs());
             
             // Every returned row is applied in turn. With several rows the last one's values
             // remain, and with none the fields keep whatever they showed before.
-            foreach (tHostDataSet.tbl_cHostRow theHostRow in this.theFieldSetData.tbl_cHost)
+            foreach (tHostDataSet.tbl_cHostRow theHostRow in this.BBBAABAB537.AABBBABA7108)
             {
                 // The import filter list was filled in FillAndLoad, so this identifier can be
                 // matched against its entries.
-                this.Field_ImportFilterID.LoadItem(theHostRow.ImportFilterID, inAllowEdit);
-                this.Field_ConnectionServer.LoadItem(theHostRow.ConnectionServer, inAllowEdit);
-                this.Field_ConnectionServerAddress.LoadItem(theHostRow.ConnectionServerAddress, inAllowEdit);
-                this.Field_ConnectionDatabase.LoadItem(theHostRow.ConnectionDatabase, inAllowEdit);
-                this.Field_ConnectionDatabaseName.LoadItem(theHostRow.ConnectionDatabaseName, inAllowEdit);
-                this.Field_ConnectionElementSet.LoadItem(theHostRow.ConnectionElementSet, inAllowEdit);
-                this.Field_ConnectionPortIdentifier.LoadItem(theHostRow.ConnectionPortIdentifier, inAllowEdit);
+                this.Field_ImportFilterID.ABBBABBB1927(theHostRow.ImportFilterID, inAllowEdit);
+                this.Field_ConnectionServer.ABBBABBB1927(theHostRow.ConnectionServer, inAllowEdit);
+                this.Field_ConnectionServerAddress.ABBBABBB1927(theHostRow.ConnectionServerAddress, inAllowEdit);
+                this.Field_ConnectionDatabase.ABBBABBB1927(theHostRow.ConnectionDatabase, inAllowEdit);
+                this.Field_ConnectionDatabaseName.ABBBABBB1927(theHostRow.ConnectionDatabaseName, inAllowEdit);
+                this.Field_ConnectionElementSet.ABBBABBB1927(theHostRow.ConnectionElementSet, inAllowEdit);
+                this.Field_ConnectionPortIdentifier.ABBBABBB1927(theHostRow.ConnectionPortIdentifier, inAllowEdit);
                 // The record syntax list was filled in FillAndLoad before this load.
-                this.Field_ConnectionRecordSyntax.LoadItem(theHostRow.ConnectionRecordSyntax, inAllowEdit);
+                this.Field_ConnectionRecordSyntax.ABBBABBB1927(theHostRow.ConnectionRecordSyntax, inAllowEdit);
                 // The connection text list was filled in FillAndLoad before this load.
-                this.Field_ConnectionText.LoadItem(theHostRow.ConnectionText, inAllowEdit);
+                this.Field_ConnectionText.ABBBABBB1927(theHostRow.ConnectionText, inAllowEdit);
                 // The check box fields are loaded before the strings they govern, but each field
                 // is loaded on its own and none depends on another here.
-                this.Field_ConnectionUseUserIdentifier.LoadItem(theHostRow.ConnectionUseUserIdentifier, inAllowEdit);
-                this.Field_ConnectionUsePassword.LoadItem(theHostRow.ConnectionUsePassword, inAllowEdit);
-                this.Field_ConnectionUseGroupIdentifier.LoadItem(theHostRow.ConnectionUseGroupIdentifier, inAllowEdit);
-                this.Field_ConnectionUseCustom.LoadItem(theHostRow.ConnectionUseCustom, inAllowEdit);
-                this.Field_ConnectionUserIdentifierString.LoadItem(theHostRow.ConnectionUserIdentifierString, inAllowEdit);
-                this.Field_ConnectionPasswordString.LoadItem(theHostRow.ConnectionPasswordString, inAllowEdit);
-                this.Field_ConnectionGroupIdentifier.LoadItem(theHostRow.ConnectionGroupIdentifier, inAllowEdit);
-                this.Field_ConnectionCustomString.LoadItem(theHostRow.ConnectionCustomString, inAllowEdit);
-                this.Field_ConnectionBatchDownload.LoadItem(theHostRow.ConnectionBatchDownload, inAllowEdit);
+                this.Field_ConnectionUseUserIdentifier.ABBBABBB1927(theHostRow.ConnectionUseUserIdentifier, inAllowEdit);
+                this.Field_ConnectionUsePassword.ABBBABBB1927(theHostRow.ConnectionUsePassword, inAllowEdit);
+                this.Field_ConnectionUseGroupIdentifier.ABBBABBB1927(theHostRow.ConnectionUseGroupIdentifier, inAllowEdit);
+                this.Field_ConnectionUseCustom.ABBBABBB1927(theHostRow.ConnectionUseCustom, inAllowEdit);
+                this.Field_ConnectionUserIdentifierString.ABBBABBB1927(theHostRow.ConnectionUserIdentifierString, inAllowEdit);
+                this.Field_ConnectionPasswordString.ABBBABBB1927(theHostRow.ConnectionPasswordString, inAllowEdit);
+                this.Field_ConnectionGroupIdentifier.ABBBABBB1927(theHostRow.ConnectionGroupIdentifier, inAllowEdit);
+                this.Field_ConnectionCustomString.ABBBABBB1927(theHostRow.ConnectionCustomString, inAllowEdit);
+                this.Field_ConnectionBatchDownload.ABBBABBB1927(theHostRow.ConnectionBatchDownload, inAllowEdit);
             }
             
             // The result is true whether or not a host row was found, so callers cannot use it to
@@ -201,7 +201,7 @@ namespace ZalveRo
             // The second argument is the column name reported for the edit. It must match the host
             // table column exactly, and each handler below follows the same rule with its own
             // name.
-            this.OnUpdateRecord(sender, "ConnectionServer", inMessage, null, false, false, e);            
+            this.BAAAABBA1912(sender, "ConnectionServer", inMessage, null, false, false, e);            
         }
 
         /// <summary>
@@ -213,7 +213,7 @@ namespace ZalveRo
         private void Field_ConnectionServerAddress_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.OnUpdateRecord(sender, "ConnectionServerAddress", inMessage, null, false, false, e);            
+            this.BAAAABBA1912(sender, "ConnectionServerAddress", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -225,7 +225,7 @@ namespace ZalveRo
         private void Field_ConnectionDatabase_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.OnUpdateRecord(sender, "ConnectionDatabase", inMessage, null, false, false, e);            
+            this.BAAAABBA1912(sender, "ConnectionDatabase", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -237,7 +237,7 @@ namespace ZalveRo
         private void Field_ConnectionDatabaseName_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.OnUpdateRecord(sender, "ConnectionDatabaseName", inMessage, null, false, false, e);            
+            this.BAAAABBA1912(sender, "ConnectionDatabaseName", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -249,7 +249,7 @@ namespace ZalveRo
         private void Field_ConnectionElementSet_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.OnUpdateRecord(sender, "ConnectionElementSet", inMessage, null, false, false, e);            
+            this.BAAAABBA1912(sender, "ConnectionElementSet", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -261,7 +261,7 @@ namespace ZalveRo
         private void Field_ConnectionRecordSyntax_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.OnUpdateRecord(sender, "ConnectionRecordSyntax", inMessage, null, false, false, e);            
+            this.BAAAABBA1912(sender, "ConnectionRecordSyntax", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -273,7 +273,7 @@ namespace ZalveRo
         private void Field_ConnectionText_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.OnUpdateRecord(sender, "ConnectionText", inMessage, null, false, false, e);            
+            this.BAAAABBA1912(sender, "ConnectionText", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -285,7 +285,7 @@ namespace ZalveRo
         private void Field_ConnectionPortIdentifier_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.OnUpdateRecord(sender, "ConnectionPortIdentifier", inMessage, null, false, false, e);            
+            this.BAAAABBA1912(sender, "ConnectionPortIdentifier", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -297,7 +297,7 @@ namespace ZalveRo
         private void Field_ConnectionBatchDownload_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.OnUpdateRecord(sender, "ConnectionBatchDownload", inMessage, null, false, false, e);            
+            this.BAAAABBA1912(sender, "ConnectionBatchDownload", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -309,7 +309,7 @@ namespace ZalveRo
         private void Field_ConnectionUseUserIdentifier_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.OnUpdateRecord(sender, "ConnectionUseUserIdentifier", inMessage, null, false, false, e);            
+            this.BAAAABBA1912(sender, "ConnectionUseUserIdentifier", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -321,7 +321,7 @@ namespace ZalveRo
         private void Field_ConnectionUsePassword_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.OnUpdateRecord(sender, "ConnectionUsePassword", inMessage, null, false, false, e);            
+            this.BAAAABBA1912(sender, "ConnectionUsePassword", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -333,7 +333,7 @@ namespace ZalveRo
         private void Field_ConnectionUseGroupIdentifier_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.OnUpdateRecord(sender, "ConnectionUseGroupIdentifier", inMessage, null, false, false, e);            
+            this.BAAAABBA1912(sender, "ConnectionUseGroupIdentifier", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -345,7 +345,7 @@ namespace ZalveRo
         private void Field_ConnectionUseCustom_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.OnUpdateRecord(sender, "ConnectionUseCustom", inMessage, null, false, false, e);            
+            this.BAAAABBA1912(sender, "ConnectionUseCustom", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -357,7 +357,7 @@ namespace ZalveRo
         private void Field_ConnectionUserIdentifierString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.OnUpdateRecord(sender, "ConnectionUserIdentifierString", inMessage, null, false, false, e);            
+            this.BAAAABBA1912(sender, "ConnectionUserIdentifierString", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -369,7 +369,7 @@ namespace ZalveRo
         private void Field_ConnectionPasswordString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.OnUpdateRecord(sender, "ConnectionPasswordString", inMessage, null, false, false, e);            
+            this.BAAAABBA1912(sender, "ConnectionPasswordString", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -381,7 +381,7 @@ namespace ZalveRo
         private void Field_ConnectionGroupIdentifier_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.OnUpdateRecord(sender, "ConnectionGroupIdentifier", inMessage, null, false, false, e);            
+            this.BAAAABBA1912(sender, "ConnectionGroupIdentifier", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -393,7 +393,7 @@ namespace ZalveRo
         private void Field_ConnectionCustomString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.OnUpdateRecord(sender, "ConnectionCustomString", inMessage, null, false, false, e);            
+            this.BAAAABBA1912(sender, "ConnectionCustomString", inMessage, null, false, false, e);            
         }
 
         /// <summary>
@@ -406,7 +406,7 @@ namespace ZalveRo
         {
             // The column name must match the host table column exactly. The remaining arguments
             // are the same for every field in this set.
-            this.OnUpdateRecord(sender, "ImportFilterID", inMessage, null, false, false, e);            
+            this.BAAAABBA1912(sender, "ImportFilterID", inMessage, null, false, false, e);            
         }
         #endregion
     }
