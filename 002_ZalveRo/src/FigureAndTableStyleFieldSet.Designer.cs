@@ -3,25 +3,25 @@ using ZalveRo;
 
 namespace ZalveRo
     {
-    partial class FigureAndTableStyleFieldSet
+    partial class BABBBABB5187
         {
         private ZalveRo.BaseControls.GradientTabPage theFiguresAndTablesTabPage;
         private ZalveRo.BaseControls.GradientTabPage theSeparationAndPunctuationTabPage;
         private ZalveRo.BaseControls.GradientTabControl theTabControl;
-        private ZalveRo.OptionGroupField Field_FigureCaptionPlaceType;
-        private ZalveRo.OptionGroupField Field_FigurePlacementType;
-        private ZalveRo.OptionGroupField Field_TableCaptionPlaceType;
-        private ZalveRo.OptionGroupField Field_TablePlacementType;
-        private ZalveRo.CheckBoxField Field_TCPLACOSLines;
-        private ZalveRo.CheckBoxField Field_SWAESEWAPBreak;
-        private ZalveRo.OptionGroupField Field_SIAABType;
-        private ZalveRo.OptionGroupField Field_SWAEAABType;
-        private ZalveRo.CheckBoxField Field_CPPAPATLabel;
-        private ZalveRo.CheckBoxField Field_CPPAPATCaption;
+        private BABABBAB7505 Field_FigureCaptionPlaceType;
+        private BABABBAB7505 Field_FigurePlacementType;
+        private BABABBAB7505 Field_TableCaptionPlaceType;
+        private BABABBAB7505 Field_TablePlacementType;
+        private ABAABABA6324 Field_TCPLACOSLines;
+        private ABAABABA6324 Field_SWAESEWAPBreak;
+        private BABABBAB7505 Field_SIAABType;
+        private BABABBAB7505 Field_SWAEAABType;
+        private ABAABABA6324 Field_CPPAPATLabel;
+        private ABAABABA6324 Field_CPPAPATCaption;
         private ZalveRo.BaseControls.GradientGroupBox theCaptionPunctuationGroupBox;
         private ZalveRo.BaseControls.GradientGroupBox theInTextGroupBox;
         private ZalveRo.BaseControls.GradientGroupBox theImageSeparationWhenEndOfDocument;
-        private ZalveRo.CheckBoxField Field_FCPLACOSLines;
+        private ABAABABA6324 Field_FCPLACOSLines;
         private ZalveRo.BaseControls.GradientGroupBox theForFiguresGroupBox;
         private ZalveRo.BaseControls.GradientGroupBox theForTablesGroupBox;
 
@@ -37,12 +37,12 @@ namespace ZalveRo
         /// Initializes the GUI component, and then passes the start tag for
         /// looking up the text English translation to the Dialog Box Help Page.
         /// </summary>
-        public FigureAndTableStyleFieldSet(System.Resources.ResourceManager inResourceManager,
+        public BABBBABB5187(System.Resources.ResourceManager inResourceManager,
             System.Globalization.CultureInfo inCultureInfo)
             {
-            base.LoadResources(inResourceManager, inCultureInfo);
+            base.BAAAABAB1913(inResourceManager, inCultureInfo);
             InitializeComponent();
-            base.SetHelpTag("tFigureAndTableStyle");
+            base.BAAABAAA1910("tFigureAndTableStyle");
             }
 
         /// <summary>
@@ -68,20 +68,20 @@ namespace ZalveRo
         private void InitializeComponent()
             {
             this.theFiguresAndTablesTabPage = new ZalveRo.BaseControls.GradientTabPage();
-            this.Field_FCPLACOSLines = new ZalveRo.CheckBoxField();
-            this.Field_TCPLACOSLines = new ZalveRo.CheckBoxField();
-            this.Field_TableCaptionPlaceType = new ZalveRo.OptionGroupField();
-            this.Field_TablePlacementType = new ZalveRo.OptionGroupField();
-            this.Field_FigureCaptionPlaceType = new ZalveRo.OptionGroupField();
-            this.Field_FigurePlacementType = new ZalveRo.OptionGroupField();
+            this.Field_FCPLACOSLines = new ABAABABA6324();
+            this.Field_TCPLACOSLines = new ABAABABA6324();
+            this.Field_TableCaptionPlaceType = new BABABBAB7505();
+            this.Field_TablePlacementType = new BABABBAB7505();
+            this.Field_FigureCaptionPlaceType = new BABABBAB7505();
+            this.Field_FigurePlacementType = new BABABBAB7505();
             this.theForFiguresGroupBox = new ZalveRo.BaseControls.GradientGroupBox();
             this.theForTablesGroupBox = new ZalveRo.BaseControls.GradientGroupBox();
             this.theSeparationAndPunctuationTabPage = new ZalveRo.BaseControls.GradientTabPage();
-            this.Field_CPPAPATCaption = new ZalveRo.CheckBoxField();
-            this.Field_CPPAPATLabel = new ZalveRo.CheckBoxField();
-            this.Field_SWAEAABType = new ZalveRo.OptionGroupField();
-            this.Field_SIAABType = new ZalveRo.OptionGroupField();
-            this.Field_SWAESEWAPBreak = new ZalveRo.CheckBoxField();
+            this.Field_CPPAPATCaption = new ABAABABA6324();
+            this.Field_CPPAPATLabel = new ABAABABA6324();
+            this.Field_SWAEAABType = new BABABBAB7505();
+            this.Field_SIAABType = new BABABBAB7505();
+            this.Field_SWAESEWAPBreak = new ABAABABA6324();
             this.theCaptionPunctuationGroupBox = new ZalveRo.BaseControls.GradientGroupBox();
             this.theInTextGroupBox = new ZalveRo.BaseControls.GradientGroupBox();
             this.theImageSeparationWhenEndOfDocument = new ZalveRo.BaseControls.GradientGroupBox();
@@ -116,7 +116,7 @@ namespace ZalveRo
             this.Field_FCPLACOSLines.Size = new System.Drawing.Size(364, 24);
             this.Field_FCPLACOSLines.TabIndex = 3;
             this.Field_FCPLACOSLines.Tag = "Place Label and Caption on Separate Lines";
-            this.Field_FCPLACOSLines.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(this.Field_FCPLACOSLines_UpdateRecord);
+            this.Field_FCPLACOSLines.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_FCPLACOSLines_UpdateRecord);
             // 
             // Field_TCPLACOSLines
             // 
@@ -127,7 +127,7 @@ namespace ZalveRo
             this.Field_TCPLACOSLines.Size = new System.Drawing.Size(364, 16);
             this.Field_TCPLACOSLines.TabIndex = 7;
             this.Field_TCPLACOSLines.Tag = "Place Label and Caption on Separate Lines";
-            this.Field_TCPLACOSLines.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(this.Field_TCPLACOSLines_UpdateRecord);
+            this.Field_TCPLACOSLines.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_TCPLACOSLines_UpdateRecord);
             // 
             // Field_TableCaptionPlaceType
             // 
@@ -138,7 +138,7 @@ namespace ZalveRo
             this.Field_TableCaptionPlaceType.Size = new System.Drawing.Size(368, 40);
             this.Field_TableCaptionPlaceType.TabIndex = 6;
             this.Field_TableCaptionPlaceType.Tag = "Table Caption Placement";
-            this.Field_TableCaptionPlaceType.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(this.Field_TableCaptionPlaceType_UpdateRecord);
+            this.Field_TableCaptionPlaceType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_TableCaptionPlaceType_UpdateRecord);
             // 
             // Field_TablePlacementType
             // 
@@ -149,7 +149,7 @@ namespace ZalveRo
             this.Field_TablePlacementType.Size = new System.Drawing.Size(368, 40);
             this.Field_TablePlacementType.TabIndex = 5;
             this.Field_TablePlacementType.Tag = "Table Placement";
-            this.Field_TablePlacementType.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(this.Field_TablePlacementType_UpdateRecord);
+            this.Field_TablePlacementType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_TablePlacementType_UpdateRecord);
             // 
             // Field_FigureCaptionPlaceType
             // 
@@ -160,7 +160,7 @@ namespace ZalveRo
             this.Field_FigureCaptionPlaceType.Size = new System.Drawing.Size(368, 40);
             this.Field_FigureCaptionPlaceType.TabIndex = 2;
             this.Field_FigureCaptionPlaceType.Tag = "Figure Caption Placement";
-            this.Field_FigureCaptionPlaceType.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(this.Field_FigureCaptionPlaceType_UpdateRecord);
+            this.Field_FigureCaptionPlaceType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_FigureCaptionPlaceType_UpdateRecord);
             // 
             // Field_FigurePlacementType
             // 
@@ -171,7 +171,7 @@ namespace ZalveRo
             this.Field_FigurePlacementType.Size = new System.Drawing.Size(368, 40);
             this.Field_FigurePlacementType.TabIndex = 1;
             this.Field_FigurePlacementType.Tag = "Figure Placement";
-            this.Field_FigurePlacementType.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(this.Field_FigurePlacementType_UpdateRecord);
+            this.Field_FigurePlacementType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_FigurePlacementType_UpdateRecord);
             // 
             // theForFiguresGroupBox
             // 
@@ -220,7 +220,7 @@ namespace ZalveRo
             this.Field_CPPAPATCaption.Size = new System.Drawing.Size(360, 16);
             this.Field_CPPAPATCaption.TabIndex = 7;
             this.Field_CPPAPATCaption.Tag = "Place a period after the caption";
-            this.Field_CPPAPATCaption.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(this.Field_CPPAPATCaption_UpdateRecord);
+            this.Field_CPPAPATCaption.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_CPPAPATCaption_UpdateRecord);
             // 
             // Field_CPPAPATLabel
             // 
@@ -231,7 +231,7 @@ namespace ZalveRo
             this.Field_CPPAPATLabel.Size = new System.Drawing.Size(360, 16);
             this.Field_CPPAPATLabel.TabIndex = 6;
             this.Field_CPPAPATLabel.Tag = "Place a period after the label";
-            this.Field_CPPAPATLabel.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(this.Field_CPPAPATLabel_UpdateRecord);
+            this.Field_CPPAPATLabel.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_CPPAPATLabel_UpdateRecord);
             // 
             // Field_SWAEAABType
             // 
@@ -242,8 +242,8 @@ namespace ZalveRo
             this.Field_SWAEAABType.Size = new System.Drawing.Size(360, 56);
             this.Field_SWAEAABType.TabIndex = 4;
             this.Field_SWAEAABType.Tag = "Blank lines either side";
-            this.toolTip.SetToolTip(this.Field_SWAEAABType, "Place blank lines either side of figures and tables");
-            this.Field_SWAEAABType.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(this.Field_SWAEAABType_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_SWAEAABType, "Place blank lines either side of figures and tables");
+            this.Field_SWAEAABType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SWAEAABType_UpdateRecord);
             // 
             // Field_SIAABType
             // 
@@ -254,7 +254,7 @@ namespace ZalveRo
             this.Field_SIAABType.Size = new System.Drawing.Size(360, 56);
             this.Field_SIAABType.TabIndex = 1;
             this.Field_SIAABType.Tag = "Image Separation Above and Below";
-            this.Field_SIAABType.UpdateRecord += new ZalveRo.Field.UpdateRecordHandler(this.Field_SIAABType_UpdateRecord);
+            this.Field_SIAABType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SIAABType_UpdateRecord);
             // 
             // Field_SWAESEWAPBreak
             // 

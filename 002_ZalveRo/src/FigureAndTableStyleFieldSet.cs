@@ -10,7 +10,7 @@ namespace ZalveRo
     /// <summary>
     /// Summary description for FigureAndTableStyleFieldSet.
     /// </summary>
-    public partial class FigureAndTableStyleFieldSet : BaseReferenceSet
+    public partial class BABBBABB5187 : BAAABBAA1906
         {
         /// <summary>
         /// This is the Consumer type used to Fill the BR sent
@@ -22,38 +22,38 @@ namespace ZalveRo
         /// This procedure supplies the information retrieved from the data server
         /// via translating it from the Information Set to fit the <see cref="BaseReferenceSet"/>.
         /// </summary>
-        public void SendTable(ZalveRo.Utility.SendTableInstruction inSendTableInstruction)
+        public void BABBABAB585(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction)
             {
             // Load ticks are recorded for every table type that arrives, including any type the
             // switch below does not handle.
-            RecordLoadTicks(inSendTableInstruction.LoadTicks, inSendTableInstruction.TableType);
-            // Each case stores the delivered table on theFillTableRequest. FillAndLoad and
+            RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
+            // Each case stores the delivered table on BBBAABAB537. FillAndLoad and
             // LoadRecord read these members right after each OnFillTable call, so a table type
             // must be stored here before it can be used there. Table types not listed are ignored
             // and leave the request unchanged.
-            switch (inSendTableInstruction.TableType)
+            switch (inSendTableInstruction.BAAABAAB7029)
                 {
 
                 case FillTableType.FigureAndTableStyleTable :
                     {
                     // This replaces the style table from any earlier LoadRecord, so only the rows
                     // for the latest item ID are kept.
-                    theFillTableRequest.FigureAndTableStyleTable = inSendTableInstruction.FigureAndTableStyleTable;
+                    BBBAABAB537.AABBABBA7112 = inSendTableInstruction.AABBABBA7112;
                     break;
                     }
                 case FillTableType.FigurePlacementLookup:
                     {
-                    theFillTableRequest.FigurePlacementTable = inSendTableInstruction.FigurePlacementTable;
+                    BBBAABAB537.AABABABB7123 = inSendTableInstruction.AABABABB7123;
                     break;
                     }
                 case FillTableType.CaptionPlacementLookup:
                     {
-                    theFillTableRequest.CaptionPlacementTable = inSendTableInstruction.CaptionPlacementTable;
+                    BBBAABAB537.AABABABA7124 = inSendTableInstruction.AABABABA7124;
                     break;
                     }
                 case FillTableType.BlankLineCountLookup:
                     {
-                    theFillTableRequest.BlankLineCountTable = inSendTableInstruction.BlankLineCountTable;
+                    BBBAABAB537.AABABAAB7125 = inSendTableInstruction.AABABAAB7125;
                     break;
                     }
                 }
@@ -71,58 +71,58 @@ namespace ZalveRo
             FilledAndLoadedOnce = true;
             // 
             // Fill the figure placement fields
-            theParameters.Clear();
-            // theParameters was cleared just above and is passed empty to all three lookup fills,
+            AABBABAB457.Clear();
+            // AABBABAB457 was cleared just above and is passed empty to all three lookup fills,
             // because the lookups are not filtered by item.
             OnFillTable(this, // Sender
                 theConsumerType, // Consumer type
                 FillTableType.FigurePlacementLookup,// Table
-                theParameters, // Parameters
+                AABBABAB457, // AABBABAB457
                 new EventArgs());
             // 
             // Populate and set defaults on figure placement type fields
-            Field_FigurePlacementType.PopulateList(false, //inSorted
-                theFillTableRequest.FigurePlacementTable);
+            Field_FigurePlacementType.BAABABAA7530(false, //inSorted
+                BBBAABAB537.AABABABB7123);
             // Figures and tables take their choices from the same placement lookup, so both fields
             // list the same options.
-            Field_TablePlacementType.PopulateList(false, //inSorted
-                theFillTableRequest.FigurePlacementTable);
+            Field_TablePlacementType.BAABABAA7530(false, //inSorted
+                BBBAABAB537.AABABABB7123);
             // 
             // Fill the caption placement fields
             OnFillTable(this, // Sender
                 theConsumerType, // Consumer type
                 FillTableType.CaptionPlacementLookup,// Table
-                theParameters, // Parameters
+                AABBABAB457, // AABBABAB457
                 new EventArgs());
             // 
             // Populate and set defaults on caption placement type fields
-            Field_FigureCaptionPlaceType.PopulateList(false, //inSorted
-                theFillTableRequest.CaptionPlacementTable);
+            Field_FigureCaptionPlaceType.BAABABAA7530(false, //inSorted
+                BBBAABAB537.AABABABA7124);
             // Caption placement also uses one shared lookup for figures and tables.
-            Field_TableCaptionPlaceType.PopulateList(false, //inSorted
-                theFillTableRequest.CaptionPlacementTable);
+            Field_TableCaptionPlaceType.BAABABAA7530(false, //inSorted
+                BBBAABAB537.AABABABA7124);
             // 
             // Fill the blank lines count fields
             OnFillTable(this, // Sender
                 theConsumerType, // Consumer type
                 FillTableType.BlankLineCountLookup,// Table
-                theParameters, // Parameters
+                AABBABAB457, // AABBABAB457
                 new EventArgs());
             // 
             // Populate and set defaults on blank lines count type fields
-            Field_SWAEAABType.PopulateList(false, //inSorted
-                theFillTableRequest.BlankLineCountTable);
+            Field_SWAEAABType.BAABABAA7530(false, //inSorted
+                BBBAABAB537.AABABAAB7125);
             // In-text spacing and end-list spacing use the same blank line count lookup, so both
             // fields list the same counts.
-            Field_SIAABType.PopulateList(false, //inSorted
-                theFillTableRequest.BlankLineCountTable);
+            Field_SIAABType.BAABABAA7530(false, //inSorted
+                BBBAABAB537.AABABAAB7125);
             }
 
         /// <summary>
         /// LoadRecord fills the figure and table style record of the given item
         /// and loads its values into all relevant controls and fields.
         /// </summary>
-        public bool LoadRecord(int inItemID, bool inAllowEdit)
+        public bool ABBBABBB1927(int inItemID, bool inAllowEdit)
             {
             // 
             // Initialise the lookup fields of the record
@@ -136,64 +136,64 @@ namespace ZalveRo
                 }
             // 
             // Set itemID to the item ID of the record.
-            theItemID = inItemID;
+            BAAABABA1908 = inItemID;
             // 
             // Pass the item ID as the parameter of the fill request below.
-            theParameters.Clear();
+            AABBABAB457.Clear();
             // The parameter name "inItemID" is the key that the fill side reads. The shared
             // parameter collection is cleared first so that nothing left from the lookup fills is
             // sent with it.
-            theParameters.Add("inItemID", SqlDbType.Int);
+            AABBABAB457.Add("inItemID", SqlDbType.Int);
             // The item ID is set before the fill request, so the returned style rows belong to
             // this item.
-            theParameters["inItemID"].Value = theItemID;
+            AABBABAB457["inItemID"].Value = BAAABABA1908;
             // 
             // Fill the figure and table style table for the item
             OnFillTable(this, // Sender
                 theConsumerType, // Consumer type
                 FillTableType.FigureAndTableStyleTable,// Table
-                theParameters, // Parameters
+                AABBABAB457, // AABBABAB457
                 new EventArgs());
             // 
             // Iterate through the rows of the figure and table style table
             foreach (tFigureAndTableStyleDataSet.tFigureAndTableStyleRow
                 LocalFigureAndTableStyleRow in
-                theFillTableRequest.FigureAndTableStyleTable)
+                BBBAABAB537.AABBABBA7112)
                 {
                 // Set column values of the table style
                 // Determine the figure placement
-                Field_FigurePlacementType.LoadRecord(LocalFigureAndTableStyleRow.FigurePlacementType, inAllowEdit);
+                Field_FigurePlacementType.ABBBABBB1927(LocalFigureAndTableStyleRow.FigurePlacementType, inAllowEdit);
                 // 
                 // Determine the figure caption placement
-                Field_FigureCaptionPlaceType.LoadRecord(LocalFigureAndTableStyleRow.FigureCaptionPlaceType, inAllowEdit);
+                Field_FigureCaptionPlaceType.ABBBABBB1927(LocalFigureAndTableStyleRow.FigureCaptionPlaceType, inAllowEdit);
                 // 
                 // Determine whether figure label and caption go on separate lines
-                Field_FCPLACOSLines.LoadRecord(LocalFigureAndTableStyleRow.FCPLACOSLines, inAllowEdit);
+                Field_FCPLACOSLines.ABBBABBB1927(LocalFigureAndTableStyleRow.FCPLACOSLines, inAllowEdit);
                 // 
                 // Determine the table placement
-                Field_TablePlacementType.LoadRecord(LocalFigureAndTableStyleRow.TablePlacementType, inAllowEdit);
+                Field_TablePlacementType.ABBBABBB1927(LocalFigureAndTableStyleRow.TablePlacementType, inAllowEdit);
                 // 
                 // Determine the table caption placement
-                Field_TableCaptionPlaceType.LoadRecord(LocalFigureAndTableStyleRow.TableCaptionPlaceType, inAllowEdit);
+                Field_TableCaptionPlaceType.ABBBABBB1927(LocalFigureAndTableStyleRow.TableCaptionPlaceType, inAllowEdit);
                 // 
                 // Determine whether table label and caption go on separate lines
-                Field_TCPLACOSLines.LoadRecord(LocalFigureAndTableStyleRow.TCPLACOSLines, inAllowEdit);
+                Field_TCPLACOSLines.ABBBABBB1927(LocalFigureAndTableStyleRow.TCPLACOSLines, inAllowEdit);
                 // 
                 // Determine the in text spacing of figures and tables
-                Field_SIAABType.LoadRecord(LocalFigureAndTableStyleRow.SIAABType, inAllowEdit);
+                Field_SIAABType.ABBBABBB1927(LocalFigureAndTableStyleRow.SIAABType, inAllowEdit);
                 // 
                 // Determine whether to separate with page breaks or
                 // with an attempt to put the figures at the end with following text
-                Field_SWAESEWAPBreak.LoadRecord(LocalFigureAndTableStyleRow.SWAESEWAPBreak, inAllowEdit);
+                Field_SWAESEWAPBreak.ABBBABBB1927(LocalFigureAndTableStyleRow.SWAESEWAPBreak, inAllowEdit);
                 // 
                 // Determine the end list spacing of figures and tables
-                Field_SWAEAABType.LoadRecord(LocalFigureAndTableStyleRow.SWAEAABType, inAllowEdit);
+                Field_SWAEAABType.ABBBABBB1927(LocalFigureAndTableStyleRow.SWAEAABType, inAllowEdit);
                 // 
                 // Determine whether to place a period after the label
-                Field_CPPAPATLabel.LoadRecord(LocalFigureAndTableStyleRow.CPPAPATLabel, inAllowEdit);
+                Field_CPPAPATLabel.ABBBABBB1927(LocalFigureAndTableStyleRow.CPPAPATLabel, inAllowEdit);
                 // 
                 // Determine whether to place a period after the caption
-                Field_CPPAPATCaption.LoadRecord(LocalFigureAndTableStyleRow.CPPAPATCaption, inAllowEdit);
+                Field_CPPAPATCaption.ABBBABBB1927(LocalFigureAndTableStyleRow.CPPAPATCaption, inAllowEdit);
                 }
             // This always returns true. If the style table has no rows, no field is loaded and
             // each keeps its earlier value. If it has several rows, each row loads every field in
@@ -208,7 +208,7 @@ namespace ZalveRo
             // The column name passed here must match a column of the figure and table style row;
             // this is the only way each field's change is tied to its stored value. Every handler
             // below follows the same pattern and differs only in this name.
-            UpdateRecord(sender, "FigurePlacementType", inMessage,
+            BAAAABBA1912(sender, "FigurePlacementType", inMessage,
                 null, false, false, e);
             }
         // UpdateRecord for Field_FigureCaptionPlaceType
@@ -216,7 +216,7 @@ namespace ZalveRo
         private void Field_FigureCaptionPlaceType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
             {
             // "FigureCaptionPlaceType" must match the column that LoadRecord reads for this field.
-            UpdateRecord(sender, "FigureCaptionPlaceType", inMessage,
+            BAAAABBA1912(sender, "FigureCaptionPlaceType", inMessage,
                 null, false, false, e);
             }
         // UpdateRecord for Field_TablePlacementType
@@ -224,7 +224,7 @@ namespace ZalveRo
         private void Field_TablePlacementType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
             {
             // "TablePlacementType" must match the column that LoadRecord reads for this field.
-            UpdateRecord(sender, "TablePlacementType", inMessage,
+            BAAAABBA1912(sender, "TablePlacementType", inMessage,
                 null, false, false, e);
             }
         // UpdateRecord for Field_TableCaptionPlaceType
@@ -232,7 +232,7 @@ namespace ZalveRo
         private void Field_TableCaptionPlaceType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
             {
             // "TableCaptionPlaceType" must match the column that LoadRecord reads for this field.
-            UpdateRecord(sender, "TableCaptionPlaceType", inMessage,
+            BAAAABBA1912(sender, "TableCaptionPlaceType", inMessage,
                 null, false, false, e);
             }
         // UpdateRecord for Field_TCPLACOSLines
@@ -241,7 +241,7 @@ namespace ZalveRo
             {
             // "TCPLACOSLines" must match the column that LoadRecord reads for the table label and
             // caption check box.
-            UpdateRecord(sender, "TCPLACOSLines", inMessage,
+            BAAAABBA1912(sender, "TCPLACOSLines", inMessage,
                 null, false, false, e);
             }
         // UpdateRecord for Field_SIAABType
@@ -249,7 +249,7 @@ namespace ZalveRo
         private void Field_SIAABType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
             {
             // "SIAABType" must match the column that LoadRecord reads for in-text spacing.
-            UpdateRecord(sender, "SIAABType", inMessage,
+            BAAAABBA1912(sender, "SIAABType", inMessage,
                 null, false, false, e);
             }
         // UpdateRecord for Field_SWAEAABType
@@ -257,7 +257,7 @@ namespace ZalveRo
         private void Field_SWAEAABType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
             {
             // "SWAEAABType" must match the column that LoadRecord reads for end-list spacing.
-            UpdateRecord(sender, "SWAEAABType", inMessage,
+            BAAAABBA1912(sender, "SWAEAABType", inMessage,
                 null, false, false, e);
             }
         // UpdateRecord for Field_CPPAPATLabel
@@ -266,7 +266,7 @@ namespace ZalveRo
             {
             // "CPPAPATLabel" must match the column that LoadRecord reads for the period after the
             // label.
-            UpdateRecord(sender, "CPPAPATLabel", inMessage,
+            BAAAABBA1912(sender, "CPPAPATLabel", inMessage,
                 null, false, false, e);
             }
         // UpdateRecord for Field_CPPAPATCaption
@@ -275,7 +275,7 @@ namespace ZalveRo
             {
             // "CPPAPATCaption" must match the column that LoadRecord reads for the period after
             // the caption.
-            UpdateRecord(sender, "CPPAPATCaption", inMessage,
+            BAAAABBA1912(sender, "CPPAPATCaption", inMessage,
                 null, false, false, e);
             }
         // UpdateRecord for Field_FCPLACOSLines
@@ -284,7 +284,7 @@ namespace ZalveRo
             {
             // "FCPLACOSLines" must match the column that LoadRecord reads for the figure label and
             // caption check box.
-            UpdateRecord(sender, "FCPLACOSLines", inMessage,
+            BAAAABBA1912(sender, "FCPLACOSLines", inMessage,
                 null, false, false, e);
             }
         }
