@@ -10,7 +10,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for ImportFilterFieldSet.
 	/// </summary>
-	public class ImportFilterFieldSet : ZalveRo.FieldSet
+	public class BBABAAAA5166 : BAAABBAA1906
 	{
 
 		private ZalveRo.BaseControls.ShapeTabControl theTabControl;
@@ -24,57 +24,57 @@ namespace ZalveRo
 		private ZalveRo.BaseControls.ShapeTabPage theRecordLayoutPage;
 		private ZalveRo.BaseControls.ShapeTabPage theMARCRecordsPage;
 
-		private Field Field_BasedUpon;
-		private Field Field_Comments;
-		private Field Field_Category;
-		private Field Field_Limitations;
-		private ComboBoxField Field_ParsingOfAuthor_NameOrder;
-		private ZalveRo.TriState Field_PoAPDiAF_Discard;
+		private BBABABAB5161 Field_BasedUpon;
+		private BBABABAB5161 Field_Comments;
+		private BBABABAB5161 Field_Category;
+		private BBABABAB5161 Field_Limitations;
+		private BABABBAB7505 Field_ParsingOfAuthor_NameOrder;
+		private ABAABABA6324 Field_PoAPDiAF_Discard;
 		private ZalveRo.BaseControls.ShapeGroupBox theAuthorEditorGroupBox;
-		private ComboBoxField Field_POAIFNamesAs;
-		private ComboBoxField Field_PoANS_Between;
-		private ComboBoxField Field_PoANS_LastAndFirstNames;
-		private ComboBoxField Field_PoAPDiAF_ImportIntoItemID;
+		private BABABBAB7505 Field_POAIFNamesAs;
+		private BABABBAB7505 Field_PoANS_Between;
+		private BABABBAB7505 Field_PoANS_LastAndFirstNames;
+		private BABABBAB7505 Field_PoAPDiAF_ImportIntoItemID;
 		private ZalveRo.BaseControls.ShapeGroupBox theEditorGroupBox;
-		private Field Field_PoANS_BetweenOtherValue;
-		private Field Field_PoANS_LaFNOValue;
-		private Field Field_PoENSB_OtherValue;
-		private ComboBoxField Field_PoENSB_;
-		private ComboBoxField Field_PoEIFNamesAs;
-		private ComboBoxField Field_ParsingOfEditor_NameOrder;
-		private ComboBoxField Field_PoENSLaFNames;
-		private Field Field_PoENSLaFNamesOtherValue;
-		private ComboBoxField Field_PoEPDiEF_ImportIntoItemID;
-		private ZalveRo.TriState Field_PoEPDiEF_Discard;
-		private Field Field_MARCR_MARCSFDelim;
+		private BBABABAB5161 Field_PoANS_BetweenOtherValue;
+		private BBABABAB5161 Field_PoANS_LaFNOValue;
+		private BBABABAB5161 Field_PoENSB_OtherValue;
+		private BABABBAB7505 Field_PoENSB_;
+		private BABABBAB7505 Field_PoEIFNamesAs;
+		private BABABBAB7505 Field_ParsingOfEditor_NameOrder;
+		private BABABBAB7505 Field_PoENSLaFNames;
+		private BBABABAB5161 Field_PoENSLaFNamesOtherValue;
+		private BABABBAB7505 Field_PoEPDiEF_ImportIntoItemID;
+		private ABAABABA6324 Field_PoEPDiEF_Discard;
+		private BBABABAB5161 Field_MARCR_MARCSFDelim;
 		private ZalveRo.BaseControls.ShapeGroupBox theMARCGroupBox;
-		private NumberField Field_MARCRecord_DataStartsInColumn;
-		private ZalveRo.TriState Field_MARCR_PDFAMARCRecord;
+		private BABBBABA4676 Field_MARCRecord_DataStartsInColumn;
+		private ABAABABA6324 Field_MARCR_PDFAMARCRecord;
 		private ZalveRo.BaseControls.ShapeGroupBox theSourceParsingGroupBox;
-		private ZalveRo.TriState Field_MARCR_I001TaANumbers;
-		private ZalveRo.TriState Field_MARCR_FF_FCi_FieldDesignator;
-		private ZalveRo.TriState Field_MARCR_FF_FCi_Data;
-		private ComboBoxField Field_PoS_JASTag;
-		private ComboBoxField Field_PoS_ISIntoItemID;
-		private ZalveRo.TriState Field_PoS_USParsing;
-		private ZalveRo.TriState Field_CL_IIndents;
-		private ZalveRo.TriState Field_CL_CMBIndented;
-		private ZalveRo.TriState Field_CL_SIndentId;
-		private NumberField Field_CL_ISCount;
-		private ZalveRo.TriState Field_RL_SRId;
-		private ZalveRo.TriState Field_RL_BLSRecords;
-		private ZalveRo.TriState Field_RecordLayout_UsesTags;
-		private ZalveRo.TriState Field_RL_EREWith;
-		private ZalveRo.TriState Field_RL_ERSWith;
-		private Field Field_RecordLayout_FirstTagString;
-		private Field Field_RecordLayout_LastTagString;
-		private Field Field_RL_EREWithString;
-		private Field Field_RL_ERSWithString;
-		private Field Field_DRT_VId_Tag;
-		private Field Field_DRT_VId_Text;
-		private ComboBoxField Field_DefaultReferenceTypeItemID;
-		private Field Field_DRT_DId_Tag;
-		private Field Field_DRT_DId_Text;
+		private ABAABABA6324 Field_MARCR_I001TaANumbers;
+		private ABAABABA6324 Field_MARCR_FF_FCi_FieldDesignator;
+		private ABAABABA6324 Field_MARCR_FF_FCi_Data;
+		private BABABBAB7505 Field_PoS_JASTag;
+		private BABABBAB7505 Field_PoS_ISIntoItemID;
+		private ABAABABA6324 Field_PoS_USParsing;
+		private ABAABABA6324 Field_CL_IIndents;
+		private ABAABABA6324 Field_CL_CMBIndented;
+		private ABAABABA6324 Field_CL_SIndentId;
+		private BABBBABA4676 Field_CL_ISCount;
+		private ABAABABA6324 Field_RL_SRId;
+		private ABAABABA6324 Field_RL_BLSRecords;
+		private ABAABABA6324 Field_RecordLayout_UsesTags;
+		private ABAABABA6324 Field_RL_EREWith;
+		private ABAABABA6324 Field_RL_ERSWith;
+		private BBABABAB5161 Field_RecordLayout_FirstTagString;
+		private BBABABAB5161 Field_RecordLayout_LastTagString;
+		private BBABABAB5161 Field_RL_EREWithString;
+		private BBABABAB5161 Field_RL_ERSWithString;
+		private BBABABAB5161 Field_DRT_VId_Tag;
+		private BBABABAB5161 Field_DRT_VId_Text;
+		private BABABBAB7505 Field_DefaultReferenceTypeItemID;
+		private BBABABAB5161 Field_DRT_DId_Tag;
+		private BBABABAB5161 Field_DRT_DId_Text;
 		private ZalveRo.BaseControls.ShapeGroupBox theVendorIdentificationGroupBox;
 		private ZalveRo.BaseControls.ShapeGroupBox theDatabaseIdentificationGroupBox;
 
@@ -87,14 +87,14 @@ namespace ZalveRo
 
 		#region Constructors, Destructors, Initialization
 
-		public						ImportFilterFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo )
+		public						BBABAAAA5166(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo )
 		{
 			// Resources are set up before the controls are built, and the table name is set only
 			// after the controls exist.
-			InitializeResources(inResourceManager, inCultureInfo);
+			BAAAABAB1913(inResourceManager, inCultureInfo);
 			InitializeComponent();
 			// Saved changes are sent against this table name.
-			SetTableName("tImportFilter");
+			BAAABAAA1910("tImportFilter");
 		}
 
 		protected override void Dispose( bool disposing )
@@ -115,66 +115,66 @@ namespace ZalveRo
 		{
 			this.theTabControl = new ZalveRo.BaseControls.ShapeTabControl();
 			this.theAboutPage = new ZalveRo.BaseControls.ShapeTabPage();
-			this.Field_Limitations = new ZalveRo.Field();
-			this.Field_Comments = new ZalveRo.Field();
-			this.Field_Category = new ZalveRo.Field();
-			this.Field_BasedUpon = new ZalveRo.Field();
+			this.Field_Limitations = new BBABABAB5161();
+			this.Field_Comments = new BBABABAB5161();
+			this.Field_Category = new BBABABAB5161();
+			this.Field_BasedUpon = new BBABABAB5161();
 			this.theContinuationLinesPage = new ZalveRo.BaseControls.ShapeTabPage();
-			this.Field_CL_ISCount = new ZalveRo.NumberField();
-			this.Field_CL_SIndentId = new ZalveRo.TriState();
-			this.Field_CL_CMBIndented = new ZalveRo.TriState();
-			this.Field_CL_IIndents = new ZalveRo.TriState();
+			this.Field_CL_ISCount = new BABBBABA4676();
+			this.Field_CL_SIndentId = new ABAABABA6324();
+			this.Field_CL_CMBIndented = new ABAABABA6324();
+			this.Field_CL_IIndents = new ABAABABA6324();
 			this.theDefaultReferenceTypePage = new ZalveRo.BaseControls.ShapeTabPage();
-			this.Field_DefaultReferenceTypeItemID = new ZalveRo.ComboBoxField();
-			this.Field_DRT_DId_Tag = new ZalveRo.Field();
-			this.Field_DRT_DId_Text = new ZalveRo.Field();
-			this.Field_DRT_VId_Tag = new ZalveRo.Field();
-			this.Field_DRT_VId_Text = new ZalveRo.Field();
+			this.Field_DefaultReferenceTypeItemID = new BABABBAB7505();
+			this.Field_DRT_DId_Tag = new BBABABAB5161();
+			this.Field_DRT_DId_Text = new BBABABAB5161();
+			this.Field_DRT_VId_Tag = new BBABABAB5161();
+			this.Field_DRT_VId_Text = new BBABABAB5161();
 			this.theVendorIdentificationGroupBox = new ZalveRo.BaseControls.ShapeGroupBox();
 			this.theDatabaseIdentificationGroupBox = new ZalveRo.BaseControls.ShapeGroupBox();
 			this.theRecordLayoutPage = new ZalveRo.BaseControls.ShapeTabPage();
-			this.Field_RL_ERSWithString = new ZalveRo.Field();
-			this.Field_RL_EREWithString = new ZalveRo.Field();
-			this.Field_RecordLayout_LastTagString = new ZalveRo.Field();
-			this.Field_RecordLayout_FirstTagString = new ZalveRo.Field();
-			this.Field_RL_ERSWith = new ZalveRo.TriState();
-			this.Field_RL_EREWith = new ZalveRo.TriState();
-			this.Field_RecordLayout_UsesTags = new ZalveRo.TriState();
-			this.Field_RL_BLSRecords = new ZalveRo.TriState();
-			this.Field_RL_SRId = new ZalveRo.TriState();
+			this.Field_RL_ERSWithString = new BBABABAB5161();
+			this.Field_RL_EREWithString = new BBABABAB5161();
+			this.Field_RecordLayout_LastTagString = new BBABABAB5161();
+			this.Field_RecordLayout_FirstTagString = new BBABABAB5161();
+			this.Field_RL_ERSWith = new ABAABABA6324();
+			this.Field_RL_EREWith = new ABAABABA6324();
+			this.Field_RecordLayout_UsesTags = new ABAABABA6324();
+			this.Field_RL_BLSRecords = new ABAABABA6324();
+			this.Field_RL_SRId = new ABAABABA6324();
 			this.theEditorParsingPage = new ZalveRo.BaseControls.ShapeTabPage();
-			this.Field_PoENSLaFNamesOtherValue = new ZalveRo.Field();
-			this.Field_PoENSB_OtherValue = new ZalveRo.Field();
-			this.Field_PoEPDiEF_ImportIntoItemID = new ZalveRo.ComboBoxField();
-			this.Field_PoENSLaFNames = new ZalveRo.ComboBoxField();
-			this.Field_PoENSB_ = new ZalveRo.ComboBoxField();
-			this.Field_PoEPDiEF_Discard = new ZalveRo.TriState();
-			this.Field_PoEIFNamesAs = new ZalveRo.ComboBoxField();
-			this.Field_ParsingOfEditor_NameOrder = new ZalveRo.ComboBoxField();
+			this.Field_PoENSLaFNamesOtherValue = new BBABABAB5161();
+			this.Field_PoENSB_OtherValue = new BBABABAB5161();
+			this.Field_PoEPDiEF_ImportIntoItemID = new BABABBAB7505();
+			this.Field_PoENSLaFNames = new BABABBAB7505();
+			this.Field_PoENSB_ = new BABABBAB7505();
+			this.Field_PoEPDiEF_Discard = new ABAABABA6324();
+			this.Field_PoEIFNamesAs = new BABABBAB7505();
+			this.Field_ParsingOfEditor_NameOrder = new BABABBAB7505();
 			this.theEditorGroupBox = new ZalveRo.BaseControls.ShapeGroupBox();
 			this.theAuthorParsingPage = new ZalveRo.BaseControls.ShapeTabPage();
-			this.Field_PoANS_LaFNOValue = new ZalveRo.Field();
-			this.Field_PoANS_BetweenOtherValue = new ZalveRo.Field();
-			this.Field_PoAPDiAF_ImportIntoItemID = new ZalveRo.ComboBoxField();
-			this.Field_PoANS_LastAndFirstNames = new ZalveRo.ComboBoxField();
-			this.Field_PoANS_Between = new ZalveRo.ComboBoxField();
-			this.Field_PoAPDiAF_Discard = new ZalveRo.TriState();
-			this.Field_POAIFNamesAs = new ZalveRo.ComboBoxField();
-			this.Field_ParsingOfAuthor_NameOrder = new ZalveRo.ComboBoxField();
+			this.Field_PoANS_LaFNOValue = new BBABABAB5161();
+			this.Field_PoANS_BetweenOtherValue = new BBABABAB5161();
+			this.Field_PoAPDiAF_ImportIntoItemID = new BABABBAB7505();
+			this.Field_PoANS_LastAndFirstNames = new BABABBAB7505();
+			this.Field_PoANS_Between = new BABABBAB7505();
+			this.Field_PoAPDiAF_Discard = new ABAABABA6324();
+			this.Field_POAIFNamesAs = new BABABBAB7505();
+			this.Field_ParsingOfAuthor_NameOrder = new BABABBAB7505();
 			this.theAuthorEditorGroupBox = new ZalveRo.BaseControls.ShapeGroupBox();
 			this.theSourceParsingPage = new ZalveRo.BaseControls.ShapeTabPage();
 			this.theSourceParsingGroupBox = new ZalveRo.BaseControls.ShapeGroupBox();
-			this.Field_PoS_USParsing = new ZalveRo.TriState();
-			this.Field_PoS_ISIntoItemID = new ZalveRo.ComboBoxField();
-			this.Field_PoS_JASTag = new ZalveRo.ComboBoxField();
+			this.Field_PoS_USParsing = new ABAABABA6324();
+			this.Field_PoS_ISIntoItemID = new BABABBAB7505();
+			this.Field_PoS_JASTag = new BABABBAB7505();
 			this.theMARCRecordsPage = new ZalveRo.BaseControls.ShapeTabPage();
-			this.Field_MARCR_PDFAMARCRecord = new ZalveRo.TriState();
-			this.Field_MARCR_I001TaANumbers = new ZalveRo.TriState();
-			this.Field_MARCR_FF_FCi_FieldDesignator = new ZalveRo.TriState();
-			this.Field_MARCRecord_DataStartsInColumn = new ZalveRo.NumberField();
-			this.Field_MARCR_MARCSFDelim = new ZalveRo.Field();
+			this.Field_MARCR_PDFAMARCRecord = new ABAABABA6324();
+			this.Field_MARCR_I001TaANumbers = new ABAABABA6324();
+			this.Field_MARCR_FF_FCi_FieldDesignator = new ABAABABA6324();
+			this.Field_MARCRecord_DataStartsInColumn = new BABBBABA4676();
+			this.Field_MARCR_MARCSFDelim = new BBABABAB5161();
 			this.theMARCGroupBox = new ZalveRo.BaseControls.ShapeGroupBox();
-			this.Field_MARCR_FF_FCi_Data = new ZalveRo.TriState();
+			this.Field_MARCR_FF_FCi_Data = new ABAABABA6324();
 			this.theFieldEditingPage = new ZalveRo.BaseControls.ShapeTabPage();
 			this.theTabControl.SuspendLayout();
 			this.theAboutPage.SuspendLayout();
@@ -235,8 +235,8 @@ namespace ZalveRo
 			this.Field_Limitations.Size = new System.Drawing.Size(408, 64);
 			this.Field_Limitations.TabIndex = 10;
 			this.Field_Limitations.Tag = "Limitations";
-			this.toolTip1.SetToolTip(this.Field_Limitations, "What are the Limitations of this Import Filter?");
-			this.Field_Limitations.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_Limitations_UpdateRecord);
+			this.AABBABBA456.SetToolTip(this.Field_Limitations, "What are the Limitations of this Import Filter?");
+			this.Field_Limitations.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Limitations_UpdateRecord);
 			// 
 			// Field_Comments
 			// 
@@ -247,8 +247,8 @@ namespace ZalveRo
 			this.Field_Comments.Size = new System.Drawing.Size(408, 64);
 			this.Field_Comments.TabIndex = 9;
 			this.Field_Comments.Tag = "Comments";
-			this.toolTip1.SetToolTip(this.Field_Comments, "What are the comments for this Import Filter?");
-			this.Field_Comments.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_Comments_UpdateRecord);
+			this.AABBABBA456.SetToolTip(this.Field_Comments, "What are the comments for this Import Filter?");
+			this.Field_Comments.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Comments_UpdateRecord);
 			// 
 			// Field_Category
 			// 
@@ -259,8 +259,8 @@ namespace ZalveRo
 			this.Field_Category.Size = new System.Drawing.Size(408, 64);
 			this.Field_Category.TabIndex = 8;
 			this.Field_Category.Tag = "Category";
-			this.toolTip1.SetToolTip(this.Field_Category, "In which Category does this Import Filter fit?");
-			this.Field_Category.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_Category_UpdateRecord);
+			this.AABBABBA456.SetToolTip(this.Field_Category, "In which Category does this Import Filter fit?");
+			this.Field_Category.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Category_UpdateRecord);
 			// 
 			// Field_BasedUpon
 			// 
@@ -271,8 +271,8 @@ namespace ZalveRo
 			this.Field_BasedUpon.Size = new System.Drawing.Size(408, 64);
 			this.Field_BasedUpon.TabIndex = 7;
 			this.Field_BasedUpon.Tag = "Based Upon";
-			this.toolTip1.SetToolTip(this.Field_BasedUpon, "Upon what is this Import Filter based?");
-			this.Field_BasedUpon.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_BasedUpon_UpdateRecord);
+			this.AABBABBA456.SetToolTip(this.Field_BasedUpon, "Upon what is this Import Filter based?");
+			this.Field_BasedUpon.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_BasedUpon_UpdateRecord);
 			// 
 			// theContinuationLinesPage
 			// 
@@ -298,7 +298,7 @@ namespace ZalveRo
 			this.Field_CL_ISCount.Size = new System.Drawing.Size(216, 56);
 			this.Field_CL_ISCount.TabIndex = 4;
 			this.Field_CL_ISCount.Tag = "Indented this number of spaces";
-			this.Field_CL_ISCount.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_CL_ISCount_UpdateRecord);
+			this.Field_CL_ISCount.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_CL_ISCount_UpdateRecord);
 			// 
 			// Field_CL_SIndentId
 			// 
@@ -308,8 +308,8 @@ namespace ZalveRo
 			this.Field_CL_SIndentId.Size = new System.Drawing.Size(200, 48);
 			this.Field_CL_SIndentId.TabIndex = 3;
 			this.Field_CL_SIndentId.Tag = "Smart Indent Identification";
-			this.Field_CL_SIndentId.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_CL_SIndentId_UpdateRecord);
-			this.Field_CL_SIndentId.ChangedValue += new ZalveRo.TriState.ChangedValueDelegate(this.Field_CL_SIndentId_ChangedValue);
+			this.Field_CL_SIndentId.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_CL_SIndentId_UpdateRecord);
+			this.Field_CL_SIndentId.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_CL_SIndentId_ChangedValue);
 			// 
 			// Field_CL_CMBIndented
 			// 
@@ -319,8 +319,8 @@ namespace ZalveRo
 			this.Field_CL_CMBIndented.Size = new System.Drawing.Size(384, 24);
 			this.Field_CL_CMBIndented.TabIndex = 2;
 			this.Field_CL_CMBIndented.Tag = "Continuation Lines must be indented";
-			this.Field_CL_CMBIndented.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_CL_CMBIndented_UpdateRecord);
-			this.Field_CL_CMBIndented.ChangedValue += new ZalveRo.TriState.ChangedValueDelegate(this.Field_CL_CMBIndented_ChangedValue);
+			this.Field_CL_CMBIndented.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_CL_CMBIndented_UpdateRecord);
+			this.Field_CL_CMBIndented.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_CL_CMBIndented_ChangedValue);
 			// 
 			// Field_CL_IIndents
 			// 
@@ -330,9 +330,9 @@ namespace ZalveRo
 			this.Field_CL_IIndents.Size = new System.Drawing.Size(384, 24);
 			this.Field_CL_IIndents.TabIndex = 1;
 			this.Field_CL_IIndents.Tag = "Ignore Indents";
-			this.toolTip1.SetToolTip(this.Field_CL_IIndents, "Untagged lines are always a continuation of preceding");
-			this.Field_CL_IIndents.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_CL_IIndents_UpdateRecord);
-			this.Field_CL_IIndents.ChangedValue += new ZalveRo.TriState.ChangedValueDelegate(this.Field_CL_IIndents_ChangedValue);
+			this.AABBABBA456.SetToolTip(this.Field_CL_IIndents, "Untagged lines are always a continuation of preceding");
+			this.Field_CL_IIndents.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_CL_IIndents_UpdateRecord);
+			this.Field_CL_IIndents.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_CL_IIndents_ChangedValue);
 			// 
 			// theDefaultReferenceTypePage
 			// 
@@ -361,8 +361,8 @@ namespace ZalveRo
 			this.Field_DefaultReferenceTypeItemID.Size = new System.Drawing.Size(392, 48);
 			this.Field_DefaultReferenceTypeItemID.TabIndex = 0;
 			this.Field_DefaultReferenceTypeItemID.Tag = "Default Reference Type";
-			this.toolTip1.SetToolTip(this.Field_DefaultReferenceTypeItemID, "Default Reference Type for this Import Filter?");
-			this.Field_DefaultReferenceTypeItemID.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_DefaultReferenceTypeItemID_UpdateRecord);
+			this.AABBABBA456.SetToolTip(this.Field_DefaultReferenceTypeItemID, "Default Reference Type for this Import Filter?");
+			this.Field_DefaultReferenceTypeItemID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_DefaultReferenceTypeItemID_UpdateRecord);
 			// 
 			// Field_DRT_DId_Tag
 			// 
@@ -373,7 +373,7 @@ namespace ZalveRo
 			this.Field_DRT_DId_Tag.Size = new System.Drawing.Size(360, 31);
 			this.Field_DRT_DId_Tag.TabIndex = 5;
 			this.Field_DRT_DId_Tag.Tag = "Database Id. Tag";
-			this.Field_DRT_DId_Tag.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_DRT_DId_Tag_UpdateRecord);
+			this.Field_DRT_DId_Tag.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_DRT_DId_Tag_UpdateRecord);
 			// 
 			// Field_DRT_DId_Text
 			// 
@@ -384,7 +384,7 @@ namespace ZalveRo
 			this.Field_DRT_DId_Text.Size = new System.Drawing.Size(360, 31);
 			this.Field_DRT_DId_Text.TabIndex = 6;
 			this.Field_DRT_DId_Text.Tag = "Database Id. Text";
-			this.Field_DRT_DId_Text.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_DRT_DId_Text_UpdateRecord);
+			this.Field_DRT_DId_Text.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_DRT_DId_Text_UpdateRecord);
 			// 
 			// Field_DRT_VId_Tag
 			// 
@@ -395,7 +395,7 @@ namespace ZalveRo
 			this.Field_DRT_VId_Tag.Size = new System.Drawing.Size(360, 31);
 			this.Field_DRT_VId_Tag.TabIndex = 2;
 			this.Field_DRT_VId_Tag.Tag = "Vendor Id. Tag";
-			this.Field_DRT_VId_Tag.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_DRT_VId_Tag_UpdateRecord);
+			this.Field_DRT_VId_Tag.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_DRT_VId_Tag_UpdateRecord);
 			// 
 			// Field_DRT_VId_Text
 			// 
@@ -406,7 +406,7 @@ namespace ZalveRo
 			this.Field_DRT_VId_Text.Size = new System.Drawing.Size(360, 31);
 			this.Field_DRT_VId_Text.TabIndex = 3;
 			this.Field_DRT_VId_Text.Tag = "Vendor Id. Text";
-			this.Field_DRT_VId_Text.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_DRT_VId_Text_UpdateRecord);
+			this.Field_DRT_VId_Text.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_DRT_VId_Text_UpdateRecord);
 			// 
 			// theVendorIdentificationGroupBox
 			// 
@@ -417,7 +417,7 @@ namespace ZalveRo
 			this.theVendorIdentificationGroupBox.TabIndex = 1;
 			this.theVendorIdentificationGroupBox.TabStop = false;
 			this.theVendorIdentificationGroupBox.Text = "Vendor Identification";
-			this.toolTip1.SetToolTip(this.theVendorIdentificationGroupBox, "Use when import file contains references from multiple databases");
+			this.AABBABBA456.SetToolTip(this.theVendorIdentificationGroupBox, "Use when import file contains references from multiple databases");
 			// 
 			// theDatabaseIdentificationGroupBox
 			// 
@@ -459,8 +459,8 @@ namespace ZalveRo
 			this.Field_RL_ERSWithString.Size = new System.Drawing.Size(264, 32);
 			this.Field_RL_ERSWithString.TabIndex = 6;
 			this.Field_RL_ERSWithString.Tag = "[<";
-			this.toolTip1.SetToolTip(this.Field_RL_ERSWithString, "Use # for a numeric value");
-			this.Field_RL_ERSWithString.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_RL_ERSWithString_UpdateRecord);
+			this.AABBABBA456.SetToolTip(this.Field_RL_ERSWithString, "Use # for a numeric value");
+			this.Field_RL_ERSWithString.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_RL_ERSWithString_UpdateRecord);
 			// 
 			// Field_RL_EREWithString
 			// 
@@ -471,8 +471,8 @@ namespace ZalveRo
 			this.Field_RL_EREWithString.Size = new System.Drawing.Size(264, 32);
 			this.Field_RL_EREWithString.TabIndex = 8;
 			this.Field_RL_EREWithString.Tag = ">]";
-			this.toolTip1.SetToolTip(this.Field_RL_EREWithString, "Use this for the Separator between Editors");
-			this.Field_RL_EREWithString.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_RL_EREWithString_UpdateRecord);
+			this.AABBABBA456.SetToolTip(this.Field_RL_EREWithString, "Use this for the Separator between Editors");
+			this.Field_RL_EREWithString.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_RL_EREWithString_UpdateRecord);
 			// 
 			// Field_RecordLayout_LastTagString
 			// 
@@ -483,7 +483,7 @@ namespace ZalveRo
 			this.Field_RecordLayout_LastTagString.Size = new System.Drawing.Size(264, 31);
 			this.Field_RecordLayout_LastTagString.TabIndex = 4;
 			this.Field_RecordLayout_LastTagString.Tag = "and/or Last Tag";
-			this.Field_RecordLayout_LastTagString.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_RecordLayout_LastTagString_UpdateRecord);
+			this.Field_RecordLayout_LastTagString.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_RecordLayout_LastTagString_UpdateRecord);
 			// 
 			// Field_RecordLayout_FirstTagString
 			// 
@@ -494,7 +494,7 @@ namespace ZalveRo
 			this.Field_RecordLayout_FirstTagString.Size = new System.Drawing.Size(264, 31);
 			this.Field_RecordLayout_FirstTagString.TabIndex = 3;
 			this.Field_RecordLayout_FirstTagString.Tag = "First Tag";
-			this.Field_RecordLayout_FirstTagString.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_RecordLayout_FirstTagString_UpdateRecord);
+			this.Field_RecordLayout_FirstTagString.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_RecordLayout_FirstTagString_UpdateRecord);
 			// 
 			// Field_RL_ERSWith
 			// 
@@ -503,8 +503,8 @@ namespace ZalveRo
 			this.Field_RL_ERSWith.Size = new System.Drawing.Size(112, 32);
 			this.Field_RL_ERSWith.TabIndex = 5;
 			this.Field_RL_ERSWith.Tag = "Each Record Starts with";
-			this.Field_RL_ERSWith.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_RL_ERSWith_UpdateRecord);
-			this.Field_RL_ERSWith.ChangedValue += new ZalveRo.TriState.ChangedValueDelegate(this.Field_RL_ERSWith_ChangedValue);
+			this.Field_RL_ERSWith.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_RL_ERSWith_UpdateRecord);
+			this.Field_RL_ERSWith.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_RL_ERSWith_ChangedValue);
 			// 
 			// Field_RL_EREWith
 			// 
@@ -513,8 +513,8 @@ namespace ZalveRo
 			this.Field_RL_EREWith.Size = new System.Drawing.Size(112, 40);
 			this.Field_RL_EREWith.TabIndex = 7;
 			this.Field_RL_EREWith.Tag = "Each Record ends with";
-			this.Field_RL_EREWith.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_RL_EREWith_UpdateRecord);
-			this.Field_RL_EREWith.ChangedValue += new ZalveRo.TriState.ChangedValueDelegate(this.Field_RL_EREWith_ChangedValue);
+			this.Field_RL_EREWith.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_RL_EREWith_UpdateRecord);
+			this.Field_RL_EREWith.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_RL_EREWith_ChangedValue);
 			// 
 			// Field_RecordLayout_UsesTags
 			// 
@@ -523,8 +523,8 @@ namespace ZalveRo
 			this.Field_RecordLayout_UsesTags.Size = new System.Drawing.Size(112, 16);
 			this.Field_RecordLayout_UsesTags.TabIndex = 2;
 			this.Field_RecordLayout_UsesTags.Tag = "First Tag";
-			this.Field_RecordLayout_UsesTags.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_RecordLayout_UsesTags_UpdateRecord);
-			this.Field_RecordLayout_UsesTags.ChangedValue += new ZalveRo.TriState.ChangedValueDelegate(this.Field_RecordLayout_UsesTags_ChangedValue);
+			this.Field_RecordLayout_UsesTags.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_RecordLayout_UsesTags_UpdateRecord);
+			this.Field_RecordLayout_UsesTags.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_RecordLayout_UsesTags_ChangedValue);
 			// 
 			// Field_RL_BLSRecords
 			// 
@@ -533,8 +533,8 @@ namespace ZalveRo
 			this.Field_RL_BLSRecords.Size = new System.Drawing.Size(224, 16);
 			this.Field_RL_BLSRecords.TabIndex = 1;
 			this.Field_RL_BLSRecords.Tag = "Blank line separates records";
-			this.toolTip1.SetToolTip(this.Field_RL_BLSRecords, "Does a blank line separate the records?");
-			this.Field_RL_BLSRecords.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_RL_BLSRecords_UpdateRecord);
+			this.AABBABBA456.SetToolTip(this.Field_RL_BLSRecords, "Does a blank line separate the records?");
+			this.Field_RL_BLSRecords.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_RL_BLSRecords_UpdateRecord);
 			// 
 			// Field_RL_SRId
 			// 
@@ -543,8 +543,8 @@ namespace ZalveRo
 			this.Field_RL_SRId.Size = new System.Drawing.Size(224, 16);
 			this.Field_RL_SRId.TabIndex = 0;
 			this.Field_RL_SRId.Tag = "Smart Record Identification";
-			this.Field_RL_SRId.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_RL_SRId_UpdateRecord);
-			this.Field_RL_SRId.ChangedValue += new ZalveRo.TriState.ChangedValueDelegate(this.Field_RL_SRId_ChangedValue);
+			this.Field_RL_SRId.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_RL_SRId_UpdateRecord);
+			this.Field_RL_SRId.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_RL_SRId_ChangedValue);
 			// 
 			// theEditorParsingPage
 			// 
@@ -576,8 +576,8 @@ namespace ZalveRo
 			this.Field_PoENSLaFNamesOtherValue.Size = new System.Drawing.Size(376, 32);
 			this.Field_PoENSLaFNamesOtherValue.TabIndex = 32;
 			this.Field_PoENSLaFNamesOtherValue.Tag = "If Other Value";
-			this.toolTip1.SetToolTip(this.Field_PoENSLaFNamesOtherValue, "Use this for the Separator between Last and First");
-			this.Field_PoENSLaFNamesOtherValue.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_PoENSLaFNamesOtherValue_UpdateRecord);
+			this.AABBABBA456.SetToolTip(this.Field_PoENSLaFNamesOtherValue, "Use this for the Separator between Last and First");
+			this.Field_PoENSLaFNamesOtherValue.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoENSLaFNamesOtherValue_UpdateRecord);
 			// 
 			// Field_PoENSB_OtherValue
 			// 
@@ -588,8 +588,8 @@ namespace ZalveRo
 			this.Field_PoENSB_OtherValue.Size = new System.Drawing.Size(376, 31);
 			this.Field_PoENSB_OtherValue.TabIndex = 31;
 			this.Field_PoENSB_OtherValue.Tag = "If Other Value";
-			this.toolTip1.SetToolTip(this.Field_PoENSB_OtherValue, "Use this for the Separator between Editors");
-			this.Field_PoENSB_OtherValue.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_PoENSB_OtherValue_UpdateRecord);
+			this.AABBABBA456.SetToolTip(this.Field_PoENSB_OtherValue, "Use this for the Separator between Editors");
+			this.Field_PoENSB_OtherValue.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoENSB_OtherValue_UpdateRecord);
 			// 
 			// Field_PoEPDiEF_ImportIntoItemID
 			// 
@@ -599,8 +599,8 @@ namespace ZalveRo
 			this.Field_PoEPDiEF_ImportIntoItemID.Size = new System.Drawing.Size(368, 24);
 			this.Field_PoEPDiEF_ImportIntoItemID.TabIndex = 30;
 			this.Field_PoEPDiEF_ImportIntoItemID.Tag = "Import Into";
-			this.toolTip1.SetToolTip(this.Field_PoEPDiEF_ImportIntoItemID, "Import into which field?");
-			this.Field_PoEPDiEF_ImportIntoItemID.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_PoEPDiEF_ImportIntoItemID_UpdateRecord);
+			this.AABBABBA456.SetToolTip(this.Field_PoEPDiEF_ImportIntoItemID, "Import into which field?");
+			this.Field_PoEPDiEF_ImportIntoItemID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoEPDiEF_ImportIntoItemID_UpdateRecord);
 			// 
 			// Field_PoENSLaFNames
 			// 
@@ -610,9 +610,9 @@ namespace ZalveRo
 			this.Field_PoENSLaFNames.Size = new System.Drawing.Size(392, 40);
 			this.Field_PoENSLaFNames.TabIndex = 29;
 			this.Field_PoENSLaFNames.Tag = "Separators Between Last & First Names";
-			this.toolTip1.SetToolTip(this.Field_PoENSLaFNames, "How are the Last and First Names separated?");
-			this.Field_PoENSLaFNames.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_PoENSLaFNames_UpdateRecord);
-			this.Field_PoENSLaFNames.ChangedValue += new ZalveRo.ComboBoxField.ChangedValueDelegate(this.Field_PoENSLaFNames_ChangedValue);
+			this.AABBABBA456.SetToolTip(this.Field_PoENSLaFNames, "How are the Last and First Names separated?");
+			this.Field_PoENSLaFNames.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoENSLaFNames_UpdateRecord);
+			this.Field_PoENSLaFNames.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_PoENSLaFNames_ChangedValue);
 			// 
 			// Field_PoENSB_
 			// 
@@ -622,9 +622,9 @@ namespace ZalveRo
 			this.Field_PoENSB_.Size = new System.Drawing.Size(392, 40);
 			this.Field_PoENSB_.TabIndex = 28;
 			this.Field_PoENSB_.Tag = "Separators Between Editors";
-			this.toolTip1.SetToolTip(this.Field_PoENSB_, "How are the Editors separated?");
-			this.Field_PoENSB_.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_PoENSB__UpdateRecord);
-			this.Field_PoENSB_.ChangedValue += new ZalveRo.ComboBoxField.ChangedValueDelegate(this.Field_PoENSB__ChangedValue);
+			this.AABBABBA456.SetToolTip(this.Field_PoENSB_, "How are the Editors separated?");
+			this.Field_PoENSB_.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoENSB__UpdateRecord);
+			this.Field_PoENSB_.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_PoENSB__ChangedValue);
 			// 
 			// Field_PoEPDiEF_Discard
 			// 
@@ -633,9 +633,9 @@ namespace ZalveRo
 			this.Field_PoEPDiEF_Discard.Size = new System.Drawing.Size(112, 16);
 			this.Field_PoEPDiEF_Discard.TabIndex = 27;
 			this.Field_PoEPDiEF_Discard.Tag = "Discard";
-			this.toolTip1.SetToolTip(this.Field_PoEPDiEF_Discard, "Discard Parenthetical Data in Editor Field?");
-			this.Field_PoEPDiEF_Discard.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_PoEPDiEF_Discard_UpdateRecord);
-			this.Field_PoEPDiEF_Discard.ChangedValue += new ZalveRo.TriState.ChangedValueDelegate(this.Field_PoEPDiEF_Discard_ChangedValue);
+			this.AABBABBA456.SetToolTip(this.Field_PoEPDiEF_Discard, "Discard Parenthetical Data in Editor Field?");
+			this.Field_PoEPDiEF_Discard.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoEPDiEF_Discard_UpdateRecord);
+			this.Field_PoEPDiEF_Discard.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_PoEPDiEF_Discard_ChangedValue);
 			// 
 			// Field_PoEIFNamesAs
 			// 
@@ -645,8 +645,8 @@ namespace ZalveRo
 			this.Field_PoEIFNamesAs.Size = new System.Drawing.Size(392, 40);
 			this.Field_PoEIFNamesAs.TabIndex = 26;
 			this.Field_PoEIFNamesAs.Tag = "Interpret First Name as";
-			this.toolTip1.SetToolTip(this.Field_PoEIFNamesAs, "How should the First Name be interpreted?");
-			this.Field_PoEIFNamesAs.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_PoEIFNamesAs_UpdateRecord);
+			this.AABBABBA456.SetToolTip(this.Field_PoEIFNamesAs, "How should the First Name be interpreted?");
+			this.Field_PoEIFNamesAs.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoEIFNamesAs_UpdateRecord);
 			// 
 			// Field_ParsingOfEditor_NameOrder
 			// 
@@ -656,8 +656,8 @@ namespace ZalveRo
 			this.Field_ParsingOfEditor_NameOrder.Size = new System.Drawing.Size(392, 24);
 			this.Field_ParsingOfEditor_NameOrder.TabIndex = 25;
 			this.Field_ParsingOfEditor_NameOrder.Tag = "Name Order";
-			this.toolTip1.SetToolTip(this.Field_ParsingOfEditor_NameOrder, "How should the Editor be parsed?");
-			this.Field_ParsingOfEditor_NameOrder.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_ParsingOfEditor_NameOrder_UpdateRecord);
+			this.AABBABBA456.SetToolTip(this.Field_ParsingOfEditor_NameOrder, "How should the Editor be parsed?");
+			this.Field_ParsingOfEditor_NameOrder.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ParsingOfEditor_NameOrder_UpdateRecord);
 			// 
 			// theEditorGroupBox
 			// 
@@ -699,8 +699,8 @@ namespace ZalveRo
 			this.Field_PoANS_LaFNOValue.Size = new System.Drawing.Size(376, 31);
 			this.Field_PoANS_LaFNOValue.TabIndex = 23;
 			this.Field_PoANS_LaFNOValue.Tag = "If Other Value";
-			this.toolTip1.SetToolTip(this.Field_PoANS_LaFNOValue, "Use this for the Separator between Last and First");
-			this.Field_PoANS_LaFNOValue.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_PoANS_LaFNOValue_UpdateRecord);
+			this.AABBABBA456.SetToolTip(this.Field_PoANS_LaFNOValue, "Use this for the Separator between Last and First");
+			this.Field_PoANS_LaFNOValue.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoANS_LaFNOValue_UpdateRecord);
 			// 
 			// Field_PoANS_BetweenOtherValue
 			// 
@@ -711,8 +711,8 @@ namespace ZalveRo
 			this.Field_PoANS_BetweenOtherValue.Size = new System.Drawing.Size(376, 31);
 			this.Field_PoANS_BetweenOtherValue.TabIndex = 22;
 			this.Field_PoANS_BetweenOtherValue.Tag = "If Other Value";
-			this.toolTip1.SetToolTip(this.Field_PoANS_BetweenOtherValue, "Use this for the Separator between Authors");
-			this.Field_PoANS_BetweenOtherValue.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_PoANS_BetweenOtherValue_UpdateRecord);
+			this.AABBABBA456.SetToolTip(this.Field_PoANS_BetweenOtherValue, "Use this for the Separator between Authors");
+			this.Field_PoANS_BetweenOtherValue.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoANS_BetweenOtherValue_UpdateRecord);
 			// 
 			// Field_PoAPDiAF_ImportIntoItemID
 			// 
@@ -722,8 +722,8 @@ namespace ZalveRo
 			this.Field_PoAPDiAF_ImportIntoItemID.Size = new System.Drawing.Size(368, 24);
 			this.Field_PoAPDiAF_ImportIntoItemID.TabIndex = 21;
 			this.Field_PoAPDiAF_ImportIntoItemID.Tag = "Import Into";
-			this.toolTip1.SetToolTip(this.Field_PoAPDiAF_ImportIntoItemID, "Import into which field?");
-			this.Field_PoAPDiAF_ImportIntoItemID.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_PoAPDiAF_ImportIntoItemID_UpdateRecord);
+			this.AABBABBA456.SetToolTip(this.Field_PoAPDiAF_ImportIntoItemID, "Import into which field?");
+			this.Field_PoAPDiAF_ImportIntoItemID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoAPDiAF_ImportIntoItemID_UpdateRecord);
 			// 
 			// Field_PoANS_LastAndFirstNames
 			// 
@@ -733,9 +733,9 @@ namespace ZalveRo
 			this.Field_PoANS_LastAndFirstNames.Size = new System.Drawing.Size(392, 48);
 			this.Field_PoANS_LastAndFirstNames.TabIndex = 20;
 			this.Field_PoANS_LastAndFirstNames.Tag = "Separators Between Last & First Names";
-			this.toolTip1.SetToolTip(this.Field_PoANS_LastAndFirstNames, "How are the Last and First Names separated?");
-			this.Field_PoANS_LastAndFirstNames.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_PoANS_LastAndFirstNames_UpdateRecord);
-			this.Field_PoANS_LastAndFirstNames.ChangedValue += new ZalveRo.ComboBoxField.ChangedValueDelegate(this.Field_PoANS_LastAndFirstNames_ChangedValue);
+			this.AABBABBA456.SetToolTip(this.Field_PoANS_LastAndFirstNames, "How are the Last and First Names separated?");
+			this.Field_PoANS_LastAndFirstNames.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoANS_LastAndFirstNames_UpdateRecord);
+			this.Field_PoANS_LastAndFirstNames.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_PoANS_LastAndFirstNames_ChangedValue);
 			// 
 			// Field_PoANS_Between
 			// 
@@ -745,9 +745,9 @@ namespace ZalveRo
 			this.Field_PoANS_Between.Size = new System.Drawing.Size(392, 32);
 			this.Field_PoANS_Between.TabIndex = 18;
 			this.Field_PoANS_Between.Tag = "Separators Between Authors";
-			this.toolTip1.SetToolTip(this.Field_PoANS_Between, "How are the Authors separated?");
-			this.Field_PoANS_Between.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_PoANS_Between_UpdateRecord);
-			this.Field_PoANS_Between.ChangedValue += new ZalveRo.ComboBoxField.ChangedValueDelegate(this.Field_PoANS_Between_ChangedValue);
+			this.AABBABBA456.SetToolTip(this.Field_PoANS_Between, "How are the Authors separated?");
+			this.Field_PoANS_Between.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoANS_Between_UpdateRecord);
+			this.Field_PoANS_Between.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_PoANS_Between_ChangedValue);
 			// 
 			// Field_PoAPDiAF_Discard
 			// 
@@ -756,9 +756,9 @@ namespace ZalveRo
 			this.Field_PoAPDiAF_Discard.Size = new System.Drawing.Size(112, 16);
 			this.Field_PoAPDiAF_Discard.TabIndex = 17;
 			this.Field_PoAPDiAF_Discard.Tag = "Discard";
-			this.toolTip1.SetToolTip(this.Field_PoAPDiAF_Discard, "Discard Parenthetical Data in Author Field?");
-			this.Field_PoAPDiAF_Discard.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_PoAPDiAF_Discard_UpdateRecord);
-			this.Field_PoAPDiAF_Discard.ChangedValue += new ZalveRo.TriState.ChangedValueDelegate(this.Field_PoAPDiAF_Discard_ChangedValue);
+			this.AABBABBA456.SetToolTip(this.Field_PoAPDiAF_Discard, "Discard Parenthetical Data in Author Field?");
+			this.Field_PoAPDiAF_Discard.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoAPDiAF_Discard_UpdateRecord);
+			this.Field_PoAPDiAF_Discard.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_PoAPDiAF_Discard_ChangedValue);
 			// 
 			// Field_POAIFNamesAs
 			// 
@@ -768,8 +768,8 @@ namespace ZalveRo
 			this.Field_POAIFNamesAs.Size = new System.Drawing.Size(392, 48);
 			this.Field_POAIFNamesAs.TabIndex = 16;
 			this.Field_POAIFNamesAs.Tag = "Interpret First Name as";
-			this.toolTip1.SetToolTip(this.Field_POAIFNamesAs, "How should the First Name be interpreted?");
-			this.Field_POAIFNamesAs.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_POAIFNamesAs_UpdateRecord);
+			this.AABBABBA456.SetToolTip(this.Field_POAIFNamesAs, "How should the First Name be interpreted?");
+			this.Field_POAIFNamesAs.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_POAIFNamesAs_UpdateRecord);
 			// 
 			// Field_ParsingOfAuthor_NameOrder
 			// 
@@ -779,8 +779,8 @@ namespace ZalveRo
 			this.Field_ParsingOfAuthor_NameOrder.Size = new System.Drawing.Size(392, 24);
 			this.Field_ParsingOfAuthor_NameOrder.TabIndex = 14;
 			this.Field_ParsingOfAuthor_NameOrder.Tag = "Name Order";
-			this.toolTip1.SetToolTip(this.Field_ParsingOfAuthor_NameOrder, "How should the Author be parsed?");
-			this.Field_ParsingOfAuthor_NameOrder.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_ParsingOfAuthor_NameOrder_UpdateRecord);
+			this.AABBABBA456.SetToolTip(this.Field_ParsingOfAuthor_NameOrder, "How should the Author be parsed?");
+			this.Field_ParsingOfAuthor_NameOrder.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ParsingOfAuthor_NameOrder_UpdateRecord);
 			// 
 			// theAuthorEditorGroupBox
 			// 
@@ -828,8 +828,8 @@ namespace ZalveRo
 			this.Field_PoS_USParsing.Size = new System.Drawing.Size(360, 42);
 			this.Field_PoS_USParsing.TabIndex = 18;
 			this.Field_PoS_USParsing.Tag = "Use Smart Parsing";
-			this.Field_PoS_USParsing.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_PoS_USParsing_UpdateRecord);
-			this.Field_PoS_USParsing.ChangedValue += new ZalveRo.TriState.ChangedValueDelegate(this.Field_PoS_USParsing_ChangedValue);
+			this.Field_PoS_USParsing.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoS_USParsing_UpdateRecord);
+			this.Field_PoS_USParsing.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_PoS_USParsing_ChangedValue);
 			// 
 			// Field_PoS_ISIntoItemID
 			// 
@@ -839,7 +839,7 @@ namespace ZalveRo
 			this.Field_PoS_ISIntoItemID.Size = new System.Drawing.Size(368, 40);
 			this.Field_PoS_ISIntoItemID.TabIndex = 16;
 			this.Field_PoS_ISIntoItemID.Tag = "Or...Import source into";
-			this.Field_PoS_ISIntoItemID.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_PoS_ISIntoItemID_UpdateRecord);
+			this.Field_PoS_ISIntoItemID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoS_ISIntoItemID_UpdateRecord);
 			// 
 			// Field_PoS_JASTag
 			// 
@@ -849,7 +849,7 @@ namespace ZalveRo
 			this.Field_PoS_JASTag.Size = new System.Drawing.Size(392, 56);
 			this.Field_PoS_JASTag.TabIndex = 15;
 			this.Field_PoS_JASTag.Tag = "Journal Article Source Tag";
-			this.Field_PoS_JASTag.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_PoS_JASTag_UpdateRecord);
+			this.Field_PoS_JASTag.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoS_JASTag_UpdateRecord);
 			// 
 			// theMARCRecordsPage
 			// 
@@ -877,8 +877,8 @@ namespace ZalveRo
 			this.Field_MARCR_PDFAMARCRecord.Size = new System.Drawing.Size(376, 16);
 			this.Field_MARCR_PDFAMARCRecord.TabIndex = 21;
 			this.Field_MARCR_PDFAMARCRecord.Tag = "Process data file as a MARC Record";
-			this.Field_MARCR_PDFAMARCRecord.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_MARCR_PDFAMARCRecord_UpdateRecord);
-			this.Field_MARCR_PDFAMARCRecord.ChangedValue += new ZalveRo.TriState.ChangedValueDelegate(this.Field_MARCR_PDFAMARCRecord_ChangedValue);
+			this.Field_MARCR_PDFAMARCRecord.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_MARCR_PDFAMARCRecord_UpdateRecord);
+			this.Field_MARCR_PDFAMARCRecord.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_MARCR_PDFAMARCRecord_ChangedValue);
 			// 
 			// Field_MARCR_I001TaANumbers
 			// 
@@ -888,7 +888,7 @@ namespace ZalveRo
 			this.Field_MARCR_I001TaANumbers.Size = new System.Drawing.Size(328, 16);
 			this.Field_MARCR_I001TaANumbers.TabIndex = 20;
 			this.Field_MARCR_I001TaANumbers.Tag = "Import \"001\" tag as Accession Numbers";
-			this.Field_MARCR_I001TaANumbers.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_MARCR_I001TaANumbers_UpdateRecord);
+			this.Field_MARCR_I001TaANumbers.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_MARCR_I001TaANumbers_UpdateRecord);
 			// 
 			// Field_MARCR_FF_FCi_FieldDesignator
 			// 
@@ -898,8 +898,8 @@ namespace ZalveRo
 			this.Field_MARCR_FF_FCi_FieldDesignator.Size = new System.Drawing.Size(360, 16);
 			this.Field_MARCR_FF_FCi_FieldDesignator.TabIndex = 18;
 			this.Field_MARCR_FF_FCi_FieldDesignator.Tag = "First character is field designator";
-			this.toolTip1.SetToolTip(this.Field_MARCR_FF_FCi_FieldDesignator, "For example:");
-			this.Field_MARCR_FF_FCi_FieldDesignator.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_MARCR_FF_FCi_FieldDesignator_UpdateRecord);
+			this.AABBABBA456.SetToolTip(this.Field_MARCR_FF_FCi_FieldDesignator, "For example:");
+			this.Field_MARCR_FF_FCi_FieldDesignator.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_MARCR_FF_FCi_FieldDesignator_UpdateRecord);
 			// 
 			// Field_MARCRecord_DataStartsInColumn
 			// 
@@ -910,7 +910,7 @@ namespace ZalveRo
 			this.Field_MARCRecord_DataStartsInColumn.Size = new System.Drawing.Size(376, 31);
 			this.Field_MARCRecord_DataStartsInColumn.TabIndex = 9;
 			this.Field_MARCRecord_DataStartsInColumn.Tag = "Data Starts in Column";
-			this.Field_MARCRecord_DataStartsInColumn.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_MARCRecord_DataStartsInColumn_UpdateRecord);
+			this.Field_MARCRecord_DataStartsInColumn.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_MARCRecord_DataStartsInColumn_UpdateRecord);
 			// 
 			// Field_MARCR_MARCSFDelim
 			// 
@@ -921,7 +921,7 @@ namespace ZalveRo
 			this.Field_MARCR_MARCSFDelim.Size = new System.Drawing.Size(376, 31);
 			this.Field_MARCR_MARCSFDelim.TabIndex = 8;
 			this.Field_MARCR_MARCSFDelim.Tag = "MARC subfield delimiter";
-			this.Field_MARCR_MARCSFDelim.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_MARCR_MARCSFDelim_UpdateRecord);
+			this.Field_MARCR_MARCSFDelim.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_MARCR_MARCSFDelim_UpdateRecord);
 			// 
 			// theMARCGroupBox
 			// 
@@ -943,8 +943,8 @@ namespace ZalveRo
 			this.Field_MARCR_FF_FCi_Data.Size = new System.Drawing.Size(360, 16);
 			this.Field_MARCR_FF_FCi_Data.TabIndex = 19;
 			this.Field_MARCR_FF_FCi_Data.Tag = "First Character is Data";
-			this.toolTip1.SetToolTip(this.Field_MARCR_FF_FCi_Data, "For example: ");
-			this.Field_MARCR_FF_FCi_Data.UpdateRecord += new ZalveRo.Field.UpdateRecordDelegate(this.Field_MARCR_FF_FCi_Data_UpdateRecord);
+			this.AABBABBA456.SetToolTip(this.Field_MARCR_FF_FCi_Data, "For example: ");
+			this.Field_MARCR_FF_FCi_Data.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_MARCR_FF_FCi_Data_UpdateRecord);
 			// 
 			// theFieldEditingPage
 			// 
@@ -984,33 +984,33 @@ namespace ZalveRo
 		/// the other lookups as they were. A fill type not listed is recorded in the load ticks but
 		/// otherwise ignored.
 		/// </summary>
-		new public void		SendTable( ZalveRo.Utility.FillTableInstruction inSendTableInstruction )
+		new public void		BABBABAB585( ZalveRo.Utility.BAAABABB7027 inSendTableInstruction )
 		{
 			// Load timing is recorded for every instruction, including types the switch does not
 			// handle.
-			RecordLoadTicks(inSendTableInstruction.startTicks, inSendTableInstruction.fillTableType );
-			switch ( inSendTableInstruction.fillTableType )
+			RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029 );
+			switch ( inSendTableInstruction.BAAABAAB7029 )
 			{
 				case FillTableType.ImportFilterTable:
-					theFillTableInstruction.theRowsToPutIntoFields			= inSendTableInstruction.theRowsToPutIntoFields;
+					BBBAABAB537.AABBBAAB7109			= inSendTableInstruction.AABBBAAB7109;
 					break;
 				case FillTableType.NameOrderLookup:
-					theFillTableInstruction.Lookup_NameOrder				= inSendTableInstruction.Lookup_NameOrder;
+					BBBAABAB537.AABBAAAB7117				= inSendTableInstruction.AABBAAAB7117;
 					break;
 				case FillTableType.InterpretFirstNamesAsLookup:
-					theFillTableInstruction.Lookup_InterpretFirstNamesAs	= inSendTableInstruction.Lookup_InterpretFirstNamesAs;
+					BBBAABAB537.AABBAAAA7118	= inSendTableInstruction.AABBAAAA7118;
 					break;
 				case FillTableType.SeparatorsLookup:
-					theFillTableInstruction.Lookup_LastFirstSeparator		= inSendTableInstruction.Lookup_LastFirstSeparator;
+					BBBAABAB537.AABABBBB7119		= inSendTableInstruction.AABABBBB7119;
 					break;
 				case FillTableType.UpperCaseToLookup:
-					theFillTableInstruction.Lookup_UpperCaseTo				= inSendTableInstruction.Lookup_UpperCaseTo;
+					BBBAABAB537.AABABBBA7120				= inSendTableInstruction.AABABBBA7120;
 					break;
 				case FillTableType.ReferenceAttributeLookup:
-					theFillTableInstruction.Lookup_ReferenceAttribute		= inSendTableInstruction.Lookup_ReferenceAttribute;
+					BBBAABAB537.AABABBAB7121		= inSendTableInstruction.AABABBAB7121;
 					break;
 				case FillTableType.ReferenceTypeLookup:
-					theFillTableInstruction.Lookup_ReferenceType			= inSendTableInstruction.Lookup_ReferenceType;
+					BBBAABAB537.AABABBAA7122			= inSendTableInstruction.AABABBAA7122;
 					break;
 			}
 		}
@@ -1024,56 +1024,56 @@ namespace ZalveRo
 			FilledAndLoadedOnce				= true;
 
 			// Offers columns 0 through 255 as choices for where MARC data starts.
-			Field_MARCRecord_DataStartsInColumn.FillWithNumbers( 0, 255 );
+			Field_MARCRecord_DataStartsInColumn.SetMinMax( 0, 255 );
 
 			// The lookup requests are sent with an empty parameter collection.
-			sqlParameters.Clear();
+			AABBABAB457.Clear();
 
 			// Each LoadComboBox call reads the lookup this request just placed in
 			// theFillTableInstruction, so every request must come before the combo boxes that use
 			// its list.
-			OnFillTable(this, consumerType, FillTableType.NameOrderLookup, sqlParameters, new EventArgs());
-			Field_ParsingOfAuthor_NameOrder.LoadComboBox(false,theFillTableInstruction.Lookup_NameOrder);
-			Field_ParsingOfEditor_NameOrder.LoadComboBox(false,theFillTableInstruction.Lookup_NameOrder);
+			OnFillTable(this, consumerType, FillTableType.NameOrderLookup, AABBABAB457, new EventArgs());
+			Field_ParsingOfAuthor_NameOrder.BAABABAA7530(false,BBBAABAB537.AABBAAAB7117);
+			Field_ParsingOfEditor_NameOrder.BAABABAA7530(false,BBBAABAB537.AABBAAAB7117);
 
-			OnFillTable(this, consumerType, FillTableType.InterpretFirstNamesAsLookup, sqlParameters, new EventArgs());
-			Field_POAIFNamesAs.LoadComboBox(false,theFillTableInstruction.Lookup_InterpretFirstNamesAs);
-			Field_PoEIFNamesAs.LoadComboBox(false,theFillTableInstruction.Lookup_InterpretFirstNamesAs);
+			OnFillTable(this, consumerType, FillTableType.InterpretFirstNamesAsLookup, AABBABAB457, new EventArgs());
+			Field_POAIFNamesAs.BAABABAA7530(false,BBBAABAB537.AABBAAAA7118);
+			Field_PoEIFNamesAs.BAABABAA7530(false,BBBAABAB537.AABBAAAA7118);
 
 			// One separator lookup feeds all four separator combo boxes, for authors and editors
 			// and for both between-names and last/first splits.
-			OnFillTable(this, consumerType, FillTableType.SeparatorsLookup, sqlParameters, new EventArgs());
-			Field_PoANS_Between.LoadComboBox(false,theFillTableInstruction.Lookup_LastFirstSeparator);
-			Field_PoANS_LastAndFirstNames.LoadComboBox(false,theFillTableInstruction.Lookup_LastFirstSeparator);
-			Field_PoENSB_.LoadComboBox(false,theFillTableInstruction.Lookup_LastFirstSeparator);
-			Field_PoENSLaFNames.LoadComboBox(false,theFillTableInstruction.Lookup_LastFirstSeparator);
+			OnFillTable(this, consumerType, FillTableType.SeparatorsLookup, AABBABAB457, new EventArgs());
+			Field_PoANS_Between.BAABABAA7530(false,BBBAABAB537.AABABBBB7119);
+			Field_PoANS_LastAndFirstNames.BAABABAA7530(false,BBBAABAB537.AABABBBB7119);
+			Field_PoENSB_.BAABABAA7530(false,BBBAABAB537.AABABBBB7119);
+			Field_PoENSLaFNames.BAABABAA7530(false,BBBAABAB537.AABABBBB7119);
 
-			OnFillTable(this, consumerType, FillTableType.ReferenceAttributeLookup, sqlParameters, new EventArgs());
-			Field_PoS_ISIntoItemID.LoadComboBox(false,theFillTableInstruction.Lookup_ReferenceAttribute);
-			Field_PoS_ISIntoItemID.CreateToolTip();
-			Field_PoS_ISIntoItemID.findTheReference	+=new ComboBoxField.findTheReferenceDelegate(Common_SelectInBrowser);
-			Field_PoEPDiEF_ImportIntoItemID.LoadComboBox(false,theFillTableInstruction.Lookup_ReferenceAttribute);
-			Field_PoEPDiEF_ImportIntoItemID.CreateToolTip();
-			Field_PoEPDiEF_ImportIntoItemID.findTheReference	+=new ComboBoxField.findTheReferenceDelegate(Common_SelectInBrowser);
-			Field_PoAPDiAF_ImportIntoItemID.LoadComboBox(false,theFillTableInstruction.Lookup_ReferenceAttribute);
-			Field_PoAPDiAF_ImportIntoItemID.CreateToolTip();
-			Field_PoAPDiAF_ImportIntoItemID.findTheReference	+=new ComboBoxField.findTheReferenceDelegate(Common_SelectInBrowser);
+			OnFillTable(this, consumerType, FillTableType.ReferenceAttributeLookup, AABBABAB457, new EventArgs());
+			Field_PoS_ISIntoItemID.BAABABAA7530(false,BBBAABAB537.AABABBAB7121);
+			Field_PoS_ISIntoItemID.BAABABAB7529();
+			Field_PoS_ISIntoItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(Common_SelectInBrowser);
+			Field_PoEPDiEF_ImportIntoItemID.BAABABAA7530(false,BBBAABAB537.AABABBAB7121);
+			Field_PoEPDiEF_ImportIntoItemID.BAABABAB7529();
+			Field_PoEPDiEF_ImportIntoItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(Common_SelectInBrowser);
+			Field_PoAPDiAF_ImportIntoItemID.BAABABAA7530(false,BBBAABAB537.AABABBAB7121);
+			Field_PoAPDiAF_ImportIntoItemID.BAABABAB7529();
+			Field_PoAPDiAF_ImportIntoItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(Common_SelectInBrowser);
 
-			OnFillTable(this, consumerType, FillTableType.ReferenceTypeLookup, sqlParameters, new EventArgs());
-			Field_DefaultReferenceTypeItemID.LoadComboBox(false,theFillTableInstruction.Lookup_ReferenceType);
-			Field_DefaultReferenceTypeItemID.CreateToolTip();
-			Field_DefaultReferenceTypeItemID.findTheReference	+=new ComboBoxField.findTheReferenceDelegate(Common_SelectInBrowser);
+			OnFillTable(this, consumerType, FillTableType.ReferenceTypeLookup, AABBABAB457, new EventArgs());
+			Field_DefaultReferenceTypeItemID.BAABABAA7530(false,BBBAABAB537.AABABBAA7122);
+			Field_DefaultReferenceTypeItemID.BAABABAB7529();
+			Field_DefaultReferenceTypeItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(Common_SelectInBrowser);
 
 			// This request stores its result only in theFillTableInstruction; no control on this
 			// panel is loaded from it here.
-			OnFillTable(this, consumerType, FillTableType.UpperCaseToLookup, sqlParameters, new EventArgs());
+			OnFillTable(this, consumerType, FillTableType.UpperCaseToLookup, AABBABAB457, new EventArgs());
 		}
 
 		/// <summary>
 		/// Loads one import filter by item id into every control, then sets which dependent
 		/// controls are enabled to match the stored values.
 		/// </summary>
-		override public bool LoadAllFields( int inItemID, bool inAllowEdit )
+		override public bool ABBBABBB1927(int inItemID, bool inAllowEdit )
 		{
 			// The lookup lists and findTheReference handlers are set up only on the first load.
 			// This flag keeps later loads from adding the same handlers again.
@@ -1082,72 +1082,72 @@ namespace ZalveRo
 				FillAndLoad();
 			}
 
-			theItemID = inItemID;
+			BAAABABA1908 = inItemID;
 			// Clearing first leaves inItemID as the only parameter on the filter-table request.
 			// The lookup requests in FillAndLoad leave the shared collection empty.
-			sqlParameters.Clear();
-			sqlParameters.Add("inItemID", System.Data.SqlDbType.Int);
-			sqlParameters["inItemID"].Value						= theItemID;
+			AABBABAB457.Clear();
+			AABBABAB457.Add("inItemID", System.Data.SqlDbType.Int);
+			AABBABAB457["inItemID"].Value						= BAAABABA1908;
 			// The rows are read from theFillTableInstruction right after this request. If the
 			// request returns no rows, no field is loaded or enabled, yet the method still returns
 			// true.
-			OnFillTable(this, consumerType, FillTableType.ImportFilterTable, sqlParameters, new EventArgs());
-			foreach ( tImportFilterDataSet.tImportFilterRow theTImportFilterRow in theFillTableInstruction.theRowsToPutIntoFields)
+			OnFillTable(this, consumerType, FillTableType.ImportFilterTable, AABBABAB457, new EventArgs());
+			foreach ( tImportFilterDataSet.tImportFilterRow theTImportFilterRow in BBBAABAB537.AABBBAAB7109)
 			{
-				Field_BasedUpon.LoadField(theTImportFilterRow.BasedUpon, inAllowEdit);
-				Field_Category.LoadField(theTImportFilterRow.Category, inAllowEdit);
-				Field_Comments.LoadField(theTImportFilterRow.Comments, inAllowEdit);
-				Field_Limitations.LoadField(theTImportFilterRow.Limitations, inAllowEdit);
-				Field_ParsingOfAuthor_NameOrder.LoadField(theTImportFilterRow.ParsingOfAuthor_NameOrder, inAllowEdit);
-				Field_POAIFNamesAs.LoadField(theTImportFilterRow.POAIFNamesAs, inAllowEdit);
-				Field_PoANS_Between.LoadField(theTImportFilterRow.PoANS_Between, inAllowEdit);
-				Field_PoANS_BetweenOtherValue.LoadField(theTImportFilterRow.PoANS_BetweenOtherValue, inAllowEdit);
-				Field_PoANS_LastAndFirstNames.LoadField(theTImportFilterRow.PoANS_LastAndFirstNames, inAllowEdit);
-				Field_PoANS_LaFNOValue.LoadField(theTImportFilterRow.PoANS_LaFNOValue, inAllowEdit);
-				Field_PoAPDiAF_Discard.LoadField(theTImportFilterRow.PoAPDiAF_Discard, inAllowEdit);
-				Field_PoAPDiAF_ImportIntoItemID.LoadField(theTImportFilterRow.PoAPDiAF_ImportIntoItemID, inAllowEdit);
-				Field_ParsingOfEditor_NameOrder.LoadField(theTImportFilterRow.ParsingOfEditor_NameOrder, inAllowEdit);
-				Field_PoEIFNamesAs.LoadField(theTImportFilterRow.PoEIFNamesAs, inAllowEdit);
-				Field_PoENSB_.LoadField(theTImportFilterRow.PoENSB_, inAllowEdit);
-				Field_PoENSB_OtherValue.LoadField(theTImportFilterRow.PoENSB_OtherValue, inAllowEdit);
-				Field_PoENSLaFNames.LoadField(theTImportFilterRow.PoENSLaFNames, inAllowEdit);
-				Field_PoENSLaFNamesOtherValue.LoadField(theTImportFilterRow.PoENSLaFNamesOtherValue, inAllowEdit);
-				Field_PoEPDiEF_Discard.LoadField(theTImportFilterRow.PoEPDiEF_Discard, inAllowEdit);
-				Field_PoEPDiEF_ImportIntoItemID.LoadField(theTImportFilterRow.PoEPDiEF_ImportIntoItemID, inAllowEdit);
+				Field_BasedUpon.ABBBABBB1927(theTImportFilterRow.BasedUpon, inAllowEdit);
+				Field_Category.ABBBABBB1927(theTImportFilterRow.Category, inAllowEdit);
+				Field_Comments.ABBBABBB1927(theTImportFilterRow.Comments, inAllowEdit);
+				Field_Limitations.ABBBABBB1927(theTImportFilterRow.Limitations, inAllowEdit);
+				Field_ParsingOfAuthor_NameOrder.ABBBABBB1927(theTImportFilterRow.ParsingOfAuthor_NameOrder, inAllowEdit);
+				Field_POAIFNamesAs.ABBBABBB1927(theTImportFilterRow.POAIFNamesAs, inAllowEdit);
+				Field_PoANS_Between.ABBBABBB1927(theTImportFilterRow.PoANS_Between, inAllowEdit);
+				Field_PoANS_BetweenOtherValue.ABBBABBB1927(theTImportFilterRow.PoANS_BetweenOtherValue, inAllowEdit);
+				Field_PoANS_LastAndFirstNames.ABBBABBB1927(theTImportFilterRow.PoANS_LastAndFirstNames, inAllowEdit);
+				Field_PoANS_LaFNOValue.ABBBABBB1927(theTImportFilterRow.PoANS_LaFNOValue, inAllowEdit);
+				Field_PoAPDiAF_Discard.ABBBABBB1927(theTImportFilterRow.PoAPDiAF_Discard, inAllowEdit);
+				Field_PoAPDiAF_ImportIntoItemID.ABBBABBB1927(theTImportFilterRow.PoAPDiAF_ImportIntoItemID, inAllowEdit);
+				Field_ParsingOfEditor_NameOrder.ABBBABBB1927(theTImportFilterRow.ParsingOfEditor_NameOrder, inAllowEdit);
+				Field_PoEIFNamesAs.ABBBABBB1927(theTImportFilterRow.PoEIFNamesAs, inAllowEdit);
+				Field_PoENSB_.ABBBABBB1927(theTImportFilterRow.PoENSB_, inAllowEdit);
+				Field_PoENSB_OtherValue.ABBBABBB1927(theTImportFilterRow.PoENSB_OtherValue, inAllowEdit);
+				Field_PoENSLaFNames.ABBBABBB1927(theTImportFilterRow.PoENSLaFNames, inAllowEdit);
+				Field_PoENSLaFNamesOtherValue.ABBBABBB1927(theTImportFilterRow.PoENSLaFNamesOtherValue, inAllowEdit);
+				Field_PoEPDiEF_Discard.ABBBABBB1927(theTImportFilterRow.PoEPDiEF_Discard, inAllowEdit);
+				Field_PoEPDiEF_ImportIntoItemID.ABBBABBB1927(theTImportFilterRow.PoEPDiEF_ImportIntoItemID, inAllowEdit);
 				// The journal source tag list is fixed here rather than read from a lookup table,
 				// so the stored value is shown among these choices.
-				Field_PoS_JASTag.LoadFieldWithChoices(theTImportFilterRow.PoS_JASTag,new object[]{"{NONE}","PT -","AB -","AN -","AU -","AV -","DE-","FS -","PN -","SO -","TI -","UP -", "YR -" },  inAllowEdit);
-				Field_PoS_USParsing.LoadField(theTImportFilterRow.PoS_USParsing, inAllowEdit);
-				Field_PoS_ISIntoItemID.LoadField(theTImportFilterRow.PoS_ISIntoItemID, inAllowEdit);
-				Field_MARCR_PDFAMARCRecord.LoadField(theTImportFilterRow.MARCR_PDFAMARCRecord, inAllowEdit);
-				Field_MARCR_MARCSFDelim.LoadField(theTImportFilterRow.MARCR_MARCSFDelim, inAllowEdit);
-				// NumberField takes decimal values, so the stored column number is cast here. The
+				Field_PoS_JASTag.BAABAABB7531(theTImportFilterRow.PoS_JASTag,new object[]{"{NONE}","PT -","AB -","AN -","AU -","AV -","DE-","FS -","PN -","SO -","TI -","UP -", "YR -" },  inAllowEdit);
+				Field_PoS_USParsing.ABBBABBB1927(theTImportFilterRow.PoS_USParsing, inAllowEdit);
+				Field_PoS_ISIntoItemID.ABBBABBB1927(theTImportFilterRow.PoS_ISIntoItemID, inAllowEdit);
+				Field_MARCR_PDFAMARCRecord.ABBBABBB1927(theTImportFilterRow.MARCR_PDFAMARCRecord, inAllowEdit);
+				Field_MARCR_MARCSFDelim.ABBBABBB1927(theTImportFilterRow.MARCR_MARCSFDelim, inAllowEdit);
+				// BABBBABA4676 takes decimal values, so the stored column number is cast here. The
 				// list of choices was filled with 0 to 255 in FillAndLoad.
-				Field_MARCRecord_DataStartsInColumn.LoadField((decimal)theTImportFilterRow.MARCRecord_DataStartsInColumn, inAllowEdit);
-				Field_MARCR_I001TaANumbers.LoadField(theTImportFilterRow.MARCR_I001TaANumbers, inAllowEdit);
-				Field_MARCR_FF_FCi_Data.LoadField(theTImportFilterRow.MARCR_FF_FCi_Data, inAllowEdit);
-				Field_MARCR_FF_FCi_FieldDesignator.LoadField(theTImportFilterRow.MARCR_FF_FCi_FieldDesignator, inAllowEdit);
+				Field_MARCRecord_DataStartsInColumn.ABBBABBB1927((decimal)theTImportFilterRow.MARCRecord_DataStartsInColumn, inAllowEdit);
+				Field_MARCR_I001TaANumbers.ABBBABBB1927(theTImportFilterRow.MARCR_I001TaANumbers, inAllowEdit);
+				Field_MARCR_FF_FCi_Data.ABBBABBB1927(theTImportFilterRow.MARCR_FF_FCi_Data, inAllowEdit);
+				Field_MARCR_FF_FCi_FieldDesignator.ABBBABBB1927(theTImportFilterRow.MARCR_FF_FCi_FieldDesignator, inAllowEdit);
 				// After the fields are filled, the Manage calls below set the enabled state from
 				// the row, because loading a value may not raise ChangedValue.
-				Field_RL_SRId.LoadField(theTImportFilterRow.RL_SRId, inAllowEdit);
-				Field_RL_BLSRecords.LoadField(theTImportFilterRow.RL_BLSRecords, inAllowEdit);
-				Field_RecordLayout_UsesTags.LoadField(theTImportFilterRow.RecordLayout_UsesTags, inAllowEdit);
-				Field_RecordLayout_FirstTagString.LoadField(theTImportFilterRow.RecordLayout_FirstTagString, inAllowEdit);
-				Field_RecordLayout_LastTagString.LoadField(theTImportFilterRow.RecordLayout_LastTagString, inAllowEdit);
-				Field_RL_EREWith.LoadField(theTImportFilterRow.RL_EREWith, inAllowEdit);
-				Field_RL_EREWithString.LoadField(theTImportFilterRow.RL_EREWithString, inAllowEdit);
-				Field_RL_ERSWith.LoadField(theTImportFilterRow.RL_ERSWith, inAllowEdit);
-				Field_RL_ERSWithString.LoadField(theTImportFilterRow.RL_ERSWithString, inAllowEdit);
-				Field_DefaultReferenceTypeItemID.LoadField(theTImportFilterRow.DefaultReferenceTypeItemID, inAllowEdit);
-				Field_DRT_VId_Tag.LoadField(theTImportFilterRow.DRT_VId_Tag, inAllowEdit);
-				Field_DRT_VId_Text.LoadField(theTImportFilterRow.DRT_VId_Text, inAllowEdit);
-				Field_DRT_DId_Tag.LoadField(theTImportFilterRow.DRT_DId_Tag, inAllowEdit);
-				Field_DRT_DId_Text.LoadField(theTImportFilterRow.DRT_DId_Text, inAllowEdit);
-				Field_CL_IIndents.LoadField(theTImportFilterRow.CL_IIndents, inAllowEdit);
-				Field_CL_CMBIndented.LoadField(theTImportFilterRow.CL_CMBIndented, inAllowEdit);
-				Field_CL_SIndentId.LoadField(theTImportFilterRow.CL_SIndentId, inAllowEdit);
-				// Cast to decimal for NumberField, as with the MARC column.
-				Field_CL_ISCount.LoadField((decimal)theTImportFilterRow.CL_ISCount, inAllowEdit);
+				Field_RL_SRId.ABBBABBB1927(theTImportFilterRow.RL_SRId, inAllowEdit);
+				Field_RL_BLSRecords.ABBBABBB1927(theTImportFilterRow.RL_BLSRecords, inAllowEdit);
+				Field_RecordLayout_UsesTags.ABBBABBB1927(theTImportFilterRow.RecordLayout_UsesTags, inAllowEdit);
+				Field_RecordLayout_FirstTagString.ABBBABBB1927(theTImportFilterRow.RecordLayout_FirstTagString, inAllowEdit);
+				Field_RecordLayout_LastTagString.ABBBABBB1927(theTImportFilterRow.RecordLayout_LastTagString, inAllowEdit);
+				Field_RL_EREWith.ABBBABBB1927(theTImportFilterRow.RL_EREWith, inAllowEdit);
+				Field_RL_EREWithString.ABBBABBB1927(theTImportFilterRow.RL_EREWithString, inAllowEdit);
+				Field_RL_ERSWith.ABBBABBB1927(theTImportFilterRow.RL_ERSWith, inAllowEdit);
+				Field_RL_ERSWithString.ABBBABBB1927(theTImportFilterRow.RL_ERSWithString, inAllowEdit);
+				Field_DefaultReferenceTypeItemID.ABBBABBB1927(theTImportFilterRow.DefaultReferenceTypeItemID, inAllowEdit);
+				Field_DRT_VId_Tag.ABBBABBB1927(theTImportFilterRow.DRT_VId_Tag, inAllowEdit);
+				Field_DRT_VId_Text.ABBBABBB1927(theTImportFilterRow.DRT_VId_Text, inAllowEdit);
+				Field_DRT_DId_Tag.ABBBABBB1927(theTImportFilterRow.DRT_DId_Tag, inAllowEdit);
+				Field_DRT_DId_Text.ABBBABBB1927(theTImportFilterRow.DRT_DId_Text, inAllowEdit);
+				Field_CL_IIndents.ABBBABBB1927(theTImportFilterRow.CL_IIndents, inAllowEdit);
+				Field_CL_CMBIndented.ABBBABBB1927(theTImportFilterRow.CL_CMBIndented, inAllowEdit);
+				Field_CL_SIndentId.ABBBABBB1927(theTImportFilterRow.CL_SIndentId, inAllowEdit);
+				// Cast to decimal for BABBBABA4676, as with the MARC column.
+				Field_CL_ISCount.ABBBABBB1927((decimal)theTImportFilterRow.CL_ISCount, inAllowEdit);
 				// The stored separator values are turned into strings and trimmed, so padded
 				// column values still parse as SeparatorType names.
 				ManageSeparatorOtherField(Field_PoANS_BetweenOtherValue, theTImportFilterRow.PoANS_Between.ToString().Trim());
@@ -1299,32 +1299,32 @@ namespace ZalveRo
 			// Every UpdateRecord handler reports the column name and new text to
 			// ProcessChangeEvent with the same flags. The column string must match the
 			// tImportFilter column name exactly.
-			ProcessChangeEvent( sender, "BasedUpon", inMessage, null , false, false, e);
+			BAAAABBA1912( sender, "BasedUpon", inMessage, null , false, false, e);
 		}
 
 		private void Field_Category_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "Category", inMessage, null , false, false, e);
+			BAAAABBA1912( sender, "Category", inMessage, null , false, false, e);
 		}
 
 		private void Field_Comments_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "Comments", inMessage, null , false, false, e);
+			BAAAABBA1912( sender, "Comments", inMessage, null , false, false, e);
 		}
 
 		private void Field_Limitations_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "Limitations", inMessage, null , false, false, e);
+			BAAAABBA1912( sender, "Limitations", inMessage, null , false, false, e);
 		}
 
 		private void Field_ParsingOfAuthor_NameOrder_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "ParsingOfAuthor_NameOrder", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "ParsingOfAuthor_NameOrder", inMessage, null, false, false, e);
 		}
 
 		private void Field_POAIFNamesAs_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "POAIFNamesAs", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "POAIFNamesAs", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoANS_Between_UpdateRecord(Object sender, String inMessage, EventArgs e)
@@ -1332,34 +1332,34 @@ namespace ZalveRo
 			// The paired text box is enabled or disabled before the change is reported, so the
 			// screen state follows the new separator.
 			ManageSeparatorOtherField(Field_PoANS_BetweenOtherValue, inMessage);
-			ProcessChangeEvent( sender, "PoANS_Between", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "PoANS_Between", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoANS_BetweenOtherValue_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "PoANS_BetweenOtherValue", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "PoANS_BetweenOtherValue", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoANS_LastAndFirstNames_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
 			// Same rule as the between-authors separator, for the last/first split.
 			ManageSeparatorOtherField(Field_PoANS_LaFNOValue, inMessage);
-			ProcessChangeEvent( sender, "PoANS_LastAndFirstNames", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "PoANS_LastAndFirstNames", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoANS_LaFNOValue_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "PoANS_LaFNOValue", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "PoANS_LaFNOValue", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoAPDiAF_Discard_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "PoAPDiAF_Discard", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "PoAPDiAF_Discard", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoAPDiAF_ImportIntoItemID_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "PoAPDiAF_ImportIntoItemID", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "PoAPDiAF_ImportIntoItemID", inMessage, null, false, false, e);
 		}
 
 		private void theTabControl_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -1383,28 +1383,28 @@ namespace ZalveRo
 
 		private void Field_ParsingOfEditor_NameOrder_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "ParsingOfEditor_NameOrder", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "ParsingOfEditor_NameOrder", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoEIFNamesAs_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "PoEIFNamesAs", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "PoEIFNamesAs", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoENSB__UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
 			// The column name keeps its trailing underscore so it matches PoENSB_ in the row.
-			ProcessChangeEvent( sender, "PoENSB_", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "PoENSB_", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoENSB_OtherValue_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "PoENSB_OtherValue", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "PoENSB_OtherValue", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoENSLaFNames_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "PoENSLaFNames", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "PoENSLaFNames", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoENSB__ChangedValue(object sender, String inMessage, EventArgs e)
@@ -1420,17 +1420,17 @@ namespace ZalveRo
 
 		private void Field_PoENSLaFNamesOtherValue_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "PoENSLaFNamesOtherValue", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "PoENSLaFNamesOtherValue", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoEPDiEF_Discard_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "PoEPDiEF_Discard", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "PoEPDiEF_Discard", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoEPDiEF_ImportIntoItemID_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "PoEPDiEF_ImportIntoItemID", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "PoEPDiEF_ImportIntoItemID", inMessage, null, false, false, e);
 		}
 
 		private void Field_MARCR_PDFAMARCRecord_ChangedValue(object sender, String inMessage, EventArgs e)
@@ -1442,32 +1442,32 @@ namespace ZalveRo
 
 		private void Field_MARCR_PDFAMARCRecord_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "MARCR_PDFAMARCRecord", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "MARCR_PDFAMARCRecord", inMessage, null, false, false, e);
 		}
 
 		private void Field_MARCR_MARCSFDelim_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "MARCR_MARCSFDelim", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "MARCR_MARCSFDelim", inMessage, null, false, false, e);
 		}
 
 		private void Field_MARCRecord_DataStartsInColumn_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "MARCRecord_DataStartsInColumn", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "MARCRecord_DataStartsInColumn", inMessage, null, false, false, e);
 		}
 
 		private void Field_MARCR_I001TaANumbers_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "MARCR_I001TaANumbers", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "MARCR_I001TaANumbers", inMessage, null, false, false, e);
 		}
 
 		private void Field_MARCR_FF_FCi_Data_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "MARCR_FF_FCi_Data", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "MARCR_FF_FCi_Data", inMessage, null, false, false, e);
 		}
 
 		private void Field_MARCR_FF_FCi_FieldDesignator_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "MARCR_FF_FCi_FieldDesignator", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "MARCR_FF_FCi_FieldDesignator", inMessage, null, false, false, e);
 		}
 
 		private void theSourceParsingGroupBox_Enter(object sender, System.EventArgs e)
@@ -1477,17 +1477,17 @@ namespace ZalveRo
 
 		private void Field_PoS_JASTag_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "PoS_JASTag", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "PoS_JASTag", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoS_ISIntoItemID_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "PoS_ISIntoItemID", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "PoS_ISIntoItemID", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoS_USParsing_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "PoS_USParsing", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "PoS_USParsing", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoS_USParsing_ChangedValue(object sender, String inMessage, EventArgs e)
@@ -1508,22 +1508,22 @@ namespace ZalveRo
 		}
 		private void Field_CL_IIndents_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "CL_IIndents", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "CL_IIndents", inMessage, null, false, false, e);
 		}
 
 		private void Field_CL_CMBIndented_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "CL_CMBIndented", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "CL_CMBIndented", inMessage, null, false, false, e);
 		}
 
 		private void Field_CL_SIndentId_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "CL_SIndentId", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "CL_SIndentId", inMessage, null, false, false, e);
 		}
 
 		private void Field_CL_ISCount_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "CL_ISCount", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "CL_ISCount", inMessage, null, false, false, e);
 		}
 
 		private void Field_CL_IIndents_ChangedValue(object sender, String inMessage, EventArgs e)
@@ -1542,47 +1542,47 @@ namespace ZalveRo
 		}
 		private void Field_RL_SRId_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "RL_SRId", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "RL_SRId", inMessage, null, false, false, e);
 		}
 
 		private void Field_RL_BLSRecords_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "RL_BLSRecords", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "RL_BLSRecords", inMessage, null, false, false, e);
 		}
 
 		private void Field_RecordLayout_UsesTags_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "RecordLayout_UsesTags", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "RecordLayout_UsesTags", inMessage, null, false, false, e);
 		}
 
 		private void Field_RecordLayout_FirstTagString_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "RecordLayout_FirstTagString", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "RecordLayout_FirstTagString", inMessage, null, false, false, e);
 		}
 
 		private void Field_RecordLayout_LastTagString_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "RecordLayout_LastTagString", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "RecordLayout_LastTagString", inMessage, null, false, false, e);
 		}
 
 		private void Field_RL_ERSWith_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "RL_ERSWith", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "RL_ERSWith", inMessage, null, false, false, e);
 		}
 
 		private void Field_RL_EREWith_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "RL_EREWith", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "RL_EREWith", inMessage, null, false, false, e);
 		}
 
 		private void Field_RL_ERSWithString_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "RL_ERSWithString", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "RL_ERSWithString", inMessage, null, false, false, e);
 		}
 
 		private void Field_RL_EREWithString_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "RL_EREWithString", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "RL_EREWithString", inMessage, null, false, false, e);
 		}
 
 		private void Field_RL_SRId_ChangedValue(object sender, String inMessage, EventArgs e)
@@ -1605,27 +1605,27 @@ namespace ZalveRo
 
 		private void Field_DefaultReferenceTypeItemID_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "DefaultReferenceTypeItemID", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "DefaultReferenceTypeItemID", inMessage, null, false, false, e);
 		}
 
 		private void Field_DRT_VId_Tag_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "DRT_VId_Tag", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "DRT_VId_Tag", inMessage, null, false, false, e);
 		}
 
 		private void Field_DRT_VId_Text_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "DRT_VId_Text", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "DRT_VId_Text", inMessage, null, false, false, e);
 		}
 
 		private void Field_DRT_DId_Tag_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "DRT_DId_Tag", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "DRT_DId_Tag", inMessage, null, false, false, e);
 		}
 
 		private void Field_DRT_DId_Text_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			ProcessChangeEvent( sender, "DRT_DId_Text", inMessage, null, false, false, e);
+			BAAAABBA1912( sender, "DRT_DId_Text", inMessage, null, false, false, e);
 		}
 
 		#endregion Event Handlers
