@@ -9,7 +9,6 @@ namespace ZalveRo {
     using System.Data.SqlClient;
     using System.Data.Common;
     using ZalveRo.BaseControls;
-    using ZalveRo.EzProviderWrapper;
     using ZalveRo.Utility;
 
     #endregion
@@ -17,7 +16,7 @@ namespace ZalveRo {
     /// <summary>
     /// Summary description for BibliographyStyleFieldSet.
     /// </summary>
-    public class BibliographyStyleFieldSet : BaseFieldSet 
+    public class ABABAABB3499 : BAAABBAA1906 
     {
         private AATabControl theTabControl;
         private AATabPage theTemplatesPage;
@@ -32,80 +31,80 @@ namespace ZalveRo {
         private AATabPage theAuthorNamePage;
         private AATabPage theEditorNamePage;
         private AATabPage theTitleCapitalisationPage;
-        private IntegerField Field_ALASNA_SecondBetween;
-        private IntegerField Field_ALASNA_FirstFromBeforeLast;
-        private IntegerField Field_ALASNA_FirstBetween;
-        private IntegerField Field_ALASNA_FirstBeforeLast;
-        private RangeSingleField Field_ALASNA_FirstFrom;
-        private RangeSingleField Field_ALASNA_FirstTo;
-        private RangeSingleField Field_ALASNA_SecondFrom;
-        private RangeSingleField Field_ALASNA_SecondTo;
-        private RangeSingleField Field_ALAAL_AppearanceIfXorMore;
-        private RangeSingleField Field_ALAAL_AppearanceListFirstX;
-        private ShortListField Field_ALAAL_AppearanceType;
-        private IntegerField Field_ALAAL_AppearanceAbbreviateWith;
-        private BooleanField Field_ALAAL_AAWithItalic;
+        private BBABABAB5161 Field_ALASNA_SecondBetween;
+        private BBABABAB5161 Field_ALASNA_FirstFromBeforeLast;
+        private BBABABAB5161 Field_ALASNA_FirstBetween;
+        private BBABABAB5161 Field_ALASNA_FirstBeforeLast;
+        private BABBBABA4676 Field_ALASNA_FirstFrom;
+        private BABBBABA4676 Field_ALASNA_FirstTo;
+        private BABBBABA4676 Field_ALASNA_SecondFrom;
+        private BABBBABA4676 Field_ALASNA_SecondTo;
+        private BABBBABA4676 Field_ALAAL_AppearanceIfXorMore;
+        private BABBBABA4676 Field_ALAAL_AppearanceListFirstX;
+        private BABABBAB7505 Field_ALAAL_AppearanceType;
+        private BBABABAB5161 Field_ALAAL_AppearanceAbbreviateWith;
+        private ABAABABA6324 Field_ALAAL_AAWithItalic;
         private AAGroupBox theForSequentWorksBySameAuthorGroupBox;
         private AAGroupBox theAbbrAuthorListGroupBox;
-        private ShortListField Field_ALAAL_SubsHandlingType;
-        private IntegerField Field_ALAAL_SRRAWText;
-        private ShortListField Field_ANNF_OANFType;
-        private ShortListField Field_ANNF_CapitalisationType;
-        private ShortListField Field_ANNF_InitialsType;
-        private ShortListField Field_ANNF_FirstAuthorNameFormatType;
-        private ShortListField Field_ENNF_FirstEditorNameFormatType;
-        private ShortListField Field_ENNF_InitialsType;
-        private ShortListField Field_ENNF_CapitalisationType;
-        private ShortListField Field_ENNF_OENFType;
-        private IntegerField Field_ELESNE_FirstBeforeLast;
-        private IntegerField Field_ELESNE_FirstBetween;
-        private RangeSingleField Field_ELESNE_FirstFrom;
-        private RangeSingleField Field_ELESNE_FirstTo;
-        private IntegerField Field_ELESNE_FirstFromBeforeLast;
-        private IntegerField Field_ELESNE_SecondBetween;
-        private RangeSingleField Field_ELESNE_SecondFrom;
-        private RangeSingleField Field_ELESNE_SecondTo;
-        private ShortListField Field_ELAELApp_Type;
-        private RangeSingleField Field_ELAELApp_IfXorMore;
-        private IntegerField Field_ELAELApp_AbbreviateWith;
-        private BooleanField Field_ELAELApp_AbbreviateWithItalic;
+        private BABABBAB7505 Field_ALAAL_SubsHandlingType;
+        private BBABABAB5161 Field_ALAAL_SRRAWText;
+        private BABABBAB7505 Field_ANNF_OANFType;
+        private BABABBAB7505 Field_ANNF_CapitalisationType;
+        private BABABBAB7505 Field_ANNF_InitialsType;
+        private BABABBAB7505 Field_ANNF_FirstAuthorNameFormatType;
+        private BABABBAB7505 Field_ENNF_FirstEditorNameFormatType;
+        private BABABBAB7505 Field_ENNF_InitialsType;
+        private BABABBAB7505 Field_ENNF_CapitalisationType;
+        private BABABBAB7505 Field_ENNF_OENFType;
+        private BBABABAB5161 Field_ELESNE_FirstBeforeLast;
+        private BBABABAB5161 Field_ELESNE_FirstBetween;
+        private BABBBABA4676 Field_ELESNE_FirstFrom;
+        private BABBBABA4676 Field_ELESNE_FirstTo;
+        private BBABABAB5161 Field_ELESNE_FirstFromBeforeLast;
+        private BBABABAB5161 Field_ELESNE_SecondBetween;
+        private BABBBABA4676 Field_ELESNE_SecondFrom;
+        private BABBBABA4676 Field_ELESNE_SecondTo;
+        private BABABBAB7505 Field_ELAELApp_Type;
+        private BABBBABA4676 Field_ELAELApp_IfXorMore;
+        private BBABABAB5161 Field_ELAELApp_AbbreviateWith;
+        private ABAABABA6324 Field_ELAELApp_AbbreviateWithItalic;
         private AAGroupBox theAbbrEditorListGroupBox;
-        private RangeSingleField Field_ELAELApp_ListFirstX;
-        private ShortListField Field_TitleCapitalisationType;
-        private ShortListField Field_SOBSO_Type;
-        private ShortListField Field_SOBSOWO_01SearchFieldItemID;
-        private ShortListField Field_SOBSOWO_02SearchFieldItemID;
-        private ShortListField Field_SOBSOWO_03SearchFieldItemID;
-        private ShortListField Field_SOBSOWO_04SearchFieldItemID;
-        private ShortListField Field_SOBSOWO_05SearchFieldItemID;
-        private ShortListField Field_SOBSOWO_05AlphaOrderType;
-        private ShortListField Field_SOBSOWO_04AlphaOrderType;
-        private ShortListField Field_SOBSOWO_03AlphaOrderType;
-        private ShortListField Field_SOBSOWO_02AlphaOrderType;
-        private ShortListField Field_SOBSOWO_01AlphaOrderType;
-        private BooleanField Field_SOSEWAOWBTSAuthor;
-        private ShortListField Field_SOBSOWO_GlobalSearchOrder;
-        private ShortListField Field_Layout_HangingIndentType;
-        private IntegerField Field_Layout_StartEachReferenceWith;
-        private IntegerField Field_Layout_EndEachReferenceWith;
+        private BABBBABA4676 Field_ELAELApp_ListFirstX;
+        private BABABBAB7505 Field_TitleCapitalisationType;
+        private BABABBAB7505 Field_SOBSO_Type;
+        private BABABBAB7505 Field_SOBSOWO_01SearchFieldItemID;
+        private BABABBAB7505 Field_SOBSOWO_02SearchFieldItemID;
+        private BABABBAB7505 Field_SOBSOWO_03SearchFieldItemID;
+        private BABABBAB7505 Field_SOBSOWO_04SearchFieldItemID;
+        private BABABBAB7505 Field_SOBSOWO_05SearchFieldItemID;
+        private BABABBAB7505 Field_SOBSOWO_05AlphaOrderType;
+        private BABABBAB7505 Field_SOBSOWO_04AlphaOrderType;
+        private BABABBAB7505 Field_SOBSOWO_03AlphaOrderType;
+        private BABABBAB7505 Field_SOBSOWO_02AlphaOrderType;
+        private BABABBAB7505 Field_SOBSOWO_01AlphaOrderType;
+        private ABAABABA6324 Field_SOSEWAOWBTSAuthor;
+        private BABABBAB7505 Field_SOBSOWO_GlobalSearchOrder;
+        private BABABBAB7505 Field_Layout_HangingIndentType;
+        private BBABABAB5161 Field_Layout_StartEachReferenceWith;
+        private BBABABAB5161 Field_Layout_EndEachReferenceWith;
         private ConsumerType theConsumerType = ConsumerType.BibliographyStyleFieldSet;
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// Initializes a new instance of BibliographyStyleFieldSet.
         /// </summary>
-        public BibliographyStyleFieldSet(
+        public ABABAABB3499(
             System.Resources.ResourceManager inResourceManager, 
             System.Globalization.CultureInfo inCultureInfo)
         {
             // This runs before InitializeComponent, so resource and culture setup is in place
             // before any child control is created.
-            LocateComponents(inResourceManager, inCultureInfo);
+            BAAAABAB1913(inResourceManager, inCultureInfo);
             // This call is required by the Windows Form Designer.
             InitializeComponent();
             // The table name is set after the controls exist. The column names passed to
             // UpdateField by the handlers below are columns of this table.
-            SetTableName("tBibliographyStyle");
+            BAAABAAA1910("tBibliographyStyle");
         }
 
         /// <summary>
@@ -133,72 +132,72 @@ namespace ZalveRo {
             this.theTabControl = new ZalveRo.BaseControls.AATabControl();
             this.theTemplatesPage = new ZalveRo.BaseControls.AATabPage();
             this.theSortOrderPage = new ZalveRo.BaseControls.AATabPage();
-            this.Field_SOBSOWO_GlobalSearchOrder = new ZalveRo.ShortListField();
-            this.Field_SOBSOWO_05SearchFieldItemID = new ZalveRo.ShortListField();
-            this.Field_SOBSOWO_04SearchFieldItemID = new ZalveRo.ShortListField();
-            this.Field_SOBSOWO_03SearchFieldItemID = new ZalveRo.ShortListField();
-            this.Field_SOBSOWO_02SearchFieldItemID = new ZalveRo.ShortListField();
-            this.Field_SOBSOWO_01SearchFieldItemID = new ZalveRo.ShortListField();
-            this.Field_SOSEWAOWBTSAuthor = new ZalveRo.BooleanField();
-            this.Field_SOBSO_Type = new ZalveRo.ShortListField();
-            this.Field_SOBSOWO_05AlphaOrderType = new ZalveRo.ShortListField();
-            this.Field_SOBSOWO_04AlphaOrderType = new ZalveRo.ShortListField();
-            this.Field_SOBSOWO_03AlphaOrderType = new ZalveRo.ShortListField();
-            this.Field_SOBSOWO_02AlphaOrderType = new ZalveRo.ShortListField();
-            this.Field_SOBSOWO_01AlphaOrderType = new ZalveRo.ShortListField();
+            this.Field_SOBSOWO_GlobalSearchOrder = new BABABBAB7505();
+            this.Field_SOBSOWO_05SearchFieldItemID = new BABABBAB7505();
+            this.Field_SOBSOWO_04SearchFieldItemID = new BABABBAB7505();
+            this.Field_SOBSOWO_03SearchFieldItemID = new BABABBAB7505();
+            this.Field_SOBSOWO_02SearchFieldItemID = new BABABBAB7505();
+            this.Field_SOBSOWO_01SearchFieldItemID = new BABABBAB7505();
+            this.Field_SOSEWAOWBTSAuthor = new ABAABABA6324();
+            this.Field_SOBSO_Type = new BABABBAB7505();
+            this.Field_SOBSOWO_05AlphaOrderType = new BABABBAB7505();
+            this.Field_SOBSOWO_04AlphaOrderType = new BABABBAB7505();
+            this.Field_SOBSOWO_03AlphaOrderType = new BABABBAB7505();
+            this.Field_SOBSOWO_02AlphaOrderType = new BABABBAB7505();
+            this.Field_SOBSOWO_01AlphaOrderType = new BABABBAB7505();
             this.theLayoutPage = new ZalveRo.BaseControls.AATabPage();
-            this.Field_Layout_EndEachReferenceWith = new ZalveRo.IntegerField();
-            this.Field_Layout_HangingIndentType = new ZalveRo.ShortListField();
-            this.Field_Layout_StartEachReferenceWith = new ZalveRo.IntegerField();
+            this.Field_Layout_EndEachReferenceWith = new BBABABAB5161();
+            this.Field_Layout_HangingIndentType = new BABABBAB7505();
+            this.Field_Layout_StartEachReferenceWith = new BBABABAB5161();
             this.theEditorListsPage = new ZalveRo.BaseControls.AATabPage();
-            this.Field_ELAELApp_Type = new ZalveRo.ShortListField();
-            this.Field_ELAELApp_IfXorMore = new ZalveRo.RangeSingleField();
-            this.Field_ELAELApp_AbbreviateWith = new ZalveRo.IntegerField();
-            this.Field_ELAELApp_AbbreviateWithItalic = new ZalveRo.BooleanField();
+            this.Field_ELAELApp_Type = new BABABBAB7505();
+            this.Field_ELAELApp_IfXorMore = new BABBBABA4676();
+            this.Field_ELAELApp_AbbreviateWith = new BBABABAB5161();
+            this.Field_ELAELApp_AbbreviateWithItalic = new ABAABABA6324();
             this.theAbbrEditorListGroupBox = new ZalveRo.BaseControls.AAGroupBox();
-            this.Field_ELAELApp_ListFirstX = new ZalveRo.RangeSingleField();
-            this.Field_ELESNE_FirstFromBeforeLast = new ZalveRo.IntegerField();
-            this.Field_ELESNE_SecondBetween = new ZalveRo.IntegerField();
-            this.Field_ELESNE_SecondFrom = new ZalveRo.RangeSingleField();
-            this.Field_ELESNE_SecondTo = new ZalveRo.RangeSingleField();
+            this.Field_ELAELApp_ListFirstX = new BABBBABA4676();
+            this.Field_ELESNE_FirstFromBeforeLast = new BBABABAB5161();
+            this.Field_ELESNE_SecondBetween = new BBABABAB5161();
+            this.Field_ELESNE_SecondFrom = new BABBBABA4676();
+            this.Field_ELESNE_SecondTo = new BABBBABA4676();
             this.theEditorSeparatorsSecondRangeGroupBox = new ZalveRo.BaseControls.AAGroupBox();
-            this.Field_ELESNE_FirstBeforeLast = new ZalveRo.IntegerField();
-            this.Field_ELESNE_FirstBetween = new ZalveRo.IntegerField();
-            this.Field_ELESNE_FirstFrom = new ZalveRo.RangeSingleField();
-            this.Field_ELESNE_FirstTo = new ZalveRo.RangeSingleField();
+            this.Field_ELESNE_FirstBeforeLast = new BBABABAB5161();
+            this.Field_ELESNE_FirstBetween = new BBABABAB5161();
+            this.Field_ELESNE_FirstFrom = new BABBBABA4676();
+            this.Field_ELESNE_FirstTo = new BABBBABA4676();
             this.theEditorSeparatorsFirstRangeGroupBox = new ZalveRo.BaseControls.AAGroupBox();
             this.theAuthorListsPage = new ZalveRo.BaseControls.AATabPage();
-            this.Field_ALAAL_SRRAWText = new ZalveRo.IntegerField();
-            this.Field_ALAAL_SubsHandlingType = new ZalveRo.ShortListField();
+            this.Field_ALAAL_SRRAWText = new BBABABAB5161();
+            this.Field_ALAAL_SubsHandlingType = new BABABBAB7505();
             this.theForSequentWorksBySameAuthorGroupBox = new ZalveRo.BaseControls.AAGroupBox();
-            this.Field_ALASNA_FirstFromBeforeLast = new ZalveRo.IntegerField();
-            this.Field_ALASNA_SecondBetween = new ZalveRo.IntegerField();
-            this.Field_ALAAL_AppearanceType = new ZalveRo.ShortListField();
-            this.Field_ALAAL_AppearanceIfXorMore = new ZalveRo.RangeSingleField();
-            this.Field_ALASNA_SecondFrom = new ZalveRo.RangeSingleField();
-            this.Field_ALAAL_AppearanceAbbreviateWith = new ZalveRo.IntegerField();
-            this.Field_ALAAL_AAWithItalic = new ZalveRo.BooleanField();
-            this.Field_ALASNA_SecondTo = new ZalveRo.RangeSingleField();
-            this.Field_ALASNA_FirstBeforeLast = new ZalveRo.IntegerField();
-            this.Field_ALASNA_FirstBetween = new ZalveRo.IntegerField();
-            this.Field_ALASNA_FirstFrom = new ZalveRo.RangeSingleField();
-            this.Field_ALASNA_FirstTo = new ZalveRo.RangeSingleField();
+            this.Field_ALASNA_FirstFromBeforeLast = new BBABABAB5161();
+            this.Field_ALASNA_SecondBetween = new BBABABAB5161();
+            this.Field_ALAAL_AppearanceType = new BABABBAB7505();
+            this.Field_ALAAL_AppearanceIfXorMore = new BABBBABA4676();
+            this.Field_ALASNA_SecondFrom = new BABBBABA4676();
+            this.Field_ALAAL_AppearanceAbbreviateWith = new BBABABAB5161();
+            this.Field_ALAAL_AAWithItalic = new ABAABABA6324();
+            this.Field_ALASNA_SecondTo = new BABBBABA4676();
+            this.Field_ALASNA_FirstBeforeLast = new BBABABAB5161();
+            this.Field_ALASNA_FirstBetween = new BBABABAB5161();
+            this.Field_ALASNA_FirstFrom = new BABBBABA4676();
+            this.Field_ALASNA_FirstTo = new BABBBABA4676();
             this.theAbbrAuthorListGroupBox = new ZalveRo.BaseControls.AAGroupBox();
-            this.Field_ALAAL_AppearanceListFirstX = new ZalveRo.RangeSingleField();
+            this.Field_ALAAL_AppearanceListFirstX = new BABBBABA4676();
             this.theAuthorSeparatorsSecondRangeGroupBox = new ZalveRo.BaseControls.AAGroupBox();
             this.theAuthorSeparatorsFirstRangeGroupBox = new ZalveRo.BaseControls.AAGroupBox();
             this.theAuthorNamePage = new ZalveRo.BaseControls.AATabPage();
-            this.Field_ANNF_FirstAuthorNameFormatType = new ZalveRo.ShortListField();
-            this.Field_ANNF_InitialsType = new ZalveRo.ShortListField();
-            this.Field_ANNF_CapitalisationType = new ZalveRo.ShortListField();
-            this.Field_ANNF_OANFType = new ZalveRo.ShortListField();
+            this.Field_ANNF_FirstAuthorNameFormatType = new BABABBAB7505();
+            this.Field_ANNF_InitialsType = new BABABBAB7505();
+            this.Field_ANNF_CapitalisationType = new BABABBAB7505();
+            this.Field_ANNF_OANFType = new BABABBAB7505();
             this.theEditorNamePage = new ZalveRo.BaseControls.AATabPage();
-            this.Field_ENNF_FirstEditorNameFormatType = new ZalveRo.ShortListField();
-            this.Field_ENNF_InitialsType = new ZalveRo.ShortListField();
-            this.Field_ENNF_CapitalisationType = new ZalveRo.ShortListField();
-            this.Field_ENNF_OENFType = new ZalveRo.ShortListField();
+            this.Field_ENNF_FirstEditorNameFormatType = new BABABBAB7505();
+            this.Field_ENNF_InitialsType = new BABABBAB7505();
+            this.Field_ENNF_CapitalisationType = new BABABBAB7505();
+            this.Field_ENNF_OENFType = new BABABBAB7505();
             this.theTitleCapitalisationPage = new ZalveRo.BaseControls.AATabPage();
-            this.Field_TitleCapitalisationType = new ZalveRo.ShortListField();
+            this.Field_TitleCapitalisationType = new BABABBAB7505();
             this.theTabControl.SuspendLayout();
             this.theSortOrderPage.SuspendLayout();
             this.theLayoutPage.SuspendLayout();
@@ -266,7 +265,7 @@ namespace ZalveRo {
             this.Field_SOBSOWO_GlobalSearchOrder.Size = new System.Drawing.Size(384, 32);
             this.Field_SOBSOWO_GlobalSearchOrder.TabIndex = 12;
             this.Field_SOBSOWO_GlobalSearchOrder.Tag = "Global";
-            this.Field_SOBSOWO_GlobalSearchOrder.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_SOBSOWO_GlobalSearchOrder_UpdateRecord);
+            this.Field_SOBSOWO_GlobalSearchOrder.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOBSOWO_GlobalSearchOrder_UpdateRecord);
             // 
             // Field_SOBSOWO_05SearchFieldItemID
             // 
@@ -277,7 +276,7 @@ namespace ZalveRo {
             this.Field_SOBSOWO_05SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
             this.Field_SOBSOWO_05SearchFieldItemID.TabIndex = 10;
             this.Field_SOBSOWO_05SearchFieldItemID.Tag = "Sort Order 5";
-            this.Field_SOBSOWO_05SearchFieldItemID.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_SOBSOWO_05SearchFieldItemID_UpdateRecord);
+            this.Field_SOBSOWO_05SearchFieldItemID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOBSOWO_05SearchFieldItemID_UpdateRecord);
             // 
             // Field_SOBSOWO_04SearchFieldItemID
             // 
@@ -288,7 +287,7 @@ namespace ZalveRo {
             this.Field_SOBSOWO_04SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
             this.Field_SOBSOWO_04SearchFieldItemID.TabIndex = 8;
             this.Field_SOBSOWO_04SearchFieldItemID.Tag = "Sort Order 4";
-            this.Field_SOBSOWO_04SearchFieldItemID.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_SOBSOWO_04SearchFieldItemID_UpdateRecord);
+            this.Field_SOBSOWO_04SearchFieldItemID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOBSOWO_04SearchFieldItemID_UpdateRecord);
             // 
             // Field_SOBSOWO_03SearchFieldItemID
             // 
@@ -299,7 +298,7 @@ namespace ZalveRo {
             this.Field_SOBSOWO_03SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
             this.Field_SOBSOWO_03SearchFieldItemID.TabIndex = 6;
             this.Field_SOBSOWO_03SearchFieldItemID.Tag = "Sort Order 3";
-            this.Field_SOBSOWO_03SearchFieldItemID.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_SOBSOWO_03SearchFieldItemID_UpdateRecord);
+            this.Field_SOBSOWO_03SearchFieldItemID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOBSOWO_03SearchFieldItemID_UpdateRecord);
             // 
             // Field_SOBSOWO_02SearchFieldItemID
             // 
@@ -310,7 +309,7 @@ namespace ZalveRo {
             this.Field_SOBSOWO_02SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
             this.Field_SOBSOWO_02SearchFieldItemID.TabIndex = 4;
             this.Field_SOBSOWO_02SearchFieldItemID.Tag = "Sort Order 2";
-            this.Field_SOBSOWO_02SearchFieldItemID.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_SOBSOWO_02SearchFieldItemID_UpdateRecord);
+            this.Field_SOBSOWO_02SearchFieldItemID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOBSOWO_02SearchFieldItemID_UpdateRecord);
             // 
             // Field_SOBSOWO_01SearchFieldItemID
             // 
@@ -321,7 +320,7 @@ namespace ZalveRo {
             this.Field_SOBSOWO_01SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
             this.Field_SOBSOWO_01SearchFieldItemID.TabIndex = 2;
             this.Field_SOBSOWO_01SearchFieldItemID.Tag = "Sort Order 1";
-            this.Field_SOBSOWO_01SearchFieldItemID.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_SOBSOWO_01SearchFieldItemID_UpdateRecord);
+            this.Field_SOBSOWO_01SearchFieldItemID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOBSOWO_01SearchFieldItemID_UpdateRecord);
             // 
             // Field_SOSEWAOWBTSAuthor
             // 
@@ -332,7 +331,7 @@ namespace ZalveRo {
             this.Field_SOSEWAOWBTSAuthor.Size = new System.Drawing.Size(376, 40);
             this.Field_SOSEWAOWBTSAuthor.TabIndex = 13;
             this.Field_SOSEWAOWBTSAuthor.Tag = "Sort edited works after original works by same author";
-            this.Field_SOSEWAOWBTSAuthor.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_SOSEWAOWBTSAuthor_UpdateRecord);
+            this.Field_SOSEWAOWBTSAuthor.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOSEWAOWBTSAuthor_UpdateRecord);
             // 
             // Field_SOBSO_Type
             // 
@@ -343,8 +342,8 @@ namespace ZalveRo {
             this.Field_SOBSO_Type.Size = new System.Drawing.Size(384, 40);
             this.Field_SOBSO_Type.TabIndex = 0;
             this.Field_SOBSO_Type.Tag = "Order";
-            this.Field_SOBSO_Type.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_SOBSO_Type_UpdateRecord);
-            this.Field_SOBSO_Type.ChangedValue += new ZalveRo.Field.FieldValueChangedHandler(this.Field_SOBSO_Type_ChangedValue);
+            this.Field_SOBSO_Type.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOBSO_Type_UpdateRecord);
+            this.Field_SOBSO_Type.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_SOBSO_Type_ChangedValue);
             // 
             // Field_SOBSOWO_05AlphaOrderType
             // 
@@ -354,7 +353,7 @@ namespace ZalveRo {
             this.Field_SOBSOWO_05AlphaOrderType.Size = new System.Drawing.Size(160, 24);
             this.Field_SOBSOWO_05AlphaOrderType.TabIndex = 11;
             this.Field_SOBSOWO_05AlphaOrderType.Tag = "";
-            this.Field_SOBSOWO_05AlphaOrderType.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_SOBSOWO_05AlphaOrderType_UpdateRecord);
+            this.Field_SOBSOWO_05AlphaOrderType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOBSOWO_05AlphaOrderType_UpdateRecord);
             // 
             // Field_SOBSOWO_04AlphaOrderType
             // 
@@ -364,7 +363,7 @@ namespace ZalveRo {
             this.Field_SOBSOWO_04AlphaOrderType.Size = new System.Drawing.Size(160, 24);
             this.Field_SOBSOWO_04AlphaOrderType.TabIndex = 9;
             this.Field_SOBSOWO_04AlphaOrderType.Tag = "";
-            this.Field_SOBSOWO_04AlphaOrderType.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_SOBSOWO_04AlphaOrderType_UpdateRecord);
+            this.Field_SOBSOWO_04AlphaOrderType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOBSOWO_04AlphaOrderType_UpdateRecord);
             // 
             // Field_SOBSOWO_03AlphaOrderType
             // 
@@ -374,7 +373,7 @@ namespace ZalveRo {
             this.Field_SOBSOWO_03AlphaOrderType.Size = new System.Drawing.Size(160, 24);
             this.Field_SOBSOWO_03AlphaOrderType.TabIndex = 7;
             this.Field_SOBSOWO_03AlphaOrderType.Tag = "";
-            this.Field_SOBSOWO_03AlphaOrderType.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_SOBSOWO_03AlphaOrderType_UpdateRecord);
+            this.Field_SOBSOWO_03AlphaOrderType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOBSOWO_03AlphaOrderType_UpdateRecord);
             // 
             // Field_SOBSOWO_02AlphaOrderType
             // 
@@ -384,7 +383,7 @@ namespace ZalveRo {
             this.Field_SOBSOWO_02AlphaOrderType.Size = new System.Drawing.Size(160, 24);
             this.Field_SOBSOWO_02AlphaOrderType.TabIndex = 5;
             this.Field_SOBSOWO_02AlphaOrderType.Tag = "";
-            this.Field_SOBSOWO_02AlphaOrderType.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_SOBSOWO_02AlphaOrderType_UpdateRecord);
+            this.Field_SOBSOWO_02AlphaOrderType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOBSOWO_02AlphaOrderType_UpdateRecord);
             // 
             // Field_SOBSOWO_01AlphaOrderType
             // 
@@ -394,7 +393,7 @@ namespace ZalveRo {
             this.Field_SOBSOWO_01AlphaOrderType.Size = new System.Drawing.Size(160, 24);
             this.Field_SOBSOWO_01AlphaOrderType.TabIndex = 3;
             this.Field_SOBSOWO_01AlphaOrderType.Tag = "";
-            this.Field_SOBSOWO_01AlphaOrderType.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_SOBSOWO_01AlphaOrderType_UpdateRecord);
+            this.Field_SOBSOWO_01AlphaOrderType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOBSOWO_01AlphaOrderType_UpdateRecord);
             // 
             // theLayoutPage
             // 
@@ -470,7 +469,7 @@ namespace ZalveRo {
             this.Field_ELAELApp_Type.Size = new System.Drawing.Size(376, 24);
             this.Field_ELAELApp_Type.TabIndex = 21;
             this.Field_ELAELApp_Type.Tag = "Name Handling";
-            this.Field_ELAELApp_Type.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ELAELApp_Type_UpdateRecord);
+            this.Field_ELAELApp_Type.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELAELApp_Type_UpdateRecord);
             // 
             // Field_ELAELApp_IfXorMore
             // 
@@ -480,7 +479,7 @@ namespace ZalveRo {
             this.Field_ELAELApp_IfXorMore.Size = new System.Drawing.Size(192, 24);
             this.Field_ELAELApp_IfXorMore.TabIndex = 22;
             this.Field_ELAELApp_IfXorMore.Tag = "More than X";
-            this.Field_ELAELApp_IfXorMore.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ELAELApp_IfXorMore_UpdateRecord);
+            this.Field_ELAELApp_IfXorMore.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELAELApp_IfXorMore_UpdateRecord);
             // 
             // Field_ELAELApp_AbbreviateWith
             // 
@@ -492,7 +491,7 @@ namespace ZalveRo {
             this.Field_ELAELApp_AbbreviateWith.Size = new System.Drawing.Size(248, 29);
             this.Field_ELAELApp_AbbreviateWith.TabIndex = 23;
             this.Field_ELAELApp_AbbreviateWith.Tag = "Abbreviate to";
-            this.Field_ELAELApp_AbbreviateWith.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ELAELApp_AbbreviateWith_UpdateRecord);
+            this.Field_ELAELApp_AbbreviateWith.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELAELApp_AbbreviateWith_UpdateRecord);
             // 
             // Field_ELAELApp_AbbreviateWithItalic
             // 
@@ -502,7 +501,7 @@ namespace ZalveRo {
             this.Field_ELAELApp_AbbreviateWithItalic.Size = new System.Drawing.Size(120, 16);
             this.Field_ELAELApp_AbbreviateWithItalic.TabIndex = 24;
             this.Field_ELAELApp_AbbreviateWithItalic.Tag = "Italic";
-            this.Field_ELAELApp_AbbreviateWithItalic.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ELAELApp_AbbreviateWithItalic_UpdateRecord);
+            this.Field_ELAELApp_AbbreviateWithItalic.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELAELApp_AbbreviateWithItalic_UpdateRecord);
             // 
             // theAbbrEditorListGroupBox
             // 
@@ -524,7 +523,7 @@ namespace ZalveRo {
             this.Field_ELAELApp_ListFirstX.Size = new System.Drawing.Size(192, 24);
             this.Field_ELAELApp_ListFirstX.TabIndex = 0;
             this.Field_ELAELApp_ListFirstX.Tag = "List First Y";
-            this.Field_ELAELApp_ListFirstX.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ELAELApp_ListFirstX_UpdateRecord);
+            this.Field_ELAELApp_ListFirstX.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELAELApp_ListFirstX_UpdateRecord);
             // 
             // Field_ELESNE_FirstFromBeforeLast
             // 
@@ -536,7 +535,7 @@ namespace ZalveRo {
             this.Field_ELESNE_FirstFromBeforeLast.Size = new System.Drawing.Size(208, 29);
             this.Field_ELESNE_FirstFromBeforeLast.TabIndex = 19;
             this.Field_ELESNE_FirstFromBeforeLast.Tag = "Before Last";
-            this.Field_ELESNE_FirstFromBeforeLast.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ELESNE_FirstFromBeforeLast_UpdateRecord);
+            this.Field_ELESNE_FirstFromBeforeLast.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELESNE_FirstFromBeforeLast_UpdateRecord);
             // 
             // Field_ELESNE_SecondBetween
             // 
@@ -548,7 +547,7 @@ namespace ZalveRo {
             this.Field_ELESNE_SecondBetween.Size = new System.Drawing.Size(208, 29);
             this.Field_ELESNE_SecondBetween.TabIndex = 18;
             this.Field_ELESNE_SecondBetween.Tag = "Between";
-            this.Field_ELESNE_SecondBetween.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ELESNE_SecondBetween_UpdateRecord);
+            this.Field_ELESNE_SecondBetween.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELESNE_SecondBetween_UpdateRecord);
             // 
             // Field_ELESNE_SecondFrom
             // 
@@ -558,7 +557,7 @@ namespace ZalveRo {
             this.Field_ELESNE_SecondFrom.Size = new System.Drawing.Size(176, 24);
             this.Field_ELESNE_SecondFrom.TabIndex = 16;
             this.Field_ELESNE_SecondFrom.Tag = "From";
-            this.Field_ELESNE_SecondFrom.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ELESNE_SecondFrom_UpdateRecord);
+            this.Field_ELESNE_SecondFrom.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELESNE_SecondFrom_UpdateRecord);
             // 
             // Field_ELESNE_SecondTo
             // 
@@ -568,7 +567,7 @@ namespace ZalveRo {
             this.Field_ELESNE_SecondTo.Size = new System.Drawing.Size(176, 24);
             this.Field_ELESNE_SecondTo.TabIndex = 17;
             this.Field_ELESNE_SecondTo.Tag = "To";
-            this.Field_ELESNE_SecondTo.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ELESNE_SecondTo_UpdateRecord);
+            this.Field_ELESNE_SecondTo.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELESNE_SecondTo_UpdateRecord);
             // 
             // theEditorSeparatorsSecondRangeGroupBox
             // 
@@ -591,7 +590,7 @@ namespace ZalveRo {
             this.Field_ELESNE_FirstBeforeLast.Size = new System.Drawing.Size(208, 29);
             this.Field_ELESNE_FirstBeforeLast.TabIndex = 14;
             this.Field_ELESNE_FirstBeforeLast.Tag = "Before Last";
-            this.Field_ELESNE_FirstBeforeLast.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ELESNE_FirstBeforeLast_UpdateRecord);
+            this.Field_ELESNE_FirstBeforeLast.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELESNE_FirstBeforeLast_UpdateRecord);
             // 
             // Field_ELESNE_FirstBetween
             // 
@@ -603,7 +602,7 @@ namespace ZalveRo {
             this.Field_ELESNE_FirstBetween.Size = new System.Drawing.Size(208, 29);
             this.Field_ELESNE_FirstBetween.TabIndex = 13;
             this.Field_ELESNE_FirstBetween.Tag = "Between";
-            this.Field_ELESNE_FirstBetween.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ELESNE_FirstBetween_UpdateRecord);
+            this.Field_ELESNE_FirstBetween.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELESNE_FirstBetween_UpdateRecord);
             // 
             // Field_ELESNE_FirstFrom
             // 
@@ -613,7 +612,7 @@ namespace ZalveRo {
             this.Field_ELESNE_FirstFrom.Size = new System.Drawing.Size(176, 24);
             this.Field_ELESNE_FirstFrom.TabIndex = 11;
             this.Field_ELESNE_FirstFrom.Tag = "From";
-            this.Field_ELESNE_FirstFrom.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ELESNE_FirstFrom_UpdateRecord);
+            this.Field_ELESNE_FirstFrom.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELESNE_FirstFrom_UpdateRecord);
             // 
             // Field_ELESNE_FirstTo
             // 
@@ -623,7 +622,7 @@ namespace ZalveRo {
             this.Field_ELESNE_FirstTo.Size = new System.Drawing.Size(176, 24);
             this.Field_ELESNE_FirstTo.TabIndex = 12;
             this.Field_ELESNE_FirstTo.Tag = "To";
-            this.Field_ELESNE_FirstTo.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ELESNE_FirstTo_UpdateRecord);
+            this.Field_ELESNE_FirstTo.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELESNE_FirstTo_UpdateRecord);
             // 
             // theEditorSeparatorsFirstRangeGroupBox
             // 
@@ -672,8 +671,8 @@ namespace ZalveRo {
             this.Field_ALAAL_SRRAWText.Size = new System.Drawing.Size(376, 29);
             this.Field_ALAAL_SRRAWText.TabIndex = 17;
             this.Field_ALAAL_SRRAWText.Tag = "Repeat Replace";
-            this.toolTip.SetToolTip(this.Field_ALAAL_SRRAWText, "Replace repeated authors with...");
-            this.Field_ALAAL_SRRAWText.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ALAAL_SRRAWText_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_ALAAL_SRRAWText, "Replace repeated authors with...");
+            this.Field_ALAAL_SRRAWText.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALAAL_SRRAWText_UpdateRecord);
             // 
             // Field_ALAAL_SubsHandlingType
             // 
@@ -684,7 +683,7 @@ namespace ZalveRo {
             this.Field_ALAAL_SubsHandlingType.Size = new System.Drawing.Size(376, 24);
             this.Field_ALAAL_SubsHandlingType.TabIndex = 16;
             this.Field_ALAAL_SubsHandlingType.Tag = "Handling";
-            this.Field_ALAAL_SubsHandlingType.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ALAAL_SubsHandlingType_UpdateRecord);
+            this.Field_ALAAL_SubsHandlingType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALAAL_SubsHandlingType_UpdateRecord);
             // 
             // theForSequentWorksBySameAuthorGroupBox
             // 
@@ -707,8 +706,8 @@ namespace ZalveRo {
             this.Field_ALASNA_FirstFromBeforeLast.Size = new System.Drawing.Size(208, 29);
             this.Field_ALASNA_FirstFromBeforeLast.TabIndex = 9;
             this.Field_ALASNA_FirstFromBeforeLast.Tag = "Before Last";
-            this.toolTip.SetToolTip(this.Field_ALASNA_FirstFromBeforeLast, "Second Author Range Before Last");
-            this.Field_ALASNA_FirstFromBeforeLast.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ALASNA_FirstFromBeforeLast_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstFromBeforeLast, "Second Author Range Before Last");
+            this.Field_ALASNA_FirstFromBeforeLast.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_FirstFromBeforeLast_UpdateRecord);
             // 
             // Field_ALASNA_SecondBetween
             // 
@@ -720,8 +719,8 @@ namespace ZalveRo {
             this.Field_ALASNA_SecondBetween.Size = new System.Drawing.Size(208, 29);
             this.Field_ALASNA_SecondBetween.TabIndex = 8;
             this.Field_ALASNA_SecondBetween.Tag = "Between";
-            this.toolTip.SetToolTip(this.Field_ALASNA_SecondBetween, "Second Author Range Between");
-            this.Field_ALASNA_SecondBetween.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ALASNA_SecondBetween_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_ALASNA_SecondBetween, "Second Author Range Between");
+            this.Field_ALASNA_SecondBetween.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_SecondBetween_UpdateRecord);
             // 
             // Field_ALAAL_AppearanceType
             // 
@@ -732,7 +731,7 @@ namespace ZalveRo {
             this.Field_ALAAL_AppearanceType.Size = new System.Drawing.Size(376, 24);
             this.Field_ALAAL_AppearanceType.TabIndex = 11;
             this.Field_ALAAL_AppearanceType.Tag = "Name Handling";
-            this.Field_ALAAL_AppearanceType.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ALAAL_AppearanceType_UpdateRecord);
+            this.Field_ALAAL_AppearanceType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALAAL_AppearanceType_UpdateRecord);
             // 
             // Field_ALAAL_AppearanceIfXorMore
             // 
@@ -742,8 +741,8 @@ namespace ZalveRo {
             this.Field_ALAAL_AppearanceIfXorMore.Size = new System.Drawing.Size(192, 24);
             this.Field_ALAAL_AppearanceIfXorMore.TabIndex = 12;
             this.Field_ALAAL_AppearanceIfXorMore.Tag = "More than X";
-            this.toolTip.SetToolTip(this.Field_ALAAL_AppearanceIfXorMore, "If more than this...");
-            this.Field_ALAAL_AppearanceIfXorMore.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ALAAL_AppearanceIfXorMore_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_ALAAL_AppearanceIfXorMore, "If more than this...");
+            this.Field_ALAAL_AppearanceIfXorMore.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALAAL_AppearanceIfXorMore_UpdateRecord);
             // 
             // Field_ALASNA_SecondFrom
             // 
@@ -753,8 +752,8 @@ namespace ZalveRo {
             this.Field_ALASNA_SecondFrom.Size = new System.Drawing.Size(176, 24);
             this.Field_ALASNA_SecondFrom.TabIndex = 6;
             this.Field_ALASNA_SecondFrom.Tag = "From";
-            this.toolTip.SetToolTip(this.Field_ALASNA_SecondFrom, "From Second Author Range");
-            this.Field_ALASNA_SecondFrom.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ALASNA_SecondFrom_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_ALASNA_SecondFrom, "From Second Author Range");
+            this.Field_ALASNA_SecondFrom.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_SecondFrom_UpdateRecord);
             // 
             // Field_ALAAL_AppearanceAbbreviateWith
             // 
@@ -766,7 +765,7 @@ namespace ZalveRo {
             this.Field_ALAAL_AppearanceAbbreviateWith.Size = new System.Drawing.Size(248, 29);
             this.Field_ALAAL_AppearanceAbbreviateWith.TabIndex = 13;
             this.Field_ALAAL_AppearanceAbbreviateWith.Tag = "Abbreviate to";
-            this.Field_ALAAL_AppearanceAbbreviateWith.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ALAAL_AppearanceAbbreviateWith_UpdateRecord);
+            this.Field_ALAAL_AppearanceAbbreviateWith.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALAAL_AppearanceAbbreviateWith_UpdateRecord);
             // 
             // Field_ALAAL_AAWithItalic
             // 
@@ -776,7 +775,7 @@ namespace ZalveRo {
             this.Field_ALAAL_AAWithItalic.Size = new System.Drawing.Size(120, 16);
             this.Field_ALAAL_AAWithItalic.TabIndex = 14;
             this.Field_ALAAL_AAWithItalic.Tag = "Italic";
-            this.Field_ALAAL_AAWithItalic.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ALAAL_AAWithItalic_UpdateRecord);
+            this.Field_ALAAL_AAWithItalic.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALAAL_AAWithItalic_UpdateRecord);
             // 
             // Field_ALASNA_SecondTo
             // 
@@ -786,8 +785,8 @@ namespace ZalveRo {
             this.Field_ALASNA_SecondTo.Size = new System.Drawing.Size(176, 24);
             this.Field_ALASNA_SecondTo.TabIndex = 7;
             this.Field_ALASNA_SecondTo.Tag = "To";
-            this.toolTip.SetToolTip(this.Field_ALASNA_SecondTo, "To Second Author Range");
-            this.Field_ALASNA_SecondTo.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ALASNA_SecondTo_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_ALASNA_SecondTo, "To Second Author Range");
+            this.Field_ALASNA_SecondTo.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_SecondTo_UpdateRecord);
             // 
             // Field_ALASNA_FirstBeforeLast
             // 
@@ -799,8 +798,8 @@ namespace ZalveRo {
             this.Field_ALASNA_FirstBeforeLast.Size = new System.Drawing.Size(208, 29);
             this.Field_ALASNA_FirstBeforeLast.TabIndex = 4;
             this.Field_ALASNA_FirstBeforeLast.Tag = "Before Last";
-            this.toolTip.SetToolTip(this.Field_ALASNA_FirstBeforeLast, "First Author Range Before Last");
-            this.Field_ALASNA_FirstBeforeLast.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ALASNA_FirstBeforeLast_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstBeforeLast, "First Author Range Before Last");
+            this.Field_ALASNA_FirstBeforeLast.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_FirstBeforeLast_UpdateRecord);
             // 
             // Field_ALASNA_FirstBetween
             // 
@@ -812,7 +811,7 @@ namespace ZalveRo {
             this.Field_ALASNA_FirstBetween.Size = new System.Drawing.Size(208, 29);
             this.Field_ALASNA_FirstBetween.TabIndex = 3;
             this.Field_ALASNA_FirstBetween.Tag = "Between";
-            this.Field_ALASNA_FirstBetween.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ALASNA_FirstBetween_UpdateRecord);
+            this.Field_ALASNA_FirstBetween.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_FirstBetween_UpdateRecord);
             // 
             // Field_ALASNA_FirstFrom
             // 
@@ -822,8 +821,8 @@ namespace ZalveRo {
             this.Field_ALASNA_FirstFrom.Size = new System.Drawing.Size(176, 24);
             this.Field_ALASNA_FirstFrom.TabIndex = 1;
             this.Field_ALASNA_FirstFrom.Tag = "From";
-            this.toolTip.SetToolTip(this.Field_ALASNA_FirstFrom, "From First Author Range");
-            this.Field_ALASNA_FirstFrom.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ALASNA_FirstFrom_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstFrom, "From First Author Range");
+            this.Field_ALASNA_FirstFrom.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_FirstFrom_UpdateRecord);
             // 
             // Field_ALASNA_FirstTo
             // 
@@ -833,8 +832,8 @@ namespace ZalveRo {
             this.Field_ALASNA_FirstTo.Size = new System.Drawing.Size(176, 24);
             this.Field_ALASNA_FirstTo.TabIndex = 2;
             this.Field_ALASNA_FirstTo.Tag = "To";
-            this.toolTip.SetToolTip(this.Field_ALASNA_FirstTo, "To First Author Range");
-            this.Field_ALASNA_FirstTo.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ALASNA_FirstTo_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstTo, "To First Author Range");
+            this.Field_ALASNA_FirstTo.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_FirstTo_UpdateRecord);
             // 
             // theAbbrAuthorListGroupBox
             // 
@@ -856,8 +855,8 @@ namespace ZalveRo {
             this.Field_ALAAL_AppearanceListFirstX.Size = new System.Drawing.Size(192, 24);
             this.Field_ALAAL_AppearanceListFirstX.TabIndex = 0;
             this.Field_ALAAL_AppearanceListFirstX.Tag = "List First Y";
-            this.toolTip.SetToolTip(this.Field_ALAAL_AppearanceListFirstX, "Only list the first...");
-            this.Field_ALAAL_AppearanceListFirstX.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ALAAL_AppearanceListFirstX_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_ALAAL_AppearanceListFirstX, "Only list the first...");
+            this.Field_ALAAL_AppearanceListFirstX.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALAAL_AppearanceListFirstX_UpdateRecord);
             // 
             // theAuthorSeparatorsSecondRangeGroupBox
             // 
@@ -902,7 +901,7 @@ namespace ZalveRo {
             this.Field_ANNF_FirstAuthorNameFormatType.Size = new System.Drawing.Size(376, 24);
             this.Field_ANNF_FirstAuthorNameFormatType.TabIndex = 0;
             this.Field_ANNF_FirstAuthorNameFormatType.Tag = "First Author";
-            this.Field_ANNF_FirstAuthorNameFormatType.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ANNF_FirstAuthorNameFormatType_UpdateRecord);
+            this.Field_ANNF_FirstAuthorNameFormatType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ANNF_FirstAuthorNameFormatType_UpdateRecord);
             // 
             // Field_ANNF_InitialsType
             // 
@@ -913,7 +912,7 @@ namespace ZalveRo {
             this.Field_ANNF_InitialsType.Size = new System.Drawing.Size(376, 24);
             this.Field_ANNF_InitialsType.TabIndex = 3;
             this.Field_ANNF_InitialsType.Tag = "Initials";
-            this.Field_ANNF_InitialsType.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ANNF_InitialsType_UpdateRecord);
+            this.Field_ANNF_InitialsType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ANNF_InitialsType_UpdateRecord);
             // 
             // Field_ANNF_CapitalisationType
             // 
@@ -924,7 +923,7 @@ namespace ZalveRo {
             this.Field_ANNF_CapitalisationType.Size = new System.Drawing.Size(376, 24);
             this.Field_ANNF_CapitalisationType.TabIndex = 2;
             this.Field_ANNF_CapitalisationType.Tag = "Capitalisation";
-            this.Field_ANNF_CapitalisationType.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ANNF_CapitalisationType_UpdateRecord);
+            this.Field_ANNF_CapitalisationType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ANNF_CapitalisationType_UpdateRecord);
             // 
             // Field_ANNF_OANFType
             // 
@@ -935,7 +934,7 @@ namespace ZalveRo {
             this.Field_ANNF_OANFType.Size = new System.Drawing.Size(376, 24);
             this.Field_ANNF_OANFType.TabIndex = 1;
             this.Field_ANNF_OANFType.Tag = "Other Authors";
-            this.Field_ANNF_OANFType.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ANNF_OANFType_UpdateRecord);
+            this.Field_ANNF_OANFType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ANNF_OANFType_UpdateRecord);
             // 
             // theEditorNamePage
             // 
@@ -958,7 +957,7 @@ namespace ZalveRo {
             this.Field_ENNF_FirstEditorNameFormatType.Size = new System.Drawing.Size(376, 24);
             this.Field_ENNF_FirstEditorNameFormatType.TabIndex = 0;
             this.Field_ENNF_FirstEditorNameFormatType.Tag = "First Editor";
-            this.Field_ENNF_FirstEditorNameFormatType.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ENNF_FirstEditorNameFormatType_UpdateRecord);
+            this.Field_ENNF_FirstEditorNameFormatType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ENNF_FirstEditorNameFormatType_UpdateRecord);
             // 
             // Field_ENNF_InitialsType
             // 
@@ -969,7 +968,7 @@ namespace ZalveRo {
             this.Field_ENNF_InitialsType.Size = new System.Drawing.Size(376, 24);
             this.Field_ENNF_InitialsType.TabIndex = 3;
             this.Field_ENNF_InitialsType.Tag = "Initials";
-            this.Field_ENNF_InitialsType.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ENNF_InitialsType_UpdateRecord);
+            this.Field_ENNF_InitialsType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ENNF_InitialsType_UpdateRecord);
             // 
             // Field_ENNF_CapitalisationType
             // 
@@ -980,7 +979,7 @@ namespace ZalveRo {
             this.Field_ENNF_CapitalisationType.Size = new System.Drawing.Size(376, 24);
             this.Field_ENNF_CapitalisationType.TabIndex = 2;
             this.Field_ENNF_CapitalisationType.Tag = "Capitalisation";
-            this.Field_ENNF_CapitalisationType.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ENNF_CapitalisationType_UpdateRecord);
+            this.Field_ENNF_CapitalisationType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ENNF_CapitalisationType_UpdateRecord);
             // 
             // Field_ENNF_OENFType
             // 
@@ -991,7 +990,7 @@ namespace ZalveRo {
             this.Field_ENNF_OENFType.Size = new System.Drawing.Size(376, 24);
             this.Field_ENNF_OENFType.TabIndex = 1;
             this.Field_ENNF_OENFType.Tag = "Other Editor";
-            this.Field_ENNF_OENFType.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_ENNF_OENFType_UpdateRecord);
+            this.Field_ENNF_OENFType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ENNF_OENFType_UpdateRecord);
             // 
             // theTitleCapitalisationPage
             // 
@@ -1011,7 +1010,7 @@ namespace ZalveRo {
             this.Field_TitleCapitalisationType.Size = new System.Drawing.Size(376, 24);
             this.Field_TitleCapitalisationType.TabIndex = 1;
             this.Field_TitleCapitalisationType.Tag = "Title Handling";
-            this.Field_TitleCapitalisationType.UpdateRecord += new ZalveRo.Field.LoadFieldValueHandler(this.Field_TitleCapitalisationType_UpdateRecord);
+            this.Field_TitleCapitalisationType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_TitleCapitalisationType_UpdateRecord);
             // 
             // BibliographyStyleFieldSet
             // 
@@ -1061,53 +1060,53 @@ namespace ZalveRo {
         /// <summary>
         /// Populate with data.
         /// </summary>
-        public void ReceiveTable(SendTableInstruction inSendTableInstruction)
+        public void BABBABAB585(BAAABABB7027 inSendTableInstruction)
         {
             // Load timing is recorded for every table type delivered, including any type not
             // handled by the switch below.
-            this.RecordLoadTicks(inSendTableInstruction.Ticks, inSendTableInstruction.TableType);
+            this.RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 
             // Each case replaces the whole table on theDataSet; nothing is merged into it. A
             // FillTableType not listed here is ignored, and the table it carried is dropped.
-            switch (inSendTableInstruction.TableType)
+            switch (inSendTableInstruction.BAAABAAB7029)
             {
                 case FillTableType.BibliographyStyleTable:
                     // This is the table LoadRecord iterates, so a delivery here replaces the rows
                     // shown on the next load.
-                    theDataSet.BibliographyStyleTable = inSendTableInstruction.BibliographyStyleTable;
+                    BBBAABAB537.AABBABBB7111 = inSendTableInstruction.AABBABBB7111;
                     break;
                 case FillTableType.AbbreviatedListTypeLookup:
-                    theDataSet.AbbreviatedListTypeLookupTable = inSendTableInstruction.AbbreviatedListTypeLookupTable;
+                    BBBAABAB537.AABAABAB7129 = inSendTableInstruction.AABAABAB7129;
                     break;
                 case FillTableType.NameFormatTypeLookup:
-                    theDataSet.NameFormatTypeLookupTable = inSendTableInstruction.NameFormatTypeLookupTable;
+                    BBBAABAB537.AABAABAA7130 = inSendTableInstruction.AABAABAA7130;
                     break;
                 case FillTableType.InitialsTypeLookup:
-                    theDataSet.InitialsTypeLookupTable = inSendTableInstruction.InitialsTypeLookupTable;
+                    BBBAABAB537.AABAAABA7132 = inSendTableInstruction.AABAAABA7132;
                     break;
                 case FillTableType.CapitalisationTypeLookup:
-                    theDataSet.CapitalisationTypeLookupTable = inSendTableInstruction.CapitalisationTypeLookupTable;
+                    BBBAABAB537.AABAAABB7131 = inSendTableInstruction.AABAAABB7131;
                     break;
                 case FillTableType.TitleCapitalisationTypeLookup:
-                    theDataSet.TitleCapitalisationTypeLookupTable = inSendTableInstruction.TitleCapitalisationTypeLookupTable;
+                    BBBAABAB537.AABAAAAB7133 = inSendTableInstruction.AABAAAAB7133;
                     break;
                 case FillTableType.SubsequentHandlingTypeLookup:
-                    theDataSet.SubsequentHandlingTypeLookupTable = inSendTableInstruction.SubsequentHandlingTypeLookupTable;
+                    BBBAABAB537.AABAAAAA7134 = inSendTableInstruction.AABAAAAA7134;
                     break;
                 case FillTableType.ReferenceAttributeLookup:
-                    theDataSet.ReferenceAttributeLookupTable = inSendTableInstruction.ReferenceAttributeLookupTable;
+                    BBBAABAB537.AABABBAB7121 = inSendTableInstruction.AABABBAB7121;
                     break;
                 case FillTableType.AlphaOrderTypeLookup:
-                    theDataSet.AlphaOrderTypeLookupTable = inSendTableInstruction.AlphaOrderTypeLookupTable;
+                    BBBAABAB537.AAABBBAA7138 = inSendTableInstruction.AAABBBAA7138;
                     break;
                 case FillTableType.HangingIndentTypeLookup:
-                    theDataSet.HangingIndentTypeLookupTable = inSendTableInstruction.HangingIndentTypeLookupTable;
+                    BBBAABAB537.AAABBABA7140 = inSendTableInstruction.AAABBABA7140;
                     break;
                 case FillTableType.BibliographySortOrderTypeLookup:
-                    theDataSet.BibliographySortOrderTypeLookupTable = inSendTableInstruction.BibliographySortOrderTypeLookupTable;
+                    BBBAABAB537.AAABBABB7139 = inSendTableInstruction.AAABBABB7139;
                     break;
                 case FillTableType.GlobalSortOrderTypeLookup:
-                    theDataSet.GlobalSortOrderTypeLookupTable = inSendTableInstruction.GlobalSortOrderTypeLookupTable;
+                    BBBAABAB537.AAABBAAB7141 = inSendTableInstruction.AAABBAAB7141;
                     break;
             }
             
@@ -1125,7 +1124,7 @@ namespace ZalveRo {
             this.FilledAndLoadedOnce = true;
 
             // Populate the Lists
-            this.theParameters.Clear();
+            this.AABBABAB457.Clear();
             // Each OnFillTable call is expected to come back through ReceiveTable and set the
             // matching table on theDataSet before the next line reads it. The FillList calls that
             // follow depend on that round trip finishing first. If the table was never delivered,
@@ -1134,15 +1133,15 @@ namespace ZalveRo {
                 this,
                 theConsumerType,
                 FillTableType.AbbreviatedListTypeLookup,
-                this.theParameters,
+                this.AABBABAB457,
                 new System.EventArgs());
 
             // One lookup table feeds both the author and the editor abbreviated-list choices, so
             // both drop-downs always offer the same options.
-            this.Field_ALAAL_AppearanceType.FillList(false,
-                this.theDataSet.AbbreviatedListTypeLookupTable);
-            this.Field_ELAELApp_Type.FillList(false,
-                this.theDataSet.AbbreviatedListTypeLookupTable);
+            this.Field_ALAAL_AppearanceType.BAABABAA7530(false,
+                this.BBBAABAB537.AABAABAB7129);
+            this.Field_ELAELApp_Type.BAABABAA7530(false,
+                this.BBBAABAB537.AABAABAB7129);
 
             // The parameter collection is not cleared before this call, so it reuses whatever the
             // previous call left. Every lookup call here runs with the list empty, because
@@ -1151,137 +1150,137 @@ namespace ZalveRo {
                 this,
                 theConsumerType,
                 FillTableType.NameFormatTypeLookup,
-                this.theParameters,
+                this.AABBABAB457,
                 new System.EventArgs());
 
             // All four name-format lists, first and other author and first and other editor, share
             // the single NameFormatTypeLookup table.
-            this.Field_ANNF_FirstAuthorNameFormatType.FillList(false,
-                this.theDataSet.NameFormatTypeLookupTable);
-            this.Field_ENNF_FirstEditorNameFormatType.FillList(false,
-                this.theDataSet.NameFormatTypeLookupTable);
-            this.Field_ANNF_OANFType.FillList(false,
-                this.theDataSet.NameFormatTypeLookupTable);
-            this.Field_ENNF_OENFType.FillList(false,
-                this.theDataSet.NameFormatTypeLookupTable);
+            this.Field_ANNF_FirstAuthorNameFormatType.BAABABAA7530(false,
+                this.BBBAABAB537.AABAABAA7130);
+            this.Field_ENNF_FirstEditorNameFormatType.BAABABAA7530(false,
+                this.BBBAABAB537.AABAABAA7130);
+            this.Field_ANNF_OANFType.BAABABAA7530(false,
+                this.BBBAABAB537.AABAABAA7130);
+            this.Field_ENNF_OENFType.BAABABAA7530(false,
+                this.BBBAABAB537.AABAABAA7130);
 
-            this.theParameters.Clear();
+            this.AABBABAB457.Clear();
             this.OnFillTable(
                 this,
                 theConsumerType,
                 FillTableType.CapitalisationTypeLookup,
-                this.theParameters,
+                this.AABBABAB457,
                 new System.EventArgs());
 
-            this.Field_ANNF_CapitalisationType.FillList(false,
-                this.theDataSet.CapitalisationTypeLookupTable);
-            this.Field_ENNF_CapitalisationType.FillList(false,
-                this.theDataSet.CapitalisationTypeLookupTable);
+            this.Field_ANNF_CapitalisationType.BAABABAA7530(false,
+                this.BBBAABAB537.AABAAABB7131);
+            this.Field_ENNF_CapitalisationType.BAABABAA7530(false,
+                this.BBBAABAB537.AABAAABB7131);
 
             this.OnFillTable(
                 this,
                 theConsumerType,
                 FillTableType.InitialsTypeLookup,
-                this.theParameters,
+                this.AABBABAB457,
                 new System.EventArgs());
 
-            this.Field_ANNF_InitialsType.FillList(false,
-                this.theDataSet.InitialsTypeLookupTable);
-            this.Field_ENNF_InitialsType.FillList(false,
-                this.theDataSet.InitialsTypeLookupTable);
+            this.Field_ANNF_InitialsType.BAABABAA7530(false,
+                this.BBBAABAB537.AABAAABA7132);
+            this.Field_ENNF_InitialsType.BAABABAA7530(false,
+                this.BBBAABAB537.AABAAABA7132);
 
-            this.theParameters.Clear();
+            this.AABBABAB457.Clear();
             this.OnFillTable(
                 this,
                 theConsumerType,
                 FillTableType.TitleCapitalisationTypeLookup,
-                this.theParameters,
+                this.AABBABAB457,
                 new System.EventArgs());
 
-            this.Field_TitleCapitalisationType.FillList(false,
-                this.theDataSet.TitleCapitalisationTypeLookupTable);
+            this.Field_TitleCapitalisationType.BAABABAA7530(false,
+                this.BBBAABAB537.AABAAAAB7133);
 
             this.OnFillTable(
                 this,
                 theConsumerType,
                 FillTableType.SubsequentHandlingTypeLookup,
-                this.theParameters,
+                this.AABBABAB457,
                 new System.EventArgs());
 
 
-            this.Field_ALAAL_SubsHandlingType.FillList(false,
-                this.theDataSet.SubsequentHandlingTypeLookupTable);
+            this.Field_ALAAL_SubsHandlingType.BAABABAA7530(false,
+                this.BBBAABAB537.AABAAAAA7134);
 
-            this.theParameters.Clear();
+            this.AABBABAB457.Clear();
             this.OnFillTable(
                 this,
                 theConsumerType,
                 FillTableType.ReferenceAttributeLookup,
-                this.theParameters,
+                this.AABBABAB457,
                 new System.EventArgs());
 
             // All five sort-field pickers offer the same reference attributes, so nothing here
             // stops the same attribute being chosen in more than one slot.
-            this.Field_SOBSOWO_01SearchFieldItemID.FillList(false,
-                this.theDataSet.ReferenceAttributeLookupTable);
-            this.Field_SOBSOWO_02SearchFieldItemID.FillList(false,
-                this.theDataSet.ReferenceAttributeLookupTable);
-            this.Field_SOBSOWO_03SearchFieldItemID.FillList(false,
-                this.theDataSet.ReferenceAttributeLookupTable);
-            this.Field_SOBSOWO_04SearchFieldItemID.FillList(false,
-                this.theDataSet.ReferenceAttributeLookupTable);
-            this.Field_SOBSOWO_05SearchFieldItemID.FillList(false,
-                this.theDataSet.ReferenceAttributeLookupTable);
+            this.Field_SOBSOWO_01SearchFieldItemID.BAABABAA7530(false,
+                this.BBBAABAB537.AABABBAB7121);
+            this.Field_SOBSOWO_02SearchFieldItemID.BAABABAA7530(false,
+                this.BBBAABAB537.AABABBAB7121);
+            this.Field_SOBSOWO_03SearchFieldItemID.BAABABAA7530(false,
+                this.BBBAABAB537.AABABBAB7121);
+            this.Field_SOBSOWO_04SearchFieldItemID.BAABABAA7530(false,
+                this.BBBAABAB537.AABABBAB7121);
+            this.Field_SOBSOWO_05SearchFieldItemID.BAABABAA7530(false,
+                this.BBBAABAB537.AABABBAB7121);
 
             this.OnFillTable(
                 this,
                 theConsumerType,
                 FillTableType.AlphaOrderTypeLookup,
-                this.theParameters,
+                this.AABBABAB457,
                 new System.EventArgs());
 
             // All five alpha-order pickers share the one AlphaOrderTypeLookup table, in step with
             // the five search-field pickers above.
-            this.Field_SOBSOWO_01AlphaOrderType.FillList(false,
-                this.theDataSet.AlphaOrderTypeLookupTable);
-            this.Field_SOBSOWO_02AlphaOrderType.FillList(false,
-                this.theDataSet.AlphaOrderTypeLookupTable);
-            this.Field_SOBSOWO_03AlphaOrderType.FillList(false,
-                this.theDataSet.AlphaOrderTypeLookupTable);
-            this.Field_SOBSOWO_04AlphaOrderType.FillList(false,
-                this.theDataSet.AlphaOrderTypeLookupTable);
-            this.Field_SOBSOWO_05AlphaOrderType.FillList(false,
-                this.theDataSet.AlphaOrderTypeLookupTable);
+            this.Field_SOBSOWO_01AlphaOrderType.BAABABAA7530(false,
+                this.BBBAABAB537.AAABBBAA7138);
+            this.Field_SOBSOWO_02AlphaOrderType.BAABABAA7530(false,
+                this.BBBAABAB537.AAABBBAA7138);
+            this.Field_SOBSOWO_03AlphaOrderType.BAABABAA7530(false,
+                this.BBBAABAB537.AAABBBAA7138);
+            this.Field_SOBSOWO_04AlphaOrderType.BAABABAA7530(false,
+                this.BBBAABAB537.AAABBBAA7138);
+            this.Field_SOBSOWO_05AlphaOrderType.BAABABAA7530(false,
+                this.BBBAABAB537.AAABBBAA7138);
 
             this.OnFillTable(
                 this,
                 theConsumerType,
                 FillTableType.HangingIndentTypeLookup,
-                this.theParameters,
+                this.AABBABAB457,
                 new System.EventArgs());
 
-            this.Field_Layout_HangingIndentType.FillList(false,
-                this.theDataSet.HangingIndentTypeLookupTable);
+            this.Field_Layout_HangingIndentType.BAABABAA7530(false,
+                this.BBBAABAB537.AAABBABA7140);
 
             this.OnFillTable(
                 this,
                 theConsumerType,
                 FillTableType.BibliographySortOrderTypeLookup,
-                this.theParameters,
+                this.AABBABAB457,
                 new System.EventArgs());
 
-            this.Field_SOBSO_Type.FillList(false,
-                this.theDataSet.BibliographySortOrderTypeLookupTable);
+            this.Field_SOBSO_Type.BAABABAA7530(false,
+                this.BBBAABAB537.AAABBABB7139);
 
             this.OnFillTable(
                 this,
                 theConsumerType,
                 FillTableType.GlobalSortOrderTypeLookup,
-                this.theParameters,
+                this.AABBABAB457,
                 new System.EventArgs());
 
-            this.Field_SOBSOWO_GlobalSearchOrder.FillList(false,
-                this.theDataSet.GlobalSortOrderTypeLookupTable);
+            this.Field_SOBSOWO_GlobalSearchOrder.BAABABAA7530(false,
+                this.BBBAABAB537.AAABBAAB7141);
 
 
 
@@ -1291,7 +1290,7 @@ namespace ZalveRo {
         /// <summary>
         /// Load this record
         /// </summary>
-        public bool LoadRecord(int inItemID, bool inAllowEdit)
+        public bool ABBBABBB1927(int inItemID, bool inAllowEdit)
         {
 
             // The lookup lists are filled lazily, on the first load only. Every later LoadRecord
@@ -1301,93 +1300,93 @@ namespace ZalveRo {
                 this.FillAndLoad();
             }
 
-            theItemID = inItemID;
+            BAAABABA1908 = inItemID;
 
             // First fill the view table...
-            this.theParameters.Clear();
+            this.AABBABAB457.Clear();
             // This is the only parameter the style table fill receives. It is cleared and rebuilt
             // on each load, so no lookup parameters carry over into it.
-            this.theParameters.Add("inItemID", SqlDbType.Int);
-            this.theParameters["inItemID"].Value = this.theItemID;
+            this.AABBABAB457.Add("inItemID", SqlDbType.Int);
+            this.AABBABAB457["inItemID"].Value = this.BAAABABA1908;
 
 
             this.OnFillTable(
                 this,
                 theConsumerType,
                 FillTableType.BibliographyStyleTable,
-                this.theParameters,
+                this.AABBABAB457,
                 new System.EventArgs());
 
             // One control set displays the rows. If the fill returns more than one row, each row
             // overwrites the controls and the last row wins. If it returns no rows, the controls
             // keep whatever the previous record put in them, and the method still returns true.
-            foreach(tBibliographyStyleDataSet.tBibliographyStyleRow styleRow in this.theDataSet.BibliographyStyleTable)
+            foreach(tBibliographyStyleDataSet.tBibliographyStyleRow styleRow in this.BBBAABAB537.AABBABBB7111)
             {
 
 
 
                 // Now load the controls...
-                this.Field_ALASNA_FirstFrom.LoadRecord((decimal)styleRow.ALASNA_FirstFrom, inAllowEdit);
+                this.Field_ALASNA_FirstFrom.ABBBABBB1927((decimal)styleRow.ALASNA_FirstFrom, inAllowEdit);
                 // The range fields take decimal values, so the row's integer columns are cast
                 // here. The integer and list fields below take the column values as they are.
-                this.Field_ALASNA_FirstTo.LoadRecord((decimal)styleRow.ALASNA_FirstTo, inAllowEdit);
-                this.Field_ALASNA_FirstBetween.LoadRecord(styleRow.ALASNA_FirstBetween, inAllowEdit);
-                this.Field_ALASNA_FirstBeforeLast.LoadRecord(styleRow.ALASNA_FirstBeforeLast, inAllowEdit);
-                this.Field_ALASNA_SecondFrom.LoadRecord((decimal)styleRow.ALASNA_SecondFrom, inAllowEdit);
-                this.Field_ALASNA_SecondTo.LoadRecord((decimal)styleRow.ALASNA_SecondTo, inAllowEdit);
-                this.Field_ALASNA_SecondBetween.LoadRecord(styleRow.ALASNA_SecondBetween, inAllowEdit);
-                this.Field_ALASNA_FirstFromBeforeLast.LoadRecord(styleRow.ALASNA_FirstFromBeforeLast, inAllowEdit);
-                this.Field_ALAAL_AppearanceType.LoadRecord(styleRow.ALAAL_AppearanceType, inAllowEdit);
-                this.Field_ALAAL_AppearanceIfXorMore.LoadRecord((decimal)styleRow.ALAAL_AppearanceIfXorMore, inAllowEdit);
-                this.Field_ALAAL_AppearanceListFirstX.LoadRecord((decimal)styleRow.ALAAL_AppearanceListFirstX, inAllowEdit);
-                this.Field_ALAAL_AppearanceAbbreviateWith.LoadRecord(styleRow.ALAAL_AppearanceAbbreviateWith, inAllowEdit);
-                this.Field_ALAAL_AAWithItalic.LoadRecord(styleRow.ALAAL_AAWithItalic, inAllowEdit);
-                this.Field_ALAAL_SubsHandlingType.LoadRecord(styleRow.ALAAL_SubsHandlingType, inAllowEdit);
-                this.Field_ALAAL_SRRAWText.LoadRecord(styleRow.ALAAL_SRRAWText, inAllowEdit);
-                this.Field_ANNF_FirstAuthorNameFormatType.LoadRecord(styleRow.ANNF_FirstAuthorNameFormatType, inAllowEdit);
-                this.Field_ANNF_OANFType.LoadRecord(styleRow.ANNF_OANFType, inAllowEdit);
-                this.Field_ANNF_CapitalisationType.LoadRecord(styleRow.ANNF_CapitalisationType, inAllowEdit);
-                this.Field_ANNF_InitialsType.LoadRecord(styleRow.ANNF_InitialsType, inAllowEdit);
-                this.Field_ELESNE_FirstFrom.LoadRecord((decimal)styleRow.ELESNE_FirstFrom, inAllowEdit);
-                this.Field_ELESNE_FirstTo.LoadRecord((decimal)styleRow.ELESNE_FirstTo, inAllowEdit);
-                this.Field_ELESNE_FirstBetween.LoadRecord(styleRow.ELESNE_FirstBetween, inAllowEdit);
-                this.Field_ELESNE_FirstBeforeLast.LoadRecord(styleRow.ELESNE_FirstBeforeLast, inAllowEdit);
-                this.Field_ELESNE_SecondFrom.LoadRecord((decimal)styleRow.ELESNE_SecondFrom, inAllowEdit);
-                this.Field_ELESNE_SecondTo.LoadRecord((decimal)styleRow.ELESNE_SecondTo, inAllowEdit);
-                this.Field_ELESNE_SecondBetween.LoadRecord(styleRow.ELESNE_SecondBetween, inAllowEdit);
-                this.Field_ELESNE_FirstFromBeforeLast.LoadRecord(styleRow.ELESNE_FirstFromBeforeLast, inAllowEdit);
-                this.Field_ELAELApp_Type.LoadRecord(styleRow.ELAELApp_Type, inAllowEdit);
-                this.Field_ELAELApp_IfXorMore.LoadRecord((decimal)styleRow.ELAELApp_IfXorMore, inAllowEdit);
-                this.Field_ELAELApp_ListFirstX.LoadRecord((decimal)styleRow.ELAELApp_ListFirstX, inAllowEdit);
-                this.Field_ELAELApp_AbbreviateWith.LoadRecord(styleRow.ELAELApp_AbbreviateWith, inAllowEdit);
-                this.Field_ELAELApp_AbbreviateWithItalic.LoadRecord(styleRow.ELAELApp_AbbreviateWithItalic, inAllowEdit);
-                this.Field_ENNF_FirstEditorNameFormatType.LoadRecord(styleRow.ENNF_FirstEditorNameFormatType, inAllowEdit);
-                this.Field_ENNF_OENFType.LoadRecord(styleRow.ENNF_OENFType, inAllowEdit);
-                this.Field_ENNF_CapitalisationType.LoadRecord(styleRow.ENNF_CapitalisationType, inAllowEdit);
-                this.Field_ENNF_InitialsType.LoadRecord(styleRow.ENNF_InitialsType, inAllowEdit);
-                this.Field_Layout_StartEachReferenceWith.LoadRecord(styleRow.Layout_StartEachReferenceWith, inAllowEdit);
-                this.Field_Layout_EndEachReferenceWith.LoadRecord(styleRow.Layout_EndEachReferenceWith, inAllowEdit);
-                this.Field_Layout_HangingIndentType.LoadRecord(styleRow.Layout_HangingIndentType, inAllowEdit);
-                this.Field_SOBSO_Type.LoadRecord(styleRow.SOBSO_Type, inAllowEdit);
+                this.Field_ALASNA_FirstTo.ABBBABBB1927((decimal)styleRow.ALASNA_FirstTo, inAllowEdit);
+                this.Field_ALASNA_FirstBetween.ABBBABBB1927(styleRow.ALASNA_FirstBetween, inAllowEdit);
+                this.Field_ALASNA_FirstBeforeLast.ABBBABBB1927(styleRow.ALASNA_FirstBeforeLast, inAllowEdit);
+                this.Field_ALASNA_SecondFrom.ABBBABBB1927((decimal)styleRow.ALASNA_SecondFrom, inAllowEdit);
+                this.Field_ALASNA_SecondTo.ABBBABBB1927((decimal)styleRow.ALASNA_SecondTo, inAllowEdit);
+                this.Field_ALASNA_SecondBetween.ABBBABBB1927(styleRow.ALASNA_SecondBetween, inAllowEdit);
+                this.Field_ALASNA_FirstFromBeforeLast.ABBBABBB1927(styleRow.ALASNA_FirstFromBeforeLast, inAllowEdit);
+                this.Field_ALAAL_AppearanceType.ABBBABBB1927(styleRow.ALAAL_AppearanceType, inAllowEdit);
+                this.Field_ALAAL_AppearanceIfXorMore.ABBBABBB1927((decimal)styleRow.ALAAL_AppearanceIfXorMore, inAllowEdit);
+                this.Field_ALAAL_AppearanceListFirstX.ABBBABBB1927((decimal)styleRow.ALAAL_AppearanceListFirstX, inAllowEdit);
+                this.Field_ALAAL_AppearanceAbbreviateWith.ABBBABBB1927(styleRow.ALAAL_AppearanceAbbreviateWith, inAllowEdit);
+                this.Field_ALAAL_AAWithItalic.ABBBABBB1927(styleRow.ALAAL_AAWithItalic, inAllowEdit);
+                this.Field_ALAAL_SubsHandlingType.ABBBABBB1927(styleRow.ALAAL_SubsHandlingType, inAllowEdit);
+                this.Field_ALAAL_SRRAWText.ABBBABBB1927(styleRow.ALAAL_SRRAWText, inAllowEdit);
+                this.Field_ANNF_FirstAuthorNameFormatType.ABBBABBB1927(styleRow.ANNF_FirstAuthorNameFormatType, inAllowEdit);
+                this.Field_ANNF_OANFType.ABBBABBB1927(styleRow.ANNF_OANFType, inAllowEdit);
+                this.Field_ANNF_CapitalisationType.ABBBABBB1927(styleRow.ANNF_CapitalisationType, inAllowEdit);
+                this.Field_ANNF_InitialsType.ABBBABBB1927(styleRow.ANNF_InitialsType, inAllowEdit);
+                this.Field_ELESNE_FirstFrom.ABBBABBB1927((decimal)styleRow.ELESNE_FirstFrom, inAllowEdit);
+                this.Field_ELESNE_FirstTo.ABBBABBB1927((decimal)styleRow.ELESNE_FirstTo, inAllowEdit);
+                this.Field_ELESNE_FirstBetween.ABBBABBB1927(styleRow.ELESNE_FirstBetween, inAllowEdit);
+                this.Field_ELESNE_FirstBeforeLast.ABBBABBB1927(styleRow.ELESNE_FirstBeforeLast, inAllowEdit);
+                this.Field_ELESNE_SecondFrom.ABBBABBB1927((decimal)styleRow.ELESNE_SecondFrom, inAllowEdit);
+                this.Field_ELESNE_SecondTo.ABBBABBB1927((decimal)styleRow.ELESNE_SecondTo, inAllowEdit);
+                this.Field_ELESNE_SecondBetween.ABBBABBB1927(styleRow.ELESNE_SecondBetween, inAllowEdit);
+                this.Field_ELESNE_FirstFromBeforeLast.ABBBABBB1927(styleRow.ELESNE_FirstFromBeforeLast, inAllowEdit);
+                this.Field_ELAELApp_Type.ABBBABBB1927(styleRow.ELAELApp_Type, inAllowEdit);
+                this.Field_ELAELApp_IfXorMore.ABBBABBB1927((decimal)styleRow.ELAELApp_IfXorMore, inAllowEdit);
+                this.Field_ELAELApp_ListFirstX.ABBBABBB1927((decimal)styleRow.ELAELApp_ListFirstX, inAllowEdit);
+                this.Field_ELAELApp_AbbreviateWith.ABBBABBB1927(styleRow.ELAELApp_AbbreviateWith, inAllowEdit);
+                this.Field_ELAELApp_AbbreviateWithItalic.ABBBABBB1927(styleRow.ELAELApp_AbbreviateWithItalic, inAllowEdit);
+                this.Field_ENNF_FirstEditorNameFormatType.ABBBABBB1927(styleRow.ENNF_FirstEditorNameFormatType, inAllowEdit);
+                this.Field_ENNF_OENFType.ABBBABBB1927(styleRow.ENNF_OENFType, inAllowEdit);
+                this.Field_ENNF_CapitalisationType.ABBBABBB1927(styleRow.ENNF_CapitalisationType, inAllowEdit);
+                this.Field_ENNF_InitialsType.ABBBABBB1927(styleRow.ENNF_InitialsType, inAllowEdit);
+                this.Field_Layout_StartEachReferenceWith.ABBBABBB1927(styleRow.Layout_StartEachReferenceWith, inAllowEdit);
+                this.Field_Layout_EndEachReferenceWith.ABBBABBB1927(styleRow.Layout_EndEachReferenceWith, inAllowEdit);
+                this.Field_Layout_HangingIndentType.ABBBABBB1927(styleRow.Layout_HangingIndentType, inAllowEdit);
+                this.Field_SOBSO_Type.ABBBABBB1927(styleRow.SOBSO_Type, inAllowEdit);
                 // This runs right after the sort-order type is loaded and before the five
                 // field/alpha pairs. That way the enabled state of those ten controls always
                 // matches the stored type, even when no ChangedValue event fires during loading.
                 // Trim is needed because the check in SetSortOrderFieldsEnabled compares against
                 // "5" exactly.
                 this.SetSortOrderFieldsEnabled(styleRow.SOBSO_Type.ToString().Trim());
-                this.Field_SOBSOWO_01SearchFieldItemID.LoadRecord(styleRow.SOBSOWO_01SearchFieldItemID, inAllowEdit);
-                this.Field_SOBSOWO_01AlphaOrderType.LoadRecord(styleRow.SOBSOWO_01AlphaOrderType, inAllowEdit);
-                this.Field_SOBSOWO_02SearchFieldItemID.LoadRecord(styleRow.SOBSOWO_02SearchFieldItemID, inAllowEdit);
-                this.Field_SOBSOWO_02AlphaOrderType.LoadRecord(styleRow.SOBSOWO_02AlphaOrderType, inAllowEdit);
-                this.Field_SOBSOWO_03SearchFieldItemID.LoadRecord(styleRow.SOBSOWO_03SearchFieldItemID, inAllowEdit);
-                this.Field_SOBSOWO_03AlphaOrderType.LoadRecord(styleRow.SOBSOWO_03AlphaOrderType, inAllowEdit);
-                this.Field_SOBSOWO_04SearchFieldItemID.LoadRecord(styleRow.SOBSOWO_04SearchFieldItemID, inAllowEdit);
-                this.Field_SOBSOWO_04AlphaOrderType.LoadRecord(styleRow.SOBSOWO_04AlphaOrderType, inAllowEdit);
-                this.Field_SOBSOWO_05SearchFieldItemID.LoadRecord(styleRow.SOBSOWO_05SearchFieldItemID, inAllowEdit);
-                this.Field_SOBSOWO_05AlphaOrderType.LoadRecord(styleRow.SOBSOWO_05AlphaOrderType, inAllowEdit);
-                this.Field_SOBSOWO_GlobalSearchOrder.LoadRecord(styleRow.SOBSOWO_GlobalSearchOrder, inAllowEdit);
-                this.Field_SOSEWAOWBTSAuthor.LoadRecord(styleRow.SOSEWAOWBTSAuthor, inAllowEdit);
-                this.Field_TitleCapitalisationType.LoadRecord(styleRow.TitleCapitalisationType, inAllowEdit);
+                this.Field_SOBSOWO_01SearchFieldItemID.ABBBABBB1927(styleRow.SOBSOWO_01SearchFieldItemID, inAllowEdit);
+                this.Field_SOBSOWO_01AlphaOrderType.ABBBABBB1927(styleRow.SOBSOWO_01AlphaOrderType, inAllowEdit);
+                this.Field_SOBSOWO_02SearchFieldItemID.ABBBABBB1927(styleRow.SOBSOWO_02SearchFieldItemID, inAllowEdit);
+                this.Field_SOBSOWO_02AlphaOrderType.ABBBABBB1927(styleRow.SOBSOWO_02AlphaOrderType, inAllowEdit);
+                this.Field_SOBSOWO_03SearchFieldItemID.ABBBABBB1927(styleRow.SOBSOWO_03SearchFieldItemID, inAllowEdit);
+                this.Field_SOBSOWO_03AlphaOrderType.ABBBABBB1927(styleRow.SOBSOWO_03AlphaOrderType, inAllowEdit);
+                this.Field_SOBSOWO_04SearchFieldItemID.ABBBABBB1927(styleRow.SOBSOWO_04SearchFieldItemID, inAllowEdit);
+                this.Field_SOBSOWO_04AlphaOrderType.ABBBABBB1927(styleRow.SOBSOWO_04AlphaOrderType, inAllowEdit);
+                this.Field_SOBSOWO_05SearchFieldItemID.ABBBABBB1927(styleRow.SOBSOWO_05SearchFieldItemID, inAllowEdit);
+                this.Field_SOBSOWO_05AlphaOrderType.ABBBABBB1927(styleRow.SOBSOWO_05AlphaOrderType, inAllowEdit);
+                this.Field_SOBSOWO_GlobalSearchOrder.ABBBABBB1927(styleRow.SOBSOWO_GlobalSearchOrder, inAllowEdit);
+                this.Field_SOSEWAOWBTSAuthor.ABBBABBB1927(styleRow.SOSEWAOWBTSAuthor, inAllowEdit);
+                this.Field_TitleCapitalisationType.ABBBABBB1927(styleRow.TitleCapitalisationType, inAllowEdit);
             }
 
             // This returns true whatever the fill produced, including when no row was found for
@@ -1415,7 +1414,7 @@ namespace ZalveRo {
             // must match the column on tBibliographyStyle exactly, because no compile-time check
             // ties the name to the row's property. The null argument and the two false flags are
             // the same in every handler; their meaning belongs to UpdateField.
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ALASNA_FirstFrom",
                 inMessage,
@@ -1425,7 +1424,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALASNA_FirstTo_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ALASNA_FirstTo",
                 inMessage,
@@ -1435,7 +1434,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALASNA_FirstBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ALASNA_FirstBetween",
                 inMessage,
@@ -1445,7 +1444,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALASNA_FirstBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ALASNA_FirstBeforeLast",
                 inMessage,
@@ -1455,7 +1454,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALASNA_SecondFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ALASNA_SecondFrom",
                 inMessage,
@@ -1465,7 +1464,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALASNA_SecondTo_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ALASNA_SecondTo",
                 inMessage,
@@ -1475,7 +1474,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALASNA_SecondBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ALASNA_SecondBetween",
                 inMessage,
@@ -1490,7 +1489,7 @@ namespace ZalveRo {
         /// handler and the row load changed together.
         /// </summary>
         private void Field_ALASNA_FirstFromBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ALASNA_FirstFromBeforeLast",
                 inMessage,
@@ -1500,7 +1499,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALAAL_AppearanceType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ALAAL_AppearanceType",
                 inMessage,
@@ -1510,7 +1509,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALAAL_AppearanceIfXorMore_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ALAAL_AppearanceIfXorMore",
                 inMessage,
@@ -1520,7 +1519,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALAAL_AppearanceListFirstX_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ALAAL_AppearanceListFirstX",
                 inMessage,
@@ -1530,7 +1529,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALAAL_AppearanceAbbreviateWith_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ALAAL_AppearanceAbbreviateWith",
                 inMessage,
@@ -1540,7 +1539,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALAAL_AAWithItalic_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ALAAL_AAWithItalic",
                 inMessage,
@@ -1550,7 +1549,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALAAL_SubsHandlingType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ALAAL_SubsHandlingType",
                 inMessage,
@@ -1560,7 +1559,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALAAL_SRRAWText_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ALAAL_SRRAWText",
                 inMessage,
@@ -1578,7 +1577,7 @@ namespace ZalveRo {
         /// Each UpdateRecord handler is attached to exactly one control in InitializeComponent.
         /// </summary>
         private void Field_ANNF_FirstAuthorNameFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ANNF_FirstAuthorNameFormatType",
                 inMessage,
@@ -1588,7 +1587,7 @@ namespace ZalveRo {
         }
 
         private void Field_ANNF_OANFType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ANNF_OANFType",
                 inMessage,
@@ -1598,7 +1597,7 @@ namespace ZalveRo {
         }
 
         private void Field_ANNF_CapitalisationType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ANNF_CapitalisationType",
                 inMessage,
@@ -1608,7 +1607,7 @@ namespace ZalveRo {
         }
 
         private void Field_ANNF_InitialsType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ANNF_InitialsType",
                 inMessage,
@@ -1618,7 +1617,7 @@ namespace ZalveRo {
         }
 
         private void Field_ENNF_FirstEditorNameFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ENNF_FirstEditorNameFormatType",
                 inMessage,
@@ -1628,7 +1627,7 @@ namespace ZalveRo {
         }
 
         private void Field_ENNF_OENFType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ENNF_OENFType",
                 inMessage,
@@ -1638,7 +1637,7 @@ namespace ZalveRo {
         }
 
         private void Field_ENNF_CapitalisationType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ENNF_CapitalisationType",
                 inMessage,
@@ -1648,7 +1647,7 @@ namespace ZalveRo {
         }
 
         private void Field_ENNF_InitialsType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ENNF_InitialsType",
                 inMessage,
@@ -1666,7 +1665,7 @@ namespace ZalveRo {
         /// The columns are named as they stand and are not shared with the author columns.
         /// </summary>
         private void Field_ELESNE_FirstFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ELESNE_FirstFrom",
                 inMessage,
@@ -1676,7 +1675,7 @@ namespace ZalveRo {
         }
 
         private void Field_ELESNE_FirstBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ELESNE_FirstBetween",
                 inMessage,
@@ -1686,7 +1685,7 @@ namespace ZalveRo {
         }
 
         private void Field_ELESNE_FirstTo_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ELESNE_FirstTo",
                 inMessage,
@@ -1696,7 +1695,7 @@ namespace ZalveRo {
         }
 
         private void Field_ELESNE_FirstBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ELESNE_FirstBeforeLast",
                 inMessage,
@@ -1706,7 +1705,7 @@ namespace ZalveRo {
         }
 
         private void Field_ELESNE_SecondFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ELESNE_SecondFrom",
                 inMessage,
@@ -1716,7 +1715,7 @@ namespace ZalveRo {
         }
 
         private void Field_ELESNE_SecondBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ELESNE_SecondBetween",
                 inMessage,
@@ -1726,7 +1725,7 @@ namespace ZalveRo {
         }
 
         private void Field_ELESNE_SecondTo_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ELESNE_SecondTo",
                 inMessage,
@@ -1736,7 +1735,7 @@ namespace ZalveRo {
         }
 
         private void Field_ELESNE_FirstFromBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ELESNE_FirstFromBeforeLast",
                 inMessage,
@@ -1746,7 +1745,7 @@ namespace ZalveRo {
         }
 
         private void Field_ELAELApp_Type_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ELAELApp_Type",
                 inMessage,
@@ -1756,7 +1755,7 @@ namespace ZalveRo {
         }
 
         private void Field_ELAELApp_IfXorMore_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ELAELApp_IfXorMore",
                 inMessage,
@@ -1766,7 +1765,7 @@ namespace ZalveRo {
         }
 
         private void Field_ELAELApp_ListFirstX_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ELAELApp_ListFirstX",
                 inMessage,
@@ -1776,7 +1775,7 @@ namespace ZalveRo {
         }
 
         private void Field_ELAELApp_AbbreviateWith_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ELAELApp_AbbreviateWith",
                 inMessage,
@@ -1786,7 +1785,7 @@ namespace ZalveRo {
         }
 
         private void Field_ELAELApp_AbbreviateWithItalic_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "ELAELApp_AbbreviateWithItalic",
                 inMessage,
@@ -1801,7 +1800,7 @@ namespace ZalveRo {
 
         private void Field_TitleCapitalisationType_UpdateRecord(object sender, string inMessage, System.EventArgs e) 
         {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "TitleCapitalisationType",
                 inMessage,
@@ -1819,7 +1818,7 @@ namespace ZalveRo {
         /// handled by the ChangedValue handler, not here.
         /// </summary>
         private void Field_SOBSO_Type_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "SOBSO_Type",
                 inMessage,
@@ -1829,7 +1828,7 @@ namespace ZalveRo {
         }
 
         private void Field_SOBSOWO_01SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "SOBSOWO_01SearchFieldItemID",
                 inMessage,
@@ -1839,7 +1838,7 @@ namespace ZalveRo {
         }
 
         private void Field_SOBSOWO_02SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "SOBSOWO_02SearchFieldItemID",
                 inMessage,
@@ -1849,7 +1848,7 @@ namespace ZalveRo {
         }
 
         private void Field_SOBSOWO_03SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "SOBSOWO_03SearchFieldItemID",
                 inMessage,
@@ -1859,7 +1858,7 @@ namespace ZalveRo {
         }
 
         private void Field_SOBSOWO_04SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "SOBSOWO_04SearchFieldItemID",
                 inMessage,
@@ -1869,7 +1868,7 @@ namespace ZalveRo {
         }
 
         private void Field_SOBSOWO_05SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "SOBSOWO_05SearchFieldItemID",
                 inMessage,
@@ -1884,7 +1883,7 @@ namespace ZalveRo {
         /// is.
         /// </summary>
         private void Field_SOBSOWO_GlobalSearchOrder_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "SOBSOWO_GlobalSearchOrder",
                 inMessage,
@@ -1895,7 +1894,7 @@ namespace ZalveRo {
         }
 
         private void Field_SOBSOWO_01AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "SOBSOWO_01AlphaOrderType",
                 inMessage,
@@ -1905,7 +1904,7 @@ namespace ZalveRo {
         }
 
         private void Field_SOBSOWO_02AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "SOBSOWO_02AlphaOrderType",
                 inMessage,
@@ -1915,7 +1914,7 @@ namespace ZalveRo {
         }
 
         private void Field_SOBSOWO_03AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "SOBSOWO_03AlphaOrderType",
                 inMessage,
@@ -1925,7 +1924,7 @@ namespace ZalveRo {
         }
 
         private void Field_SOBSOWO_04AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "SOBSOWO_04AlphaOrderType",
                 inMessage,
@@ -1935,7 +1934,7 @@ namespace ZalveRo {
         }
 
         private void Field_SOBSOWO_05AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "SOBSOWO_05AlphaOrderType",
                 inMessage,
@@ -1945,7 +1944,7 @@ namespace ZalveRo {
         }
 
         private void Field_SOSEWAOWBTSAuthor_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.UpdateField(
+            this.BAAAABBA1912(
                 sender,
                 "SOSEWAOWBTSAuthor",
                 inMessage,
