@@ -6,10 +6,7 @@ using System.Globalization;
 using System.Data.SqlClient;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ZalveRo.Data.Dialog;
-using ZalveRo.Record.Set;
 using ZalveRo.BaseControls;
-using ZalveRo.Data;
 
 namespace ZalveRo
 {
@@ -18,7 +15,7 @@ namespace ZalveRo
     /// control raises Field_UpdateRecord when it changes, and the matching handler below writes
     /// that one column back through DoUpdateRecord.
     /// </summary>
-    public class CitationStyleFieldSet : BaseFieldSet
+    public class BBABBBAB6945 : BAAABBAA1906
     {
         VeriTrackerTabControl theTabControl;
         VeriTrackerTabPage theTemplatesPage;
@@ -40,101 +37,101 @@ namespace ZalveRo
 
         VeriTrackerGroupBox theCitationSortOrderGroupBox;
 
-        VeriTrackerTextBox Field_ALASNA_SecondBetween;
+        BBABABAB5161 Field_ALASNA_SecondBetween;
 
-        VeriTrackerTextBox Field_ALASNA_FirstFromBeforeLast;
+        BBABABAB5161 Field_ALASNA_FirstFromBeforeLast;
 
-        VeriTrackerTextBox Field_ALASNA_FirstBetween;
+        BBABABAB5161 Field_ALASNA_FirstBetween;
 
-        VeriTrackerTextBox Field_ALASNA_FirstBeforeLast;
+        BBABABAB5161 Field_ALASNA_FirstBeforeLast;
 
-        VeriTrackerNumericUpDown Field_ALASNA_FirstFrom;
+        BABBBABA4676 Field_ALASNA_FirstFrom;
 
-        VeriTrackerNumericUpDown Field_ALASNA_FirstTo;
+        BABBBABA4676 Field_ALASNA_FirstTo;
 
-        VeriTrackerNumericUpDown Field_ALASNA_SecondFrom;
+        BABBBABA4676 Field_ALASNA_SecondFrom;
 
-        VeriTrackerNumericUpDown Field_ALASNA_SecondTo;
+        BABBBABA4676 Field_ALASNA_SecondTo;
 
-        VeriTrackerNumericUpDown Field_ALAALA_IfXorMore;
+        BABBBABA4676 Field_ALAALA_IfXorMore;
 
-        VeriTrackerNumericUpDown Field_ALAALA_ListFirstX;
+        BABBBABA4676 Field_ALAALA_ListFirstX;
 
-        VeriTrackerComboBox Field_ALAALA_Type;
+        BABABBAB7505 Field_ALAALA_Type;
 
-        VeriTrackerTextBox Field_ALAALA_AbbreviateWith;
+        BBABABAB5161 Field_ALAALA_AbbreviateWith;
 
-        VeriTrackerCheckBox Field_ALAALA_AbbreviateWithItalic;
+        ABAABABA6324 Field_ALAALA_AbbreviateWithItalic;
 
-        VeriTrackerComboBox Field_ANNF_OANFType;
+        BABABBAB7505 Field_ANNF_OANFType;
 
-        VeriTrackerComboBox Field_ANNF_CapitalisationType;
+        BABABBAB7505 Field_ANNF_CapitalisationType;
 
-        VeriTrackerComboBox Field_ANNF_InitialsType;
+        BABABBAB7505 Field_ANNF_InitialsType;
 
-        VeriTrackerComboBox Field_ANNF_FirstAuthorNameFormatType;
+        BABABBAB7505 Field_ANNF_FirstAuthorNameFormatType;
 
-        VeriTrackerComboBox Field_ALAALS_Type;
+        BABABBAB7505 Field_ALAALS_Type;
 
-        VeriTrackerNumericUpDown Field_ALAALS_ListFirstX;
+        BABBBABA4676 Field_ALAALS_ListFirstX;
 
-        VeriTrackerNumericUpDown Field_ALAALS_IfXorMore;
+        BABBBABA4676 Field_ALAALS_IfXorMore;
 
-        VeriTrackerTextBox Field_ALAALS_AbbreviateWith;
+        BBABABAB5161 Field_ALAALS_AbbreviateWith;
 
-        VeriTrackerCheckBox Field_ALAALS_AbbreviateWithItalic;
+        ABAABABA6324 Field_ALAALS_AbbreviateWithItalic;
 
-        VeriTrackerComboBox Field_ACIA_InitialsOrFullNameType;
+        BABABBAB7505 Field_ACIA_InitialsOrFullNameType;
 
-        VeriTrackerCheckBox Field_ACIA_InitialsOrFullName;
+        ABAABABA6324 Field_ACIA_InitialsOrFullName;
 
-        VeriTrackerCheckBox Field_ACAMAUCIUnique;
+        ABAABABA6324 Field_ACAMAUCIUnique;
 
-        VeriTrackerComboBox Field_ACATFDWBSAuthorType;
+        BABABBAB7505 Field_ACATFDWBSAuthorType;
 
-        VeriTrackerCheckBox Field_ACATFDWBSAuthor;
+        ABAABABA6324 Field_ACATFDWBSAuthor;
 
-        VeriTrackerComboBox Field_ACALATYearType;
+        BABABBAB7505 Field_ACALATYearType;
 
-        VeriTrackerCheckBox Field_ACALATYear;
+        ABAABABA6324 Field_ACALATYear;
 
-        VeriTrackerCheckBox Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether;
+        ABAABABA6324 Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether;
 
-        VeriTrackerCheckBox Field_NARUNRFCCitations;
+        ABAABABA6324 Field_NARUNRFCCitations;
 
-        VeriTrackerTextBox Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText;
+        BBABABAB5161 Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText;
 
-        VeriTrackerCheckBox Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName;
+        ABAABABA6324 Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName;
 
-        VeriTrackerCheckBox Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors;
+        ABAABABA6324 Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors;
 
-        VeriTrackerCheckBox Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith;
+        ABAABABA6324 Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith;
 
-        VeriTrackerCheckBox Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes;
+        ABAABABA6324 Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes;
 
-        VeriTrackerTextBox Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText;
+        BBABABAB5161 Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText;
 
-        VeriTrackerComboBox Field_SOCSOType;
+        BABABBAB7505 Field_SOCSOType;
 
-        VeriTrackerComboBox Field_SOCSOWO_05SearchFieldItemID;
+        BABABBAB7505 Field_SOCSOWO_05SearchFieldItemID;
 
-        VeriTrackerComboBox Field_SOCSOWO_04SearchFieldItemID;
+        BABABBAB7505 Field_SOCSOWO_04SearchFieldItemID;
 
-        VeriTrackerComboBox Field_SOCSOWO_03SearchFieldItemID;
+        BABABBAB7505 Field_SOCSOWO_03SearchFieldItemID;
 
-        VeriTrackerComboBox Field_SOCSOWO_02SearchFieldItemID;
+        BABABBAB7505 Field_SOCSOWO_02SearchFieldItemID;
 
-        VeriTrackerComboBox Field_SOCSOWO_01SearchFieldItemID;
+        BABABBAB7505 Field_SOCSOWO_01SearchFieldItemID;
 
-        VeriTrackerComboBox Field_SOCSOWO_05AlphaOrderType;
+        BABABBAB7505 Field_SOCSOWO_05AlphaOrderType;
 
-        VeriTrackerComboBox Field_SOCSOWO_04AlphaOrderType;
+        BABABBAB7505 Field_SOCSOWO_04AlphaOrderType;
 
-        VeriTrackerComboBox Field_SOCSOWO_03AlphaOrderType;
+        BABABBAB7505 Field_SOCSOWO_03AlphaOrderType;
 
-        VeriTrackerComboBox Field_SOCSOWO_02AlphaOrderType;
+        BABABBAB7505 Field_SOCSOWO_02AlphaOrderType;
 
-        VeriTrackerComboBox Field_SOCSOWO_01AlphaOrderType;
+        BABABBAB7505 Field_SOCSOWO_01AlphaOrderType;
 
         /// <summary>
         /// Sent with every OnFillTable request so the loader knows which consumer is asking for the
@@ -147,7 +144,7 @@ namespace ZalveRo
 
         private System.ComponentModel.IContainer components = null;
 
-        public CitationStyleFieldSet
+        public BBABBBAB6945
             (
             System.Resources.ResourceManager inResourceManager,
             System.Globalization.CultureInfo inCultureInfo
@@ -155,12 +152,12 @@ namespace ZalveRo
         {
             // Resources are set before any control is built, so the controls can read localised
             // text as they are created.
-            this.SetResources(inResourceManager, inCultureInfo);
+            this.BAAAABAB1913(inResourceManager, inCultureInfo);
             // Controls must exist before SetTabStops runs, because tab stops are applied to the
             // controls already on the panel.
             this.DoCreateControls();
             // The tab stop set is looked up by this table name.
-            this.SetTabStops("tCitationStyle");
+            this.BAAABAAA1910("tCitationStyle");
         }
 
         protected override void Dispose(bool disposing)
@@ -189,66 +186,66 @@ namespace ZalveRo
             this.theTabControl = new ZalveRo.BaseControls.VeriTrackerTabControl();
             this.theTemplatesPage = new ZalveRo.BaseControls.VeriTrackerTabPage();
             this.theSortOrderPage = new ZalveRo.BaseControls.VeriTrackerTabPage();
-            this.Field_SOCSOType = new ZalveRo.VeriTrackerComboBox();
+            this.Field_SOCSOType = new BABABBAB7505();
             this.theCitationSortOrderGroupBox = new ZalveRo.BaseControls.VeriTrackerGroupBox();
-            this.Field_SOCSOWO_05SearchFieldItemID = new ZalveRo.VeriTrackerComboBox();
-            this.Field_SOCSOWO_04SearchFieldItemID = new ZalveRo.VeriTrackerComboBox();
-            this.Field_SOCSOWO_03SearchFieldItemID = new ZalveRo.VeriTrackerComboBox();
-            this.Field_SOCSOWO_02SearchFieldItemID = new ZalveRo.VeriTrackerComboBox();
-            this.Field_SOCSOWO_01SearchFieldItemID = new ZalveRo.VeriTrackerComboBox();
-            this.Field_SOCSOWO_05AlphaOrderType = new ZalveRo.VeriTrackerComboBox();
-            this.Field_SOCSOWO_04AlphaOrderType = new ZalveRo.VeriTrackerComboBox();
-            this.Field_SOCSOWO_03AlphaOrderType = new ZalveRo.VeriTrackerComboBox();
-            this.Field_SOCSOWO_02AlphaOrderType = new ZalveRo.VeriTrackerComboBox();
-            this.Field_SOCSOWO_01AlphaOrderType = new ZalveRo.VeriTrackerComboBox();
+            this.Field_SOCSOWO_05SearchFieldItemID = new BABABBAB7505();
+            this.Field_SOCSOWO_04SearchFieldItemID = new BABABBAB7505();
+            this.Field_SOCSOWO_03SearchFieldItemID = new BABABBAB7505();
+            this.Field_SOCSOWO_02SearchFieldItemID = new BABABBAB7505();
+            this.Field_SOCSOWO_01SearchFieldItemID = new BABABBAB7505();
+            this.Field_SOCSOWO_05AlphaOrderType = new BABABBAB7505();
+            this.Field_SOCSOWO_04AlphaOrderType = new BABABBAB7505();
+            this.Field_SOCSOWO_03AlphaOrderType = new BABABBAB7505();
+            this.Field_SOCSOWO_02AlphaOrderType = new BABABBAB7505();
+            this.Field_SOCSOWO_01AlphaOrderType = new BABABBAB7505();
             this.theAuthorNamePage = new ZalveRo.BaseControls.VeriTrackerTabPage();
-            this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes = new ZalveRo.VeriTrackerCheckBox();
-            this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith = new ZalveRo.VeriTrackerCheckBox();
-            this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors = new ZalveRo.VeriTrackerCheckBox();
-            this.Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName = new ZalveRo.VeriTrackerCheckBox();
-            this.Field_ANNF_FirstAuthorNameFormatType = new ZalveRo.VeriTrackerComboBox();
-            this.Field_ANNF_InitialsType = new ZalveRo.VeriTrackerComboBox();
-            this.Field_ANNF_CapitalisationType = new ZalveRo.VeriTrackerComboBox();
-            this.Field_ANNF_OANFType = new ZalveRo.VeriTrackerComboBox();
+            this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes = new ABAABABA6324();
+            this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith = new ABAABABA6324();
+            this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors = new ABAABABA6324();
+            this.Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName = new ABAABABA6324();
+            this.Field_ANNF_FirstAuthorNameFormatType = new BABABBAB7505();
+            this.Field_ANNF_InitialsType = new BABABBAB7505();
+            this.Field_ANNF_CapitalisationType = new BABABBAB7505();
+            this.Field_ANNF_OANFType = new BABABBAB7505();
             this.theConsecutiveCitationsSameAuthorGroupBox = new ZalveRo.BaseControls.VeriTrackerGroupBox();
-            this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText = new ZalveRo.VeriTrackerTextBox();
+            this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText = new BBABABAB5161();
             this.theAuthorListsPage = new ZalveRo.BaseControls.VeriTrackerTabPage();
             this.theAbbreviatedAuthorListSubsequentAppearanceGroupBox = new ZalveRo.BaseControls.VeriTrackerGroupBox();
-            this.Field_ALAALS_Type = new ZalveRo.VeriTrackerComboBox();
-            this.Field_ALAALS_ListFirstX = new ZalveRo.VeriTrackerNumericUpDown();
-            this.Field_ALAALS_IfXorMore = new ZalveRo.VeriTrackerNumericUpDown();
-            this.Field_ALAALS_AbbreviateWith = new ZalveRo.VeriTrackerTextBox();
-            this.Field_ALAALS_AbbreviateWithItalic = new ZalveRo.VeriTrackerCheckBox();
-            this.Field_ALASNA_FirstFromBeforeLast = new ZalveRo.VeriTrackerTextBox();
-            this.Field_ALASNA_SecondBetween = new ZalveRo.VeriTrackerTextBox();
-            this.Field_ALAALA_Type = new ZalveRo.VeriTrackerComboBox();
-            this.Field_ALAALA_IfXorMore = new ZalveRo.VeriTrackerNumericUpDown();
-            this.Field_ALASNA_SecondFrom = new ZalveRo.VeriTrackerNumericUpDown();
-            this.Field_ALAALA_AbbreviateWith = new ZalveRo.VeriTrackerTextBox();
-            this.Field_ALAALA_AbbreviateWithItalic = new ZalveRo.VeriTrackerCheckBox();
-            this.Field_ALASNA_SecondTo = new ZalveRo.VeriTrackerNumericUpDown();
-            this.Field_ALASNA_FirstBeforeLast = new ZalveRo.VeriTrackerTextBox();
-            this.Field_ALASNA_FirstBetween = new ZalveRo.VeriTrackerTextBox();
-            this.Field_ALASNA_FirstFrom = new ZalveRo.VeriTrackerNumericUpDown();
-            this.Field_ALASNA_FirstTo = new ZalveRo.VeriTrackerNumericUpDown();
+            this.Field_ALAALS_Type = new BABABBAB7505();
+            this.Field_ALAALS_ListFirstX = new BABBBABA4676();
+            this.Field_ALAALS_IfXorMore = new BABBBABA4676();
+            this.Field_ALAALS_AbbreviateWith = new BBABABAB5161();
+            this.Field_ALAALS_AbbreviateWithItalic = new ABAABABA6324();
+            this.Field_ALASNA_FirstFromBeforeLast = new BBABABAB5161();
+            this.Field_ALASNA_SecondBetween = new BBABABAB5161();
+            this.Field_ALAALA_Type = new BABABBAB7505();
+            this.Field_ALAALA_IfXorMore = new BABBBABA4676();
+            this.Field_ALASNA_SecondFrom = new BABBBABA4676();
+            this.Field_ALAALA_AbbreviateWith = new BBABABAB5161();
+            this.Field_ALAALA_AbbreviateWithItalic = new ABAABABA6324();
+            this.Field_ALASNA_SecondTo = new BABBBABA4676();
+            this.Field_ALASNA_FirstBeforeLast = new BBABABAB5161();
+            this.Field_ALASNA_FirstBetween = new BBABABAB5161();
+            this.Field_ALASNA_FirstFrom = new BABBBABA4676();
+            this.Field_ALASNA_FirstTo = new BABBBABA4676();
             this.theAbbreviatedAuthorListFirstAppearanceGroupBox = new ZalveRo.BaseControls.VeriTrackerGroupBox();
-            this.Field_ALAALA_ListFirstX = new ZalveRo.VeriTrackerNumericUpDown();
+            this.Field_ALAALA_ListFirstX = new BABBBABA4676();
             this.theAuthorSeparatorsSecondRangeGroupBox = new ZalveRo.BaseControls.VeriTrackerGroupBox();
             this.theAuthorSeparatorsFirstRangeGroupBox = new ZalveRo.BaseControls.VeriTrackerGroupBox();
             this.theNumberingPage = new ZalveRo.BaseControls.VeriTrackerTabPage();
-            this.Field_NARUNRFCCitations = new ZalveRo.VeriTrackerCheckBox();
+            this.Field_NARUNRFCCitations = new ABAABABA6324();
             this.theAllReferencesGroupBox = new ZalveRo.BaseControls.VeriTrackerGroupBox();
-            this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText = new ZalveRo.VeriTrackerTextBox();
-            this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether = new ZalveRo.VeriTrackerCheckBox();
+            this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText = new BBABABAB5161();
+            this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether = new ABAABABA6324();
             this.theGroupedReferencesGroupBox = new ZalveRo.BaseControls.VeriTrackerGroupBox();
             this.theAmbiguousCitationsPage = new ZalveRo.BaseControls.VeriTrackerTabPage();
-            this.Field_ACALATYearType = new ZalveRo.VeriTrackerComboBox();
-            this.Field_ACALATYear = new ZalveRo.VeriTrackerCheckBox();
-            this.Field_ACATFDWBSAuthorType = new ZalveRo.VeriTrackerComboBox();
-            this.Field_ACATFDWBSAuthor = new ZalveRo.VeriTrackerCheckBox();
-            this.Field_ACAMAUCIUnique = new ZalveRo.VeriTrackerCheckBox();
-            this.Field_ACIA_InitialsOrFullNameType = new ZalveRo.VeriTrackerComboBox();
-            this.Field_ACIA_InitialsOrFullName = new ZalveRo.VeriTrackerCheckBox();
+            this.Field_ACALATYearType = new BABABBAB7505();
+            this.Field_ACALATYear = new ABAABABA6324();
+            this.Field_ACATFDWBSAuthorType = new BABABBAB7505();
+            this.Field_ACATFDWBSAuthor = new ABAABABA6324();
+            this.Field_ACAMAUCIUnique = new ABAABABA6324();
+            this.Field_ACIA_InitialsOrFullNameType = new BABABBAB7505();
+            this.Field_ACIA_InitialsOrFullName = new ABAABABA6324();
             // Layout stays suspended for every container until all children are added. This avoids
             // a relayout after each Add.
             this.theTabControl.SuspendLayout();
@@ -314,8 +311,8 @@ namespace ZalveRo
             // This field has two subscriptions. UpdateRecord saves the chosen sort type, and
             // IndexesChanged enables or disables the five sort-by rows as soon as the selection
             // changes.
-            this.Field_SOCSOType.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(this.Field_SOCSOType_UpdateRecord);
-            this.Field_SOCSOType.VeriTrackerComboBox_IndexesChanged += new Field.delegate_VeriTrackerComboBox_IndexesChanged(this.Field_SOCSOType_ChangedValue);
+            this.Field_SOCSOType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOCSOType_UpdateRecord);
+            this.Field_SOCSOType.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_SOCSOType_ChangedValue);
             // 
             // theCitationSortOrderGroupBox
             // 
@@ -345,7 +342,7 @@ namespace ZalveRo
             this.Field_SOCSOWO_05SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
             this.Field_SOCSOWO_05SearchFieldItemID.TabIndex = 20;
             this.Field_SOCSOWO_05SearchFieldItemID.Tag = "Sort Order 5";
-            this.Field_SOCSOWO_05SearchFieldItemID.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_SOCSOWO_05SearchFieldItemID_UpdateRecord);
+            this.Field_SOCSOWO_05SearchFieldItemID.BABBBBBB4671 += new Field.BABBBBAA4674(Field_SOCSOWO_05SearchFieldItemID_UpdateRecord);
             //
             // Field_SOCSOWO_04SearchFieldItemID
             //
@@ -355,7 +352,7 @@ namespace ZalveRo
             this.Field_SOCSOWO_04SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
             this.Field_SOCSOWO_04SearchFieldItemID.TabIndex = 18;
             this.Field_SOCSOWO_04SearchFieldItemID.Tag = "Sort Order 4";
-            this.Field_SOCSOWO_04SearchFieldItemID.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_SOCSOWO_04SearchFieldItemID_UpdateRecord);
+            this.Field_SOCSOWO_04SearchFieldItemID.BABBBBBB4671 += new Field.BABBBBAA4674(Field_SOCSOWO_04SearchFieldItemID_UpdateRecord);
             //
             // Field_SOCSOWO_03SearchFieldItemID
             //
@@ -365,7 +362,7 @@ namespace ZalveRo
             this.Field_SOCSOWO_03SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
             this.Field_SOCSOWO_03SearchFieldItemID.TabIndex = 16;
             this.Field_SOCSOWO_03SearchFieldItemID.Tag = "Sort Order 3";
-            this.Field_SOCSOWO_03SearchFieldItemID.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_SOCSOWO_03SearchFieldItemID_UpdateRecord);
+            this.Field_SOCSOWO_03SearchFieldItemID.BABBBBBB4671 += new Field.BABBBBAA4674(Field_SOCSOWO_03SearchFieldItemID_UpdateRecord);
             //
             // Field_SOCSOWO_02SearchFieldItemID
             //
@@ -375,7 +372,7 @@ namespace ZalveRo
             this.Field_SOCSOWO_02SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
             this.Field_SOCSOWO_02SearchFieldItemID.TabIndex = 14;
             this.Field_SOCSOWO_02SearchFieldItemID.Tag = "Sort Order 2";
-            this.Field_SOCSOWO_02SearchFieldItemID.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_SOCSOWO_02SearchFieldItemID_UpdateRecord);
+            this.Field_SOCSOWO_02SearchFieldItemID.BABBBBBB4671 += new Field.BABBBBAA4674(Field_SOCSOWO_02SearchFieldItemID_UpdateRecord);
             //
             // Field_SOCSOWO_01SearchFieldItemID
             //
@@ -385,7 +382,7 @@ namespace ZalveRo
             this.Field_SOCSOWO_01SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
             this.Field_SOCSOWO_01SearchFieldItemID.TabIndex = 12;
             this.Field_SOCSOWO_01SearchFieldItemID.Tag = "Sort Order 1";
-            this.Field_SOCSOWO_01SearchFieldItemID.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_SOCSOWO_01SearchFieldItemID_UpdateRecord);
+            this.Field_SOCSOWO_01SearchFieldItemID.BABBBBBB4671 += new Field.BABBBBAA4674(Field_SOCSOWO_01SearchFieldItemID_UpdateRecord);
             //
             // Field_SOCSOWO_05AlphaOrderType
             //
@@ -397,7 +394,7 @@ namespace ZalveRo
             // The direction boxes have an empty Tag, so they show no label of their own and sit
             // beside the attribute box in the same row.
             this.Field_SOCSOWO_05AlphaOrderType.Tag = "";
-            this.Field_SOCSOWO_05AlphaOrderType.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_SOCSOWO_05AlphaOrderType_UpdateRecord);
+            this.Field_SOCSOWO_05AlphaOrderType.BABBBBBB4671 += new Field.BABBBBAA4674(Field_SOCSOWO_05AlphaOrderType_UpdateRecord);
             //
             // Field_SOCSOWO_04AlphaOrderType
             //
@@ -407,7 +404,7 @@ namespace ZalveRo
             this.Field_SOCSOWO_04AlphaOrderType.Size = new System.Drawing.Size(160, 24);
             this.Field_SOCSOWO_04AlphaOrderType.TabIndex = 19;
             this.Field_SOCSOWO_04AlphaOrderType.Tag = "";
-            this.Field_SOCSOWO_04AlphaOrderType.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_SOCSOWO_04AlphaOrderType_UpdateRecord);
+            this.Field_SOCSOWO_04AlphaOrderType.BABBBBBB4671 += new Field.BABBBBAA4674(Field_SOCSOWO_04AlphaOrderType_UpdateRecord);
             //
             // Field_SOCSOWO_03AlphaOrderType
             //
@@ -417,7 +414,7 @@ namespace ZalveRo
             this.Field_SOCSOWO_03AlphaOrderType.Size = new System.Drawing.Size(160, 24);
             this.Field_SOCSOWO_03AlphaOrderType.TabIndex = 17;
             this.Field_SOCSOWO_03AlphaOrderType.Tag = "";
-            this.Field_SOCSOWO_03AlphaOrderType.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_SOCSOWO_03AlphaOrderType_UpdateRecord);
+            this.Field_SOCSOWO_03AlphaOrderType.BABBBBBB4671 += new Field.BABBBBAA4674(Field_SOCSOWO_03AlphaOrderType_UpdateRecord);
             //
             // Field_SOCSOWO_02AlphaOrderType
             //
@@ -427,7 +424,7 @@ namespace ZalveRo
             this.Field_SOCSOWO_02AlphaOrderType.Size = new System.Drawing.Size(160, 24);
             this.Field_SOCSOWO_02AlphaOrderType.TabIndex = 15;
             this.Field_SOCSOWO_02AlphaOrderType.Tag = "";
-            this.Field_SOCSOWO_02AlphaOrderType.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_SOCSOWO_02AlphaOrderType_UpdateRecord);
+            this.Field_SOCSOWO_02AlphaOrderType.BABBBBBB4671 += new Field.BABBBBAA4674(Field_SOCSOWO_02AlphaOrderType_UpdateRecord);
             //
             // Field_SOCSOWO_01AlphaOrderType
             //
@@ -437,7 +434,7 @@ namespace ZalveRo
             this.Field_SOCSOWO_01AlphaOrderType.Size = new System.Drawing.Size(160, 24);
             this.Field_SOCSOWO_01AlphaOrderType.TabIndex = 13;
             this.Field_SOCSOWO_01AlphaOrderType.Tag = "";
-            this.Field_SOCSOWO_01AlphaOrderType.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_SOCSOWO_01AlphaOrderType_UpdateRecord);
+            this.Field_SOCSOWO_01AlphaOrderType.BABBBBBB4671 += new Field.BABBBBAA4674(Field_SOCSOWO_01AlphaOrderType_UpdateRecord);
             //
             // theAuthorNamePage
             //
@@ -467,7 +464,7 @@ namespace ZalveRo
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes.Size = new System.Drawing.Size(344, 40);
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes.TabIndex = 8;
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes.Tag = "Do not omit authors from Citations with Suffixes";
-            this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes_UpdateRecord);
+            this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes.BABBBBBB4671 += new Field.BABBBBAA4674(Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes_UpdateRecord);
             //
             // Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith
             //
@@ -476,7 +473,7 @@ namespace ZalveRo
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith.Size = new System.Drawing.Size(152, 40);
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith.TabIndex = 7;
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith.Tag = "Separate these Citations With";
-            this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith_UpdateRecord);
+            this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith.BABBBBBB4671 += new Field.BABBBBAA4674(Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith_UpdateRecord);
             //
             // Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors
             //
@@ -486,8 +483,8 @@ namespace ZalveRo
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.Size = new System.Drawing.Size(368, 24);
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.TabIndex = 6;
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.Tag = "Omit repeated Authors";
-            this.toolTip1.SetToolTip(this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors, "For example: Jones 2001, 2005");
-            this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors, "For example: Jones 2001, 2005");
+            this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.BABBBBBB4671 += new Field.BABBBBAA4674(Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors_UpdateRecord);
             //
             // Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName
             //
@@ -497,7 +494,7 @@ namespace ZalveRo
             this.Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName.Size = new System.Drawing.Size(368, 32);
             this.Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName.TabIndex = 4;
             this.Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName.Tag = "Use initials only for Primary Authors with Same Name";
-            this.Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName_UpdateRecord);
+            this.Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName_UpdateRecord);
             //
             // Field_ANNF_FirstAuthorNameFormatType
             //
@@ -507,7 +504,7 @@ namespace ZalveRo
             this.Field_ANNF_FirstAuthorNameFormatType.Size = new System.Drawing.Size(376, 24);
             this.Field_ANNF_FirstAuthorNameFormatType.TabIndex = 0;
             this.Field_ANNF_FirstAuthorNameFormatType.Tag = "First Author";
-            this.Field_ANNF_FirstAuthorNameFormatType.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_ANNF_FirstAuthorNameFormatType_UpdateRecord);
+            this.Field_ANNF_FirstAuthorNameFormatType.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ANNF_FirstAuthorNameFormatType_UpdateRecord);
             //
             // Field_ANNF_InitialsType
             //
@@ -517,7 +514,7 @@ namespace ZalveRo
             this.Field_ANNF_InitialsType.Size = new System.Drawing.Size(376, 24);
             this.Field_ANNF_InitialsType.TabIndex = 3;
             this.Field_ANNF_InitialsType.Tag = "Initials";
-            this.Field_ANNF_InitialsType.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_ANNF_InitialsType_UpdateRecord);
+            this.Field_ANNF_InitialsType.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ANNF_InitialsType_UpdateRecord);
             //
             // Field_ANNF_CapitalisationType
             //
@@ -527,7 +524,7 @@ namespace ZalveRo
             this.Field_ANNF_CapitalisationType.Size = new System.Drawing.Size(376, 24);
             this.Field_ANNF_CapitalisationType.TabIndex = 2;
             this.Field_ANNF_CapitalisationType.Tag = "Capitalisation";
-            this.Field_ANNF_CapitalisationType.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_ANNF_CapitalisationType_UpdateRecord);
+            this.Field_ANNF_CapitalisationType.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ANNF_CapitalisationType_UpdateRecord);
             //
             // Field_ANNF_OANFType
             //
@@ -537,7 +534,7 @@ namespace ZalveRo
             this.Field_ANNF_OANFType.Size = new System.Drawing.Size(376, 24);
             this.Field_ANNF_OANFType.TabIndex = 1;
             this.Field_ANNF_OANFType.Tag = "Other Authors";
-            this.Field_ANNF_OANFType.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_ANNF_OANFType_UpdateRecord);
+            this.Field_ANNF_OANFType.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ANNF_OANFType_UpdateRecord);
             //
             // theConsecutiveCitationsSameAuthorGroupBox
             //
@@ -559,7 +556,7 @@ namespace ZalveRo
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText.Size = new System.Drawing.Size(288, 29);
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText.TabIndex = 0;
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText.Tag = "";
-            this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText_UpdateRecord);
+            this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText.BABBBBBB4671 += new Field.BABBBBAA4674(Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText_UpdateRecord);
             // 
             // theAuthorListsPage
             // 
@@ -611,7 +608,7 @@ namespace ZalveRo
             this.Field_ALAALS_Type.Size = new System.Drawing.Size(376, 24);
             this.Field_ALAALS_Type.TabIndex = 21;
             this.Field_ALAALS_Type.Tag = "Name Handling";
-            this.Field_ALAALS_Type.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_ALAALS_Type_UpdateRecord);
+            this.Field_ALAALS_Type.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ALAALS_Type_UpdateRecord);
             //
             // Field_ALAALS_ListFirstX
             //
@@ -621,7 +618,7 @@ namespace ZalveRo
             this.Field_ALAALS_ListFirstX.Size = new System.Drawing.Size(192, 24);
             this.Field_ALAALS_ListFirstX.TabIndex = 20;
             this.Field_ALAALS_ListFirstX.Tag = "List First Y";
-            this.Field_ALAALS_ListFirstX.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_ALAALS_ListFirstX_UpdateRecord);
+            this.Field_ALAALS_ListFirstX.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ALAALS_ListFirstX_UpdateRecord);
             //
             // Field_ALAALS_IfXorMore
             //
@@ -631,7 +628,7 @@ namespace ZalveRo
             this.Field_ALAALS_IfXorMore.Size = new System.Drawing.Size(192, 24);
             this.Field_ALAALS_IfXorMore.TabIndex = 22;
             this.Field_ALAALS_IfXorMore.Tag = "More than X";
-            this.Field_ALAALS_IfXorMore.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_ALAALS_IfXorMore_UpdateRecord);
+            this.Field_ALAALS_IfXorMore.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ALAALS_IfXorMore_UpdateRecord);
             //
             // Field_ALAALS_AbbreviateWith
             //
@@ -642,7 +639,7 @@ namespace ZalveRo
             this.Field_ALAALS_AbbreviateWith.Size = new System.Drawing.Size(248, 29);
             this.Field_ALAALS_AbbreviateWith.TabIndex = 23;
             this.Field_ALAALS_AbbreviateWith.Tag = "Abbreviate to";
-            this.Field_ALAALS_AbbreviateWith.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_ALAALS_AbbreviateWith_UpdateRecord);
+            this.Field_ALAALS_AbbreviateWith.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ALAALS_AbbreviateWith_UpdateRecord);
             //
             // Field_ALAALS_AbbreviateWithItalic
             //
@@ -652,7 +649,7 @@ namespace ZalveRo
             this.Field_ALAALS_AbbreviateWithItalic.Size = new System.Drawing.Size(120, 16);
             this.Field_ALAALS_AbbreviateWithItalic.TabIndex = 24;
             this.Field_ALAALS_AbbreviateWithItalic.Tag = "Italic";
-            this.Field_ALAALS_AbbreviateWithItalic.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_ALAALS_AbbreviateWithItalic_UpdateRecord);
+            this.Field_ALAALS_AbbreviateWithItalic.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ALAALS_AbbreviateWithItalic_UpdateRecord);
             //
             // Field_ALASNA_FirstFromBeforeLast
             //
@@ -663,8 +660,8 @@ namespace ZalveRo
             this.Field_ALASNA_FirstFromBeforeLast.Size = new System.Drawing.Size(208, 29);
             this.Field_ALASNA_FirstFromBeforeLast.TabIndex = 9;
             this.Field_ALASNA_FirstFromBeforeLast.Tag = "Before Last";
-            this.toolTip1.SetToolTip(this.Field_ALASNA_FirstFromBeforeLast, "Second Author Range Before Last");
-            this.Field_ALASNA_FirstFromBeforeLast.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(this.Field_ALASNA_FirstFromBeforeLast_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstFromBeforeLast, "Second Author Range Before Last");
+            this.Field_ALASNA_FirstFromBeforeLast.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_FirstFromBeforeLast_UpdateRecord);
             //
             // Field_ALASNA_SecondBetween
             //
@@ -675,8 +672,8 @@ namespace ZalveRo
             this.Field_ALASNA_SecondBetween.Size = new System.Drawing.Size(208, 29);
             this.Field_ALASNA_SecondBetween.TabIndex = 8;
             this.Field_ALASNA_SecondBetween.Tag = "Between";
-            this.toolTip1.SetToolTip(this.Field_ALASNA_SecondBetween, "Second Author Range Between");
-            this.Field_ALASNA_SecondBetween.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(this.Field_ALASNA_SecondBetween_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_ALASNA_SecondBetween, "Second Author Range Between");
+            this.Field_ALASNA_SecondBetween.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_SecondBetween_UpdateRecord);
             //
             // Field_ALAALA_Type
             //
@@ -686,7 +683,7 @@ namespace ZalveRo
             this.Field_ALAALA_Type.Size = new System.Drawing.Size(376, 24);
             this.Field_ALAALA_Type.TabIndex = 11;
             this.Field_ALAALA_Type.Tag = "Name Handling";
-            this.Field_ALAALA_Type.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_ALAALA_Type_UpdateRecord);
+            this.Field_ALAALA_Type.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ALAALA_Type_UpdateRecord);
             //
             // Field_ALAALA_IfXorMore
             //
@@ -696,8 +693,8 @@ namespace ZalveRo
             this.Field_ALAALA_IfXorMore.Size = new System.Drawing.Size(192, 24);
             this.Field_ALAALA_IfXorMore.TabIndex = 12;
             this.Field_ALAALA_IfXorMore.Tag = "More than X";
-            this.toolTip1.SetToolTip(this.Field_ALAALA_IfXorMore, "If more than this...");
-            this.Field_ALAALA_IfXorMore.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_ALAALA_IfXorMore_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_ALAALA_IfXorMore, "If more than this...");
+            this.Field_ALAALA_IfXorMore.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ALAALA_IfXorMore_UpdateRecord);
             //
             // Field_ALASNA_SecondFrom
             //
@@ -707,8 +704,8 @@ namespace ZalveRo
             this.Field_ALASNA_SecondFrom.Size = new System.Drawing.Size(176, 24);
             this.Field_ALASNA_SecondFrom.TabIndex = 6;
             this.Field_ALASNA_SecondFrom.Tag = "From";
-            this.toolTip1.SetToolTip(this.Field_ALASNA_SecondFrom, "From Second Author Range");
-            this.Field_ALASNA_SecondFrom.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(this.Field_ALASNA_SecondFrom_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_ALASNA_SecondFrom, "From Second Author Range");
+            this.Field_ALASNA_SecondFrom.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_SecondFrom_UpdateRecord);
             //
             // Field_ALAALA_AbbreviateWith
             //
@@ -719,7 +716,7 @@ namespace ZalveRo
             this.Field_ALAALA_AbbreviateWith.Size = new System.Drawing.Size(248, 29);
             this.Field_ALAALA_AbbreviateWith.TabIndex = 13;
             this.Field_ALAALA_AbbreviateWith.Tag = "Abbreviate to";
-            this.Field_ALAALA_AbbreviateWith.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_ALAALA_AbbreviateWith_UpdateRecord);
+            this.Field_ALAALA_AbbreviateWith.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ALAALA_AbbreviateWith_UpdateRecord);
             //
             // Field_ALAALA_AbbreviateWithItalic
             //
@@ -729,7 +726,7 @@ namespace ZalveRo
             this.Field_ALAALA_AbbreviateWithItalic.Size = new System.Drawing.Size(120, 16);
             this.Field_ALAALA_AbbreviateWithItalic.TabIndex = 14;
             this.Field_ALAALA_AbbreviateWithItalic.Tag = "Italic";
-            this.Field_ALAALA_AbbreviateWithItalic.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_ALAALA_AbbreviateWithItalic_UpdateRecord);
+            this.Field_ALAALA_AbbreviateWithItalic.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ALAALA_AbbreviateWithItalic_UpdateRecord);
             //
             // Field_ALASNA_SecondTo
             //
@@ -739,8 +736,8 @@ namespace ZalveRo
             this.Field_ALASNA_SecondTo.Size = new System.Drawing.Size(176, 24);
             this.Field_ALASNA_SecondTo.TabIndex = 7;
             this.Field_ALASNA_SecondTo.Tag = "To";
-            this.toolTip1.SetToolTip(this.Field_ALASNA_SecondTo, "To Second Author Range");
-            this.Field_ALASNA_SecondTo.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(this.Field_ALASNA_SecondTo_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_ALASNA_SecondTo, "To Second Author Range");
+            this.Field_ALASNA_SecondTo.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_SecondTo_UpdateRecord);
             //
             // Field_ALASNA_FirstBeforeLast
             //
@@ -751,8 +748,8 @@ namespace ZalveRo
             this.Field_ALASNA_FirstBeforeLast.Size = new System.Drawing.Size(208, 29);
             this.Field_ALASNA_FirstBeforeLast.TabIndex = 4;
             this.Field_ALASNA_FirstBeforeLast.Tag = "Before Last";
-            this.toolTip1.SetToolTip(this.Field_ALASNA_FirstBeforeLast, "First Author Range Before Last");
-            this.Field_ALASNA_FirstBeforeLast.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(this.Field_ALASNA_FirstBeforeLast_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstBeforeLast, "First Author Range Before Last");
+            this.Field_ALASNA_FirstBeforeLast.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_FirstBeforeLast_UpdateRecord);
             //
             // Field_ALASNA_FirstBetween
             //
@@ -763,7 +760,7 @@ namespace ZalveRo
             this.Field_ALASNA_FirstBetween.Size = new System.Drawing.Size(208, 29);
             this.Field_ALASNA_FirstBetween.TabIndex = 3;
             this.Field_ALASNA_FirstBetween.Tag = "Between";
-            this.Field_ALASNA_FirstBetween.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(this.Field_ALASNA_FirstBetween_UpdateRecord);
+            this.Field_ALASNA_FirstBetween.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_FirstBetween_UpdateRecord);
             //
             // Field_ALASNA_FirstFrom
             //
@@ -773,8 +770,8 @@ namespace ZalveRo
             this.Field_ALASNA_FirstFrom.Size = new System.Drawing.Size(176, 24);
             this.Field_ALASNA_FirstFrom.TabIndex = 1;
             this.Field_ALASNA_FirstFrom.Tag = "From";
-            this.toolTip1.SetToolTip(this.Field_ALASNA_FirstFrom, "From First Author Range");
-            this.Field_ALASNA_FirstFrom.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(this.Field_ALASNA_FirstFrom_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstFrom, "From First Author Range");
+            this.Field_ALASNA_FirstFrom.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_FirstFrom_UpdateRecord);
             //
             // Field_ALASNA_FirstTo
             //
@@ -784,8 +781,8 @@ namespace ZalveRo
             this.Field_ALASNA_FirstTo.Size = new System.Drawing.Size(176, 24);
             this.Field_ALASNA_FirstTo.TabIndex = 2;
             this.Field_ALASNA_FirstTo.Tag = "To";
-            this.toolTip1.SetToolTip(this.Field_ALASNA_FirstTo, "To First Author Range");
-            this.Field_ALASNA_FirstTo.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(this.Field_ALASNA_FirstTo_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstTo, "To First Author Range");
+            this.Field_ALASNA_FirstTo.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_FirstTo_UpdateRecord);
             //
             // theAbbreviatedAuthorListFirstAppearanceGroupBox
             //
@@ -806,8 +803,8 @@ namespace ZalveRo
             this.Field_ALAALA_ListFirstX.Size = new System.Drawing.Size(192, 24);
             this.Field_ALAALA_ListFirstX.TabIndex = 0;
             this.Field_ALAALA_ListFirstX.Tag = "List First Y";
-            this.toolTip1.SetToolTip(this.Field_ALAALA_ListFirstX, "Only list the first...");
-            this.Field_ALAALA_ListFirstX.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_ALAALA_ListFirstX_UpdateRecord);
+            this.AABBABBA456.SetToolTip(this.Field_ALAALA_ListFirstX, "Only list the first...");
+            this.Field_ALAALA_ListFirstX.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ALAALA_ListFirstX_UpdateRecord);
             //
             // theAuthorSeparatorsSecondRangeGroupBox
             //
@@ -854,7 +851,7 @@ namespace ZalveRo
             this.Field_NARUNRFCCitations.TabIndex = 29;
             this.Field_NARUNRFCCitations.Tag = "Use Numbered ranges for consecutive citations";
             // The numbering fields here have no Field_UpdateRecord subscription.
-            this.toolTip1.SetToolTip(this.Field_NARUNRFCCitations, "For example: 1-3");
+            this.AABBABBA456.SetToolTip(this.Field_NARUNRFCCitations, "For example: 1-3");
             //
             // theAllReferencesGroupBox
             //
@@ -921,7 +918,7 @@ namespace ZalveRo
             this.Field_ACALATYearType.Size = new System.Drawing.Size(336, 24);
             this.Field_ACALATYearType.TabIndex = 30;
             this.Field_ACALATYearType.Tag = "Letter Format";
-            this.Field_ACALATYearType.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_ACALATYearType_UpdateRecord);
+            this.Field_ACALATYearType.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ACALATYearType_UpdateRecord);
             //
             // Field_ACALATYear
             //
@@ -931,7 +928,7 @@ namespace ZalveRo
             this.Field_ACALATYear.Size = new System.Drawing.Size(376, 40);
             this.Field_ACALATYear.TabIndex = 31;
             this.Field_ACALATYear.Tag = "Add a Letter After the Year";
-            this.Field_ACALATYear.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_ACALATYear_UpdateRecord);
+            this.Field_ACALATYear.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ACALATYear_UpdateRecord);
             //
             // Field_ACATFDWBSAuthorType
             //
@@ -941,7 +938,7 @@ namespace ZalveRo
             this.Field_ACATFDWBSAuthorType.Size = new System.Drawing.Size(336, 24);
             this.Field_ACATFDWBSAuthorType.TabIndex = 28;
             this.Field_ACATFDWBSAuthorType.Tag = "Title Format";
-            this.Field_ACATFDWBSAuthorType.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_ACATFDWBSAuthorType_UpdateRecord);
+            this.Field_ACATFDWBSAuthorType.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ACATFDWBSAuthorType_UpdateRecord);
             //
             // Field_ACATFDWBSAuthor
             //
@@ -951,7 +948,7 @@ namespace ZalveRo
             this.Field_ACATFDWBSAuthor.Size = new System.Drawing.Size(336, 40);
             this.Field_ACATFDWBSAuthor.TabIndex = 29;
             this.Field_ACATFDWBSAuthor.Tag = "Add the Title for Different Works by the Same Author";
-            this.Field_ACATFDWBSAuthor.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_ACATFDWBSAuthor_UpdateRecord);
+            this.Field_ACATFDWBSAuthor.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ACATFDWBSAuthor_UpdateRecord);
             //
             // Field_ACAMAUCIUnique
             //
@@ -961,7 +958,7 @@ namespace ZalveRo
             this.Field_ACAMAUCIUnique.Size = new System.Drawing.Size(376, 32);
             this.Field_ACAMAUCIUnique.TabIndex = 27;
             this.Field_ACAMAUCIUnique.Tag = "Add More Authors Until the Citation is Unique";
-            this.Field_ACAMAUCIUnique.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_ACAMAUCIUnique_UpdateRecord);
+            this.Field_ACAMAUCIUnique.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ACAMAUCIUnique_UpdateRecord);
             //
             // Field_ACIA_InitialsOrFullNameType
             //
@@ -971,7 +968,7 @@ namespace ZalveRo
             this.Field_ACIA_InitialsOrFullNameType.Size = new System.Drawing.Size(336, 24);
             this.Field_ACIA_InitialsOrFullNameType.TabIndex = 25;
             this.Field_ACIA_InitialsOrFullNameType.Tag = "Name Format";
-            this.Field_ACIA_InitialsOrFullNameType.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_ACIA_InitialsOrFullNameType_UpdateRecord);
+            this.Field_ACIA_InitialsOrFullNameType.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ACIA_InitialsOrFullNameType_UpdateRecord);
             //
             // Field_ACIA_InitialsOrFullName
             //
@@ -981,7 +978,7 @@ namespace ZalveRo
             this.Field_ACIA_InitialsOrFullName.Size = new System.Drawing.Size(376, 32);
             this.Field_ACIA_InitialsOrFullName.TabIndex = 26;
             this.Field_ACIA_InitialsOrFullName.Tag = "Include the Author Initials or Full Name in Citation";
-            this.Field_ACIA_InitialsOrFullName.Field_UpdateRecord += new Field.delegate_Field_UpdateRecord(Field_ACIA_InitialsOrFullName_UpdateRecord);
+            this.Field_ACIA_InitialsOrFullName.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ACIA_InitialsOrFullName_UpdateRecord);
             // 
             // CitationStyleFieldSet
             //
@@ -1008,55 +1005,55 @@ namespace ZalveRo
         /// under its fill type. Types this panel does not use fall through to default and are
         /// ignored.
         /// </summary>
-        public override void FillDataTables(Utility.FillDataTableArgs inSendTableInstruction)
+        public void BABBABAB585(Utility.BAAABABB7027 inSendTableInstruction)
         {
             // Load timing is recorded for every fill type, including the ones the switch ignores.
-            base.RecordLoadTicks(inSendTableInstruction.theElapsedQueryTicks, inSendTableInstruction.theFillTableType);
+            base.RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 
-            switch (inSendTableInstruction.theFillTableType)
+            switch (inSendTableInstruction.BAAABAAB7029)
             {
                 case FillTableType.CitationStyleTable:
-                    DataSets.CitationStyleDataTable = inSendTableInstruction.CitationStyleDataTable;
+                    BBBAABAB537.AABBABAA7114 = inSendTableInstruction.AABBABAA7114;
                     break;
 
                 case FillTableType.AbbreviatedListTypeLookup:
-                    DataSets.AbbreviatedListTypeLookupDataTable = inSendTableInstruction.AbbreviatedListTypeLookupDataTable;
+                    BBBAABAB537.AABAABAB7129 = inSendTableInstruction.AABAABAB7129;
                     break;
 
                 case FillTableType.NameFormatTypeLookup:
-                    DataSets.NameFormatTypeLookupDataTable = inSendTableInstruction.NameFormatTypeLookupDataTable;
+                    BBBAABAB537.AABAABAA7130 = inSendTableInstruction.AABAABAA7130;
                     break;
 
                 case FillTableType.InitialsTypeLookup:
-                    DataSets.InitialsTypeLookupDataTable = inSendTableInstruction.InitialsTypeLookupDataTable;
+                    BBBAABAB537.AABAAABA7132 = inSendTableInstruction.AABAAABA7132;
                     break;
 
                 case FillTableType.CapitalisationTypeLookup:
-                    DataSets.CapitalisationTypeLookupDataTable = inSendTableInstruction.CapitalisationTypeLookupDataTable;
+                    BBBAABAB537.AABAAABB7131 = inSendTableInstruction.AABAAABB7131;
                     break;
 
                 case FillTableType.TitleCapitalisationTypeLookup:
-                    DataSets.TitleCapitalisationTypeLookupDataTable = inSendTableInstruction.TitleCapitalisationTypeLookupDataTable;
+                    BBBAABAB537.AABAAAAB7133 = inSendTableInstruction.AABAAAAB7133;
                     break;
 
                 case FillTableType.TitleFormatTypeLookup:
-                    DataSets.TitleFormatTypeLookupDataTable = inSendTableInstruction.TitleFormatTypeLookupDataTable;
+                    BBBAABAB537.AAABBBBB7135 = inSendTableInstruction.AAABBBBB7135;
                     break;
 
                 case FillTableType.LetterFormatTypeLookup:
-                    DataSets.LetterFormatTypeLookupDataTable = inSendTableInstruction.LetterFormatTypeLookupDataTable;
+                    BBBAABAB537.AAABBBBA7136 = inSendTableInstruction.AAABBBBA7136;
                     break;
 
                 case FillTableType.CitationSortOrderTypeLookup:
-                    DataSets.CitationSortOrderTypeLookupDataTable = inSendTableInstruction.CitationSortOrderTypeLookupDataTable;
+                    BBBAABAB537.AAABBBAB7137 = inSendTableInstruction.AAABBBAB7137;
                     break;
 
                 case FillTableType.ReferenceAttributeLookup:
-                    DataSets.ReferenceAttributeLookupDataTable = inSendTableInstruction.ReferenceAttributeLookupDataTable;
+                    BBBAABAB537.AABABBAB7121 = inSendTableInstruction.AABABBAB7121;
                     break;
 
                 case FillTableType.AlphaOrderTypeLookup:
-                    DataSets.AlphaOrderTypeLookupDataTable = inSendTableInstruction.AlphaOrderTypeLookupDataTable;
+                    BBBAABAB537.AAABBBAA7138 = inSendTableInstruction.AAABBBAA7138;
                     break;
 
                 default:
@@ -1077,49 +1074,49 @@ namespace ZalveRo
 
             // Lookup queries take no parameters. The shared parameter list is cleared so that an
             // inItemID left from a record load is not sent with them.
-            theParameters.Clear();
-            OnFillTable(this, theConsumerType, FillTableType.AbbreviatedListTypeLookup, theParameters, new EventArgs());
+            AABBABAB457.Clear();
+            OnFillTable(this, theConsumerType, FillTableType.AbbreviatedListTypeLookup, AABBABAB457, new EventArgs());
             // The same abbreviated-list lookup table feeds both the first-appearance and the
             // subsequent-appearance type boxes.
-            Field_ALAALA_Type.FillComboBoxDataTableAndListFirstItem(false, DataSets.AbbreviatedListTypeLookupDataTable);
-            Field_ALAALS_Type.FillComboBoxDataTableAndListFirstItem(false, DataSets.AbbreviatedListTypeLookupDataTable);
+            Field_ALAALA_Type.BAABABAA7530(false, BBBAABAB537.AABAABAB7129);
+            Field_ALAALS_Type.BAABABAA7530(false, BBBAABAB537.AABAABAB7129);
 
-            OnFillTable(this, theConsumerType, FillTableType.NameFormatTypeLookup, theParameters, new EventArgs());
+            OnFillTable(this, theConsumerType, FillTableType.NameFormatTypeLookup, AABBABAB457, new EventArgs());
             // The first-author and other-author format boxes share one name format lookup table.
-            Field_ANNF_FirstAuthorNameFormatType.FillComboBoxDataTableAndListFirstItem(false, DataSets.NameFormatTypeLookupDataTable);
-            Field_ANNF_OANFType.FillComboBoxDataTableAndListFirstItem(false, DataSets.NameFormatTypeLookupDataTable);
+            Field_ANNF_FirstAuthorNameFormatType.BAABABAA7530(false, BBBAABAB537.AABAABAA7130);
+            Field_ANNF_OANFType.BAABABAA7530(false, BBBAABAB537.AABAABAA7130);
 
-            OnFillTable(this, theConsumerType, FillTableType.CapitalisationTypeLookup, theParameters, new EventArgs());
-            Field_ANNF_CapitalisationType.FillComboBoxDataTableAndListFirstItem(false, DataSets.CapitalisationTypeLookupDataTable);
+            OnFillTable(this, theConsumerType, FillTableType.CapitalisationTypeLookup, AABBABAB457, new EventArgs());
+            Field_ANNF_CapitalisationType.BAABABAA7530(false, BBBAABAB537.AABAAABB7131);
 
-            OnFillTable(this, theConsumerType, FillTableType.InitialsTypeLookup, theParameters, new EventArgs());
+            OnFillTable(this, theConsumerType, FillTableType.InitialsTypeLookup, AABBABAB457, new EventArgs());
             // The initials lookup also fills the ambiguous citations name format box.
-            Field_ANNF_InitialsType.FillComboBoxDataTableAndListFirstItem(false, DataSets.InitialsTypeLookupDataTable);
-            Field_ACIA_InitialsOrFullNameType.FillComboBoxDataTableAndListFirstItem(false, DataSets.InitialsTypeLookupDataTable);
+            Field_ANNF_InitialsType.BAABABAA7530(false, BBBAABAB537.AABAAABA7132);
+            Field_ACIA_InitialsOrFullNameType.BAABABAA7530(false, BBBAABAB537.AABAAABA7132);
 
-            OnFillTable(this, theConsumerType, FillTableType.TitleFormatTypeLookup, theParameters, new EventArgs());
-            Field_ACATFDWBSAuthorType.FillComboBoxDataTableAndListFirstItem(false, DataSets.TitleFormatTypeLookupDataTable);
+            OnFillTable(this, theConsumerType, FillTableType.TitleFormatTypeLookup, AABBABAB457, new EventArgs());
+            Field_ACATFDWBSAuthorType.BAABABAA7530(false, BBBAABAB537.AAABBBBB7135);
 
-            OnFillTable(this, theConsumerType, FillTableType.LetterFormatTypeLookup, theParameters, new EventArgs());
-            Field_ACALATYearType.FillComboBoxDataTableAndListFirstItem(false, DataSets.LetterFormatTypeLookupDataTable);
+            OnFillTable(this, theConsumerType, FillTableType.LetterFormatTypeLookup, AABBABAB457, new EventArgs());
+            Field_ACALATYearType.BAABABAA7530(false, BBBAABAB537.AAABBBBA7136);
 
-            OnFillTable(this, theConsumerType, FillTableType.CitationSortOrderTypeLookup, theParameters, new EventArgs());
-            Field_SOCSOType.FillComboBoxDataTableAndListFirstItem(false, DataSets.CitationSortOrderTypeLookupDataTable);
+            OnFillTable(this, theConsumerType, FillTableType.CitationSortOrderTypeLookup, AABBABAB457, new EventArgs());
+            Field_SOCSOType.BAABABAA7530(false, BBBAABAB537.AAABBBAB7137);
 
-            OnFillTable(this, theConsumerType, FillTableType.ReferenceAttributeLookup, theParameters, new EventArgs());
+            OnFillTable(this, theConsumerType, FillTableType.ReferenceAttributeLookup, AABBABAB457, new EventArgs());
             // All five sort-by attribute boxes bind the one reference attribute table.
-            Field_SOCSOWO_01SearchFieldItemID.FillComboBoxDataTableAndListFirstItem(false, DataSets.ReferenceAttributeLookupDataTable);
-            Field_SOCSOWO_02SearchFieldItemID.FillComboBoxDataTableAndListFirstItem(false, DataSets.ReferenceAttributeLookupDataTable);
-            Field_SOCSOWO_03SearchFieldItemID.FillComboBoxDataTableAndListFirstItem(false, DataSets.ReferenceAttributeLookupDataTable);
-            Field_SOCSOWO_04SearchFieldItemID.FillComboBoxDataTableAndListFirstItem(false, DataSets.ReferenceAttributeLookupDataTable);
-            Field_SOCSOWO_05SearchFieldItemID.FillComboBoxDataTableAndListFirstItem(false, DataSets.ReferenceAttributeLookupDataTable);
+            Field_SOCSOWO_01SearchFieldItemID.BAABABAA7530(false, BBBAABAB537.AABABBAB7121);
+            Field_SOCSOWO_02SearchFieldItemID.BAABABAA7530(false, BBBAABAB537.AABABBAB7121);
+            Field_SOCSOWO_03SearchFieldItemID.BAABABAA7530(false, BBBAABAB537.AABABBAB7121);
+            Field_SOCSOWO_04SearchFieldItemID.BAABABAA7530(false, BBBAABAB537.AABABBAB7121);
+            Field_SOCSOWO_05SearchFieldItemID.BAABABAA7530(false, BBBAABAB537.AABABBAB7121);
 
-            OnFillTable(this, theConsumerType, FillTableType.AlphaOrderTypeLookup, theParameters, new EventArgs());
-            Field_SOCSOWO_01AlphaOrderType.FillComboBoxDataTableAndListFirstItem(false, DataSets.AlphaOrderTypeLookupDataTable);
-            Field_SOCSOWO_02AlphaOrderType.FillComboBoxDataTableAndListFirstItem(false, DataSets.AlphaOrderTypeLookupDataTable);
-            Field_SOCSOWO_03AlphaOrderType.FillComboBoxDataTableAndListFirstItem(false, DataSets.AlphaOrderTypeLookupDataTable);
-            Field_SOCSOWO_04AlphaOrderType.FillComboBoxDataTableAndListFirstItem(false, DataSets.AlphaOrderTypeLookupDataTable);
-            Field_SOCSOWO_05AlphaOrderType.FillComboBoxDataTableAndListFirstItem(false, DataSets.AlphaOrderTypeLookupDataTable);
+            OnFillTable(this, theConsumerType, FillTableType.AlphaOrderTypeLookup, AABBABAB457, new EventArgs());
+            Field_SOCSOWO_01AlphaOrderType.BAABABAA7530(false, BBBAABAB537.AAABBBAA7138);
+            Field_SOCSOWO_02AlphaOrderType.BAABABAA7530(false, BBBAABAB537.AAABBBAA7138);
+            Field_SOCSOWO_03AlphaOrderType.BAABABAA7530(false, BBBAABAB537.AAABBBAA7138);
+            Field_SOCSOWO_04AlphaOrderType.BAABABAA7530(false, BBBAABAB537.AAABBBAA7138);
+            Field_SOCSOWO_05AlphaOrderType.BAABABAA7530(false, BBBAABAB537.AAABBBAA7138);
         }
 
 
@@ -1128,8 +1125,7 @@ namespace ZalveRo
         /// whether the fields can be edited. Lookups are loaded on first use, so the combos have
         /// their items before a value is selected in them. It always returns true.
         /// </summary>
-        public override bool LoadRecordSetAndLocate(
-            int inItemID,
+        public bool ABBBABBB1927(int inItemID,
             bool inAllowEdit
             )
         {
@@ -1142,79 +1138,79 @@ namespace ZalveRo
 
             // Stored before the query, because the parameter and the later saves both use the
             // current item id.
-            base.theCurrentItemID = inItemID;
+            base.BAAABABA1908 = inItemID;
 
             // The parameter list is reset, so only inItemID goes with the record query.
-            theParameters.Clear();
-            theParameters.Add("inItemID", SqlDbType.Int);
-            theParameters["inItemID"].Value = base.theCurrentItemID;
+            AABBABAB457.Clear();
+            AABBABAB457.Add("inItemID", SqlDbType.Int);
+            AABBABAB457["inItemID"].Value = base.BAAABABA1908;
 
-            OnFillTable(this, theConsumerType, FillTableType.CitationStyleTable, theParameters, new EventArgs());
+            OnFillTable(this, theConsumerType, FillTableType.CitationStyleTable, AABBABAB457, new EventArgs());
 
             // Each returned row is written into the same fields. With several rows the last one
             // wins. With no rows every field keeps what it showed before.
             foreach (tCitationStyleDataSet.CitationStyleDataRow theRow in
-                DataSets.CitationStyleDataTable)
+                BBBAABAB537.AABBABAA7114)
             {
-                Field_ALASNA_FirstFrom.ShowValue(theRow.ALASNA_FirstFrom, inAllowEdit);
-                Field_ALASNA_FirstTo.ShowValue(theRow.ALASNA_FirstTo, inAllowEdit);
-                Field_ALASNA_FirstBetween.ShowValue(theRow.ALASNA_FirstBetween, inAllowEdit);
-                Field_ALASNA_FirstBeforeLast.ShowValue(theRow.ALASNA_FirstBeforeLast, inAllowEdit);
-                Field_ALASNA_SecondFrom.ShowValue(theRow.ALASNA_SecondFrom, inAllowEdit);
-                Field_ALASNA_SecondTo.ShowValue(theRow.ALASNA_SecondTo, inAllowEdit);
-                Field_ALASNA_SecondBetween.ShowValue(theRow.ALASNA_SecondBetween, inAllowEdit);
-                Field_ALASNA_FirstFromBeforeLast.ShowValue(theRow.ALASNA_FirstFromBeforeLast, inAllowEdit);
+                Field_ALASNA_FirstFrom.ABBBABBB1927(theRow.ALASNA_FirstFrom, inAllowEdit);
+                Field_ALASNA_FirstTo.ABBBABBB1927(theRow.ALASNA_FirstTo, inAllowEdit);
+                Field_ALASNA_FirstBetween.ABBBABBB1927(theRow.ALASNA_FirstBetween, inAllowEdit);
+                Field_ALASNA_FirstBeforeLast.ABBBABBB1927(theRow.ALASNA_FirstBeforeLast, inAllowEdit);
+                Field_ALASNA_SecondFrom.ABBBABBB1927(theRow.ALASNA_SecondFrom, inAllowEdit);
+                Field_ALASNA_SecondTo.ABBBABBB1927(theRow.ALASNA_SecondTo, inAllowEdit);
+                Field_ALASNA_SecondBetween.ABBBABBB1927(theRow.ALASNA_SecondBetween, inAllowEdit);
+                Field_ALASNA_FirstFromBeforeLast.ABBBABBB1927(theRow.ALASNA_FirstFromBeforeLast, inAllowEdit);
 
-                Field_ANNF_FirstAuthorNameFormatType.ShowValue(theRow.AuthorName_NF_FirstAuthorNameFormatType, inAllowEdit);
-                Field_ANNF_OANFType.ShowValue(theRow.AuthorName_NF_OANFType, inAllowEdit);
-                Field_ANNF_CapitalisationType.ShowValue(theRow.AuthorName_NF_CapitalisationType, inAllowEdit);
-                Field_ANNF_InitialsType.ShowValue(theRow.AuthorName_NF_InitialsType, inAllowEdit);
+                Field_ANNF_FirstAuthorNameFormatType.ABBBABBB1927(theRow.AuthorName_NF_FirstAuthorNameFormatType, inAllowEdit);
+                Field_ANNF_OANFType.ABBBABBB1927(theRow.AuthorName_NF_OANFType, inAllowEdit);
+                Field_ANNF_CapitalisationType.ABBBABBB1927(theRow.AuthorName_NF_CapitalisationType, inAllowEdit);
+                Field_ANNF_InitialsType.ABBBABBB1927(theRow.AuthorName_NF_InitialsType, inAllowEdit);
 
-                Field_ACIA_InitialsOrFullName.ShowValue(theRow.ACIA_InitialsOrFullName, inAllowEdit);
-                Field_ACIA_InitialsOrFullNameType.ShowValue(theRow.ACIA_InitialsOrFullNameType, inAllowEdit);
-                Field_ACAMAUCIUnique.ShowValue(theRow.ACAMAUCIUnique, inAllowEdit);
-                Field_ACATFDWBSAuthor.ShowValue(theRow.ACATFDWBSAuthor, inAllowEdit);
-                Field_ACATFDWBSAuthorType.ShowValue(theRow.ACATFDWBSAuthorType, inAllowEdit);
-                Field_ACALATYear.ShowValue(theRow.ACALATYear, inAllowEdit);
-                Field_ACALATYearType.ShowValue(theRow.ACALATYearType, inAllowEdit);
+                Field_ACIA_InitialsOrFullName.ABBBABBB1927(theRow.ACIA_InitialsOrFullName, inAllowEdit);
+                Field_ACIA_InitialsOrFullNameType.ABBBABBB1927(theRow.ACIA_InitialsOrFullNameType, inAllowEdit);
+                Field_ACAMAUCIUnique.ABBBABBB1927(theRow.ACAMAUCIUnique, inAllowEdit);
+                Field_ACATFDWBSAuthor.ABBBABBB1927(theRow.ACATFDWBSAuthor, inAllowEdit);
+                Field_ACATFDWBSAuthorType.ABBBABBB1927(theRow.ACATFDWBSAuthorType, inAllowEdit);
+                Field_ACALATYear.ABBBABBB1927(theRow.ACALATYear, inAllowEdit);
+                Field_ACALATYearType.ABBBABBB1927(theRow.ACALATYearType, inAllowEdit);
               
-                Field_ALAALA_Type.ShowValue(theRow.ALAALA_Type, inAllowEdit);
-                Field_ALAALA_IfXorMore.ShowValue(theRow.ALAALA_IfXorMore, inAllowEdit);
-                Field_ALAALA_ListFirstX.ShowValue(theRow.ALAALA_ListFirstX, inAllowEdit);
-                Field_ALAALA_AbbreviateWith.ShowValue(theRow.ALAALA_AbbreviateWith, inAllowEdit);
-                Field_ALAALA_AbbreviateWithItalic.ShowValue(theRow.ALAALA_AbbreviateWithItalic, inAllowEdit);
+                Field_ALAALA_Type.ABBBABBB1927(theRow.ALAALA_Type, inAllowEdit);
+                Field_ALAALA_IfXorMore.ABBBABBB1927(theRow.ALAALA_IfXorMore, inAllowEdit);
+                Field_ALAALA_ListFirstX.ABBBABBB1927(theRow.ALAALA_ListFirstX, inAllowEdit);
+                Field_ALAALA_AbbreviateWith.ABBBABBB1927(theRow.ALAALA_AbbreviateWith, inAllowEdit);
+                Field_ALAALA_AbbreviateWithItalic.ABBBABBB1927(theRow.ALAALA_AbbreviateWithItalic, inAllowEdit);
           
-                Field_ALAALS_Type.ShowValue(theRow.ALAALS_Type, inAllowEdit);
-                Field_ALAALS_IfXorMore.ShowValue(theRow.ALAALS_ListFirstX, inAllowEdit);
-                Field_ALAALS_ListFirstX.ShowValue(theRow.ALAALS_ListFirstX, inAllowEdit);
-                Field_ALAALS_AbbreviateWith.ShowValue(theRow.ALAALS_AbbreviateWith, inAllowEdit);
-                Field_ALAALS_AbbreviateWithItalic.ShowValue(theRow.ALAALS_AbbreviateWithItalic, inAllowEdit);
+                Field_ALAALS_Type.ABBBABBB1927(theRow.ALAALS_Type, inAllowEdit);
+                Field_ALAALS_IfXorMore.ABBBABBB1927(theRow.ALAALS_ListFirstX, inAllowEdit);
+                Field_ALAALS_ListFirstX.ABBBABBB1927(theRow.ALAALS_ListFirstX, inAllowEdit);
+                Field_ALAALS_AbbreviateWith.ABBBABBB1927(theRow.ALAALS_AbbreviateWith, inAllowEdit);
+                Field_ALAALS_AbbreviateWithItalic.ABBBABBB1927(theRow.ALAALS_AbbreviateWithItalic, inAllowEdit);
 
                
-                Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName.ShowValue(theRow.AuthorName_NF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName, inAllowEdit);
-                Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.ShowValue(theRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors, inAllowEdit);
-                Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith.ShowValue(theRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith, inAllowEdit);
-                Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText.ShowValue(theRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText, inAllowEdit);
-                Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes.ShowValue(theRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes, inAllowEdit);
+                Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName.ABBBABBB1927(theRow.AuthorName_NF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName, inAllowEdit);
+                Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.ABBBABBB1927(theRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors, inAllowEdit);
+                Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith.ABBBABBB1927(theRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith, inAllowEdit);
+                Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText.ABBBABBB1927(theRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText, inAllowEdit);
+                Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes.ABBBABBB1927(theRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes, inAllowEdit);
 
-                Field_NARUNRFCCitations.ShowValue(theRow.Numbering_ReferencesAsNumberedRangesWhereRelatedForCitations, inAllowEdit);
-                Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether.ShowValue(theRow.NGRUONFRAC_Together, inAllowEdit);
-                Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText.ShowValue(theRow.NGRUONFRAC_TogetherSep, inAllowEdit);
+                Field_NARUNRFCCitations.ABBBABBB1927(theRow.Numbering_ReferencesAsNumberedRangesWhereRelatedForCitations, inAllowEdit);
+                Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether.ABBBABBB1927(theRow.NGRUONFRAC_Together, inAllowEdit);
+                Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText.ABBBABBB1927(theRow.NGRUONFRAC_TogetherSep, inAllowEdit);
 
-                Field_SOCSOType.ShowValue(theRow.SOCSOType, inAllowEdit);
+                Field_SOCSOType.ABBBABBB1927(theRow.SOCSOType, inAllowEdit);
                 // The sort type value is trimmed and compared as text, so the enabled state of the
                 // sort-by rows matches the loaded record before their values are shown.
                 ShowHideSortOrderByOptions(theRow.SOCSOType.ToString().Trim());
-                Field_SOCSOWO_01SearchFieldItemID.ShowValue(theRow.SOCSOWO_01SearchFieldItemID, inAllowEdit);
-                Field_SOCSOWO_01AlphaOrderType.ShowValue(theRow.SOCSOWO_01AlphaOrderType, inAllowEdit);
-                Field_SOCSOWO_02SearchFieldItemID.ShowValue(theRow.SOCSOWO_02SearchFieldItemID, inAllowEdit);
-                Field_SOCSOWO_02AlphaOrderType.ShowValue(theRow.SOCSOWO_02AlphaOrderType, inAllowEdit);
-                Field_SOCSOWO_03SearchFieldItemID.ShowValue(theRow.SOCSOWO_03SearchFieldItemID, inAllowEdit);
-                Field_SOCSOWO_03AlphaOrderType.ShowValue(theRow.SOCSOWO_03AlphaOrderType, inAllowEdit);
-                Field_SOCSOWO_04SearchFieldItemID.ShowValue(theRow.SOCSOWO_04SearchFieldItemID, inAllowEdit);
-                Field_SOCSOWO_04AlphaOrderType.ShowValue(theRow.SOCSOWO_04AlphaOrderType, inAllowEdit);
-                Field_SOCSOWO_05SearchFieldItemID.ShowValue(theRow.SOCSOWO_05SearchFieldItemID, inAllowEdit);
-                Field_SOCSOWO_05AlphaOrderType.ShowValue(theRow.SOCSOWO_05AlphaOrderType, inAllowEdit);
+                Field_SOCSOWO_01SearchFieldItemID.ABBBABBB1927(theRow.SOCSOWO_01SearchFieldItemID, inAllowEdit);
+                Field_SOCSOWO_01AlphaOrderType.ABBBABBB1927(theRow.SOCSOWO_01AlphaOrderType, inAllowEdit);
+                Field_SOCSOWO_02SearchFieldItemID.ABBBABBB1927(theRow.SOCSOWO_02SearchFieldItemID, inAllowEdit);
+                Field_SOCSOWO_02AlphaOrderType.ABBBABBB1927(theRow.SOCSOWO_02AlphaOrderType, inAllowEdit);
+                Field_SOCSOWO_03SearchFieldItemID.ABBBABBB1927(theRow.SOCSOWO_03SearchFieldItemID, inAllowEdit);
+                Field_SOCSOWO_03AlphaOrderType.ABBBABBB1927(theRow.SOCSOWO_03AlphaOrderType, inAllowEdit);
+                Field_SOCSOWO_04SearchFieldItemID.ABBBABBB1927(theRow.SOCSOWO_04SearchFieldItemID, inAllowEdit);
+                Field_SOCSOWO_04AlphaOrderType.ABBBABBB1927(theRow.SOCSOWO_04AlphaOrderType, inAllowEdit);
+                Field_SOCSOWO_05SearchFieldItemID.ABBBABBB1927(theRow.SOCSOWO_05SearchFieldItemID, inAllowEdit);
+                Field_SOCSOWO_05AlphaOrderType.ABBBABBB1927(theRow.SOCSOWO_05AlphaOrderType, inAllowEdit);
             }
             return true;
         }
@@ -1227,210 +1223,210 @@ namespace ZalveRo
         {
             // The second argument is the column name written back. It must match the database
             // column exactly.
-            DoUpdateRecord(sender, "ALASNA_FirstFrom", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ALASNA_FirstFrom", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALASNA_FirstTo_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ALASNA_FirstTo", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ALASNA_FirstTo", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALASNA_FirstBetween_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ALASNA_FirstBetween", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ALASNA_FirstBetween", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALASNA_FirstBeforeLast_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ALASNA_FirstBeforeLast", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ALASNA_FirstBeforeLast", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALASNA_SecondFrom_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ALASNA_SecondFrom", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ALASNA_SecondFrom", inMessage, null, false, false, e);
         }
 
         private void Field_ALASNA_SecondTo_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ALASNA_SecondTo", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ALASNA_SecondTo", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALASNA_SecondBetween_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ALASNA_SecondBetween", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ALASNA_SecondBetween", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALASNA_FirstFromBeforeLast_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ALASNA_FirstFromBeforeLast", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ALASNA_FirstFromBeforeLast", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALA_Type_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ALAALA_Type", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ALAALA_Type", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALA_IfXorMore_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ALAALA_IfXorMore", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ALAALA_IfXorMore", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALA_ListFirstX_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ALAALA_ListFirstX", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ALAALA_ListFirstX", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALA_AbbreviateWith_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ALAALA_AbbreviateWith", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ALAALA_AbbreviateWith", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALA_AbbreviateWithItalic_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ALAALA_AbbreviateWithItalic", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ALAALA_AbbreviateWithItalic", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALS_Type_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ALAALS_Type", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ALAALS_Type", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALS_ReplaceRepeatedAuthorsWithText_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ALAALS_ReplaceRepeatedAuthorsWithText", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ALAALS_ReplaceRepeatedAuthorsWithText", inMessage, null, false, false, e);
         }
 
 
         private void Field_ANNF_FirstAuthorNameFormatType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ANNF_FirstAuthorNameFormatType", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ANNF_FirstAuthorNameFormatType", inMessage, null, false, false, e);
         }
 
 
         private void Field_ANNF_OANFType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ANNF_OANFType", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ANNF_OANFType", inMessage, null, false, false, e);
         }
 
 
         private void Field_ANNF_CapitalisationType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ANNF_CapitalisationType", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ANNF_CapitalisationType", inMessage, null, false, false, e);
         }
 
 
         private void Field_ANNF_InitialsType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ANNF_InitialsType", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ANNF_InitialsType", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALS_IfXorMore_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "AbbreviatedAuthorList_SubsequentIfXorMore", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "AbbreviatedAuthorList_SubsequentIfXorMore", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALS_ListFirstX_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "AbbreviatedAuthorList_SubsequentListFirstX", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "AbbreviatedAuthorList_SubsequentListFirstX", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALS_AbbreviateWith_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "AbbreviatedAuthorList_SubsequentAbbreviateWith", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "AbbreviatedAuthorList_SubsequentAbbreviateWith", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALS_AbbreviateWithItalic_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "AbbreviatedAuthorList_SubsequentAbbreviateWithItalic", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "AbbreviatedAuthorList_SubsequentAbbreviateWithItalic", inMessage, null, false, false, e);
         }
 
 
         private void Field_ACIA_InitialsOrFullName_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ACIA_InitialsOrFullName", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ACIA_InitialsOrFullName", inMessage, null, false, false, e);
         }
 
 
         private void Field_ACIA_InitialsOrFullNameType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ACIA_InitialsOrFullNameType", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ACIA_InitialsOrFullNameType", inMessage, null, false, false, e);
         }
 
 
         private void Field_ACAMAUCIUnique_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ACAMAUCIUnique", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ACAMAUCIUnique", inMessage, null, false, false, e);
         }
 
 
         private void Field_ACATFDWBSAuthor_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ACATFDWBSAuthor", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ACATFDWBSAuthor", inMessage, null, false, false, e);
         }
 
 
         private void Field_ACATFDWBSAuthorType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ACATFDWBSAuthorType", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ACATFDWBSAuthorType", inMessage, null, false, false, e);
         }
 
 
         private void Field_ACALATYear_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ACALATYear", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ACALATYear", inMessage, null, false, false, e);
         }
 
 
         private void Field_ACALATYearType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ACALATYearType", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ACALATYearType", inMessage, null, false, false, e);
         }
 
 
         private void Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName", inMessage, null, false, false, e);
         }
 
 
         private void Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors", inMessage, null, false, false, e);
         }
 
 
         private void Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith", inMessage, null, false, false, e);
         }
 
 
         private void Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText", inMessage, null, false, false, e);
         }
 
 
         private void Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes", inMessage, null, false, false, e);
         }
 
 
@@ -1486,72 +1482,72 @@ namespace ZalveRo
 
         private void Field_SOCSOType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "SOCSOType", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "SOCSOType", inMessage, null, false, false, e);
         }
 
         private void Field_SOCSOWO_01SearchFieldItemID_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "SOCSOWO_01SearchFieldItemID", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "SOCSOWO_01SearchFieldItemID", inMessage, null, false, false, e);
         }
 
 
         private void Field_SOCSOWO_02SearchFieldItemID_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "SOCSOWO_02SearchFieldItemID", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "SOCSOWO_02SearchFieldItemID", inMessage, null, false, false, e);
         }
 
 
         private void Field_SOCSOWO_03SearchFieldItemID_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "SOCSOWO_03SearchFieldItemID", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "SOCSOWO_03SearchFieldItemID", inMessage, null, false, false, e);
         }
 
 
         private void Field_SOCSOWO_04SearchFieldItemID_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "SOCSOWO_04SearchFieldItemID", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "SOCSOWO_04SearchFieldItemID", inMessage, null, false, false, e);
         }
 
 
         private void Field_SOCSOWO_05SearchFieldItemID_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "SOCSOWO_05SearchFieldItemID", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "SOCSOWO_05SearchFieldItemID", inMessage, null, false, false, e);
         }
 
 
         private void Field_SOCSOWO_GlobalSearchOrder_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "SOCSOWO_GlobalSearchOrder", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "SOCSOWO_GlobalSearchOrder", inMessage, null, false, false, e);
         }
 
 
         private void Field_SOCSOWO_01AlphaOrderType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "SOCSOWO_01AlphaOrderType", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "SOCSOWO_01AlphaOrderType", inMessage, null, false, false, e);
         }
 
 
         private void Field_SOCSOWO_02AlphaOrderType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "SOCSOWO_02AlphaOrderType", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "SOCSOWO_02AlphaOrderType", inMessage, null, false, false, e);
         }
 
 
         private void Field_SOCSOWO_03AlphaOrderType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "SOCSOWO_03AlphaOrderType", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "SOCSOWO_03AlphaOrderType", inMessage, null, false, false, e);
         }
 
 
         private void Field_SOCSOWO_04AlphaOrderType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "SOCSOWO_04AlphaOrderType", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "SOCSOWO_04AlphaOrderType", inMessage, null, false, false, e);
         }
 
 
         private void Field_SOCSOWO_05AlphaOrderType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            DoUpdateRecord(sender, "SOCSOWO_05AlphaOrderType", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "SOCSOWO_05AlphaOrderType", inMessage, null, false, false, e);
         }
 
 
