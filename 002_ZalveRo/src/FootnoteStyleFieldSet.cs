@@ -147,76 +147,76 @@ namespace ZalveRo
 			this.theTabControl = new ZalveRo.BaseControls.AAAABAAB6389();
 			this.theTemplatesPage = new ZalveRo.BaseControls.BABBABBA6728();
 			this.theRepeatedCitationsPage = new ZalveRo.BaseControls.BABBABBA6728(); //Repeated citations
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling = new ZalveRo.BaseControls.ABAABABA6324();
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ROTSTitle = new ZalveRo.BaseControls.ABAABABA6324();
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWith = new ZalveRo.BaseControls.ABAABABA6324();
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling = new ZalveRo.BaseControls.ABAABABA6324();
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData = new ZalveRo.BaseControls.ABAABABA6324();
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith = new ZalveRo.BaseControls.ABAABABA6324();
-			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncToST = new ZalveRo.BaseControls.ABAABABA6324();
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWithText = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWithText = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference = new ZalveRo.BaseControls.ABAABABA6324();
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling = new ZalveRo.ABAABABA6324();
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ROTSTitle = new ZalveRo.ABAABABA6324();
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWith = new ZalveRo.ABAABABA6324();
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling = new ZalveRo.ABAABABA6324();
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData = new ZalveRo.ABAABABA6324();
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith = new ZalveRo.ABAABABA6324();
+			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncToST = new ZalveRo.ABAABABA6324();
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWithText = new ZalveRo.BBABABAB5161();
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWithText = new ZalveRo.BBABABAB5161();
+			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference = new ZalveRo.ABAABABA6324();
 			this.theIfAReferenceRepeatsGroupBox = new ZalveRo.BaseControls.AABABABA980();
 			this.theIfSameReferenceRepeatsGroupBox = new ZalveRo.BaseControls.AABABABA980();
 			this.theIfTheSameSourceRepeatsGroupBox = new ZalveRo.BaseControls.AABABABA980();
 			
 			this.theEditorListsPage = new ZalveRo.BaseControls.BABBABBA6728();
-			this.Field_ELAELA_Type= new ZalveRo.BaseControls.BABABBAB7505();
-			this.Field_ELAELA_IfXorMore = new ZalveRo.BaseControls.BABBBABA4676();
-			this.Field_ELAELA_AbbreviateWith = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_ELAELA_AbbreviateWithItalic = new ZalveRo.BaseControls.ABAABABA6324();
+			this.Field_ELAELA_Type= new ZalveRo.BABABBAB7505();
+			this.Field_ELAELA_IfXorMore = new ZalveRo.BABBBABA4676();
+			this.Field_ELAELA_AbbreviateWith = new ZalveRo.BBABABAB5161();
+			this.Field_ELAELA_AbbreviateWithItalic = new ZalveRo.ABAABABA6324();
 			this.theAbbreviatedEditorListGroupBox = new ZalveRo.BaseControls.AABABABA980();
-			this.Field_ELAELA_ListFirstX = new ZalveRo.BaseControls.BABBBABA4676();
-			this.Field_ELESNE_FirstFromBeforeLast = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_ELESNE_SecondBetween = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_ELESNE_SecondFrom = new ZalveRo.BaseControls.BABBBABA4676();
-			this.Field_ELESNE_SecondTo = new ZalveRo.BaseControls.BABBBABA4676();
+			this.Field_ELAELA_ListFirstX = new ZalveRo.BABBBABA4676();
+			this.Field_ELESNE_FirstFromBeforeLast = new ZalveRo.BBABABAB5161();
+			this.Field_ELESNE_SecondBetween = new ZalveRo.BBABABAB5161();
+			this.Field_ELESNE_SecondFrom = new ZalveRo.BABBBABA4676();
+			this.Field_ELESNE_SecondTo = new ZalveRo.BABBBABA4676();
 			this.theEditorSeparatorsSecondRangeGroupBox = new ZalveRo.BaseControls.AABABABA980();
-			this.Field_ELESNE_FirstBeforeLast = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_ELESNE_FirstBetween = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_ELESNE_FirstFrom = new ZalveRo.BaseControls.BABBBABA4676();
-			this.Field_ELESNE_FirstTo = new ZalveRo.BaseControls.BABBBABA4676();
+			this.Field_ELESNE_FirstBeforeLast = new ZalveRo.BBABABAB5161();
+			this.Field_ELESNE_FirstBetween = new ZalveRo.BBABABAB5161();
+			this.Field_ELESNE_FirstFrom = new ZalveRo.BABBBABA4676();
+			this.Field_ELESNE_FirstTo = new ZalveRo.BABBBABA4676();
 			this.theEditorSeparatorsFirstRangeGroupBox = new ZalveRo.BaseControls.AABABABA980();
 
 			this.theAuthorListsPage = new ZalveRo.BaseControls.BABBABBA6728();
-			this.Field_ALAALS_ReplaceRepeatedAuthorsWithText = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_ALAALS_HandlingType = new ZalveRo.BaseControls.BABABBAB7505();
+			this.Field_ALAALS_ReplaceRepeatedAuthorsWithText = new ZalveRo.BBABABAB5161();
+			this.Field_ALAALS_HandlingType = new ZalveRo.BABABBAB7505();
 			this.theForSequentWorksBySameAuthorGroupBox = new ZalveRo.BaseControls.AABABABA980();
-			this.Field_ALASNA_FirstFromBeforeLast = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_ALASNA_SecondBetween = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_ALAALA_Type = new ZalveRo.BaseControls.BABABBAB7505();
-			this.Field_ALAALA_IfXorMore = new ZalveRo.BaseControls.BABBBABA4676();
-			this.Field_ALASNA_SecondFrom = new ZalveRo.BaseControls.BABBBABA4676();
-			this.Field_ALAALA_AbbreviateWith = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_ALAALA_AbbreviateWithItalic = new ZalveRo.BaseControls.ABAABABA6324();
-			this.Field_ALASNA_SecondTo = new ZalveRo.BaseControls.BABBBABA4676();
-			this.Field_ALASNA_FirstBeforeLast = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_ALASNA_FirstBetween = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_ALASNA_FirstFrom = new ZalveRo.BaseControls.BABBBABA4676();
-			this.Field_ALASNA_FirstTo = new ZalveRo.BaseControls.BABBBABA4676();
+			this.Field_ALASNA_FirstFromBeforeLast = new ZalveRo.BBABABAB5161();
+			this.Field_ALASNA_SecondBetween = new ZalveRo.BBABABAB5161();
+			this.Field_ALAALA_Type = new ZalveRo.BABABBAB7505();
+			this.Field_ALAALA_IfXorMore = new ZalveRo.BABBBABA4676();
+			this.Field_ALASNA_SecondFrom = new ZalveRo.BABBBABA4676();
+			this.Field_ALAALA_AbbreviateWith = new ZalveRo.BBABABAB5161();
+			this.Field_ALAALA_AbbreviateWithItalic = new ZalveRo.ABAABABA6324();
+			this.Field_ALASNA_SecondTo = new ZalveRo.BABBBABA4676();
+			this.Field_ALASNA_FirstBeforeLast = new ZalveRo.BBABABAB5161();
+			this.Field_ALASNA_FirstBetween = new ZalveRo.BBABABAB5161();
+			this.Field_ALASNA_FirstFrom = new ZalveRo.BABBBABA4676();
+			this.Field_ALASNA_FirstTo = new ZalveRo.BABBBABA4676();
 			this.theAbbreviatedAuthorListGroupBox = new ZalveRo.BaseControls.AABABABA980();
-			this.Field_ALAALA_ListFirstX = new ZalveRo.BaseControls.BABBBABA4676();
+			this.Field_ALAALA_ListFirstX = new ZalveRo.BABBBABA4676();
 			this.theAuthorSeparatorsSecondRangeGroupBox = new ZalveRo.BaseControls.AABABABA980();
 			this.theAuthorSeparatorsFirstRangeGroupBox = new ZalveRo.BaseControls.AABABABA980();
 
 			this.theAuthorNamePage = new ZalveRo.BaseControls.BABBABBA6728();
-			this.Field_ANNF_FirstAuthorNameFormatType = new ZalveRo.BaseControls.BABABBAB7505();
-			this.Field_ANNF_InitialsType = new ZalveRo.BaseControls.BABABBAB7505();
-			this.Field_ANNF_CapitalisationType= new ZalveRo.BaseControls.BABABBAB7505();
-			this.Field_ANNF_OANFType = new ZalveRo.BaseControls.BABABBAB7505();
+			this.Field_ANNF_FirstAuthorNameFormatType = new ZalveRo.BABABBAB7505();
+			this.Field_ANNF_InitialsType = new ZalveRo.BABABBAB7505();
+			this.Field_ANNF_CapitalisationType= new ZalveRo.BABABBAB7505();
+			this.Field_ANNF_OANFType = new ZalveRo.BABABBAB7505();
 
 			this.theEditorNamePage = new ZalveRo.BaseControls.BABBABBA6728();
-			this.Field_ENNF_FirstEditorNameFormatType = new ZalveRo.BaseControls.BABABBAB7505();
-			this.Field_ENNF_InitialsType = new ZalveRo.BaseControls.BABABBAB7505();
-			this.Field_ENNF_CapitalisationType= new ZalveRo.BaseControls.BABABBAB7505();
-			this.Field_ENNF_OENFType = new ZalveRo.BaseControls.BABABBAB7505();
+			this.Field_ENNF_FirstEditorNameFormatType = new ZalveRo.BABABBAB7505();
+			this.Field_ENNF_InitialsType = new ZalveRo.BABABBAB7505();
+			this.Field_ENNF_CapitalisationType= new ZalveRo.BABABBAB7505();
+			this.Field_ENNF_OENFType = new ZalveRo.BABABBAB7505();
 
 
 
 			//title en fn page
 			this.theTitleCapitalisationPage = new ZalveRo.BaseControls.BABBABBA6728();
-			this.Field_TitleCapitalisationType = new ZalveRo.BaseControls.BABABBAB7505();
+			this.Field_TitleCapitalisationType = new ZalveRo.BABABBAB7505();
 			
 			this.theTabControl.SuspendLayout();
 			this.theRepeatedCitationsPage.SuspendLayout(); //Repeated citations
