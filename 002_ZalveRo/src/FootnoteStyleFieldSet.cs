@@ -1097,7 +1097,7 @@ namespace ZalveRo
 			OnFillTable(this, theConsumerType, FillTableType.FootnoteStyleTable, AABBABAB457, new EventArgs());
 			// Zero rows leaves every field and every cached flag as the previous record set them.
 			// More than one row means the last row's values win.
-			foreach (tFootnoteStyleDataSet.ABBAAABB6299 row in BBBAABAB537.AABBABAB7113)
+			foreach (tFootnoteStyleDataSet.tFootnoteStyleRow row in BBBAABAB537.AABBABAB7113)
 			{
 				Field_ALASNA_FirstFrom.ABBBABBB1927(row.ALASNA_FirstFrom, inAllowEdit);
 				Field_ALASNA_FirstTo.ABBBABBB1927(row.ALASNA_FirstTo, inAllowEdit);
@@ -1146,7 +1146,7 @@ namespace ZalveRo
 				Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWithText.ABBBABBB1927(row.RSSRICF_RRDWithText, inAllowEdit);
 				Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ROTSTitle.ABBBABBB1927(row.RSSRICF_ROTSTitle, inAllowEdit);
 				Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling.ABBBABBB1927(row.RSSRICF_NoSpecialHandling, inAllowEdit);
-				Field_TitleCapitalisationType.ABBBABBB1927(row.ABBAAAAA6302, inAllowEdit);
+				Field_TitleCapitalisationType.ABBBABBB1927(row.TitleCapitalisationType, inAllowEdit);
 
 				// These cached flags drive repeatedCitationsEnableDisable_FN. They have to be
 				// copied from the row here because loading a value into a field is not relied on
@@ -1323,7 +1323,7 @@ namespace ZalveRo
 			BAAAABBA1912(sender, "ELAELA_AbbreviateWithItalic", inMessage, null, false, false, e);
 		}
 		/// <summary>
-		/// The value is loaded from row.ABBAAAAA6302 but saved under "TitleCapitalisationType".
+		/// The value is loaded from and saved under "TitleCapitalisationType".
 		/// </summary>
 		private void Field_TitleCapitalisationType_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{

@@ -1073,7 +1073,7 @@ namespace ZalveRo
 		/// Loads one import filter by item id into every control, then sets which dependent
 		/// controls are enabled to match the stored values.
 		/// </summary>
-		override public bool ABBBABBB1927(int inItemID, bool inAllowEdit )
+		public bool ABBBABBB1927(int inItemID, bool inAllowEdit )
 		{
 			// The lookup lists and findTheReference handlers are set up only on the first load.
 			// This flag keeps later loads from adding the same handlers again.
