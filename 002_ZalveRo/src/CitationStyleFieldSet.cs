@@ -1181,7 +1181,7 @@ namespace ZalveRo
                 Field_ALAALA_AbbreviateWithItalic.ABBBABBB1927(theRow.ALAALA_AbbreviateWithItalic, inAllowEdit);
           
                 Field_ALAALS_Type.ABBBABBB1927(theRow.ALAALS_Type, inAllowEdit);
-                Field_ALAALS_IfXorMore.ABBBABBB1927(theRow.ALAALS_ListFirstX, inAllowEdit);
+                Field_ALAALS_IfXorMore.ABBBABBB1927(theRow.ALAALS_IfXorMore, inAllowEdit);
                 Field_ALAALS_ListFirstX.ABBBABBB1927(theRow.ALAALS_ListFirstX, inAllowEdit);
                 Field_ALAALS_AbbreviateWith.ABBBABBB1927(theRow.ALAALS_AbbreviateWith, inAllowEdit);
                 Field_ALAALS_AbbreviateWithItalic.ABBBABBB1927(theRow.ALAALS_AbbreviateWithItalic, inAllowEdit);
@@ -1312,49 +1312,49 @@ namespace ZalveRo
 
         private void Field_ANNF_FirstAuthorNameFormatType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ANNF_FirstAuthorNameFormatType", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "AuthorName_NF_FirstAuthorNameFormatType", inMessage, null, false, false, e);
         }
 
 
         private void Field_ANNF_OANFType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ANNF_OANFType", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "AuthorName_NF_OANFType", inMessage, null, false, false, e);
         }
 
 
         private void Field_ANNF_CapitalisationType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ANNF_CapitalisationType", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "AuthorName_NF_CapitalisationType", inMessage, null, false, false, e);
         }
 
 
         private void Field_ANNF_InitialsType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ANNF_InitialsType", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "AuthorName_NF_InitialsType", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALS_IfXorMore_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "AbbreviatedAuthorList_SubsequentIfXorMore", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ALAALS_IfXorMore", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALS_ListFirstX_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "AbbreviatedAuthorList_SubsequentListFirstX", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ALAALS_ListFirstX", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALS_AbbreviateWith_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "AbbreviatedAuthorList_SubsequentAbbreviateWith", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ALAALS_AbbreviateWith", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALS_AbbreviateWithItalic_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "AbbreviatedAuthorList_SubsequentAbbreviateWithItalic", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ALAALS_AbbreviateWithItalic", inMessage, null, false, false, e);
         }
 
 
@@ -1402,7 +1402,7 @@ namespace ZalveRo
 
         private void Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "AuthorName_NF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName", inMessage, null, false, false, e);
         }
 
 

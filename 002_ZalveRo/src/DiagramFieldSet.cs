@@ -243,8 +243,8 @@ namespace ZalveRo
 			foreach(tDiagramDataSet.tDiagramRow Lv_Row in BBBAABAB537.BAAAAAAB7037)
 			{
 				this.Field_AlphaOrderDisplay.ABBBABBB1927(Lv_Row.I_AlphaOrderDisplay,inAllowEdit);
-				this.Field_FooterItemID.ABBBABBB1927(Lv_Row.I_FooterItemID,inAllowEdit);
-				this.Field_HeaderItemID.ABBBABBB1927(Lv_Row.I_HeaderItemID,inAllowEdit);
+				this.Field_FooterItemID.ABBBABBB1927(Lv_Row.FooterItemID,inAllowEdit);
+				this.Field_HeaderItemID.ABBBABBB1927(Lv_Row.HeaderItemID,inAllowEdit);
 				this.Field_DiagramType.ABBBABBB1927(Lv_Row.I_DiagramTypeLookupItemID,inAllowEdit);
 
 				// The numeric fields take decimal, so the row values are cast before loading.
@@ -269,7 +269,7 @@ namespace ZalveRo
 
 		private void Field_AlphaOrderDisplay_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			this.BAAAABBA1912(sender,"AlphaOrderDisplay",inMessage,null,false,false,e);
+			this.BAAAABBA1912(sender,"I_AlphaOrderDisplay",inMessage,null,false,false,e);
 		}
 		/// <summary>
 		/// The numeric fields save when focus leaves them, using their current value, whereas the
@@ -277,19 +277,19 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_VerticalScrollBar_Leave(object sender, System.EventArgs e)
 		{
-			this.BAAAABBA1912(sender,"VerticalScrollBar",this.Field_VerticalScrollBar.GetValue(),null,false,false,e);
+			this.BAAAABBA1912(sender,"I_VerticalScrollBar",this.Field_VerticalScrollBar.GetValue(),null,false,false,e);
 		}
 		private void Field_HorizontalScrollBar_Leave(object sender, System.EventArgs e)
 		{
-			this.BAAAABBA1912(sender,"HorizontalScrollBar",this.Field_HorizontalScrollBar.GetValue(),null,false,false,e);
+			this.BAAAABBA1912(sender,"I_HorizontalScrollBar",this.Field_HorizontalScrollBar.GetValue(),null,false,false,e);
 		}
 		private void Field_ScaleFactor_Leave(object sender, System.EventArgs e)
 		{
-			this.BAAAABBA1912(sender,"ScaleFactor",this.Field_ScaleFactor.GetValue(),null,false,false,e);
+			this.BAAAABBA1912(sender,"I_ScaleFactor",this.Field_ScaleFactor.GetValue(),null,false,false,e);
 		}
 		private void Field_DiagramType_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			this.BAAAABBA1912(sender,"DiagramType",inMessage,null,false,false,e);
+			this.BAAAABBA1912(sender,"I_DiagramTypeLookupItemID",inMessage,null,false,false,e);
 		}
 	}
 }

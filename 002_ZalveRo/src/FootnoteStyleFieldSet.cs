@@ -1166,9 +1166,8 @@ namespace ZalveRo
 		}
 		
 		/// <summary>
-		/// Each handler forwards a field's new value to BAAAABBA1912 under a fixed column name. The
-		/// names passed here are not always the same as the row property they were loaded from, for
-		/// example "ALAALA_Type" against ALAAL_AppearanceType.
+		/// Each handler forwards a field's new value to BAAAABBA1912 under the tFootnoteStyle column
+		/// it was loaded from.
 		/// </summary>
 		private void Field_ALASNA_FirstFrom_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
@@ -1204,23 +1203,23 @@ namespace ZalveRo
 		}
 		private void Field_ALAALA_Type_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALAALA_Type", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ALAAL_AppearanceType", inMessage, null, false, false, e);
 		}
 		private void Field_ALAALA_IfXorMore_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALAALA_IfXorMore", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ALAAL_AppearanceIfXorMore", inMessage, null, false, false, e);
 		}
 		private void Field_ALAALA_ListFirstX_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALAALA_ListFirstX", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ALAAL_AppearanceListFirstX", inMessage, null, false, false, e);
 		}
 		private void Field_ALAALA_AbbreviateWith_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALAALA_AbbreviateWith", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ALAAL_AppearanceAbbreviateWith", inMessage, null, false, false, e);
 		}
 		private void Field_ALAALA_AbbreviateWithItalic_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALAALA_AbbreviateWithItalic", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ALAAL_AAWithItalic", inMessage, null, false, false, e);
 		}
 
 		/// <summary>
@@ -1229,12 +1228,12 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_ALAALS_HandlingType_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALAALS_HandlingType", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ALAAL_SubsHandlingType", inMessage, null, false, false, e);
 		}
 
 		private void Field_ALAALS_ReplaceRepeatedAuthorsWithText_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALAALS_ReplaceRepeatedAuthorsWithText", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ALAAL_SRRAWText", inMessage, null, false, false, e);
 		}
 
 		private void Field_ANNF_FirstAuthorNameFormatType_UpdateRecord(object sender, string inMessage, EventArgs e)
@@ -1332,11 +1331,11 @@ namespace ZalveRo
 
 		private void Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "RRRISF_UseShortFormOfReference", inMessage, null, false, false, e);
 		}
 		private void Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncToST_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncToST", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "RRRISF_IncToST", inMessage, null, false, false, e);
 		}
 		/// <summary>
 		/// Only the record is written here. The cached flag for this option changes in its
@@ -1344,15 +1343,15 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "RSRRICF_RRDWith", inMessage, null, false, false, e);
 		}
 		private void Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWithText_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWithText", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "RSRRICF_RRDWithText", inMessage, null, false, false, e);
 		}
 		private void Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "RSRRICF_OmitRepeatedData", inMessage, null, false, false, e);
 			// Save messages from check fields count as set only when the text is exactly "1". Any
 			// other text, including "True", clears the cached flag.
 			RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData = inMessage == "1";
@@ -1364,7 +1363,7 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "RSRRICF_NoSpecialHandling", inMessage, null, false, false, e);
 			RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling = inMessage == "1";
 			repeatedCitationsEnableDisable_FN();
 		}
@@ -1374,23 +1373,23 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWith_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWith", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "RSSRICF_RRDWith", inMessage, null, false, false, e);
 			RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWith = inMessage == "1";
 			repeatedCitationsEnableDisable_FN();
 		}
 		private void Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWithText_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWithText", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "RSSRICF_RRDWithText", inMessage, null, false, false, e);
 		}
 		private void Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ROTSTitle_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ROTSTitle", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "RSSRICF_ROTSTitle", inMessage, null, false, false, e);
 			RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ROTSTitle = inMessage == "1";
 			repeatedCitationsEnableDisable_FN();
 		}
 		private void Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "RSSRICF_NoSpecialHandling", inMessage, null, false, false, e);
 			RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling = inMessage == "1";
 			repeatedCitationsEnableDisable_FN();
 		}

@@ -261,7 +261,7 @@ namespace ZalveRo
 
                     theThumbnail = ryImage.GetThumbnailImage(theThumbnailWidth, theThumbnailHeight, ryAbort, IntPtr.Zero);
                     // The thumbnail is stored as PNG bytes alongside the full picture.
-                    this.BAAAABBA1912(this, "PictureOfThumbnailImage", "", this.AAAAAABB507(theThumbnail, "image/png"), true, false, new EventArgs());
+                    this.BAAAABBA1912(this, "STHUMB", "", this.AAAAAABB507(theThumbnail, "image/png"), true, false, new EventArgs());
 
                     // Reload from the database so the picture box shows what ImageTable holds
                     // after the two updates above. Editing is re-enabled at the same time.
