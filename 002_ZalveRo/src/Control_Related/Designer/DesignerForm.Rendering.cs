@@ -8,7 +8,7 @@ using System.Drawing.Imaging;
 
 namespace ZalveRo.Control_Related.Designer
 {
-    partial class DesignerForm
+    partial class ABABBABA2468
     {
 
         /// <summary>
@@ -19,7 +19,7 @@ namespace ZalveRo.Control_Related.Designer
         {
             if (inLinkDrawingType == LinkDrawingType.Straight_Line)
             {
-                aGraphics.DrawLine(myPen, inSourceX, inSourceY, inDestX, inDestY);
+                AAABABAB2537.DrawLine(myPen, inSourceX, inSourceY, inDestX, inDestY);
                 return;
             }
 
@@ -39,26 +39,26 @@ namespace ZalveRo.Control_Related.Designer
             // branch wins, and with a zero span the offset is zero in either direction anyway.
             if (inSourceX <= inDestX && inSourceY <= inDestY)
             {
-                wLineControl2 = new Point(inSourceX + (int)(FreeBezierWidthControlPoint1Multiplier * wLinkLengthX), inSourceY + (int)(FreeBezierHeightControlPoint3Multiplier * wLinkLengthY));
-                wLineControl3 = new Point(inSourceX + (int)(FreeBezierWidthControlPoint3Multiplier * wLinkLengthX), inSourceY + (int)(FreeBezierHeightControlPoint5Multiplier * wLinkLengthY));
+                wLineControl2 = new Point(inSourceX + (int)(AABAAABB2523 * wLinkLengthX), inSourceY + (int)(AABAAABA2524 * wLinkLengthY));
+                wLineControl3 = new Point(inSourceX + (int)(AABAAAAB2525 * wLinkLengthX), inSourceY + (int)(AABAAAAA2526 * wLinkLengthY));
             }
             else
                 if (inSourceX >= inDestX && inSourceY <= inDestY)
                 {
-                    wLineControl2 = new Point(inSourceX - (int)(FreeBezierWidthControlPoint1Multiplier * wLinkLengthX), inSourceY + (int)(FreeBezierHeightControlPoint3Multiplier * wLinkLengthY));
-                    wLineControl3 = new Point(inSourceX - (int)(FreeBezierWidthControlPoint3Multiplier * wLinkLengthX), inSourceY + (int)(FreeBezierHeightControlPoint5Multiplier * wLinkLengthY));
+                    wLineControl2 = new Point(inSourceX - (int)(AABAAABB2523 * wLinkLengthX), inSourceY + (int)(AABAAABA2524 * wLinkLengthY));
+                    wLineControl3 = new Point(inSourceX - (int)(AABAAAAB2525 * wLinkLengthX), inSourceY + (int)(AABAAAAA2526 * wLinkLengthY));
                 }
                 else
                     if (inSourceX >= inDestX && inSourceY >= inDestY)
                     {
-                        wLineControl2 = new Point(inSourceX - (int)(FreeBezierWidthControlPoint1Multiplier * wLinkLengthX), inSourceY - (int)(FreeBezierHeightControlPoint3Multiplier * wLinkLengthY));
-                        wLineControl3 = new Point(inSourceX - (int)(FreeBezierWidthControlPoint3Multiplier * wLinkLengthX), inSourceY - (int)(FreeBezierHeightControlPoint5Multiplier * wLinkLengthY));
+                        wLineControl2 = new Point(inSourceX - (int)(AABAAABB2523 * wLinkLengthX), inSourceY - (int)(AABAAABA2524 * wLinkLengthY));
+                        wLineControl3 = new Point(inSourceX - (int)(AABAAAAB2525 * wLinkLengthX), inSourceY - (int)(AABAAAAA2526 * wLinkLengthY));
                     }
                     else
                         if (inSourceX <= inDestX && inSourceY >= inDestY)
                         {
-                            wLineControl2 = new Point(inSourceX + (int)(FreeBezierWidthControlPoint1Multiplier * wLinkLengthX), inSourceY - (int)(FreeBezierHeightControlPoint3Multiplier * wLinkLengthY));
-                            wLineControl3 = new Point(inSourceX + (int)(FreeBezierWidthControlPoint3Multiplier * wLinkLengthX), inSourceY - (int)(FreeBezierHeightControlPoint5Multiplier * wLinkLengthY));
+                            wLineControl2 = new Point(inSourceX + (int)(AABAAABB2523 * wLinkLengthX), inSourceY - (int)(AABAAABA2524 * wLinkLengthY));
+                            wLineControl3 = new Point(inSourceX + (int)(AABAAAAB2525 * wLinkLengthX), inSourceY - (int)(AABAAAAA2526 * wLinkLengthY));
                         }
 
             // The wave link is a closed loop. Points 5 to 7 run back towards the source, reusing
@@ -71,36 +71,36 @@ namespace ZalveRo.Control_Related.Designer
                 Point wLineControl7 = new Point(inDestX, inDestY);
                 if (inSourceX <= inDestX && inSourceY <= inDestY)
                 {
-                    wLineControl5 = new Point(inSourceX + (int)(MindMapWaveWidthControlPoint5Multiplier * wLinkLengthX), wLineControl3.Y);
-                    wLineControl6 = new Point(inSourceX + (int)(MindMapWaveWidthControlPoint3Multiplier * wLinkLengthX), wLineControl2.Y);
-                    wLineControl7 = new Point(inSourceX + (int)(MindMapWaveWidthControlPoint1Multiplier * wLinkLengthX), wLineControl1.Y);
+                    wLineControl5 = new Point(inSourceX + (int)(AAABBBAB2529 * wLinkLengthX), wLineControl3.Y);
+                    wLineControl6 = new Point(inSourceX + (int)(AAABBBBA2528 * wLinkLengthX), wLineControl2.Y);
+                    wLineControl7 = new Point(inSourceX + (int)(AAABBBBB2527 * wLinkLengthX), wLineControl1.Y);
                 }
                 else
                     if (inSourceX >= inDestX && inSourceY <= inDestY)
                     {
-                        wLineControl5 = new Point(inSourceX - (int)(MindMapWaveWidthControlPoint5Multiplier * wLinkLengthX), wLineControl3.Y);
-                        wLineControl6 = new Point(inSourceX - (int)(MindMapWaveWidthControlPoint3Multiplier * wLinkLengthX), wLineControl2.Y);
-                        wLineControl7 = new Point(inSourceX - (int)(MindMapWaveWidthControlPoint1Multiplier * wLinkLengthX), wLineControl1.Y);
+                        wLineControl5 = new Point(inSourceX - (int)(AAABBBAB2529 * wLinkLengthX), wLineControl3.Y);
+                        wLineControl6 = new Point(inSourceX - (int)(AAABBBBA2528 * wLinkLengthX), wLineControl2.Y);
+                        wLineControl7 = new Point(inSourceX - (int)(AAABBBBB2527 * wLinkLengthX), wLineControl1.Y);
                     }
                     else
                         if (inSourceX >= inDestX && inSourceY >= inDestY)
                         {
-                            wLineControl5 = new Point(inSourceX - (int)(MindMapWaveWidthControlPoint5Multiplier * wLinkLengthX), wLineControl3.Y);
-                            wLineControl6 = new Point(inSourceX - (int)(MindMapWaveWidthControlPoint3Multiplier * wLinkLengthX), wLineControl2.Y);
-                            wLineControl7 = new Point(inSourceX - (int)(MindMapWaveWidthControlPoint1Multiplier * wLinkLengthX), wLineControl1.Y);
+                            wLineControl5 = new Point(inSourceX - (int)(AAABBBAB2529 * wLinkLengthX), wLineControl3.Y);
+                            wLineControl6 = new Point(inSourceX - (int)(AAABBBBA2528 * wLinkLengthX), wLineControl2.Y);
+                            wLineControl7 = new Point(inSourceX - (int)(AAABBBBB2527 * wLinkLengthX), wLineControl1.Y);
                         }
                         else
                             if (inSourceX <= inDestX && inSourceY >= inDestY)
                             {
-                                wLineControl5 = new Point(inSourceX + (int)(MindMapWaveWidthControlPoint5Multiplier * wLinkLengthX), wLineControl3.Y);
-                                wLineControl6 = new Point(inSourceX + (int)(MindMapWaveWidthControlPoint3Multiplier * wLinkLengthX), wLineControl2.Y);
-                                wLineControl7 = new Point(inSourceX + (int)(MindMapWaveWidthControlPoint1Multiplier * wLinkLengthX), wLineControl1.Y);
+                                wLineControl5 = new Point(inSourceX + (int)(AAABBBAB2529 * wLinkLengthX), wLineControl3.Y);
+                                wLineControl6 = new Point(inSourceX + (int)(AAABBBBA2528 * wLinkLengthX), wLineControl2.Y);
+                                wLineControl7 = new Point(inSourceX + (int)(AAABBBBB2527 * wLinkLengthX), wLineControl1.Y);
                             }
                 // The closed curve is filled first and then outlined, so the outline is not
                 // covered by the fill.
                 Point[] myPoints = { wLineControl1, wLineControl2, wLineControl3, wLineControl4, wLineControl5, wLineControl6, wLineControl7 };
-                aGraphics.FillClosedCurve(inFillBrush, myPoints);
-                aGraphics.DrawClosedCurve(myPen, myPoints, LinkCurveTension, FillMode.Winding);
+                AAABABAB2537.FillClosedCurve(inFillBrush, myPoints);
+                AAABABAB2537.DrawClosedCurve(myPen, myPoints, AAABBBAA2530, FillMode.Winding);
 
             }
             else
@@ -109,9 +109,9 @@ namespace ZalveRo.Control_Related.Designer
                 // A tension of 0 makes DrawCurve join the points with straight segments, which
                 // gives the jagged look. Other curve types use the shared link tension.
                 if (inLinkDrawingType == LinkDrawingType.Jagged_Line)
-                    aGraphics.DrawCurve(myPen, myPoints, 0);
+                    AAABABAB2537.DrawCurve(myPen, myPoints, 0);
                 else
-                    aGraphics.DrawCurve(myPen, myPoints, LinkCurveTension);
+                    AAABABAB2537.DrawCurve(myPen, myPoints, AAABBBAA2530);
             }
         }
 
@@ -127,53 +127,53 @@ namespace ZalveRo.Control_Related.Designer
             // colour. Blend type 2 swaps it for a real two-colour gradient at the stored angle.
             LinearGradientBrush wItemFillBrush = new LinearGradientBrush(
                 wItemExtents,
-                Color.FromArgb(inDataRow.ItemFillColourARGB_A, inDataRow.ItemFillColourARGB_R, inDataRow.ItemFillColourARGB_G, inDataRow.ItemFillColourARGB_B),
-                Color.FromArgb(inDataRow.ItemFillColourARGB_A, inDataRow.ItemFillColourARGB_R, inDataRow.ItemFillColourARGB_G, inDataRow.ItemFillColourARGB_B),
+                Color.FromArgb(inDataRow.LineColourA, inDataRow.LineColourR, inDataRow.LineColourG, inDataRow.LineColourB),
+                Color.FromArgb(inDataRow.LineColourA, inDataRow.LineColourR, inDataRow.LineColourG, inDataRow.LineColourB),
                 LinearGradientMode.Horizontal);
-            if (inDataRow.ItemFillColourBlendType == 2)
+            if (inDataRow.LineColourFillType == 2)
             {
                 wItemFillBrush = new LinearGradientBrush(
                     wItemExtents,
-                    Color.FromArgb(inDataRow.ItemFillColourARGB_A, inDataRow.ItemFillColourARGB_R, inDataRow.ItemFillColourARGB_G, inDataRow.ItemFillColourARGB_B),
-                    Color.FromArgb(inDataRow.ItemFillColourStopARGB_A, inDataRow.ItemFillColourStopARGB_R, inDataRow.ItemFillColourStopARGB_G, inDataRow.ItemFillColourStopARGB_B),
-                    (float)inDataRow.ItemFillColourAngle);
+                    Color.FromArgb(inDataRow.LineColourA, inDataRow.LineColourR, inDataRow.LineColourG, inDataRow.LineColourB),
+                    Color.FromArgb(inDataRow.LineColourAto, inDataRow.LineColourRto, inDataRow.LineColourGto, inDataRow.LineColourBto),
+                    (float)inDataRow.LineColourGradientAngle);
             }
 
 
-            Pen wItemPen = new Pen(new SolidBrush(Color.FromArgb(inDataRow.ItemFillColourARGB_A, inDataRow.ItemFillColourARGB_R, inDataRow.ItemFillColourARGB_G, inDataRow.ItemFillColourARGB_B)), inDataRow.ItemLinePenWidth);
+            Pen wItemPen = new Pen(new SolidBrush(Color.FromArgb(inDataRow.LineColourA, inDataRow.LineColourR, inDataRow.LineColourG, inDataRow.LineColourB)), inDataRow.PenWidth);
             // The pen takes the gradient fill brush only for this one graphics type. Otherwise it
             // is a solid pen in the start fill colour.
-            if (aGraphics.GetType().ToString() == "ZalveRo.GdiGraphics")
+            if (AAABABAB2537.GetType().ToString() == "ZalveRo.GdiGraphics")
             {
-                wItemPen = new Pen(wItemFillBrush, inDataRow.ItemLinePenWidth);
+                wItemPen = new Pen(wItemFillBrush, inDataRow.PenWidth);
             }
 
             // Both sides get +2 so a link with equal start and end points still gives a non-empty
             // rectangle. A LinearGradientBrush cannot be built on a zero-width or zero-height
             // rectangle.
-            Rectangle wLinkOutline = new Rectangle(0, 0, Math.Abs(inDataRow.Level1_EndPoint_StartX - inDataRow.Level1_EndPoint_EndX) + 2, Math.Abs(inDataRow.Level1_EndPoint_StartY - inDataRow.Level1_EndPoint_EndY) + 2);
-            LinearGradientBrush wLinkFillBrush = new LinearGradientBrush(wLinkOutline, Color.FromArgb(inDataRow.LinkFillColourARGB_A, inDataRow.LinkFillColourARGB_R, inDataRow.LinkFillColourARGB_G, inDataRow.LinkFillColourARGB_B), Color.FromArgb(inDataRow.LinkFillColourARGB_A, inDataRow.LinkFillColourARGB_R, inDataRow.LinkFillColourARGB_G, inDataRow.LinkFillColourARGB_B), LinearGradientMode.Horizontal);
-            if (inDataRow.LinkFillColourBlendType == 2)
+            Rectangle wLinkOutline = new Rectangle(0, 0, Math.Abs(inDataRow.FromX - inDataRow.ToX) + 2, Math.Abs(inDataRow.FromY - inDataRow.ToY) + 2);
+            LinearGradientBrush wLinkFillBrush = new LinearGradientBrush(wLinkOutline, Color.FromArgb(inDataRow.FillColourA, inDataRow.FillColourR, inDataRow.FillColourG, inDataRow.FillColourB), Color.FromArgb(inDataRow.FillColourA, inDataRow.FillColourR, inDataRow.FillColourG, inDataRow.FillColourB), LinearGradientMode.Horizontal);
+            if (inDataRow.FillColourFillType == 2)
             {
-                wLinkFillBrush = new LinearGradientBrush(wLinkOutline, Color.FromArgb(inDataRow.LinkFillColourARGB_A, inDataRow.LinkFillColourARGB_R, inDataRow.LinkFillColourARGB_G, inDataRow.LinkFillColourARGB_B), Color.FromArgb(inDataRow.LinkFillColourStopARGB_A, inDataRow.LinkFillColourStopARGB_R, inDataRow.LinkFillColourStopARGB_G, inDataRow.LinkFillColourStopARGB_B), (float)inDataRow.LinkFillColourAngle);
+                wLinkFillBrush = new LinearGradientBrush(wLinkOutline, Color.FromArgb(inDataRow.FillColourA, inDataRow.FillColourR, inDataRow.FillColourG, inDataRow.FillColourB), Color.FromArgb(inDataRow.FillColourAto, inDataRow.FillColourRto, inDataRow.FillColourGto, inDataRow.FillColourBto), (float)inDataRow.FillColourGradientAngle);
             }
-            DrawLink(wItemPen, wLinkFillBrush, (ItemTypeIDfor)(ushort)inHelperRow.ItemTypeID, inDataRow.Level1_EndPoint_StartX, inDataRow.Level1_EndPoint_StartY, inDataRow.Level1_EndPoint_EndX, inDataRow.Level1_EndPoint_EndY, Color.FromArgb(inDataRow.LinkFillColourARGB_A, inDataRow.LinkFillColourARGB_R, inDataRow.LinkFillColourARGB_G, inDataRow.LinkFillColourARGB_B), inBeingDragged);
+            BABAABBA2648(wItemPen, wLinkFillBrush, (ItemTypeIDfor)(ushort)inHelperRow.ItemTypeID, inDataRow.FromX, inDataRow.FromY, inDataRow.ToX, inDataRow.ToY, Color.FromArgb(inDataRow.FillColourA, inDataRow.FillColourR, inDataRow.FillColourG, inDataRow.FillColourB), inBeingDragged);
 
-            if (inDataRow.ItemAngle != 0)
+            if (inDataRow.Depth != 0)
             {
                 // The stored angle is in degrees. It is converted to radians for Sin and Cos,
                 // while RotateTransform below takes degrees directly.
-                double wAngle = (inDataRow.ItemAngle / 180d) * System.Math.PI;
+                double wAngle = (inDataRow.Depth / 180d) * System.Math.PI;
                 // This offset makes the rotation pivot on the Level2/Level3 point instead of the
                 // origin. For example, at 90 degrees (sin 1, cos 0) the shift is X = L2 + L3 and Y
                 // = L3 - L2.
-                wEndPointX = (float)(inDataRow.Level2_EndPoint + inDataRow.Level3_EndPoint * System.Math.Sin(wAngle) - inDataRow.Level2_EndPoint * System.Math.Cos(wAngle));
-                wEndPointY = (float)(inDataRow.Level3_EndPoint - inDataRow.Level3_EndPoint * System.Math.Cos(wAngle) - inDataRow.Level2_EndPoint * System.Math.Sin(wAngle));
+                wEndPointX = (float)(inDataRow.CentreX + inDataRow.CentreY * System.Math.Sin(wAngle) - inDataRow.CentreX * System.Math.Cos(wAngle));
+                wEndPointY = (float)(inDataRow.CentreY - inDataRow.CentreY * System.Math.Cos(wAngle) - inDataRow.CentreX * System.Math.Sin(wAngle));
 
                 // Translate, then rotate. This transform must be undone in the reverse order, as
                 // done after the focus drawing.
-                aGraphics.TranslateTransform(wEndPointX, wEndPointY);
-                aGraphics.RotateTransform((float)inDataRow.ItemAngle);
+                AAABABAB2537.TranslateTransform(wEndPointX, wEndPointY);
+                AAABABAB2537.RotateTransform((float)inDataRow.Depth);
             }
 
             // These clamps write back into the data row itself. Negative positions become 0, and a
@@ -190,31 +190,31 @@ namespace ZalveRo.Control_Related.Designer
             if (inDataRow.Height <= 0)
                 inDataRow.Height = 10;
 
-            if (inDataRow.FontUseParentFont)
+            if (inDataRow.DisplayLabel)
             {
                 // Solid text brush by default. Font blend type 2 gives a two-colour angled
                 // gradient, as with the item fill.
-                LinearGradientBrush wTextFillBrush = new LinearGradientBrush(wItemExtents, Color.FromArgb(inDataRow.FontColourARGB_A, inDataRow.FontColourARGB_R, inDataRow.FontColourARGB_G, inDataRow.FontColourARGB_B), Color.FromArgb(inDataRow.FontColourARGB_A, inDataRow.FontColourARGB_R, inDataRow.FontColourARGB_G, inDataRow.FontColourARGB_B), LinearGradientMode.Horizontal);
-                if (inDataRow.FontColourBlendType == 2)
+                LinearGradientBrush wTextFillBrush = new LinearGradientBrush(wItemExtents, Color.FromArgb(inDataRow.TextColourA, inDataRow.TextColourR, inDataRow.TextColourG, inDataRow.TextColourB), Color.FromArgb(inDataRow.TextColourA, inDataRow.TextColourR, inDataRow.TextColourG, inDataRow.TextColourB), LinearGradientMode.Horizontal);
+                if (inDataRow.TextColourFillType == 2)
                 {
-                    wTextFillBrush = new LinearGradientBrush(wItemExtents, Color.FromArgb(inDataRow.FontColourARGB_A, inDataRow.FontColourARGB_R, inDataRow.FontColourARGB_G, inDataRow.FontColourARGB_B), Color.FromArgb(inDataRow.FontColourStopARGB_A, inDataRow.FontColourStopARGB_R, inDataRow.FontColourStopARGB_G, inDataRow.FontColourStopARGB_B), (float)inDataRow.FontColourAngle);
+                    wTextFillBrush = new LinearGradientBrush(wItemExtents, Color.FromArgb(inDataRow.TextColourA, inDataRow.TextColourR, inDataRow.TextColourG, inDataRow.TextColourB), Color.FromArgb(inDataRow.TextColourAto, inDataRow.TextColourRto, inDataRow.TextColourGto, inDataRow.TextColourBto), (float)inDataRow.TextColourGradientAngle);
                 }
 
                 Font wTextFont = new System.Drawing.Font(inDataRow.Font, inDataRow.FontSize, GetFontStyle(inDataRow.FontBold, inDataRow.FontItalic, inDataRow.FontStrikeThrough, inDataRow.FontUnderline));
                 // Two text lines are drawn. The second is placed one FontTotalHeight below the
                 // first, so that height must cover a full rendered line.
-                if (RenderItemIDs)
+                if (BBABBBBB2591)
                 {
-                    aGraphics.DrawText(GroupCaption + ": " + inDataRow.GroupID.ToString().Trim() + ", " + OrderCaption + ": " + inDataRow.DisplayOrder.ToString().Trim(), wTextFont, wTextFillBrush, inDataRow.X, inDataRow.Y);
-                    aGraphics.DrawText(CurrentItemNumber.ToString().Trim() + " | " + inDataRow.DiagramItemID.ToString().Trim(), wTextFont, wTextFillBrush, inDataRow.X, inDataRow.Y + inDataRow.FontTotalHeight);
+                    AAABABAB2537.DrawString(AAAABABA2548 + ": " + inDataRow.FromDiagramItemID.ToString().Trim() + ", " + AAAABAAB2549 + ": " + inDataRow.ToDiagramItemID.ToString().Trim(), wTextFont, wTextFillBrush, inDataRow.X, inDataRow.Y);
+                    AAABABAB2537.DrawString(BBBBABAA2570.ToString().Trim() + " | " + inDataRow.DiagramItemID.ToString().Trim(), wTextFont, wTextFillBrush, inDataRow.X, inDataRow.Y + inDataRow.RowHeight);
                 }
                 else
                 {
                     // The numbering line is optional, but the name always takes the second line,
                     // so the first line is left empty when numbering is off.
-                    if (inDataRow.ShowAutoNumbering)
-                        aGraphics.DrawText(inHelperRow.LinearNumberItemTime, wTextFont, wTextFillBrush, inDataRow.X, inDataRow.Y);
-                    aGraphics.DrawText(inHelperRow.Name, wTextFont, wTextFillBrush, inDataRow.X, inDataRow.Y + inDataRow.FontTotalHeight);
+                    if (inDataRow.DisplayStereotypeLabel)
+                        AAABABAB2537.DrawString(inHelperRow.LinearNumberItemTime, wTextFont, wTextFillBrush, inDataRow.X, inDataRow.Y);
+                    AAABABAB2537.DrawString(inHelperRow.Name, wTextFont, wTextFillBrush, inDataRow.X, inDataRow.Y + inDataRow.RowHeight);
                 }
             }
 
@@ -223,42 +223,42 @@ namespace ZalveRo.Control_Related.Designer
             if (inHelperRow.DrawShapeFromThisTable == 1)
             {
                 // Nothing is drawn in inking mode or in a selected-only pass.
-                if (!SelectedOnly && DesignerModeType != DesignerModeType.Inking)
-                    DrawShape((ItemTypeIDfor)(ushort)inHelperRow.ItemTypeID,
+                if (!SelectedOnly && BBBAABBA2584 != DesignerModeType.Inking)
+                    CoreHighlightDiagramItemObject((ItemTypeIDfor)(ushort)inHelperRow.ItemTypeID,
                         inDataRow.X, inDataRow.Y, inDataRow.Width, inDataRow.Height,
-                        inDataRow.Selected, inDataRow.FontUseParentFont, inDataRow.ShadowX,
-                        inDataRow.TableDistortionCentreX, inDataRow.TableDistortionCentreY, inDataRow.TableDistortionAngle, inDataRow.TableDistortionSkewX,
-                        inDataRow.GraphAxisX, inDataRow.FontTotalHeight,
-                        inDataRow.Column2DistortionWidth, inDataRow.Column3DistortionWidth, inDataRow.Column1DistortionWidth, inDataRow.Column4DistortionWidth,
-                        inDataRow.Level1_EndPoint_StartX, inDataRow.Level1_EndPoint_StartY, inDataRow.Level1_EndPoint_EndX, inDataRow.Level1_EndPoint_EndY,
-                        inDataRow.Level2_EndPoint, inDataRow.Level3_EndPoint, inDataRow.ItemLineStyleType);
+                        inDataRow.LineOnly, inDataRow.DisplayLabel, inDataRow.GraphicSelectors,
+                        inDataRow.BitMapLeft, inDataRow.BitMapRight, inDataRow.BitMapTop, inDataRow.BitMapBottom,
+                        inDataRow.DisplayImage, inDataRow.RowHeight,
+                        inDataRow.GraphicLeft, inDataRow.GraphicRight, inDataRow.GraphicTop, inDataRow.GraphicBottom,
+                        inDataRow.FromX, inDataRow.FromY, inDataRow.ToX, inDataRow.ToY,
+                        inDataRow.CentreX, inDataRow.CentreY, inDataRow.ImageID);
             }
 
             // A focus ID of 0 means no focus. The mark is drawn while the rotation is still
             // applied, so it turns with the item.
-            if (inFocusDiagramItemID != 0 && DesignerModeType != DesignerModeType.Inking && inHelperRow.DrawShapeFromThisTable == 0 && inDataRow.DiagramItemID == inFocusDiagramItemID)
+            if (inFocusDiagramItemID != 0 && BBBAABBA2584 != DesignerModeType.Inking && inHelperRow.DrawShapeFromThisTable == 0 && inDataRow.DiagramItemID == inFocusDiagramItemID)
             {
-                DrawFocus(SelBrush, (ItemTypeIDfor)(ushort)inHelperRow.ItemTypeID, inDataRow.X, inDataRow.Y, inDataRow.Width, inDataRow.Height,
-                        inDataRow.Selected, inDataRow.FontUseParentFont, inDataRow.ShadowX,
-                        inDataRow.TableDistortionCentreX, inDataRow.TableDistortionCentreY, inDataRow.TableDistortionAngle, inDataRow.TableDistortionSkewX,
-                        inDataRow.GraphAxisX, inDataRow.FontTotalHeight, inDataRow.ItemLineStyleType,
-                        inDataRow.Column2DistortionWidth, inDataRow.Column3DistortionWidth, inDataRow.Column1DistortionWidth, inDataRow.Column4DistortionWidth,
-                        inDataRow.Level1_EndPoint_StartX, inDataRow.Level1_EndPoint_StartY, inDataRow.Level1_EndPoint_EndX, inDataRow.Level1_EndPoint_EndY);
+                CoreFocusOnThisDiagramItemObject(ABABAAAB2477, (ItemTypeIDfor)(ushort)inHelperRow.ItemTypeID, inDataRow.X, inDataRow.Y, inDataRow.Width, inDataRow.Height,
+                        inDataRow.LineOnly, inDataRow.DisplayLabel, inDataRow.GraphicSelectors,
+                        inDataRow.BitMapLeft, inDataRow.BitMapRight, inDataRow.BitMapTop, inDataRow.BitMapBottom,
+                        inDataRow.DisplayImage, inDataRow.RowHeight, inDataRow.ImageID,
+                        inDataRow.GraphicLeft, inDataRow.GraphicRight, inDataRow.GraphicTop, inDataRow.GraphicBottom,
+                        inDataRow.FromX, inDataRow.FromY, inDataRow.ToX, inDataRow.ToY);
             }
 
             // This undoes the rotation in reverse order: rotate back first, then translate back.
             // Swapping the two would leave the transform shifted.
-            if (inDataRow.ItemAngle != 0)
+            if (inDataRow.Depth != 0)
             {
-                aGraphics.RotateTransform(-(float)inDataRow.ItemAngle);
-                aGraphics.TranslateTransform(-wEndPointX, -wEndPointY);
+                AAABABAB2537.RotateTransform(-(float)inDataRow.Depth);
+                AAABABAB2537.TranslateTransform(-wEndPointX, -wEndPointY);
             }
 
             // The selection mark is drawn after the transform is restored, so it is never rotated.
-            if (inDataRow.Selected && inHelperRow.DrawShapeFromThisTable == 1)
+            if (inDataRow.LineOnly && inHelperRow.DrawShapeFromThisTable == 1)
             {
-                if (!SelectedOnly && DesignerModeType != DesignerModeType.Inking)
-                    DrawSelected(inDataRow.Level1_EndPoint_StartX, inDataRow.Level1_EndPoint_StartY, inDataRow.Level1_EndPoint_EndX, inDataRow.Level1_EndPoint_EndY);
+                if (!SelectedOnly && BBBAABBA2584 != DesignerModeType.Inking)
+                    CoreFocusOnLineEnds(inDataRow.FromX, inDataRow.FromY, inDataRow.ToX, inDataRow.ToY);
             }
         }
 
@@ -285,8 +285,8 @@ namespace ZalveRo.Control_Related.Designer
         }
 
         /// <summary>
-        /// This fills an L-shaped band along the bottom and right edges. It is offset by ShadowX
-        /// and is ShadowX2 deep. The size is first grown by the pen width so the shadow clears the
+        /// This fills an L-shaped band along the bottom and right edges. It is offset by BBBBAABB2571
+        /// and is BBBBAABA2572 deep. The size is first grown by the pen width so the shadow clears the
         /// outline.
         /// </summary>
         private void DrawShadowUML(int inStartX, int inStartY, int inWidth, int inHeight, int inPenWidth)
@@ -295,38 +295,38 @@ namespace ZalveRo.Control_Related.Designer
             inHeight += inPenWidth;
             // Points 1 to 3 run along the bottom edge and points 4 to 6 come back up the right
             // side. Changing their order would make the polygon cross itself.
-            UML_Step1_Point = new Point(inStartX + ShadowX, inStartY + inHeight + ShadowX);
-            UML_Step2_Point = new Point(UML_Step1_Point.X + ShadowX2, UML_Step1_Point.Y + ShadowX2);
-            UML_Step3_Point = new Point(UML_Step2_Point.X + inWidth, UML_Step2_Point.Y);
-            UML_Step4_Point = new Point(UML_Step3_Point.X, inStartY + ShadowX + ShadowX2);
+            BBBBAAAB2573 = new Point(inStartX + BBBBAABB2571, inStartY + inHeight + BBBBAABB2571);
+            BBBBAAAA2574 = new Point(BBBBAAAB2573.X + BBBBAABA2572, BBBBAAAB2573.Y + BBBBAABA2572);
+            BBBABBBB2575 = new Point(BBBBAAAA2574.X + inWidth, BBBBAAAA2574.Y);
+            BBBABBBA2576 = new Point(BBBABBBB2575.X, inStartY + BBBBAABB2571 + BBBBAABA2572);
 
-            UML_Step5_Point = new Point(UML_Step1_Point.X + inWidth, inStartY + ShadowX);
-            UML_Step6_Point = new Point(UML_Step5_Point.X, UML_Step1_Point.Y);
+            BBBABBAB2577 = new Point(BBBBAAAB2573.X + inWidth, inStartY + BBBBAABB2571);
+            BBBABBAA2578 = new Point(BBBABBAB2577.X, BBBBAAAB2573.Y);
 
             Point[] myPoints = 
             { 
-                UML_Step1_Point,
-                UML_Step2_Point,
-                UML_Step3_Point,
-                UML_Step4_Point,
+                BBBBAAAB2573,
+                BBBBAAAA2574,
+                BBBABBBB2575,
+                BBBABBBA2576,
 
-                UML_Step5_Point,
-                UML_Step6_Point
+                BBBABBAB2577,
+                BBBABBAA2578
             };
 
-            aGraphics.FillPolygon(ShadowBrush, myPoints);
+            AAABABAB2537.FillPolygon(BBBABAAB2581, myPoints);
         }
 
         /// <summary>
-        /// The shadow ellipse is drawn at ShadowX + ShadowX2. A background-coloured ellipse at
-        /// ShadowX is then laid over it, leaving only a crescent. With ShadowX of 0 the cover is
+        /// The shadow ellipse is drawn at BBBBAABB2571 + BBBBAABA2572. A background-coloured ellipse at
+        /// BBBBAABB2571 is then laid over it, leaving only a crescent. With BBBBAABB2571 of 0 the cover is
         /// skipped.
         /// </summary>
         private void DrawShadowUMLShape(int inStartX, int inStartY, int inWidth, int inHeight)
         {
-            aGraphics.FillEllipse(ShadowBrush, inStartX + ShadowX + ShadowX2, inStartY + ShadowX + ShadowX2, inWidth, inHeight);
-            if (ShadowX > 0)
-                aGraphics.FillEllipse(BackgroundBrush, inStartX + ShadowX, inStartY + ShadowX, inWidth, inHeight);
+            AAABABAB2537.FillEllipse(BBBABAAB2581, inStartX + BBBBAABB2571 + BBBBAABA2572, inStartY + BBBBAABB2571 + BBBBAABA2572, inWidth, inHeight);
+            if (BBBBAABB2571 > 0)
+                AAABABAB2537.FillEllipse(BBAABBBA2608, inStartX + BBBBAABB2571, inStartY + BBBBAABB2571, inWidth, inHeight);
         }
 
         /// <summary>
@@ -345,40 +345,40 @@ namespace ZalveRo.Control_Related.Designer
 
             // The hit box covers the leg width and three rows from the top of the head. The
             // callers' mouse-down tests read these fields.
-            MouseDown_UML_Actor_TopX = wStartLegX;
-            MouseDown_UML_Actor_BottomX = wEndLegX;
-            MouseDown_UML_Actor_TopY = wStartY;
-            MouseDown_UML_Actor_BottomY = wStartY + inRowHeight * 3;
+            BBAABBAA2610 = wStartLegX;
+            BBAABABB2611 = wEndLegX;
+            BBAABABA2612 = wStartY;
+            BBAABAAB2613 = wStartY + inRowHeight * 3;
 
             if (inShade)
             {
-                // The shadow strokes are shifted by ShadowX + 2. Some end points are shifted one
+                // The shadow strokes are shifted by BBBBAABB2571 + 2. Some end points are shifted one
                 // pixel less, so the grey lines sit just behind the figure's own lines.
                 DrawShadowUMLShape(wMidPoint - inRowHeight / 2, wStartY, inRowHeight, inRowHeight);
                 // Body
-                aGraphics.DrawLine(ShadowPenGrey, wMidPoint + ShadowX + 2, wStartY + inRowHeight + ShadowX + 2, wMidPoint + ShadowX + 2, wStartY + inRowHeight * 2 + ShadowX + 2);
+                AAABABAB2537.DrawLine(BBBABAAA2582, wMidPoint + BBBBAABB2571 + 2, wStartY + inRowHeight + BBBBAABB2571 + 2, wMidPoint + BBBBAABB2571 + 2, wStartY + inRowHeight * 2 + BBBBAABB2571 + 2);
 
                 // Arms
-                aGraphics.DrawLine(ShadowPenGrey, wStartLegX + ShadowX + 2, wLegStartAndArmEndY + ShadowX + 2 - 1, wEndLegX + ShadowX + 2, wLegStartAndArmEndY + ShadowX + 2 - 1);
+                AAABABAB2537.DrawLine(BBBABAAA2582, wStartLegX + BBBBAABB2571 + 2, wLegStartAndArmEndY + BBBBAABB2571 + 2 - 1, wEndLegX + BBBBAABB2571 + 2, wLegStartAndArmEndY + BBBBAABB2571 + 2 - 1);
 
                 // Legs
-                aGraphics.DrawLine(ShadowPenGrey, wMidPoint + ShadowX + 2 - 1, wStartY + inRowHeight * 2 + ShadowX + 2 - 1, wStartLegX + ShadowX + 2 - 1, wStartY + inRowHeight * 3 + ShadowX + 2 - 1);
-                aGraphics.DrawLine(ShadowPenGrey, wMidPoint + ShadowX + 2, wStartY + inRowHeight * 2 + ShadowX + 2 - 1, wEndLegX + ShadowX + 2, wStartY + inRowHeight * 3 + ShadowX + 2 - 1);
+                AAABABAB2537.DrawLine(BBBABAAA2582, wMidPoint + BBBBAABB2571 + 2 - 1, wStartY + inRowHeight * 2 + BBBBAABB2571 + 2 - 1, wStartLegX + BBBBAABB2571 + 2 - 1, wStartY + inRowHeight * 3 + BBBBAABB2571 + 2 - 1);
+                AAABABAB2537.DrawLine(BBBABAAA2582, wMidPoint + BBBBAABB2571 + 2, wStartY + inRowHeight * 2 + BBBBAABB2571 + 2 - 1, wEndLegX + BBBBAABB2571 + 2, wStartY + inRowHeight * 3 + BBBBAABB2571 + 2 - 1);
             }
             // A larger ellipse in the line brush, grown by the pen width on every side, is covered
             // by the fill ellipse. This leaves a ring of pen width as the head outline.
-            aGraphics.FillEllipse(myLineBrush, (int)(wMidPoint - inRowHeight / 2 - myPen.Width), (int)(wStartY - myPen.Width), (int)(inRowHeight + myPen.Width * 2), (int)(inRowHeight + myPen.Width * 2));
-            aGraphics.FillEllipse(myFillBrush, wMidPoint - inRowHeight / 2, wStartY, inRowHeight, inRowHeight);
+            AAABABAB2537.FillEllipse(myLineBrush, (int)(wMidPoint - inRowHeight / 2 - myPen.Width), (int)(wStartY - myPen.Width), (int)(inRowHeight + myPen.Width * 2), (int)(inRowHeight + myPen.Width * 2));
+            AAABABAB2537.FillEllipse(myFillBrush, wMidPoint - inRowHeight / 2, wStartY, inRowHeight, inRowHeight);
 
             // Body
-            aGraphics.DrawLine(myPen, wMidPoint, wStartY + inRowHeight, wMidPoint, wStartY + inRowHeight * 2);
+            AAABABAB2537.DrawLine(myPen, wMidPoint, wStartY + inRowHeight, wMidPoint, wStartY + inRowHeight * 2);
 
             // Arms
-            aGraphics.DrawLine(myPen, wStartLegX, wLegStartAndArmEndY, wEndLegX, wLegStartAndArmEndY);
+            AAABABAB2537.DrawLine(myPen, wStartLegX, wLegStartAndArmEndY, wEndLegX, wLegStartAndArmEndY);
 
             // Legs
-            aGraphics.DrawLine(myPen, wMidPoint, wStartY + inRowHeight * 2, wStartLegX, wStartY + inRowHeight * 3);
-            aGraphics.DrawLine(myPen, wMidPoint, wStartY + inRowHeight * 2, wEndLegX, wStartY + inRowHeight * 3);
+            AAABABAB2537.DrawLine(myPen, wMidPoint, wStartY + inRowHeight * 2, wStartLegX, wStartY + inRowHeight * 3);
+            AAABABAB2537.DrawLine(myPen, wMidPoint, wStartY + inRowHeight * 2, wEndLegX, wStartY + inRowHeight * 3);
         }
 
         private void DrawUMLPackage(int inStartX, int inStartY, int inRowHeight, int inHeight, int inWidth, Pen myPen, Brush myFillBrush, bool inShade)
@@ -391,17 +391,17 @@ namespace ZalveRo.Control_Related.Designer
             int wTabWidth = (int)(inWidth / 5);
 
             // For a package, the hit box is the tab alone.
-            MouseDown_UML_Actor_TopX = inStartX + inWidth - wTabWidth;
-            MouseDown_UML_Actor_TopY = inStartY - inRowHeight;
-            MouseDown_UML_Actor_BottomX = MouseDown_UML_Actor_TopX + wTabWidth;
-            MouseDown_UML_Actor_BottomY = MouseDown_UML_Actor_TopY + inRowHeight;
+            BBAABBAA2610 = inStartX + inWidth - wTabWidth;
+            BBAABABA2612 = inStartY - inRowHeight;
+            BBAABABB2611 = BBAABBAA2610 + wTabWidth;
+            BBAABAAB2613 = BBAABABA2612 + inRowHeight;
 
-            aGraphics.FillRectangle(myFillBrush, new Rectangle(MouseDown_UML_Actor_TopX, MouseDown_UML_Actor_TopY, wTabWidth, inRowHeight));
-            aGraphics.DrawRectangle(myPen, MouseDown_UML_Actor_TopX, MouseDown_UML_Actor_TopY, wTabWidth, inRowHeight);
+            AAABABAB2537.FillRectangle(myFillBrush, new Rectangle(BBAABBAA2610, BBAABABA2612, wTabWidth, inRowHeight));
+            AAABABAB2537.DrawRectangle(myPen, BBAABBAA2610, BBAABABA2612, wTabWidth, inRowHeight);
             // The body outline is drawn before the inset fill. The fill is 1 pixel in from each
             // side, so it keeps the edge pixels of the outline.
-            aGraphics.DrawRectangle(myPen, inStartX, inStartY, inWidth, inHeight);
-            aGraphics.FillRectangle(myFillBrush, new Rectangle(inStartX + 1, inStartY + 1, inWidth - 2, inHeight - 2));
+            AAABABAB2537.DrawRectangle(myPen, inStartX, inStartY, inWidth, inHeight);
+            AAABABAB2537.FillRectangle(myFillBrush, new Rectangle(inStartX + 1, inStartY + 1, inWidth - 2, inHeight - 2));
         }
 
         private void DrawUMLLifeLine(int inStartX, int inStartY, int inRowHeight, int inHeight, int inWidth, Pen inPen, Brush inFillBrush, Brush inLineBrush, bool inShade)
@@ -413,7 +413,7 @@ namespace ZalveRo.Control_Related.Designer
                 int wShadowOffset = 0;
                 DrawShadowUML(inStartX + wShadowOffset, inStartY + wShadowOffset, inWidth, inHeight, (int)inPen.Width);
             }
-            DrawRoundedRectArtefact(inPen, inFillBrush, inLineBrush, inStartX, inStartY, inWidth, inHeight, 4, true);
+            DrawRoundBox(inPen, inFillBrush, inLineBrush, inStartX, inStartY, inWidth, inHeight, 4, true);
         }
 
         private void DrawUMLActivity(int inStartX, int inStartY, int inRowHeight, int inHeight, int inWidth, Pen inPen, Brush inFillBrush, Brush inLineBrush, bool inShade)
@@ -423,7 +423,7 @@ namespace ZalveRo.Control_Related.Designer
                 int wShadowOffset = 0;
                 DrawShadowUML(inStartX + wShadowOffset, inStartY + wShadowOffset, inWidth, inHeight, (int)inPen.Width);
             }
-            DrawRoundedRectArtefact(inPen, inFillBrush, inLineBrush, inStartX, inStartY, inWidth, inHeight, 4, true);
+            DrawRoundBox(inPen, inFillBrush, inLineBrush, inStartX, inStartY, inWidth, inHeight, 4, true);
         }
 
         private void DrawUMLDecision(int inStartX, int inStartY, int inRowHeight, int inHeight, int inWidth, Pen inPen, Brush inFillBrush, Brush inLineBrush, bool inShade)
@@ -438,18 +438,18 @@ namespace ZalveRo.Control_Related.Designer
             int wEndY = inStartY;
             int wMidPointY = wStartY + inRowHeight / 2;
 
-            MouseDown_UML_Actor_TopX = wStartX;
-            MouseDown_UML_Actor_BottomX = wEndX;
-            MouseDown_UML_Actor_TopY = wStartY;
-            MouseDown_UML_Actor_BottomY = wEndY;
+            BBAABBAA2610 = wStartX;
+            BBAABABB2611 = wEndX;
+            BBAABABA2612 = wStartY;
+            BBAABAAB2613 = wEndY;
 
             // The outline and line are drawn after the second fill, so the circle edge stays
             // visible on top.
-            aGraphics.FillEllipse(inFillBrush, wStartX, wStartY, inRowHeight, inRowHeight);
-            aGraphics.DrawLine(inPen, wStartX + inRowHeight, wMidPointY, wEndX, wMidPointY);
-            aGraphics.FillEllipse(inFillBrush, wStartX, wStartY, inRowHeight, inRowHeight);
-            aGraphics.DrawEllipse(inPen, wStartX, wStartY, inRowHeight, inRowHeight);
-            aGraphics.DrawLine(inPen, wStartX + inRowHeight, wMidPointY, wEndX, wMidPointY);
+            AAABABAB2537.FillEllipse(inFillBrush, wStartX, wStartY, inRowHeight, inRowHeight);
+            AAABABAB2537.DrawLine(inPen, wStartX + inRowHeight, wMidPointY, wEndX, wMidPointY);
+            AAABABAB2537.FillEllipse(inFillBrush, wStartX, wStartY, inRowHeight, inRowHeight);
+            AAABABAB2537.DrawEllipse(inPen, wStartX, wStartY, inRowHeight, inRowHeight);
+            AAABABAB2537.DrawLine(inPen, wStartX + inRowHeight, wMidPointY, wEndX, wMidPointY);
         }
 
         private void DrawRoundedRect(int inStartX, int inStartY, int inRowHeight, int inHeight, int inWidth, Pen myPen, Brush myFillBrush, bool inShade)
@@ -461,43 +461,43 @@ namespace ZalveRo.Control_Related.Designer
             {
                 // The shadow is drawn only when the shadow factor is above .3. It starts one row
                 // below the top, so it leaves the folded corner area clear.
-                if (UML_Shadow_Factor > .3)
+                if (BBBAAABA2588 > .3)
                 {
-                    UML_Step1_Point = new Point(inStartX + ShadowX, inStartY + inHeight + ShadowX);
-                    UML_Step2_Point = new Point(UML_Step1_Point.X + ShadowX2, UML_Step1_Point.Y + ShadowX2);
-                    UML_Step3_Point = new Point(UML_Step2_Point.X + inWidth, UML_Step2_Point.Y);
-                    UML_Step4_Point = new Point(UML_Step3_Point.X, inStartY + ShadowX + ShadowX2 + inRowHeight);
-                    UML_Step5_Point = new Point(UML_Step1_Point.X + inWidth, inStartY + ShadowX + inRowHeight);
-                    UML_Step6_Point = new Point(UML_Step5_Point.X, UML_Step1_Point.Y);
+                    BBBBAAAB2573 = new Point(inStartX + BBBBAABB2571, inStartY + inHeight + BBBBAABB2571);
+                    BBBBAAAA2574 = new Point(BBBBAAAB2573.X + BBBBAABA2572, BBBBAAAB2573.Y + BBBBAABA2572);
+                    BBBABBBB2575 = new Point(BBBBAAAA2574.X + inWidth, BBBBAAAA2574.Y);
+                    BBBABBBA2576 = new Point(BBBABBBB2575.X, inStartY + BBBBAABB2571 + BBBBAABA2572 + inRowHeight);
+                    BBBABBAB2577 = new Point(BBBBAAAB2573.X + inWidth, inStartY + BBBBAABB2571 + inRowHeight);
+                    BBBABBAA2578 = new Point(BBBABBAB2577.X, BBBBAAAB2573.Y);
 
 
                     Point[] myPoints4 = 
                 { 
-                    UML_Step1_Point,
-                    UML_Step2_Point,
-                    UML_Step3_Point,
-                    UML_Step4_Point,
+                    BBBBAAAB2573,
+                    BBBBAAAA2574,
+                    BBBABBBB2575,
+                    BBBABBBA2576,
 
-                    UML_Step5_Point,
-                    UML_Step6_Point
+                    BBBABBAB2577,
+                    BBBABBAA2578
                 };
                     myPoints = myPoints4;
-                    aGraphics.FillPolygon(ShadowBrush, myPoints);
+                    AAABABAB2537.FillPolygon(BBBABAAB2581, myPoints);
                 }
             }
 
             // A zeroed hit box means this shape has no special mouse-down area.
-            MouseDown_UML_Actor_TopX = 0;
-            MouseDown_UML_Actor_BottomX = 0;
-            MouseDown_UML_Actor_TopY = 0;
-            MouseDown_UML_Actor_BottomY = 0;
+            BBAABBAA2610 = 0;
+            BBAABABB2611 = 0;
+            BBAABABA2612 = 0;
+            BBAABAAB2613 = 0;
 
-            aGraphics.DrawRectangle(myPen, inStartX, inStartY, inWidth, inHeight);
-            aGraphics.FillRectangle(myFillBrush, new Rectangle(inStartX + 1, inStartY + 1, inWidth - 2, inHeight - 2));
+            AAABABAB2537.DrawRectangle(myPen, inStartX, inStartY, inWidth, inHeight);
+            AAABABAB2537.FillRectangle(myFillBrush, new Rectangle(inStartX + 1, inStartY + 1, inWidth - 2, inHeight - 2));
 
-            // SelPen is shared, and its width is set to 1 here. Any later user of SelPen draws at
+            // BBAABBAB2609 is shared, and its width is set to 1 here. Any later user of BBAABBAB2609 draws at
             // that width.
-            SelPen.Width = 1;
+            BBAABBAB2609.Width = 1;
 
             // This triangle is painted in the background colour to cut away the top-right corner.
             // The fold lines below are then drawn over the gap.
@@ -505,14 +505,14 @@ namespace ZalveRo.Control_Related.Designer
             wPoint2 = new Point(inStartX + inWidth, inStartY);
             wPoint3 = new Point(inStartX + inWidth, inStartY + inRowHeight);
             myPoints2 = new Point[] { wPoint1, wPoint2, wPoint3 };
-            aGraphics.FillPolygon(BackgroundBrush, myPoints2);
+            AAABABAB2537.FillPolygon(BBAABBBA2608, myPoints2);
 
-            aGraphics.DrawLine(SelPen, inStartX + inWidth, inStartY, inStartX + inWidth, inStartY + inRowHeight);
-            aGraphics.DrawLine(SelPen, inStartX + inWidth - inRowHeight, inStartY, inStartX + inWidth, inStartY);
+            AAABABAB2537.DrawLine(BBAABBAB2609, inStartX + inWidth, inStartY, inStartX + inWidth, inStartY + inRowHeight);
+            AAABABAB2537.DrawLine(BBAABBAB2609, inStartX + inWidth - inRowHeight, inStartY, inStartX + inWidth, inStartY);
 
-            aGraphics.DrawLine(myPen, inStartX + inWidth - inRowHeight, inStartY, inStartX + inWidth, inStartY + inRowHeight);
-            aGraphics.DrawLine(myPen, inStartX + inWidth - inRowHeight, inStartY, inStartX + inWidth - inRowHeight, inStartY + inRowHeight);
-            aGraphics.DrawLine(myPen, inStartX + inWidth - inRowHeight, inStartY + inRowHeight, inStartX + inWidth, inStartY + inRowHeight);
+            AAABABAB2537.DrawLine(myPen, inStartX + inWidth - inRowHeight, inStartY, inStartX + inWidth, inStartY + inRowHeight);
+            AAABABAB2537.DrawLine(myPen, inStartX + inWidth - inRowHeight, inStartY, inStartX + inWidth - inRowHeight, inStartY + inRowHeight);
+            AAABABAB2537.DrawLine(myPen, inStartX + inWidth - inRowHeight, inStartY + inRowHeight, inStartX + inWidth, inStartY + inRowHeight);
 
         }
     }
