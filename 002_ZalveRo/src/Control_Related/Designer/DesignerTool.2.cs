@@ -80,96 +80,96 @@ namespace ZalveRo.Control_Related.Designer
         /// </summary>
         private void DoPopulateNewDiagramDropDownButton()
         {
-            this.BBBABBBA784.Text =
-                this.theResourceManager.GetString("MenuItemCaptionDisplayActivityDiagram",
-                                                  this.aSelected_CultureInfo);
-            this.BBBABBBA784.Click +=
+            this.theMenuItem05.Text =
+                this.m_ResourceManager.GetString("MenuItemCaptionDisplayActivityDiagram",
+                                                  this.m_CultureInfo);
+            this.theMenuItem05.Click +=
                 new System.EventHandler(this.theNewActivityDiagramToolStripMenuItem_Click);
-            this.BBBABBBA784.Image =
-                this.DoLinktoObtainBitmap(ItemTypeIDfor.ActivityDiagram);
+            this.theMenuItem05.Image =
+                this.AAAAABBA504(ItemTypeIDfor.ActivityDiagram);
             // Magenta pixels in the diagram bitmaps are drawn as transparent. Icons must use
             // exactly this colour for their background.
-            this.BBBABBBA784.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.theMenuItem05.ImageTransparentColor = System.Drawing.Color.Magenta;
 
-            this.BBBABBAB785.Text =
-                this.theResourceManager.GetString("MenuItemCaptionDisplayClassDiagram", this.aSelected_CultureInfo);
-            this.BBBABBAB785.Click +=
+            this.theMenuItem06.Text =
+                this.m_ResourceManager.GetString("MenuItemCaptionDisplayClassDiagram", this.m_CultureInfo);
+            this.theMenuItem06.Click +=
                 new System.EventHandler(this.theNewClassDiagramToolStripMenuItem_Click);
-            this.BBBABBAB785.Image =
-                this.DoLinktoObtainBitmap(ItemTypeIDfor.ClassDiagram);
-            this.BBBABBAB785.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.theMenuItem06.Image =
+                this.AAAAABBA504(ItemTypeIDfor.ClassDiagram);
+            this.theMenuItem06.ImageTransparentColor = System.Drawing.Color.Magenta;
 
-            this.BBBABBAA786.Text =
-                this.theResourceManager.GetString("MenuItemCaptionDisplayCollaborationDiagram",
-                                                  this.aSelected_CultureInfo);
-            this.BBBABBAA786.Click +=
+            this.theMenuItem07.Text =
+                this.m_ResourceManager.GetString("MenuItemCaptionDisplayCollaborationDiagram",
+                                                  this.m_CultureInfo);
+            this.theMenuItem07.Click +=
                 new System.EventHandler(this.theNewCollaborationDiagramToolStripMenuItem_Click);
-            this.BBBABBAA786.Image =
-                this.DoLinktoObtainBitmap(ItemTypeIDfor.CollaborationDiagram);
-            this.BBBABBAA786.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.theMenuItem07.Image =
+                this.AAAAABBA504(ItemTypeIDfor.CollaborationDiagram);
+            this.theMenuItem07.ImageTransparentColor = System.Drawing.Color.Magenta;
 
-            this.BBBABABB787.Text =
-                this.theResourceManager.GetString("MenuItemCaptionDisplayDeploymentDiagram",
-                                                  this.aSelected_CultureInfo);
-            this.BBBABABB787.Click +=
+            this.theMenuItem08.Text =
+                this.m_ResourceManager.GetString("MenuItemCaptionDisplayDeploymentDiagram",
+                                                  this.m_CultureInfo);
+            this.theMenuItem08.Click +=
                 new System.EventHandler(this.theNewDeploymentDiagramToolStripMenuItem_Click);
-            this.BBBABABB787.Image =
-                this.DoLinktoObtainBitmap(ItemTypeIDfor.DeploymentDiagram);
-            this.BBBABABB787.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.theMenuItem08.Image =
+                this.AAAAABBA504(ItemTypeIDfor.DeploymentDiagram);
+            this.theMenuItem08.ImageTransparentColor = System.Drawing.Color.Magenta;
 
-            this.BBBABABA788.Text =
-                this.theResourceManager.GetString("MenuItemCaptionDisplaySequenceDiagram", this.aSelected_CultureInfo);
-            this.BBBABABA788.Click +=
+            this.theMenuItem09.Text =
+                this.m_ResourceManager.GetString("MenuItemCaptionDisplaySequenceDiagram", this.m_CultureInfo);
+            this.theMenuItem09.Click +=
                 new System.EventHandler(this.theNewSequenceDiagramToolStripMenuItem_Click);
-            this.BBBABABA788.Image =
-                this.DoLinktoObtainBitmap(ItemTypeIDfor.SequenceDiagram);
-            this.BBBABABA788.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.theMenuItem09.Image =
+                this.AAAAABBA504(ItemTypeIDfor.SequenceDiagram);
+            this.theMenuItem09.ImageTransparentColor = System.Drawing.Color.Magenta;
 
-            this.BBBABAAB789.Text =
-                this.theResourceManager.GetString("MenuItemCaptionDisplayStatechartDiagram", this.aSelected_CultureInfo);
-            this.BBBABAAB789.Click +=
+            this.theMenuItem10.Text =
+                this.m_ResourceManager.GetString("MenuItemCaptionDisplayStatechartDiagram", this.m_CultureInfo);
+            this.theMenuItem10.Click +=
                 new System.EventHandler(this.theNewStateChartDiagramToolStripMenuItem_Click);
-            this.BBBABAAB789.Image =
-                this.DoLinktoObtainBitmap(ItemTypeIDfor.StateChartDiagram);
-            this.BBBABAAB789.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.theMenuItem10.Image =
+                this.AAAAABBA504(ItemTypeIDfor.StateChartDiagram);
+            this.theMenuItem10.ImageTransparentColor = System.Drawing.Color.Magenta;
 
-            this.BBBABAAA790.Text =
-                this.theResourceManager.GetString("MenuItemCaptionDisplayUseCaseDiagram", this.aSelected_CultureInfo);
-            this.BBBABAAA790.Click +=
+            this.theMenuItem11.Text =
+                this.m_ResourceManager.GetString("MenuItemCaptionDisplayUseCaseDiagram", this.m_CultureInfo);
+            this.theMenuItem11.Click +=
                 new System.EventHandler(this.theNewUseCaseDiagramToolStripMenuItem_Click);
-            this.BBBABAAA790.Image =
-                this.DoLinktoObtainBitmap(ItemTypeIDfor.UseCaseDiagram);
-            this.BBBABAAA790.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.theMenuItem11.Image =
+                this.AAAAABBA504(ItemTypeIDfor.UseCaseDiagram);
+            this.theMenuItem11.ImageTransparentColor = System.Drawing.Color.Magenta;
 
-            this.BBBBAAAA782.Text =
-                this.theResourceManager.GetString("MenuItemCaptionBusinessProcessDiagram", this.aSelected_CultureInfo);
-            this.BBBBAAAA782.Click +=
+            this.theMenuItem03.Text =
+                this.m_ResourceManager.GetString("MenuItemCaptionBusinessProcessDiagram", this.m_CultureInfo);
+            this.theMenuItem03.Click +=
                 new System.EventHandler(this.theBusinessProcessDiagramToolStripMenuItem_Click);
-            this.BBBBAAAA782.Image =
-                this.DoLinktoObtainBitmap(ItemTypeIDfor.BusinessProcessDiagram);
-            this.BBBBAAAA782.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.theMenuItem03.Image =
+                this.AAAAABBA504(ItemTypeIDfor.BusinessProcessDiagram);
+            this.theMenuItem03.ImageTransparentColor = System.Drawing.Color.Magenta;
 
             // Only these seven items are enabled here. The business-process, default and mind-map
             // items keep whatever Enabled state they already have.
-            this.BBBABBBA784.Enabled = true;
-            this.BBBABBAB785.Enabled = true;
-            this.BBBABBAA786.Enabled = true;
-            this.BBBABABB787.Enabled = true;
-            this.BBBABABA788.Enabled = true;
-            this.BBBABAAB789.Enabled = true;
-            this.BBBABAAA790.Enabled = true;
+            this.theMenuItem05.Enabled = true;
+            this.theMenuItem06.Enabled = true;
+            this.theMenuItem07.Enabled = true;
+            this.theMenuItem08.Enabled = true;
+            this.theMenuItem09.Enabled = true;
+            this.theMenuItem10.Enabled = true;
+            this.theMenuItem11.Enabled = true;
 
             // The default and mind-map entries are wired the same way as the entries above, again
             // with Magenta as the transparent colour.
-            this.BBBBAABA780.Text = this.theResourceManager.GetString("MenuItemCaptionZalveRoDefaultDiagram", this.aSelected_CultureInfo);
-            this.BBBBAABA780.Click += new System.EventHandler(theZalveRoDiagramDefaultToolStripMenuItem_Click);
-            this.BBBBAABA780.Image = this.DoLinktoObtainBitmap(ItemTypeIDfor.DefaultDiagram);
-            this.BBBBAABA780.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.theMenuItem01.Text = this.m_ResourceManager.GetString("MenuItemCaptionZalveRoDefaultDiagram", this.m_CultureInfo);
+            this.theMenuItem01.Click += new System.EventHandler(theZalveRoDiagramDefaultToolStripMenuItem_Click);
+            this.theMenuItem01.Image = this.AAAAABBA504(ItemTypeIDfor.DefaultDiagram);
+            this.theMenuItem01.ImageTransparentColor = System.Drawing.Color.Magenta;
 
-            this.BBBBAAAB781.Text = this.theResourceManager.GetString("MenuItemCaptionMindMapDiagram", this.aSelected_CultureInfo);
-            this.BBBBAAAB781.Click += new System.EventHandler(theMindMapDiagramToolStripMenuItem_Click);
-            this.BBBBAAAB781.Image = this.DoLinktoObtainBitmap(ItemTypeIDfor.MindMapDiagram);
-            this.BBBBAAAB781.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.theMenuItem02.Text = this.m_ResourceManager.GetString("MenuItemCaptionMindMapDiagram", this.m_CultureInfo);
+            this.theMenuItem02.Click += new System.EventHandler(theMindMapDiagramToolStripMenuItem_Click);
+            this.theMenuItem02.Image = this.AAAAABBA504(ItemTypeIDfor.MindMapDiagram);
+            this.theMenuItem02.ImageTransparentColor = System.Drawing.Color.Magenta;
         }
 
         /// <summary>
@@ -183,84 +183,84 @@ namespace ZalveRo.Control_Related.Designer
             // argument of OnIndicateAction; the receiver reads the paper size from that position.
             // Reordering these branches or renumbering the indexes changes which paper size each
             // menu item selects. An item that matches none of the branches sends nothing.
-            if (inButton == this.BABBAAAA846)
+            if (inButton == this.the00PaperTypeMenuItem)
             {
                 // Argument order is the same as in the diagram handlers, but here the fifth
                 // argument is 0 and the paper index goes in the sixth.
                 this.OnIndicateAction(this, CommandType.SetDiagramPaperType, ItemTypeIDfor.Unknown, 0, 0,
                                       0, 0, 0, string.Empty, null, new EventArgs());
             }
-            else if (inButton == this.BABABBBB847)
+            else if (inButton == this.the01PaperTypeMenuItem)
             {
                 this.OnIndicateAction(this, CommandType.SetDiagramPaperType, ItemTypeIDfor.Unknown, 0, 0,
                                       1, 0, 0, string.Empty, null, new EventArgs());
             }
-            else if (inButton == this.BABABBBA848)
+            else if (inButton == this.the02PaperTypeMenuItem)
             {
                 this.OnIndicateAction(this, CommandType.SetDiagramPaperType, ItemTypeIDfor.Unknown, 0, 0,
                                       2, 0, 0, string.Empty, null, new EventArgs());
             }
-            else if (inButton == this.BABABBAB849)
+            else if (inButton == this.the03PaperTypeMenuItem)
             {
                 this.OnIndicateAction(this, CommandType.SetDiagramPaperType, ItemTypeIDfor.Unknown, 0, 0,
                                       3, 0, 0, string.Empty, null, new EventArgs());
             }
-            else if (inButton == this.BABABBAA850)
+            else if (inButton == this.the04PaperTypeMenuItem)
             {
                 this.OnIndicateAction(this, CommandType.SetDiagramPaperType, ItemTypeIDfor.Unknown, 0, 0,
                                       4, 0, 0, string.Empty, null, new EventArgs());
             }
-            else if (inButton == this.BABABABB851)
+            else if (inButton == this.the05PaperTypeMenuItem)
             {
                 this.OnIndicateAction(this, CommandType.SetDiagramPaperType, ItemTypeIDfor.Unknown, 0, 0,
                                       5, 0, 0, string.Empty, null, new EventArgs());
             }
-            else if (inButton == this.BABABABA852)
+            else if (inButton == this.the06PaperTypeMenuItem)
             {
                 this.OnIndicateAction(this, CommandType.SetDiagramPaperType, ItemTypeIDfor.Unknown, 0, 0,
                                       6, 0, 0, string.Empty, null, new EventArgs());
             }
-            else if (inButton == this.BABABAAB853)
+            else if (inButton == this.the07PaperTypeMenuItem)
             {
                 this.OnIndicateAction(this, CommandType.SetDiagramPaperType, ItemTypeIDfor.Unknown, 0, 0,
                                       7, 0, 0, string.Empty, null, new EventArgs());
             }
-            else if (inButton == this.BABABAAA854)
+            else if (inButton == this.the08PaperTypeMenuItem)
             {
                 this.OnIndicateAction(this, CommandType.SetDiagramPaperType, ItemTypeIDfor.Unknown, 0, 0,
                                       8, 0, 0, string.Empty, null, new EventArgs());
             }
-            else if (inButton == this.BABAABBB855)
+            else if (inButton == this.the09PaperTypeMenuItem)
             {
                 this.OnIndicateAction(this, CommandType.SetDiagramPaperType, ItemTypeIDfor.Unknown, 0, 0,
                                       9, 0, 0, string.Empty, null, new EventArgs());
             }
-            else if (inButton == this.BABAABBA856)
+            else if (inButton == this.the10PaperTypeMenuItem)
             {
                 this.OnIndicateAction(this, CommandType.SetDiagramPaperType, ItemTypeIDfor.Unknown, 0, 0,
                                       10, 0, 0, string.Empty, null, new EventArgs());
             }
-            else if (inButton == this.BABAABAB857)
+            else if (inButton == this.the11PaperTypeMenuItem)
             {
                 this.OnIndicateAction(this, CommandType.SetDiagramPaperType, ItemTypeIDfor.Unknown, 0, 0,
                                       11, 0, 0, string.Empty, null, new EventArgs());
             }
-            else if (inButton == this.BABAABAA858)
+            else if (inButton == this.the12PaperTypeMenuItem)
             {
                 this.OnIndicateAction(this, CommandType.SetDiagramPaperType, ItemTypeIDfor.Unknown, 0, 0,
                                       12, 0, 0, string.Empty, null, new EventArgs());
             }
-            else if (inButton == this.BABAAABB859)
+            else if (inButton == this.the13PaperTypeMenuItem)
             {
                 this.OnIndicateAction(this, CommandType.SetDiagramPaperType, ItemTypeIDfor.Unknown, 0, 0,
                                       13, 0, 0, string.Empty, null, new EventArgs());
             }
-            else if (inButton == this.BABAAABA860)
+            else if (inButton == this.the14PaperTypeMenuItem)
             {
                 this.OnIndicateAction(this, CommandType.SetDiagramPaperType, ItemTypeIDfor.Unknown, 0, 0,
                                       14, 0, 0, string.Empty, null, new EventArgs());
             }
-            else if (inButton == this.BABAAAAB861)
+            else if (inButton == this.the15PaperTypeMenuItem)
             {
                 this.OnIndicateAction(this, CommandType.SetDiagramPaperType, ItemTypeIDfor.Unknown, 0, 0,
                                       15, 0, 0, string.Empty, null, new EventArgs());
@@ -292,67 +292,67 @@ namespace ZalveRo.Control_Related.Designer
             // Forms '&' only marks the mnemonic key, so "&1 o'clock" arrives as "1 o'clock". A
             // literal ampersand written as "&&" loses both characters.
             this.OnIndicateAction(this, CommandType.RotateTo01, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0,
-                                  this.BAABBBBA864.Text.Replace("&", string.Empty), null, e);
+                                  this.the01oClockMenuItem.Text.Replace("&", string.Empty), null, e);
         }
 
         private void the02oClockMenuItem_Click(object sender, EventArgs e)
         {
             this.OnIndicateAction(this, CommandType.RotateTo02, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0,
-                                  this.BAABBBAB865.Text.Replace("&", string.Empty), null, e);
+                                  this.the02oClockMenuItem.Text.Replace("&", string.Empty), null, e);
         }
 
         private void the03oClockMenuItem_Click(object sender, EventArgs e)
         {
             this.OnIndicateAction(this, CommandType.RotateTo03, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0,
-                                  this.BAABBBAA866.Text.Replace("&", string.Empty), null, e);
+                                  this.the03oClockMenuItem.Text.Replace("&", string.Empty), null, e);
         }
 
         private void the04oClockMenuItem_Click(object sender, EventArgs e)
         {
             this.OnIndicateAction(this, CommandType.RotateTo04, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0,
-                                  this.BAABBABB867.Text.Replace("&", string.Empty), null, e);
+                                  this.the04oClockMenuItem.Text.Replace("&", string.Empty), null, e);
         }
 
         private void the05oClockMenuItem_Click(object sender, EventArgs e)
         {
             this.OnIndicateAction(this, CommandType.RotateTo05, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0,
-                                  this.BAABBABA868.Text.Replace("&", string.Empty), null, e);
+                                  this.the05oClockMenuItem.Text.Replace("&", string.Empty), null, e);
         }
 
         private void the06oClockMenuItem_Click(object sender, EventArgs e)
         {
             this.OnIndicateAction(this, CommandType.RotateTo06, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0,
-                                  this.BAABBAAB869.Text.Replace("&", string.Empty), null, e);
+                                  this.the06oClockMenuItem.Text.Replace("&", string.Empty), null, e);
         }
 
         private void the07oClockMenuItem_Click(object sender, EventArgs e)
         {
             this.OnIndicateAction(this, CommandType.RotateTo07, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0,
-                                  this.BAABBAAA870.Text.Replace("&", string.Empty), null, e);
+                                  this.the07oClockMenuItem.Text.Replace("&", string.Empty), null, e);
         }
 
         private void the08oClockMenuItem_Click(object sender, EventArgs e)
         {
             this.OnIndicateAction(this, CommandType.RotateTo08, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0,
-                                  this.BAABABBB871.Text.Replace("&", string.Empty), null, e);
+                                  this.the08oClockMenuItem.Text.Replace("&", string.Empty), null, e);
         }
 
         private void the09oClockMenuItem_Click(object sender, EventArgs e)
         {
             this.OnIndicateAction(this, CommandType.RotateTo09, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0,
-                                  this.BAABABBA872.Text.Replace("&", string.Empty), null, e);
+                                  this.the09oClockMenuItem.Text.Replace("&", string.Empty), null, e);
         }
 
         private void the10oClockMenuItem_Click(object sender, EventArgs e)
         {
             this.OnIndicateAction(this, CommandType.RotateTo10, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0,
-                                  this.BAABABAB873.Text.Replace("&", string.Empty), null, e);
+                                  this.the10oClockMenuItem.Text.Replace("&", string.Empty), null, e);
         }
 
         private void the11oClockMenuItem_Click(object sender, EventArgs e)
         {
             this.OnIndicateAction(this, CommandType.RotateTo11, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0,
-                                  this.BAABABAA874.Text.Replace("&", string.Empty), null, e);
+                                  this.the11oClockMenuItem.Text.Replace("&", string.Empty), null, e);
         }
 
         private void the12oClockMenuItem_Click(object sender, EventArgs e)
@@ -361,7 +361,7 @@ namespace ZalveRo.Control_Related.Designer
             // paired with RotateTo12. Keep each command matched to its own menu item when editing
             // this group.
             this.OnIndicateAction(this, CommandType.RotateTo12, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0,
-                                  this.BAABBBBB863.Text.Replace("&", string.Empty), null, e);
+                                  this.the12oClockMenuItem.Text.Replace("&", string.Empty), null, e);
         }
 
         private void thePreviousDiagramToolBarButton_Click(object sender, EventArgs e)
@@ -369,7 +369,7 @@ namespace ZalveRo.Control_Related.Designer
             // The action is identified by the button's Text with mnemonic ampersands removed. A
             // different caption, including a translated one, changes the string that
             // DoIndicateAvailableToolBarAction receives.
-            this.DoIndicateAvailableToolBarAction(this.BBBBBABA772.Text.Replace(
+            this.AAAABABB499(this.thePreviousDiagramToolBarButton.Text.Replace(
                                                       "&", string.Empty));
         }
 
@@ -377,7 +377,7 @@ namespace ZalveRo.Control_Related.Designer
         {
             // This handler uses ToolTipText rather than Text, so the zoom button's tooltip is the
             // string that identifies the action.
-            this.DoIndicateAvailableToolBarAction(this.BBBBBABB771.ToolTipText.Replace(
+            this.AAAABABB499(this.theZoomToToolBarButton.ToolTipText.Replace(
                                                       "&", string.Empty));
         }
 
@@ -386,29 +386,29 @@ namespace ZalveRo.Control_Related.Designer
             // Hovering over the previous-diagram button is passed to the toolbar's ButtonClick
             // handler as though the button had been clicked. Anything that handler does for this
             // button therefore also happens on hover.
-            this.theToolBox_ButtonClick(sender, new ToolStripItemClickedEventArgs(this.BBBBBABA772));
+            this.theToolBox_ButtonClick(sender, new ToolStripItemClickedEventArgs(this.thePreviousDiagramToolBarButton));
         }
 
         /// <summary>
         /// Only runs when AABAABAB729 is true. The pen icon that gets changed is chosen by the
-        /// current pen type, AABAABAA730. For any pen type not listed below, no icon changes.
+        /// current pen type, m_PenType. For any pen type not listed below, no icon changes.
         /// </summary>
         private void DoUpdateColorIcons(CommandType inCommandActioned)
         {
             if (this.AABAABAB729 == true)
             {
-                switch (this.AABAABAA730)
+                switch (this.m_PenType)
                 {
-                    case PenType.BallPointPen:
-                        this.DoDisplayThisIcon(this.BBABBBBA800, inCommandActioned);
+                    case ABAAAABA3004.BallPointPen:
+                        this.DoDisplayThisIcon(this.theBallPointPenButton, inCommandActioned);
                         break;
 
-                    case PenType.FeltTipPen:
-                        this.DoDisplayThisIcon(this.BBABBBAB801, inCommandActioned);
+                    case ABAAAABA3004.FeltTipPen:
+                        this.DoDisplayThisIcon(this.theFeltTipPenButton, inCommandActioned);
                         break;
 
-                    case PenType.Highlighter:
-                        this.DoDisplayThisIcon(this.BBABBBAA802, inCommandActioned);
+                    case ABAAAABA3004.Highlighter:
+                        this.DoDisplayThisIcon(this.theHighlighterPenButton, inCommandActioned);
                         break;
                 }
             }
@@ -424,55 +424,55 @@ namespace ZalveRo.Control_Related.Designer
             switch (inCommandActioned)
             {
                 case CommandType.ColorAsBlack:
-                    inButton.Image = this.theColorBlackToolStripMenuItem.Image;
+                    inButton.Image = this.thePenMenuItem12.Image;
                     break;
 
                 case CommandType.ColorAsBlue:
-                    inButton.Image = this.theColorBlueToolStripMenuItem.Image;
+                    inButton.Image = this.thePenMenuItem02.Image;
                     break;
 
                 case CommandType.ColorAsBrown:
-                    inButton.Image = this.theColorBrownToolStripMenuItem.Image;
+                    inButton.Image = this.thePenMenuItem09.Image;
                     break;
 
                 case CommandType.ColorAsCream:
-                    inButton.Image = this.theColorCreamToolStripMenuItem.Image;
+                    inButton.Image = this.thePenMenuItem11.Image;
                     break;
 
                 case CommandType.ColorAsGold:
-                    inButton.Image = this.theColorGoldToolStripMenuItem.Image;
+                    inButton.Image = this.thePenMenuItem13.Image;
                     break;
 
                 case CommandType.ColorAsGreen:
-                    inButton.Image = this.theColorGreenToolStripMenuItem.Image;
+                    inButton.Image = this.thePenMenuItem03.Image;
                     break;
 
                 case CommandType.ColorAsGrey:
-                    inButton.Image = this.theColorGreyToolStripMenuItem.Image;
+                    inButton.Image = this.thePenMenuItem04.Image;
                     break;
 
                 case CommandType.ColorAsOrange:
-                    inButton.Image = this.theColorOrangeToolStripMenuItem.Image;
+                    inButton.Image = this.thePenMenuItem06.Image;
                     break;
 
                 case CommandType.ColorAsPink:
-                    inButton.Image = this.theColorPinkToolStripMenuItem.Image;
+                    inButton.Image = this.thePenMenuItem08.Image;
                     break;
 
                 case CommandType.ColorAsPurple:
-                    inButton.Image = this.theColorPurpleToolStripMenuItem.Image;
+                    inButton.Image = this.thePenMenuItem05.Image;
                     break;
 
                 case CommandType.ColorAsRed:
-                    inButton.Image = this.theColorRedToolStripMenuItem.Image;
+                    inButton.Image = this.thePenMenuItem07.Image;
                     break;
 
                 case CommandType.ColorAsTan:
-                    inButton.Image = this.theColorTanToolStripMenuItem.Image;
+                    inButton.Image = this.thePenMenuItem10.Image;
                     break;
 
                 case CommandType.ColorAsYellow:
-                    inButton.Image = this.theColorYellowToolStripMenuItem.Image;
+                    inButton.Image = this.thePenMenuItem01.Image;
                     break;
             }
         }
@@ -495,7 +495,7 @@ namespace ZalveRo.Control_Related.Designer
                 case CommandType.ClickNewDiagram:
                     // Opens the new-diagram drop-down in code, so the same menu appears as when
                     // the user clicks the button.
-                    this.BBBBAABB779.DropDown.Show();
+                    this.theNewDiagramToolBarButton.DropDown.Show();
                     break;
             }
             return true;
@@ -507,8 +507,8 @@ namespace ZalveRo.Control_Related.Designer
         /// </summary>
         public void ControlForm_AvailablePreviousDiagram()
         {
-            this.BBBBBABA772.Visible = true;
-            this.BBBBBABA772.Enabled = true;
+            this.thePreviousDiagramToolBarButton.Visible = true;
+            this.thePreviousDiagramToolBarButton.Enabled = true;
         }
 
         #endregion

@@ -11,7 +11,7 @@ namespace ZalveRo.Control_Related.Designer
         {
             // The caption goes out with ampersands stripped, since they only mark the menu's
             // access key and are not part of the text.
-            OnIndicateAction(this, CommandType.Zoom100, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, BAAAABAB889.Text.Replace("&", string.Empty), null, e);
+            OnIndicateAction(this, CommandType.Zoom100, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theZoomToOneMenuItem.Text.Replace("&", string.Empty), null, e);
         }
 
         /// <summary>

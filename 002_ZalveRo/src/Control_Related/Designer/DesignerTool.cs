@@ -19,15 +19,12 @@ using System.Data.SqlClient;
 using System.Data;
 #region Ingres.Client
 #endregion
-using ZalveRo.Shared;
-using ZalveRo.Control_Related.General;
 using ZalveRo.Control_Related;
-using ZalveRo.Schema_Related.FileSchema;
 using ZalveRo.Control_Related.Designer;
 
 namespace ZalveRo.Control_Related.Designer
 {
-    public partial class DesignerTool : DesignerControlsClass
+    public partial class DesignerTool : AABBBAAB709
     {
         #region Private Member Variables
 
@@ -40,7 +37,7 @@ namespace ZalveRo.Control_Related.Designer
         /// <summary>
         /// The ball-point pen is the starting pen type until the user picks another.
         /// </summary>
-        private ToolBarPenTypen   m_PenType                       = ToolBarPenTypen.BallPointPen;
+        private ABAAAABA3004   m_PenType                       = ABAAAABA3004.BallPointPen;
 
         /// <summary>
         /// These four prompt strings stay empty until the constructor loads them from the
@@ -609,40 +606,40 @@ namespace ZalveRo.Control_Related.Designer
             // Manifest resource names are matched exactly, including case and the namespace-style
             // path. A renamed or moved bitmap must keep these strings in step. Note that the pen
             // icon's extension is ".BMP".
-            this.theSaveToolBarButton.Image            = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Save.bmp");
-            this.theUndoToolBarButton.Image            = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Undo.bmp");
-            this.theRedoToolBarButton.Image            = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Redo.bmp");
-            this.thePrintToolBarButton.Image           = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Print.bmp");
-            this.theGridToolBarButton.Image            = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Grid.bmp");
-            this.theRulerToolBarButton.Image           = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Ruler.bmp");
-            this.theStartInkingButton.Image            = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Pen.BMP");
-            this.theSelectObjectsButton.Image          = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_SelectObjects.bmp");
-            this.theDeleteAllInkButton.Image           = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Delete.bmp");
-            this.theBallPointPenButton.Image           = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_BallPointPen.bmp");
-            this.theFeltTipPenButton.Image             = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_FeltTipPen.bmp");
-            this.theHighlighterPenButton.Image         = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_HighlighterPen.bmp");
-            this.theEraserPenButton.Image              = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_EraserPen.bmp");
-            this.thePenWeightButton.Image              = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PenWeight.bmp");
-            this.theCloseInkToolsButton.Image          = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Close.bmp");
-            this.thePaperTypeButton.Image              = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_DiagramPageType.bmp");
+            this.theSaveToolBarButton.Image            = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Save.bmp");
+            this.theUndoToolBarButton.Image            = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Undo.bmp");
+            this.theRedoToolBarButton.Image            = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Redo.bmp");
+            this.thePrintToolBarButton.Image           = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Print.bmp");
+            this.theGridToolBarButton.Image            = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Grid.bmp");
+            this.theRulerToolBarButton.Image           = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Ruler.bmp");
+            this.theStartInkingButton.Image            = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Pen.BMP");
+            this.theSelectObjectsButton.Image          = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_SelectObjects.bmp");
+            this.theDeleteAllInkButton.Image           = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Delete.bmp");
+            this.theBallPointPenButton.Image           = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_BallPointPen.bmp");
+            this.theFeltTipPenButton.Image             = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_FeltTipPen.bmp");
+            this.theHighlighterPenButton.Image         = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_HighlighterPen.bmp");
+            this.theEraserPenButton.Image              = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_EraserPen.bmp");
+            this.thePenWeightButton.Image              = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_PenWeight.bmp");
+            this.theCloseInkToolsButton.Image          = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Close.bmp");
+            this.thePaperTypeButton.Image              = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_DiagramPageType.bmp");
             // The paper-type items take their images from the Controls folder, not from
             // CommandTypes.
-            this.the00PaperTypeMenuItem.Image          = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType00.bmp");
-            this.the01PaperTypeMenuItem.Image          = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType01.bmp");
-            this.the02PaperTypeMenuItem.Image          = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType02.bmp");
-            this.the03PaperTypeMenuItem.Image          = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType03.bmp");
-            this.the04PaperTypeMenuItem.Image          = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType04.bmp");
-            this.the05PaperTypeMenuItem.Image          = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType05.bmp");
-            this.the06PaperTypeMenuItem.Image          = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType06.bmp");
-            this.the07PaperTypeMenuItem.Image          = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType07.bmp");
-            this.the08PaperTypeMenuItem.Image          = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType08.bmp");
-            this.the09PaperTypeMenuItem.Image          = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType09.bmp");
-            this.the10PaperTypeMenuItem.Image          = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType10.bmp");
-            this.the11PaperTypeMenuItem.Image          = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType11.bmp");
-            this.the12PaperTypeMenuItem.Image          = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType12.bmp");
-            this.the13PaperTypeMenuItem.Image          = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType13.bmp");
-            this.the14PaperTypeMenuItem.Image          = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType14.bmp");
-            this.the15PaperTypeMenuItem.Image          = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType15.bmp");
+            this.the00PaperTypeMenuItem.Image          = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType00.bmp");
+            this.the01PaperTypeMenuItem.Image          = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType01.bmp");
+            this.the02PaperTypeMenuItem.Image          = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType02.bmp");
+            this.the03PaperTypeMenuItem.Image          = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType03.bmp");
+            this.the04PaperTypeMenuItem.Image          = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType04.bmp");
+            this.the05PaperTypeMenuItem.Image          = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType05.bmp");
+            this.the06PaperTypeMenuItem.Image          = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType06.bmp");
+            this.the07PaperTypeMenuItem.Image          = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType07.bmp");
+            this.the08PaperTypeMenuItem.Image          = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType08.bmp");
+            this.the09PaperTypeMenuItem.Image          = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType09.bmp");
+            this.the10PaperTypeMenuItem.Image          = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType10.bmp");
+            this.the11PaperTypeMenuItem.Image          = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType11.bmp");
+            this.the12PaperTypeMenuItem.Image          = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType12.bmp");
+            this.the13PaperTypeMenuItem.Image          = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType13.bmp");
+            this.the14PaperTypeMenuItem.Image          = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType14.bmp");
+            this.the15PaperTypeMenuItem.Image          = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_DiagramPaperType15.bmp");
             // ImageScaling None draws each paper-type preview at its own pixel size instead of
             // stretching it to the strip's ImageScalingSize.
             this.the00PaperTypeMenuItem.ImageScaling   = System.Windows.Forms.ToolStripItemImageScaling.None;
@@ -661,55 +658,55 @@ namespace ZalveRo.Control_Related.Designer
             this.the13PaperTypeMenuItem.ImageScaling   = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.the14PaperTypeMenuItem.ImageScaling   = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.the15PaperTypeMenuItem.ImageScaling   = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.theRotatorButton.Image                = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Rotator.bmp");
-            this.the01oClockMenuItem.Image             = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_01oClock.bmp");
-            this.the02oClockMenuItem.Image             = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_02oClock.bmp");
-            this.the03oClockMenuItem.Image             = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_03oClock.bmp");
-            this.the04oClockMenuItem.Image             = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_04oClock.bmp");
-            this.the05oClockMenuItem.Image             = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_05oClock.bmp");
-            this.the06oClockMenuItem.Image             = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_06oClock.bmp");
-            this.the07oClockMenuItem.Image             = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_07oClock.bmp");
-            this.the08oClockMenuItem.Image             = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_08oClock.bmp");
-            this.the09oClockMenuItem.Image             = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_09oClock.bmp");
-            this.the10oClockMenuItem.Image             = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_10oClock.bmp");
-            this.the11oClockMenuItem.Image             = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_11oClock.bmp");
-            this.the12oClockMenuItem.Image             = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_12oClock.bmp");
-            this.theCutToolBarButton.Image             = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Cut.bmp");
-            this.theCopyToolBarButton.Image            = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Copy.bmp");
-            this.thePasteToolBarButton.Image           = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Paste.bmp");
-            this.theSelectAllToolBarButton.Image       = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_SelectAll.bmp");
-            this.thePresentToolBarButton.Image         = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Present.bmp");
-            this.theLocateHereToolBarButton.Image      = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_LocateHere.bmp");
+            this.theRotatorButton.Image                = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Rotator.bmp");
+            this.the01oClockMenuItem.Image             = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_01oClock.bmp");
+            this.the02oClockMenuItem.Image             = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_02oClock.bmp");
+            this.the03oClockMenuItem.Image             = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_03oClock.bmp");
+            this.the04oClockMenuItem.Image             = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_04oClock.bmp");
+            this.the05oClockMenuItem.Image             = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_05oClock.bmp");
+            this.the06oClockMenuItem.Image             = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_06oClock.bmp");
+            this.the07oClockMenuItem.Image             = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_07oClock.bmp");
+            this.the08oClockMenuItem.Image             = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_08oClock.bmp");
+            this.the09oClockMenuItem.Image             = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_09oClock.bmp");
+            this.the10oClockMenuItem.Image             = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_10oClock.bmp");
+            this.the11oClockMenuItem.Image             = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_11oClock.bmp");
+            this.the12oClockMenuItem.Image             = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_12oClock.bmp");
+            this.theCutToolBarButton.Image             = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Cut.bmp");
+            this.theCopyToolBarButton.Image            = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Copy.bmp");
+            this.thePasteToolBarButton.Image           = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Paste.bmp");
+            this.theSelectAllToolBarButton.Image       = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_SelectAll.bmp");
+            this.thePresentToolBarButton.Image         = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Present.bmp");
+            this.theLocateHereToolBarButton.Image      = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_LocateHere.bmp");
             // Zoom-to-selection and the Zoom To drop-down share one bitmap.
-            this.theZoomToSelectionToolBarButton.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_ZoomTo.bmp");
-            this.theZoomToToolBarButton.Image          = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_ZoomTo.bmp");
-            this.theZoomInToolBarButton.Image          = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_ZoomIn.bmp");
-            this.theZoomOutToolBarButton.Image         = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_ZoomOut.bmp");
-            this.theFitInWindowToolBarButton.Image     = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_FitInWindow.bmp");
-            this.theUndoFitInWindowToolBarButton.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_UndoFitInWindow.bmp");
-            this.theFontToolBarButton.Image            = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Font.bmp");
-            this.theTextToolBarButton.Image            = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Text.bmp");
-            this.theLineToolBarButton.Image            = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_SetLineColour.bmp");
-            this.theFillToolBarButton.Image            = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Fill.bmp");
-            this.theSuppressAttributesToolBarButton.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_SuppressAttributes.bmp");
-            this.theSuppressOperationsToolBarButton.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_SuppressOperations.bmp");
-            this.theShowAttributesToolBarButton.Image  = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_ShowAttributes.bmp");
-            this.theShowOperationsToolBarButton.Image  = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_ShowOperations.bmp");
-            this.theAlignTopToolBarButton.Image        = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_AlignTopEdges.bmp");
-            this.theAlignBottomToolBarButton.Image     = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_AlignBottomEdges.bmp");
-            this.theAlignLeftToolBarButton.Image       = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_AlignLeftSides.bmp");
-            this.theAlignRightToolBarButton.Image      = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_AlignRightSides.bmp");
-            this.theAlignHorizontalCentresToolBarButton.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_AlignHorizontalCentres.bmp");
-            this.theAlignVerticalCentresToolBarButton.Image   = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_AlignVerticalCentres.bmp");
-            this.theSameWidthToolBarButton.Image       = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_SameWidth.bmp");
-            this.theSameHeightToolBarButton.Image      = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_SameHeight.bmp");
-            this.thePreviousDiagramToolBarButton.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_LastDiagram.bmp");
-            this.theLineAsFillToolBarButton.Image      = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_LineAsFill.bmp");
-            this.theFillAsLineToolBarButton.Image      = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_FillAsLine.bmp");
-            this.theNewItemToolBarButton.Image         = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_NewItem.bmp");
-            this.theNewDiagramToolBarButton.Image      = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_NewDiagram.bmp");
-            this.theNewImageToolBarButton.Image        = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_NewImage.bmp");
-            this.theNewLinkToolBarButton.Image         = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_NewLink.bmp");
+            this.theZoomToSelectionToolBarButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_ZoomTo.bmp");
+            this.theZoomToToolBarButton.Image          = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_ZoomTo.bmp");
+            this.theZoomInToolBarButton.Image          = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_ZoomIn.bmp");
+            this.theZoomOutToolBarButton.Image         = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_ZoomOut.bmp");
+            this.theFitInWindowToolBarButton.Image     = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_FitInWindow.bmp");
+            this.theUndoFitInWindowToolBarButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_UndoFitInWindow.bmp");
+            this.theFontToolBarButton.Image            = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Font.bmp");
+            this.theTextToolBarButton.Image            = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Text.bmp");
+            this.theLineToolBarButton.Image            = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_SetLineColour.bmp");
+            this.theFillToolBarButton.Image            = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Fill.bmp");
+            this.theSuppressAttributesToolBarButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_SuppressAttributes.bmp");
+            this.theSuppressOperationsToolBarButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_SuppressOperations.bmp");
+            this.theShowAttributesToolBarButton.Image  = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_ShowAttributes.bmp");
+            this.theShowOperationsToolBarButton.Image  = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_ShowOperations.bmp");
+            this.theAlignTopToolBarButton.Image        = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_AlignTopEdges.bmp");
+            this.theAlignBottomToolBarButton.Image     = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_AlignBottomEdges.bmp");
+            this.theAlignLeftToolBarButton.Image       = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_AlignLeftSides.bmp");
+            this.theAlignRightToolBarButton.Image      = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_AlignRightSides.bmp");
+            this.theAlignHorizontalCentresToolBarButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_AlignHorizontalCentres.bmp");
+            this.theAlignVerticalCentresToolBarButton.Image   = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_AlignVerticalCentres.bmp");
+            this.theSameWidthToolBarButton.Image       = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_SameWidth.bmp");
+            this.theSameHeightToolBarButton.Image      = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_SameHeight.bmp");
+            this.thePreviousDiagramToolBarButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_LastDiagram.bmp");
+            this.theLineAsFillToolBarButton.Image      = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_LineAsFill.bmp");
+            this.theFillAsLineToolBarButton.Image      = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_FillAsLine.bmp");
+            this.theNewItemToolBarButton.Image         = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_NewItem.bmp");
+            this.theNewDiagramToolBarButton.Image      = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_NewDiagram.bmp");
+            this.theNewImageToolBarButton.Image        = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_NewImage.bmp");
+            this.theNewLinkToolBarButton.Image         = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_NewLink.bmp");
 
             #endregion
             #region Set colours and states
