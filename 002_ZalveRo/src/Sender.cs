@@ -15,15 +15,15 @@ namespace ZalveRo
     /// <summary>
     /// Summary description for Sender.
     /// </summary>
-    public class Sender : SendBaseControl
+    public class Sender : TangoBubbleBase
     {
         private ImageList theImageList;
         private System.ComponentModel.IContainer components;
 
-        private SenderForMicrosoftWord theSenderForMicrosoftWord;
-        private SenderForMicrosoftExcel theSenderForMicrosoftExcel;
-        private SenderForWeb theSenderForWeb;
-        private SenderForMicrosoftPowerPoint theSenderForMicrosoftPowerPoint;
+        private Tango_BablesWord theSenderForMicrosoftWord;
+        private Tango_BablesExcel theSenderForMicrosoftExcel;
+        private Tango_BablesWeb theSenderForWeb;
+        private ExtractorForPowerPoint theSenderForMicrosoftPowerPoint;
         private ImageList theToImageList;
 
         private bool fyInEvaluation = true;
@@ -32,11 +32,11 @@ namespace ZalveRo
         private string fyStyleSheetLocation = "";
         private string fyConnectionString = "";
 
-        protected TabControlEx theTabControl = new TabControlEx ();
-        private TabPageEx theToTTabPage = new TabPageEx ();
-        private TabPageEx theToExcelTTabPage = new TabPageEx ();
-        private TabPageEx theToWebTabPage = new TabPageEx ();
-        private TabPageEx theToPowerPointTabPage = new TabPageEx ();
+        protected GradientTabControl theTabControl = new GradientTabControl ();
+        private GradientTabPage theToTTabPage = new GradientTabPage ();
+        private GradientTabPage theToExcelTTabPage = new GradientTabPage ();
+        private GradientTabPage theToWebTabPage = new GradientTabPage ();
+        private GradientTabPage theToPowerPointTabPage = new GradientTabPage ();
 
         private System.Resources.ResourceManager theSenderResources = new System.Resources.ResourceManager ( typeof ( Sender ) );
 
@@ -53,16 +53,16 @@ namespace ZalveRo
         {
             fyInEvaluation = inEvaluation;
             SuspendLayout();
-            aqConfigurationAppSettings = inConfigurationAppSettings;
-            aqResourceManager = inResourceManager;
-            aqCultureInfo = inCultureInfo;
+            BBBABBAB529 = inConfigurationAppSettings;
+            BBBABBAA530 = inResourceManager;
+            BBBABABB531 = inCultureInfo;
             // The web tab's sender is built during InitializeToWebTabPage, so these fields must be
             // set before the Initialize calls below; otherwise SenderForWeb receives the defaults
             // from the field initializers.
             fyGraphicLocation = inGraphicLocation;
             fyStyleSheetLocation = inStyleSheetLocation;
             fyConnectionString = inConnectionString;
-            ajDisplayCompleteMessage = inDisplayCompleteMessage;
+            AABBBBAB449 = inDisplayCompleteMessage;
             fyDatabaseType = inDatabaseType;
 
             InitializeComponent();
@@ -99,7 +99,7 @@ namespace ZalveRo
             theImageList = new ImageList ( components );
 
             this.theImageList.ImageSize = new System.Drawing.Size ( 16, 16 );
-            this.theImageList.Images.Add ( GetImage ( "ZalveRo.Graphics.Images.Controls.C_Browser.bmp" ) );
+            this.theImageList.Images.Add ( AAAAABAB505 ( "ZalveRo.Graphics.Images.Controls.C_Browser.bmp" ) );
             this.theImageList.TransparentColor = System.Drawing.Color.Magenta;
 
             theTabControl.ImageList = theImageList;
@@ -143,19 +143,19 @@ namespace ZalveRo
         /// that order, so a command matching more than one test goes to the first. Anything else is
         /// treated as a tab selection request. Always returns true, even for unhandled commands.
         /// </summary>
-        public bool PerformCommand ( CommandType inCommand, string inCommandArgument )
+        public bool BABBBBAB577 ( CommandType inCommand, string inCommandArgument )
         {
             if ( IsSenderToWebCommand ( inCommand ) )
             {
-                theSenderForWeb.PerformCommand ( inCommand, inCommandArgument );
+                theSenderForWeb.Commando ( inCommand, inCommandArgument );
             }
             else if ( IsSenderToWordCommand ( inCommand ) )
             {
-                theSenderForMicrosoftWord.PerformCommand ( inCommand, inCommandArgument );
+                theSenderForMicrosoftWord.Commando ( inCommand, inCommandArgument );
             }
             else if ( IsSenderToPowerPointCommand ( inCommand ) )
             {
-                theSenderForMicrosoftPowerPoint.PerformCommand ( inCommand, inCommandArgument );
+                theSenderForMicrosoftPowerPoint.Execute ( inCommand, inCommandArgument );
             }
             else if ( IsSenderToExcelCommand ( inCommand ) )
             {
@@ -167,7 +167,7 @@ namespace ZalveRo
                 }
                 else
                 {
-                    theSenderForMicrosoftExcel.PerformCommand ( inCommand, inCommandArgument );
+                    theSenderForMicrosoftExcel.Commando ( inCommand, inCommandArgument );
                 }
             }
             else
@@ -182,7 +182,7 @@ namespace ZalveRo
                         {
                             theTabControl.SelectedTab = theToTTabPage;
                         }
-                        IndicateFillingTabPage ( theToTTabPage.Text );
+                        AAAABABB499 ( theToTTabPage.Text );
                         OnIndicateAction ( this, CommandType.SelectedTabPageForWhiteboard, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs () );
                         break;
                     case CommandType.SelectedTabPageForToPowerPoint:
@@ -190,7 +190,7 @@ namespace ZalveRo
                         {
                             theTabControl.SelectedTab = theToPowerPointTabPage;
                         }
-                        IndicateFillingTabPage ( theToPowerPointTabPage.Text );
+                        AAAABABB499 ( theToPowerPointTabPage.Text );
                         OnIndicateAction ( this, CommandType.SelectedTabPageForWhiteboard, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs () );
                         break;
                     case CommandType.SelectedTabPageForToExcel:
@@ -198,7 +198,7 @@ namespace ZalveRo
                         {
                             theTabControl.SelectedTab = theToExcelTTabPage;
                         }
-                        IndicateFillingTabPage ( theToExcelTTabPage.Text );
+                        AAAABABB499 ( theToExcelTTabPage.Text );
                         OnIndicateAction ( this, CommandType.SelectedTabPageForWhiteboard, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs () );
                         break;
                     case CommandType.SelectedTabPageForToWeb:
@@ -206,7 +206,7 @@ namespace ZalveRo
                         {
                             theTabControl.SelectedTab = theToWebTabPage;
                         }
-                        IndicateFillingTabPage ( theToWebTabPage.Text );
+                        AAAABABB499 ( theToWebTabPage.Text );
                         OnIndicateAction ( this, CommandType.SelectedTabPageForWhiteboard, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs () );
                         break;
                     default:
@@ -222,9 +222,9 @@ namespace ZalveRo
         /// <summary>
         /// Only the web sender takes table parameters through this path.
         /// </summary>
-        public void SetTableAndParameters ( int inItemIDofDiagram )
+        public void BABBBBAA578 ( int inItemIDofDiagram )
         {
-            theSenderForWeb.SetTableAndParameters ( inItemIDofDiagram );
+            theSenderForWeb.COMMakeMediaPresentationStartAudioForADiagram ( inItemIDofDiagram );
         }
 
         //
@@ -248,7 +248,7 @@ namespace ZalveRo
             this.theTabControl.TabIndex = 0;
             // The tooltip text comes from the host's resource manager and culture, not from
             // theSenderResources.
-            toolTipControl.SetToolTip ( this.theTabControl, aqResourceManager.GetString ( "SenderTabControlTooltip", aqCultureInfo ) );
+            AABBABBA456.SetToolTip ( this.theTabControl, BBBABBAA530.GetString ( "SenderTabControlTooltip", BBBABABB531 ) );
             this.theTabControl.SelectedIndexChanged += new System.EventHandler ( theTabControl_SelectedIndexChanged );
         }
 
@@ -262,8 +262,8 @@ namespace ZalveRo
             this.theToTTabPage.Name = "theToWordTabPage";
             this.theToTTabPage.Size = new System.Drawing.Size ( 367, 322 );
             this.theToTTabPage.TabIndex = 0;
-            this.theToTTabPage.Text = aqResourceManager.GetString ( "theToWordTabPageText", aqCultureInfo );
-            this.theToTTabPage.ToolTipText = aqResourceManager.GetString ( "theToWordTabPageTooltip", aqCultureInfo );
+            this.theToTTabPage.Text = BBBABBAA530.GetString ( "theToWordTabPageText", BBBABABB531 );
+            this.theToTTabPage.ToolTipText = BBBABBAA530.GetString ( "theToWordTabPageTooltip", BBBABABB531 );
             // The sender is created and docked into the page before the page is added to the tab
             // control.
             HandleSenderForMicrosoftWord ();
@@ -280,8 +280,8 @@ namespace ZalveRo
             this.theToExcelTTabPage.Name = "theToExcelTabPage";
             this.theToExcelTTabPage.Size = new System.Drawing.Size ( 367, 322 );
             this.theToExcelTTabPage.TabIndex = 1;
-            this.theToExcelTTabPage.Text = aqResourceManager.GetString ( "theToExcelTabPageText", aqCultureInfo );
-            this.theToExcelTTabPage.ToolTipText = aqResourceManager.GetString ( "theToExcelTabPageTooltip", aqCultureInfo );
+            this.theToExcelTTabPage.Text = BBBABBAA530.GetString ( "theToExcelTabPageText", BBBABABB531 );
+            this.theToExcelTTabPage.ToolTipText = BBBABBAA530.GetString ( "theToExcelTabPageTooltip", BBBABABB531 );
             HandleSenderForMicrosoftExcel ();
         }
 
@@ -295,8 +295,8 @@ namespace ZalveRo
             this.theToPowerPointTabPage.Name = "theToPowerPointTabPage";
             this.theToPowerPointTabPage.Size = new System.Drawing.Size ( 367, 322 );
             this.theToPowerPointTabPage.TabIndex = 0;
-            this.theToPowerPointTabPage.Text = aqResourceManager.GetString ( "theToPowerPointTabPageText", aqCultureInfo );
-            this.theToPowerPointTabPage.ToolTipText = aqResourceManager.GetString ( "theToPowerPointTabPageTooltip", aqCultureInfo );
+            this.theToPowerPointTabPage.Text = BBBABBAA530.GetString ( "theToPowerPointTabPageText", BBBABABB531 );
+            this.theToPowerPointTabPage.ToolTipText = BBBABBAA530.GetString ( "theToPowerPointTabPageTooltip", BBBABABB531 );
             HandleSenderForMicrosoftPowerPoint ();
         }
 
@@ -309,8 +309,8 @@ namespace ZalveRo
             this.theToWebTabPage.Name = "theToWebTabPage";
             this.theToWebTabPage.Size = new System.Drawing.Size ( 367, 322 );
             this.theToWebTabPage.TabIndex = 5;
-            this.theToWebTabPage.Text = aqResourceManager.GetString ( "theToWebTabPageText", aqCultureInfo );
-            this.theToWebTabPage.ToolTipText = aqResourceManager.GetString ( "theToWebTabPageTooltip", aqCultureInfo );
+            this.theToWebTabPage.Text = BBBABBAA530.GetString ( "theToWebTabPageText", BBBABABB531 );
+            this.theToWebTabPage.ToolTipText = BBBABBAA530.GetString ( "theToWebTabPageTooltip", BBBABABB531 );
             HandleSenderForWeb ();
             this.theTabControl.Controls.Add ( this.theToWebTabPage );
         }
@@ -331,19 +331,19 @@ namespace ZalveRo
         private void HandleSenderForMicrosoftWord ()
         {
             // Microsoft Word
-            this.theSenderForMicrosoftWord = new SenderForMicrosoftWord ( aqConfigurationAppSettings, aqResourceManager, aqCultureInfo );
+            this.theSenderForMicrosoftWord = new Tango_BablesWord ( BBBABBAB529, BBBABBAA530, BBBABABB531 );
             this.theSenderForMicrosoftWord.Name = "theSenderForMicrosoftWord";
             this.theSenderForMicrosoftWord.TabIndex = 0;
             // Subscribed Services
-            this.theSenderForMicrosoftWord.OnSendStatusAndProgress += new SendBaseControl.SendStatusAndProgressDelegate ( this.CommonSendStatusAndProgress );
-            this.theSenderForMicrosoftWord.NeedEveryThing += new SendBaseControl.OnNeedEveryThingHandler ( this.Common_m_OnNeedEveryThing );
-            this.theSenderForMicrosoftWord.RenderTo += new SendBaseControl.RenderToHandler ( this.Common_OnRenderTo );
-            this.theSenderForMicrosoftWord.FlushListViewCacheOnResize += new SendBaseControl.FlushListViewCacheOnResizeDelegate ( Common_FlushListViewCacheOnResize );
-            this.theSenderForMicrosoftWord.SaveSendInstruction += new SaveSendInstructionHandler ( this.CommonSaveSendInstruction );
-            this.theSenderForMicrosoftWord.NeedTreeNode += new SendBaseControl.NeedTreeNodeDelegate ( this.Common_m_OnNeedTreeNode );
-            this.theSenderForMicrosoftWord.SelectInBrowser += new SendBaseControl.SelectInBrowserHandler ( this.Common_OnNeedToShowCurrentRow );
-            this.theSenderForMicrosoftWord.IndicateFillingListView += new SendBaseControl.FillTableDelegate ( this.Common_FillTable );
-            this.theSenderForMicrosoftWord.IndicateAction += new SendDataControl.IndicateActionHandler ( this.Common_IndicateAction );
+            this.theSenderForMicrosoftWord.AABBAABB459 += new ABAABABB435.BBBBBBAB513 ( this.CommonSendStatusAndProgress );
+            this.theSenderForMicrosoftWord.AABBABAA458 += new ABAABABB435.BBBBBBBA512 ( this.Common_ShowStatusAndProgress );
+            this.theSenderForMicrosoftWord.BBABBBBB543 += new BBBABBBA528.BBABAAAB557 ( this.Common_OnRenderTo );
+            this.theSenderForMicrosoftWord.AABBAAAA462 += new ABAABABB435.BBBBBABA516 ( Common_FlushListViewCacheOnResize );
+            this.theSenderForMicrosoftWord.SaveSendInstruction += new BABABBAA594 ( this.CommonSaveSendInstruction );
+            this.theSenderForMicrosoftWord.AABBAAAB461 += new ABAABABB435.BBBBBABB515 ( this.Common_m_OnNeedTreeNode );
+            this.theSenderForMicrosoftWord.AABABBBB463 += new ABAABABB435.BBBBBAAB517 ( this.Common_OnNeedToShowCurrentRow );
+            this.theSenderForMicrosoftWord.BBBAABAA538 += new BBBABBBA528.BBABABBA552 ( this.Common_FillTable );
+            this.theSenderForMicrosoftWord.AABAABBB471 += new ABAABABB435.BBBBAAAB525 ( this.Common_IndicateAction );
             this.theToTTabPage.Controls.Add ( this.theSenderForMicrosoftWord );
             this.theSenderForMicrosoftWord.Dock = DockStyle.Fill;
             this.theSenderForMicrosoftWord.AutoScroll = true;
@@ -356,40 +356,40 @@ namespace ZalveRo
         private void HandleSenderForMicrosoftExcel ()
         {
             // Microsoft Excel
-            this.theSenderForMicrosoftExcel = new SenderForMicrosoftExcel ( aqResourceManager, aqCultureInfo );
+            this.theSenderForMicrosoftExcel = new Tango_BablesExcel ( BBBABBAA530, BBBABABB531 );
             this.theSenderForMicrosoftExcel.Name = "theSenderForMicrosoftExcel";
             this.theSenderForMicrosoftExcel.TabIndex = 0;
             this.theSenderForMicrosoftExcel.AutoScroll = true;
             this.theToExcelTTabPage.Controls.Add ( this.theSenderForMicrosoftExcel );
             this.theSenderForMicrosoftExcel.Dock = DockStyle.Fill;
             // Subscribed Services
-            this.theSenderForMicrosoftExcel.OnSendStatusAndProgress += new SendBaseControl.SendStatusAndProgressDelegate ( this.CommonSendStatusAndProgress );
-            this.theSenderForMicrosoftExcel.NeedEveryThing += new SendBaseControl.OnNeedEveryThingHandler ( this.Common_m_OnNeedEveryThing );
-            this.theSenderForMicrosoftExcel.FlushListViewCacheOnResize += new SendBaseControl.FlushListViewCacheOnResizeDelegate ( Common_FlushListViewCacheOnResize );
-            this.theSenderForMicrosoftExcel.SaveSendInstruction += new SaveSendInstructionHandler ( this.CommonSaveSendInstruction );
-            this.theSenderForMicrosoftExcel.NeedTreeNode += new SendBaseControl.NeedTreeNodeDelegate ( this.Common_m_OnNeedTreeNode );
-            this.theSenderForMicrosoftExcel.SelectInBrowser += new SendBaseControl.SelectInBrowserHandler ( this.Common_OnNeedToShowCurrentRow );
-            this.theSenderForMicrosoftExcel.RenderTo += new SendBaseControl.RenderToHandler ( this.Common_OnRenderTo );
-            this.theSenderForMicrosoftExcel.IndicateFillingListView += new SendBaseControl.FillTableDelegate ( this.Common_FillTable );
-            this.theSenderForMicrosoftExcel.IndicateAction += new SendDataControl.IndicateActionHandler ( this.Common_IndicateAction );
+            this.theSenderForMicrosoftExcel.AABBAABB459 += new ABAABABB435.BBBBBBAB513 ( this.CommonSendStatusAndProgress );
+            this.theSenderForMicrosoftExcel.AABBABAA458 += new ABAABABB435.BBBBBBBA512 ( this.Common_ShowStatusAndProgress );
+            this.theSenderForMicrosoftExcel.AABBAAAA462 += new ABAABABB435.BBBBBABA516 ( Common_FlushListViewCacheOnResize );
+            this.theSenderForMicrosoftExcel.SaveSendInstruction += new BABABBAA594 ( this.CommonSaveSendInstruction );
+            this.theSenderForMicrosoftExcel.AABBAAAB461 += new ABAABABB435.BBBBBABB515 ( this.Common_m_OnNeedTreeNode );
+            this.theSenderForMicrosoftExcel.AABABBBB463 += new ABAABABB435.BBBBBAAB517 ( this.Common_OnNeedToShowCurrentRow );
+            this.theSenderForMicrosoftExcel.BBABBBBB543 += new BBBABBBA528.BBABAAAB557 ( this.Common_OnRenderTo );
+            this.theSenderForMicrosoftExcel.BBBAABAA538 += new BBBABBBA528.BBABABBA552 ( this.Common_FillTable );
+            this.theSenderForMicrosoftExcel.AABAABBB471 += new ABAABABB435.BBBBAAAB525 ( this.Common_IndicateAction );
         }
 
         private void HandleSenderForMicrosoftPowerPoint ()
         {
             // Microsoft PowerPoint
-            this.theSenderForMicrosoftPowerPoint = new SenderForMicrosoftPowerPoint ( aqConfigurationAppSettings, aqResourceManager, aqCultureInfo );
+            this.theSenderForMicrosoftPowerPoint = new ExtractorForPowerPoint ( BBBABBAB529, BBBABBAA530, BBBABABB531 );
             this.theSenderForMicrosoftPowerPoint.Name = "theSenderForMicrosoftPowerPoint";
             this.theSenderForMicrosoftPowerPoint.TabIndex = 0;
             // Subscribed Services
-            this.theSenderForMicrosoftPowerPoint.OnSendStatusAndProgress += new SendBaseControl.SendStatusAndProgressDelegate ( this.CommonSendStatusAndProgress );
-            this.theSenderForMicrosoftPowerPoint.NeedEveryThing += new SendBaseControl.OnNeedEveryThingHandler ( this.Common_m_OnNeedEveryThing );
-            this.theSenderForMicrosoftPowerPoint.RenderTo += new SendBaseControl.RenderToHandler ( this.Common_OnRenderTo );
-            this.theSenderForMicrosoftPowerPoint.FlushListViewCacheOnResize += new SendBaseControl.FlushListViewCacheOnResizeDelegate ( Common_FlushListViewCacheOnResize );
-            this.theSenderForMicrosoftPowerPoint.SaveSendInstruction += new SaveSendInstructionHandler ( this.CommonSaveSendInstruction );
-            this.theSenderForMicrosoftPowerPoint.NeedTreeNode += new SendBaseControl.NeedTreeNodeDelegate ( this.Common_m_OnNeedTreeNode );
-            this.theSenderForMicrosoftPowerPoint.SelectInBrowser += new SendBaseControl.SelectInBrowserHandler ( this.Common_OnNeedToShowCurrentRow );
-            this.theSenderForMicrosoftPowerPoint.IndicateFillingListView += new SendBaseControl.FillTableDelegate ( this.Common_FillTable );
-            this.theSenderForMicrosoftPowerPoint.IndicateAction += new SendDataControl.IndicateActionHandler ( this.Common_IndicateAction );
+            this.theSenderForMicrosoftPowerPoint.AABBAABB459 += new ABAABABB435.BBBBBBAB513 ( this.CommonSendStatusAndProgress );
+            this.theSenderForMicrosoftPowerPoint.AABBABAA458 += new ABAABABB435.BBBBBBBA512 ( this.Common_ShowStatusAndProgress );
+            this.theSenderForMicrosoftPowerPoint.BBABBBBB543 += new BBBABBBA528.BBABAAAB557 ( this.Common_OnRenderTo );
+            this.theSenderForMicrosoftPowerPoint.AABBAAAA462 += new ABAABABB435.BBBBBABA516 ( Common_FlushListViewCacheOnResize );
+            this.theSenderForMicrosoftPowerPoint.SaveSendInstruction += new BABABBAA594 ( this.CommonSaveSendInstruction );
+            this.theSenderForMicrosoftPowerPoint.AABBAAAB461 += new ABAABABB435.BBBBBABB515 ( this.Common_m_OnNeedTreeNode );
+            this.theSenderForMicrosoftPowerPoint.AABABBBB463 += new ABAABABB435.BBBBBAAB517 ( this.Common_OnNeedToShowCurrentRow );
+            this.theSenderForMicrosoftPowerPoint.BBBAABAA538 += new BBBABBBA528.BBABABBA552 ( this.Common_FillTable );
+            this.theSenderForMicrosoftPowerPoint.AABAABBB471 += new ABAABABB435.BBBBAAAB525 ( this.Common_IndicateAction );
             this.theToPowerPointTabPage.Controls.Add ( this.theSenderForMicrosoftPowerPoint );
             this.theSenderForMicrosoftPowerPoint.Dock = DockStyle.Fill;
             this.theSenderForMicrosoftPowerPoint.AutoScroll = true;
@@ -403,22 +403,22 @@ namespace ZalveRo
         private void HandleSenderForWeb ()
         {
             // Web
-            this.theSenderForWeb = new SenderForWeb ( aqConfigurationAppSettings, aqResourceManager, aqCultureInfo, this.fyGraphicLocation, this.ajDisplayCompleteMessage, this.fyDatabaseType, this.fyConnectionString, fyInEvaluation );
+            this.theSenderForWeb = new Tango_BablesWeb ( BBBABBAB529, BBBABBAA530, BBBABABB531, this.fyGraphicLocation, this.AABBBBAB449, this.fyDatabaseType, this.fyConnectionString, fyInEvaluation );
             this.theSenderForWeb.Name = "theSenderForWeb";
             this.theSenderForWeb.TabIndex = 0;
             this.theSenderForWeb.AutoScroll = true;
             this.theToWebTabPage.Controls.Add ( this.theSenderForWeb );
             this.theSenderForWeb.Dock = DockStyle.Fill;
             // Subscribed Services
-            this.theSenderForWeb.OnSendStatusAndProgress += new SendBaseControl.SendStatusAndProgressDelegate ( this.CommonSendStatusAndProgress );
-            this.theSenderForWeb.NeedEveryThing += new SendBaseControl.OnNeedEveryThingHandler ( this.Common_m_OnNeedEveryThing );
-            this.theSenderForWeb.FlushListViewCacheOnResize += new SendBaseControl.FlushListViewCacheOnResizeDelegate ( Common_FlushListViewCacheOnResize );
-            this.theSenderForWeb.SaveSendInstruction += new SaveSendInstructionHandler ( this.CommonSaveSendInstruction );
-            this.theSenderForWeb.NeedTreeNode += new SendBaseControl.NeedTreeNodeDelegate ( this.Common_m_OnNeedTreeNode );
-            this.theSenderForWeb.SelectInBrowser += new SendBaseControl.SelectInBrowserHandler ( this.Common_OnNeedToShowCurrentRow );
-            this.theSenderForWeb.RenderTo += new SendBaseControl.RenderToHandler ( this.Common_OnRenderTo );
-            this.theSenderForWeb.IndicateFillingListView += new SendBaseControl.FillTableDelegate ( this.Common_FillTable );
-            this.theSenderForWeb.IndicateAction += new SendDataControl.IndicateActionHandler ( this.Common_IndicateAction );
+            this.theSenderForWeb.AABBAABB459 += new ABAABABB435.BBBBBBAB513 ( this.CommonSendStatusAndProgress );
+            this.theSenderForWeb.AABBABAA458 += new ABAABABB435.BBBBBBBA512 ( this.Common_ShowStatusAndProgress );
+            this.theSenderForWeb.AABBAAAA462 += new ABAABABB435.BBBBBABA516 ( Common_FlushListViewCacheOnResize );
+            this.theSenderForWeb.SaveSendInstruction += new BABABBAA594 ( this.CommonSaveSendInstruction );
+            this.theSenderForWeb.AABBAAAB461 += new ABAABABB435.BBBBBABB515 ( this.Common_m_OnNeedTreeNode );
+            this.theSenderForWeb.AABABBBB463 += new ABAABABB435.BBBBBAAB517 ( this.Common_OnNeedToShowCurrentRow );
+            this.theSenderForWeb.BBABBBBB543 += new BBBABBBA528.BBABAAAB557 ( this.Common_OnRenderTo );
+            this.theSenderForWeb.BBBAABAA538 += new BBBABBBA528.BBABABBA552 ( this.Common_FillTable );
+            this.theSenderForWeb.AABAABBB471 += new ABAABABB435.BBBBAAAB525 ( this.Common_IndicateAction );
         }
 
         /// <summary>
@@ -426,16 +426,16 @@ namespace ZalveRo
         /// Excel types reach the Excel sender, while the other "the"-prefixed types and the HTML,
         /// Project and Visio consumers are accepted and ignored. Unknown types show a message box.
         /// </summary>
-        public void AcceptSetTableSet ( SetTableInstruction inSendTableInstruction )
+        public void BABBABAB585 ( BAAABABB7027 inSendTableInstruction )
         {
-            switch ( inSendTableInstruction.fyActualConsumerType )
+            switch ( inSendTableInstruction.BAAABABA7028 )
             {
                 case ConsumerType.theSenderForWeb:
                     break;
                 case ConsumerType.theSenderForMicrosoftWord:
                     break;
                 case ConsumerType.theSenderForMicrosoftExcel:
-                    theSenderForMicrosoftExcel.AcceptSetTableSet ( inSendTableInstruction );
+                    theSenderForMicrosoftExcel.SendTable ( inSendTableInstruction );
                     break;
                 case ConsumerType.theSenderForMicrosoftPowerPoint:
                     break;
@@ -447,19 +447,19 @@ namespace ZalveRo
                     break;
 
                 case ConsumerType.SenderForMicrosoftWord:
-                    theSenderForMicrosoftWord.AcceptSetTableSet ( inSendTableInstruction );
+                    theSenderForMicrosoftWord.SendTable ( inSendTableInstruction );
                     break;
 
                 case ConsumerType.SenderForMicrosoftExcel:
-                    theSenderForMicrosoftExcel.AcceptSetTableSet ( inSendTableInstruction );
+                    theSenderForMicrosoftExcel.SendTable ( inSendTableInstruction );
                     break;
 
                 case ConsumerType.SenderForMicrosoftPowerPoint:
-                    theSenderForMicrosoftPowerPoint.AcceptSetTableSet ( inSendTableInstruction );
+                    theSenderForMicrosoftPowerPoint.SendTable ( inSendTableInstruction );
                     break;
 
                 default:
-                    System.Windows.Forms.MessageBox.Show ( inSendTableInstruction.fyActualConsumerType + ": Unhandled ConsumerType within Sender.AcceptSetTableSet" );
+                    System.Windows.Forms.MessageBox.Show ( inSendTableInstruction.BAAABABA7028 + ": Unhandled ConsumerType within Sender.AcceptSetTableSet" );
                     break;
             }
         }
@@ -469,7 +469,7 @@ namespace ZalveRo
         /// the others only when present.
         /// </summary>
         public
-        void HandleNotificationOfChangedItem ( int inItemIDofDiagram, ItemTypeIDfor inItemTypeIDfor, string inItemName )
+        void BABBABAA586 ( int inItemIDofDiagram, ItemTypeIDfor inItemTypeIDfor, string inItemName )
         {
             theSenderForMicrosoftWord.HandleNotificationOfChangedItem ( inItemIDofDiagram, inItemTypeIDfor, inItemName );
             if ( theSenderForMicrosoftPowerPoint != null )
@@ -497,7 +497,7 @@ namespace ZalveRo
         //  Common
         //
 
-        private void CommonSaveSendInstruction ( object sender, SendInstructionType inSendInstructionType, System.EventArgs e )
+        private void CommonSaveSendInstruction ( object sender, ABBBBABB7555 inSendInstructionType, System.EventArgs e )
         {
             OnSaveSendInstruction ( sender, inSendInstructionType, e );
         }
@@ -539,7 +539,7 @@ namespace ZalveRo
             }
         }
 
-        public void FocusForAppControl ()
+        public void BABBAAAB589 ()
         {
             base.Focus ();
         }
@@ -552,6 +552,14 @@ namespace ZalveRo
         protected bool Common_m_OnNeedTreeNode ( object sender, bool inFullTree, System.EventArgs e )
         {
             return OnNeedTreeNode ( this, inFullTree, e );
+        }
+
+        /// <summary>
+        /// Passes a sender's request to lock or unlock the tree up, with this panel as the source.
+        /// </summary>
+        protected bool Common_FlushListViewCacheOnResize ( object sender, bool inLockTree, System.EventArgs e )
+        {
+            return OnNeedTreeLocked ( this, inLockTree, e );
         }
 
         protected bool Common_OnNeedToShowCurrentRow ( object sender, int inItemIDofDiagram, string inLastSelectedItemName, System.EventArgs e )
@@ -571,7 +579,7 @@ namespace ZalveRo
         /// Hands the same tree node to every sender; the web sender is called unguarded. Always
         /// returns true.
         /// </summary>
-        public bool SetPrototype ( System.Windows.Forms.TreeNode theTreeNode )
+        public bool BABABBAB593 ( System.Windows.Forms.TreeNode theTreeNode )
         {
             theSenderForWeb.SetPrototype ( theTreeNode );
             if ( theSenderForMicrosoftExcel != null )
@@ -592,21 +600,5 @@ namespace ZalveRo
 
         #endregion
 
-        #region events
-
-        /// <summary>
-        /// Raised with this panel as the sender whenever any target asks to save its send
-        /// instruction; nothing happens when there are no subscribers.
-        /// </summary>
-        public delegate void SaveSendInstructionHandler ( object sender, SendInstructionType inSendInstructionType, System.EventArgs e );
-        public event SaveSendInstructionHandler SaveSendInstruction;
-        protected virtual void OnSaveSendInstruction ( object sender, SendInstructionType inSendInstructionType, System.EventArgs e )
-        {
-            if ( SaveSendInstruction != null )
-            {
-                SaveSendInstruction ( this, inSendInstructionType, e );
-            }
-        }
-        #endregion  // events
     }
 }

@@ -18,7 +18,7 @@ namespace ZalveRo
     /// through OnIndicateAction, and the host answers by calling BoolProcessCommandMicrosoftWord. A
     /// session runs Start, then Send (repeated as often as needed), then Finish.
     /// </summary>
-    public sealed class SenderControlsForMicrosoftWord : AppearanceControlBase
+    public sealed class SenderControlsForMicrosoftWord : SenderControlsBase
     {
 
         #region Variable declaration and initialization
@@ -44,42 +44,42 @@ namespace ZalveRo
 
         TangoButton theExtractDiagramToMSWordButton = new TangoButton();
 
-        TangoCheckBox theCreateTableOfContentsAndIndexTableinWord = new TangoCheckBox();
+        ABBBABAA1930 theCreateTableOfContentsAndIndexTableinWord = new ABBBABAA1930();
 
-        TangoCheckBox thePageNumberOn = new TangoCheckBox();
+        ABBBABAA1930 thePageNumberOn = new ABBBABAA1930();
 
-        TangoCheckBox theMakeLandscape = new TangoCheckBox();
+        ABBBABAA1930 theMakeLandscape = new ABBBABAA1930();
 
-        TangoCheckBox theExtraColumn = new TangoCheckBox();
+        ABBBABAA1930 theExtraColumn = new ABBBABAA1930();
 
-        TangoCheckBox theAutoNumbering = new TangoCheckBox();
+        ABBBABAA1930 theAutoNumbering = new ABBBABAA1930();
 
-        TangoCheckBox theIncludeDocumentation = new TangoCheckBox();
+        ABBBABAA1930 theIncludeDocumentation = new ABBBABAA1930();
 
-        TangoCheckBox theIncludeGraphic = new TangoCheckBox();
+        ABBBABAA1930 theIncludeGraphic = new ABBBABAA1930();
 
-        TangoCheckBox theIncludeLinks = new TangoCheckBox();
+        ABBBABAA1930 theIncludeLinks = new ABBBABAA1930();
 
-        TangoCheckBox theIncludeParentinModel = new TangoCheckBox();
+        ABBBABAA1930 theIncludeParentinModel = new ABBBABAA1930();
 
-        TangoCheckBox theIncludePlaceinModel = new TangoCheckBox();
+        ABBBABAA1930 theIncludePlaceinModel = new ABBBABAA1930();
 
-        TangoCheckBox theIncludeStereotype = new TangoCheckBox();
+        ABBBABAA1930 theIncludeStereotype = new ABBBABAA1930();
 
-        TangoCheckBox theIncludeTable = new TangoCheckBox();
-        TangoCheckBox theItemIDAsComment = new TangoCheckBox();
+        ABBBABAA1930 theIncludeTable = new ABBBABAA1930();
+        ABBBABAA1930 theItemIDAsComment = new ABBBABAA1930();
 
-        TangoCheckBox theNumbersInImage = new TangoCheckBox();
+        ABBBABAA1930 theNumbersInImage = new ABBBABAA1930();
 
-        TangoCheckBox thePageBreak = new TangoCheckBox();
+        ABBBABAA1930 thePageBreak = new ABBBABAA1930();
 
-        TangoCheckBox thePlaceDiagramHeaderInTable = new TangoCheckBox();
+        ABBBABAA1930 thePlaceDiagramHeaderInTable = new ABBBABAA1930();
 
-        TangoCheckBox theShading = new TangoCheckBox();
+        ABBBABAA1930 theShading = new ABBBABAA1930();
 
-        TangoCheckBox theDisplayWordDocumentBrowser = new TangoCheckBox();
+        ABBBABAA1930 theDisplayWordDocumentBrowser = new ABBBABAA1930();
 
-        TangoFlowLayoutPanel theMiscellaneousPanelForMicrosoftWord = new TangoFlowLayoutPanel();
+        BaseFlowLayoutPanel theMiscellaneousPanelForMicrosoftWord = new BaseFlowLayoutPanel();
 
         /// <summary>
         /// Only disposed in Dispose; nothing in this class adds to it.
@@ -95,9 +95,9 @@ namespace ZalveRo
         /// </summary>
         public SenderControlsForMicrosoftWord(AppSettingsReader inConfigurationAppSettings, ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
         {
-            theConfigurationAppSettings = inConfigurationAppSettings;
-            theResourceManager = inResourceManager;
-            theCultureInfo = inCultureInfo;
+            appSettingsReader = inConfigurationAppSettings;
+            resourceManager = inResourceManager;
+            cultureInfo = inCultureInfo;
             InitializeComponent();
             SuspendLayout();
             // On these systems the common application data folder path is rewritten so the export
@@ -208,12 +208,12 @@ namespace ZalveRo
             this.Controls.Add(theFinishButton);
             this.Name = "theExtractorSetForMicrosoftWord";
             this.Size = new System.Drawing.Size(232, 448);
-            theMiscellaneousPanelForMicrosoftWord.PanelBackColor = System.Drawing.Color.Azure;
-            theMiscellaneousPanelForMicrosoftWord.PanelForeColor = System.Drawing.Color.CornflowerBlue;
-            theMiscellaneousPanelForMicrosoftWord.BorderSize = 0;
+            theMiscellaneousPanelForMicrosoftWord.inGradientColor = System.Drawing.Color.Azure;
+            theMiscellaneousPanelForMicrosoftWord.inGradientColorEnd = System.Drawing.Color.CornflowerBlue;
+            theMiscellaneousPanelForMicrosoftWord.BorderStyle = BorderStyle.None;
             this.ResumeLayout(false);
             // The code number is set once here and is not changed anywhere else in this class.
-            theTangoBubbleInstructionMicrosoftWord.theTangoBubbleCode = 2;
+            dataContainer.theTangoBubbleCode = 2;
         }
 
         #endregion
@@ -254,7 +254,7 @@ namespace ZalveRo
             theExtractDiagramToMSWordButton.Name = "theExtractDiagramToMSWordButton";
             theExtractDiagramToMSWordButton.Size = theControlSizeSmall;
             theExtractDiagramToMSWordButton.TabIndex = 0;
-            theExtractDiagramToMSWordButton.Text = theResourceManager.GetString("theExtractDiagramToMSWordButtonText", theCultureInfo);
+            theExtractDiagramToMSWordButton.Text = resourceManager.GetString("theExtractDiagramToMSWordButtonText", cultureInfo);
             theExtractDiagramToMSWordButton.ButtonMouseInColor = System.Drawing.Color.SkyBlue;
             theExtractDiagramToMSWordButton.ButtonMouseOutColor = System.Drawing.Color.DarkBlue;
             theExtractDiagramToMSWordButton.ButtonTextColor = System.Drawing.Color.Ivory;
@@ -286,7 +286,7 @@ namespace ZalveRo
             theStartButton.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
             theStartButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             theStartButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            theStartButton.Text = theResourceManager.GetString("theStartButtonText", theCultureInfo);
+            theStartButton.Text = resourceManager.GetString("theStartButtonText", cultureInfo);
             theStartButton.Click += new System.EventHandler(this.theStartButton_Click);
         }
 
@@ -311,7 +311,7 @@ namespace ZalveRo
             theFinishButton.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
             theFinishButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             theFinishButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            theFinishButton.Text = theResourceManager.GetString("theFinishButtonText", theCultureInfo);
+            theFinishButton.Text = resourceManager.GetString("theFinishButtonText", cultureInfo);
             theFinishButton.Click += new System.EventHandler(this.theFinishButton_Click);
         }
 
@@ -328,7 +328,7 @@ namespace ZalveRo
             theMakeLandscape.Name = "theMakeLandscape";
             theMakeLandscape.Size = theControlSizeBig;
             theMakeLandscape.TabIndex = 4;
-            theMakeLandscape.Text = theResourceManager.GetString("theMakeLandscapeText", theCultureInfo);
+            theMakeLandscape.Text = resourceManager.GetString("theMakeLandscapeText", cultureInfo);
             // Click fires after the box has toggled, so the handler sends the new state.
             theMakeLandscape.Click += new System.EventHandler(this.theMakeLandscape_Click);
         }
@@ -344,8 +344,8 @@ namespace ZalveRo
             theDisplayWordDocumentBrowser.Name = "theDisplayWordDocumentBrowser";
             theDisplayWordDocumentBrowser.Size = theControlSizeBig;
             theDisplayWordDocumentBrowser.TabIndex = 0;
-            theDisplayWordDocumentBrowser.Text = theResourceManager.GetString("theDisplayWordDocumentBrowser", theCultureInfo);
-            theDisplayWordDocumentBrowser.Checked = GetBooleanValueFromgivenDatabase(theConfigurationAppSettings, "MSWordSendtheDisplayWordDocumentBrowser", false);
+            theDisplayWordDocumentBrowser.Text = resourceManager.GetString("theDisplayWordDocumentBrowser", cultureInfo);
+            theDisplayWordDocumentBrowser.Checked = AAAABBAB497(appSettingsReader, "MSWordSendtheDisplayWordDocumentBrowser", false);
             theDisplayWordDocumentBrowser.CheckedChanged += new System.EventHandler(this.theDisplayWordDocumentBrowser_CheckedChanged);
         }
         #endregion
@@ -355,10 +355,10 @@ namespace ZalveRo
             theExtraColumn.Name = "theExtraColumn";
             theExtraColumn.Size = theControlSizeBig;
             theExtraColumn.TabIndex = 5;
-            theExtraColumn.Text = theResourceManager.GetString("theExtraColumnText", theCultureInfo);
+            theExtraColumn.Text = resourceManager.GetString("theExtraColumnText", cultureInfo);
             // Saved settings are read through keys prefixed "MSWordSend" followed by the field
             // name.
-            theExtraColumn.Checked = GetBooleanValueFromgivenDatabase(theConfigurationAppSettings, "MSWordSendtheExtraColumn", false);
+            theExtraColumn.Checked = AAAABBAB497(appSettingsReader, "MSWordSendtheExtraColumn", false);
             theExtraColumn.CheckedChanged += new System.EventHandler(this.theExtraColumn_CheckedChanged);
         }
 
@@ -375,7 +375,7 @@ namespace ZalveRo
             thePageNumberOn.Size = theControlSizeSmall;
             thePageNumberOn.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
             thePageNumberOn.TabIndex = 2;
-            thePageNumberOn.Text = theResourceManager.GetString("thePageNumberOnText", theCultureInfo);
+            thePageNumberOn.Text = resourceManager.GetString("thePageNumberOnText", cultureInfo);
             // Click rather than CheckedChanged: a host command that sets Checked must not trigger
             // a second report.
             thePageNumberOn.Click += new System.EventHandler(this.thePageNumberOn_Click);
@@ -394,7 +394,7 @@ namespace ZalveRo
             theCreateTableOfContentsAndIndexTableinWord.Size = theControlSizeSmall;
             theCreateTableOfContentsAndIndexTableinWord.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
             theCreateTableOfContentsAndIndexTableinWord.TabIndex = 3;
-            theCreateTableOfContentsAndIndexTableinWord.Text = theResourceManager.GetString("theCreateTableOfContentsAndIndexTableinWordText", theCultureInfo);
+            theCreateTableOfContentsAndIndexTableinWord.Text = resourceManager.GetString("theCreateTableOfContentsAndIndexTableinWordText", cultureInfo);
             theCreateTableOfContentsAndIndexTableinWord.Click += new System.EventHandler(this.theCreateTableOfContentsAndIndexTableinWord_Click);
         }
         #endregion
@@ -405,8 +405,8 @@ namespace ZalveRo
             theAutoNumbering.Name = "theAutoNumbering";
             theAutoNumbering.Size = theControlSizeBig;
             theAutoNumbering.TabIndex = 0;
-            theAutoNumbering.Text = theResourceManager.GetString("theAutoNumberingText", theCultureInfo);
-            theAutoNumbering.Checked = GetBooleanValueFromgivenDatabase(theConfigurationAppSettings, "MSWordSendtheAutoNumbering", false);
+            theAutoNumbering.Text = resourceManager.GetString("theAutoNumberingText", cultureInfo);
+            theAutoNumbering.Checked = AAAABBAB497(appSettingsReader, "MSWordSendtheAutoNumbering", false);
             theAutoNumbering.CheckedChanged += new System.EventHandler(this.theAutoNumbering_CheckedChanged);
         }
 
@@ -417,12 +417,12 @@ namespace ZalveRo
         {
             // The saved value is read first; the CheckState assignment on the next line then
             // decides the state the box starts with.
-            theIncludeDocumentation.Checked = GetBooleanValueFromgivenDatabase(theConfigurationAppSettings, "MSWordSendtheIncludeDocumentation", true);
+            theIncludeDocumentation.Checked = AAAABBAB497(appSettingsReader, "MSWordSendtheIncludeDocumentation", true);
             theIncludeDocumentation.CheckState = CheckState.Checked;
             theIncludeDocumentation.Name = "theIncludeDocumentation";
             theIncludeDocumentation.Size = theControlSizeBig;
             theIncludeDocumentation.TabIndex = 1;
-            theIncludeDocumentation.Text = theResourceManager.GetString("theIncludeDocumentationText", theCultureInfo);
+            theIncludeDocumentation.Text = resourceManager.GetString("theIncludeDocumentationText", cultureInfo);
             theIncludeDocumentation.CheckedChanged += new System.EventHandler(this.theIncludeDocumentation_CheckedChanged);
         }
 
@@ -431,12 +431,12 @@ namespace ZalveRo
 
         private void TheIncludeGraphic()
         {
-            theIncludeGraphic.Checked = GetBooleanValueFromgivenDatabase(theConfigurationAppSettings, "MSWordSendtheIncludeGraphic", true);
+            theIncludeGraphic.Checked = AAAABBAB497(appSettingsReader, "MSWordSendtheIncludeGraphic", true);
             theIncludeGraphic.CheckState = CheckState.Checked;
             theIncludeGraphic.Name = "theIncludeGraphic";
             theIncludeGraphic.Size = theControlSizeBig;
             theIncludeGraphic.TabIndex = 3;
-            theIncludeGraphic.Text = theResourceManager.GetString("theIncludeGraphicText", theCultureInfo);
+            theIncludeGraphic.Text = resourceManager.GetString("theIncludeGraphicText", cultureInfo);
             theIncludeGraphic.CheckedChanged += new System.EventHandler(this.theIncludeGraphic_CheckedChanged);
         }
 
@@ -445,12 +445,12 @@ namespace ZalveRo
 
         private void TheCheckBoxForIncludeLinks()
         {
-            theIncludeLinks.Checked = GetBooleanValueFromgivenDatabase(theConfigurationAppSettings, "MSWordSendtheIncludeLinks", true);
+            theIncludeLinks.Checked = AAAABBAB497(appSettingsReader, "MSWordSendtheIncludeLinks", true);
             theIncludeLinks.Name = "theIncludeLinks";
             theIncludeLinks.Size = theControlSizeBig;
             theIncludeLinks.TabIndex = 1;
-            theIncludeLinks.Text = theResourceManager.GetString("theIncludeLinksText", theCultureInfo);
-            theToolTip.SetToolTip(theIncludeLinks, theResourceManager.GetString("theIncludeLinksTooltip", theCultureInfo));
+            theIncludeLinks.Text = resourceManager.GetString("theIncludeLinksText", cultureInfo);
+            AABBABBA456.SetToolTip(theIncludeLinks, resourceManager.GetString("theIncludeLinksTooltip", cultureInfo));
             theIncludeLinks.CheckedChanged += new System.EventHandler(this.theIncludeLinks_CheckedChanged);
         }
 
@@ -462,11 +462,11 @@ namespace ZalveRo
             // Each of these boxes reports every change of Checked, whether from a click or from a
             // host command. The compare-and-flip logic in BoolProcessCommandMicrosoftWord keeps
             // that from looping.
-            theIncludeParentinModel.Checked = GetBooleanValueFromgivenDatabase(theConfigurationAppSettings, "MSWordSendtheIncludeParentinModel", false);
+            theIncludeParentinModel.Checked = AAAABBAB497(appSettingsReader, "MSWordSendtheIncludeParentinModel", false);
             theIncludeParentinModel.Name = "theIncludeParentinModel";
             theIncludeParentinModel.Size = theControlSizeBig;
             theIncludeParentinModel.TabIndex = 3;
-            theIncludeParentinModel.Text = theResourceManager.GetString("theIncludeParentinModelText", theCultureInfo);
+            theIncludeParentinModel.Text = resourceManager.GetString("theIncludeParentinModelText", cultureInfo);
             theIncludeParentinModel.CheckedChanged += new System.EventHandler(this.theIncludeParentinModel_CheckedChanged);
         }
 
@@ -475,11 +475,11 @@ namespace ZalveRo
 
         private void TheCHeckBoxForIncludePlaceinModel()
         {
-            theIncludePlaceinModel.Checked = GetBooleanValueFromgivenDatabase(theConfigurationAppSettings, "MSWordSendtheIncludePlaceinModel", false);
+            theIncludePlaceinModel.Checked = AAAABBAB497(appSettingsReader, "MSWordSendtheIncludePlaceinModel", false);
             theIncludePlaceinModel.Name = "theIncludePlaceinModel";
             theIncludePlaceinModel.Size = theControlSizeBig;
             theIncludePlaceinModel.TabIndex = 2;
-            theIncludePlaceinModel.Text = theResourceManager.GetString("theIncludePlaceinModelText", theCultureInfo);
+            theIncludePlaceinModel.Text = resourceManager.GetString("theIncludePlaceinModelText", cultureInfo);
             theIncludePlaceinModel.CheckedChanged += new System.EventHandler(this.theIncludePlaceinModel_CheckedChanged);
         }
 
@@ -491,8 +491,8 @@ namespace ZalveRo
             theIncludeStereotype.Name = "theIncludeStereotype";
             theIncludeStereotype.Size = theControlSizeBig;
             theIncludeStereotype.TabIndex = 4;
-            theIncludeStereotype.Text = theResourceManager.GetString("theIncludeStereotypeText", theCultureInfo);
-            theIncludeStereotype.Checked = GetBooleanValueFromgivenDatabase(theConfigurationAppSettings, "MSWordSendtheIncludeStereotype", false);
+            theIncludeStereotype.Text = resourceManager.GetString("theIncludeStereotypeText", cultureInfo);
+            theIncludeStereotype.Checked = AAAABBAB497(appSettingsReader, "MSWordSendtheIncludeStereotype", false);
             theIncludeStereotype.CheckedChanged += new System.EventHandler(this.theIncludeStereotype_CheckedChanged);
         }
         #endregion
@@ -500,12 +500,12 @@ namespace ZalveRo
 
         private void TheIncludeTable()
         {
-            theIncludeTable.Checked = GetBooleanValueFromgivenDatabase(theConfigurationAppSettings, "MSWordSendtheIncludeTable", true);
+            theIncludeTable.Checked = AAAABBAB497(appSettingsReader, "MSWordSendtheIncludeTable", true);
             theIncludeTable.CheckState = CheckState.Checked;
             theIncludeTable.Name = "theIncludeTable";
             theIncludeTable.Size = theControlSizeBig;
             theIncludeTable.TabIndex = 2;
-            theIncludeTable.Text = theResourceManager.GetString("theIncludeTableText", theCultureInfo);
+            theIncludeTable.Text = resourceManager.GetString("theIncludeTableText", cultureInfo);
             theIncludeTable.CheckedChanged += new System.EventHandler(this.theIncludeTable_CheckedChanged);
         }
 
@@ -514,12 +514,12 @@ namespace ZalveRo
 
         private void TheItemIDAsComment()
         {
-            theItemIDAsComment.Checked = GetBooleanValueFromgivenDatabase(theConfigurationAppSettings, "MSWordSendtheItemIDAsComment", false);
+            theItemIDAsComment.Checked = AAAABBAB497(appSettingsReader, "MSWordSendtheItemIDAsComment", false);
             theItemIDAsComment.CheckState = CheckState.Checked;
             theItemIDAsComment.Name = "theItemIDAsComment";
             theItemIDAsComment.Size = theControlSizeBig;
             theItemIDAsComment.TabIndex = 6;
-            theItemIDAsComment.Text = theResourceManager.GetString("theItemIDAsCommentText", theCultureInfo);
+            theItemIDAsComment.Text = resourceManager.GetString("theItemIDAsCommentText", cultureInfo);
             theItemIDAsComment.CheckedChanged += new System.EventHandler(this.theItemIDAsComment_CheckedChanged);
         }
 
@@ -528,11 +528,11 @@ namespace ZalveRo
 
         private void TheCHeckBoxForNumbersInImage()
         {
-            theNumbersInImage.Checked = GetBooleanValueFromgivenDatabase(theConfigurationAppSettings, "MSWordSendtheNumbersInImage", false);
+            theNumbersInImage.Checked = AAAABBAB497(appSettingsReader, "MSWordSendtheNumbersInImage", false);
             theNumbersInImage.Name = "theNumbersInImage";
             theNumbersInImage.Size = theControlSizeBig;
             theNumbersInImage.TabIndex = 6;
-            theNumbersInImage.Text = theResourceManager.GetString("theNumbersInImageText", theCultureInfo);
+            theNumbersInImage.Text = resourceManager.GetString("theNumbersInImageText", cultureInfo);
             theNumbersInImage.CheckedChanged += new System.EventHandler(this.theNumbersInImage_CheckedChanged);
         }
 
@@ -541,12 +541,12 @@ namespace ZalveRo
 
         private void TheThePageBreak()
         {
-            thePageBreak.Checked = GetBooleanValueFromgivenDatabase(theConfigurationAppSettings, "MSWordSendthePageBreak", true);
+            thePageBreak.Checked = AAAABBAB497(appSettingsReader, "MSWordSendthePageBreak", true);
             thePageBreak.CheckState = CheckState.Checked;
             thePageBreak.Name = "thePageBreak";
             thePageBreak.Size = theControlSizeBig;
             thePageBreak.TabIndex = 4;
-            thePageBreak.Text = theResourceManager.GetString("thePageBreakText", theCultureInfo);
+            thePageBreak.Text = resourceManager.GetString("thePageBreakText", cultureInfo);
             thePageBreak.CheckedChanged += new System.EventHandler(this.thePageBreak_CheckedChanged);
         }
 
@@ -558,12 +558,12 @@ namespace ZalveRo
             // The final Checked state comes from the lines below; this assignment is overwritten
             // before the handler is attached.
             thePlaceDiagramHeaderInTable.Checked = false;
-            thePlaceDiagramHeaderInTable.Checked = GetBooleanValueFromgivenDatabase(theConfigurationAppSettings, "MSWordSendthePlaceDiagramHeaderInTable", true);
+            thePlaceDiagramHeaderInTable.Checked = AAAABBAB497(appSettingsReader, "MSWordSendthePlaceDiagramHeaderInTable", true);
             thePlaceDiagramHeaderInTable.CheckState = CheckState.Checked;
             thePlaceDiagramHeaderInTable.Name = "thePlaceDiagramHeaderInTable";
             thePlaceDiagramHeaderInTable.Size = theControlSizeBig;
             thePlaceDiagramHeaderInTable.TabIndex = 10;
-            thePlaceDiagramHeaderInTable.Text = theResourceManager.GetString("thePlaceDiagramHeaderInTableText", theCultureInfo);
+            thePlaceDiagramHeaderInTable.Text = resourceManager.GetString("thePlaceDiagramHeaderInTableText", cultureInfo);
             thePlaceDiagramHeaderInTable.CheckedChanged += new System.EventHandler(this.thePlaceDiagramHeaderInTable_CheckedChanged);
         }
         #endregion
@@ -571,11 +571,11 @@ namespace ZalveRo
 
         private void TheCheckBoxForShading()
         {
-            theShading.Checked = GetBooleanValueFromgivenDatabase(theConfigurationAppSettings, "MSWordSendtheShading", false);
+            theShading.Checked = AAAABBAB497(appSettingsReader, "MSWordSendtheShading", false);
             theShading.Name = "theShading";
             theShading.Size = theControlSizeBig;
             theShading.TabIndex = 7;
-            theShading.Text = theResourceManager.GetString("theShadingText", theCultureInfo);
+            theShading.Text = resourceManager.GetString("theShadingText", cultureInfo);
             theShading.CheckedChanged += new System.EventHandler(this.theShading_CheckedChanged);
         }
 
@@ -669,7 +669,7 @@ namespace ZalveRo
                 case CommandType.SenderToWordSendToWord:
                     {
                         theExtractDiagramToMSWordButton.Enabled = false;
-                        theExtractDiagramToMSWordButton.Text = theResourceManager.GetString("theExtractDiagramToMSWordButtonSelectAnotherText", theCultureInfo);
+                        theExtractDiagramToMSWordButton.Text = resourceManager.GetString("theExtractDiagramToMSWordButtonSelectAnotherText", cultureInfo);
                         TheMethodTangoBubbleInstructionMicrosoftWord(TangoMicrosoftWordInstructionType.Send);
                         break;
                     }
@@ -821,7 +821,7 @@ namespace ZalveRo
                 // text, and the button is re-enabled for the next send.
                 case CommandType.SenderControlsForWordAcceptDiagramLoad:
                     {
-                        theExtractDiagramToMSWordButton.Text = theResourceManager.GetString("theExtractDiagramToMSWordButtonText", theCultureInfo)
+                        theExtractDiagramToMSWordButton.Text = resourceManager.GetString("theExtractDiagramToMSWordButtonText", cultureInfo)
                             + " " + inNewvalue;
                         theExtractDiagramToMSWordButton.Enabled = true;
                         break;
@@ -852,28 +852,28 @@ namespace ZalveRo
         /// </summary>
         private void TheMethodTangoBubbleInstructionMicrosoftWord(TangoMicrosoftWordInstructionType inTangoWordInstructionType)
         {
-            theTangoBubbleInstructionMicrosoftWord.theTangoMicrosoftWordInstructionType = inTangoWordInstructionType;
-            theTangoBubbleInstructionMicrosoftWord.thePageBreak = thePageBreak.Checked;
-            theTangoBubbleInstructionMicrosoftWord.theIncludeGraphic = theIncludeGraphic.Checked;
-            theTangoBubbleInstructionMicrosoftWord.theIncludeTable = theIncludeTable.Checked;
-            theTangoBubbleInstructionMicrosoftWord.theShading = theShading.Checked;
-            theTangoBubbleInstructionMicrosoftWord.theIncludeDocumentation = theIncludeDocumentation.Checked;
-            theTangoBubbleInstructionMicrosoftWord.theIncludePlaceinModel = theIncludePlaceinModel.Checked;
-            theTangoBubbleInstructionMicrosoftWord.theIncludeParentinModel = theIncludeParentinModel.Checked;
-            theTangoBubbleInstructionMicrosoftWord.theItemIDAsComment = theItemIDAsComment.Checked;
-            theTangoBubbleInstructionMicrosoftWord.theNumbersInImage = theNumbersInImage.Checked;
-            theTangoBubbleInstructionMicrosoftWord.theAutoNumbering = theAutoNumbering.Checked;
-            theTangoBubbleInstructionMicrosoftWord.theIncludeStereotype = theIncludeStereotype.Checked;
-            theTangoBubbleInstructionMicrosoftWord.theExtraColumn = theExtraColumn.Checked;
-            theTangoBubbleInstructionMicrosoftWord.theIncludeLinks = theIncludeLinks.Checked;
+            dataContainer.TangoWordInstructionType = inTangoWordInstructionType;
+            dataContainer.thePageBreak = thePageBreak.Checked;
+            dataContainer.BBAABAAA6966 = theIncludeGraphic.Checked;
+            dataContainer.BBAAAABB6971 = theIncludeTable.Checked;
+            dataContainer.theShading = theShading.Checked;
+            dataContainer.theIncludeDocumentation = theIncludeDocumentation.Checked;
+            dataContainer.theIncludePlaceinModel = theIncludePlaceinModel.Checked;
+            dataContainer.BBAAABBA6968 = theIncludeParentinModel.Checked;
+            dataContainer.BBAAAABA6972 = theItemIDAsComment.Checked;
+            dataContainer.BBAAAAAB6973 = theNumbersInImage.Checked;
+            dataContainer.BBAABABA6964 = theAutoNumbering.Checked;
+            dataContainer.BBAAABAA6970 = theIncludeStereotype.Checked;
+            dataContainer.theExtraColumn = theExtraColumn.Checked;
+            dataContainer.BBAAABBB6967 = theIncludeLinks.Checked;
             // The path is built from the current document name, so a call made before a name is
             // set gives the directory plus ".xml".
-            theTangoBubbleInstructionMicrosoftWord.PathAndDocumentName = theDirectoryName + "\\" + theDocumentName;
-            theTangoBubbleInstructionMicrosoftWord.PageNumbersOn = thePageNumberOn.Checked;
-            theTangoBubbleInstructionMicrosoftWord.theMakeLandscape = theMakeLandscape.Checked;
-            theTangoBubbleInstructionMicrosoftWord.MakeTableOfContentsAndIndex = theCreateTableOfContentsAndIndexTableinWord.Checked;
-            theTangoBubbleInstructionMicrosoftWord.thePlaceDiagramHeaderInTable = thePlaceDiagramHeaderInTable.Checked;
-            OnTangoBubbleInstruction(this, theTangoBubbleInstructionMicrosoftWord, new EventArgs());
+            dataContainer.theFileName = theDirectoryName + "\\" + theDocumentName;
+            dataContainer.ABAABBBA7600 = thePageNumberOn.Checked;
+            dataContainer.theMakeLandscape = theMakeLandscape.Checked;
+            dataContainer.ABAABBAA7602 = theCreateTableOfContentsAndIndexTableinWord.Checked;
+            dataContainer.BABBBBBB6975 = thePlaceDiagramHeaderInTable.Checked;
+            OnTangoBubbleInstruction(this, dataContainer, new EventArgs());
         }
 
         #endregion
@@ -885,7 +885,7 @@ namespace ZalveRo
         /// </summary>
         public void theExtractDiagramToMSWordButton_Click(object sender, EventArgs e)
         {
-            TheMethodPlayButtonClickOnOff(theExtractDiagramToMSWordButton.Text);
+            AAAABABB499(theExtractDiagramToMSWordButton.Text);
             OnIndicateAction(this, CommandType.SenderToWordSendToWord, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, e);
         }
         #endregion
@@ -896,7 +896,7 @@ namespace ZalveRo
         /// </summary>
         public void theStartButton_Click(object sender, EventArgs e)
         {
-            TheMethodPlayButtonClickOnOff(theStartButton.Text);
+            AAAABABB499(theStartButton.Text);
             OnIndicateAction(this, CommandType.SenderToWordStart, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, e);
         }
         #endregion
@@ -907,7 +907,7 @@ namespace ZalveRo
         /// </summary>
         public void theFinishButton_Click(object sender, EventArgs e)
         {
-            TheMethodPlayButtonClickOnOff(theFinishButton.Text);
+            AAAABABB499(theFinishButton.Text);
             OnIndicateAction(this, CommandType.SenderToWordFinish, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, e);
         }
         #endregion

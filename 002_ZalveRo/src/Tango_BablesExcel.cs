@@ -20,26 +20,26 @@ namespace ZalveRo
 
 		public Tango_BablesExcel(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
-			ResourceManager = inResourceManager;
-			theCultureInfo = inCultureInfo;
+			BBBABBAA530 = inResourceManager;
+			BBBABABB531 = inCultureInfo;
 
 			// Empty here, so the sender panel is created after it; no SuspendLayout comes before
 			// the ResumeLayout call below.
 			InitializeComponent();
 
-			theSenderControls = new SenderExcelPanel(this.ResourceManager, this.theCultureInfo);
+			theSenderControls = new SenderExcelPanel(this.BBBABBAA530, this.BBBABABB531);
 			theSenderControls.Dock = DockStyle.Fill;
 			theSenderControls.Location = new System.Drawing.Point(0, 0);
 			theSenderControls.Name = "theSenderControls";
 			theSenderControls.Size = new System.Drawing.Size(330, 500);
 			theSenderControls.TabIndex = 0;
 			theSenderControls.AutoScroll = true;
-			theSenderControls.XThriftSilverColor = Color.Cornsilk;
-			theSenderControls.XThriftGoldColor = Color.YellowGreen;
-			theSenderControls.RectangleRoundRadius = 0.0f;
+			theSenderControls.ABAAAAAB445 = Color.Cornsilk;
+			theSenderControls.ABAAAAAA446 = Color.YellowGreen;
+			theSenderControls.AABBBBBB447 = 0.0f;
 
-			theSenderControls.TangoBubbleInstruction += new TangoSendWebPanel.TangoBubbleInstructionEvent(theSenderControls_TangoBubbleInstruction);
-			theSenderControls.ExternalInstructionHandler += new BaseControls.Tango_BubbleBaseControl.TangoBubbleInstructionEvent(Common_IndicateAction);
+			theSenderControls.BubbleInstruction += new DataContainerBase.BubbleInstructionHandler(theSenderControls_TangoBubbleInstruction);
+			theSenderControls.AABAABBB471 += new BaseControls.ABAABABB435.BBBBAAAB525(Common_IndicateAction);
 
 			this.Controls.Add(theSenderControls);
 			this.Name = "ExtractorForExcel";
@@ -50,13 +50,13 @@ namespace ZalveRo
 			// Like the Word driver, it gets database settings per instruction rather than at
 			// construction.
 			theDriver = new ZalveRo.Control_Related.Driver.Real.Tango_DriverForExcel();
-			theDriver.TangoSendStatusAndProgress += new BaseControls.Tango_BubbleBaseControl.TangoSendStatusAndProgressEvent(CommonSendStatusAndProgress);
-			theDriver.NeedMappedUpDOMNodes += new BaseControls.Tango_BubbleBaseControl.NeedMappedUpDOMNodesEvent(Common_NeedMappedUpDOMNodes);
-			theDriver.RenderTo += new Utility.DriverBase.RenderToEvent(theDriver_RenderTo);
-			theDriver.SelectInBrowser += new BaseControls.Tango_BubbleBaseControl.SelectInBrowserEvent(theDriver_SelectInBrowser);
-			theDriver.SomeoneNeedsADomNode += new BaseControls.Tango_BubbleBaseControl.SomeoneNeedsADomNodeEvent(theDriver_NeedTreeNode);
-			theDriver.SomeoneNeedsADomNodeLocked += new BaseControls.Tango_BubbleBaseControl.SomeoneNeedsADomNodeLockedEvent(theDriver_NeedTreeLocked);
-			theDriver.FillTable += new Utility.DriverBase.FillTableEvent(Common_FillTable);
+			theDriver.AABBAABB459 += new BaseControls.ABAABABB435.BBBBBBAB513(CommonSendStatusAndProgress);
+			theDriver.AABBABAA458 += new BaseControls.ABAABABB435.BBBBBBBA512(Common_ShowStatusAndProgress);
+			theDriver.BBABBBBB543 += new Utility.BBBABBBA528.BBABAAAB557(theDriver_RenderTo);
+			theDriver.AABABBBB463 += new BaseControls.ABAABABB435.BBBBBAAB517(Common_SelectInBrowser);
+			theDriver.AABBAAAB461 += new BaseControls.ABAABABB435.BBBBBABB515(theDriver_NeedTreeNode);
+			theDriver.AABBAAAA462 += new BaseControls.ABAABABB435.BBBBBABA516(theDriver_NeedTreeLocked);
+			theDriver.BBBAABAA538 += new Utility.BBBABBBA528.BBABABBA552(Common_FillTable);
 		}
 
 		protected override void Dispose(bool disposing)
@@ -82,12 +82,21 @@ namespace ZalveRo
 			return true;
 		}
 
-		public void SendTable(ZalveRo.Utility.SendTableInstruction inSendTableInstruction)
+		public void SendTable(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction)
 		{
-			theDriver.SendTable(inSendTableInstruction);
+			theDriver.BABBABAB585(inSendTableInstruction);
 		}
 
-		private void theSenderControls_TangoBubbleInstruction(object sender, TangoTransferInformation BBBAABBA536, EventArgs e)
+		/// <summary>
+		/// The host reports the item now selected: the driver keeps it as the diagram that the next
+		/// diagram send writes.
+		/// </summary>
+		public void HandleNotificationOfChangedItem(int inItemIDofDiagram, ItemTypeIDfor inItemTypeIDfor, string inItemName)
+		{
+			theDriver.StoreItemMapping(inItemIDofDiagram, inItemTypeIDfor, inItemIDofDiagram);
+		}
+
+		private void theSenderControls_TangoBubbleInstruction(object sender, ABBBBABB7555 BBBAABBA536, EventArgs e)
 		{
 			// Database type, connection string and evaluation flag are read from the base class at
 			// each instruction, so changes take effect on the next request.
@@ -119,11 +128,11 @@ namespace ZalveRo
 
 		public void BuildMappedUpDOMNodes(TreeNode theTreeNode)
 		{
-			theDriver.BuildMappedUpDOMNodes(theTreeNode);
+			theDriver.StoreTreeNode(theTreeNode);
 
 			// The node and its Tag must not be null, since the hash code is read right after the
 			// driver call.
-			theSenderControls.SetCaption(theTreeNode.Tag.GetHashCode());
+			theSenderControls.SetCurrentValue(theTreeNode.Tag.GetHashCode());
 		}
 
 	}

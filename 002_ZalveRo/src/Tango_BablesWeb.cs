@@ -15,8 +15,8 @@ namespace ZalveRo
 	/// </summary>
 	public sealed class Tango_BablesWeb : TangoBubbleBase
 	{
-		private SenderWebPanel theSenderControls;
-		private ZalveRo.Control_Related.Driver.Real.Tango_DriverForWeb theDriver;
+		private SenderControlsForWeb theSenderControls;
+		private ZalveRo.Control_Related.Driver.Real.BBAAAAAA5950 theDriver;
 		private int ItemIDofDiagram = 0;
 		private System.ComponentModel.IContainer components = null;
 
@@ -27,9 +27,9 @@ namespace ZalveRo
 		public Tango_BablesWeb(AppSettingsReader inConfigurationAppSettings, ResourceManager inResourceManager, CultureInfo inCultureInfo, String inGraphicLocation, bool inDisplayCompleteMessage, DatabaseType inDatabaseType, String inConnectionString, bool inEvaluation)
 			: base()
 		{
-			ConfigurationAppSettings = inConfigurationAppSettings;
-			ResourceManager = inResourceManager;
-			theCultureInfo = inCultureInfo;
+			BBBABBAB529 = inConfigurationAppSettings;
+			BBBABBAA530 = inResourceManager;
+			BBBABABB531 = inCultureInfo;
 			GraphicLocation = inGraphicLocation;
 
 			// Runs before the sender panel exists, so the Controls.Add inside it gets null, and
@@ -40,33 +40,33 @@ namespace ZalveRo
 			// resumes without forcing a layout pass.
 			this.SuspendLayout();
 
-			theSenderControls = new SenderWebPanel(ConfigurationAppSettings, this.ResourceManager, this.theCultureInfo, inDisplayCompleteMessage);
+			theSenderControls = new SenderControlsForWeb(BBBABBAB529, this.BBBABBAA530, this.BBBABABB531, inDisplayCompleteMessage);
 			theSenderControls.Dock = DockStyle.Fill;
 			theSenderControls.Location = new System.Drawing.Point(0, 0);
 			theSenderControls.Name = "theSenderControls";
 			theSenderControls.Size = new System.Drawing.Size(336, 584);
 			theSenderControls.TabIndex = 0;
 			theSenderControls.AutoScroll = true;
-			theSenderControls.XThriftSilverColor = Color.Beige;
-			theSenderControls.XThriftGoldColor = Color.Khaki;
-			theSenderControls.RectangleRoundRadius = 0.0f;
+			theSenderControls.ABAAAAAB445 = Color.Beige;
+			theSenderControls.ABAAAAAA446 = Color.Khaki;
+			theSenderControls.AABBBBBB447 = 0.0f;
 
 			// Panel and driver both report actions to Common_IndicateAction, so either one can
 			// raise an action through this control.
-			theSenderControls.ExternalInstructionHandler += new BaseControls.Tango_BubbleBaseControl.TangoBubbleInstructionEvent(Common_IndicateAction);
+			theSenderControls.AABAABBB471 += new BaseControls.ABAABABB435.BBBBAAAB525(Common_IndicateAction);
 
 			this.AutoScroll = true;
 			this.Controls.Add(theSenderControls);
-			theSenderControls.TangoBubbleInstruction += new TangoSendWebPanel.TangoBubbleInstructionEvent(theSenderControls_TangoBubbleInstruction);
+			theSenderControls.BubbleInstruction += new DataContainerBase.BubbleInstructionHandler(theSenderControls_TangoBubbleInstruction);
 
-			theDriver = new ZalveRo.Control_Related.Driver.Real.Tango_DriverForWeb(ConfigurationAppSettings, this.ResourceManager, this.theCultureInfo, GraphicLocation, "", inDatabaseType, inConnectionString, inEvaluation);
-			theDriver.TangoSendStatusAndProgress += new BaseControls.Tango_BubbleBaseControl.TangoSendStatusAndProgressEvent(CommonSendStatusAndProgress);
-			theDriver.NeedMappedUpDOMNodes += new BaseControls.Tango_BubbleBaseControl.NeedMappedUpDOMNodesEvent(Common_NeedMappedUpDOMNodes);
-			theDriver.ExternalInstructionHandler += new BaseControls.Tango_BubbleBaseControl.TangoBubbleInstructionEvent(Common_IndicateAction);
-			theDriver.RenderTo += new Utility.DriverBase.RenderToEvent(theDriver_RenderTo);
-			theDriver.SelectInBrowser += new BaseControls.Tango_BubbleBaseControl.SelectInBrowserEvent(theDriver_SelectInBrowser);
-			theDriver.SomeoneNeedsADomNode += new BaseControls.Tango_BubbleBaseControl.SomeoneNeedsADomNodeEvent(theDriver_NeedTreeNode);
-			theDriver.SomeoneNeedsADomNodeLocked += new BaseControls.Tango_BubbleBaseControl.SomeoneNeedsADomNodeLockedEvent(theDriver_NeedTreeLocked);
+			theDriver = new ZalveRo.Control_Related.Driver.Real.BBAAAAAA5950(BBBABBAB529, this.BBBABBAA530, this.BBBABABB531, GraphicLocation, "", inDatabaseType, inConnectionString, inEvaluation);
+			theDriver.AABBAABB459 += new BaseControls.ABAABABB435.BBBBBBAB513(CommonSendStatusAndProgress);
+			theDriver.AABBABAA458 += new BaseControls.ABAABABB435.BBBBBBBA512(Common_ShowStatusAndProgress);
+			theDriver.AABAABBB471 += new BaseControls.ABAABABB435.BBBBAAAB525(Common_IndicateAction);
+			theDriver.BBABBBBB543 += new Utility.BBBABBBA528.BBABAAAB557(theDriver_RenderTo);
+			theDriver.AABABBBB463 += new BaseControls.ABAABABB435.BBBBBAAB517(Common_SelectInBrowser);
+			theDriver.AABBAAAB461 += new BaseControls.ABAABABB435.BBBBBABB515(theDriver_NeedTreeNode);
+			theDriver.AABBAAAA462 += new BaseControls.ABAABABB435.BBBBBABA516(theDriver_NeedTreeLocked);
 
 			this.ResumeLayout(false);
 		}
@@ -92,7 +92,7 @@ namespace ZalveRo
 
 		public bool Commando(CommandType inCommand, String theValue)
 		{
-			return theSenderControls.Commando(inCommand, theValue);
+			return theSenderControls.PerformCommand(inCommand, theValue);
 		}
 
 		/// <summary>
@@ -106,20 +106,20 @@ namespace ZalveRo
 
 		public void BuildMappedUpDOMNodes(TreeNode theTreeNode)
 		{
-			theDriver.BuildMappedUpDOMNodes(theTreeNode);
+			theDriver.StoreTreeNode(theTreeNode);
 
 			// Throws if the node or its Tag is null. The caption receives the Tag's hash code.
-			theSenderControls.SetCaption(theTreeNode.Tag.GetHashCode());
+			theSenderControls.SetCurrentValue(theTreeNode.Tag.GetHashCode());
 		}
 
-		private void theSenderControls_TangoBubbleInstruction(object sender, TangoTransferInformation BBBAABBA536, EventArgs e)
+		private void theSenderControls_TangoBubbleInstruction(object sender, ABBBBABB7555 BBBAABBA536, EventArgs e)
 		{
 			switch (BBBAABBA536.TangoWebInstructionType)
 			{
 				// PreviewWeb is accepted but does nothing; any other instruction type, including
 				// NotSet, is ignored silently.
 				case TangoWebInstructionType.ExtractToWeb:
-					theDriver.Simply(BBBAABBA536);
+					theDriver.SendTablesDriverForWeb(BBBAABBA536);
 					break;
 
 				case TangoWebInstructionType.PreviewWeb:

@@ -13,21 +13,21 @@ namespace ZalveRo
 	/// </summary>
 	public sealed class Tango_BablesWord : TangoBubbleBase
 	{
-		private SenderWordPanel theSenderControls;
-		private ZalveRo.Control_Related.Driver.Real.Tango_DriverForWord theDriver;
+		private SenderControlsForMicrosoftWord theSenderControls;
+		private ZalveRo.Control_Related.Driver.Real.BBBBAAAB5645 theDriver;
 		private int NumberOfDiagramsSent = 0;
 
 		public Tango_BablesWord(AppSettingsReader inConfigurationAppSettings, ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
-			ConfigurationAppSettings = inConfigurationAppSettings;
-			ResourceManager = inResourceManager;
-			theCultureInfo = inCultureInfo;
+			BBBABBAB529 = inConfigurationAppSettings;
+			BBBABBAA530 = inResourceManager;
+			BBBABABB531 = inCultureInfo;
 
 			InitializeComponent();
 
 			// Created before SuspendLayout, so only the property settings and handler wiring below
 			// run inside the suspended block.
-			theSenderControls = new SenderWordPanel(ConfigurationAppSettings, this.ResourceManager, this.theCultureInfo);
+			theSenderControls = new SenderControlsForMicrosoftWord(BBBABBAB529, this.BBBABBAA530, this.BBBABABB531);
 
 			this.SuspendLayout();
 
@@ -37,15 +37,15 @@ namespace ZalveRo
 			theSenderControls.Size = new System.Drawing.Size(298, 464);
 			theSenderControls.TabIndex = 0;
 			theSenderControls.AutoScroll = true;
-			theSenderControls.XThriftSilverColor = Color.Azure;
-			theSenderControls.XThriftGoldColor = Color.CornflowerBlue;
-			theSenderControls.RectangleRoundRadius = 0.0f;
+			theSenderControls.ABAAAAAB445 = Color.Azure;
+			theSenderControls.ABAAAAAA446 = Color.CornflowerBlue;
+			theSenderControls.AABBBBBB447 = 0.0f;
 
 			// The Word panel's instruction event is typed by the web panel's delegate, so both
 			// panels share one handler signature.
-			theSenderControls.TangoBubbleInstruction += new TangoSendWebPanel.TangoBubbleInstructionEvent(theSenderControls_TangoBubbleInstruction);
-			theSenderControls.ExternalInstructionHandler += new BaseControls.Tango_BubbleBaseControl.TangoBubbleInstructionEvent(Common_IndicateAction);
-			theSenderControls.TangoSendStatusAndProgress += new BaseControls.Tango_BubbleBaseControl.TangoSendStatusAndProgressEvent(CommonSendStatusAndProgress);
+			theSenderControls.BubbleInstruction += new DataContainerBase.BubbleInstructionHandler(theSenderControls_TangoBubbleInstruction);
+			theSenderControls.AABAABBB471 += new BaseControls.ABAABABB435.BBBBAAAB525(Common_IndicateAction);
+			theSenderControls.AABBAABB459 += new BaseControls.ABAABABB435.BBBBBBAB513(CommonSendStatusAndProgress);
 
 			this.AutoScroll = true;
 			this.Controls.Add(theSenderControls);
@@ -56,14 +56,14 @@ namespace ZalveRo
 
 			// The driver is created without database settings; the handler below supplies them
 			// before every instruction.
-			theDriver = new ZalveRo.Control_Related.Driver.Real.Tango_DriverForWord();
-			theDriver.TangoSendStatusAndProgress += new BaseControls.Tango_BubbleBaseControl.TangoSendStatusAndProgressEvent(CommonSendStatusAndProgress);
-			theDriver.NeedMappedUpDOMNodes += new BaseControls.Tango_BubbleBaseControl.NeedMappedUpDOMNodesEvent(Common_NeedMappedUpDOMNodes);
-			theDriver.RenderTo += new Utility.DriverBase.RenderToEvent(theDriver_RenderTo);
-			theDriver.SelectInBrowser += new BaseControls.Tango_BubbleBaseControl.SelectInBrowserEvent(theDriver_SelectInBrowser);
-			theDriver.SomeoneNeedsADomNode += new BaseControls.Tango_BubbleBaseControl.SomeoneNeedsADomNodeEvent(theDriver_NeedTreeNode);
-			theDriver.SomeoneNeedsADomNodeLocked += new BaseControls.Tango_BubbleBaseControl.SomeoneNeedsADomNodeLockedEvent(theDriver_NeedTreeLocked);
-			theDriver.FillTable += new Utility.DriverBase.FillTableEvent(Common_FillTable);
+			theDriver = new ZalveRo.Control_Related.Driver.Real.BBBBAAAB5645();
+			theDriver.AABBAABB459 += new BaseControls.ABAABABB435.BBBBBBAB513(CommonSendStatusAndProgress);
+			theDriver.AABBABAA458 += new BaseControls.ABAABABB435.BBBBBBBA512(Common_ShowStatusAndProgress);
+			theDriver.BBABBBBB543 += new Utility.BBBABBBA528.BBABAAAB557(theDriver_RenderTo);
+			theDriver.AABABBBB463 += new BaseControls.ABAABABB435.BBBBBAAB517(Common_SelectInBrowser);
+			theDriver.AABBAAAB461 += new BaseControls.ABAABABB435.BBBBBABB515(theDriver_NeedTreeNode);
+			theDriver.AABBAAAA462 += new BaseControls.ABAABABB435.BBBBBABA516(theDriver_NeedTreeLocked);
+			theDriver.BBBAABAA538 += new Utility.BBBABBBA528.BBABABBA552(Common_FillTable);
 		}
 
 		protected override void Dispose(bool disposing)
@@ -78,7 +78,7 @@ namespace ZalveRo
 		public bool Commando(CommandType inCommand, String theValue)
 		{
 			// The panel's result is discarded and true is always returned.
-			theSenderControls.Commando(inCommand, theValue);
+			theSenderControls.BoolProcessCommandMicrosoftWord(inCommand, theValue);
 			return true;
 		}
 
@@ -89,7 +89,7 @@ namespace ZalveRo
 			theSenderControls.theExtractDiagramToMSWordButton_Click(this, new EventArgs());
 		}
 
-		private void theSenderControls_TangoBubbleInstruction(object sender, TangoTransferInformation BBBAABBA536, EventArgs e)
+		private void theSenderControls_TangoBubbleInstruction(object sender, ABBBBABB7555 BBBAABBA536, EventArgs e)
 		{
 			// Set again on every instruction so that database settings changed on the base class
 			// since the last call reach the driver.
@@ -101,7 +101,7 @@ namespace ZalveRo
 					// Each step reports once before the driver call and once after it; both
 					// reports pass 0, 0, with 1 on the first report and 0 on the second.
 					OnSendStatusAndProgress(this, "Starting Document...", 0, 0, 1, new EventArgs());
-					theDriver.StartDocument(BBBAABBA536);
+					theDriver.BBBABABA5652(BBBAABBA536);
 					// The count is reset after StartDocument returns, so an exception there leaves
 					// the previous count in place.
 					NumberOfDiagramsSent = 0;
@@ -110,7 +110,7 @@ namespace ZalveRo
 
 				case TangoMicrosoftWordInstructionType.SendDiagram:
 					OnSendStatusAndProgress(this, "Sending Diagram to Word Document...", 0, 0, 1, new EventArgs());
-					theDriver.SendDiagramToDocument(BBBAABBA536);
+					theDriver.CreatePowerPointData(BBBAABBA536);
 					// Counts successful sends only; for example, three sends after a Start report
 					// [1], [2] and [3].
 					NumberOfDiagramsSent++;
@@ -119,7 +119,7 @@ namespace ZalveRo
 
 				case TangoMicrosoftWordInstructionType.Finish:
 					OnSendStatusAndProgress(this, "Finishing Document...", 0, 0, 1, new EventArgs());
-					theDriver.FinishDocument(BBBAABBA536);
+					theDriver.BBBABAAB5653(BBBAABBA536);
 					// The save instruction is raised after FinishDocument, so it sees the finished
 					// document settings.
 					if (SaveSend)
@@ -137,15 +137,25 @@ namespace ZalveRo
 
 		public void BuildMappedUpDOMNodes(TreeNode theTreeNode)
 		{
-			theDriver.BuildMappedUpDOMNodes(theTreeNode);
+			theDriver.StoreTreeNode(theTreeNode);
 
 			// Same rule as the web panel: the node and its Tag must not be null.
-			theSenderControls.SetCaption(theTreeNode.Tag.GetHashCode());
+			theSenderControls.SetCurrentValue(theTreeNode.Tag.GetHashCode());
 		}
 
-		public void SendTable(ZalveRo.Utility.SendTableInstruction inSendTableInstruction)
+		public void SendTable(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction)
 		{
-			theDriver.SendTable(inSendTableInstruction);
+			theDriver.BABBABAB585(inSendTableInstruction);
+		}
+
+		/// <summary>
+		/// The host reports the item now selected: the driver keeps it as the diagram that the next
+		/// send writes, and the panel shows its name on the send button and enables it.
+		/// </summary>
+		public void HandleNotificationOfChangedItem(int inItemIDofDiagram, ItemTypeIDfor inItemTypeIDfor, string inItemName)
+		{
+			theDriver.StoreItemMapping(inItemIDofDiagram, inItemTypeIDfor, inItemIDofDiagram);
+			theSenderControls.BoolProcessCommandMicrosoftWord(CommandType.SenderControlsForWordAcceptDiagramLoad, inItemName);
 		}
 
 	}

@@ -4,29 +4,32 @@ using System.Data;
 using System.IO;
 using System.Windows.Forms;
 
-using EDIOffice;
 
 namespace ZalveRo.Control_Related.Driver
 {
 	public class Driver :BBBABBBA528
 	{
 		#region "Private and Public Storage For Mappings"
-		protected byte[] executableBinary;
+		protected byte[] ABBBABAA3722;
 		/* Variable for the binary executable format*/
-		protected ConsumerType consumerType;
+		protected ConsumerType BAAAAABB1915;
         	
 		/* Connection string which will contain all the connection information */
 		/* Check the config file for actual connection strings used */
-		protected ABBBBABB7555 connectionInfo = new ABBBBABB7555();
+		protected ABBBBABB7555 BABABABA596 = new ABBBBABB7555();
 		/* Item Type ID for the whole Diagra */
-		public int ItemID = 0;
+		public int BABABAAB597 = 0;
 		/* u_ItemTypeIDfor comes from EDMCodeWarrior.idh */
 		protected ItemTypeIDfor itemTypeIDfor = ItemTypeIDfor.Unknown;
 		/* Record ID for the Diagram */
-		protected int diagramItemID = 0;
+		protected int BABAABBB599 = 0;
         
 		/* Storage for a sigle node */
-		protected TreeNode storedNode = null;
+		protected TreeNode AABBBBBB5567 = null;
+		/* Database the tables come from, as the babbler passes it before each instruction */
+		protected DatabaseType storedDatabaseType = DatabaseType.Unknown;
+		protected string storedConnectionString = "";
+		protected bool storedEvaluation = true;
 		#endregion
 
 		/** Default constructor
@@ -36,7 +39,7 @@ namespace ZalveRo.Control_Related.Driver
 
 		public string GetItemIDString()
 		{
-			return ItemID.ToString().Trim();
+			return BABABAAB597.ToString().Trim();
 		}
 
 		#region ItemTypeIDfor and itemID mappings
@@ -47,17 +50,17 @@ namespace ZalveRo.Control_Related.Driver
 			int inItemIDofDiagram) 
 		{
 			// Overwrites any mapping stored earlier; no values are checked.
-			ItemID = inItemID;   //iItemID comes from EDMc++/Variable3Itf/inc/Stencil/LogicalSystems.h
+			BABABAAB597 = inItemID;   //iItemID comes from EDMc++/Variable3Itf/inc/Stencil/LogicalSystems.h
 			itemTypeIDfor = inItemTypeIDfor;    //u_ItemTypeIDfor comes from EDMCodeWarrior.idh
-			diagramItemID = inItemIDofDiagram;
+			BABAABBB599 = inItemIDofDiagram;
 		}
 
 		/* Helper Function to make sure the object is not a Diagram Node object */
-		protected bool IsNonDiagramItem(ItemTypeIDfor inItemTypeIDfor)
+		protected bool AABBBBAB5569(ItemTypeIDfor inItemTypeIDfor)
 		{
 			// When the flag is set, every type counts as non-diagram and AAABAAAA494 is not
 			// consulted.
-			if (connectionInfo.BBAAABBB6967)
+			if (BABABABA596.BBAAABBB6967)
 			{  // either use connection string info or use the value from the config file
 				return true;
 			}
@@ -72,10 +75,10 @@ namespace ZalveRo.Control_Related.Driver
 				}
 		}
 
-		protected int CountNonDiagramItems(DriverDataSet.tDiagramItemForWordDataTable itemTable) 
+		protected int AABBBBAA5570(DriverDataSet.tDiagramItemForWordDataTable itemTable) 
 		{
 			// Must agree with IsNonDiagramItem: with the flag set, every row is counted.
-			if (connectionInfo.BBAAABBB6967)
+			if (BABABABA596.BBAAABBB6967)
 			{  // Use the extra info on the connection string.
 				return itemTable.Count;
 			}
@@ -98,17 +101,27 @@ namespace ZalveRo.Control_Related.Driver
 
 
 
+		/// <summary>
+		/// Keeps the database settings that the babbler hands over before each instruction.
+		/// </summary>
+		public void SetDatabaseInformation(DatabaseType inDatabaseType, string inConnectionString, bool inEvaluation)
+		{
+			storedDatabaseType = inDatabaseType;
+			storedConnectionString = inConnectionString;
+			storedEvaluation = inEvaluation;
+		}
+
 		public void StoreTreeNode(TreeNode theTreeNode)
 		{
 			// A clone keeps later edits to the caller's node out of the stored copy.
-			storedNode = (TreeNode) theTreeNode.Clone();  // Not sure if we need to clone it but, safety first!
+			AABBBBBB5567 = (TreeNode) theTreeNode.Clone();  // Not sure if we need to clone it but, safety first!
 		}
 		/** Load the file into a Byte array for the executable portion of the diagram
 		 * and return its length, or -1 on failure.
 		 * Should not call this function again, Or it will over write the binary stored
 		 * from this function, which could be bad!
 		 */
-		public Int64 LoadExecutableBinary(String fileName)
+		public Int64 AABBBABB5571(String fileName)
 		{
 			if (! File.Exists(fileName))
 			{
@@ -120,16 +133,16 @@ namespace ZalveRo.Control_Related.Driver
 			{
 				// Cleared first, so a failure after this point leaves no binary from an earlier
 				// load.
-				executableBinary = null;
+				ABBBABAA3722 = null;
 				memoryStream = new FileStream(fileName,FileMode.Open);
 				FileInfo finfo = new FileInfo(fileName);
 				Int64 aBigNumber = finfo.Length ;
 				// Files over Int32.MaxValue bytes make this throw, and the catch returns -1.
 				Int32 ConvertedNumber = Convert.ToInt32(aBigNumber);
-				executableBinary = new byte[ConvertedNumber];  // Hopefully not too big?
+				ABBBABAA3722 = new byte[ConvertedNumber];  // Hopefully not too big?
 				// The return value of Read is not checked, so the byte count returned is the file
 				// length, not the bytes read.
-				memoryStream.Read(executableBinary, 0, ConvertedNumber);
+				memoryStream.Read(ABBBABAA3722, 0, ConvertedNumber);
 				memoryStream.Close();
 				return ConvertedNumber ;
 			} 

@@ -1,25 +1,5 @@
 namespace ZalveRo.Control_Related.Driver.Real
 {
-    using ZalveRo.Files_Related.Shapes_Document;
-    using ZalveRo.Files_Related.Shapes_Document.Content;
-    using ZalveRo.Files_Related.Shapes_Document.Configuration;
-    using ZalveRo.Files_Related.Shapes_Document.Configuration.Type;
-    using ZalveRo.Files_Related.Shapes_Document.Configuration.Font_Style;
-    using ZalveRo.Files_Related.Shapes_Document.Configuration.Paragraph_Style;
-    using ZalveRo.Files_Related.Shapes_IDE_Document;
-    using ZalveRo.Files_Related.Shapes_IDE_Document.Activities.Substeps;
-    using ZalveRo.Files_Related.Shapes_IDE_Document.Activities;
-    using ZalveRo.Files_Related.Shapes_IDE_Document.Activities.Shall_Be;
-    using ZalveRo.Files_Related.Shapes_IDE_Document.Case_Sheets;
-    using ZalveRo.Files_Related.Shapes_IDE_Document.Case_Sheets.Common;
-    using ZalveRo.Files_Related.Shapes_IDE_Document.Case_Sheets.Sheets;
-    using ZalveRo.Files_Related.Shapes_IDE_Document.Case_Sheets.Sheets.Detailed;
-    using ZalveRo.Files_Related.Shapes_IDE_Document.Guidelines;
-    using ZalveRo.Files_Related.Shapes_IDE_Document.Measurements;
-    using ZalveRo.Files_Related.Shapes_IDE_Document.Measurements.Accessibility;
-    using ZalveRo.Files_Related.Shapes_IDE_Document.Measurements.Actual;
-    using ZalveRo.Files_Related.Shapes_IDE_Document.Measurements.Common;
-    using ZalveRo.Files_Related.Shapes_IDE_Document.REM;    
     using System;
     
     public partial class BBBBAAAB5645 : Driver
@@ -436,7 +416,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                         // The Start marker, the End marker and the annotation itself must carry
                         // the same id for Word to join them. All three read AAABABBB5607 before it
                         // is incremented at the end.
-                        AAABABAA5610.Append("<aml:annotation aml:id=\"" + AAABABBB5607.ToString().Trim() + "\" w:type=\"PowerPoint.Comment.Start\"/>\r\n");
+                        AAABABAA5610.Append("<aml:annotation aml:id=\"" + AAABABBB5607.ToString().Trim() + "\" w:type=\"Word.Comment.Start\"/>\r\n");
                     }
 
                     AAABABAA5610.Append("\t<w:r>\r\n\r\n");
@@ -456,7 +436,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
                     if (inWithComment == true)
                     {
-                        AAABABAA5610.Append("<aml:annotation aml:id=\"" + AAABABBB5607.ToString().Trim() + "\" w:type=\"PowerPoint.Comment.End\" />\r\n");
+                        AAABABAA5610.Append("<aml:annotation aml:id=\"" + AAABABBB5607.ToString().Trim() + "\" w:type=\"Word.Comment.End\" />\r\n");
 
                         AAABABAA5610.Append(AABAAABB5595 /* <w:r>\r\n */ );
                         {
@@ -479,7 +459,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                                                     + "-" + now.Day.ToString().Trim().PadLeft(2, '0')
                                                     + "T" + now.Hour.ToString().Trim().PadLeft(2, '0')
                                                     + ":" + now.Minute.ToString().Trim().PadLeft(2, '0')
-                                                    + ":00Z\" w:type=\"PowerPoint.Comment\" w:initials=\"SI_\">\r\n");
+                                                    + ":00Z\" w:type=\"Word.Comment\" w:initials=\"SI_\">\r\n");
                         AAABABAA5610.Append( "\t\t<aml:content>\r\n" );
                         {
                             // Just writes the comment out...
@@ -545,7 +525,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                 AAABABAA5610.Append("\t<w:alwaysShowPlaceholderText w:val=\"off\" />\r\n");	
                 AAABABAA5610.Append("\t<w:compat>\r\n");	
                 AAABABAA5610.Append("\t\t<w:dontAllowFieldEndSelect />\r\n");	
-                AAABABAA5610.Append("\t\t<w:usePowerPoint2002TableStyleRules />\r\n");	
+                AAABABAA5610.Append("\t\t<w:useWord2002TableStyleRules />\r\n");	
                 AAABABAA5610.Append("\t</w:compat>\r\n");	
             }
             AAABABAA5610.Append("</w:docPr>\r\n\r\n\r\n");            

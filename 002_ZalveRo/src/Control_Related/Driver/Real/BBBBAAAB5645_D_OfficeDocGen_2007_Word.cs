@@ -24,16 +24,16 @@ namespace ZalveRo.Control_Related.Driver.Real
 		private const string AABABBAA5586="\t"+"</w:tblGrid>"+BBBBBBAA2;
 		private const string AABABABB5587="\t"+"\t"+"<w:tr>"+BBBBBBAA2;
 		private const string AABABABA5588="\t"+"\t"+"</w:tr>"+BBBBBBAA2;
-		private const string AABABAAB5589="<w:styles>"+BBBBBBAA2;
+		private readonly string AABABAAB5589="<w:styles>"+BBBBBBAA2;
 		private const string AABABAAA5590="</w:styles>"+BBBBBBAA2+BBBBBBAA2;
-		private const string AABAABBB5591="<w:rPr>"+BBBBBBAA2;
-		private const string AABAABBA5592="</w:rPr>"+BBBBBBAA2;
+		private readonly string AABAABBB5591="<w:rPr>"+BBBBBBAA2;
+		private readonly string AABAABBA5592="</w:rPr>"+BBBBBBAA2;
 		private const string AABAABAB5593="\t"+"\t"+"<w:rPr>" + BBBBBBAA2 + BBBBBBAA2;
 		private const string AABAABAA5594="\t"+"\t"+"</w:rPr>" + BBBBBBAA2 + BBBBBBAA2;
 		private const string AABAAABB5595="<w:r>"+BBBBBBAA2;
 		private const string AABAAABA5596="</w:r>"+BBBBBBAA2;
-		private const string AABAAAAB5597="<w:pPr>"+BBBBBBAA2;
-		private const string AABAAAAA5598="</w:pPr>"+BBBBBBAA2;
+		private readonly string AABAAAAB5597="<w:pPr>"+BBBBBBAA2;
+		private readonly string AABAAAAA5598="</w:pPr>"+BBBBBBAA2;
 		private const string AAABBBBB5599="<w:p>"+BBBBBBAA2;
 		private const string AAABBBBA5600="</w:p>"+BBBBBBAA2;
 		private const string AAABBBAB5601="<w:t>"+BBBBBBAA2;
@@ -83,7 +83,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 			AAABABBB5607=0;
 			AAABABAA5610=new StringBuilder();
 			BBABBBBB5663();
-			BBABBBAB5665("the version", "the title", "the subject", "the author", "the keyPowerPoints", "the comments");
+			BBABBBAB5665("the version", "the title", "the subject", "the author", "the keywords", "the comments");
 			GetPowerPointDocumentFont();
 			GetPowerPointFonts();
 			BBABBBAA5666();
@@ -128,12 +128,12 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 			// When the existing file cannot be deleted, the output goes to a new name built from
 			// the current tick count instead, so the write below does not fail on a locked file.
-			if (File.Exists(BABABABA596.ABAAAABB7611)==true)
+			if (File.Exists(BABABABA596.theFileName)==true)
 			{
-				try{File.Delete(BABABABA596.ABAAAABB7611);}
-				catch{BABABABA596.ABAAAABB7611="From ZalveRo "+DateTime.Now.Ticks.ToString();}
+				try{File.Delete(BABABABA596.theFileName);}
+				catch{BABABABA596.theFileName="From ZalveRo "+DateTime.Now.Ticks.ToString();}
 			}
-			StreamWriter responseFile=File.CreateText(BABABABA596.ABAAAABB7611);
+			StreamWriter responseFile=File.CreateText(BABABABA596.theFileName);
 			responseFile.WriteLine(AAABABAA5610.ToString());
 			responseFile.Close();
 			// The builder is replaced after writing so that a later start call begins from an

@@ -5,14 +5,12 @@ using System.Data;
 using System.IO;
 using System.ComponentModel;
 using System.Resources;
-using ZalveRo.Control_Related.Driver.Deal;
-using ZalveRo.Control_Related.Driver.Deal.PowerPoint;
 using System.Configuration.Install;
 using System.Drawing;
 
 namespace ZalveRo.Control_Related.Driver.Real
 {
-	public partial class PowerPointDriver : Driver
+	public partial class BBBBAAAB5645 : Driver
 	{
 		#region DeclaredMethods
 		private void CheckPreconditions()
@@ -144,7 +142,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 				AAABABAA5610.Append("</v:shapetype>\r\n");
 				// The binData name and the imagedata src further down must be the same string so
 				// the shape finds its embedded data, e.g. counter 7 gives "00000007.emz".
-				AAABABAA5610.Append("<w:binData w:name=\"PowerPointml://" + AAABABBA5608.ToString().Trim().PadLeft(8, '0') + ".emz\">");
+				AAABABAA5610.Append("<w:binData w:name=\"wordml://" + AAABABBA5608.ToString().Trim().PadLeft(8, '0') + ".emz\">");
 				
 				// The render target path must match the file name read back just below.
 				OnRenderTo(this, true, RenderFileType.MetaFile, false, false, BABABABA596.BBAAAAAB6973, AABABBBB4559 + "\\ToPrint.emf", true, 1f, new EventArgs());
@@ -172,7 +170,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 				// 400pt by 200pt.
 				AAABABAA5610.Append("<v:shape id=\"_x0000_i1025\" type=\"#_x0000_t75\" style=\"width:" + (im.Width / 1.75).ToString().Trim() + "pt;height:" + (im.Height / 1.75).ToString().Trim() + "pt\">\r\n");
 				im = null;
-				AAABABAA5610.Append("<v:imagedata src=\"PowerPointml://" + AAABABBA5608.ToString().Trim().PadLeft(8, '0') + ".emz\" o:title=\"15895\" />\r\n");
+				AAABABAA5610.Append("<v:imagedata src=\"wordml://" + AAABABBA5608.ToString().Trim().PadLeft(8, '0') + ".emz\" o:title=\"15895\" />\r\n");
 				// The counter is advanced only after both references use it, so the next picture
 				// gets a new data name.
 				AAABABBA5608++;
@@ -361,27 +359,27 @@ namespace ZalveRo.Control_Related.Driver.Real
             }
 		}
 
-		private void DeclareXmlNamespaces()
+		private void BBABBBBB5663()
 		{
 			AAABABAA5610.Append("<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"?>\r\n");
-			AAABABAA5610.Append("<?mso-application progid=\"PowerPoint.Document\"?>\r\n");
+			AAABABAA5610.Append("<?mso-application progid=\"Word.Document\"?>\r\n");
 			// xml:space is set to preserve so whitespace in text runs is kept by the reader.
-			AAABABAA5610.Append("<w:PowerPointDocument xmlns:w=\"http://schemas.microsoft.com/office/PowerPoint/2003/PowerPointml\" xmlns:v=\"urn:schemas-microsoft-com:vml\" xmlns:w10=\"urn:schemas-microsoft-com:office:PowerPoint\" xmlns:sl=\"http://schemas.microsoft.com/schemaLibrary/2003/core\" xmlns:aml=\"http://schemas.microsoft.com/aml/2001/core\" xmlns:wx=\"http://schemas.microsoft.com/office/PowerPoint/2003/auxHint\" xmlns:o=\"urn:schemas-microsoft-com:office:office\" xmlns:dt=\"uuid:C2F41010-65B3-11d1-A29F-00AA00C14882\" w:macrosPresent=\"no\" w:embeddedObjPresent=\"no\" w:ocxPresent=\"no\" xml:space=\"preserve\">\r\n\r\n");
+			AAABABAA5610.Append("<w:wordDocument xmlns:w=\"http://schemas.microsoft.com/office/word/2003/wordml\" xmlns:v=\"urn:schemas-microsoft-com:vml\" xmlns:w10=\"urn:schemas-microsoft-com:office:word\" xmlns:sl=\"http://schemas.microsoft.com/schemaLibrary/2003/core\" xmlns:aml=\"http://schemas.microsoft.com/aml/2001/core\" xmlns:wx=\"http://schemas.microsoft.com/office/word/2003/auxHint\" xmlns:o=\"urn:schemas-microsoft-com:office:office\" xmlns:dt=\"uuid:C2F41010-65B3-11d1-A29F-00AA00C14882\" w:macrosPresent=\"no\" w:embeddedObjPresent=\"no\" w:ocxPresent=\"no\" xml:space=\"preserve\">\r\n\r\n");
 		}
 
-		private void CloseXmlNamespaces()
+		private void BBABBBBA5664()
 		{
-			AAABABAA5610.Append("</w:PowerPointDocument>\r\n");
+			AAABABAA5610.Append("</w:wordDocument>\r\n");
 		}
 
-		private void AddDocumentPropertySettings(string inVersion, string inTitle, string inSubject, string inAuthor, string inKeyPowerPoints, string inComments)
+		private void BBABBBAB5665(string inVersion, string inTitle, string inSubject, string inAuthor, string inKeyWords, string inComments)
 		{
 			AAABABAA5610.Append("<o:DocumentProperties>\r\n");
 			AAABABAA5610.Append("\t<o:Version>" + inVersion + "</o:Version>\r\n");
 			AAABABAA5610.Append("\t<o:Title>" + inTitle + "</o:Title>\r\n");
 			AAABABAA5610.Append("\t<o:Subject>" + inSubject + "</o:Subject>\r\n");
 			AAABABAA5610.Append("\t<o:Author>" + inAuthor + "</o:Author>\r\n");
-			AAABABAA5610.Append("\t<o:KeyPowerPoints>" + inKeyPowerPoints + "</o:KeyPowerPoints>\r\n");
+			AAABABAA5610.Append("\t<o:Keywords>" + inKeyWords + "</o:Keywords>\r\n");
 			AAABABAA5610.Append("\t<o:Description>" + inComments + "</o:Description>\r\n");
 			AAABABAA5610.Append("</o:DocumentProperties>\r\n\r\n");
 		}
@@ -393,7 +391,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 			AAABABAA5610.Append("</w:fonts>\r\n\r\n");
 		}
 
-		private void GetPowerPointDocumentStyleDefinitions()
+		private void BBABBBAA5666()
 		{
 			AAABABAA5610.Append(AABABAAB5589);
 			AAABABAA5610.Append("\t<w:versionOfBuiltInStylenames w:val=\"4\" />\r\n");
@@ -472,7 +470,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 			AAABABAA5610.Append("\t</w:style>\r\n");
 		}
 
-		private void AddPageFooter(string inHeaderType)
+		private void BBBBBBAA5634(string inHeaderType)
 		{
 			// Each field is a begin, instruction, separate, result and end sequence, and the
 			// result text is only what shows until the reader updates the field.
