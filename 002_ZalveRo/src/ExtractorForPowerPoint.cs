@@ -13,9 +13,6 @@ namespace ZalveRo
     using ZalveRo.BaseControls;
     using ZalveRo.Control_Related.Driver;
     using ZalveRo.Control_Related.Driver.Real;
-    using ZalveRo.Control_Related.Driver.Fake;
-    using Tango;
-    using ZalveRo.Control_Related.Driver.Interface;
 
     #endregion
 
@@ -24,7 +21,7 @@ namespace ZalveRo
     /// Panel that turns start, send-diagram and finish instructions from its sender controls into
     /// calls on a PowerPoint driver, and reports progress while doing so.
     /// </summary>
-    public sealed class ExtractorForPowerPoint: ExtractorBase
+    public sealed class ExtractorForPowerPoint: TangoBubbleBase
     {
         /// <summary>
         /// Counts the diagrams sent since the last Start instruction, so the progress text numbers
@@ -38,17 +35,17 @@ namespace ZalveRo
         /// </summary>
         public ExtractorForPowerPoint(System.Configuration.AppSettingsReader inConfigurationAppSettings, ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
         {
-            ConfigurationAppSettings = inConfigurationAppSettings;
-            ResourceManager = inResourceManager;
-            CultureInfo = inCultureInfo;
+            BBBABBAB529 = inConfigurationAppSettings;
+            BBBABBAA530 = inResourceManager;
+            BBBABABB531 = inCultureInfo;
 
             InitializeComponent();
 
             // Created in code rather than in the designer, so its layout is set between
             // SuspendLayout and ResumeLayout below.
-            theSenderControls = new ExtractorForPowerPointSenderControls(ConfigurationAppSettings,
-                                                                    ResourceManager,
-                                                                    CultureInfo);
+            theSenderControls = new SenderControlsForMicrosoftPowerPoint(BBBABBAB529,
+                                                                    BBBABBAA530,
+                                                                    BBBABABB531);
 
             this.SuspendLayout();
 
@@ -58,16 +55,16 @@ namespace ZalveRo
             this.theSenderControls.Size = new System.Drawing.Size(298, 464);
             this.theSenderControls.TabIndex = 0;
             this.theSenderControls.AutoScroll = true;
-            this.theSenderControls.BackColorLocationColor1 = System.Drawing.Color.MistyRose;
-            this.theSenderControls.BackColorLocationColor2 = System.Drawing.Color.Firebrick;
+            this.theSenderControls.ABAAAAAB445 = System.Drawing.Color.MistyRose;
+            this.theSenderControls.ABAAAAAA446 = System.Drawing.Color.Firebrick;
             // An angle of 0 makes the gradient run left to right, from MistyRose to Firebrick.
-            this.theSenderControls.BackColorLinearGradientMode = 0F;
+            this.theSenderControls.AABBBBBB447 = 0F;
 
             // The instruction event carries the whole document sequence: Start, then any number of
             // SendDiagram, then Finish.
-            this.theSenderControls.TangoMicrosoftPowerPointInstruction += new ExtractorForPowerPointSenderControls.ExtractorForPowerPointSenderControlsTangoMicrosoftPowerPointInstructionHandler(theSenderControls_TangoBubbleInstruction);
-            this.theSenderControls.IndicateAction += new ZalveRo.BaseControls.TabPageControl.TabPageControlIndicateActionHandler(Common_IndicateAction);
-            this.theSenderControls.SendStatusAndProgress += new ZalveRo.BaseControls.TabPageControl.TabPageControlSendStatusAndProgressHandler(CommonSendStatusAndProgress);
+            this.theSenderControls.BubbleInstruction += new DataContainerBase.BubbleInstructionHandler(theSenderControls_TangoBubbleInstruction);
+            this.theSenderControls.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(Common_IndicateAction);
+            this.theSenderControls.AABBAABB459 += new ZalveRo.BaseControls.ABAABABB435.BBBBBBAB513(CommonSendStatusAndProgress);
 
             this.AutoScroll = true;
             this.Controls.Add(this.theSenderControls);
@@ -79,13 +76,13 @@ namespace ZalveRo
             // before any instruction can reach it.
             theDriver = new ExtractorForPowerPointDriverReal();
 
-            theDriver.SendStatusAndProgress += new ZalveRo.BaseControls.TabPageControl.TabPageControlSendStatusAndProgressHandler(CommonSendStatusAndProgress);
-            theDriver.HighlightTangoTableBaseView += new ZalveRo.BaseControls.TabPageControl.TabPageControlHighlightTangoTableBaseViewHandler(Common_HighlightTangoTableBaseView);
-            theDriver.RenderTo += new ProcessInstructionsBase.ProcessInstructionsBaseRenderToHandler(theDriver_RenderTo);
-            theDriver.SelectInBrowser += new ZalveRo.BaseControls.TabPageControl.TabPageControlSelectInBrowserHandler(theDriver_SelectInBrowser);
-            theDriver.NeedTreeNode += new ZalveRo.BaseControls.TabPageControl.TabPageControlNeedTreeNodeHandler(theDriver_NeedTreeNode);
-            theDriver.NeedTreeLocked += new ZalveRo.BaseControls.TabPageControl.TabPageControlNeedTreeLockedHandler(theDriver_NeedTreeLocked);
-            theDriver.RenderXMLTableToDiagrammer += new ProcessInstructionsBase.ProcessInstructionsBaseRenderXMLTableToDiagrammerHandler(Common_FillTable);
+            theDriver.AABBAABB459 += new ZalveRo.BaseControls.ABAABABB435.BBBBBBAB513(CommonSendStatusAndProgress);
+            theDriver.AABBABAA458 += new ZalveRo.BaseControls.ABAABABB435.BBBBBBBA512(Common_ShowStatusAndProgress);
+            theDriver.BBABBBBB543 += new ZalveRo.Utility.BBBABBBA528.BBABAAAB557(theDriver_RenderTo);
+            theDriver.AABABBBB463 += new ZalveRo.BaseControls.ABAABABB435.BBBBBAAB517(Common_SelectInBrowser);
+            theDriver.AABBAAAB461 += new ZalveRo.BaseControls.ABAABABB435.BBBBBABB515(theDriver_NeedTreeNode);
+            theDriver.AABBAAAA462 += new ZalveRo.BaseControls.ABAABABB435.BBBBBABA516(theDriver_NeedTreeLocked);
+            theDriver.BBBAABAA538 += new ZalveRo.Utility.BBBABBBA528.BBABABBA552(Common_FillTable);
         }
 
         protected override void Dispose(bool disposing)
@@ -114,7 +111,7 @@ namespace ZalveRo
         /// </summary>
         public bool Execute(CommandType inCommand, string inArgument)
         {
-            this.theSenderControls.Execute(inCommand, inArgument);
+            this.theSenderControls.PerformCommand(inCommand, inArgument);
             return true;
         }
 
@@ -127,11 +124,11 @@ namespace ZalveRo
             theSenderControls.theExtractDiagramToMSPowerPointButton_Click(this, new System.EventArgs());
         }
 
-        private void theSenderControls_TangoBubbleInstruction(object sender, TangoPowerPointInstruction inTangoPowerPointInstruction, System.EventArgs inEventArguments)
+        private void theSenderControls_TangoBubbleInstruction(object sender, ABBBBABB7555 inTangoPowerPointInstruction, System.EventArgs inEventArguments)
         {
             // The send settings are applied again on every instruction, so a change made between
             // diagrams takes effect on the next call.
-            theDriver.ApplySendSettings(SendSetting1, SendSetting2, SendSetting3);
+            theDriver.SetDatabaseInformation(theDatabaseType, theConnectionString, theEvaluation);
 
             switch (inTangoPowerPointInstruction.TangoPowerPointInstructionType)
             {
@@ -165,7 +162,7 @@ namespace ZalveRo
                     }
                     // ResultText is read after the save step, so it reflects whatever
                     // FinishDocument or the save handler left there.
-                    OnSendStatusAndProgress(this, "PowerPoint Document Finalised. " + inTangoPowerPointInstruction.ResultText, 0, 0, 1, new System.EventArgs());
+                    OnSendStatusAndProgress(this, "PowerPoint Document Finalised. " + inTangoPowerPointInstruction.theFileName, 0, 0, 1, new System.EventArgs());
                     break;
 
                 // NotSet means the instruction was raised without a type; any other unlisted type
@@ -179,19 +176,37 @@ namespace ZalveRo
 
         public void SelectTreeNode(TreeNode theTreeNode)
         {
-            theDriver.SelectTreeNode(theTreeNode);
+            theDriver.StoreTreeNode(theTreeNode);
             // The sender controls identify objects by the hash code of the node's Tag, so the node
             // must have a non-null Tag or this call throws.
-            theSenderControls.SelectObject(theTreeNode.Tag.GetHashCode());
+            theSenderControls.SetCurrentValue(theTreeNode.Tag.GetHashCode());
         }
 
-        public void SendTable(SendTableInstruction inSendTableInstruction)
+        public void SendTable(BAAABABB7027 inSendTableInstruction)
         {
-           theDriver.SendTable(inSendTableInstruction);
+           theDriver.BABBABAB585(inSendTableInstruction);
+        }
+
+        /// <summary>
+        /// The PowerPoint panel writes every presentation to its one file name, so there is no file
+        /// type to choose.
+        /// </summary>
+        public void SetFileFilterForToPowerPoint()
+        {
+        }
+
+        /// <summary>
+        /// The host reports the item now selected: the driver keeps it as the diagram that the next
+        /// send writes, and the panel shows its name on the send button and enables it.
+        /// </summary>
+        public void HandleNotificationOfChangedItem(int inItemIDofDiagram, ItemTypeIDfor inItemTypeIDfor, string inItemName)
+        {
+            theDriver.StoreItemMapping(inItemIDofDiagram, inItemTypeIDfor, inItemIDofDiagram);
+            theSenderControls.PerformCommand(CommandType.SenderControlsForPowerPointAcceptDiagramLoad, inItemName);
         }
 
 
-        private ExtractorForPowerPointSenderControls theSenderControls;
+        private SenderControlsForMicrosoftPowerPoint theSenderControls;
         private ExtractorForPowerPointDriverReal theDriver;
     }
 }

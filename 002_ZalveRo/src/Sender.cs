@@ -581,18 +581,18 @@ namespace ZalveRo
         /// </summary>
         public bool BABABBAB593 ( System.Windows.Forms.TreeNode theTreeNode )
         {
-            theSenderForWeb.SetPrototype ( theTreeNode );
+            theSenderForWeb.BuildMappedUpDOMNodes ( theTreeNode );
             if ( theSenderForMicrosoftExcel != null )
             {
-                theSenderForMicrosoftExcel.SetPrototype ( theTreeNode );
+                theSenderForMicrosoftExcel.BuildMappedUpDOMNodes ( theTreeNode );
             }
             if ( theSenderForMicrosoftWord != null )
             {
-                theSenderForMicrosoftWord.SetPrototype ( theTreeNode );
+                theSenderForMicrosoftWord.BuildMappedUpDOMNodes ( theTreeNode );
             }
             if ( theSenderForMicrosoftPowerPoint != null )
             {
-                theSenderForMicrosoftPowerPoint.SetPrototype ( theTreeNode );
+                theSenderForMicrosoftPowerPoint.SelectTreeNode ( theTreeNode );
             }
 
             return true;

@@ -26,33 +26,33 @@ namespace ZalveRo
 		private ZalveRo.BaseControls.TangoButton theFinishButton = new ZalveRo.BaseControls.TangoButton();
 		private ZalveRo.BaseControls.TangoButton theExtractDiagramToMSPowerPointButton = new ZalveRo.BaseControls.TangoButton();
 
-		private ZalveRo.BaseControls.TangoCheckBox theMakeLandscape = new ZalveRo.BaseControls.TangoCheckBox();
-		private ZalveRo.BaseControls.TangoCheckBox theCreateTableOfContentsAndIndexTableinPowerPoint = new ZalveRo.BaseControls.TangoCheckBox();
-		private ZalveRo.BaseControls.TangoCheckBox thePageNumberOn = new ZalveRo.BaseControls.TangoCheckBox();
-		private ZalveRo.BaseControls.TangoCheckBox theAutoNumbering = new ZalveRo.BaseControls.TangoCheckBox();
-		private ZalveRo.BaseControls.TangoCheckBox theExtraColumn = new ZalveRo.BaseControls.TangoCheckBox();
-		private ZalveRo.BaseControls.TangoCheckBox theIncludeDocumentation = new ZalveRo.BaseControls.TangoCheckBox();
-		private ZalveRo.BaseControls.TangoCheckBox theIncludeGraphic = new ZalveRo.BaseControls.TangoCheckBox();
-		private ZalveRo.BaseControls.TangoCheckBox theIncludeLinks = new ZalveRo.BaseControls.TangoCheckBox();
-		private ZalveRo.BaseControls.TangoCheckBox theIncludeParentinModel = new ZalveRo.BaseControls.TangoCheckBox();
-		private ZalveRo.BaseControls.TangoCheckBox theIncludePlaceinModel = new ZalveRo.BaseControls.TangoCheckBox();
-		private ZalveRo.BaseControls.TangoCheckBox theIncludeStereotype = new ZalveRo.BaseControls.TangoCheckBox();
-		private ZalveRo.BaseControls.TangoCheckBox theIncludeTable = new ZalveRo.BaseControls.TangoCheckBox();
-		private ZalveRo.BaseControls.TangoCheckBox theItemIDAsComment = new ZalveRo.BaseControls.TangoCheckBox();
-		private ZalveRo.BaseControls.TangoCheckBox theNumbersInImage = new ZalveRo.BaseControls.TangoCheckBox();
-		private ZalveRo.BaseControls.TangoCheckBox thePageBreak = new ZalveRo.BaseControls.TangoCheckBox();
-		private ZalveRo.BaseControls.TangoCheckBox thePlaceDiagramHeaderInTable = new ZalveRo.BaseControls.TangoCheckBox();
-		private ZalveRo.BaseControls.TangoCheckBox theShading = new ZalveRo.BaseControls.TangoCheckBox();
-		private ZalveRo.BaseControls.TangoCheckBox theDisplayPowerPointDocumentBrowser = new ZalveRo.BaseControls.TangoCheckBox();
+		private ZalveRo.BaseControls.ABBBABAA1930 theMakeLandscape = new ZalveRo.BaseControls.ABBBABAA1930();
+		private ZalveRo.BaseControls.ABBBABAA1930 theCreateTableOfContentsAndIndexTableinPowerPoint = new ZalveRo.BaseControls.ABBBABAA1930();
+		private ZalveRo.BaseControls.ABBBABAA1930 thePageNumberOn = new ZalveRo.BaseControls.ABBBABAA1930();
+		private ZalveRo.BaseControls.ABBBABAA1930 theAutoNumbering = new ZalveRo.BaseControls.ABBBABAA1930();
+		private ZalveRo.BaseControls.ABBBABAA1930 theExtraColumn = new ZalveRo.BaseControls.ABBBABAA1930();
+		private ZalveRo.BaseControls.ABBBABAA1930 theIncludeDocumentation = new ZalveRo.BaseControls.ABBBABAA1930();
+		private ZalveRo.BaseControls.ABBBABAA1930 theIncludeGraphic = new ZalveRo.BaseControls.ABBBABAA1930();
+		private ZalveRo.BaseControls.ABBBABAA1930 theIncludeLinks = new ZalveRo.BaseControls.ABBBABAA1930();
+		private ZalveRo.BaseControls.ABBBABAA1930 theIncludeParentinModel = new ZalveRo.BaseControls.ABBBABAA1930();
+		private ZalveRo.BaseControls.ABBBABAA1930 theIncludePlaceinModel = new ZalveRo.BaseControls.ABBBABAA1930();
+		private ZalveRo.BaseControls.ABBBABAA1930 theIncludeStereotype = new ZalveRo.BaseControls.ABBBABAA1930();
+		private ZalveRo.BaseControls.ABBBABAA1930 theIncludeTable = new ZalveRo.BaseControls.ABBBABAA1930();
+		private ZalveRo.BaseControls.ABBBABAA1930 theItemIDAsComment = new ZalveRo.BaseControls.ABBBABAA1930();
+		private ZalveRo.BaseControls.ABBBABAA1930 theNumbersInImage = new ZalveRo.BaseControls.ABBBABAA1930();
+		private ZalveRo.BaseControls.ABBBABAA1930 thePageBreak = new ZalveRo.BaseControls.ABBBABAA1930();
+		private ZalveRo.BaseControls.ABBBABAA1930 thePlaceDiagramHeaderInTable = new ZalveRo.BaseControls.ABBBABAA1930();
+		private ZalveRo.BaseControls.ABBBABAA1930 theShading = new ZalveRo.BaseControls.ABBBABAA1930();
+		private ZalveRo.BaseControls.ABBBABAA1930 theDisplayPowerPointDocumentBrowser = new ZalveRo.BaseControls.ABBBABAA1930();
 
-		private ZalveRo.BaseControls.TangoFlowLayoutPanel theControlsPanel = new ZalveRo.BaseControls.TangoFlowLayoutPanel();
+		private ZalveRo.BaseControls.BaseFlowLayoutPanel theControlsPanel = new ZalveRo.BaseControls.BaseFlowLayoutPanel();
 		// other private variables
 		private System.ComponentModel.IContainer components = null;
 		public SenderControlsForMicrosoftPowerPoint(AppSettingsReader inConfigurationAppSettings, ResourceManager inResourceManager, CultureInfo inCultureInfo) : base()
 		{
-			theConfigurationAppSettings = inConfigurationAppSettings;
-			theResourceManager = inResourceManager;
-			theCultureInfo = inCultureInfo;
+			appSettingsReader = inConfigurationAppSettings;
+			resourceManager = inResourceManager;
+			cultureInfo = inCultureInfo;
 
 
 			March11Initialise();
@@ -162,13 +162,13 @@ namespace ZalveRo
 			// MinimumSize from March11Initialise has height 600, so this 448 height is raised to
 			// 600. Only the width, 232, takes effect.
 			this.Size = new System.Drawing.Size(232, 448);
-			theControlsPanel.FillColour = System.Drawing.Color.MistyRose ;
-			theControlsPanel.BorderColour = System.Drawing.Color.Firebrick ;
-			theControlsPanel.BorderAlpha = 0.0F ;
+			theControlsPanel.inGradientColor = System.Drawing.Color.MistyRose ;
+			theControlsPanel.inGradientColorEnd = System.Drawing.Color.Firebrick ;
+			theControlsPanel.inColorAngle = 0.0F ;
 			this.ResumeLayout(false);
 			// The value is passed on unexplained, like the rest of the shared instruction object.
 			// It is set only here, so every instruction sent from this panel carries it.
-			thePowerPointInstruction.ToPowerPointPresentationType = 4 ;
+			dataContainer.ToPowerPointPresentationType = 4 ;
 		}
 
 		#region initialisers...
@@ -295,7 +295,7 @@ namespace ZalveRo
 					// SenderControlsForPowerPointAcceptDiagramLoad. This keeps one diagram from
 					// being sent twice while the first is still in progress.
 					theExtractDiagramToMSPowerPointButton.Enabled = false ;
-					theExtractDiagramToMSPowerPointButton.Text = theResourceManager.GetString("theExtractDiagramToMSPowerPointButtonSelectAnotherText", theCultureInfo) ;
+					theExtractDiagramToMSPowerPointButton.Text = resourceManager.GetString("theExtractDiagramToMSPowerPointButtonSelectAnotherText", cultureInfo) ;
 					
 					SendInstruction( TangoMicrosoftPowerPointInstructionType.SendToPowerPoint ) ;
 					break ;
@@ -436,7 +436,7 @@ namespace ZalveRo
 				case  CommandType.SenderControlsForPowerPointAcceptDiagramLoad :
 					// The loaded diagram name is appended after a space. For example, a resource
 					// text of "Send" with inText "Main" gives "Send Main".
-					theExtractDiagramToMSPowerPointButton.Text = theResourceManager.GetString("theExtractDiagramToMSPowerPointButtonText", theCultureInfo) + " " + inText ;
+					theExtractDiagramToMSPowerPointButton.Text = resourceManager.GetString("theExtractDiagramToMSPowerPointButtonText", cultureInfo) + " " + inText ;
 					theExtractDiagramToMSPowerPointButton.Enabled = true ;
 					break ;
 					
@@ -464,7 +464,7 @@ namespace ZalveRo
 			theCreateTableOfContentsAndIndexTableinPowerPoint.Size = theButtonSize ;
 			theCreateTableOfContentsAndIndexTableinPowerPoint.CheckAlign = ContentAlignment.MiddleRight ;
 			theCreateTableOfContentsAndIndexTableinPowerPoint.TabIndex = 3;
-			theCreateTableOfContentsAndIndexTableinPowerPoint.Text = theResourceManager.GetString("theCreateTableOfContentsAndIndexTableinPowerPointText", theCultureInfo) ;
+			theCreateTableOfContentsAndIndexTableinPowerPoint.Text = resourceManager.GetString("theCreateTableOfContentsAndIndexTableinPowerPointText", cultureInfo) ;
 			theCreateTableOfContentsAndIndexTableinPowerPoint.Click += new System.EventHandler(this.theCreateTableOfContentsAndIndexTableinPowerPoint_Click);
 		}
 		private void HandlethePageNumberOn()
@@ -473,7 +473,7 @@ namespace ZalveRo
 			thePageNumberOn.Size = theButtonSize ;
 			thePageNumberOn.CheckAlign = ContentAlignment.MiddleRight ;
 			thePageNumberOn.TabIndex = 2;
-			thePageNumberOn.Text = theResourceManager.GetString("thePageNumberOnText", theCultureInfo) ;
+			thePageNumberOn.Text = resourceManager.GetString("thePageNumberOnText", cultureInfo) ;
 			thePageNumberOn.Click += new System.EventHandler(this.thePageNumberOn_Click);
 		}
 		/// <summary>
@@ -485,10 +485,10 @@ namespace ZalveRo
 			theExtractDiagramToMSPowerPointButton.Name = "theExtractDiagramToMSPowerPointButton";
 			theExtractDiagramToMSPowerPointButton.Size = theButtonSize ;
 			theExtractDiagramToMSPowerPointButton.TabIndex = 0;
-			theExtractDiagramToMSPowerPointButton.Text = theResourceManager.GetString("theExtractDiagramToMSPowerPointButtonText", theCultureInfo) ;
-			theExtractDiagramToMSPowerPointButton.GradientTopColour = System.Drawing.Color.Salmon;
-			theExtractDiagramToMSPowerPointButton.GradientBottomColour = System.Drawing.Color.DarkRed;
-			theExtractDiagramToMSPowerPointButton.TextColour = System.Drawing.Color.Ivory;
+			theExtractDiagramToMSPowerPointButton.Text = resourceManager.GetString("theExtractDiagramToMSPowerPointButtonText", cultureInfo) ;
+			theExtractDiagramToMSPowerPointButton.ButtonMouseInColor = System.Drawing.Color.Salmon;
+			theExtractDiagramToMSPowerPointButton.ButtonMouseOutColor = System.Drawing.Color.DarkRed;
+			theExtractDiagramToMSPowerPointButton.ButtonTextColor = System.Drawing.Color.Ivory;
 			theExtractDiagramToMSPowerPointButton.ImageAlign = ContentAlignment.MiddleRight;
 			theExtractDiagramToMSPowerPointButton.TextAlign = ContentAlignment.MiddleCenter;
 			theExtractDiagramToMSPowerPointButton.TextImageRelation = TextImageRelation.ImageBeforeText;
@@ -505,14 +505,14 @@ namespace ZalveRo
 			theStartButton.Size =  theButtonSize ;
 			theStartButton.TabIndex = 0;
 			theStartButton.Dock =DockStyle.Top ;
-			theStartButton.GradientTopColour = System.Drawing.Color.Salmon;
-			theStartButton.GradientBottomColour = System.Drawing.Color.DarkRed;
-			theStartButton.TextColour = System.Drawing.Color.Ivory;
+			theStartButton.ButtonMouseInColor = System.Drawing.Color.Salmon;
+			theStartButton.ButtonMouseOutColor = System.Drawing.Color.DarkRed;
+			theStartButton.ButtonTextColor = System.Drawing.Color.Ivory;
 			theStartButton.ImageAlign = ContentAlignment.MiddleRight;
 			theStartButton.TextAlign = ContentAlignment.MiddleCenter;
 			theStartButton.TextImageRelation = TextImageRelation.ImageBeforeText;
 
-			theStartButton.Text = theResourceManager.GetString("theStartButtonText", theCultureInfo) ;
+			theStartButton.Text = resourceManager.GetString("theStartButtonText", cultureInfo) ;
 			theStartButton.Click += new System.EventHandler(this.theStartButton_Click);
 		}
 		/// <summary>
@@ -526,14 +526,14 @@ namespace ZalveRo
 			theFinishButton.Dock = DockStyle.Bottom ;
 			theFinishButton.Visible = false ;
 			theFinishButton.Enabled = false ;
-			theFinishButton.GradientTopColour = System.Drawing.Color.Salmon;
-			theFinishButton.GradientBottomColour = System.Drawing.Color.DarkRed;
-			theFinishButton.TextColour = System.Drawing.Color.Ivory;
+			theFinishButton.ButtonMouseInColor = System.Drawing.Color.Salmon;
+			theFinishButton.ButtonMouseOutColor = System.Drawing.Color.DarkRed;
+			theFinishButton.ButtonTextColor = System.Drawing.Color.Ivory;
 			theFinishButton.ImageAlign = ContentAlignment.MiddleRight;
 			theFinishButton.TextAlign = ContentAlignment.MiddleCenter;
 			theFinishButton.TextImageRelation = TextImageRelation.ImageBeforeText;
 
-			theFinishButton.Text = theResourceManager.GetString("theFinishButtonText", theCultureInfo) ;
+			theFinishButton.Text = resourceManager.GetString("theFinishButtonText", cultureInfo) ;
 			theFinishButton.Click += new System.EventHandler(this.theFinishButton_Click);
 		}
 		private void HandletheMakeLandscape()
@@ -541,7 +541,7 @@ namespace ZalveRo
 			theMakeLandscape.Name = "theMakeLandscape";
 			theMakeLandscape.Size = theCheckBoxSize ;
 			theMakeLandscape.TabIndex = 4;
-			theMakeLandscape.Text = theResourceManager.GetString("theMakeLandscapeText", theCultureInfo) ;
+			theMakeLandscape.Text = resourceManager.GetString("theMakeLandscapeText", cultureInfo) ;
 			theMakeLandscape.Click += new System.EventHandler(this.theMakeLandscape_Click);
 		}
 		private void HandletheDisplayPowerPointDocumentBrowser()
@@ -549,12 +549,12 @@ namespace ZalveRo
 			theDisplayPowerPointDocumentBrowser.Name = "theDisplayPowerPointDocumentBrowser";
 			theDisplayPowerPointDocumentBrowser.Size = theCheckBoxSize ;
 			theDisplayPowerPointDocumentBrowser.TabIndex = 0;
-			theDisplayPowerPointDocumentBrowser.Text = theResourceManager.GetString("theDisplayPowerPointDocumentBrowser", theCultureInfo) ;
+			theDisplayPowerPointDocumentBrowser.Text = resourceManager.GetString("theDisplayPowerPointDocumentBrowser", cultureInfo) ;
 
 			// The configured value is applied before CheckedChanged is wired, so loading defaults
 			// sends nothing to the host. The same order holds in every check box initialiser
 			// below, so keep the subscription last.
-			theDisplayPowerPointDocumentBrowser.Checked = ReadBooleanSetting(theConfigurationAppSettings, "MSPowerPointSendtheDisplayPowerPointDocumentBrowser", false) ;
+			theDisplayPowerPointDocumentBrowser.Checked = AAAABBAB497(appSettingsReader, "MSPowerPointSendtheDisplayPowerPointDocumentBrowser", false) ;
 			theDisplayPowerPointDocumentBrowser.CheckedChanged += new System.EventHandler(this.theDisplayPowerPointDocumentBrowser_CheckedChanged );
 			
 		}
@@ -563,11 +563,11 @@ namespace ZalveRo
 			theAutoNumbering.Name = "theAutoNumbering";
 			theAutoNumbering.Size = theCheckBoxSize ;
 			theAutoNumbering.TabIndex = 0;
-			theAutoNumbering.Text = theResourceManager.GetString("theAutoNumberingText", theCultureInfo) ;
+			theAutoNumbering.Text = resourceManager.GetString("theAutoNumberingText", cultureInfo) ;
 
 			// The configured default is false if the key is absent. The value is applied before
 			// the handler is attached so the host is not notified during construction.
-			theAutoNumbering.Checked = ReadBooleanSetting(theConfigurationAppSettings, "MSPowerPointSendtheAutoNumbering", false) ;
+			theAutoNumbering.Checked = AAAABBAB497(appSettingsReader, "MSPowerPointSendtheAutoNumbering", false) ;
 			theAutoNumbering.CheckedChanged += new System.EventHandler(this.theAutoNumbering_CheckedChanged );
 			
 		}
@@ -577,64 +577,64 @@ namespace ZalveRo
 		/// </summary>
 		private void HandletheExtraColumn()
 		{
-			theExtraColumn.Checked = ReadBooleanSetting(theConfigurationAppSettings, "MSPowerPointSendtheExtraColumn", false) ;
+			theExtraColumn.Checked = AAAABBAB497(appSettingsReader, "MSPowerPointSendtheExtraColumn", false) ;
 			theExtraColumn.Name = "theExtraColumn";
 			theExtraColumn.Size = theCheckBoxSize ;
 			theExtraColumn.TabIndex = 5;
-			theExtraColumn.Text = theResourceManager.GetString("theExtraColumnText", theCultureInfo) ;
+			theExtraColumn.Text = resourceManager.GetString("theExtraColumnText", cultureInfo) ;
 			theExtraColumn.CheckedChanged += new System.EventHandler(this.theExtraColumn_CheckedChanged);
 			
 		}
 		private void HandletheIncludeDocumentation()
 		{
 			// If the key is missing, the fallback passed here is true.
-			theIncludeDocumentation.Checked = ReadBooleanSetting(theConfigurationAppSettings, "MSPowerPointSendtheIncludeDocumentation", true) ;
+			theIncludeDocumentation.Checked = AAAABBAB497(appSettingsReader, "MSPowerPointSendtheIncludeDocumentation", true) ;
 			theIncludeDocumentation.CheckState = CheckState.Checked ;
 			theIncludeDocumentation.Name = "theIncludeDocumentation";
 			theIncludeDocumentation.Size = theCheckBoxSize ;
 			theIncludeDocumentation.TabIndex = 1;
-			theIncludeDocumentation.Text = theResourceManager.GetString("theIncludeDocumentationText", theCultureInfo) ;
+			theIncludeDocumentation.Text = resourceManager.GetString("theIncludeDocumentationText", cultureInfo) ;
 			theIncludeDocumentation.CheckedChanged += new System.EventHandler(this.theIncludeDocumentation_CheckedChanged);
 
 		}
 		private void HandletheIncludeGraphic()
 		{
-			theIncludeGraphic.Checked = ReadBooleanSetting(theConfigurationAppSettings, "MSPowerPointSendtheIncludeGraphic", true) ;
+			theIncludeGraphic.Checked = AAAABBAB497(appSettingsReader, "MSPowerPointSendtheIncludeGraphic", true) ;
 			theIncludeGraphic.CheckState = CheckState.Checked ;
 			theIncludeGraphic.Name = "theIncludeGraphic";
 			theIncludeGraphic.Size = theCheckBoxSize ;
 			theIncludeGraphic.TabIndex = 3;
-			theIncludeGraphic.Text = theResourceManager.GetString("theIncludeGraphicText", theCultureInfo) ;
+			theIncludeGraphic.Text = resourceManager.GetString("theIncludeGraphicText", cultureInfo) ;
 			theIncludeGraphic.CheckedChanged += new System.EventHandler(this.theIncludeGraphic_CheckedChanged);
 		}
 		private void HandletheIncludeLinks()
 		{
 			// A tooltip is attached here, and this is the only option in the panel that has one.
-			theIncludeLinks.Checked = ReadBooleanSetting(theConfigurationAppSettings, "MSPowerPointSendtheIncludeLinks", true) ;
+			theIncludeLinks.Checked = AAAABBAB497(appSettingsReader, "MSPowerPointSendtheIncludeLinks", true) ;
 			theIncludeLinks.Name = "theIncludeLinks";
 			theIncludeLinks.Size = theCheckBoxSize ;
 			theIncludeLinks.TabIndex = 1;
-			theIncludeLinks.Text = theResourceManager.GetString("theIncludeLinksText", theCultureInfo) ;
-			theToolTip.SetToolTip( theIncludeLinks , theResourceManager.GetString("theIncludeLinksTooltip", theCultureInfo) ) ;
+			theIncludeLinks.Text = resourceManager.GetString("theIncludeLinksText", cultureInfo) ;
+			AABBABBA456.SetToolTip( theIncludeLinks , resourceManager.GetString("theIncludeLinksTooltip", cultureInfo) ) ;
 			theIncludeLinks.CheckedChanged += new System.EventHandler(this.theIncludeLinks_CheckedChanged);
 
 		}
 		private void HandletheIncludeParentinModel()
 		{
-			theIncludeParentinModel.Checked = ReadBooleanSetting(theConfigurationAppSettings, "MSPowerPointSendtheIncludeParentinModel", false) ;
+			theIncludeParentinModel.Checked = AAAABBAB497(appSettingsReader, "MSPowerPointSendtheIncludeParentinModel", false) ;
 			theIncludeParentinModel.Name = "theIncludeParentinModel";
 			theIncludeParentinModel.Size =  theCheckBoxSize ;
 			theIncludeParentinModel.TabIndex = 3;
-			theIncludeParentinModel.Text = theResourceManager.GetString("theIncludeParentinModelText", theCultureInfo) ;
+			theIncludeParentinModel.Text = resourceManager.GetString("theIncludeParentinModelText", cultureInfo) ;
 			theIncludeParentinModel.CheckedChanged += new System.EventHandler(this.theIncludeParentinModel_CheckedChanged);
 		}
 		private void HandletheIncludePlaceinModel()
 		{
-			theIncludePlaceinModel.Checked = ReadBooleanSetting(theConfigurationAppSettings, "MSPowerPointSendtheIncludePlaceinModel", false) ;
+			theIncludePlaceinModel.Checked = AAAABBAB497(appSettingsReader, "MSPowerPointSendtheIncludePlaceinModel", false) ;
 			theIncludePlaceinModel.Name = "theIncludePlaceinModel";
 			theIncludePlaceinModel.Size =  theCheckBoxSize ;
 			theIncludePlaceinModel.TabIndex = 2;
-			theIncludePlaceinModel.Text = theResourceManager.GetString("theIncludePlaceinModelText", theCultureInfo) ;
+			theIncludePlaceinModel.Text = resourceManager.GetString("theIncludePlaceinModelText", cultureInfo) ;
 			theIncludePlaceinModel.CheckedChanged += new System.EventHandler(this.theIncludePlaceinModel_CheckedChanged);
 		}
 		private void HandletheIncludeStereotype()
@@ -642,49 +642,49 @@ namespace ZalveRo
 			theIncludeStereotype.Name = "theIncludeStereotype";
 			theIncludeStereotype.Size = theCheckBoxSize ;
 			theIncludeStereotype.TabIndex = 4;
-			theIncludeStereotype.Text = theResourceManager.GetString("theIncludeStereotypeText", theCultureInfo) ;
+			theIncludeStereotype.Text = resourceManager.GetString("theIncludeStereotypeText", cultureInfo) ;
 			// Checked is still assigned before CheckedChanged is wired, so construction raises no
 			// host action here either.
-			theIncludeStereotype.Checked = ReadBooleanSetting(theConfigurationAppSettings, "MSPowerPointSendtheIncludeStereotype", false) ;
+			theIncludeStereotype.Checked = AAAABBAB497(appSettingsReader, "MSPowerPointSendtheIncludeStereotype", false) ;
 			theIncludeStereotype.CheckedChanged += new System.EventHandler(this.theIncludeStereotype_CheckedChanged);
 		}
 		private void HandletheIncludeTable()
 		{
-			theIncludeTable.Checked = ReadBooleanSetting(theConfigurationAppSettings, "MSPowerPointSendtheIncludeTable", true) ;
+			theIncludeTable.Checked = AAAABBAB497(appSettingsReader, "MSPowerPointSendtheIncludeTable", true) ;
 			theIncludeTable.CheckState = CheckState.Checked ;
 			theIncludeTable.Name = "theIncludeTable";
 			theIncludeTable.Size = theCheckBoxSize ;
 			theIncludeTable.TabIndex = 2;
-			theIncludeTable.Text = theResourceManager.GetString("theIncludeTableText", theCultureInfo) ;
+			theIncludeTable.Text = resourceManager.GetString("theIncludeTableText", cultureInfo) ;
 			theIncludeTable.CheckedChanged += new System.EventHandler(this.theIncludeTable_CheckedChanged);
 		}
 		private void HandletheItemIDAsComment()
 		{
-			theItemIDAsComment.Checked = ReadBooleanSetting(theConfigurationAppSettings, "MSPowerPointSendtheItemIDAsComment", false) ;
+			theItemIDAsComment.Checked = AAAABBAB497(appSettingsReader, "MSPowerPointSendtheItemIDAsComment", false) ;
 			theItemIDAsComment.CheckState = CheckState.Checked ;
 			theItemIDAsComment.Name = "theItemIDAsComment";
 			theItemIDAsComment.Size = theCheckBoxSize ;
 			theItemIDAsComment.TabIndex = 6;
-			theItemIDAsComment.Text = theResourceManager.GetString("theItemIDAsCommentText", theCultureInfo) ;
+			theItemIDAsComment.Text = resourceManager.GetString("theItemIDAsCommentText", cultureInfo) ;
 			theItemIDAsComment.CheckedChanged += new System.EventHandler(this.theItemIDAsComment_CheckedChanged);
 		}
 		private void HandletheNumbersInImage()
 		{
-			theNumbersInImage.Checked = ReadBooleanSetting(theConfigurationAppSettings, "MSPowerPointSendtheNumbersInImage", false) ;
+			theNumbersInImage.Checked = AAAABBAB497(appSettingsReader, "MSPowerPointSendtheNumbersInImage", false) ;
 			theNumbersInImage.Name = "theNumbersInImage";
 			theNumbersInImage.Size = theCheckBoxSize ;
 			theNumbersInImage.TabIndex = 6;
-			theNumbersInImage.Text = theResourceManager.GetString("theNumbersInImageText", theCultureInfo) ;
+			theNumbersInImage.Text = resourceManager.GetString("theNumbersInImageText", cultureInfo) ;
 			theNumbersInImage.CheckedChanged += new System.EventHandler(this.theNumbersInImage_CheckedChanged);
 		}
 		private void HandlethePageBreak()
 		{
-			thePageBreak.Checked = ReadBooleanSetting(theConfigurationAppSettings, "MSPowerPointSendthePageBreak", true) ;
+			thePageBreak.Checked = AAAABBAB497(appSettingsReader, "MSPowerPointSendthePageBreak", true) ;
 			thePageBreak.CheckState = CheckState.Checked ;
 			thePageBreak.Name = "thePageBreak";
 			thePageBreak.Size = theCheckBoxSize ;
 			thePageBreak.TabIndex = 4;
-			thePageBreak.Text = theResourceManager.GetString("thePageBreakText", theCultureInfo) ;
+			thePageBreak.Text = resourceManager.GetString("thePageBreakText", cultureInfo) ;
 			thePageBreak.CheckedChanged += new System.EventHandler(this.thePageBreak_CheckedChanged);
 		}
 		private void HandlethePlaceDiagramHeaderInTable()
@@ -692,21 +692,21 @@ namespace ZalveRo
 			thePlaceDiagramHeaderInTable.Checked = false ;
 			// Apart from the fallback value, the configured value decides the initial state read
 			// here.
-			thePlaceDiagramHeaderInTable.Checked = ReadBooleanSetting(theConfigurationAppSettings, "MSPowerPointSendthePlaceDiagramHeaderInTable", true) ;
+			thePlaceDiagramHeaderInTable.Checked = AAAABBAB497(appSettingsReader, "MSPowerPointSendthePlaceDiagramHeaderInTable", true) ;
 			thePlaceDiagramHeaderInTable.CheckState = CheckState.Checked ;
 			thePlaceDiagramHeaderInTable.Name = "thePlaceDiagramHeaderInTable";
 			thePlaceDiagramHeaderInTable.Size = theCheckBoxSize ;
 			thePlaceDiagramHeaderInTable.TabIndex = 10;
-			thePlaceDiagramHeaderInTable.Text = theResourceManager.GetString("thePlaceDiagramHeaderInTableText", theCultureInfo) ;
+			thePlaceDiagramHeaderInTable.Text = resourceManager.GetString("thePlaceDiagramHeaderInTableText", cultureInfo) ;
 			thePlaceDiagramHeaderInTable.CheckedChanged += new System.EventHandler(this.thePlaceDiagramHeaderInTable_CheckedChanged);
 		}
 		private void HandletheShading()
 		{
-			theShading.Checked = ReadBooleanSetting(theConfigurationAppSettings, "MSPowerPointSendtheShading", false) ;
+			theShading.Checked = AAAABBAB497(appSettingsReader, "MSPowerPointSendtheShading", false) ;
 			theShading.Name = "theShading";
 			theShading.Size = theCheckBoxSize ;
 			theShading.TabIndex = 7;
-			theShading.Text = theResourceManager.GetString("theShadingText", theCultureInfo) ;
+			theShading.Text = resourceManager.GetString("theShadingText", cultureInfo) ;
 			theShading.CheckedChanged += new System.EventHandler(this.theShading_CheckedChanged);
 		}
 		#endregion
@@ -719,29 +719,29 @@ namespace ZalveRo
 			// One shared instruction object is refilled from the current check box states on every
 			// send. Each instruction therefore reflects the boxes at send time, not at the moment
 			// a box changed.
-			thePowerPointInstruction.InstructionType = inTangoPowerPointInstructionType;
-			thePowerPointInstruction.thePageBreak = thePageBreak.Checked;
-			thePowerPointInstruction.theIncludeGraphic = theIncludeGraphic.Checked;
-			thePowerPointInstruction.theIncludeTable = theIncludeTable.Checked;
-			thePowerPointInstruction.theShading = theShading.Checked;
-			thePowerPointInstruction.theIncludeDocumentation = theIncludeDocumentation.Checked;
-			thePowerPointInstruction.theIncludePlaceinModel = theIncludePlaceinModel.Checked;
-			thePowerPointInstruction.theIncludeParentinModel = theIncludeParentinModel.Checked;
-			thePowerPointInstruction.theItemIDAsComment = theItemIDAsComment.Checked;
-			thePowerPointInstruction.theNumbersInImage = theNumbersInImage.Checked;
-			thePowerPointInstruction.theAutoNumbering = theAutoNumbering.Checked;
-			thePowerPointInstruction.theIncludeStereotype = theIncludeStereotype.Checked;
-			thePowerPointInstruction.theExtraColumn = theExtraColumn.Checked;
-			thePowerPointInstruction.theIncludeLinks = theIncludeLinks.Checked;
-			thePowerPointInstruction.theFileName = theFileName;
-			thePowerPointInstruction.thePageNumberOn = thePageNumberOn.Checked;
-			thePowerPointInstruction.theMakeLandscape = theMakeLandscape.Checked;
-			thePowerPointInstruction.theCreateTableOfContentsAndIndexTableinPowerPoint = theCreateTableOfContentsAndIndexTableinPowerPoint.Checked;
-			thePowerPointInstruction.thePlaceDiagramHeaderInTable = thePlaceDiagramHeaderInTable.Checked;
+			dataContainer.TangoPowerPointInstructionType = inTangoPowerPointInstructionType;
+			dataContainer.thePageBreak = thePageBreak.Checked;
+			dataContainer.BBAABAAA6966 = theIncludeGraphic.Checked;
+			dataContainer.BBAAAABB6971 = theIncludeTable.Checked;
+			dataContainer.theShading = theShading.Checked;
+			dataContainer.theIncludeDocumentation = theIncludeDocumentation.Checked;
+			dataContainer.theIncludePlaceinModel = theIncludePlaceinModel.Checked;
+			dataContainer.BBAAABBA6968 = theIncludeParentinModel.Checked;
+			dataContainer.BBAAAABA6972 = theItemIDAsComment.Checked;
+			dataContainer.BBAAAAAB6973 = theNumbersInImage.Checked;
+			dataContainer.BBAABABA6964 = theAutoNumbering.Checked;
+			dataContainer.BBAAABAA6970 = theIncludeStereotype.Checked;
+			dataContainer.theExtraColumn = theExtraColumn.Checked;
+			dataContainer.BBAAABBB6967 = theIncludeLinks.Checked;
+			dataContainer.theFileName = theFileName;
+			dataContainer.ABAABBBA7600 = thePageNumberOn.Checked;
+			dataContainer.theMakeLandscape = theMakeLandscape.Checked;
+			dataContainer.ABAABBAA7602 = theCreateTableOfContentsAndIndexTableinPowerPoint.Checked;
+			dataContainer.BABBBBBB6975 = thePlaceDiagramHeaderInTable.Checked;
 
 			// The instruction travels to the sender process through the base class event. This
 			// method never talks to PowerPoint itself.
-			OnTangoBubbleInstruction( this, thePowerPointInstruction , new System.EventArgs() );
+			OnTangoBubbleInstruction( this, dataContainer , new System.EventArgs() );
 		}
 
 		#endregion
@@ -755,7 +755,7 @@ namespace ZalveRo
 		{
 			// The user action is logged with the button's current text. After a diagram load, that
 			// text includes the diagram name.
-			ReportUserAction(theExtractDiagramToMSPowerPointButton.Text ) ;
+			AAAABABB499(theExtractDiagramToMSPowerPointButton.Text ) ;
 			
 			// The click is only reported. The host calls PerformCommand with
 			// SenderToPowerPointSendToPowerPoint, and that is where the instruction is sent.
@@ -766,7 +766,7 @@ namespace ZalveRo
 		/// <param name="e"></param>
 		public void theStartButton_Click(object sender, System.EventArgs e)
 		{
-			ReportUserAction(theStartButton.Text ) ;
+			AAAABABB499(theStartButton.Text ) ;
 			
 			// Start takes effect when the host calls PerformCommand back with
 			// SenderToPowerPointStart, not in this handler.
@@ -777,7 +777,7 @@ namespace ZalveRo
 		/// <param name="e"></param>
 		public void theFinishButton_Click(object sender, System.EventArgs e)
 		{
-			ReportUserAction(theFinishButton.Text ) ;
+			AAAABABB499(theFinishButton.Text ) ;
 			// Finish likewise takes effect through the host's call back into PerformCommand.
 			OnIndicateAction( this, CommandType.SenderToPowerPointFinish, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, e ) ;
 		}

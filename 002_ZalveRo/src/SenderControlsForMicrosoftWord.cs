@@ -210,7 +210,7 @@ namespace ZalveRo
             this.Size = new System.Drawing.Size(232, 448);
             theMiscellaneousPanelForMicrosoftWord.inGradientColor = System.Drawing.Color.Azure;
             theMiscellaneousPanelForMicrosoftWord.inGradientColorEnd = System.Drawing.Color.CornflowerBlue;
-            theMiscellaneousPanelForMicrosoftWord.BorderStyle = BorderStyle.None;
+            theMiscellaneousPanelForMicrosoftWord.inColorAngle = 0;
             this.ResumeLayout(false);
             // The code number is set once here and is not changed anywhere else in this class.
             dataContainer.theTangoBubbleCode = 2;

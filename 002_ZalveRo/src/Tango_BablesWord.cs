@@ -149,6 +149,15 @@ namespace ZalveRo
 		}
 
 		/// <summary>
+		/// Word documents are written as WordprocessingML (.xml): the panel goes back to its unnamed
+		/// ".xml" document, so the next Start asks the host for a file name of that type.
+		/// </summary>
+		public void SetFileFilterForToWord()
+		{
+			theSenderControls.BoolProcessCommandMicrosoftWord(CommandType.SenderToWordSaveWordDocument, ".xml");
+		}
+
+		/// <summary>
 		/// The host reports the item now selected: the driver keeps it as the diagram that the next
 		/// send writes, and the panel shows its name on the send button and enables it.
 		/// </summary>
