@@ -8,7 +8,7 @@ namespace ZalveRo.Control_Related.Designer
 {
     public partial class ABABBABA2468
     {
-        private void RenderDiagram(tDiagramItemDataSet.tDiagramItemDataTable inDiagramItemTable, vDiagramItemHelperDataSet.vDiagramItemHelperDataTable inDiagramItemHelperTable, tDiagramDataSet.BAABABBA5480 inDiagramRow, tItemDataSet.BABAAABA4188 inDiagramProfileRow, bool inSelectedOnly, bool ScreenDisplay, bool SaveToFile, bool SaveToClipboard, bool RenderWithItemID, bool RenderWithAutoNumbering, string inFileName, RenderAs inRenderAs, bool AskForFileName, bool inWithBorder, int inWidth, int inHeight, int inTargetItemID, int inTargetDiagramItemID, int inAdjustedX, int inAdjustedY, int inMaxX, int inMaxY, bool inDefaultBackgroundToBlack, float inZoomRate, DesignerModeType inDesignerMode, bool inMouseButtonIsDown, int inSelectionStartingX, int inSelectionStartingY, int inSelectionWidth, int inSelectionHeight, int inFromAcquiredItemID, int inToAcquiredItemID, ItemTypeIDfor inAcquireForItemTypeID, int inLinkStartingSelectX, int inLinkStartingSelectY, int inAcquiringDestinationX, int inAcquiringDestinationY, RelinkEndType inRelinkEnd, ItemTypeIDfor inRelinkedItemTypeID, int inthisX, int inthisY, int inthisZ, int inCalleeItemID, int inCallX, int inCallY, bool inShowPlate, string inPlateStringTop, string inPlateStringBottom, int inhOffset, int invOffset, int inPageWidth, int inPageHeight, int inFocusDiagramItemID, int inFromAcquiredDiagramItemID, int inToAcquiredDiagramItemID, Microsoft.Ink.Strokes inStrokes, SelectedResizerType inResizerType, int inItemIDofDiagram, CurrentDiagramType inCurrentDiagramType) 
+        private void RenderDiagram(tDiagramItemDataSet.tDiagramItemDataTable inDiagramItemTable, vDiagramItemHelperDataSet.vDiagramItemHelperDataTable inDiagramItemHelperTable, tDiagramDataSet.tDiagramRow inDiagramRow, tItemDataSet.tItemRow inDiagramProfileRow, bool inSelectedOnly, bool ScreenDisplay, bool SaveToFile, bool SaveToClipboard, bool RenderWithItemID, bool RenderWithAutoNumbering, string inFileName, RenderAs inRenderAs, bool AskForFileName, bool inWithBorder, int inWidth, int inHeight, int inTargetItemID, int inTargetDiagramItemID, int inAdjustedX, int inAdjustedY, int inMaxX, int inMaxY, bool inDefaultBackgroundToBlack, float inZoomRate, DesignerModeType inDesignerMode, bool inMouseButtonIsDown, int inSelectionStartingX, int inSelectionStartingY, int inSelectionWidth, int inSelectionHeight, int inFromAcquiredItemID, int inToAcquiredItemID, ItemTypeIDfor inAcquireForItemTypeID, int inLinkStartingSelectX, int inLinkStartingSelectY, int inAcquiringDestinationX, int inAcquiringDestinationY, RelinkEndType inRelinkEnd, ItemTypeIDfor inRelinkedItemTypeID, int inthisX, int inthisY, int inthisZ, int inCalleeItemID, int inCallX, int inCallY, bool inShowPlate, string inPlateStringTop, string inPlateStringBottom, int inhOffset, int invOffset, int inPageWidth, int inPageHeight, int inFocusDiagramItemID, int inFromAcquiredDiagramItemID, int inToAcquiredDiagramItemID, Microsoft.Ink.Strokes inStrokes, SelectedResizerType inResizerType, int inItemIDofDiagram, CurrentDiagramType inCurrentDiagramType) 
         {
             // The diagram type is stored before drawing starts.
             this.BBBAABAB2585 = inCurrentDiagramType;
@@ -16,7 +16,7 @@ namespace ZalveRo.Control_Related.Designer
             System.Drawing.Rectangle imgBorder;
             int renderedCount;
             string filter;
-            tDiagramItemDataSet.BBBAABAB2073 diagramItemRow;
+            tDiagramItemDataSet.tDiagramItemRow diagramItemRow;
 
             // When saving to a file the focus id is forced to 0, so every item-drawing call below
             // gets 0 instead of the caller's focused item.
@@ -27,8 +27,8 @@ namespace ZalveRo.Control_Related.Designer
 
             // These are built from the profile's first colour, the same colour the solid
             // background uses.
-            BBAABBBA2608 = new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.BBAABAAA2102, (int)inDiagramProfileRow.BBAAABBB2103, (int)inDiagramProfileRow.BBAAABBA2104, (int)inDiagramProfileRow.BBAAABAB2105));
-            BBAABBAB2609 = new Pen(Color.FromArgb((int)inDiagramProfileRow.BBAABAAA2102, (int)inDiagramProfileRow.BBAAABBB2103, (int)inDiagramProfileRow.BBAAABBA2104, (int)inDiagramProfileRow.BBAAABAB2105));
+            BBAABBBA2608 = new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.FillColourA, (int)inDiagramProfileRow.FillColourR, (int)inDiagramProfileRow.FillColourG, (int)inDiagramProfileRow.FillColourB));
+            BBAABBAB2609 = new Pen(Color.FromArgb((int)inDiagramProfileRow.FillColourA, (int)inDiagramProfileRow.FillColourR, (int)inDiagramProfileRow.FillColourG, (int)inDiagramProfileRow.FillColourB));
 
             // The clear colour depends only on ABABABAB2473, not on the profile. The profile fill
             // below covers it unless its type value is unhandled.
@@ -51,24 +51,24 @@ namespace ZalveRo.Control_Related.Designer
                 // Values 0, 1 and 3 fill with the first profile colour. Value 2 blends to the
                 // second colour at the profile's angle. Any other value leaves only the clear
                 // colour set above.
-                if (inDiagramProfileRow.BBAABAAB2101 == 1)
+                if (inDiagramProfileRow.FillColourFillType == 1)
                 {
-                    AAABABAB2537.FillRectangle(new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.BBAABAAA2102, (int)inDiagramProfileRow.BBAAABBB2103, (int)inDiagramProfileRow.BBAAABBA2104, (int)inDiagramProfileRow.BBAAABAB2105)), imgBorder);
+                    AAABABAB2537.FillRectangle(new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.FillColourA, (int)inDiagramProfileRow.FillColourR, (int)inDiagramProfileRow.FillColourG, (int)inDiagramProfileRow.FillColourB)), imgBorder);
                 }
-                else if (inDiagramProfileRow.BBAABAAB2101 == 2)
+                else if (inDiagramProfileRow.FillColourFillType == 2)
                 {
                     AAABABAB2537.FillRectangle(new LinearGradientBrush(imgBorder,
-                        Color.FromArgb((int)inDiagramProfileRow.BBAABAAA2102, (int)inDiagramProfileRow.BBAAABBB2103, (int)inDiagramProfileRow.BBAAABBA2104, (int)inDiagramProfileRow.BBAAABAB2105),
-                        Color.FromArgb((int)inDiagramProfileRow.BBAAABAA2106, (int)inDiagramProfileRow.BBAAAABB2107, (int)inDiagramProfileRow.BBAAAABA2108, (int)inDiagramProfileRow.BBAAAAAB2109),
-                        (float)inDiagramProfileRow.BBAAAAAA2110), imgBorder);
+                        Color.FromArgb((int)inDiagramProfileRow.FillColourA, (int)inDiagramProfileRow.FillColourR, (int)inDiagramProfileRow.FillColourG, (int)inDiagramProfileRow.FillColourB),
+                        Color.FromArgb((int)inDiagramProfileRow.FillColourAto, (int)inDiagramProfileRow.FillColourRto, (int)inDiagramProfileRow.FillColourGto, (int)inDiagramProfileRow.FillColourBto),
+                        (float)inDiagramProfileRow.FillColourGradientAngle), imgBorder);
                 }
-                else if (inDiagramProfileRow.BBAABAAB2101 == 3)
+                else if (inDiagramProfileRow.FillColourFillType == 3)
                 {
-                    AAABABAB2537.FillRectangle(new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.BBAABAAA2102, (int)inDiagramProfileRow.BBAAABBB2103, (int)inDiagramProfileRow.BBAAABBA2104, (int)inDiagramProfileRow.BBAAABAB2105)), imgBorder);
+                    AAABABAB2537.FillRectangle(new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.FillColourA, (int)inDiagramProfileRow.FillColourR, (int)inDiagramProfileRow.FillColourG, (int)inDiagramProfileRow.FillColourB)), imgBorder);
                 }
-                else if (inDiagramProfileRow.BBAABAAB2101 == 0)
+                else if (inDiagramProfileRow.FillColourFillType == 0)
                 {
-                    AAABABAB2537.FillRectangle(new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.BBAABAAA2102, (int)inDiagramProfileRow.BBAAABBB2103, (int)inDiagramProfileRow.BBAAABBA2104, (int)inDiagramProfileRow.BBAAABAB2105)), imgBorder);
+                    AAABABAB2537.FillRectangle(new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.FillColourA, (int)inDiagramProfileRow.FillColourR, (int)inDiagramProfileRow.FillColourG, (int)inDiagramProfileRow.FillColourB)), imgBorder);
                 }
             }
 
@@ -150,7 +150,7 @@ namespace ZalveRo.Control_Related.Designer
             // BBABABBA2600 are both exactly 1.
             if (BBABABBB2599 != 1 || BBABABBA2600 != 1)
             {
-                BBBABAAB2581 = new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.BBABABBA2088, (int)inDiagramProfileRow.BBABABAB2089, (int)inDiagramProfileRow.BBABABAA2090, (int)inDiagramProfileRow.BBABAABB2091));
+                BBBABAAB2581 = new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.LineColourA, (int)inDiagramProfileRow.LineColourR, (int)inDiagramProfileRow.LineColourG, (int)inDiagramProfileRow.LineColourB));
 
                 if (AAABAABA2540 != null)
                 {
@@ -167,16 +167,16 @@ namespace ZalveRo.Control_Related.Designer
                     DataRow[] itemRows = AAABAABA2540.Select(filter, "AppearanceOrder");
                     for (int ermp_iCounter = 0; ermp_iCounter < itemRows.Length; ermp_iCounter++)
                     {
-                        diagramItemRow = (tDiagramItemDataSet.BBBAABAB2073)itemRows[ermp_iCounter];
+                        diagramItemRow = (tDiagramItemDataSet.tDiagramItemRow)itemRows[ermp_iCounter];
                         // The check runs before the increment, so up to AABAABAA2522 + 1 items can
                         // be drawn. Rows past the limit are still visited but drawn no more.
                         if (renderedCount <= AABAABAA2522)
                         {
-                            theHelperRow = FindHelperRow(diagramItemRow.AABABAAB213);
+                            theHelperRow = FindHelperRow(diagramItemRow.DiagramItemID);
                             // Rows with no helper row are skipped without counting.
                             if (theHelperRow != null)
                             {
-                                if (diagramItemRow.BBBAAAAA2078 == false)
+                                if (diagramItemRow.LineOnly == false)
                                 {
                                     // With inSelectedOnly set, only rows whose helper has
                                     // AABABABB211 equal to 1 are drawn.
@@ -193,10 +193,10 @@ namespace ZalveRo.Control_Related.Designer
                                 }
                                 else
                                 {
-                                    // In Relinking mode the row whose AABABAAB213 equals
+                                    // In Relinking mode the row whose DiagramItemID equals
                                     // BBABBBBA2592 is not drawn here. BABABABA2644 below draws it
                                     // at its moving position instead.
-                                    if (!(BBBAABBA2584 == DesignerModeType.Relinking && diagramItemRow.AABABAAB213 == BBABBBBA2592))
+                                    if (!(BBBAABBA2584 == DesignerModeType.Relinking && diagramItemRow.DiagramItemID == BBABBBBA2592))
                                     {
                                         if (!(inSelectedOnly && theHelperRow.AABABABB211 != 1))
                                         {
@@ -292,22 +292,22 @@ namespace ZalveRo.Control_Related.Designer
 
             if (inShowPlate == true)
             {
-                if (inDiagramProfileRow.BABBBBAA2114 == 1 || inDiagramProfileRow.BABBBBAA2114 == 3 || inDiagramProfileRow.BABBBBAA2114 == 0)
+                if (inDiagramProfileRow.TextColourFillType == 1 || inDiagramProfileRow.TextColourFillType == 3 || inDiagramProfileRow.TextColourFillType == 0)
                 {
-                    AAABABAB2537.DrawString(inPlateStringTop, myPlateFontTop, new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.BABBBABB2115, (int)inDiagramProfileRow.BABBBABA2116, (int)inDiagramProfileRow.BABBBAAB2117, (int)inDiagramProfileRow.BABBBAAA2118)), (float)ABAABABB2483, 20f);
+                    AAABABAB2537.DrawString(inPlateStringTop, myPlateFontTop, new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.TextColourA, (int)inDiagramProfileRow.TextColourR, (int)inDiagramProfileRow.TextColourG, (int)inDiagramProfileRow.TextColourB)), (float)ABAABABB2483, 20f);
                     // The bottom plate line sits 35 below the measured height of the top line,
                     // which itself starts at y = 20. For example, a top text 18 high puts the
                     // bottom line at y = 53.
-                    AAABABAB2537.DrawString(inPlateStringBottom, myPlateFontBottom, new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.BABBBABB2115, (int)inDiagramProfileRow.BABBBABA2116, (int)inDiagramProfileRow.BABBBAAB2117, (int)inDiagramProfileRow.BABBBAAA2118)), (float)ABAABABB2483, (float)(Convert.ToInt32(AAABABAB2537.MeasureString(inPlateStringTop, myPlateFontTop).Height) + 35));
+                    AAABABAB2537.DrawString(inPlateStringBottom, myPlateFontBottom, new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.TextColourA, (int)inDiagramProfileRow.TextColourR, (int)inDiagramProfileRow.TextColourG, (int)inDiagramProfileRow.TextColourB)), (float)ABAABABB2483, (float)(Convert.ToInt32(AAABABAB2537.MeasureString(inPlateStringTop, myPlateFontTop).Height) + 35));
                 }
                 else
                 {
                     // For plate type 2, each text gets a gradient sized to its own measured box.
                     // Plate types other than 0 to 3 draw no plate text.
-                    if (inDiagramProfileRow.BABBBBAA2114 == 2)
+                    if (inDiagramProfileRow.TextColourFillType == 2)
                     {
-                        AAABABAB2537.DrawString(inPlateStringTop, myPlateFontTop, new LinearGradientBrush(new Rectangle(0, 0, Convert.ToInt32(AAABABAB2537.MeasureString(inPlateStringTop, myPlateFontTop).Width), Convert.ToInt32(AAABABAB2537.MeasureString(inPlateStringTop, myPlateFontTop).Height)), Color.FromArgb((int)inDiagramProfileRow.BABBBABB2115, (int)inDiagramProfileRow.BABBBABA2116, (int)inDiagramProfileRow.BABBBAAB2117, (int)inDiagramProfileRow.BABBBAAA2118), Color.FromArgb((int)inDiagramProfileRow.BABBABBB2119, (int)inDiagramProfileRow.BABBABBA2120, (int)inDiagramProfileRow.BABBABAB2121, (int)inDiagramProfileRow.BABBABAA2122), (float)inDiagramProfileRow.BABBAABB2123), (float)ABAABABB2483, 20f);
-                        AAABABAB2537.DrawString(inPlateStringBottom, myPlateFontBottom, new LinearGradientBrush(new Rectangle(0, 0, Convert.ToInt32(AAABABAB2537.MeasureString(inPlateStringBottom, myPlateFontBottom).Width), Convert.ToInt32(AAABABAB2537.MeasureString(inPlateStringBottom, myPlateFontBottom).Height)), Color.FromArgb((int)inDiagramProfileRow.BABBBABB2115, (int)inDiagramProfileRow.BABBBABA2116, (int)inDiagramProfileRow.BABBBAAB2117, (int)inDiagramProfileRow.BABBBAAA2118), Color.FromArgb((int)inDiagramProfileRow.BABBABBB2119, (int)inDiagramProfileRow.BABBABBA2120, (int)inDiagramProfileRow.BABBABAB2121, (int)inDiagramProfileRow.BABBABAA2122), (float)inDiagramProfileRow.BABBAABB2123), (float)ABAABABB2483, (float)(Convert.ToInt32(AAABABAB2537.MeasureString(inPlateStringTop, myPlateFontTop).Height) + 35));
+                        AAABABAB2537.DrawString(inPlateStringTop, myPlateFontTop, new LinearGradientBrush(new Rectangle(0, 0, Convert.ToInt32(AAABABAB2537.MeasureString(inPlateStringTop, myPlateFontTop).Width), Convert.ToInt32(AAABABAB2537.MeasureString(inPlateStringTop, myPlateFontTop).Height)), Color.FromArgb((int)inDiagramProfileRow.TextColourA, (int)inDiagramProfileRow.TextColourR, (int)inDiagramProfileRow.TextColourG, (int)inDiagramProfileRow.TextColourB), Color.FromArgb((int)inDiagramProfileRow.TextColourAto, (int)inDiagramProfileRow.TextColourRto, (int)inDiagramProfileRow.TextColourGto, (int)inDiagramProfileRow.TextColourBto), (float)inDiagramProfileRow.TextColourGradientAngle), (float)ABAABABB2483, 20f);
+                        AAABABAB2537.DrawString(inPlateStringBottom, myPlateFontBottom, new LinearGradientBrush(new Rectangle(0, 0, Convert.ToInt32(AAABABAB2537.MeasureString(inPlateStringBottom, myPlateFontBottom).Width), Convert.ToInt32(AAABABAB2537.MeasureString(inPlateStringBottom, myPlateFontBottom).Height)), Color.FromArgb((int)inDiagramProfileRow.TextColourA, (int)inDiagramProfileRow.TextColourR, (int)inDiagramProfileRow.TextColourG, (int)inDiagramProfileRow.TextColourB), Color.FromArgb((int)inDiagramProfileRow.TextColourAto, (int)inDiagramProfileRow.TextColourRto, (int)inDiagramProfileRow.TextColourGto, (int)inDiagramProfileRow.TextColourBto), (float)inDiagramProfileRow.TextColourGradientAngle), (float)ABAABABB2483, (float)(Convert.ToInt32(AAABABAB2537.MeasureString(inPlateStringTop, myPlateFontTop).Height) + 35));
                     }
                 }
             }

@@ -11,53 +11,53 @@ namespace ZalveRo.Control_Related.Designer
 {
 	public partial class ABABBABA2468
 	{
-		private void BAABABAA2666(bool inSelectedOnly, tDiagramItemDataSet.BBBAABAB2073 theRow, vDiagramItemHelperDataSet.AABBBBAB193 inHelperRow, bool RenderWithItemID, bool RenderWithAutoNumbering, int inNumber, int inFocusDiagramItemID, int inFromAcquiredDiagramItemID, int inToAcquiredDiagramItemID, int inTargetDiagramItemID, SelectedResizerType inResizerType)
+		private void BAABABAA2666(bool inSelectedOnly, tDiagramItemDataSet.tDiagramItemRow theRow, vDiagramItemHelperDataSet.AABBBBAB193 inHelperRow, bool RenderWithItemID, bool RenderWithAutoNumbering, int inNumber, int inFocusDiagramItemID, int inFromAcquiredDiagramItemID, int inToAcquiredDiagramItemID, int inTargetDiagramItemID, SelectedResizerType inResizerType)
 		{
 			float imageCenterX = 0f;
 			float imageCenterY = 0f;
-			if (theRow.BBABBAAB2085 != 0)
+			if (theRow.Depth != 0)
 			{
 				// The stored angle is in degrees and is converted to radians only for Sin and Cos;
 				// the graphics calls below still take degrees.
-				double angle = (theRow.BBABBAAB2085/180.0)*Math.PI;
+				double angle = (theRow.Depth/180.0)*Math.PI;
 				// This offset keeps the point (BAAAABAB2169, BAAAABAA2170) fixed when it is
 				// rotated about the origin and then shifted. For example, at 90 degrees with the
 				// point (100, 50), the offset is (150, -50); rotating gives (-50, 100), and adding
 				// the offset brings it back to (100, 50).
-				imageCenterX = (float) (theRow.BAAAABAB2169 + theRow.BAAAABAA2170*Math.Sin(angle) - theRow.BAAAABAB2169*Math.Cos(angle));
-				imageCenterY = (float) (theRow.BAAAABAA2170 - theRow.BAAAABAA2170*Math.Cos(angle) - theRow.BAAAABAB2169*Math.Sin(angle));
+				imageCenterX = (float) (theRow.CentreX + theRow.CentreY*Math.Sin(angle) - theRow.CentreX*Math.Cos(angle));
+				imageCenterY = (float) (theRow.CentreY - theRow.CentreY*Math.Cos(angle) - theRow.CentreX*Math.Sin(angle));
 				//to rotate the shape about its center
 				this.AAABABAB2537.TranslateTransform(imageCenterX, imageCenterY);      
 				// The transform set here stays in force for the shape, icon, label and handles. It
 				// is undone in reverse order further down, before the name is drawn.
-				this.AAABABAB2537.RotateTransform((float) theRow.BBABBAAB2085); 
+				this.AAABABAB2537.RotateTransform((float) theRow.Depth); 
 				
 			}  
 			// The label is drawn one pixel right of the shape's X.
 			int xB= theRow.X+1;
-			theRow.BABAAAAB2141 = false; //assume all the shapes don't support meta file downsizing
+			theRow.GraphicSelectors = false; //assume all the shapes don't support meta file downsizing
 
-			theRow.BBABBABB2083 = theRow.Y; //to telethose shape pointers outside shape edges for arrow source and target related calculation
-			theRow.BBABBBAA2082 = theRow.X;//to telethose shape pointers outside shape edges for arrow source and target related calculation
+			theRow.LastY = theRow.Y; //to telethose shape pointers outside shape edges for arrow source and target related calculation
+			theRow.LastX = theRow.X;//to telethose shape pointers outside shape edges for arrow source and target related calculation
 			// The canvas is widened by the pen width on each side. For X=10, Y=20, width 100,
 			// height 40 and pen 3, it is (7, 23, 106, 46).
-			Rectangle myGradientCanvas = new System.Drawing.Rectangle(theRow.X - theRow.BABABBBB2127, theRow.Y + theRow.BABABBBB2127, theRow.BABAABAB89 + 2*theRow.BABABBBB2127, theRow.BABAABAA90 + 2*theRow.BABABBBB2127);
+			Rectangle myGradientCanvas = new System.Drawing.Rectangle(theRow.X - theRow.PenWidth, theRow.Y + theRow.PenWidth, theRow.Width + 2*theRow.PenWidth, theRow.Height + 2*theRow.PenWidth);
 			// Both colours are the same, so by default this brush paints a single colour; only
 			// line mode 2 below gives a real gradient.
-			LinearGradientBrush lineGrdColoring = new System.Drawing.Drawing2D.LinearGradientBrush(myGradientCanvas,System.Drawing.Color.FromArgb(theRow.BBABABBA2088, theRow.BBABABAB2089, theRow.BBABABAA2090, theRow.BBABAABB2091), System.Drawing.Color.FromArgb(theRow.BBABABBA2088, theRow.BBABABAB2089, theRow.BBABABAA2090, theRow.BBABAABB2091), System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
-			if (theRow.BBABABBB2087 == 2)
+			LinearGradientBrush lineGrdColoring = new System.Drawing.Drawing2D.LinearGradientBrush(myGradientCanvas,System.Drawing.Color.FromArgb(theRow.LineColourA, theRow.LineColourR, theRow.LineColourG, theRow.LineColourB), System.Drawing.Color.FromArgb(theRow.LineColourA, theRow.LineColourR, theRow.LineColourG, theRow.LineColourB), System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
+			if (theRow.LineColourFillType == 2)
 			{
 				// Line mode 2 blends to the second colour at the stored angle.
-				lineGrdColoring = new LinearGradientBrush(myGradientCanvas, System.Drawing.Color.FromArgb(theRow.BBABABBA2088, theRow.BBABABAB2089, theRow.BBABABAA2090, theRow.BBABAABB2091), System.Drawing.Color.FromArgb(theRow.BBABAABA2092, theRow.BBABAAAB2093, theRow.BBABAAAA2094, theRow.BBAABBBB2095), (float) theRow.BBAABBBA2096);
+				lineGrdColoring = new LinearGradientBrush(myGradientCanvas, System.Drawing.Color.FromArgb(theRow.LineColourA, theRow.LineColourR, theRow.LineColourG, theRow.LineColourB), System.Drawing.Color.FromArgb(theRow.LineColourAto, theRow.LineColourRto, theRow.LineColourGto, theRow.LineColourBto), (float) theRow.LineColourGradientAngle);
 			}
 
 			
-			Pen penOriginal = new System.Drawing.Pen(new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(theRow.BBABABBA2088, theRow.BBABABAB2089, theRow.BBABABAA2090, theRow.BBABAABB2091)), theRow.BABABBBB2127);
+			Pen penOriginal = new System.Drawing.Pen(new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(theRow.LineColourA, theRow.LineColourR, theRow.LineColourG, theRow.LineColourB)), theRow.PenWidth);
 
 			// The gradient pen is used only when the graphics wrapper's runtime type name matches
 			// exactly. Any other wrapper keeps the solid pen.
 			if (this.AAABABAB2537.GetType().ToString() == "ZalveRo.GdiGraphics")
-				penOriginal = new System.Drawing.Pen(lineGrdColoring, theRow.BABABBBB2127);
+				penOriginal = new System.Drawing.Pen(lineGrdColoring, theRow.PenWidth);
 
 			bool wmfSupportedShape;
 			
@@ -65,11 +65,11 @@ namespace ZalveRo.Control_Related.Designer
 			{
 				// Only elements already flagged as an icon take the picture branch; every other
 				// element gets a drawn shape.
-				if (theRow.BABAABBB2135)//already a icon, meta file
+				if (theRow.DisplayImage)//already a icon, meta file
 				{
 					wmfSupportedShape = true;
 				}
-				else if (!(theRow.BBBBABBB2055 == 0 || inHelperRow.AABAABBB215 == null || inHelperRow.AABAABBB215.Length == 0))
+				else if (!(theRow.ImageID == 0 || inHelperRow.AABAABBB215 == null || inHelperRow.AABAABBB215.Length == 0))
 				{
 					wmfSupportedShape = false;
 				}
@@ -87,17 +87,17 @@ namespace ZalveRo.Control_Related.Designer
 			{
 				// The default fill uses one colour twice, so it is solid. Fill modes 2 and 3
 				// replace it.
-				Brush brushBack = new System.Drawing.Drawing2D.LinearGradientBrush(myGradientCanvas, System.Drawing.Color.FromArgb(theRow.BBAABAAA2102, theRow.BBAAABBB2103, theRow.BBAAABBA2104, theRow.BBAAABAB2105), System.Drawing.Color.FromArgb(theRow.BBAABAAA2102, theRow.BBAAABBB2103, theRow.BBAAABBA2104, theRow.BBAAABAB2105), System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal);
-				if (theRow.BBAABAAB2101 == 2)
+				Brush brushBack = new System.Drawing.Drawing2D.LinearGradientBrush(myGradientCanvas, System.Drawing.Color.FromArgb(theRow.FillColourA, theRow.FillColourR, theRow.FillColourG, theRow.FillColourB), System.Drawing.Color.FromArgb(theRow.FillColourA, theRow.FillColourR, theRow.FillColourG, theRow.FillColourB), System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal);
+				if (theRow.FillColourFillType == 2)
 				{
 					// Shape type 3 always gets a horizontal gradient (angle 0) and ignores the
 					// stored fill angle.
 					if(inHelperRow.AABBBAAA198 == 3)
-						brushBack = new System.Drawing.Drawing2D.LinearGradientBrush(myGradientCanvas, System.Drawing.Color.FromArgb(theRow.BBAABAAA2102, theRow.BBAAABBB2103, theRow.BBAAABBA2104, theRow.BBAAABAB2105), System.Drawing.Color.FromArgb(theRow.BBAAABAA2106, theRow.BBAAAABB2107, theRow.BBAAAABA2108, theRow.BBAAAAAB2109), (float) 0);
+						brushBack = new System.Drawing.Drawing2D.LinearGradientBrush(myGradientCanvas, System.Drawing.Color.FromArgb(theRow.FillColourA, theRow.FillColourR, theRow.FillColourG, theRow.FillColourB), System.Drawing.Color.FromArgb(theRow.FillColourAto, theRow.FillColourRto, theRow.FillColourGto, theRow.FillColourBto), (float) 0);
 					else
-						brushBack = new System.Drawing.Drawing2D.LinearGradientBrush(myGradientCanvas, System.Drawing.Color.FromArgb(theRow.BBAABAAA2102, theRow.BBAAABBB2103, theRow.BBAAABBA2104, theRow.BBAAABAB2105), System.Drawing.Color.FromArgb(theRow.BBAAABAA2106, theRow.BBAAAABB2107, theRow.BBAAAABA2108, theRow.BBAAAAAB2109),(float) theRow.BBAAAAAA2110);
+						brushBack = new System.Drawing.Drawing2D.LinearGradientBrush(myGradientCanvas, System.Drawing.Color.FromArgb(theRow.FillColourA, theRow.FillColourR, theRow.FillColourG, theRow.FillColourB), System.Drawing.Color.FromArgb(theRow.FillColourAto, theRow.FillColourRto, theRow.FillColourGto, theRow.FillColourBto),(float) theRow.FillColourGradientAngle);
 				}
-				else if (theRow.BBAABAAB2101 == 3)
+				else if (theRow.FillColourFillType == 3)
 				{
 					string referenceLibraryFileName = "ZalveRo\\ReferenceLibrary.png";
 					// If the texture file is absent, the solid fill built above is kept.
@@ -113,123 +113,123 @@ namespace ZalveRo.Control_Related.Designer
 				{
 					case (ushort) ZalveRo.ItemTypeIDfor.Package:
 					{
-						DrawUMLPackage(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, theRow.BABAABBA2136);
-						theRow.BABAAAAB2141 = true;// meta file downsizing supported
+						DrawUMLPackage(theRow.X, theRow.Y, theRow.RowHeight, theRow.Height, theRow.Width, penOriginal, brushBack, theRow.DisplayShading);
+						theRow.GraphicSelectors = true;// meta file downsizing supported
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.Model:
 					{
-						DrawUMLPackage(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, theRow.BABAABBA2136);
-						theRow.BABAAAAB2141 = true;//meta file downsizing supported                      
+						DrawUMLPackage(theRow.X, theRow.Y, theRow.RowHeight, theRow.Height, theRow.Width, penOriginal, brushBack, theRow.DisplayShading);
+						theRow.GraphicSelectors = true;//meta file downsizing supported                      
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.Interface:
 					{
-						DrawUMLDecision(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, lineGrdColoring, theRow.BABAABBA2136);
-						theRow.BABAAAAB2141 = true;//meta file downsizing supported
+						DrawUMLDecision(theRow.X, theRow.Y, theRow.RowHeight, theRow.Height, theRow.Width, penOriginal, brushBack, lineGrdColoring, theRow.DisplayShading);
+						theRow.GraphicSelectors = true;//meta file downsizing supported
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.Actor:
 					{
-						DrawActor(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAB89, penOriginal, brushBack, lineGrdColoring, theRow.BABAABBA2136);
-						theRow.BABAAAAB2141 = true;//meta file downsizing supported
+						DrawActor(theRow.X, theRow.Y, theRow.RowHeight, theRow.Width, penOriginal, brushBack, lineGrdColoring, theRow.DisplayShading);
+						theRow.GraphicSelectors = true;//meta file downsizing supported
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.Person:
 					{
-						DrawActor(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAB89, penOriginal, brushBack, lineGrdColoring, theRow.BABAABBA2136);
-						theRow.BABAAAAB2141 = true;//meta file downsizing supported
+						DrawActor(theRow.X, theRow.Y, theRow.RowHeight, theRow.Width, penOriginal, brushBack, lineGrdColoring, theRow.DisplayShading);
+						theRow.GraphicSelectors = true;//meta file downsizing supported
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.Role:
 					{
-						DrawActor(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAB89, penOriginal, brushBack, lineGrdColoring, theRow.BABAABBA2136);
-						theRow.BABAAAAB2141 = true;//meta file downsizing supported
+						DrawActor(theRow.X, theRow.Y, theRow.RowHeight, theRow.Width, penOriginal, brushBack, lineGrdColoring, theRow.DisplayShading);
+						theRow.GraphicSelectors = true;//meta file downsizing supported
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.Note:
 					{
-						DrawRoundedRect(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, theRow.BABAABBA2136);
+						DrawRoundedRect(theRow.X, theRow.Y, theRow.RowHeight, theRow.Height, theRow.Width, penOriginal, brushBack, theRow.DisplayShading);
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.UseCase:
 					{
-						BAABBABB2659(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, theRow.BABAABBA2136);
-						theRow.BABAAAAB2141 = true;//meta file downsizing supported
+						BAABBABB2659(theRow.X, theRow.Y, theRow.RowHeight, theRow.Height, theRow.Width, penOriginal, brushBack, theRow.DisplayShading);
+						theRow.GraphicSelectors = true;//meta file downsizing supported
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.State:
 					{
-						BAABABBA2664(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, inHelperRow.Name.Trim(), inHelperRow.AABBABAB201.Trim(), penOriginal, brushBack, theRow.BABAABBA2136);
-						theRow.BABAAAAB2141 = true;//meta file downsizing supported
+						BAABABBA2664(theRow.X, theRow.Y, theRow.RowHeight, theRow.Height, theRow.Width, inHelperRow.Name.Trim(), inHelperRow.AABBABAB201.Trim(), penOriginal, brushBack, theRow.DisplayShading);
+						theRow.GraphicSelectors = true;//meta file downsizing supported
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.Activity:
 					{
-						BAABBABA2660(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, theRow.BABABAAB2133, inHelperRow.AABBABAB201.ToString().Trim(), penOriginal, brushBack, theRow.BABAABBA2136);
+						BAABBABA2660(theRow.X, theRow.Y, theRow.RowHeight, theRow.Height, theRow.Width, theRow.DisplayStereotypeLabel, inHelperRow.AABBABAB201.ToString().Trim(), penOriginal, brushBack, theRow.DisplayShading);
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.Benefit:
 					{
-						BAABBABA2660(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, theRow.BABABAAB2133, inHelperRow.AABBABAB201.ToString().Trim(), penOriginal, brushBack, theRow.BABAABBA2136);
+						BAABBABA2660(theRow.X, theRow.Y, theRow.RowHeight, theRow.Height, theRow.Width, theRow.DisplayStereotypeLabel, inHelperRow.AABBABAB201.ToString().Trim(), penOriginal, brushBack, theRow.DisplayShading);
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.Object:
 					{
-						BAABABAB2665(theRow.X, theRow.Y, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, theRow.BABAABBA2136);
+						BAABABAB2665(theRow.X, theRow.Y, theRow.Height, theRow.Width, penOriginal, brushBack, theRow.DisplayShading);
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.Folder:
 					{
-						DrawUMLPackage(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, theRow.BABAABBA2136);
-						theRow.BABAAAAB2141 = true;//meta file downsizing supported
+						DrawUMLPackage(theRow.X, theRow.Y, theRow.RowHeight, theRow.Height, theRow.Width, penOriginal, brushBack, theRow.DisplayShading);
+						theRow.GraphicSelectors = true;//meta file downsizing supported
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.BPMN_Task:
 					{
-						if (theRow.BABAABBA2136)
+						if (theRow.DisplayShading)
 						{
 							int fouvpfurpfw = 0;
 							// The offset is 0 here but 1 in the default branch, so the highlight
 							// of these BPMN boxes sits flush with the shape.
-							DrawShadowUML(theRow.X + fouvpfurpfw, theRow.Y + fouvpfurpfw, theRow.BABAABAB89, theRow.BABAABAA90, (int) penOriginal.Width);
+							DrawShadowUML(theRow.X + fouvpfurpfw, theRow.Y + fouvpfurpfw, theRow.Width, theRow.Height, (int) penOriginal.Width);
 						}
-						DrawRoundBox(penOriginal, brushBack, lineGrdColoring, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, 4, true);
+						DrawRoundBox(penOriginal, brushBack, lineGrdColoring, theRow.X, theRow.Y, theRow.Width, theRow.Height, 4, true);
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.BPMN_DataObject:
 					{
-						DrawRoundedRect(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, theRow.BABAABBA2136);
+						DrawRoundedRect(theRow.X, theRow.Y, theRow.RowHeight, theRow.Height, theRow.Width, penOriginal, brushBack, theRow.DisplayShading);
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.BPMN_Decision:
 					{
 						// The size value is enlarged by a quarter for decisions, so 40 becomes 50.
-						BAABABBB2663(theRow.X, theRow.Y, (int) (theRow.BAABABBA2152*1.25), theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, theRow.BABAABBA2136);
-						theRow.BABAAAAB2141 = true;//meta file downsizing supported
+						BAABABBB2663(theRow.X, theRow.Y, (int) (theRow.RowHeight*1.25), theRow.Height, theRow.Width, penOriginal, brushBack, theRow.DisplayShading);
+						theRow.GraphicSelectors = true;//meta file downsizing supported
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.BPMN_Sub_Process:
 					{
-						if (theRow.BABAABBA2136)
+						if (theRow.DisplayShading)
 						{
 							int fouvpfurpfw = 0;
-							DrawShadowUML(theRow.X + fouvpfurpfw, theRow.Y + fouvpfurpfw, theRow.BABAABAB89, theRow.BABAABAA90, (int) penOriginal.Width);
+							DrawShadowUML(theRow.X + fouvpfurpfw, theRow.Y + fouvpfurpfw, theRow.Width, theRow.Height, (int) penOriginal.Width);
 						}
-						DrawRoundBox(penOriginal, brushBack, lineGrdColoring, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, 4, true);
+						DrawRoundBox(penOriginal, brushBack, lineGrdColoring, theRow.X, theRow.Y, theRow.Width, theRow.Height, 4, true);
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.BPMN_LaneSwimlane:
 					{
-						DrawUMLLifeLine(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, lineGrdColoring, theRow.BABAABBA2136);
+						DrawUMLLifeLine(theRow.X, theRow.Y, theRow.RowHeight, theRow.Height, theRow.Width, penOriginal, brushBack, lineGrdColoring, theRow.DisplayShading);
 						// Swimlanes state false explicitly, even though it is already the default.
-						theRow.BABAAAAB2141 =false;
+						theRow.GraphicSelectors =false;
 						break;
 					}
 					case (ushort) ZalveRo.ItemTypeIDfor.BPMN_PoolSwimlane:
 					{
-						DrawUMLActivity(theRow.X, theRow.Y, theRow.BAABABBA2152, theRow.BABAABAA90, theRow.BABAABAB89, penOriginal, brushBack, lineGrdColoring, theRow.BABAABBA2136);
-						theRow.BABAAAAB2141 = false;
+						DrawUMLActivity(theRow.X, theRow.Y, theRow.RowHeight, theRow.Height, theRow.Width, penOriginal, brushBack, lineGrdColoring, theRow.DisplayShading);
+						theRow.GraphicSelectors = false;
 						break;
 					}
 					case (ushort)ZalveRo.ItemTypeIDfor.BPMN_Annotation:
@@ -243,20 +243,20 @@ namespace ZalveRo.Control_Related.Designer
 						// same box as BPMN tasks. Types matching neither test draw nothing.
 						if (inHelperRow.AABBBAAA198 == 165 || this.AAABABAA2538.AAABAAAB493((ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198) || inHelperRow.AABBBAAA198 == 61)
 						{
-							if (theRow.BABAABBA2136)
+							if (theRow.DisplayShading)
 							{
 								int fouvpfurpfw = 1;
-								DrawShadowUML(theRow.X + fouvpfurpfw, theRow.Y + fouvpfurpfw, theRow.BABAABAB89, theRow.BABAABAA90, (int) penOriginal.Width);
+								DrawShadowUML(theRow.X + fouvpfurpfw, theRow.Y + fouvpfurpfw, theRow.Width, theRow.Height, (int) penOriginal.Width);
 							}
-							DrawRoundBox(penOriginal, brushBack, lineGrdColoring, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, 4, true);
+							DrawRoundBox(penOriginal, brushBack, lineGrdColoring, theRow.X, theRow.Y, theRow.Width, theRow.Height, 4, true);
 						}
 						else if (this.AAABABAA2538.BBABBBAB4897((ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198))//either package( foler then) or class( attribute combo and mothod combo)
 						{
 							// The pen goes back to the plain line colour before this shape is
 							// drawn, even when a gradient pen was chosen above.
-							penOriginal.Color = System.Drawing.Color.FromArgb(theRow.BBABABBA2088, theRow.BBABABAB2089, theRow.BBABABAA2090, theRow.BBABAABB2091);
-							FillItem(penOriginal, brushBack, theRow.BAABABBA2152, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, theRow.BABAABBA2136, (ItemTypeIDfor) (ushort)theHelperRow.AABBBAAA198);
-							theRow.BABAAAAB2141 = true;//meta file downsizing supported
+							penOriginal.Color = System.Drawing.Color.FromArgb(theRow.LineColourA, theRow.LineColourR, theRow.LineColourG, theRow.LineColourB);
+							FillItem(penOriginal, brushBack, theRow.RowHeight, theRow.X, theRow.Y, theRow.Width, theRow.Height, theRow.DisplayShading, (ItemTypeIDfor) (ushort)theHelperRow.AABBBAAA198);
+							theRow.GraphicSelectors = true;//meta file downsizing supported
 						}
 						break;
 					}
@@ -264,12 +264,12 @@ namespace ZalveRo.Control_Related.Designer
 
 				// These four values are copied into the row after the shape is drawn. The
 				// selection and link handles below read them from the row.
-				theRow.BAABBBBA2144 = BBAABBAA2610;
-				theRow.BAABBBAB2145 = BBAABABB2611;
-				theRow.BAABBBBB2143 = BBAABABA2612;
-				theRow.BABAAAAA2142 = BBAABAAB2613;
+				theRow.GraphicLeft = BBAABBAA2610;
+				theRow.GraphicRight = BBAABABB2611;
+				theRow.GraphicTop = BBAABABA2612;
+				theRow.GraphicBottom = BBAABAAB2613;
 			}
-			else if (theRow.BABAABBB2135)//if meta file, no WMF support 
+			else if (theRow.DisplayImage)//if meta file, no WMF support 
 			{
 				Bitmap anImage = null;
 				try
@@ -294,38 +294,38 @@ namespace ZalveRo.Control_Related.Designer
 				// The icon is centred on the element and placed above Y, with a gap of half of
 				// BAABABBA2152. For X=100, width 80, Y=200, a 32x32 image and BAABABBA2152=10, the
 				// bounds are left 124, right 156, top 163, bottom 195.
-				theRow.BAABBBAA2146= theRow.X + theRow.BABAABAB89/2 - anImage.Width/2;
-				theRow.BAABBABB2147=theRow.BAABBBAA2146 + anImage.Width;
-				theRow.BAABBABA2148=(int) theRow.Y - (int) anImage.Height - theRow.BAABABBA2152/2;
-				theRow.BAABBAAB2149=theRow.BAABBABA2148+anImage.Height;
-				theRow.BAABBAAA2150=(int) anImage.Height;
-				theRow.BAABABBB2151 = (int) anImage.Width;
+				theRow.BitMapLeft= theRow.X + theRow.Width/2 - anImage.Width/2;
+				theRow.BitMapRight=theRow.BitMapLeft + anImage.Width;
+				theRow.BitMapTop=(int) theRow.Y - (int) anImage.Height - theRow.RowHeight/2;
+				theRow.BitMapBottom=theRow.BitMapTop+anImage.Height;
+				theRow.BitMapHeight=(int) anImage.Height;
+				theRow.BitMapWidth = (int) anImage.Width;
 
 				// A first fill component of exactly 128 selects the alternate image attributes.
-				if (theRow.BBAABAAA2102 == 128)
+				if (theRow.FillColourA == 128)
 				{
-					AAABABAB2537.DrawImage(anImage, new System.Drawing.Rectangle(theRow.BAABBBAA2146, theRow.BAABBABA2148, anImage.Width, anImage.Height), 0, 0, anImage.Width, anImage.Height, System.Drawing.GraphicsUnit.Pixel, BBAAABAA2618);
+					AAABABAB2537.DrawImage(anImage, new System.Drawing.Rectangle(theRow.BitMapLeft, theRow.BitMapTop, anImage.Width, anImage.Height), 0, 0, anImage.Width, anImage.Height, System.Drawing.GraphicsUnit.Pixel, BBAAABAA2618);
 				}
 				else
 				{
-					AAABABAB2537.DrawImage(anImage, new System.Drawing.Rectangle(theRow.BAABBBAA2146, theRow.BAABBABA2148, anImage.Width, anImage.Height), 0, 0, anImage.Width, anImage.Height, System.Drawing.GraphicsUnit.Pixel, BBAAABBA2616);
+					AAABABAB2537.DrawImage(anImage, new System.Drawing.Rectangle(theRow.BitMapLeft, theRow.BitMapTop, anImage.Width, anImage.Height), 0, 0, anImage.Width, anImage.Height, System.Drawing.GraphicsUnit.Pixel, BBAAABBA2616);
 				}
 
-				if (theRow.BABAABBA2136)
+				if (theRow.DisplayShading)
 				{
                     // At a scale of 0.3 or below, the icon highlight is skipped.
                     if (BBBAAABA2588 > 0.3)
-						DrawShadowUML(theRow.BAABBBAA2146, theRow.BAABBABA2148, System.Math.Abs(theRow.BAABBABB2147 - theRow.BAABBBAA2146), System.Math.Abs(theRow.BAABBAAB2149 - theRow.BAABBABA2148), (int) penOriginal.Width);
+						DrawShadowUML(theRow.BitMapLeft, theRow.BitMapTop, System.Math.Abs(theRow.BitMapRight - theRow.BitMapLeft), System.Math.Abs(theRow.BitMapBottom - theRow.BitMapTop), (int) penOriginal.Width);
 				}
 				anImage.Dispose();
 				// Icon-based elements leave this path with the flag cleared, whatever it held
 				// before.
-				theRow.BABABAAB2133 = false; //assume no display(no icon image stream for multi-table view) is set initially for all the meta file based shapes.
+				theRow.DisplayStereotypeLabel = false; //assume no display(no icon image stream for multi-table view) is set initially for all the meta file based shapes.
 			}
 			#region handle labels
 
 			// Labels are drawn only when this flag is set, and then only above a scale of 0.3.
-			if (!theRow.BABABAAA2134)
+			if (!theRow.DisplayLabel)
 			{
 			}
 			else
@@ -341,40 +341,40 @@ namespace ZalveRo.Control_Related.Designer
 			// Handles are drawn only for helper rows flagged 1, and never while inking, acquiring
 			// or editing.
 			if (BBBAABBA2584 != DesignerModeType.Inking && inHelperRow.AABABABB211 == 1 && BBBAABBA2584 != DesignerModeType.Acquiring && BBBAABBA2584 != DesignerModeType.Editing)
-				this.CoreHighlightDiagramItemObject((ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, theRow.BBBAAAAA2078, theRow.BABABAAA2134, theRow.BABAAAAB2141, theRow.BAABBBAA2146, theRow.BAABBABB2147, theRow.BAABBABA2148, theRow.BAABBAAB2149, theRow.BABAABBB2135, theRow.BAABABBA2152, theRow.BAABBBBA2144, theRow.BAABBBAB2145, theRow.BAABBBBB2143, theRow.BABAAAAA2142, theRow.BAAABABB2163, theRow.BAAABABA2164, theRow.BAAABAAA2166, theRow.BAAAABBB2167, theRow.BAAAABAB2169, theRow.BAAAABAA2170, theRow.BBBBABBB2055);
+				this.CoreHighlightDiagramItemObject((ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198, theRow.X, theRow.Y, theRow.Width, theRow.Height, theRow.LineOnly, theRow.DisplayLabel, theRow.GraphicSelectors, theRow.BitMapLeft, theRow.BitMapRight, theRow.BitMapTop, theRow.BitMapBottom, theRow.DisplayImage, theRow.RowHeight, theRow.GraphicLeft, theRow.GraphicRight, theRow.GraphicTop, theRow.GraphicBottom, theRow.FromX, theRow.FromY, theRow.ToX, theRow.ToY, theRow.CentreX, theRow.CentreY, theRow.ImageID);
 			// There are three acquiring cases. The source waiting for a target gets the first
 			// highlight. When a target has been chosen, both the source and the target get the
 			// second highlight.
 			if (AAABAAAA2542 && BBBAABBA2584 == DesignerModeType.Acquiring)
 			{
-				if (inFromAcquiredDiagramItemID == theRow.AABABAAB213 && inToAcquiredDiagramItemID == 0)
-					CoreFocusOnThisDiagramItemObject(ABAABBBB2479, (ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, theRow.BBBAAAAA2078, theRow.BABABAAA2134, theRow.BABAAAAB2141, theRow.BAABBBAA2146, theRow.BAABBABB2147, theRow.BAABBABA2148, theRow.BAABBAAB2149, theRow.BABAABBB2135, theRow.BAABABBA2152, theRow.BBBBABBB2055, theRow.BAABBBBA2144, theRow.BAABBBAB2145, theRow.BAABBBBB2143, theRow.BABAAAAA2142, theRow.BAAABABB2163, theRow.BAAABABA2164, theRow.BAAABAAA2166, theRow.BAAAABBB2167);
-				else if (inFromAcquiredDiagramItemID == theRow.AABABAAB213 && inToAcquiredDiagramItemID != 0)//ready to link to someone
-					CoreFocusOnThisDiagramItemObject(ABABAAAA2478, (ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, theRow.BBBAAAAA2078, theRow.BABABAAA2134, theRow.BABAAAAB2141, theRow.BAABBBAA2146, theRow.BAABBABB2147, theRow.BAABBABA2148, theRow.BAABBAAB2149, theRow.BABAABBB2135, theRow.BAABABBA2152, theRow.BBBBABBB2055, theRow.BAABBBBA2144, theRow.BAABBBAB2145, theRow.BAABBBBB2143, theRow.BABAAAAA2142, theRow.BAAABABB2163, theRow.BAAABABA2164, theRow.BAAABAAA2166, theRow.BAAAABBB2167);
-				else if (inFromAcquiredDiagramItemID != 0 && inToAcquiredDiagramItemID == theRow.AABABAAB213)//someone has done the linking to me
-					CoreFocusOnThisDiagramItemObject(ABABAAAA2478, (ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, theRow.BBBAAAAA2078, theRow.BABABAAA2134, theRow.BABAAAAB2141, theRow.BAABBBAA2146, theRow.BAABBABB2147, theRow.BAABBABA2148, theRow.BAABBAAB2149, theRow.BABAABBB2135, theRow.BAABABBA2152, theRow.BBBBABBB2055, theRow.BAABBBBA2144, theRow.BAABBBAB2145, theRow.BAABBBBB2143, theRow.BABAAAAA2142, theRow.BAAABABB2163, theRow.BAAABABA2164, theRow.BAAABAAA2166, theRow.BAAAABBB2167);
+				if (inFromAcquiredDiagramItemID == theRow.DiagramItemID && inToAcquiredDiagramItemID == 0)
+					CoreFocusOnThisDiagramItemObject(ABAABBBB2479, (ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198, theRow.X, theRow.Y, theRow.Width, theRow.Height, theRow.LineOnly, theRow.DisplayLabel, theRow.GraphicSelectors, theRow.BitMapLeft, theRow.BitMapRight, theRow.BitMapTop, theRow.BitMapBottom, theRow.DisplayImage, theRow.RowHeight, theRow.ImageID, theRow.GraphicLeft, theRow.GraphicRight, theRow.GraphicTop, theRow.GraphicBottom, theRow.FromX, theRow.FromY, theRow.ToX, theRow.ToY);
+				else if (inFromAcquiredDiagramItemID == theRow.DiagramItemID && inToAcquiredDiagramItemID != 0)//ready to link to someone
+					CoreFocusOnThisDiagramItemObject(ABABAAAA2478, (ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198, theRow.X, theRow.Y, theRow.Width, theRow.Height, theRow.LineOnly, theRow.DisplayLabel, theRow.GraphicSelectors, theRow.BitMapLeft, theRow.BitMapRight, theRow.BitMapTop, theRow.BitMapBottom, theRow.DisplayImage, theRow.RowHeight, theRow.ImageID, theRow.GraphicLeft, theRow.GraphicRight, theRow.GraphicTop, theRow.GraphicBottom, theRow.FromX, theRow.FromY, theRow.ToX, theRow.ToY);
+				else if (inFromAcquiredDiagramItemID != 0 && inToAcquiredDiagramItemID == theRow.DiagramItemID)//someone has done the linking to me
+					CoreFocusOnThisDiagramItemObject(ABABAAAA2478, (ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198, theRow.X, theRow.Y, theRow.Width, theRow.Height, theRow.LineOnly, theRow.DisplayLabel, theRow.GraphicSelectors, theRow.BitMapLeft, theRow.BitMapRight, theRow.BitMapTop, theRow.BitMapBottom, theRow.DisplayImage, theRow.RowHeight, theRow.ImageID, theRow.GraphicLeft, theRow.GraphicRight, theRow.GraphicTop, theRow.GraphicBottom, theRow.FromX, theRow.FromY, theRow.ToX, theRow.ToY);
 			}
 
 			// The focus highlight applies only to helper rows flagged 0, so it never overlaps the
 			// handles drawn above for rows flagged 1.
-			if (BBBAABBA2584 != DesignerModeType.Inking && inFocusDiagramItemID != 0 && inHelperRow.AABABABB211 == 0 && theRow.AABABAAB213 == inFocusDiagramItemID)
+			if (BBBAABBA2584 != DesignerModeType.Inking && inFocusDiagramItemID != 0 && inHelperRow.AABABABB211 == 0 && theRow.DiagramItemID == inFocusDiagramItemID)
 			{
-				this.CoreFocusOnThisDiagramItemObject(ABABAAAB2477, (ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, theRow.BBBAAAAA2078, theRow.BABABAAA2134, theRow.BABAAAAB2141, theRow.BAABBBAA2146, theRow.BAABBABB2147, theRow.BAABBABA2148, theRow.BAABBAAB2149, theRow.BABAABBB2135, theRow.BAABABBA2152, theRow.BBBBABBB2055, theRow.BAABBBBA2144, theRow.BAABBBAB2145, theRow.BAABBBBB2143, theRow.BABAAAAA2142, theRow.BAAABABB2163, theRow.BAAABABA2164, theRow.BAAABAAA2166, theRow.BAAAABBB2167);
+				this.CoreFocusOnThisDiagramItemObject(ABABAAAB2477, (ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198, theRow.X, theRow.Y, theRow.Width, theRow.Height, theRow.LineOnly, theRow.DisplayLabel, theRow.GraphicSelectors, theRow.BitMapLeft, theRow.BitMapRight, theRow.BitMapTop, theRow.BitMapBottom, theRow.DisplayImage, theRow.RowHeight, theRow.ImageID, theRow.GraphicLeft, theRow.GraphicRight, theRow.GraphicTop, theRow.GraphicBottom, theRow.FromX, theRow.FromY, theRow.ToX, theRow.ToY);
 
 			}
 			if (BBBAABBA2584 == DesignerModeType.Relinking)
 			{
 
 				// While relinking, only the element matching the target ID is highlighted.
-				if (inTargetDiagramItemID == theRow.AABABAAB213)
-					this.CoreFocusOnThisDiagramItemObject(ABAABBBA2480, (ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198, theRow.X, theRow.Y, theRow.BABAABAB89, theRow.BABAABAA90, theRow.BBBAAAAA2078, theRow.BABABAAA2134, theRow.BABAAAAB2141, theRow.BAABBBAA2146, theRow.BAABBABB2147, theRow.BAABBABA2148, theRow.BAABBAAB2149, theRow.BABAABBB2135, theRow.BAABABBA2152, theRow.BBBBABBB2055, theRow.BAABBBBA2144, theRow.BAABBBAB2145, theRow.BAABBBBB2143, theRow.BABAAAAA2142, theRow.BAAABABB2163, theRow.BAAABABA2164, theRow.BAAABAAA2166, theRow.BAAAABBB2167);
+				if (inTargetDiagramItemID == theRow.DiagramItemID)
+					this.CoreFocusOnThisDiagramItemObject(ABAABBBA2480, (ItemTypeIDfor) (ushort)inHelperRow.AABBBAAA198, theRow.X, theRow.Y, theRow.Width, theRow.Height, theRow.LineOnly, theRow.DisplayLabel, theRow.GraphicSelectors, theRow.BitMapLeft, theRow.BitMapRight, theRow.BitMapTop, theRow.BitMapBottom, theRow.DisplayImage, theRow.RowHeight, theRow.ImageID, theRow.GraphicLeft, theRow.GraphicRight, theRow.GraphicTop, theRow.GraphicBottom, theRow.FromX, theRow.FromY, theRow.ToX, theRow.ToY);
 			}
 			#endregion
 			// The rotation is undone before the translation, the reverse of the setup order, so
 			// the graphics return to their state before this element.
-			if (theRow.BBABBAAB2085 != 0)
+			if (theRow.Depth != 0)
 			{
-				this.AAABABAB2537.RotateTransform(-(float) theRow.BBABBAAB2085);
+				this.AAABABAB2537.RotateTransform(-(float) theRow.Depth);
 				this.AAABABAB2537.TranslateTransform(-imageCenterX, -imageCenterY);
 
 			}
@@ -384,7 +384,7 @@ namespace ZalveRo.Control_Related.Designer
 			// below the shape's bottom edge by three times ABABABAA2474. The mode and flag
 			// conditions are the same as for the handles.
 			if (BBBAABBA2584 != DesignerModeType.Inking && inHelperRow.AABABABB211 == 1 && BBBAABBA2584 != DesignerModeType.Acquiring && BBBAABBA2584 != DesignerModeType.Editing)
-				this.DrawRotationIndicator(inHelperRow.AABBBAAA198, theRow.BAAAABAB2169, (int) theRow.Y + theRow.BABAABAA90 + 3*ABABABAA2474, penOriginal, new System.Drawing.Pen(System.Drawing.Color.FromArgb(theRow.BABBBABB2115, theRow.BABBBABA2116, theRow.BABBBAAB2117, theRow.BABBBAAA2118)), ABABABAA2474);
+				this.DrawRotationIndicator(inHelperRow.AABBBAAA198, theRow.CentreX, (int) theRow.Y + theRow.Height + 3*ABABABAA2474, penOriginal, new System.Drawing.Pen(System.Drawing.Color.FromArgb(theRow.TextColourA, theRow.TextColourR, theRow.TextColourG, theRow.TextColourB)), ABABABAA2474);
 			#endregion
 		}
 	}

@@ -15,7 +15,7 @@ namespace ZalveRo.Control_Related.Designer
         /// lifeline on sequence diagrams, and optional number and item id to the left of the item.
         /// Also grows the running extent fields so they cover this item's right and bottom edges.
         /// </summary>
-        private void CoreRenderDiagramItemRow(System.Drawing.Rectangle theRectangle, tDiagramItemDataSet.DiagramItemRow theRow, vDiagramItemHelperDataSet.DiagramItemHelperRow theHelperRow, System.Drawing.Pen myPen, int LineStartX, bool RenderWithAutoNumbering, bool RenderWithItemID, int inNumber, int inFocusDiagramItemID)
+        private void CoreRenderDiagramItemRow(System.Drawing.Rectangle theRectangle, tDiagramItemDataSet.tDiagramItemRow theRow, vDiagramItemHelperDataSet.DiagramItemHelperRow theHelperRow, System.Drawing.Pen myPen, int LineStartX, bool RenderWithAutoNumbering, bool RenderWithItemID, int inNumber, int inFocusDiagramItemID)
         {
             int RowsDown;
             int LifeLineX, LifeLineY, LifeLineHeight;
@@ -23,13 +23,13 @@ namespace ZalveRo.Control_Related.Designer
             System.Drawing.Drawing2D.LinearGradientBrush PaintBrush;
             // Any FillGradient other than 2 gets a brush with the same start and end colour, so it
             // paints as a solid colour; only 2 uses the second colour and the stored angle.
-            if (theRow.FillGradient != 2)
+            if (theRow.FillColourFillType != 2)
             {
-                PaintBrush = new System.Drawing.Drawing2D.LinearGradientBrush(theRectangle, System.Drawing.Color.FromArgb(theRow.FillColorA, theRow.FillColorR, theRow.FillColorG, theRow.FillColorB), System.Drawing.Color.FromArgb(theRow.FillColorA, theRow.FillColorR, theRow.FillColorG, theRow.FillColorB), System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
+                PaintBrush = new System.Drawing.Drawing2D.LinearGradientBrush(theRectangle, System.Drawing.Color.FromArgb(theRow.FillColourA, theRow.FillColourR, theRow.FillColourG, theRow.FillColourB), System.Drawing.Color.FromArgb(theRow.FillColourA, theRow.FillColourR, theRow.FillColourG, theRow.FillColourB), System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
             }
             else
             {
-                PaintBrush = new System.Drawing.Drawing2D.LinearGradientBrush(theRectangle, System.Drawing.Color.FromArgb(theRow.FillColorA, theRow.FillColorR, theRow.FillColorG, theRow.FillColorB), System.Drawing.Color.FromArgb(theRow.FillColor2A, theRow.FillColor2R, theRow.FillColor2G, theRow.FillColor2B), (float)theRow.FillGradientAngle);
+                PaintBrush = new System.Drawing.Drawing2D.LinearGradientBrush(theRectangle, System.Drawing.Color.FromArgb(theRow.FillColourA, theRow.FillColourR, theRow.FillColourG, theRow.FillColourB), System.Drawing.Color.FromArgb(theRow.FillColourAto, theRow.FillColourRto, theRow.FillColourGto, theRow.FillColourBto), (float)theRow.FillColourGradientAngle);
             }
 
             // The text of the item is drawn with PaintBrush, so labels take the fill colour, not a
@@ -55,7 +55,7 @@ namespace ZalveRo.Control_Related.Designer
             {
                 // A stereotype of "" or "-" counts as none, so no guillemet line is drawn and the
                 // name stays on the first row.
-                if (theRow.DisplayStereotype && theHelperRow.Stereotype != "" && theHelperRow.Stereotype != "-")
+                if (theRow.DisplayStereotypeLabel && theHelperRow.Stereotype != "" && theHelperRow.Stereotype != "-")
                 {
                     // Attributes and operations pass AABAABAB2521 as a fourth argument; other item
                     // types use the plain overload. The name goes one row below the stereotype.
@@ -99,7 +99,7 @@ namespace ZalveRo.Control_Related.Designer
             {
                 // RowsDown is the row index of the first divider: below name and stereotype it is
                 // 3, below the name alone it is 2.
-                if (theRow.DisplayStereotype && theHelperRow.Stereotype != "" && theHelperRow.Stereotype != "-")
+                if (theRow.DisplayStereotypeLabel && theHelperRow.Stereotype != "" && theHelperRow.Stereotype != "-")
                 {
                     RowsDown = 3;
                 }
@@ -109,22 +109,22 @@ namespace ZalveRo.Control_Related.Designer
                 }
                 // Compartments are skipped at a zoom of 0.3 or less, and when there is nothing
                 // both counted and shown.
-                if ((BBBAAABA2588 > 0.3f) && (theRow.NumberOfAttributes > 0 || theRow.NumberOfOperations > 0) && (theRow.ShowAttributes || theRow.ShowOperations))
+                if ((BBBAAABA2588 > 0.3f) && (theRow.NumberOfAttributes > 0 || theRow.NumberOfOperations > 0) && (theRow.DisplayAttributes || theRow.DisplayOperations))
                 {
                     AAABABAB2537.DrawLine(myPen, LineStartX, theRow.Y + theRow.RowHeight * RowsDown, theRow.X + theRow.Width, theRow.Y + theRow.RowHeight * RowsDown);
-                    if (theRow.NumberOfAttributes > 0 && theRow.ShowAttributes)
+                    if (theRow.NumberOfAttributes > 0 && theRow.DisplayAttributes)
                     {
                         // RenderContainedItems returns the row after the last attribute it drew,
                         // so the operation divider and operations start below the attributes.
                         RowsDown = RenderContainedItems(RowsDown, ItemTypeIDfor.Attribute, BBBBBBAB2561, theRow, inFocusDiagramItemID);
                         // The divider between the compartments is drawn only when both attributes
                         // and operations are present and shown.
-                        if (theRow.NumberOfOperations > 0 && theRow.ShowOperations)
+                        if (theRow.NumberOfOperations > 0 && theRow.DisplayOperations)
                         {
                             AAABABAB2537.DrawLine(myPen, LineStartX, theRow.Y + theRow.RowHeight * RowsDown, theRow.X + theRow.Width, theRow.Y + theRow.RowHeight * RowsDown);
                         }
                     }
-                    if (theRow.NumberOfOperations > 0 && theRow.ShowOperations)
+                    if (theRow.NumberOfOperations > 0 && theRow.DisplayOperations)
                     {
                         RowsDown = RenderContainedItems(RowsDown, ItemTypeIDfor.Operation, BBBBBBAA2562, theRow, inFocusDiagramItemID);
                     }
@@ -303,27 +303,27 @@ namespace ZalveRo.Control_Related.Designer
         /// it, one per row starting at RowsDown, and returns the next free row. It writes the
         /// laid-out X, Y and Width back into each contained row.
         /// </summary>
-        private int RenderContainedItems(int RowsDown, ItemTypeIDfor OnlyItemTypeID, System.Windows.Forms.ImageList ImageListToUse, tDiagramItemDataSet.DiagramItemRow theRow, int inFocusDiagramItemID)
+        private int RenderContainedItems(int RowsDown, ItemTypeIDfor OnlyItemTypeID, System.Windows.Forms.ImageList ImageListToUse, tDiagramItemDataSet.tDiagramItemRow theRow, int inFocusDiagramItemID)
         {
             System.Drawing.Bitmap Icon;
             System.Drawing.SolidBrush LabelBrush;
             System.Drawing.Font LabelFont;
             vDiagramItemHelperDataSet.DiagramItemHelperRow theHelperRow;
-            foreach (tDiagramItemDataSet.DiagramItemRow ContainedRow in AAABAABA2540)
+            foreach (tDiagramItemDataSet.tDiagramItemRow ContainedRow in AAABAABA2540)
             {
                 // Every contained row is expected to have a helper row; its type and name come
                 // from that row.
                 theHelperRow = FindHelperRow(ContainedRow.DiagramItemID);
-                if ((ContainedRow.DisplayInContainer & theHelperRow.ItemTypeID == ((ushort)OnlyItemTypeID) & ContainedRow.ContainerDiagramItemID == theRow.DiagramItemID))
+                if ((ContainedRow.ShowMe & theHelperRow.ItemTypeID == ((ushort)OnlyItemTypeID) & ContainedRow.ParentDiagramItemID == theRow.DiagramItemID))
                 {
                     ContainedRow.X = theRow.X;
                     // One pixel below the divider line for this row index.
                     ContainedRow.Y = theRow.Y + theRow.RowHeight * RowsDown + 1;
-                    // A different width is saved in InheritedWidth before the child is stretched
+                    // A different width is saved in LastWidth before the child is stretched
                     // to the container's width.
                     if (ContainedRow.Width != theRow.Width)
                     {
-                        ContainedRow.InheritedWidth = ContainedRow.Width;
+                        ContainedRow.LastWidth = ContainedRow.Width;
 
                         ContainedRow.Width = theRow.Width;
 
@@ -338,15 +338,15 @@ namespace ZalveRo.Control_Related.Designer
                     }
                     else
                     {
-                        LabelBrush = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(ContainedRow.FillColorA, ContainedRow.FillColorR, ContainedRow.FillColorG, ContainedRow.FillColorB));
+                        LabelBrush = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(ContainedRow.FillColourA, ContainedRow.FillColourR, ContainedRow.FillColourG, ContainedRow.FillColourB));
                         LabelFont = new System.Drawing.Font(ContainedRow.Font, (float)ContainedRow.FontSize, GetFontStyle(ContainedRow.FontBold, ContainedRow.FontItalic, ContainedRow.FontStrikeThrough, ContainedRow.FontUnderline));
                     }
 
-                    if (ContainedRow.DisplayIcon)
+                    if (ContainedRow.ShowVisibility)
                     {
-                        // DiagramItemImage must be a valid index into the image list passed for
+                        // VisibilityID must be a valid index into the image list passed for
                         // this item type.
-                        Icon = (System.Drawing.Bitmap)ImageListToUse.Images[ContainedRow.DiagramItemImage];
+                        Icon = (System.Drawing.Bitmap)ImageListToUse.Images[ContainedRow.VisibilityID];
                         AAABABAB2537.DrawImage(Icon, ContainedRow.X + 2, ContainedRow.Y, Icon.Width, Icon.Height);
                     }
 
@@ -361,7 +361,7 @@ namespace ZalveRo.Control_Related.Designer
                     // The focus marker is drawn for the focused child except in inking mode.
                     if (ContainedRow.DiagramItemID == inFocusDiagramItemID && BBBAABBA2584 != DesignerModeType.Inking)
                     {
-                        CoreFocusOnThisDiagramItemObject(ABABAAAB2477, (ItemTypeIDfor)theHelperRow.ItemTypeID, ContainedRow.X, ContainedRow.Y, ContainedRow.Width, ContainedRow.Height, ContainedRow.IsLineOnly, ContainedRow.DisplayLabel, ContainedRow.DisplayGraphicSelectors, ContainedRow.DiagramItemBitMapLeft, ContainedRow.DiagramItemBitMapRight, ContainedRow.DiagramItemBitMapTop, ContainedRow.DiagramItemBitMapBottom, ContainedRow.DisplayImage, ContainedRow.RowHeight, ContainedRow.DiagramItemImageID, ContainedRow.DiagramItemGraphicLeft, ContainedRow.DiagramItemGraphicRight, ContainedRow.DiagramItemGraphicTop, ContainedRow.DiagramItemGraphicBottom, ContainedRow.DiagramItemLineX5, ContainedRow.DiagramItemLineY5, ContainedRow.DiagramItemLineX6, ContainedRow.DiagramItemLineY6);
+                        CoreFocusOnThisDiagramItemObject(ABABAAAB2477, (ItemTypeIDfor)theHelperRow.ItemTypeID, ContainedRow.X, ContainedRow.Y, ContainedRow.Width, ContainedRow.Height, ContainedRow.LineOnly, ContainedRow.DisplayLabel, ContainedRow.GraphicSelectors, ContainedRow.BitMapLeft, ContainedRow.BitMapRight, ContainedRow.BitMapTop, ContainedRow.BitMapBottom, ContainedRow.DisplayImage, ContainedRow.RowHeight, ContainedRow.ImageID, ContainedRow.GraphicLeft, ContainedRow.GraphicRight, ContainedRow.GraphicTop, ContainedRow.GraphicBottom, ContainedRow.FromX, ContainedRow.FromY, ContainedRow.ToX, ContainedRow.ToY);
                     }
                     // Only rows that matched take a row, so skipped items leave no gaps.
                     RowsDown += 1;

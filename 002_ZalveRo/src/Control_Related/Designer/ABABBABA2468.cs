@@ -93,7 +93,7 @@ namespace ZalveRo.Control_Related.Designer
 		private System.Drawing.Drawing2D.CustomLineCap AAABABBB2535;
 		private bool AAABABBA2536 = false;
 		private IGraphics AAABABAB2537;
-		private ZalveRo.Utility.BAAABBBA3696 AAABAABB2539;
+		private ZalveRo.Utility.PublicImagesAndSavingFunctions AAABAABB2539;
 		private ZalveRo.Utility.BBBAABBB4887 AAABABAA2538 = new ZalveRo.Utility.BBBAABBB4887 ();
 		private tDiagramItemDataSet.tDiagramItemDataTable AAABAABA2540 = new tDiagramItemDataSet.tDiagramItemDataTable ();
 		private vDiagramItemHelperDataSet.vDiagramItemHelperDataTable AAABAAAB2541 = new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable ();
@@ -232,7 +232,7 @@ namespace ZalveRo.Control_Related.Designer
 			AAAABABA2548 = BBBABBAA530.GetString ("FromCaption", BBBABABB531);
 			AAAABAAB2549 = BBBABBAA530.GetString ("ToCaption", BBBABABB531);
 			BBBBBAAB2565 = BBBABBAA530.GetString ("SaveAsString", BBBABABB531);
-			AAABAABB2539 = new ZalveRo.Utility.BAAABBBA3696 (BBBABBAA530, BBBABABB531, BBAAABBB567);
+			AAABAABB2539 = new ZalveRo.Utility.PublicImagesAndSavingFunctions (BBBABBAA530, BBBABABB531, BBAAABBB567);
 			BBBBBBAB2561 = new ImageList ();
 			// All icons are shown at 16 by 16, so any resource image of another size is scaled to
 			// fit.
@@ -268,8 +268,8 @@ namespace ZalveRo.Control_Related.Designer
 		
 		public string BBAAAABA2620 (tDiagramItemDataSet.tDiagramItemDataTable inDiagramItemTable,
 		                            vDiagramItemHelperDataSet.vDiagramItemHelperDataTable inDiagramItemHelperTable,
-		                            tDiagramDataSet.BAABABBA5480 inDiagramRow,
-		                            tItemDataSet.BABAAABA4188 inDiagramProfileRow,
+		                            tDiagramDataSet.tDiagramRow inDiagramRow,
+		                            tItemDataSet.tItemRow inDiagramProfileRow,
 		                            bool inSelectedOnly,
 		                            bool ScreenDisplay,
 		                            bool SaveToFile,
@@ -343,8 +343,8 @@ namespace ZalveRo.Control_Related.Designer
 		}
 		public string BBAAAAAB2621 (tDiagramItemDataSet.tDiagramItemDataTable inDiagramItemTable,
 		                            vDiagramItemHelperDataSet.vDiagramItemHelperDataTable inDiagramItemHelperTable,
-		                            tDiagramDataSet.BAABABBA5480 inDiagramRow,
-		                            tItemDataSet.BABAAABA4188 inDiagramProfileRow,
+		                            tDiagramDataSet.tDiagramRow inDiagramRow,
+		                            tItemDataSet.tItemRow inDiagramProfileRow,
 		                            bool inSelectedOnly,
 		                            bool ScreenDisplay,
 		                            bool SaveToFile,
@@ -415,8 +415,8 @@ namespace ZalveRo.Control_Related.Designer
 		}
 		public string BBAAAAAA2622 (tDiagramItemDataSet.tDiagramItemDataTable inDiagramItemTable,
 		                            vDiagramItemHelperDataSet.vDiagramItemHelperDataTable inDiagramItemHelperTable,
-		                            tDiagramDataSet.BAABABBA5480 inDiagramRow,
-		                            tItemDataSet.BABAAABA4188 inDiagramProfileRow,
+		                            tDiagramDataSet.tDiagramRow inDiagramRow,
+		                            tItemDataSet.tItemRow inDiagramProfileRow,
 		                            bool inSelectedOnly,
 		                            bool ScreenDisplay,
 		                            bool SaveToFile,

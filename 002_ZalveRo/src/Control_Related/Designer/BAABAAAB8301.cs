@@ -17,7 +17,7 @@ namespace ZalveRo.Control_Related.Designer
         /// Builds a polygon point list as "x , y,x , y" text in zoomed pixels. It returns an empty
         /// string for a deleted row, which callers must handle.
         /// </summary>
-        public string BAAABBBA8304(tDiagramItemDataSet.BBBAABAB2073 theRow, ItemTypeIDfor inItemType, string inStereotypeName, float inZoom, bool inIncludeTextIfBitMap)
+        public string BAAABBBA8304(tDiagramItemDataSet.tDiagramItemRow theRow, ItemTypeIDfor inItemType, string inStereotypeName, float inZoom, bool inIncludeTextIfBitMap)
         {
             string outPointString = "";
             int left;
@@ -46,18 +46,18 @@ namespace ZalveRo.Control_Related.Designer
                 right = 0;
                 top = 0;
                 bottom = 0;
-                if (theRow.BBBAAAAA2078 == true)
+                if (theRow.LineOnly == true)
                 {
-                    if (theRow.BAAABABA2164 == theRow.BAAAABBB2167)
+                    if (theRow.FromY == theRow.ToY)
                     {
                         // A horizontal connector has no height, so a 5-pixel band is added above
                         // and below to give a clickable outline. The margin is applied after
                         // zooming.
                         lineMargin = 5;
-                        startX = (int)(theRow.BAAABABB2163 * inZoom);
-                        top = (int)(theRow.BAAABABA2164 * inZoom) - lineMargin;
-                        endX = (int)(theRow.BAAABAAA2166 * inZoom);
-                        bottom = (int)(theRow.BAAAABBB2167 * inZoom) + lineMargin;
+                        startX = (int)(theRow.FromX * inZoom);
+                        top = (int)(theRow.FromY * inZoom) - lineMargin;
+                        endX = (int)(theRow.ToX * inZoom);
+                        bottom = (int)(theRow.ToY * inZoom) + lineMargin;
                         // A line whose two y values are equal gets this box, even if the line is
                         // nearly vertical in x.
                         outPointString = startX.ToString() + " , " + top.ToString() + "," + startX.ToString() + " , " + bottom.ToString() + "," + endX.ToString() + " , " + bottom.ToString() + "," + endX.ToString() + " , " + top.ToString();
@@ -74,19 +74,19 @@ namespace ZalveRo.Control_Related.Designer
                         endRight = 0;
                         // These casts truncate toward zero, so with negative coordinates the
                         // rounding direction differs from positive ones.
-                        startLeft = (int)((theRow.BAAABABB2163 - boxMargin) * inZoom);
-                        startRight = (int)((theRow.BAAABABB2163 + boxMargin) * inZoom);
-                        top = (int)(theRow.BAAABABA2164 * inZoom);
-                        endLeft = (int)((theRow.BAAABAAA2166 - boxMargin) * inZoom);
-                        endRight = (int)((theRow.BAAABAAA2166 + boxMargin) * inZoom);
-                        bottom = (int)(theRow.BAAAABBB2167 * inZoom);
+                        startLeft = (int)((theRow.FromX - boxMargin) * inZoom);
+                        startRight = (int)((theRow.FromX + boxMargin) * inZoom);
+                        top = (int)(theRow.FromY * inZoom);
+                        endLeft = (int)((theRow.ToX - boxMargin) * inZoom);
+                        endRight = (int)((theRow.ToX + boxMargin) * inZoom);
+                        bottom = (int)(theRow.ToY * inZoom);
                         outPointString = startLeft.ToString() + " , " + top.ToString() + "," + startRight.ToString() + " , " + top.ToString() + "," + endRight.ToString() + " , " + bottom.ToString() + "," + endLeft.ToString() + " , " + bottom.ToString();
                     }
                 }
                 else
                 {
                     left = (int)(theRow.X * inZoom);
-                    right = (int)((theRow.X + theRow.BABAABAB89) * inZoom);
+                    right = (int)((theRow.X + theRow.Width) * inZoom);
                     top = (int)(theRow.Y * inZoom);
                     bottom = 0;
                     // For the grouped item types the height comes from row heights, not the stored
@@ -96,15 +96,15 @@ namespace ZalveRo.Control_Related.Designer
                     {
                         // The non-short-circuit & evaluates both sides; with bools the result
                         // matches &&.
-                        if (theRow.BABABAAB2133 & inStereotypeName != "")
+                        if (theRow.DisplayStereotypeLabel & inStereotypeName != "")
                         {
                             // Example: Y 100, row height 20, zoom 2 gives a bottom of (100+60)*2 =
                             // 320.
-                            bottom = (int)((theRow.Y + theRow.BAABABBA2152 * 3) * inZoom);
+                            bottom = (int)((theRow.Y + theRow.RowHeight * 3) * inZoom);
                         }
                         else
                         {
-                            bottom = (int)((theRow.Y + theRow.BAABABBA2152 * 2) * inZoom);
+                            bottom = (int)((theRow.Y + theRow.RowHeight * 2) * inZoom);
                         }
                     }
                     else
@@ -112,20 +112,20 @@ namespace ZalveRo.Control_Related.Designer
                         // Attribute and Operation items are one row tall.
                         if (inItemType == ItemTypeIDfor.Attribute || inItemType == ItemTypeIDfor.Operation)
                         {
-                            bottom = (int)((theRow.Y + theRow.BAABABBA2152) * inZoom);
+                            bottom = (int)((theRow.Y + theRow.RowHeight) * inZoom);
                         }
                         else
                         {
-                            bottom = (int)((theRow.Y + theRow.BABAABAA90) * inZoom);
+                            bottom = (int)((theRow.Y + theRow.Height) * inZoom);
                         }
                     }
-                    if (theRow.BABAABBB2135 == true)
+                    if (theRow.DisplayImage == true)
                     {
-                        imageLeft = (int)(theRow.BAABBBAA2146 * inZoom);
-                        imageRight = (int)(theRow.BAABBABB2147 * inZoom);
-                        imageTop = (int)(theRow.BAABBABA2148 * inZoom);
-                        imageBottom = (int)(theRow.BAABBAAB2149 * inZoom);
-                        if (theRow.BABABAAA2134 == false)
+                        imageLeft = (int)(theRow.BitMapLeft * inZoom);
+                        imageRight = (int)(theRow.BitMapRight * inZoom);
+                        imageTop = (int)(theRow.BitMapTop * inZoom);
+                        imageBottom = (int)(theRow.BitMapBottom * inZoom);
+                        if (theRow.DisplayLabel == false)
                         {
                             outPointString = imageLeft.ToString() + "," + imageTop.ToString() + " , " + imageRight.ToString() + "," + imageTop.ToString() + " , " + imageRight.ToString() + "," + imageBottom.ToString() + " , " + imageLeft.ToString() + "," + imageBottom.ToString();
                         }
@@ -147,12 +147,12 @@ namespace ZalveRo.Control_Related.Designer
                     }
                     else
                     {
-                        if (theRow.BABAAAAB2141 == true)
+                        if (theRow.GraphicSelectors == true)
                         {
-                            textLeft = (int)(theRow.BAABBBBA2144 * inZoom);
-                            textRight = (int)(theRow.BAABBBAB2145 * inZoom);
-                            textTop = (int)(theRow.BAABBBBB2143 * inZoom);
-                            textBottom = (int)(theRow.BABAAAAA2142 * inZoom);
+                            textLeft = (int)(theRow.GraphicLeft * inZoom);
+                            textRight = (int)(theRow.GraphicRight * inZoom);
+                            textTop = (int)(theRow.GraphicTop * inZoom);
+                            textBottom = (int)(theRow.GraphicBottom * inZoom);
                             // Same eight-point shape for a label area above the body, starting
                             // from the label's top edge.
                             outPointString = textLeft.ToString() + "," + textTop.ToString() + " , " + textRight.ToString() + "," + textTop.ToString() + " , " + textRight.ToString() + "," + top.ToString() + " , " + right.ToString() + "," + top.ToString() + " , " + right.ToString() + "," + bottom.ToString() + " , " + left.ToString() + "," + bottom.ToString() + " , " + left.ToString() + "," + top.ToString() + " , " + textLeft.ToString() + "," + top.ToString();
@@ -188,7 +188,7 @@ namespace ZalveRo.Control_Related.Designer
         /// label area; it is always false for a deleted row. inIsSelected does not affect the
         /// result.
         /// </summary>
-        public bool BAAABBAA8306(tDiagramItemDataSet.BBBAABAB2073 theRow, ItemTypeIDfor inItemType, string inStereotypeName, int inX, int inY, float inZoom, int inAdjustByX, int inAdjustByY, bool inIsSelected, int inRotatorStartLeft, int inRotatorStartTop, int inRotationSelectorRadius)
+        public bool BAAABBAA8306(tDiagramItemDataSet.tDiagramItemRow theRow, ItemTypeIDfor inItemType, string inStereotypeName, int inX, int inY, float inZoom, int inAdjustByX, int inAdjustByY, bool inIsSelected, int inRotatorStartLeft, int inRotatorStartTop, int inRotationSelectorRadius)
         {
             bool outItemHit = false;
             int left;
@@ -222,12 +222,12 @@ namespace ZalveRo.Control_Related.Designer
                 // the zoomed canvas space that all bounds here are computed in.
                 inX += inAdjustByX;
                 inY += inAdjustByY;
-                if (theRow.BBBAAAAA2078 == true)
+                if (theRow.LineOnly == true)
                 {
-                    startX = theRow.BAAABABB2163;
-                    startY = theRow.BAAABABA2164;
-                    endX = theRow.BAAABAAA2166;
-                    endY = theRow.BAAAABBB2167;
+                    startX = theRow.FromX;
+                    startY = theRow.FromY;
+                    endX = theRow.ToX;
+                    endY = theRow.ToY;
                     deltaY = endY - startY;
                     deltaX = endX - startX;
                     // A connector within 7 units of straight is tested as a padded rectangle,
@@ -249,27 +249,27 @@ namespace ZalveRo.Control_Related.Designer
                         // Endpoints may be stored in either order, so left/right and top/bottom
                         // are sorted before the rectangle test, which needs Left <= Right and Top
                         // <= Bottom.
-                        if (theRow.BAAABABB2163 < theRow.BAAABAAA2166)
+                        if (theRow.FromX < theRow.ToX)
                         {
                             // The 7-pixel margin is added after zooming, so the grab width stays
                             // constant on screen whatever the zoom.
-                            left = (int)(theRow.BAAABABB2163 * inZoom) - marginX;
-                            right = (int)(theRow.BAAABAAA2166 * inZoom) + marginX;
+                            left = (int)(theRow.FromX * inZoom) - marginX;
+                            right = (int)(theRow.ToX * inZoom) + marginX;
                         }
                         else
                         {
-                            left = (int)(theRow.BAAABAAA2166 * inZoom) - marginX;
-                            right = (int)(theRow.BAAABABB2163 * inZoom) + marginX;
+                            left = (int)(theRow.ToX * inZoom) - marginX;
+                            right = (int)(theRow.FromX * inZoom) + marginX;
                         }
-                        if (theRow.BAAABABA2164 < theRow.BAAAABBB2167)
+                        if (theRow.FromY < theRow.ToY)
                         {
-                            top = (int)(theRow.BAAABABA2164 * inZoom) - marginY;
-                            bottom = (int)(theRow.BAAAABBB2167 * inZoom) + marginY;
+                            top = (int)(theRow.FromY * inZoom) - marginY;
+                            bottom = (int)(theRow.ToY * inZoom) + marginY;
                         }
                         else
                         {
-                            top = (int)(theRow.BAAAABBB2167 * inZoom) - marginY;
-                            bottom = (int)(theRow.BAAABABA2164 * inZoom) + marginY;
+                            top = (int)(theRow.ToY * inZoom) - marginY;
+                            bottom = (int)(theRow.FromY * inZoom) + marginY;
                         }
                         if (IsPointInRectangle(inX, inY, left, right, top, bottom) == true)
                         {
@@ -298,15 +298,15 @@ namespace ZalveRo.Control_Related.Designer
                         {
                             minX = 0;
                             maxX = 0;
-                            if (theRow.BAAABABB2163 < theRow.BAAABAAA2166)
+                            if (theRow.FromX < theRow.ToX)
                             {
-                                minX = theRow.BAAABABB2163;
-                                maxX = theRow.BAAABAAA2166;
+                                minX = theRow.FromX;
+                                maxX = theRow.ToX;
                             }
                             else
                             {
-                                minX = theRow.BAAABAAA2166;
-                                maxX = theRow.BAAABABB2163;
+                                minX = theRow.ToX;
+                                maxX = theRow.FromX;
                             }
                             // The band test alone would accept points on the infinite line, so x
                             // is clipped to the segment's own span.
@@ -333,18 +333,18 @@ namespace ZalveRo.Control_Related.Designer
                     else
                     {
                         left = (int)(theRow.X * inZoom);
-                        right = (int)((theRow.X + theRow.BABAABAB89) * inZoom);
+                        right = (int)((theRow.X + theRow.Width) * inZoom);
                         top = (int)(theRow.Y * inZoom);
                         bottom = 0;
                         if (itemTypeUtility.AAABAAAB493(inItemType) == true)
                         {
-                            if (theRow.BABABAAB2133 & inStereotypeName != "")
+                            if (theRow.DisplayStereotypeLabel & inStereotypeName != "")
                             {
-                                bottom = (int)((theRow.Y + theRow.BAABABBA2152 * 3) * inZoom);
+                                bottom = (int)((theRow.Y + theRow.RowHeight * 3) * inZoom);
                             }
                             else
                             {
-                                bottom = (int)((theRow.Y + theRow.BAABABBA2152 * 2) * inZoom);
+                                bottom = (int)((theRow.Y + theRow.RowHeight * 2) * inZoom);
                             }
                         }
                         else
@@ -354,18 +354,18 @@ namespace ZalveRo.Control_Related.Designer
                                 // For these item types the hit box also reaches three row heights
                                 // above Y. The outline routine above has no such branch, so hit
                                 // area and drawn outline differ for them.
-                                top = (int)((theRow.Y - theRow.BAABABBA2152 * 3) * inZoom);
-                                bottom = (int)((theRow.Y + theRow.BABAABAA90) * inZoom);
+                                top = (int)((theRow.Y - theRow.RowHeight * 3) * inZoom);
+                                bottom = (int)((theRow.Y + theRow.Height) * inZoom);
                             }
                             else
                             {
                                 if (inItemType == ItemTypeIDfor.Attribute || inItemType == ItemTypeIDfor.Operation)
                                 {
-                                    bottom = (int)((theRow.Y + theRow.BAABABBA2152) * inZoom);
+                                    bottom = (int)((theRow.Y + theRow.RowHeight) * inZoom);
                                 }
                                 else
                                 {
-                                    bottom = (int)((theRow.Y + theRow.BABAABAA90) * inZoom);
+                                    bottom = (int)((theRow.Y + theRow.Height) * inZoom);
                                 }
                             }
                         }
@@ -378,12 +378,12 @@ namespace ZalveRo.Control_Related.Designer
                         }
                         else
                         {
-                            if (theRow.BABAABBB2135 == true)
+                            if (theRow.DisplayImage == true)
                             {
-                                left = (int)(theRow.BAABBBAA2146 * inZoom);
-                                right = (int)(theRow.BAABBABB2147 * inZoom);
-                                top = (int)(theRow.BAABBABA2148 * inZoom);
-                                bottom = (int)(theRow.BAABBAAB2149 * inZoom);
+                                left = (int)(theRow.BitMapLeft * inZoom);
+                                right = (int)(theRow.BitMapRight * inZoom);
+                                top = (int)(theRow.BitMapTop * inZoom);
+                                bottom = (int)(theRow.BitMapBottom * inZoom);
                                 if (IsPointInRectangle(inX, inY, left, right, top, bottom) == true)
                                 {
                                     outItemHit = true;
@@ -391,12 +391,12 @@ namespace ZalveRo.Control_Related.Designer
                             }
                             else
                             {
-                                if (theRow.BABAAAAB2141 == true)
+                                if (theRow.GraphicSelectors == true)
                                 {
-                                    left = (int)(theRow.BAABBBBA2144 * inZoom);
-                                    right = (int)(theRow.BAABBBAB2145 * inZoom);
-                                    top = (int)(theRow.BAABBBBB2143 * inZoom);
-                                    bottom = (int)(theRow.BABAAAAA2142 * inZoom);
+                                    left = (int)(theRow.GraphicLeft * inZoom);
+                                    right = (int)(theRow.GraphicRight * inZoom);
+                                    top = (int)(theRow.GraphicTop * inZoom);
+                                    bottom = (int)(theRow.GraphicBottom * inZoom);
                                     if (IsPointInRectangle(inX, inY, left, right, top, bottom) == true)
                                     {
                                         outItemHit = true;
@@ -415,7 +415,7 @@ namespace ZalveRo.Control_Related.Designer
         /// Finds which handle is under the pointer. Order sets priority: rotation handle, then the
         /// four corners, then the link maker, then the four bars.
         /// </summary>
-        public SelectedResizerType BAAABABB8307(tDiagramItemDataSet.BBBAABAB2073 theRow, int inX, int inY, float inZoom, int inAdjustByX, int inAdjustByY, int inSenseValue, int inRotatorStartLeft, int inRotatorStartTop, int inRotationSelectorRadius)
+        public SelectedResizerType BAAABABB8307(tDiagramItemDataSet.tDiagramItemRow theRow, int inX, int inY, float inZoom, int inAdjustByX, int inAdjustByY, int inSenseValue, int inRotatorStartLeft, int inRotatorStartTop, int inRotationSelectorRadius)
         {
             SelectedResizerType outSelectedType = SelectedResizerType.None;
             int left;
@@ -438,11 +438,11 @@ namespace ZalveRo.Control_Related.Designer
                 {
                     //Shape
                     left = (int)(theRow.X * inZoom);
-                    right = (int)((theRow.X + theRow.BABAABAB89) * inZoom);
+                    right = (int)((theRow.X + theRow.Width) * inZoom);
                     top = (int)(theRow.Y * inZoom);
                     // Unlike the hit test, the height here is always the stored height, whatever
                     // the item type.
-                    bottom = (int)((theRow.Y + theRow.BABAABAA90) * inZoom);
+                    bottom = (int)((theRow.Y + theRow.Height) * inZoom);
                     //Corner points
                     if (IsPointInRectangle(inX, inY, left, left + inSenseValue, top, top + inSenseValue) == true)
                     {

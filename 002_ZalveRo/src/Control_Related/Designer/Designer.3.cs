@@ -42,7 +42,7 @@ namespace ZalveRo.Control_Related.Designer {
 
 			if (ABBBAABA2700 != 0)
 			{
-					foreach (tDiagramItemDataSet.BBBAABAB2073 currentRow in BBBAABAB537.AAABAABA2540)
+					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.AAABAABA2540)
 					{
 						theHelperRow = FindHelperRow(currentRow.AABABAAB213);
 						// Items with type 140 or 141 are skipped by every reorder method here, so
@@ -51,12 +51,12 @@ namespace ZalveRo.Control_Related.Designer {
 						// appearance order.
 						if ((theHelperRow.AABABABB211 == 1) && ((ushort)theHelperRow.AABBBAAA198 != 140) && ((ushort)theHelperRow.AABBBAAA198 != 141))
 						{
-							currentRow.BAAAAABA2172 = theAppearanceOrder;
+							currentRow.AppearanceOrder = theAppearanceOrder;
 							theAppearanceOrder++;
 						}
 
 					}
-					foreach (tDiagramItemDataSet.BBBAABAB2073 currentRow in BBBAABAB537.AAABAABA2540)
+					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.AAABAABA2540)
 					{
 						theHelperRow = FindHelperRow(currentRow.AABABAAB213);
 						// Unselected rows are offset by the count of selected rows. With 2
@@ -65,7 +65,7 @@ namespace ZalveRo.Control_Related.Designer {
 						// rows are shifted rather than renumbered.
 						if ((theHelperRow.AABABABB211 == 0) && ((ushort)theHelperRow.AABBBAAA198 != 140) && ((ushort)theHelperRow.AABBBAAA198 != 141))
 						{
-							currentRow.BAAAAABA2172 += theAppearanceOrder;
+							currentRow.AppearanceOrder += theAppearanceOrder;
 						}
 					}
 
@@ -85,22 +85,22 @@ namespace ZalveRo.Control_Related.Designer {
 					// Walking in ascending appearance order keeps the relative order inside each
 					// group. Unselected rows are numbered first, then selected rows continue the
 					// same counter, so the result is dense from 0 with selected items highest.
-					foreach (tDiagramItemDataSet.BBBAABAB2073 currentRow in BBBAABAB537.AAABAABA2540.Select(null, "AppearanceOrder"))
+					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.AAABAABA2540.Select(null, "AppearanceOrder"))
 					{
 						theHelperRow = FindHelperRow(currentRow.AABABAAB213);
 						if ((theHelperRow.AABABABB211 == 0) && ((ushort)theHelperRow.AABBBAAA198 != 140) && ((ushort)theHelperRow.AABBBAAA198 != 141))
 						{
-							currentRow.BAAAAABA2172 = theAppearanceOrder;
+							currentRow.AppearanceOrder = theAppearanceOrder;
 							theAppearanceOrder++;
 						}
 
 					}
-					foreach (tDiagramItemDataSet.BBBAABAB2073 currentRow in BBBAABAB537.AAABAABA2540.Select(null, "AppearanceOrder"))
+					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.AAABAABA2540.Select(null, "AppearanceOrder"))
 					{
 						theHelperRow = FindHelperRow(currentRow.AABABAAB213);
 						if ((theHelperRow.AABABABB211 == 1) && ((ushort)theHelperRow.AABBBAAA198 != 140) && ((ushort)theHelperRow.AABBBAAA198 != 141))
 						{
-							currentRow.BAAAAABA2172 = theAppearanceOrder;
+							currentRow.AppearanceOrder = theAppearanceOrder;
 							theAppearanceOrder++;
 						}						
 					}
@@ -122,7 +122,7 @@ namespace ZalveRo.Control_Related.Designer {
 					// row moves down by the number of selected rows already passed. Example:
 					// orders A0(sel) B1 C2 give A1 B0 C2. The raw values can collide, so
 					// normalising afterwards is required.
-					foreach (tDiagramItemDataSet.BBBAABAB2073 currentRow in BBBAABAB537.AAABAABA2540.Select(null, "AppearanceOrder"))
+					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.AAABAABA2540.Select(null, "AppearanceOrder"))
 					{
 						theHelperRow = FindHelperRow(currentRow.AABABAAB213);
 
@@ -130,12 +130,12 @@ namespace ZalveRo.Control_Related.Designer {
 						{
 							if (theHelperRow.AABABABB211 == 1)
 							{
-								currentRow.BAAAAABA2172++;
+								currentRow.AppearanceOrder++;
 								theShift++;
 							}
 							else
 							{
-								currentRow.BAAAAABA2172 -= theShift;							
+								currentRow.AppearanceOrder -= theShift;							
 							}
 						}
 					}						
@@ -161,7 +161,7 @@ namespace ZalveRo.Control_Related.Designer {
 					// Descending walk, mirroring MoveDownOne. A selected row moves down by one
 					// plus the number of selected rows already seen, and unselected rows move up
 					// by that count. Example: A0 B1 C2(sel) give C1 B2 A0.
-					foreach (tDiagramItemDataSet.BBBAABAB2073 currentRow in BBBAABAB537.AAABAABA2540.Select(null, "AppearanceOrder DESC"))
+					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.AAABAABA2540.Select(null, "AppearanceOrder DESC"))
 					{
 						theHelperRow = FindHelperRow(currentRow.AABABAAB213);
 
@@ -170,12 +170,12 @@ namespace ZalveRo.Control_Related.Designer {
 
 							if (theHelperRow.AABABABB211 == 1)
 							{
-								currentRow.BAAAAABA2172 = currentRow.BAAAAABA2172 - 1 + theShift;
+								currentRow.AppearanceOrder = currentRow.AppearanceOrder - 1 + theShift;
 								theShift++;
 							}
 							else
 							{
-								currentRow.BAAAAABA2172 = currentRow.BAAAAABA2172 + theShift;							
+								currentRow.AppearanceOrder = currentRow.AppearanceOrder + theShift;							
 							}
 						}
 					}						
@@ -198,13 +198,13 @@ namespace ZalveRo.Control_Related.Designer {
 
 			// Only rows outside types 140 and 141 get a new number. The skipped rows keep their
 			// old value, which may then equal a renumbered row.
-			foreach (tDiagramItemDataSet.BBBAABAB2073 currentRow in BBBAABAB537.AAABAABA2540.Select(null, "AppearanceOrder"))
+			foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.AAABAABA2540.Select(null, "AppearanceOrder"))
 			{
 				theHelperRow = FindHelperRow(currentRow.AABABAAB213);
 
 				if ( ((ushort)theHelperRow.AABBBAAA198 != 140) && ((ushort)theHelperRow.AABBBAAA198 != 141) )
 				{
-					currentRow.BAAAAABA2172 = theAppearanceOrder;
+					currentRow.AppearanceOrder = theAppearanceOrder;
 					theAppearanceOrder++;
 				}
 			}
@@ -253,7 +253,7 @@ namespace ZalveRo.Control_Related.Designer {
 
 					/* FOR DIAGRAM ITEMS */
 
-					foreach(tDiagramItemDataSet.BBBAABAB2073 currentSelectedItem in BBBAABAB537.AAABAABA2540)
+					foreach(tDiagramItemDataSet.tDiagramItemRow currentSelectedItem in BBBAABAB537.AAABAABA2540)
 					{
 
 							if (AABBAAAA718(currentSelectedItem.AABABAAB213))
@@ -262,28 +262,28 @@ namespace ZalveRo.Control_Related.Designer {
 						switch (inCommandType)
 								{
 									case CommandType.ShowImages:
-											currentSelectedItem.BABAABBB2135 = true;
+											currentSelectedItem.DisplayImage = true;
 										break;
 									case CommandType.ShowNames:
-											currentSelectedItem.BABABAAA2134 = true;
+											currentSelectedItem.DisplayLabel = true;
 										break;
 									case CommandType.ShowShading:
-											currentSelectedItem.BABAABBA2136 = true;
+											currentSelectedItem.DisplayShading = true;
 										break;
 									case CommandType.ShowStereotypes:
-											currentSelectedItem.BABABAAB2133 = true;
+											currentSelectedItem.DisplayStereotypeLabel = true;
 										break;
 									case CommandType.HideImages:
-											currentSelectedItem.BABAABBB2135 = false;
+											currentSelectedItem.DisplayImage = false;
 										break;
 									case CommandType.HideNames:
-											currentSelectedItem.BABABAAA2134 = false;
+											currentSelectedItem.DisplayLabel = false;
 										break;
 									case CommandType.HideShading:
-											currentSelectedItem.BABAABBA2136 = false;
+											currentSelectedItem.DisplayShading = false;
 										break;
 									case CommandType.HideStereotypes:
-											currentSelectedItem.BABABAAB2133 = false;
+											currentSelectedItem.DisplayStereotypeLabel = false;
 										break;
 									// An unlisted command still falls through to the two refresh
 									// calls below for the item.
@@ -313,7 +313,7 @@ namespace ZalveRo.Control_Related.Designer {
 		#region Method: ToggleTargetItem
 		private void ToggleTargetItem ()
 		{
-					foreach(tDiagramItemDataSet.BBBAABAB2073 theTargetDiagramItem in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + BABAABBB3159))
+					foreach(tDiagramItemDataSet.tDiagramItemRow theTargetDiagramItem in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + BABAABBB3159))
 					{
 						// The loop only tests that a row with this id exists. The row itself is
 						// never used, and the call runs at most once.
@@ -326,7 +326,7 @@ namespace ZalveRo.Control_Related.Designer {
 		#region Method: DrillThroughTargetItem
 		private void DrillThroughTargetItem ()
 		{
-					foreach(tDiagramItemDataSet.BBBAABAB2073 theTargetDiagramItem in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + BABAABBB3159))
+					foreach(tDiagramItemDataSet.tDiagramItemRow theTargetDiagramItem in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + BABAABBB3159))
 					{
 						ABBAABAA3226();
 						break;
@@ -339,7 +339,7 @@ namespace ZalveRo.Control_Related.Designer {
 		{
 			if (ABBBAABA2700 != 0) // No rows in diagram
 			{
-					foreach(tDiagramItemDataSet.BBBAABAB2073 currentSelectedItem in BBBAABAB537.AAABAABA2540.Select("LineOnly = 1"))
+					foreach(tDiagramItemDataSet.tDiagramItemRow currentSelectedItem in BBBAABAB537.AAABAABA2540.Select("LineOnly = 1"))
 					{
 						// The helper row is looked up and then discarded, so this loop changes no
 						// data. Only the redraw below has an effect.
@@ -362,12 +362,12 @@ namespace ZalveRo.Control_Related.Designer {
 			bool theChange = false;
 
 			// Only the first matching row is changed. With no match, nothing is redrawn.
-			foreach(tDiagramItemDataSet.BBBAABAB2073 theTargetDiagramItem in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + ABBBABAA2698))
+			foreach(tDiagramItemDataSet.tDiagramItemRow theTargetDiagramItem in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + ABBBABAA2698))
 			{
-				theTargetDiagramItem.BABABAAB2133 = true;
+				theTargetDiagramItem.DisplayStereotypeLabel = true;
 
 				// Set the Comments Picture back to false so that when the Show Extra Details menu item is toggled the comment picture re-appears
-				theTargetDiagramItem.BBABBBBB2079 = false;
+				theTargetDiagramItem.Locked = false;
 
 				AAAABBBB3311(theTargetDiagramItem);
 				theChange = true;
@@ -389,7 +389,7 @@ namespace ZalveRo.Control_Related.Designer {
 			int tempNumber = 0;
 
 			// Iterate through all the DiagramItemsDD's and switch the From, To links around
-			foreach (tDiagramItemDataSet.BBBAABAB2073 currentItem in BBBAABAB537.AAABAABA2540.Select("LineOnly = 1"))
+			foreach (tDiagramItemDataSet.tDiagramItemRow currentItem in BBBAABAB537.AAABAABA2540.Select("LineOnly = 1"))
 			{
 				theHelperRow = FindHelperRow(currentItem.AABABAAB213);
 
@@ -397,9 +397,9 @@ namespace ZalveRo.Control_Related.Designer {
 				{
 						// Swaps the From and To ids of every selected link. The diagram is redrawn
 						// before the prompt so the user sees the new direction while answering.
-						tempNumber = currentItem.BBBAAABB2075;
-						currentItem.BBBAAABB2075 = currentItem.BBBAAABA2076;
-						currentItem.BBBAAABA2076 = tempNumber;
+						tempNumber = currentItem.FromDiagramItemID;
+						currentItem.FromDiagramItemID = currentItem.ToDiagramItemID;
+						currentItem.ToDiagramItemID = tempNumber;
 						ABAABAAA3254();
 
 						if (MessageBox.Show(BBABBBBB3103, 
@@ -407,7 +407,7 @@ namespace ZalveRo.Control_Related.Designer {
 							  MessageBoxButtons.YesNo, 
 							  MessageBoxIcon.Question) == DialogResult.Yes)
 						{
-							RenameLinkAutomatically(currentItem.BBBAAABB2075, currentItem.BBBAAABA2076, (ItemTypeIDfor)((ushort)theHelperRow.AABBBAAA198), currentItem.AABBBABA196);
+							RenameLinkAutomatically(currentItem.FromDiagramItemID, currentItem.ToDiagramItemID, (ItemTypeIDfor)((ushort)theHelperRow.AABBBAAA198), currentItem.AABBBABA196);
 							// Answering yes renames this link and stops the loop, so any later
 							// selected links are neither reversed nor offered a rename. Answering
 							// no carries on with the next link.
@@ -431,7 +431,7 @@ namespace ZalveRo.Control_Related.Designer {
 
 			// Returns at most one row. If the id is absent, the item id stays 0 and the name stays
 			// empty, and both are still passed to the naming call.
-			foreach (tDiagramItemDataSet.BBBAABAB2073 currentItem in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + inFromDiagramItemID))
+			foreach (tDiagramItemDataSet.tDiagramItemRow currentItem in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + inFromDiagramItemID))
 			{
 				theFromItemID = currentItem.AABBBABA196;
 				vDiagramItemHelperDataSet.AABBBBAB193 theFromHelperRow = FindHelperRow(currentItem.AABABAAB213);
@@ -439,7 +439,7 @@ namespace ZalveRo.Control_Related.Designer {
 				break;
 			}
 
-			foreach (tDiagramItemDataSet.BBBAABAB2073 currentItem in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + inToDiagramItemID))
+			foreach (tDiagramItemDataSet.tDiagramItemRow currentItem in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + inToDiagramItemID))
 			{
 				theToItemID = currentItem.AABBBABA196;
 				vDiagramItemHelperDataSet.AABBBBAB193 theToHelperRow = FindHelperRow(currentItem.AABABAAB213);
@@ -471,15 +471,15 @@ namespace ZalveRo.Control_Related.Designer {
 		#region Method: RenameSelectedLink
 		private void RenameSelectedLink ()
 		{
-			foreach (tDiagramItemDataSet.BBBAABAB2073 currentItem in BBBAABAB537.AAABAABA2540)
+			foreach (tDiagramItemDataSet.tDiagramItemRow currentItem in BBBAABAB537.AAABAABA2540)
 			{
 				theHelperRow = FindHelperRow(currentItem.AABABAAB213);
 
 				// Non-short-circuit '&', so the right side is evaluated even for unselected rows.
 				// Only the first selected link row is renamed.
-				if ( (currentItem.BBBAAAAA2078) & (theHelperRow.AABABABB211 == 1) )
+				if ( (currentItem.LineOnly) & (theHelperRow.AABABABB211 == 1) )
 				{
-					RenameLinkAutomatically(currentItem.BBBAAABB2075, currentItem.BBBAAABA2076, (ItemTypeIDfor)((ushort)theHelperRow.AABBBAAA198), currentItem.AABBBABA196);
+					RenameLinkAutomatically(currentItem.FromDiagramItemID, currentItem.ToDiagramItemID, (ItemTypeIDfor)((ushort)theHelperRow.AABBBAAA198), currentItem.AABBBABA196);
 					BBBBAABA3084 = true;
 					break;
 				}
@@ -547,10 +547,10 @@ namespace ZalveRo.Control_Related.Designer {
 			{ 
 					// toggle the open/collapse of the selected DiagramItem (e.g. IsParent)
 
-					foreach(tDiagramItemDataSet.BBBAABAB2073 currentRow in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + BABAABBB3159, "", System.Data.DataViewRowState.CurrentRows))
+					foreach(tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + BABAABBB3159, "", System.Data.DataViewRowState.CurrentRows))
 					{
 
-						if (ABBAABBA3224(currentRow.Deleted, currentRow.BABABAAB2133, currentRow.AABABAAB213, currentRow.X, currentRow.Y, currentRow.BABAABAB89, currentRow.BAABABBA2152, currentRow.BBBAAAAA2078, currentRow.BABABAAA2134))
+						if (ABBAABBA3224(currentRow.Deleted, currentRow.DisplayStereotypeLabel, currentRow.AABABAAB213, currentRow.X, currentRow.Y, currentRow.Width, currentRow.RowHeight, currentRow.LineOnly, currentRow.DisplayLabel))
 						{
 							ABBAABAA3226();
 						} 
@@ -656,14 +656,14 @@ namespace ZalveRo.Control_Related.Designer {
 		#endregion
 
 		#region Method: IsNearLinkEnd
-		private bool IsNearLinkEnd (tDiagramItemDataSet.BBBAABAB2073 theRow)
+		private bool IsNearLinkEnd (tDiagramItemDataSet.tDiagramItemRow theRow)
 		{
 			bool CloseEnough = false;
 
 			int hitX, hitY;
 			int markerWidth, markerHeight;
 
-			if (theRow.BBBAAAAA2078) // If it's selected...
+			if (theRow.LineOnly) // If it's selected...
 			{
 
 				// calculate the Cursor position in relation to the Diagram
@@ -675,10 +675,10 @@ namespace ZalveRo.Control_Related.Designer {
 				markerWidth = (int)(15f / BBBAAABA2588);
 				markerHeight = (int)(15f / BBBAAABA2588);
 
-				if (hitX >=(theRow.BAAABABB2163 - markerWidth) &
-					hitX <=(theRow.BAAABABB2163 + markerWidth) & 
-					hitY >=(theRow.BAAABABA2164 - markerHeight) &
-					hitY <=(theRow.BAAABABA2164 + markerHeight)) 
+				if (hitX >=(theRow.FromX - markerWidth) &
+					hitX <=(theRow.FromX + markerWidth) & 
+					hitY >=(theRow.FromY - markerHeight) &
+					hitY <=(theRow.FromY + markerHeight)) 
 				{
 
 					CloseEnough = true;
@@ -689,10 +689,10 @@ namespace ZalveRo.Control_Related.Designer {
 				// on a hit, so a miss leaves the previous value.
 				if (!CloseEnough)
 				{
-					if (hitX >=(theRow.BAAABAAA2166 - markerWidth) &
-						hitX <=(theRow.BAAABAAA2166 + markerWidth) & 
-						hitY >=(theRow.BAAAABBB2167 - markerHeight) &
-						hitY <=(theRow.BAAAABBB2167 + markerHeight)) 
+					if (hitX >=(theRow.ToX - markerWidth) &
+						hitX <=(theRow.ToX + markerWidth) & 
+						hitY >=(theRow.ToY - markerHeight) &
+						hitY <=(theRow.ToY + markerHeight)) 
 					{
 
 						CloseEnough = true;

@@ -20,8 +20,8 @@ namespace ZalveRo.Control_Related.Designer
         private void AddDiagramItem(int X, int Y, int inAngle, int inItemIDofDiagram, int inItemID, ItemTypeIDfor inItemTypeID, int inStereotypeID, int inParentItemID, int inParentDiagramItemID, int inImageID, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, bool inRenderPlease, string inMessage, bool inReloadDiagram)
         {
             #region Local Variable(s)
-            tDiagramItemDataSet.BBBAABAB2073 theDiagramItemRow = null;
-            tDiagramItemDataSet.BBBAABAB2073 theOtherDiagramItemRow = null;
+            tDiagramItemDataSet.tDiagramItemRow theDiagramItemRow = null;
+            tDiagramItemDataSet.tDiagramItemRow theOtherDiagramItemRow = null;
             #endregion Local Variable(s)
             //
             if (AABBAABA3020)
@@ -55,7 +55,7 @@ namespace ZalveRo.Control_Related.Designer
             theDiagramItemRow.AABBBABB195 = inItemIDofDiagram;
             theDiagramItemRow.AABBBABA196 = inItemID;
             //
-            theDiagramItemRow.BBBAAAAB2077 = inParentDiagramItemID;
+            theDiagramItemRow.ParentDiagramItemID = inParentDiagramItemID;
             theDiagramItemRow.BBABBABA1828 = 1;
             theDiagramItemRow.ABBBBABA388 = 1;
             //
@@ -79,9 +79,9 @@ namespace ZalveRo.Control_Related.Designer
             //
             if (!(inFromItemID == 0) & !(inToItemID == 0))
             {
-                theDiagramItemRow.BBBAAAAA2078 = true;
-                theDiagramItemRow.BBBAAABB2075 = inFromDiagramItemID;
-                theDiagramItemRow.BBBAAABA2076 = inToDiagramItemID;
+                theDiagramItemRow.LineOnly = true;
+                theDiagramItemRow.FromDiagramItemID = inFromDiagramItemID;
+                theDiagramItemRow.ToDiagramItemID = inToDiagramItemID;
                 ABBBAAAB2701++;
             }
             else
@@ -91,9 +91,9 @@ namespace ZalveRo.Control_Related.Designer
                 // stored call position is divided by BBBAAABA2588 before it is saved.
                 if (BBBAABBA2584 == DesignerModeType.PlacingCall & BABAAAAA3166 != 0 & BAABBBBA3168 != 0)
                 {
-                    theDiagramItemRow.BBBAAAAA2078 = true;
-                    theDiagramItemRow.BBBAAABB2075 = BAABBBBB3167;
-                    theDiagramItemRow.BBBAAABA2076 = BAABBBAB3169;
+                    theDiagramItemRow.LineOnly = true;
+                    theDiagramItemRow.FromDiagramItemID = BAABBBBB3167;
+                    theDiagramItemRow.ToDiagramItemID = BAABBBAB3169;
                     ABBBAAAB2701++;
                     theDiagramItemRow.X = (int)(BABAAABA3164 / BBBAAABA2588);
                     theDiagramItemRow.Y = (int)(BABAAAAB3165 / BBBAAABA2588);
@@ -101,77 +101,77 @@ namespace ZalveRo.Control_Related.Designer
                 }
                 else
                 {
-                    theDiagramItemRow.BBBAAAAA2078 = false;
-                    theDiagramItemRow.BBBAAABB2075 = 0;
-                    theDiagramItemRow.BBBAAABA2076 = 0;
+                    theDiagramItemRow.LineOnly = false;
+                    theDiagramItemRow.FromDiagramItemID = 0;
+                    theDiagramItemRow.ToDiagramItemID = 0;
                 }
             }
             //
-            theDiagramItemRow.BABABBAB2129 = 0;
-            theDiagramItemRow.BABABBAA2130 = 0;
+            theDiagramItemRow.NumberOfAttributes = 0;
+            theDiagramItemRow.NumberOfOperations = 0;
             theDiagramItemRow.Deleted = false;
-            theDiagramItemRow.BBABBBAA2082 = 0;
-            theDiagramItemRow.BBABBABB2083 = 0;
-            theDiagramItemRow.BBABBABA2084 = 0;
-            theDiagramItemRow.BABAABAA90 = 0;
-            theDiagramItemRow.BABAABAB89 = 0;
+            theDiagramItemRow.LastX = 0;
+            theDiagramItemRow.LastY = 0;
+            theDiagramItemRow.LastZ = 0;
+            theDiagramItemRow.Height = 0;
+            theDiagramItemRow.Width = 0;
             theDiagramItemRow.Deleted = false;
-            theDiagramItemRow.BABAABAA2138 = true;
-            theDiagramItemRow.BABAAABB2139 = true;
-            theDiagramItemRow.BABAAABA2140 = false;
+            theDiagramItemRow.ShowVisibility = true;
+            theDiagramItemRow.ShowMe = true;
+            theDiagramItemRow.ElementChanged = false;
             theDiagramItemRow.OnTop = true;
-            theDiagramItemRow.BABAAAAB2141 = false;
-            theDiagramItemRow.BABAAAAA2142 = 0;
-            theDiagramItemRow.BAABBBBB2143 = 0;
-            theDiagramItemRow.BAABBBBA2144 = 0;
-            theDiagramItemRow.BAABBBAB2145 = 0;
-            theDiagramItemRow.BAABBBAA2146 = 0;
-            theDiagramItemRow.BAABBABB2147 = 0;
-            theDiagramItemRow.BAABBABA2148 = 0;
-            theDiagramItemRow.BAABBAAB2149 = 0;
-            theDiagramItemRow.BAABBAAA2150 = 0;
-            theDiagramItemRow.BAABABBB2151 = 0;
-            theDiagramItemRow.BAABABBA2152 = 0;
-            theDiagramItemRow.BAABABAB2153 = 0;
-            theDiagramItemRow.BAABABAA2154 = 0;
-            theDiagramItemRow.BAABAABB2155 = 0;
-            theDiagramItemRow.BAABAABA2156 = 0;
-            theDiagramItemRow.BAABAAAB2157 = 0;
-            theDiagramItemRow.BAABAAAA2158 = 0;
-            theDiagramItemRow.BAAABBBB2159 = 0;
-            theDiagramItemRow.BAAABBBA2160 = 0;
-            theDiagramItemRow.BAAABBAB2161 = 0;
-            theDiagramItemRow.BAAABBAA2162 = true;
+            theDiagramItemRow.GraphicSelectors = false;
+            theDiagramItemRow.GraphicBottom = 0;
+            theDiagramItemRow.GraphicTop = 0;
+            theDiagramItemRow.GraphicLeft = 0;
+            theDiagramItemRow.GraphicRight = 0;
+            theDiagramItemRow.BitMapLeft = 0;
+            theDiagramItemRow.BitMapRight = 0;
+            theDiagramItemRow.BitMapTop = 0;
+            theDiagramItemRow.BitMapBottom = 0;
+            theDiagramItemRow.BitMapHeight = 0;
+            theDiagramItemRow.BitMapWidth = 0;
+            theDiagramItemRow.RowHeight = 0;
+            theDiagramItemRow.LastWidth = 0;
+            theDiagramItemRow.LastHeight = 0;
+            theDiagramItemRow.LastDepth = 0;
+            theDiagramItemRow.FromWidth = 0;
+            theDiagramItemRow.FromHeight = 0;
+            theDiagramItemRow.FromDepth = 0;
+            theDiagramItemRow.ToWidth = 0;
+            theDiagramItemRow.ToHeight = 0;
+            theDiagramItemRow.ToDepth = 0;
+            theDiagramItemRow.AlignTextToCentreOfLine = true;
             // This is the same call-placement test as above. It must stay in step with that test,
             // or a call row gets link ends without its call geometry, or the other way round.
             if (BBBAABBA2584 == DesignerModeType.PlacingCall & BABAAAAA3166 != 0 & BAABBBBA3168 != 0)
             {
-                theDiagramItemRow.BAAABABB2163 = theDiagramItemRow.X;
-                theDiagramItemRow.BAAABABA2164 = theDiagramItemRow.Y;
-                theDiagramItemRow.BAAABAAB2165 = 0;
-                theDiagramItemRow.BAAABAAA2166 = AAAAABBA3064;
-                theDiagramItemRow.BAAAABBB2167 = theDiagramItemRow.Y;
-                theDiagramItemRow.BAAAABBA2168 = 0;
+                theDiagramItemRow.FromX = theDiagramItemRow.X;
+                theDiagramItemRow.FromY = theDiagramItemRow.Y;
+                theDiagramItemRow.FromZ = 0;
+                theDiagramItemRow.ToX = AAAAABBA3064;
+                theDiagramItemRow.ToY = theDiagramItemRow.Y;
+                theDiagramItemRow.ToZ = 0;
             }
             else
             {
-                theDiagramItemRow.BAAABABB2163 = 0;
-                theDiagramItemRow.BAAABABA2164 = 0;
-                theDiagramItemRow.BAAABAAB2165 = 0;
-                theDiagramItemRow.BAAABAAA2166 = 0;
-                theDiagramItemRow.BAAAABBB2167 = 0;
-                theDiagramItemRow.BAAAABBA2168 = 0;
+                theDiagramItemRow.FromX = 0;
+                theDiagramItemRow.FromY = 0;
+                theDiagramItemRow.FromZ = 0;
+                theDiagramItemRow.ToX = 0;
+                theDiagramItemRow.ToY = 0;
+                theDiagramItemRow.ToZ = 0;
             }
-            theDiagramItemRow.BAAAABAB2169 = 0;
-            theDiagramItemRow.BAAAABAA2170 = 0;
-            theDiagramItemRow.BAAAAABB2171 = 0;
+            theDiagramItemRow.CentreX = 0;
+            theDiagramItemRow.CentreY = 0;
+            theDiagramItemRow.CentreZ = 0;
             // The new row's sequence value is one more than ABBBAAAA2702. With ABBBAAAA2702 at 4,
             // the row gets 5.
-            theDiagramItemRow.BAAAAABA2172 = (int)ABBBAAAA2702 + 1;
+            theDiagramItemRow.AppearanceOrder = (int)ABBBAAAA2702 + 1;
             //
-            theDiagramItemRow.BBABBBBB2079 = false;
-            theDiagramItemRow.BBABBBAB2081 = false;
-            theDiagramItemRow.BBABBBBA2080 = false;
+            theDiagramItemRow.Locked = false;
+            theDiagramItemRow.LockInPlace = false;
+            theDiagramItemRow.HideFromExtractions = false;
             //
             theDiagramItemRow.Created = DateTime.Now;
             theDiagramItemRow.CreatedBy = 0;
@@ -194,51 +194,51 @@ namespace ZalveRo.Control_Related.Designer
                 OnFillTable(this, BAAAAABB1915, FillTableType.ProfileTable, AABBABAB457, new System.EventArgs());
             }
             // Only the first profile row is used; any further rows are ignored.
-            foreach (tItemDataSet.BABAAABA4188 profileRow in BBBAABAB537.BAAAAAAA7038)
+            foreach (tItemDataSet.tItemRow profileRow in BBBAABAB537.BAAAAAAA7038)
             {
                 BBBAABAB537.theItemProfileRow = profileRow;
                 break;
             }
             //
-            theDiagramItemRow.BBABABBB2087 = BBBAABAB537.theItemProfileRow.BBABABBB2087;
-            theDiagramItemRow.BBABABBA2088 = BBBAABAB537.theItemProfileRow.BBABABBA2088;
-            theDiagramItemRow.BBABABAB2089 = BBBAABAB537.theItemProfileRow.BBABABAB2089;
-            theDiagramItemRow.BBABABAA2090 = BBBAABAB537.theItemProfileRow.BBABABAA2090;
-            theDiagramItemRow.BBABAABB2091 = BBBAABAB537.theItemProfileRow.BBABAABB2091;
-            theDiagramItemRow.BBABAABA2092 = BBBAABAB537.theItemProfileRow.BBABAABA2092;
-            theDiagramItemRow.BBABAAAB2093 = BBBAABAB537.theItemProfileRow.BBABAAAB2093;
-            theDiagramItemRow.BBABAAAA2094 = BBBAABAB537.theItemProfileRow.BBABAAAA2094;
-            theDiagramItemRow.BBAABBBB2095 = BBBAABAB537.theItemProfileRow.BBAABBBB2095;
-            theDiagramItemRow.BBAABBBA2096 = BBBAABAB537.theItemProfileRow.BBAABBBA2096;
-            theDiagramItemRow.BBAABBAB2097 = BBBAABAB537.theItemProfileRow.BBAABBAB2097;
-            theDiagramItemRow.BBAABABB2099 = BBBAABAB537.theItemProfileRow.BBAABABB2099;
-            theDiagramItemRow.BBAABBAA2098 = BBBAABAB537.theItemProfileRow.BBAABBAA2098;
-            theDiagramItemRow.BBAABAAB2101 = BBBAABAB537.theItemProfileRow.BBAABAAB2101;
-            theDiagramItemRow.BBAABAAA2102 = BBBAABAB537.theItemProfileRow.BBAABAAA2102;
-            theDiagramItemRow.BBAAABBB2103 = BBBAABAB537.theItemProfileRow.BBAAABBB2103;
-            theDiagramItemRow.BBAAABBA2104 = BBBAABAB537.theItemProfileRow.BBAAABBA2104;
-            theDiagramItemRow.BBAAABAB2105 = BBBAABAB537.theItemProfileRow.BBAAABAB2105;
-            theDiagramItemRow.BBAAABAA2106 = BBBAABAB537.theItemProfileRow.BBAAABAA2106;
-            theDiagramItemRow.BBAAAABB2107 = BBBAABAB537.theItemProfileRow.BBAAAABB2107;
-            theDiagramItemRow.BBAAAABA2108 = BBBAABAB537.theItemProfileRow.BBAAAABA2108;
-            theDiagramItemRow.BBAAAAAB2109 = BBBAABAB537.theItemProfileRow.BBAAAAAB2109;
-            theDiagramItemRow.BBAAAAAA2110 = BBBAABAB537.theItemProfileRow.BBAAAAAA2110;
-            theDiagramItemRow.BABBBBBB2111 = BBBAABAB537.theItemProfileRow.BABBBBBB2111;
-            theDiagramItemRow.BABBBBAB2113 = BBBAABAB537.theItemProfileRow.BABBBBAB2113;
-            theDiagramItemRow.BABBBBBA2112 = BBBAABAB537.theItemProfileRow.BABBBBBA2112;
-            theDiagramItemRow.BABBBBAA2114 = BBBAABAB537.theItemProfileRow.BABBBBAA2114;
-            theDiagramItemRow.BABBBABB2115 = BBBAABAB537.theItemProfileRow.BABBBABB2115;
-            theDiagramItemRow.BABBBABA2116 = BBBAABAB537.theItemProfileRow.BABBBABA2116;
-            theDiagramItemRow.BABBBAAB2117 = BBBAABAB537.theItemProfileRow.BABBBAAB2117;
-            theDiagramItemRow.BABBBAAA2118 = BBBAABAB537.theItemProfileRow.BABBBAAA2118;
-            theDiagramItemRow.BABBABBB2119 = BBBAABAB537.theItemProfileRow.BABBABBB2119;
-            theDiagramItemRow.BABBABBA2120 = BBBAABAB537.theItemProfileRow.BABBABBA2120;
-            theDiagramItemRow.BABBABAB2121 = BBBAABAB537.theItemProfileRow.BABBABAB2121;
-            theDiagramItemRow.BABBABAA2122 = BBBAABAB537.theItemProfileRow.BABBABAA2122;
-            theDiagramItemRow.BABBAABB2123 = BBBAABAB537.theItemProfileRow.BABBAABB2123;
-            theDiagramItemRow.BABBAABA2124 = BBBAABAB537.theItemProfileRow.BABBAABA2124;
-            theDiagramItemRow.BABBAAAA2126 = BBBAABAB537.theItemProfileRow.BABBAAAA2126;
-            theDiagramItemRow.BABBAAAB2125 = BBBAABAB537.theItemProfileRow.BABBAAAB2125;
+            theDiagramItemRow.LineColourFillType = BBBAABAB537.theItemProfileRow.LineColourFillType;
+            theDiagramItemRow.LineColourA = BBBAABAB537.theItemProfileRow.LineColourA;
+            theDiagramItemRow.LineColourR = BBBAABAB537.theItemProfileRow.LineColourR;
+            theDiagramItemRow.LineColourG = BBBAABAB537.theItemProfileRow.LineColourG;
+            theDiagramItemRow.LineColourB = BBBAABAB537.theItemProfileRow.LineColourB;
+            theDiagramItemRow.LineColourAto = BBBAABAB537.theItemProfileRow.LineColourAto;
+            theDiagramItemRow.LineColourRto = BBBAABAB537.theItemProfileRow.LineColourRto;
+            theDiagramItemRow.LineColourGto = BBBAABAB537.theItemProfileRow.LineColourGto;
+            theDiagramItemRow.LineColourBto = BBBAABAB537.theItemProfileRow.LineColourBto;
+            theDiagramItemRow.LineColourGradientAngle = BBBAABAB537.theItemProfileRow.LineColourGradientAngle;
+            theDiagramItemRow.LineColourTextureImageID = BBBAABAB537.theItemProfileRow.LineColourTextureImageID;
+            theDiagramItemRow.LineColourTextureWrapType = BBBAABAB537.theItemProfileRow.LineColourTextureWrapType;
+            theDiagramItemRow.LineColourTextureZoomFactor = BBBAABAB537.theItemProfileRow.LineColourTextureZoomFactor;
+            theDiagramItemRow.FillColourFillType = BBBAABAB537.theItemProfileRow.FillColourFillType;
+            theDiagramItemRow.FillColourA = BBBAABAB537.theItemProfileRow.FillColourA;
+            theDiagramItemRow.FillColourR = BBBAABAB537.theItemProfileRow.FillColourR;
+            theDiagramItemRow.FillColourG = BBBAABAB537.theItemProfileRow.FillColourG;
+            theDiagramItemRow.FillColourB = BBBAABAB537.theItemProfileRow.FillColourB;
+            theDiagramItemRow.FillColourAto = BBBAABAB537.theItemProfileRow.FillColourAto;
+            theDiagramItemRow.FillColourRto = BBBAABAB537.theItemProfileRow.FillColourRto;
+            theDiagramItemRow.FillColourGto = BBBAABAB537.theItemProfileRow.FillColourGto;
+            theDiagramItemRow.FillColourBto = BBBAABAB537.theItemProfileRow.FillColourBto;
+            theDiagramItemRow.FillColourGradientAngle = BBBAABAB537.theItemProfileRow.FillColourGradientAngle;
+            theDiagramItemRow.FillColourTextureImageID = BBBAABAB537.theItemProfileRow.FillColourTextureImageID;
+            theDiagramItemRow.FillColourTextureWrapType = BBBAABAB537.theItemProfileRow.FillColourTextureWrapType;
+            theDiagramItemRow.FillColourTextureZoomFactor = BBBAABAB537.theItemProfileRow.FillColourTextureZoomFactor;
+            theDiagramItemRow.TextColourFillType = BBBAABAB537.theItemProfileRow.TextColourFillType;
+            theDiagramItemRow.TextColourA = BBBAABAB537.theItemProfileRow.TextColourA;
+            theDiagramItemRow.TextColourR = BBBAABAB537.theItemProfileRow.TextColourR;
+            theDiagramItemRow.TextColourG = BBBAABAB537.theItemProfileRow.TextColourG;
+            theDiagramItemRow.TextColourB = BBBAABAB537.theItemProfileRow.TextColourB;
+            theDiagramItemRow.TextColourAto = BBBAABAB537.theItemProfileRow.TextColourAto;
+            theDiagramItemRow.TextColourRto = BBBAABAB537.theItemProfileRow.TextColourRto;
+            theDiagramItemRow.TextColourGto = BBBAABAB537.theItemProfileRow.TextColourGto;
+            theDiagramItemRow.TextColourBto = BBBAABAB537.theItemProfileRow.TextColourBto;
+            theDiagramItemRow.TextColourGradientAngle = BBBAABAB537.theItemProfileRow.TextColourGradientAngle;
+            theDiagramItemRow.TextColourTextureImageID = BBBAABAB537.theItemProfileRow.TextColourTextureImageID;
+            theDiagramItemRow.TextColourTextureWrapType = BBBAABAB537.theItemProfileRow.TextColourTextureWrapType;
+            theDiagramItemRow.TextColourTextureZoomFactor = BBBAABAB537.theItemProfileRow.TextColourTextureZoomFactor;
             // An empty or blank profile font is replaced by a default family. The replacement is
             // also written back to the profile row itself.
             if (BBBAABAB537.theItemProfileRow.Font.Trim() == string.Empty) {BBBAABAB537.theItemProfileRow.Font = "Microsoft Sans Serif";}
@@ -249,30 +249,30 @@ namespace ZalveRo.Control_Related.Designer
             theDiagramItemRow.FontItalic = BBBAABAB537.theItemProfileRow.FontItalic;
             theDiagramItemRow.FontStrikeThrough = BBBAABAB537.theItemProfileRow.FontStrikeThrough;
             theDiagramItemRow.FontUnderline = BBBAABAB537.theItemProfileRow.FontUnderline;
-            theDiagramItemRow.BABABAAA2134 = BBBAABAB537.theItemProfileRow.BABABAAA2134;
-            theDiagramItemRow.BABABBBB2127 = BBBAABAB537.theItemProfileRow.BABABBBB2127;
+            theDiagramItemRow.DisplayLabel = BBBAABAB537.theItemProfileRow.DisplayLabel;
+            theDiagramItemRow.PenWidth = BBBAABAB537.theItemProfileRow.PenWidth;
             // This is fixed at 2 rather than taken from the profile.
-            theDiagramItemRow.BABABBBA2128 = 2;
-            theDiagramItemRow.BBABBAAB2085 = BBBAABAB537.theItemProfileRow.BBABBAAB2085;
+            theDiagramItemRow.NumberOfRows = 2;
+            theDiagramItemRow.Depth = BBBAABAB537.theItemProfileRow.Depth;
             // This is the reverse of the sequence-diagram test at the top. Outside sequence
             // diagrams, such items get both flags set; everything else gets both cleared.
             if (BBBAABAB2585 != CurrentDiagramType.SequenceDiagram & AAABAAAB493(inItemTypeID))
             {
-                theDiagramItemRow.BABABABB2131 = true;
-                theDiagramItemRow.BABABABA2132 = true;
+                theDiagramItemRow.DisplayAttributes = true;
+                theDiagramItemRow.DisplayOperations = true;
             }
             else
             {
-                theDiagramItemRow.BABABABB2131 = false;
-                theDiagramItemRow.BABABABA2132 = false;
+                theDiagramItemRow.DisplayAttributes = false;
+                theDiagramItemRow.DisplayOperations = false;
             }
-            theDiagramItemRow.BABABAAB2133 = BBBAABAB537.theItemProfileRow.BABABAAB2133;
-            theDiagramItemRow.BABAABBB2135 = BBBAABAB537.theItemProfileRow.BABAABBB2135;
-            theDiagramItemRow.BABAABBA2136 = BBBAABAB537.theItemProfileRow.BABAABBA2136;
-            theDiagramItemRow.BABAABAB2137 = BBBAABAB537.theItemProfileRow.BABAABAB2137;
-            theDiagramItemRow.BBABBAAA2086 = BBBAABAB537.theItemProfileRow.BBABBAAA2086;
-            theDiagramItemRow.BBAABABA2100 = BBBAABAB537.theItemProfileRow.BBAABABA2100;
-            theDiagramItemRow.BBBBABBB2055 = BBBAABAB537.theItemProfileRow.BBBBABBB2055;
+            theDiagramItemRow.DisplayStereotypeLabel = BBBAABAB537.theItemProfileRow.DisplayStereotypeLabel;
+            theDiagramItemRow.DisplayImage = BBBAABAB537.theItemProfileRow.DisplayImage;
+            theDiagramItemRow.DisplayShading = BBBAABAB537.theItemProfileRow.DisplayShading;
+            theDiagramItemRow.DisplayDotPoint = BBBAABAB537.theItemProfileRow.DisplayDotPoint;
+            theDiagramItemRow.UseLineColour = BBBAABAB537.theItemProfileRow.UseLineColour;
+            theDiagramItemRow.UseFillColour = BBBAABAB537.theItemProfileRow.UseFillColour;
+            theDiagramItemRow.ImageID = BBBAABAB537.theItemProfileRow.ImageID;
             #endregion Add theItemProfileRow
             ABBBAABA2700++;
             AABBBABA3012();
@@ -289,7 +289,7 @@ namespace ZalveRo.Control_Related.Designer
             {
                 AABBABAA3274();
                 DataRow[] rows = BBBAABAB537.AAABAABA2540.Select(string.Empty, "DiagramItemID DESC");
-                foreach (tDiagramItemDataSet.BBBAABAB2073 otherRow in rows)
+                foreach (tDiagramItemDataSet.tDiagramItemRow otherRow in rows)
                 {
                     System.Console.WriteLine("theRow." + theDiagramItemRow.AABABAAB213.ToString () + " : theOtherRow.DiagramItemID = " + otherRow.AABABAAB213.ToString ());
                     theDiagramItemRow = otherRow;
@@ -308,14 +308,14 @@ namespace ZalveRo.Control_Related.Designer
             {
                 int itemCount = 0;
                 DataRow[] rows = BBBAABAB537.AAABAABA2540.Select("Deleted = 0");
-                foreach (tDiagramItemDataSet.BBBAABAB2073 otherRow in rows)
+                foreach (tDiagramItemDataSet.tDiagramItemRow otherRow in rows)
                 {
                     if (otherRow.AABABAAB213 != theDiagramItemRow.AABABAAB213) {itemCount++;
                     // ABBBAABA908 and ABBBAAAB909 keep their values between calls;
                     // ClearDiagramItems resets both to 100. X follows the leftmost item plus an
                     // offset. Y follows the lowest bottom edge plus an offset.
-                    if (otherRow.X < ABBBAABA908) {ABBBAABA908 = otherRow.X + theDiagramItemRow.BAABABBB2151;}
-                    if ((otherRow.Y + otherRow.BABAABAA90) > ABBBAAAB909) {ABBBAAAB909 = otherRow.Y + otherRow.BABAABAA90 + theDiagramItemRow.BAABBAAA2150;}}
+                    if (otherRow.X < ABBBAABA908) {ABBBAABA908 = otherRow.X + theDiagramItemRow.BitMapWidth;}
+                    if ((otherRow.Y + otherRow.Height) > ABBBAAAB909) {ABBBAAAB909 = otherRow.Y + otherRow.Height + theDiagramItemRow.BitMapHeight;}}
                 }
                 // In an empty diagram the first item goes near the top left. Example: with
                 // BAABBAAA2150 at 20, it is placed at X 10, Y 10 + 20 + 150 = 180.
@@ -323,7 +323,7 @@ namespace ZalveRo.Control_Related.Designer
                 {
                     //
                     theDiagramItemRow.X = 10;
-                    theDiagramItemRow.Y = 10 + theDiagramItemRow.BAABBAAA2150 + 150;
+                    theDiagramItemRow.Y = 10 + theDiagramItemRow.BitMapHeight + 150;
                     theDiagramItemRow.AABAAAAB733 = ABBBAAAA910;
                 }
                 else
@@ -348,7 +348,7 @@ namespace ZalveRo.Control_Related.Designer
             {
                 // The helper row overrides X, and sets a negative sequence value in place of the
                 // one assigned earlier.
-                if (theHelperRow.AABBBAAA198 == 140) { theDiagramItemRow.X = BBBABABB3091; theDiagramItemRow.BAAAAABA2172 = -1; } else if (theHelperRow.AABBBAAA198 == 141) { theDiagramItemRow.X = BBBABBAA3090; theDiagramItemRow.BAAAAABA2172 = -2; }
+                if (theHelperRow.AABBBAAA198 == 140) { theDiagramItemRow.X = BBBABABB3091; theDiagramItemRow.AppearanceOrder = -1; } else if (theHelperRow.AABBBAAA198 == 141) { theDiagramItemRow.X = BBBABBAA3090; theDiagramItemRow.AppearanceOrder = -2; }
             }
             #endregion Fast Attribute, Operation, And State Event Add
             AAAABABB3315(theDiagramItemRow);
@@ -360,7 +360,7 @@ namespace ZalveRo.Control_Related.Designer
             BABAABAA3162++;
             EndLinkPlacement();
             BABAABBB3159 = theDiagramItemRow.AABABAAB213;
-            theDiagramItemRow.BABAAABA2140 = false;
+            theDiagramItemRow.ElementChanged = false;
             OnDiagramHasItems(this, BBBAABAB537.AAABAABA2540.Count, false, new System.EventArgs());
             if (AAABAAAB493(inItemTypeID))
             {
@@ -378,7 +378,7 @@ namespace ZalveRo.Control_Related.Designer
                     // kind.
                     Int16 inNoOfAttributesBeingAdded = 0;
                     Int16 inNoOfOperationsBeingAdded = 0;
-                    foreach (tItemDataSet.BABAAABA4188 miniItemRow in BBBAABAB537.ABBBBBBB7039)
+                    foreach (tItemDataSet.tItemRow miniItemRow in BBBAABAB537.ABBBBBBB7039)
                     {
                         // Only attributes and operations are added as children. Each is added
                         // through a recursive call with no position, so it is placed automatically
@@ -391,8 +391,8 @@ namespace ZalveRo.Control_Related.Designer
                             AddDiagramItem(0, 0, 0, inItemIDofDiagram, miniItemRow.AABBBABA196, (ItemTypeIDfor) miniItemRow.AABBBAAA198, miniItemRow.AABBABBA200, inItemID, parentDiagramItemID, inImageID, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, false, "Drag from Tree", false);
                         }
                     }
-                    theDiagramItemRow.BABABBAB2129 = inNoOfAttributesBeingAdded;
-                    theDiagramItemRow.BABABBAA2130 = inNoOfOperationsBeingAdded;
+                    theDiagramItemRow.NumberOfAttributes = inNoOfAttributesBeingAdded;
+                    theDiagramItemRow.NumberOfOperations = inNoOfOperationsBeingAdded;
                 }
             }
             // The diagram is marked modified before the optional save below. AABBAAAB3277 is only
@@ -419,7 +419,7 @@ namespace ZalveRo.Control_Related.Designer
             // The row reported is the one with the highest DiagramItemID. For an item with
             // children, that may be the last child rather than the item itself.
             DataRow[] latestRows = BBBAABAB537.AAABAABA2540.Select (null, "DiagramItemID DESC");
-            foreach (tDiagramItemDataSet.BBBAABAB2073 otherRow in latestRows)
+            foreach (tDiagramItemDataSet.tDiagramItemRow otherRow in latestRows)
             {
                 theOtherDiagramItemRow = otherRow;
                 OnIndicateAction(this, CommandType.ABBAAABA3228, ItemTypeIDfor.Unknown, 0, 0, theOtherDiagramItemRow.AABABAAB213, 1, 0, string.Empty, null, new System.EventArgs());
@@ -450,15 +450,15 @@ namespace ZalveRo.Control_Related.Designer
                 BAABBAAA3174 = ABBBABAA2698;
                 //
                 DataRow[] rows = BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + BAABBAAB3173.ToString());
-                foreach (tDiagramItemDataSet.BBBAABAB2073 row in rows)
+                foreach (tDiagramItemDataSet.tDiagramItemRow row in rows)
                 {
-                    row.BABAAABA2140 = true;
+                    row.ElementChanged = true;
                     break;
                 }
                 rows = BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + BAABBAAA3174.ToString());
-                foreach (tDiagramItemDataSet.BBBAABAB2073 row in rows)
+                foreach (tDiagramItemDataSet.tDiagramItemRow row in rows)
                 {
-                    row.BABAAABA2140 = true;
+                    row.ElementChanged = true;
                     break;
                 }
                 AAAABABA3316();
@@ -543,9 +543,9 @@ namespace ZalveRo.Control_Related.Designer
             {
                 if (BBBAABAB537.AAABAABA2540 != null)
                 {
-                    foreach (tDiagramItemDataSet.BBBAABAB2073 row in BBBAABAB537.AAABAABA2540)
+                    foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.AAABAABA2540)
                     {
-                        if (!isModified & row.BABAAABA2140) { isModified = true; break; }
+                        if (!isModified & row.ElementChanged) { isModified = true; break; }
                     }
                 }
             }
@@ -617,10 +617,10 @@ namespace ZalveRo.Control_Related.Designer
             // The row is nulled before the loop, so an empty fill leaves it null here instead of
             // keeping an older row.
             BBBAABAB537.theDiagramProfileRow = null;
-            foreach (tItemDataSet.BABAAABA4188 profileRow in BBBAABAB537.BAAAAAAA7038)
+            foreach (tItemDataSet.tItemRow profileRow in BBBAABAB537.BAAAAAAA7038)
             {
                 BBBAABAB537.theDiagramProfileRow = profileRow;
-                if (BBBAABAB537.theDiagramProfileRow.BBBBABBB2055 == 0) { System.Console.WriteLine("Designer:RefreshTheDiagramProfileRow: ImageID is 0, meaning it has not been set"); }
+                if (BBBAABAB537.theDiagramProfileRow.ImageID == 0) { System.Console.WriteLine("Designer:RefreshTheDiagramProfileRow: ImageID is 0, meaning it has not been set"); }
                 break;
             }
         }

@@ -26,10 +26,10 @@ namespace ZalveRo.Control_Related.Designer
     {
         #region "Methods"
 
-        private void AdjustItemHeight(tDiagramItemDataSet.BBBAABAB2073 theRow)
+        private void AdjustItemHeight(tDiagramItemDataSet.tDiagramItemRow theRow)
         {
             bool lChanged = false;
-            tDiagramItemDataSet.BBBAABAB2073 lRow;
+            tDiagramItemDataSet.tDiagramItemRow lRow;
             vDiagramItemHelperDataSet.AABBBBAB193 lChildHelperRow;
 
             if (!theRow.Deleted)
@@ -37,9 +37,9 @@ namespace ZalveRo.Control_Related.Designer
                 lChanged = false;
                 // The value from before the recalculation is kept in BAABABAA2154, even when
                 // nothing changes below.
-                theRow.BAABABAA2154 = theRow.BABAABAA90;
+                theRow.LastHeight = theRow.Height;
 
-                if (!theRow.BBBAAAAA2078)
+                if (!theRow.LineOnly)
                 {
                     theHelperRow = FindHelperRow(theRow.AABABAAB213);
                     if ((theHelperRow != null))
@@ -50,43 +50,43 @@ namespace ZalveRo.Control_Related.Designer
                         // the height becomes 90.
                         if (((ItemTypeIDfor)Convert.ToUInt16(theHelperRow.AABBBAAA198) == ItemTypeIDfor.CheckBox) || ((ItemTypeIDfor)Convert.ToUInt16(theHelperRow.AABBBAAA198) == ItemTypeIDfor.CheckBoxLine))
                         {
-                            theRow.BABABBBA2128 = 1;
+                            theRow.NumberOfRows = 1;
                         }
                         else
                         {
-                            theRow.BABABBBA2128 = 2;
+                            theRow.NumberOfRows = 2;
                         }
-                        if (theRow.BABABAAB2133 && (theHelperRow.AABBABAB201.Length != 0))
+                        if (theRow.DisplayStereotypeLabel && (theHelperRow.AABBABAB201.Length != 0))
                         {
-                            theRow.BABABBBA2128 += 1;
+                            theRow.NumberOfRows += 1;
                         }
                         // The child counters restart at zero on every call, so repeated calls do
                         // not add up.
                         if (AAABAAAB493((ItemTypeIDfor)Convert.ToUInt16(theHelperRow.AABBBAAA198)))
                         {
-                            theRow.BABABBAB2129 = 0;
-                            theRow.BABABBAA2130 = 0;
+                            theRow.NumberOfAttributes = 0;
+                            theRow.NumberOfOperations = 0;
 
-                            foreach (tDiagramItemDataSet.BBBAABAB2073 currentLRow in BBBAABAB537.AAABAABA2540.Select("ParentDiagramItemID = " + theRow.AABABAAB213.ToString()))
+                            foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.AAABAABA2540.Select("ParentDiagramItemID = " + theRow.AABABAAB213.ToString()))
                             {
                                 lRow = currentLRow;
 
                                 lChildHelperRow = FindHelperRow(lRow.AABABAAB213);
-                                if (theRow.BABABABB2131 && ((ItemTypeIDfor)Convert.ToUInt16(lChildHelperRow.AABBBAAA198) == ItemTypeIDfor.CheckBox))
+                                if (theRow.DisplayAttributes && ((ItemTypeIDfor)Convert.ToUInt16(lChildHelperRow.AABBBAAA198) == ItemTypeIDfor.CheckBox))
                                 {
                                     // Only children with BABAAABB2139 set add to the count.
-                                    if (lRow.BABAAABB2139)
+                                    if (lRow.ShowMe)
                                     {
-                                        theRow.BABABBAB2129 += 1;
-                                        theRow.BABABBBA2128 += 1;
+                                        theRow.NumberOfAttributes += 1;
+                                        theRow.NumberOfRows += 1;
                                     }
                                 }
-                                if (theRow.BABABABA2132 && ((ItemTypeIDfor)Convert.ToUInt16(lChildHelperRow.AABBBAAA198) == ItemTypeIDfor.CheckBoxLine))
+                                if (theRow.DisplayOperations && ((ItemTypeIDfor)Convert.ToUInt16(lChildHelperRow.AABBBAAA198) == ItemTypeIDfor.CheckBoxLine))
                                 {
-                                    if (lRow.BABAAABB2139)
+                                    if (lRow.ShowMe)
                                     {
-                                        theRow.BABABBAA2130 += 1;
-                                        theRow.BABABBBA2128 += 1;
+                                        theRow.NumberOfOperations += 1;
+                                        theRow.NumberOfRows += 1;
                                     }
                                 }
                             }
@@ -94,21 +94,21 @@ namespace ZalveRo.Control_Related.Designer
                     }
                 }
                 // Make sure the height is OK
-                if (!theRow.BBABBBBB2079)
+                if (!theRow.Locked)
                 {
-                    if (theRow.BABAABAA90 != theRow.BAABABBA2152 * theRow.BABABBBA2128)
+                    if (theRow.Height != theRow.RowHeight * theRow.NumberOfRows)
                     {
-                        theRow.BABAABAA90 = theRow.BAABABBA2152 * theRow.BABABBBA2128;
-                        theRow.BABAAABA2140 = true;
+                        theRow.Height = theRow.RowHeight * theRow.NumberOfRows;
+                        theRow.ElementChanged = true;
                         lChanged = true;
                     }
                 }
                 // The floor of 30 applies even when BBABBBBB2079 skips the rule above.
-                if (theRow.BABAABAA90 < 30)
+                if (theRow.Height < 30)
                 {
-                    theRow.BABAABAA90 = 30;
+                    theRow.Height = 30;
                     lChanged = true;
-                    theRow.BABAAABA2140 = true;
+                    theRow.ElementChanged = true;
                 }
                 // AAABBBAB3297 is only called when a value was changed here.
                 if (lChanged)
@@ -118,7 +118,7 @@ namespace ZalveRo.Control_Related.Designer
             }
         }
 
-        private void UpdateItemCenter(tDiagramItemDataSet.BBBAABAB2073 inRow)
+        private void UpdateItemCenter(tDiagramItemDataSet.tDiagramItemRow inRow)
         {
             int y;
 
@@ -129,30 +129,30 @@ namespace ZalveRo.Control_Related.Designer
                 AAAABBBA3312(inRow);
                 AdjustItemHeight(inRow);
 
-                inRow.BAAAABAB2169 = inRow.X + inRow.BABAABAB89 / 2;
-                if (inRow.BABAABBB2135) //rotated
+                inRow.CentreX = inRow.X + inRow.Width / 2;
+                if (inRow.DisplayImage) //rotated
                 {
                     // For rotated rows the centre is the midpoint between BAABBABA2148 and the
                     // bottom edge. For example, Y 100, height 60 and BAABBABA2148 120 give 120 +
                     // (160 - 120) / 2 = 140.
-                    y = inRow.BAABBABA2148 + (inRow.Y + inRow.BABAABAA90 - inRow.BAABBABA2148) / 2;
+                    y = inRow.BitMapTop + (inRow.Y + inRow.Height - inRow.BitMapTop) / 2;
                 }
                 else //not rotated
                 {
-                    if (inRow.BABAAAAB2141 && (inRow.BAABBBBB2143 != 0))
+                    if (inRow.GraphicSelectors && (inRow.GraphicTop != 0))
                     {
-                        y = inRow.BAABBBBB2143 + (inRow.Y + inRow.BABAABAA90 - inRow.BAABBBBB2143) / 2;
+                        y = inRow.GraphicTop + (inRow.Y + inRow.Height - inRow.GraphicTop) / 2;
                     }
                     else
                     {
                         // Integer division truncates, so Y 10 with height 25 gives 22.
-                        y = inRow.Y + inRow.BABAABAA90 / 2;
+                        y = inRow.Y + inRow.Height / 2;
                     }
                 }
                 // AABBAABA3020 is only raised when the stored Y actually changes.
-                if (inRow.BAAAABAA2170 != y)
+                if (inRow.CentreY != y)
                 {
-                    inRow.BAAAABAA2170 = y;
+                    inRow.CentreY = y;
                     AABBAABA3020 = true;
                 }
             }
@@ -160,15 +160,15 @@ namespace ZalveRo.Control_Related.Designer
 
         private void UpdateChangedItems()
         {
-            tDiagramItemDataSet.BBBAABAB2073 lRow = null;
-            foreach (tDiagramItemDataSet.BBBAABAB2073 currentLRow in BBBAABAB537.AAABAABA2540.Select("ElementChanged AND NOT Deleted"))
+            tDiagramItemDataSet.tDiagramItemRow lRow = null;
+            foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.AAABAABA2540.Select("ElementChanged AND NOT Deleted"))
             {
                 lRow = currentLRow;
                 UpdateItemCenter(lRow);
             }
         }
 
-        private void PositionLine(tDiagramItemDataSet.BBBAABAB2073 theLine, vDiagramItemHelperDataSet.AABBBBAB193 theHelperRow)
+        private void PositionLine(tDiagramItemDataSet.tDiagramItemRow theLine, vDiagramItemHelperDataSet.AABBBBAB193 theHelperRow)
         {
             bool aFound = false;
             bool bFound = false;
@@ -176,7 +176,7 @@ namespace ZalveRo.Control_Related.Designer
             int bParentY = 0;
             bool aIsRotated = false;
             bool bIsRotated = false;
-            tDiagramItemDataSet.BBBAABAB2073 currentRow;
+            tDiagramItemDataSet.tDiagramItemRow currentRow;
 
             if (!theLine.Deleted && (theHelperRow != null))
             {
@@ -190,89 +190,89 @@ namespace ZalveRo.Control_Related.Designer
 
                 // The helper row receives the endpoints from before this recalculation, so it
                 // holds the previous position while the line row gets the new one.
-                theHelperRow.AABBAAAB205 = theLine.BAAABABB2163;
-                theHelperRow.AABBAAAA206 = theLine.BAAABABA2164;
-                theHelperRow.AABABBBA208 = theLine.BAAABAAA2166;
-                theHelperRow.AABABBAB209 = theLine.BAAAABBB2167;
+                theHelperRow.AABBAAAB205 = theLine.FromX;
+                theHelperRow.AABBAAAA206 = theLine.FromY;
+                theHelperRow.AABABBBA208 = theLine.ToX;
+                theHelperRow.AABABBAB209 = theLine.ToY;
 
                 // The filter matches both end items. When both ends are the same item, both blocks
                 // below run for that one row. When an end item is not found, that end keeps the
                 // value it had before this call.
-                foreach (tDiagramItemDataSet.BBBAABAB2073 currentRow1 in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + theLine.BBBAAABB2075 + " OR DiagramItemID = " + theLine.BBBAAABA2076))
+                foreach (tDiagramItemDataSet.tDiagramItemRow currentRow1 in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + theLine.FromDiagramItemID + " OR DiagramItemID = " + theLine.ToDiagramItemID))
                 {
                     currentRow = currentRow1;
                     // The aFound guard means only the first matching row fills end A.
-                    if (((aFound == false) && (theLine.BBBAAABB2075 == currentRow.AABABAAB213)))
+                    if (((aFound == false) && (theLine.FromDiagramItemID == currentRow.AABABAAB213)))
                     {
-                        if (currentRow.BABAABBB2135 && !(currentRow.BABAABAB89 > currentRow.BAABABBB2151))
+                        if (currentRow.DisplayImage && !(currentRow.Width > currentRow.BitMapWidth))
                         {
-                            theLine.BAABAABA2156 = currentRow.BAABABBB2151;
+                            theLine.FromWidth = currentRow.BitMapWidth;
                         }
                         else
                         {
-                            theLine.BAABAABA2156 = currentRow.BABAABAB89;
+                            theLine.FromWidth = currentRow.Width;
                         }
-                        if (((currentRow.BAABBABA2148 > 0) && (currentRow.BABAABBB2135)))
+                        if (((currentRow.BitMapTop > 0) && (currentRow.DisplayImage)))
                         {
                             aIsRotated = true;
-                            theLine.BAABAAAB2157 = currentRow.Y + currentRow.BABAABAA90 - currentRow.BAABBABA2148; //only the visible part of the shape 
-                            aParentY = currentRow.BAABBABA2148;
+                            theLine.FromHeight = currentRow.Y + currentRow.Height - currentRow.BitMapTop; //only the visible part of the shape 
+                            aParentY = currentRow.BitMapTop;
                         }
-                        else if ((currentRow.BABAAAAB2141))
+                        else if ((currentRow.GraphicSelectors))
                         {
-                            theLine.BAABAAAB2157 = currentRow.Y + currentRow.BABAABAA90 - currentRow.BAABBBBB2143; //only the visible part of the shape 
+                            theLine.FromHeight = currentRow.Y + currentRow.Height - currentRow.GraphicTop; //only the visible part of the shape 
                         }
                         else
                         {
-                            theLine.BAABAAAB2157 = currentRow.BABAABAA90;
+                            theLine.FromHeight = currentRow.Height;
                         }
 
-                        theLine.BAAABABB2163 = currentRow.BAAAABAB2169;
+                        theLine.FromX = currentRow.CentreX;
                         // Message lines keep both end Y values at the line's own Y, so they stay
                         // horizontal. They also skip the edge attachment and text placement below.
                         if ((ItemTypeIDfor)Convert.ToUInt16(theHelperRow.AABBBAAA198) == ItemTypeIDfor.Message)
                         {
-                            theLine.BAAABABA2164 = theLine.Y;
+                            theLine.FromY = theLine.Y;
                         }
                         else
                         {
-                            theLine.BAAABABA2164 = currentRow.BAAAABAA2170;
+                            theLine.FromY = currentRow.CentreY;
                         }
                         aFound = true;
                     }
-                    if (((bFound == false) && (theLine.BBBAAABA2076 == currentRow.AABABAAB213)))
+                    if (((bFound == false) && (theLine.ToDiagramItemID == currentRow.AABABAAB213)))
                     {
-                        if ((currentRow.BABAABBB2135 && !(currentRow.BABAABAB89 > currentRow.BAABABBB2151)))
+                        if ((currentRow.DisplayImage && !(currentRow.Width > currentRow.BitMapWidth)))
                         {
-                            theLine.BAAABBBB2159 = currentRow.BAABABBB2151;
+                            theLine.ToWidth = currentRow.BitMapWidth;
                         }
                         else
                         {
-                            theLine.BAAABBBB2159 = currentRow.BABAABAB89;
+                            theLine.ToWidth = currentRow.Width;
                         }
-                        if ((currentRow.BAABBABA2148 > 0) && (currentRow.BABAABBB2135))
+                        if ((currentRow.BitMapTop > 0) && (currentRow.DisplayImage))
                         {
-                            theLine.BAAABBBA2160 = currentRow.Y + currentRow.BABAABAA90 - currentRow.BAABBABA2148; //only the visible part of the shape 
+                            theLine.ToHeight = currentRow.Y + currentRow.Height - currentRow.BitMapTop; //only the visible part of the shape 
                             bIsRotated = true;
-                            bParentY = currentRow.BAABBABA2148;
+                            bParentY = currentRow.BitMapTop;
                         }
-                        else if ((currentRow.BABAAAAB2141))
+                        else if ((currentRow.GraphicSelectors))
                         {
-                            theLine.BAAABBBA2160 = currentRow.Y + currentRow.BABAABAA90 - currentRow.BAABBBBB2143; //only the visible part of the shape 
+                            theLine.ToHeight = currentRow.Y + currentRow.Height - currentRow.GraphicTop; //only the visible part of the shape 
                         }
                         else
                         {
-                            theLine.BAAABBBA2160 = currentRow.BABAABAA90;
+                            theLine.ToHeight = currentRow.Height;
                         }
 
-                        theLine.BAAABAAA2166 = currentRow.BAAAABAB2169;
+                        theLine.ToX = currentRow.CentreX;
                         if ((ItemTypeIDfor)Convert.ToUInt16(theHelperRow.AABBBAAA198) == ItemTypeIDfor.Message)
                         {
-                            theLine.BAAAABBB2167 = theLine.Y;
+                            theLine.ToY = theLine.Y;
                         }
                         else
                         {
-                            theLine.BAAAABBB2167 = currentRow.BAAAABAA2170;
+                            theLine.ToY = currentRow.CentreY;
                         }
                         bFound = true;
                     }
@@ -287,83 +287,83 @@ namespace ZalveRo.Control_Related.Designer
                 if (((ItemTypeIDfor)Convert.ToUInt16(theHelperRow.AABBBAAA198)) != ItemTypeIDfor.Message)
                 {
                     // Determine if the line is positioned on the top of the attached shapes
-                    if ((theLine.BAAABABA2164 + theLine.BAABAAAB2157 / 2 < theLine.BAAAABBB2167 - theLine.BAAABBBA2160 / 2 | theLine.BAAABABA2164 - theLine.BAABAAAB2157 / 2 > theLine.BAAAABBB2167 + theLine.BAAABBBA2160 / 2))
+                    if ((theLine.FromY + theLine.FromHeight / 2 < theLine.ToY - theLine.ToHeight / 2 | theLine.FromY - theLine.FromHeight / 2 > theLine.ToY + theLine.ToHeight / 2))
                     {
                         theLine.OnTop = true;
-                        if (theLine.BAAABABA2164 < theLine.BAAAABBB2167) // Link should go from top to bottom
+                        if (theLine.FromY < theLine.ToY) // Link should go from top to bottom
                         {
                             // End A moves down to A's bottom edge. End B moves up to B's top edge,
                             // or to bParentY when B is rotated, because only part of a rotated
                             // shape is visible.
-                            theLine.BAAABABA2164 = theLine.BAAABABA2164 + theLine.BAABAAAB2157 / 2;
+                            theLine.FromY = theLine.FromY + theLine.FromHeight / 2;
 
                             if (bIsRotated)
                             {
-                                theLine.BAAAABBB2167 = bParentY;
+                                theLine.ToY = bParentY;
                             }
                             else
                             {
-                                theLine.BAAAABBB2167 = theLine.BAAAABBB2167 - theLine.BAAABBBA2160 / 2;
+                                theLine.ToY = theLine.ToY - theLine.ToHeight / 2;
                             }
                         }
                         else
                         {
                             if (aIsRotated)
                             {
-                                theLine.BAAABABA2164 = aParentY;
+                                theLine.FromY = aParentY;
                             }
                             else
                             {
-                                theLine.BAAABABA2164 = theLine.BAAABABA2164 - theLine.BAABAAAB2157 / 2;
+                                theLine.FromY = theLine.FromY - theLine.FromHeight / 2;
                             }
-                            theLine.BAAAABBB2167 = theLine.BAAAABBB2167 + theLine.BAAABBBA2160 / 2;
+                            theLine.ToY = theLine.ToY + theLine.ToHeight / 2;
                         }
                     }
                     // Determine if the line is positioned on the left or on the right of the attached shapes
                     else
                     {
                         theLine.OnTop = false;
-                        if (theLine.BAAABABB2163 < theLine.BAAABAAA2166)
+                        if (theLine.FromX < theLine.ToX)
                         {
                             // For side attachment, each end moves half its item's width toward the
                             // other item. For example, centres 100 and 300 with widths 80 and 60
                             // give 140 and 270.
-                            theLine.BAAABABB2163 = theLine.BAAABABB2163 + theLine.BAABAABA2156 / 2;
-                            theLine.BAAABAAA2166 = theLine.BAAABAAA2166 - theLine.BAAABBBB2159 / 2;
+                            theLine.FromX = theLine.FromX + theLine.FromWidth / 2;
+                            theLine.ToX = theLine.ToX - theLine.ToWidth / 2;
                         }
                         else
                         {
-                            theLine.BAAABABB2163 = theLine.BAAABABB2163 - theLine.BAABAABA2156 / 2;
-                            theLine.BAAABAAA2166 = theLine.BAAABAAA2166 + theLine.BAAABBBB2159 / 2;
+                            theLine.FromX = theLine.FromX - theLine.FromWidth / 2;
+                            theLine.ToX = theLine.ToX + theLine.ToWidth / 2;
                         }
                     }
 
                     //----------------------------------
                     //Set the text position
                     //-----------------------------------
-                    if (theLine.BABABAAA2134 && theLine.BAAABBAA2162)
+                    if (theLine.DisplayLabel && theLine.AlignTextToCentreOfLine)
                     {
                         // if text is added to the line then place it in the middle of the line 
-                        theLine.BBABBBAA2082 = theLine.X;
-                        theLine.BBABBABB2083 = theLine.Y;
-                        theLine.BBABBABA2084 = theLine.AABAAAAB733;
+                        theLine.LastX = theLine.X;
+                        theLine.LastY = theLine.Y;
+                        theLine.LastZ = theLine.AABAAAAB733;
                         if (theLine.OnTop)
                         {
                             // Text is offset right by BAABAABA3180 * 2 and raised by BAABABBA2152
                             // * 2 from the line's midpoint.
-                            theLine.X = (theLine.BAAABABB2163 + theLine.BAAABAAA2166) / 2 + BAABAABA3180 * 2;
+                            theLine.X = (theLine.FromX + theLine.ToX) / 2 + BAABAABA3180 * 2;
                         }
-                        else if (theLine.BAAABABB2163 > theLine.BAAABAAA2166)
+                        else if (theLine.FromX > theLine.ToX)
                         {
-                            theLine.X = theLine.BAAABAAA2166 +
-                                (theLine.BAAABABB2163 - theLine.BAAABAAA2166) / 2 - theLine.BABAABAB89 / 2 + BAABAABA3180 * 2;
+                            theLine.X = theLine.ToX +
+                                (theLine.FromX - theLine.ToX) / 2 - theLine.Width / 2 + BAABAABA3180 * 2;
                         }
                         else
                         {
-                            theLine.X = theLine.BAAABABB2163 +
-                                (theLine.BAAABAAA2166 - theLine.BAAABABB2163) / 2 - theLine.BABAABAB89 / 2 + BAABAABA3180 * 2;
+                            theLine.X = theLine.FromX +
+                                (theLine.ToX - theLine.FromX) / 2 - theLine.Width / 2 + BAABAABA3180 * 2;
                         }
-                        theLine.Y = (theLine.BAAABABA2164 + theLine.BAAAABBB2167) / 2 - theLine.BAABABBA2152 * 2;
+                        theLine.Y = (theLine.FromY + theLine.ToY) / 2 - theLine.RowHeight * 2;
                         theLine.AABAAAAB733 = 0;
                     } // end if
                 }
@@ -375,16 +375,16 @@ namespace ZalveRo.Control_Related.Designer
             ABBBAAAA2702 = 0;
             ABBABBBB2703 = 0;
             ABBBAAAB2701 = 0;
-            foreach (tDiagramItemDataSet.BBBAABAB2073 currentLRow in BBBAABAB537.AAABAABA2540)
+            foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.AAABAABA2540)
             {
-                tDiagramItemDataSet.BBBAABAB2073 lRow = currentLRow;
+                tDiagramItemDataSet.tDiagramItemRow lRow = currentLRow;
                 // The branches are exclusive and Deleted is tested first, so a deleted row with
                 // BBBAAAAA2078 set only counts as deleted.
                 if (lRow.Deleted)
                 {
                     ABBABBBB2703 += 1;
                 }
-                else if (lRow.BBBAAAAA2078)
+                else if (lRow.LineOnly)
                 {
                     ABBBAAAB2701 += 1;
                 }
@@ -425,92 +425,92 @@ namespace ZalveRo.Control_Related.Designer
             }
             else
             {
-                foreach (tDiagramItemDataSet.BBBAABAB2073 currentLRow in BBBAABAB537.AAABAABA2540.Select("Deleted = 0"))
+                foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.AAABAABA2540.Select("Deleted = 0"))
                 {
-                    tDiagramItemDataSet.BBBAABAB2073 lRow = currentLRow;
+                    tDiagramItemDataSet.tDiagramItemRow lRow = currentLRow;
                     // Rows with BBBAAAAA2078 set only count when BABAABAA2134 is also set.
-                    if ((!lRow.BBBAAAAA2078 | (lRow.BBBAAAAA2078 && lRow.BABABAAA2134)))
+                    if ((!lRow.LineOnly | (lRow.LineOnly && lRow.DisplayLabel)))
                     {
                         theHelperRow = FindHelperRow(lRow.AABABAAB213);
                         if ((theHelperRow != null))
                         {
-                            double HalfWidthSquare = (Convert.ToDouble(lRow.BABAABAB89) / 2) * (Convert.ToDouble(lRow.BABAABAB89) / 2);
-                            double HalfHeightSquare = (Convert.ToDouble(lRow.BABAABAA90) / 2) * (Convert.ToDouble(lRow.BABAABAA90) / 2);
+                            double HalfWidthSquare = (Convert.ToDouble(lRow.Width) / 2) * (Convert.ToDouble(lRow.Width) / 2);
+                            double HalfHeightSquare = (Convert.ToDouble(lRow.Height) / 2) * (Convert.ToDouble(lRow.Height) / 2);
 
                             // Depend and InclusiveDependency rows do not widen the area, but they
                             // still count toward its height.
                             if (!((ItemTypeIDfor)Convert.ToUInt16(theHelperRow.AABBBAAA198) == ItemTypeIDfor.Depend || (ItemTypeIDfor)Convert.ToUInt16(theHelperRow.AABBBAAA198) == ItemTypeIDfor.InclusiveDependency))
                             {
                                 // The larger of the right edge and BAABBABB2147 is used.
-                                if ((lRow.X + lRow.BABAABAB89 > lRow.BAABBABB2147))
+                                if ((lRow.X + lRow.Width > lRow.BitMapRight))
                                 {
-                                    if ((lRow.X + lRow.BABAABAB89 > BBABABBB2599))
+                                    if ((lRow.X + lRow.Width > BBABABBB2599))
                                     {
-                                        BBABABBB2599 = lRow.X + lRow.BABAABAB89;
+                                        BBABABBB2599 = lRow.X + lRow.Width;
                                     }
                                 }
                                 else
                                 {
-                                    if ((lRow.BAABBABB2147 > BBABABBB2599))
+                                    if ((lRow.BitMapRight > BBABABBB2599))
                                     {
-                                        BBABABBB2599 = lRow.BAABBABB2147;
+                                        BBABABBB2599 = lRow.BitMapRight;
                                     }
                                 }
-                                if ((lRow.BBABBAAB2085 != 0))
+                                if ((lRow.Depth != 0))
                                 {
-                                    if ((lRow.BABAABBB2135 && lRow.BAABABBB2151 > lRow.BABAABAB89))
+                                    if ((lRow.DisplayImage && lRow.BitMapWidth > lRow.Width))
                                     {
-                                        HalfWidthSquare = Math.Sqrt((Convert.ToDouble(lRow.BAABABBB2151) / 2) * (Convert.ToDouble(lRow.BAABABBB2151) / 2));
+                                        HalfWidthSquare = Math.Sqrt((Convert.ToDouble(lRow.BitMapWidth) / 2) * (Convert.ToDouble(lRow.BitMapWidth) / 2));
                                     }
                                     // A rotated item can reach its centre plus half its diagonal.
                                     // For example, width 80 and height 60 give sqrt(1600 + 900) =
                                     // 50.
                                     int HalfDiagonal = Convert.ToInt32(Math.Sqrt(HalfHeightSquare + HalfWidthSquare));
-                                    if ((lRow.BAAAABAB2169 + HalfDiagonal > BBABABBB2599))
+                                    if ((lRow.CentreX + HalfDiagonal > BBABABBB2599))
                                     {
-                                        if (lRow.BABAABBA2136)
+                                        if (lRow.DisplayShading)
                                         {
                                             // With BABAABBA2136 set, BABABBBB3151 is added on top
                                             // of the diagonal reach.
-                                            BBABABBB2599 = (lRow.BAAAABAB2169 + HalfDiagonal) + BABABBBB3151;
+                                            BBABABBB2599 = (lRow.CentreX + HalfDiagonal) + BABABBBB3151;
                                         }
                                         else
                                         {
-                                            BBABABBB2599 = lRow.BAAAABAB2169 + HalfDiagonal;
+                                            BBABABBB2599 = lRow.CentreX + HalfDiagonal;
                                         }
                                     }
                                 }
                             }
-                            if ((lRow.Y + lRow.BABAABAA90 > lRow.BAABBAAB2149))
+                            if ((lRow.Y + lRow.Height > lRow.BitMapBottom))
                             {
-                                if ((lRow.Y + lRow.BABAABAA90 > BBABABBA2600))
+                                if ((lRow.Y + lRow.Height > BBABABBA2600))
                                 {
-                                    BBABABBA2600 = lRow.Y + lRow.BABAABAA90;
+                                    BBABABBA2600 = lRow.Y + lRow.Height;
                                 }
                             }
                             else
                             {
-                                if ((lRow.BAABBAAB2149 > BBABABBA2600))
+                                if ((lRow.BitMapBottom > BBABABBA2600))
                                 {
-                                    BBABABBA2600 = lRow.BAABBAAB2149;
+                                    BBABABBA2600 = lRow.BitMapBottom;
                                 }
                             }
-                            if ((lRow.BBABBAAB2085 != 0))
+                            if ((lRow.Depth != 0))
                             {
-                                if ((lRow.BABAABBB2135 && lRow.BAABBAAA2150 > lRow.BABAABAA90))
+                                if ((lRow.DisplayImage && lRow.BitMapHeight > lRow.Height))
                                 {
-                                    HalfHeightSquare = Math.Sqrt((Convert.ToDouble(lRow.BAABBAAA2150) / 2) * (Convert.ToDouble(lRow.BAABBAAA2150) / 2));
+                                    HalfHeightSquare = Math.Sqrt((Convert.ToDouble(lRow.BitMapHeight) / 2) * (Convert.ToDouble(lRow.BitMapHeight) / 2));
                                 }
                                 int HalfDiagonal = Convert.ToInt32(Math.Sqrt(HalfHeightSquare + HalfWidthSquare));
-                                if ((lRow.BAAAABAA2170 + HalfDiagonal > BBABABBA2600))
+                                if ((lRow.CentreY + HalfDiagonal > BBABABBA2600))
                                 {
-                                    if (lRow.BABAABBA2136)
+                                    if (lRow.DisplayShading)
                                     {
-                                        BBABABBA2600 = (lRow.BAAAABAA2170 + HalfDiagonal) + BABABBBB3151;
+                                        BBABABBA2600 = (lRow.CentreY + HalfDiagonal) + BABABBBB3151;
                                     }
                                     else
                                     {
-                                        BBABABBA2600 = lRow.BAAAABAA2170 + HalfDiagonal;
+                                        BBABABBA2600 = lRow.CentreY + HalfDiagonal;
                                     }
                                 }
                             }
@@ -603,7 +603,7 @@ namespace ZalveRo.Control_Related.Designer
             int lLeft = 0;
             int lTop = 0;
             int lWidth = 0;
-            tDiagramItemDataSet.BBBAABAB2073 lRow;
+            tDiagramItemDataSet.tDiagramItemRow lRow;
             vDiagramItemHelperDataSet.AABBBBAB193 lChildHelperRow;
 
             if (!BABABAAB3157)
@@ -624,7 +624,7 @@ namespace ZalveRo.Control_Related.Designer
             {
                 // Every row with AABABABB211 == 1 gets the same absolute angle, not an angle added
                 // to its own. Depend and InclusiveDependency rows are never rotated.
-                foreach (tDiagramItemDataSet.BBBAABAB2073 currentLRow in BBBAABAB537.AAABAABA2540.Select("Deleted=0", "AppearanceOrder Desc"))
+                foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.AAABAABA2540.Select("Deleted=0", "AppearanceOrder Desc"))
                 {
                     lRow = currentLRow;
                     lChildHelperRow = FindHelperRow(lRow.AABABAAB213);
@@ -636,8 +636,8 @@ namespace ZalveRo.Control_Related.Designer
 
                         // Angle
                         double lAngle = Math.Atan2(lEndPoint.Y - lStartPoint.Y, lEndPoint.X - lStartPoint.X);
-                        lRow.BBABBAAB2085 = (Int32)(lAngle * (180.0 / 3.1415926535897931));
-                        lRow.BABAAABA2140 = true;
+                        lRow.Depth = (Int32)(lAngle * (180.0 / 3.1415926535897931));
+                        lRow.ElementChanged = true;
                         AABBAABA3020 = true;
                     }
                 } // end foreach
@@ -663,7 +663,7 @@ namespace ZalveRo.Control_Related.Designer
 
                 if (((lCalcWidth != 0 || lCalcHeight != 0 || lCalcAngle != 0)))
                 {
-                    foreach (tDiagramItemDataSet.BBBAABAB2073 currentLRow in BBBAABAB537.AAABAABA2540.Select("Deleted=0", "AppearanceOrder Desc"))
+                    foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.AAABAABA2540.Select("Deleted=0", "AppearanceOrder Desc"))
                     {
                         lRow = currentLRow;
                         lChildHelperRow = FindHelperRow(lRow.AABABAAB213);
@@ -677,64 +677,64 @@ namespace ZalveRo.Control_Related.Designer
                             if ((BBBAAABA2588 >= BBBAAAAB2589 && ABBBBABA3204))
                             {
                                 // Height, width and angle are saved before resizing.
-                                lRow.BAABABAA2154 = lRow.BABAABAA90;
-                                lRow.BAABABAB2153 = lRow.BABAABAB89;
-                                lRow.BAABAABB2155 = lRow.BBABBAAB2085;
+                                lRow.LastHeight = lRow.Height;
+                                lRow.LastWidth = lRow.Width;
+                                lRow.LastDepth = lRow.Depth;
                                 // Setting BBABBBBB2079 makes AdjustItemHeight skip its
                                 // content-based height rule, so a height set by dragging is kept,
                                 // though the floor of 30 still applies.
-                                lRow.BBABBBBB2079 = true;
+                                lRow.Locked = true;
                                 switch (ABBBBAAB3205)
                                 {
                                     case SelectedResizerType.BarBottom:
-                                        lRow.BABAABAA90 = lRow.BABAABAA90 - lCalcHeight;
+                                        lRow.Height = lRow.Height - lCalcHeight;
                                         Cursor = BBBBBAAA3078;
                                         break;
                                     case SelectedResizerType.BarLeft:
                                         // Left and top handles change the size and also move the
                                         // origin by the same amount, so the opposite edge stays
                                         // put. The old position goes to the BBABB fields.
-                                        lRow.BABAABAB89 = lRow.BABAABAB89 + lCalcWidth;
-                                        lRow.BBABBBAA2082 = lRow.X;
+                                        lRow.Width = lRow.Width + lCalcWidth;
+                                        lRow.LastX = lRow.X;
                                         lRow.X = lRow.X - lCalcWidth;
                                         Cursor = BBBBABAB3081;
                                         break;
                                     case SelectedResizerType.BarRight:
-                                        lRow.BABAABAB89 = lRow.BABAABAB89 - lCalcWidth;
+                                        lRow.Width = lRow.Width - lCalcWidth;
                                         Cursor = BBBBABAB3081;
                                         break;
                                     case SelectedResizerType.BarTop:
-                                        lRow.BABAABAA90 = lRow.BABAABAA90 + lCalcHeight;
-                                        lRow.BBABBABB2083 = lRow.Y;
+                                        lRow.Height = lRow.Height + lCalcHeight;
+                                        lRow.LastY = lRow.Y;
                                         lRow.Y = lRow.Y - lCalcHeight;
                                         Cursor = BBBBBAAA3078;
                                         break;
                                     case SelectedResizerType.CornerBottomLeft:
-                                        lRow.BABAABAB89 = lRow.BABAABAB89 + lCalcWidth;
-                                        lRow.BBABBBAA2082 = lRow.X;
+                                        lRow.Width = lRow.Width + lCalcWidth;
+                                        lRow.LastX = lRow.X;
                                         lRow.X = lRow.X - lCalcWidth;
-                                        lRow.BABAABAA90 = lRow.BABAABAA90 - lCalcHeight;
+                                        lRow.Height = lRow.Height - lCalcHeight;
                                         Cursor = BBBBABBA3080;
                                         break;
                                     case SelectedResizerType.CornerBottomRight:
-                                        lRow.BABAABAB89 = lRow.BABAABAB89 - lCalcWidth;
-                                        lRow.BABAABAA90 = lRow.BABAABAA90 - lCalcHeight;
+                                        lRow.Width = lRow.Width - lCalcWidth;
+                                        lRow.Height = lRow.Height - lCalcHeight;
                                         Cursor = BBBBABBA3080;
                                         break;
                                     case SelectedResizerType.CornerTopLeft:
-                                        lRow.BABAABAA90 = lRow.BABAABAA90 + lCalcHeight;
-                                        lRow.BBABBABB2083 = lRow.Y;
+                                        lRow.Height = lRow.Height + lCalcHeight;
+                                        lRow.LastY = lRow.Y;
                                         lRow.Y = lRow.Y - lCalcHeight;
-                                        lRow.BABAABAB89 = lRow.BABAABAB89 + lCalcWidth;
-                                        lRow.BBABBBAA2082 = lRow.X;
+                                        lRow.Width = lRow.Width + lCalcWidth;
+                                        lRow.LastX = lRow.X;
                                         lRow.X = lRow.X - lCalcWidth;
                                         Cursor = BBBBABBA3080;
                                         break;
                                     case SelectedResizerType.CornerTopRight:
-                                        lRow.BABAABAA90 = lRow.BABAABAA90 + lCalcHeight;
-                                        lRow.BBABBABB2083 = lRow.Y;
+                                        lRow.Height = lRow.Height + lCalcHeight;
+                                        lRow.LastY = lRow.Y;
                                         lRow.Y = lRow.Y - lCalcHeight;
-                                        lRow.BABAABAB89 = lRow.BABAABAB89 - lCalcWidth;
+                                        lRow.Width = lRow.Width - lCalcWidth;
                                         Cursor = BBBBABBB3079;
                                         break;
                                     case SelectedResizerType.None:
@@ -743,33 +743,33 @@ namespace ZalveRo.Control_Related.Designer
                                 }
                                 // A negative width or height is replaced with BAABABBA2152. Zero
                                 // is kept.
-                                if ((lRow.BABAABAB89 < 0))
+                                if ((lRow.Width < 0))
                                 {
-                                    lRow.BABAABAB89 = lRow.BAABABBA2152;
+                                    lRow.Width = lRow.RowHeight;
                                 }
-                                if ((lRow.BABAABAA90 < 0))
+                                if ((lRow.Height < 0))
                                 {
-                                    lRow.BABAABAA90 = lRow.BAABABBA2152;
+                                    lRow.Height = lRow.RowHeight;
                                 }
                             }
                             else
                             {
                                 // Bij een rotatie slaan we de oude gegevens op als 'long' zodat bij de volgende paint
                                 // de rechthoe kom proportiuneel te staan.
-                                lRow.BBABBBAA2082 = lRow.X;
-                                lRow.BBABBABB2083 = lRow.Y;
-                                lRow.BBABBABA2084 = lRow.AABAAAAB733;
+                                lRow.LastX = lRow.X;
+                                lRow.LastY = lRow.Y;
+                                lRow.LastZ = lRow.AABAAAAB733;
                                 if (((ItemTypeIDfor)Convert.ToUInt16(lChildHelperRow.AABBBAAA198) == ItemTypeIDfor.Depend))
                                 {
                                     // Depend and InclusiveDependency rows get a fixed X from a
                                     // field, with BAAAAABA2172 set to -1 or -2.
                                     lRow.X = BBBABABB3091;
-                                    lRow.BAAAAABA2172 = -1;
+                                    lRow.AppearanceOrder = -1;
                                 }
                                 else if (((ItemTypeIDfor)Convert.ToUInt16(lChildHelperRow.AABBBAAA198) == ItemTypeIDfor.InclusiveDependency))
                                 {
                                     lRow.X = BBBABBAA3090;
-                                    lRow.BAAAAABA2172 = -2;
+                                    lRow.AppearanceOrder = -2;
                                 }
                                 else
                                 {
@@ -806,11 +806,11 @@ namespace ZalveRo.Control_Related.Designer
                             {
                                 ABAAAABB3259(lRow.AABABAAB213, -lCalcWidth, -lCalcHeight);
                             }
-                            lRow.BABAAABA2140 = true;
+                            lRow.ElementChanged = true;
                             // ABBABAAB3221 is only called when ABBBAABA2700 is exactly 1.
                             if ((ABBBAABA2700 == 1 && lChildHelperRow.AABABABB211 == 1))
                             {
-                                ABBABAAB3221(lChildHelperRow.Name, lChildHelperRow.AABBABAB201, lChildHelperRow.AABBABBB199, lRow.X, lRow.Y, lRow.BAAAABAB2169, lRow.BAAAABAA2170, lRow.BABAABAB89, lRow.BABAABAA90, lRow.AABBBABA196, lRow.AABABAAB213, lRow.BBBAAABB2075, lRow.Font.ToString(), System.Convert.ToString(lRow.FontSize));
+                                ABBABAAB3221(lChildHelperRow.Name, lChildHelperRow.AABBABAB201, lChildHelperRow.AABBABBB199, lRow.X, lRow.Y, lRow.CentreX, lRow.CentreY, lRow.Width, lRow.Height, lRow.AABBBABA196, lRow.AABABAAB213, lRow.FromDiagramItemID, lRow.Font.ToString(), System.Convert.ToString(lRow.FontSize));
                             }
 
                         }

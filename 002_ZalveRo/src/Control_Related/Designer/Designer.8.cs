@@ -58,7 +58,7 @@ namespace ZalveRo.Control_Related.Designer
             // when no handler is attached to ABABBAAB933.
             if ((ex != null) & (BBBAABAB537.AAABAABA2540 != null))
             {
-                foreach (tDiagramItemDataSet.BBBAABAB2073 row in BBBAABAB537.AAABAABA2540)
+                foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.AAABAABA2540)
                 {
                     helper_row = FindHelperRow(row.AABABAAB213);
                     if (helper_row != null)
@@ -125,7 +125,7 @@ namespace ZalveRo.Control_Related.Designer
         private void SetSelectedWrapMode(ABBBABBA7560 inColorType,
             byte inWrapMode, bool inRender)
         {
-            foreach (tDiagramItemDataSet.BBBAABAB2073 row in BBBAABAB537.AAABAABA2540)
+            foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.AAABAABA2540)
                 if (AABBAAAA718(row.AABABAAB213))
                 {
                     switch (inColorType)
@@ -134,24 +134,24 @@ namespace ZalveRo.Control_Related.Designer
                             // For each color type, the type-specific field is set to 3 together
                             // with its own wrap-mode field. The three cases differ only in which
                             // pair of fields they write.
-                            row.BBAABAAB2101 = 3;
-                            row.BABBBBAB2113 = inWrapMode;
-                            row.BABAAABA2140 = true;
+                            row.FillColourFillType = 3;
+                            row.FillColourTextureWrapType = inWrapMode;
+                            row.ElementChanged = true;
                             // AABBAABA3020 is set here but never cleared in this method. A true
                             // value left from an earlier call will also trigger a render, even
                             // when no row is selected now.
                             AABBAABA3020 = true;
                             break;
                         case ABBBABBA7560.ABAABBBA5552:
-                            row.BBABABBB2087 = 3;
-                            row.BBAABABB2099 = inWrapMode;
-                            row.BABAAABA2140 = true;
+                            row.LineColourFillType = 3;
+                            row.LineColourTextureWrapType = inWrapMode;
+                            row.ElementChanged = true;
                             AABBAABA3020 = true;
                             break;
                         case ABBBABBA7560.TextColor:
-                            row.BABBBBAA2114 = 3;
-                            row.BABBAAAA2126 = inWrapMode;
-                            row.BABAAABA2140 = true;
+                            row.TextColourFillType = 3;
+                            row.TextColourTextureWrapType = inWrapMode;
+                            row.ElementChanged = true;
                             AABBAABA3020 = true;
                             break;
                     }
@@ -167,27 +167,27 @@ namespace ZalveRo.Control_Related.Designer
         private void SetSelectedImage(ABBBABBA7560 inColorType,
              int inImageItemID, bool inRender)
         {
-            foreach (tDiagramItemDataSet.BBBAABAB2073 row in BBBAABAB537.AAABAABA2540)
+            foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.AAABAABA2540)
                 if (AABBAAAA718(row.AABABAAB213))
                 {
                     switch (inColorType)
                     {
                         case ABBBABBA7560.ABAABBAB5553:
-                            row.BBAABAAB2101 = 3;
-                            row.BABBBBBB2111 = inImageItemID;
-                            row.BABAAABA2140 = true;
+                            row.FillColourFillType = 3;
+                            row.FillColourTextureImageID = inImageItemID;
+                            row.ElementChanged = true;
                             AABBAABA3020 = true;
                             break;
                         case ABBBABBA7560.ABAABBBA5552:
-                            row.BBABABBB2087 = 3;
-                            row.BBAABBAB2097 = inImageItemID;
-                            row.BABAAABA2140 = true;
+                            row.LineColourFillType = 3;
+                            row.LineColourTextureImageID = inImageItemID;
+                            row.ElementChanged = true;
                             AABBAABA3020 = true;
                             break;
                         case ABBBABBA7560.TextColor:
-                            row.BABBBBAA2114 = 3;
-                            row.BABBAABA2124 = inImageItemID;
-                            row.BABAAABA2140 = true;
+                            row.TextColourFillType = 3;
+                            row.TextColourTextureImageID = inImageItemID;
+                            row.ElementChanged = true;
                             AABBAABA3020 = true;
                             break;
                     }
@@ -207,11 +207,11 @@ namespace ZalveRo.Control_Related.Designer
             // is selected.
             if (ABBBAABA2700 != 0)
             {
-                foreach (tDiagramItemDataSet.BBBAABAB2073 row in BBBAABAB537.AAABAABA2540)
+                foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.AAABAABA2540)
                     if (AABBAAAA718(row.AABABAAB213))
                     {
-                        row.BABABBBB2127 = inPenWidth;
-                        row.BABAAABA2140 = true;
+                        row.PenWidth = inPenWidth;
+                        row.ElementChanged = true;
 
                         BBBBAABA3084 = true;
                     }
@@ -223,22 +223,22 @@ namespace ZalveRo.Control_Related.Designer
         {
             if (ABBBAABA2700 != 0)
             {
-                foreach (tDiagramItemDataSet.BBBAABAB2073 row in BBBAABAB537.AAABAABA2540)
+                foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.AAABAABA2540)
                     if (AABBAAAA718(row.AABABAAB213))
                     {
                         // When BBBAAAAA2078 is true, only BBABABBA2088 takes the setting.
                         // Otherwise the same value goes to both BBAABAAA2102 and BBAAABAA2106.
-                        if (row.BBBAAAAA2078)
+                        if (row.LineOnly)
                         {
-                            row.BBABABBA2088 = inSetting;
+                            row.LineColourA = inSetting;
                         }
                         else
                         {
-                            row.BBAABAAA2102 = inSetting;
-                            row.BBAAABAA2106 = inSetting;
+                            row.FillColourA = inSetting;
+                            row.FillColourAto = inSetting;
                         }
 
-                        row.BABAAABA2140 = true;
+                        row.ElementChanged = true;
 
                         BBBBAABA3084 = true;
                     }
@@ -277,7 +277,7 @@ namespace ZalveRo.Control_Related.Designer
             // Nothing is raised when ABBBAABA2700 is 0.
             if (ABBBAABA2700 != 0)
             {
-                foreach (tDiagramItemDataSet.BBBAABAB2073 row in BBBAABAB537.AAABAABA2540)
+                foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.AAABAABA2540)
                     if (AABBAAAA718(row.AABABAAB213))
                     {
                         // One change-parent notification is raised per selected row, all with the

@@ -42,17 +42,17 @@ namespace ZalveRo.Control_Related.Designer
 				return;
 			}
 			System.Collections.IEnumerator enumerator = BBBAABAB537.AAABAABA2540.GetEnumerator();
-			tDiagramItemDataSet.BBBAABAB2073 item;
+			tDiagramItemDataSet.tDiagramItemRow item;
 			try
 			{
 				while (enumerator.MoveNext())
 				{
-					item = (tDiagramItemDataSet.BBBAABAB2073) enumerator.Current;
+					item = (tDiagramItemDataSet.tDiagramItemRow) enumerator.Current;
 					theHelperRow = FindHelperRow(item.AABABAAB213);
 					if (theHelperRow.AABABABB211 == 1)
 					{
-						item.BABABABB2131 = inSetting;
-						item.BABAAABA2140 = true;
+						item.DisplayAttributes = inSetting;
+						item.ElementChanged = true;
 						AAAABBAA3314(item);
 					}
 					
@@ -75,17 +75,17 @@ namespace ZalveRo.Control_Related.Designer
 				return;
 			}
 			System.Collections.IEnumerator enumerator = BBBAABAB537.AAABAABA2540.GetEnumerator();
-			tDiagramItemDataSet.BBBAABAB2073 item;
+			tDiagramItemDataSet.tDiagramItemRow item;
 			try
 			{
 				while (enumerator.MoveNext())
 				{
-					item = (tDiagramItemDataSet.BBBAABAB2073) enumerator.Current;
+					item = (tDiagramItemDataSet.tDiagramItemRow) enumerator.Current;
 					theHelperRow = FindHelperRow(item.AABABAAB213);
 					if (theHelperRow.AABABABB211 == 1)
 					{
-						item.BABABABA2132 = inSetting;
-						item.BABAAABA2140 = true;
+						item.DisplayOperations = inSetting;
+						item.ElementChanged = true;
 						AAAABBAA3314(item);
 					}
 					
@@ -106,17 +106,17 @@ namespace ZalveRo.Control_Related.Designer
 				return;
 			}
 			System.Collections.IEnumerator enumerator = BBBAABAB537.AAABAABA2540.GetEnumerator();
-			tDiagramItemDataSet.BBBAABAB2073 item;
+			tDiagramItemDataSet.tDiagramItemRow item;
 			try
 			{
 				while (enumerator.MoveNext())
 				{
-					item = (tDiagramItemDataSet.BBBAABAB2073) enumerator.Current;
+					item = (tDiagramItemDataSet.tDiagramItemRow) enumerator.Current;
 					theHelperRow = FindHelperRow(item.AABABAAB213);
 					if (theHelperRow.AABABABB211 == 1)
 					{
-						item.BABABAAB2133 = inSetting;
-						item.BABAAABA2140 = true;
+						item.DisplayStereotypeLabel = inSetting;
+						item.ElementChanged = true;
 						AAAABBAA3314(item);
 					}
 					
@@ -201,12 +201,12 @@ namespace ZalveRo.Control_Related.Designer
 			BABBABBB3143 = 0;
 			BABBABBA3144 = 0;
 			System.Collections.IEnumerator enumerator = BBBAABAB537.AAABAABA2540.GetEnumerator();
-			tDiagramItemDataSet.BBBAABAB2073 item;
+			tDiagramItemDataSet.tDiagramItemRow item;
 			try
 			{
 				while (enumerator.MoveNext())
 				{
-					item = (tDiagramItemDataSet.BBBAABAB2073) enumerator.Current;
+					item = (tDiagramItemDataSet.tDiagramItemRow) enumerator.Current;
 					theHelperRow = FindHelperRow(item.AABABAAB213);
 					if (theHelperRow.AABABABB211 == 1)
 					{
@@ -215,9 +215,9 @@ namespace ZalveRo.Control_Related.Designer
 							BABBBBAA3138 = item.X;
 						}
 						
-						if (item.X + item.BABAABAB89 > BABBBABB3139)
+						if (item.X + item.Width > BABBBABB3139)
 						{
-							BABBBABB3139 = item.X + item.BABAABAB89;
+							BABBBABB3139 = item.X + item.Width;
 						}
 						
 						if (item.Y < BABBBABA3140)
@@ -225,9 +225,9 @@ namespace ZalveRo.Control_Related.Designer
 							BABBBABA3140 = item.Y;
 						}
 						
-						if (item.Y + item.BABAABAA90 > BABBBAAB3141)
+						if (item.Y + item.Height > BABBBAAB3141)
 						{
-							BABBBAAB3141 = item.Y + item.BABAABAA90;
+							BABBBAAB3141 = item.Y + item.Height;
 						}
 						
 						// This tracks the same minimum Y as the top bound, kept in its own field
@@ -237,14 +237,14 @@ namespace ZalveRo.Control_Related.Designer
 							BABBBAAA3142 = item.Y;
 						}
 						
-						if (item.BABAABAB89 > BABBABBB3143)
+						if (item.Width > BABBABBB3143)
 						{
-							BABBABBB3143 = item.BABAABAB89;
+							BABBABBB3143 = item.Width;
 						}
 						
-						if (item.BABAABAA90 > BABBABBA3144)
+						if (item.Height > BABBABBA3144)
 						{
-							BABBABBA3144 = item.BABAABAA90;
+							BABBABBA3144 = item.Height;
 						}
 						
 					}
@@ -276,56 +276,56 @@ namespace ZalveRo.Control_Related.Designer
 			}
 			CalculateSelectionBounds();
 			System.Collections.IEnumerator enumerator = BBBAABAB537.AAABAABA2540.GetEnumerator();
-			tDiagramItemDataSet.BBBAABAB2073 item;
+			tDiagramItemDataSet.tDiagramItemRow item;
 			try
 			{
 				while (enumerator.MoveNext())
 				{
-					item = (tDiagramItemDataSet.BBBAABAB2073) enumerator.Current;
+					item = (tDiagramItemDataSet.tDiagramItemRow) enumerator.Current;
 					theHelperRow = FindHelperRow(item.AABABAAB213);
 					if (theHelperRow.AABABABB211 == 1)
 					{
 						switch (inSameType)
 						{
 							case 101:
-								item.BBAABAAA2102 = item.BBABABBA2088;
-								item.BBAAABBB2103 = item.BBABABAB2089;
-								item.BBAAABBA2104 = item.BBABABAA2090;
-								item.BBAAABAB2105 = item.BBABAABB2091;
-								item.BABAAABA2140 = true;
+								item.FillColourA = item.LineColourA;
+								item.FillColourR = item.LineColourR;
+								item.FillColourG = item.LineColourG;
+								item.FillColourB = item.LineColourB;
+								item.ElementChanged = true;
 								break;
 							
 							case 100:
-								item.BBABABBA2088 = item.BBAABAAA2102;
-								item.BBABABAB2089 = item.BBAAABBB2103;
-								item.BBABABAA2090 = item.BBAAABBA2104;
-								item.BBABAABB2091 = item.BBAAABAB2105;
-								item.BABAAABA2140 = true;
+								item.LineColourA = item.FillColourA;
+								item.LineColourR = item.FillColourR;
+								item.LineColourG = item.FillColourG;
+								item.LineColourB = item.FillColourB;
+								item.ElementChanged = true;
 								break;
 							
 							// The old width is stored before it is overwritten so the earlier size
 							// is kept on the item. Case 2 does the same for the height.
 							case 1:
-								item.BBABBBBB2079 = true;
-								item.BAABABAB2153 = item.BABAABAB89;
-								item.BABAABAB89 = BABBABBB3143;
-								item.BABAAABA2140 = true;
+								item.Locked = true;
+								item.LastWidth = item.Width;
+								item.Width = BABBABBB3143;
+								item.ElementChanged = true;
 								break;
 							
 							case 2:
-								item.BBABBBBB2079 = true;
-								item.BAABABAA2154 = item.BABAABAA90;
-								item.BABAABAA90 = BABBABBA3144;
-								item.BABAAABA2140 = true;
+								item.Locked = true;
+								item.LastHeight = item.Height;
+								item.Height = BABBABBA3144;
+								item.ElementChanged = true;
 								break;
 							
 							case 0:
-								item.BBABBBBB2079 = true;
-								item.BAABABAB2153 = item.BABAABAB89;
-								item.BABAABAB89 = BABBABBB3143;
-								item.BAABABAA2154 = item.BABAABAA90;
-								item.BABAABAA90 = BABBABBA3144;
-								item.BABAAABA2140 = true;
+								item.Locked = true;
+								item.LastWidth = item.Width;
+								item.Width = BABBABBB3143;
+								item.LastHeight = item.Height;
+								item.Height = BABBABBA3144;
+								item.ElementChanged = true;
 								break;
 						}
 						
@@ -354,12 +354,12 @@ namespace ZalveRo.Control_Related.Designer
 			}
 			CalculateSelectionBounds();
 			System.Collections.IEnumerator enumerator = BBBAABAB537.AAABAABA2540.GetEnumerator();
-			tDiagramItemDataSet.BBBAABAB2073 item;
+			tDiagramItemDataSet.tDiagramItemRow item;
 			try
 			{
 				while (enumerator.MoveNext())
 				{
-					item = (tDiagramItemDataSet.BBBAABAB2073) enumerator.Current;
+					item = (tDiagramItemDataSet.tDiagramItemRow) enumerator.Current;
 					theHelperRow = FindHelperRow(item.AABABAAB213);
 					if (theHelperRow.AABABABB211 == 1)
 					{
@@ -367,49 +367,49 @@ namespace ZalveRo.Control_Related.Designer
 						{
 							case 1:
 								item.X = BABBBBAA3138;
-								item.BABAAABA2140 = true;
+								item.ElementChanged = true;
 								break;
 							
 							case 2:
 								// The right edges line up on the rightmost edge. With a right
 								// bound of 300 and a width of 80, X becomes 220.
-								item.X = BABBBABB3139 - item.BABAABAB89;
-								item.BABAAABA2140 = true;
+								item.X = BABBBABB3139 - item.Width;
+								item.ElementChanged = true;
 								break;
 							
 							case 3:
 								item.Y = BABBBABA3140;
-								item.BABAAABA2140 = true;
+								item.ElementChanged = true;
 								break;
 							
 							case 4:
-								item.Y = BABBBAAB3141 - item.BABAABAA90;
-								item.BABAAABA2140 = true;
+								item.Y = BABBBAAB3141 - item.Height;
+								item.ElementChanged = true;
 								break;
 							
 							case 5:
 								// The centre line is the left bound plus half the widest width,
 								// not the midpoint of the bounds. With a left bound of 40 and a
 								// widest width of 100, an item 30 wide gets X = 40 + 50 - 15 = 75.
-								item.X = BABBBBAA3138 + BABBABBB3143 / 2 - item.BABAABAB89 / 2;
-								item.BABAAABA2140 = true;
+								item.X = BABBBBAA3138 + BABBABBB3143 / 2 - item.Width / 2;
+								item.ElementChanged = true;
 								break;
 							
 							case 6:
 								item.Y = BABBBAAA3142;
-								item.BABAAABA2140 = true;
+								item.ElementChanged = true;
 								break;
 							
 							case 7:
-								item.BAABABAB2153 = item.BABAABAB89;
-								item.BABAABAB89 = BABBABBB3143;
-								item.BABAAABA2140 = true;
+								item.LastWidth = item.Width;
+								item.Width = BABBABBB3143;
+								item.ElementChanged = true;
 								break;
 							
 							case 8:
-								item.BAABABAA2154 = item.BABAABAA90;
-								item.BABAABAA90 = BABBABBA3144;
-								item.BABAAABA2140 = true;
+								item.LastHeight = item.Height;
+								item.Height = BABBABBA3144;
+								item.ElementChanged = true;
 								break;
 						}
 						
@@ -457,10 +457,10 @@ namespace ZalveRo.Control_Related.Designer
 		{
 			// Deleted rows are skipped. An item that is already selected is not counted again.
 			System.Data.DataRow[] rows = BBBAABAB537.AAABAABA2540.Select("Deleted = 0 AND ItemID = " + inItemID.ToString());
-			tDiagramItemDataSet.BBBAABAB2073 item;
+			tDiagramItemDataSet.tDiagramItemRow item;
 			for (int index = 0; index < rows.Length; index++)
 			{
-				item = (tDiagramItemDataSet.BBBAABAB2073) rows[index];
+				item = (tDiagramItemDataSet.tDiagramItemRow) rows[index];
 				theHelperRow = FindHelperRow(item.AABABAAB213);
 				if (theHelperRow.AABABABB211 == 0)
 				{
@@ -483,10 +483,10 @@ namespace ZalveRo.Control_Related.Designer
 			// including rows that were already selected.
 			ABBBAABA2700 = 0;
 			System.Data.DataRow[] rows = BBBAABAB537.AAABAABA2540.Select("Deleted = 0");
-			tDiagramItemDataSet.BBBAABAB2073 item;
+			tDiagramItemDataSet.tDiagramItemRow item;
 			for (int index = 0; index < rows.Length; index++)
 			{
-				item = (tDiagramItemDataSet.BBBAABAB2073) rows[index];
+				item = (tDiagramItemDataSet.tDiagramItemRow) rows[index];
 				theHelperRow = FindHelperRow(item.AABABAAB213);
 				theHelperRow.AABABABB211 = 1;
 				AddToSelection(item.AABBBABA196, item.AABABAAB213, (ItemTypeIDfor) theHelperRow.AABBBAAA198, theHelperRow.Name);
@@ -501,13 +501,13 @@ namespace ZalveRo.Control_Related.Designer
 		private void SelectAllLines()
 		{
 			System.Data.DataRow[] rows = BBBAABAB537.AAABAABA2540.Select("Deleted=0 AND LineOnly=1");
-			tDiagramItemDataSet.BBBAABAB2073 item;
+			tDiagramItemDataSet.tDiagramItemRow item;
 			for (int index = 0; index < rows.Length; index++)
 			{
-				item = (tDiagramItemDataSet.BBBAABAB2073) rows[index];
+				item = (tDiagramItemDataSet.tDiagramItemRow) rows[index];
 				// The row is checked again after the filter. Only rows that are still not deleted
 				// and flagged as lines are used.
-				if (!item.Deleted && item.BBBAAAAA2078)
+				if (!item.Deleted && item.LineOnly)
 				{
 					theHelperRow = FindHelperRow(item.AABABAAB213);
 					if (theHelperRow.AABABABB211 == 0)

@@ -214,7 +214,7 @@ namespace ZalveRo.Control_Related.Designer
         public System.Drawing.Bitmap doRender(tDiagramItemDataSet.tDiagramItemDataTable inDiagramItemTable
             , vDiagramItemHelperDataSet.vDiagramItemHelperDataTable inDiagramItemHelperTable
             , tDiagramDataSet.tDiagramRow inDiagramRow
-            , tItemDataSet.tItemProfileRow inDiagramProfileRow
+            , tItemDataSet.tItemRow inDiagramProfileRow
             , bool inSelectedOnly
             , bool ScreenDisplay, bool SaveToFile, bool SaveToClipboard
             , bool RenderWithItemID, bool RenderWithAutoNumbering
@@ -430,11 +430,11 @@ namespace ZalveRo.Control_Related.Designer
                 {
                     if (inRenderAs == RenderAs.Thumbnail)
                     {
-                        AAABAABB2539.SaveImageWithDialog(BBBABBAA530, BBBABABB531, false, DrawingName, RenderAsThumb, BBBBBAAB2565, ABBAABBB663);
+                        AAABAABB2539.SaveImage(BBBABBAA530, BBBABABB531, false, DrawingName, RenderAsThumb, BBBBBAAB2565, ABBAABBB663);
                     }
                     else if (inRenderAs == RenderAs.Appears)
                     {
-                        AAABAABB2539.SaveImageWithDialog(BBBABBAA530, BBBABABB531, false, DrawingName, BBBAAABB2587, BBBBBAAB2565, BBBBABBB2567);
+                        AAABAABB2539.SaveImage(BBBABBAA530, BBBABABB531, false, DrawingName, BBBAAABB2587, BBBBBAAB2565, BBBBABBB2567);
                     }
                 }
                 else

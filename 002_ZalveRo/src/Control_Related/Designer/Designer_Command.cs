@@ -35,7 +35,7 @@ namespace ZalveRo.Control_Related.Designer
             System.IO.StringWriter mySwriter;
             System.Drawing.FontFamily currentSetDisplayFontFamily;
             bool atLeastOneRowFound;
-            tDiagramItemDataSet.DiagramItemRow newRow;
+            tDiagramItemDataSet.tDiagramItemRow newRow;
             int prevX;
             int prevY;
             int prevSiz;
@@ -1242,7 +1242,7 @@ namespace ZalveRo.Control_Related.Designer
                         for (int i = 0; i < foundRows.Length; i++)
                         {
 
-                            newRow = (tDiagramItemDataSet.DiagramItemRow)foundRows[i];
+                            newRow = (tDiagramItemDataSet.tDiagramItemRow)foundRows[i];
                             this.SelectDiagramItem(newRow.ItemID, false);
                             atLeastOneRowFound = true;
                         }
