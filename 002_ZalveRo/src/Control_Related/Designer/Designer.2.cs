@@ -4,7 +4,7 @@ namespace ZalveRo.Control_Related.Designer
 	using ZalveRo.Control_Related;
 	using ZalveRo.Control_Related.DragableItem;
 
-	public partial class Designer : AABABABB3027
+	public partial class Designer : BAAAABBA2680
 	{
 		/// <summary>
 		/// Adds to the stack that is used by the undo/redo functionality

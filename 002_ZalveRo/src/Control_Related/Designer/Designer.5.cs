@@ -7,7 +7,7 @@ using System.Drawing.Drawing2D;
 using Microsoft.MSDN.Samples;
 
 namespace ZalveRo.Control_Related.Designer {	
-	public partial class Designer : Rendering {
+	public partial class Designer : BAAAABBA2680 {
 
 		/// <summary>
 		/// Loads the diagram row and its image row for the current item, then resets the whiteboard

@@ -16,7 +16,7 @@ namespace ZalveRo.Control_Related.Designer
     /// This is the designer control that is used to
     /// display the notation we are using.
     /// </summary>
-    public partial class Designer : AABABABB3027
+    public partial class Designer : BAAAABBA2680
     {
         #region Static Variables
         static bool designerFlag = false;

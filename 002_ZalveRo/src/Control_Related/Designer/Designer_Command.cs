@@ -3,7 +3,7 @@ namespace ZalveRo.Control_Related.Designer
 
     using System;
 
-    public partial class Designer : DesignerExtender
+    public partial class Designer : BAAAABBA2680
     {
 
         /// <summary>
