@@ -11,7 +11,7 @@ using ZalveRo.BaseControls;
 
 namespace ZalveRo.Control_Related.Designer
 {
-    public partial class DesignerNewItemBar : BaseControl
+    public partial class DesignerNewItemBar : ABAABABB435
     {
         private AppSettingsReader theConfigAppSettings;
         private ResourceManager theResourceManager;
@@ -29,13 +29,13 @@ namespace ZalveRo.Control_Related.Designer
             // created here.
             InitializeComponent();
 
-            base.FirstBackgroundColor = Color.Transparent;
-            base.SecondBackgroundColor = Color.Transparent;
+            base.AABAABAA474 = Color.Transparent;
+            base.AABAAABB475 = Color.Transparent;
 
-            theZalveRoToolStripLabel.Image = GetResourceImage("ZalveRo.Graphics.Images.CommandTypes.CT_AboutZalveRo.bmp");
+            theZalveRoToolStripLabel.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_AboutZalveRo.bmp");
             theZalveRoToolStripLabel.ImageTransparentColor = Color.White;
 
-            theUMLToolStripLabel.Image = GetResourceImage("ZalveRo.Graphics.Images.Misc.uml.jpg");
+            theUMLToolStripLabel.Image = AAAAABAB505("ZalveRo.Graphics.Images.Misc.uml.jpg");
             theUMLToolStripLabel.ImageTransparentColor = Color.White;
 
             SetToolStripButton(theBenefitToolStripButton,      ItemTypeIDfor.Benefit,     "DCM_theBenefitMenuItemText",     "");
@@ -126,7 +126,7 @@ namespace ZalveRo.Control_Related.Designer
             ToolStripButton inToolStripButton,
             ItemTypeIDfor inItemTypeIDfor, string inResourceText, string inResourceToolTip)
         {
-            inToolStripButton.Image = GetItemTypeImage(inItemTypeIDfor);
+            inToolStripButton.Image = AAAAABBA504(inItemTypeIDfor);
             inToolStripButton.ImageTransparentColor = Color.White;
             // Overwrites the designer's string Tag, such as "Thing", with the enum value. The
             // click and drag handlers convert Tag back through Convert.ToByte and need the enum
@@ -166,7 +166,7 @@ namespace ZalveRo.Control_Related.Designer
             ToolStripMenuItem inToolStripMenuItem, 
             ItemTypeIDfor inItemTypeIDfor, string inResourceText, string inResourceToolTip)
         {
-            inToolStripMenuItem.Image = GetItemTypeImage(inItemTypeIDfor);
+            inToolStripMenuItem.Image = AAAAABBA504(inItemTypeIDfor);
             // Menu items treat Magenta as transparent, while buttons use White, so each image must
             // use the matching background colour.
             inToolStripMenuItem.ImageTransparentColor = Color.Magenta;
