@@ -6,10 +6,7 @@ using System.Resources;
 using System.Globalization;
 using System.Collections.Generic;
 using ZalveRo;
-using ZalveRo.RDBMS_Schemas;
 using ZalveRo.BaseControls;
-using ZalveRo.RDBMS_Objects;
-using ShapeDLL;
 namespace ZalveRo.Control_Related.Designer
 {
     // A page is 
@@ -19,7 +16,7 @@ namespace ZalveRo.Control_Related.Designer
     //          <TabControl name>
     //            <tabpage name>
     //              <pictureBox name> inboundPictureBox            
-    public class DesignerTabber : ZalveRo.BaseControls.baseTabControl
+    public class DesignerTabber : ZalveRo.BaseControls.ABAABABB435
     {
         /// <summary>
         /// This has to equal the number of TabPage and menu item fields below, because
@@ -31,12 +28,17 @@ namespace ZalveRo.Control_Related.Designer
         /// setDisplayDesignerTabControl.
         /// </summary>
         private int theTabCount = 0;
-        protected selfBSTabControl theDesignerTabControl = new selfBSTabControl();
+        protected GradientTabControl theDesignerTabControl = new GradientTabControl();
         private ContextMenuStrip theDesignerTabControlContextMenu = new ContextMenuStrip();
         private ImageList theDiagramTabControlImageList = new ImageList();
         protected string theGraphicLocation = "";
         protected string theFolderLocation = "";
         protected string theDesignerThumbnailFolderLocation = "";
+        private System.ComponentModel.IContainer components = null;
+        private global::System.Resources.ResourceManager theResourceManager3F;
+        private global::System.Globalization.CultureInfo theCultureInfo2F;
+        private AppSettingsReader theConfigurationAppSettings2F;
+        private System.Windows.Forms.ToolStripMenuItem theDisplayContextMenuItem = new ToolStripMenuItem();
         private System.Windows.Forms.TabPage theTab01Page = new TabPage();
         private System.Windows.Forms.TabPage theTab02Page = new TabPage();
         private System.Windows.Forms.TabPage theTab03Page = new TabPage();
@@ -667,7 +669,7 @@ namespace ZalveRo.Control_Related.Designer
                 // The image list is kept in step with the pages by position. The new diagram's
                 // icon is appended and the oldest image at index 0 is removed, so with 20 images
                 // the list stays at 20 and the new icon ends up at index 19.
-                this.theDiagramTabControlImageList.Images.Add( getImageItemIdentification( inItemTypeIDfor ) );
+                this.theDiagramTabControlImageList.Images.Add( AAAAABBA504( inItemTypeIDfor ) );
                 this.theDiagramTabControlImageList.Images.RemoveAt( 0 );
                 // Each step copies the next page's tag, caption, tooltip, menu text and menu image
                 // one slot down. It runs in ascending order, 03 into 02, then 04 into 03 and so
@@ -809,7 +811,7 @@ namespace ZalveRo.Control_Related.Designer
             }
             // The icon is appended to the same list the tab control uses, so the page and its menu
             // item share one picture by index.
-            theDiagramTabControlImageList.Images.Add( getImageItemIdentification( inItemTypeIDfor ) );
+            theDiagramTabControlImageList.Images.Add( AAAAABBA504( inItemTypeIDfor ) );
             // Magenta matches the image list's TransparentColor, so the menu icon shows the same
             // transparent areas as the tab icon.
             theMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
