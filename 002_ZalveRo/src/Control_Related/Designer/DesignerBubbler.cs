@@ -8,7 +8,7 @@ namespace ZalveRo.Control_Related.Designer
 	/// <summary>
 	/// Summary description for DesignerBubbler.
 	/// </summary>
-	public class DesignerBubbler: ABBABBBA656
+	public class AABBBAAB709: ZalveRo.Utility.BBBABBBA528
 	{
 		public delegate void ExtractToHandler(object sender
                                             , int inDiagramItemID
@@ -61,7 +61,9 @@ namespace ZalveRo.Control_Related.Designer
 		/// </summary>
 		protected string mDesignerText = "";
 
-		public DesignerBubbler()
+		protected System.ComponentModel.IContainer components = null;
+
+		public AABBBAAB709()
 		{
 			InitializeComponent();
 		}
@@ -202,14 +204,14 @@ namespace ZalveRo.Control_Related.Designer
 			// table means no event at all, not an event with zero items.
 			if (DiagramHasItems != null)
 			{
-				if (BBBAABAB537.AAABAABA2540 != null)
+				if (BBBAABAB537.theDiagramItemTable != null)
 				{
-					foreach (tDiagramItemDataSet.BBBAABAB2073 diagramItem in BBBAABAB537.AAABAABA2540)
+					foreach (tDiagramItemDataSet.tDiagramItemRow diagramItem in BBBAABAB537.theDiagramItemTable)
 					{
 						// Items are scanned in table order. Scanning stops at the first item with
 						// no helper row or as soon as the flag is true, so items after that point
 						// are never looked at.
-						helperRow	= FindHelperRow( diagramItem.AABABAAB213 );
+						helperRow	= FindHelperRow( diagramItem.DiagramItemID );
 						// If there is no row then its another type: don't care
 						if (helperRow == null || (SomeClassLike == true))
 						{
@@ -235,7 +237,7 @@ namespace ZalveRo.Control_Related.Designer
 		{
 			vDiagramItemHelperDataSet.AABBBBAB193	helperRow	= null;
 			/// This looks horrid, but there is only one row returned
-			foreach (vDiagramItemHelperDataSet.AABBBBAB193 row in BBBAABAB537.AAABAAAB2541.Select("DiagramItemID =" + inDiagramItemID.ToString()))
+			foreach (vDiagramItemHelperDataSet.AABBBBAB193 row in BBBAABAB537.theDiagramItemHelperTable.Select("DiagramItemID =" + inDiagramItemID.ToString()))
 			{
 				helperRow	= row;
 				// Only the first match is kept; with no match the method returns null, and callers
@@ -256,7 +258,7 @@ namespace ZalveRo.Control_Related.Designer
 			// Both conditions must hold in the filter: a row for another item, or an unselected
 			// row for this one, leaves the result false.
 			foreach ( vDiagramItemHelperDataSet.AABBBBAB193	row in 
-				BBBAABAB537.AAABAAAB2541.Select( "CurrentlySelected = 1 AND DiagramItemID = " 
+				BBBAABAB537.theDiagramItemHelperTable.Select( "CurrentlySelected = 1 AND DiagramItemID = " 
 				+ inDiagramItemID.ToString() ) )
 			{
 				// Any match makes the result true, so duplicate rows for one item give the same
