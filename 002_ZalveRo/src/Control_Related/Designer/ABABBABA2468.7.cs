@@ -15,7 +15,7 @@ namespace ZalveRo.Control_Related.Designer
         /// lifeline on sequence diagrams, and optional number and item id to the left of the item.
         /// Also grows the running extent fields so they cover this item's right and bottom edges.
         /// </summary>
-        private void CoreRenderDiagramItemRow(System.Drawing.Rectangle theRectangle, tDiagramItemDataSet.tDiagramItemRow theRow, vDiagramItemHelperDataSet.DiagramItemHelperRow theHelperRow, System.Drawing.Pen myPen, int LineStartX, bool RenderWithAutoNumbering, bool RenderWithItemID, int inNumber, int inFocusDiagramItemID)
+        private void CoreRenderDiagramItemRow(System.Drawing.Rectangle theRectangle, tDiagramItemDataSet.tDiagramItemRow theRow, vDiagramItemHelperDataSet.AABBBBAB193 theHelperRow, System.Drawing.Pen myPen, int LineStartX, bool RenderWithAutoNumbering, bool RenderWithItemID, int inNumber, int inFocusDiagramItemID)
         {
             int RowsDown;
             int LifeLineX, LifeLineY, LifeLineHeight;
@@ -55,19 +55,19 @@ namespace ZalveRo.Control_Related.Designer
             {
                 // A stereotype of "" or "-" counts as none, so no guillemet line is drawn and the
                 // name stays on the first row.
-                if (theRow.DisplayStereotypeLabel && theHelperRow.Stereotype != "" && theHelperRow.Stereotype != "-")
+                if (theRow.DisplayStereotypeLabel && theHelperRow.AABBABAB201 != "" && theHelperRow.AABBABAB201 != "-")
                 {
                     // Attributes and operations pass AABAABAB2521 as a fourth argument; other item
                     // types use the plain overload. The name goes one row below the stereotype.
-                    if (((ItemTypeIDfor)theHelperRow.ItemTypeID) == ItemTypeIDfor.Attribute || ((ItemTypeIDfor)theHelperRow.ItemTypeID) == ItemTypeIDfor.Operation)
+                    if (((ItemTypeIDfor)theHelperRow.AABBBAAA198) == ItemTypeIDfor.Attribute || ((ItemTypeIDfor)theHelperRow.AABBBAAA198) == ItemTypeIDfor.Operation)
                     {
-                        AAABABAB2537.DrawString("« " + theHelperRow.Stereotype.Trim() + " »", ItemFont, PaintBrush, theRow.X + BBABBABB2595, theRow.Y + theRow.RowHeight / 2, AABAABAB2521);
+                        AAABABAB2537.DrawString("« " + theHelperRow.AABBABAB201.Trim() + " »", ItemFont, PaintBrush, theRow.X + BBABBABB2595, theRow.Y + theRow.RowHeight / 2, AABAABAB2521);
                         AAABABAB2537.DrawString(theHelperRow.Name, ItemFont, PaintBrush, theRow.X + BBABBABB2595, theRow.Y + (theRow.RowHeight + theRow.RowHeight / 2), AABAABAB2521);
 
                     }
                     else
                     {
-                        AAABABAB2537.DrawString("« " + theHelperRow.Stereotype.Trim() + " »", ItemFont, PaintBrush, theRow.X + BBABBABB2595, theRow.Y + theRow.RowHeight / 2);
+                        AAABABAB2537.DrawString("« " + theHelperRow.AABBABAB201.Trim() + " »", ItemFont, PaintBrush, theRow.X + BBABBABB2595, theRow.Y + theRow.RowHeight / 2);
                         AAABABAB2537.DrawString(theHelperRow.Name, ItemFont, PaintBrush, theRow.X + BBABBABB2595, theRow.Y + (theRow.RowHeight + theRow.RowHeight / 2));
                     }
                 }
@@ -76,13 +76,13 @@ namespace ZalveRo.Control_Related.Designer
                     // Without a shown stereotype, attribute and operation names are drawn rotated
                     // by -90 degrees, offset right by one font height; every other type is drawn
                     // flat, half a row down.
-                    if (((ItemTypeIDfor)theHelperRow.ItemTypeID) == ItemTypeIDfor.Attribute)
+                    if (((ItemTypeIDfor)theHelperRow.AABBBAAA198) == ItemTypeIDfor.Attribute)
                     {
                         DrawStringWithOrientation(theHelperRow.Name, ItemFont, PaintBrush, theRow.X + ItemFont.Height, theRow.Y, Direction.None, Orientation.Rotate, -90.0);
                     }
                     else
                     {
-                        if (((ItemTypeIDfor)theHelperRow.ItemTypeID) == ItemTypeIDfor.Operation)
+                        if (((ItemTypeIDfor)theHelperRow.AABBBAAA198) == ItemTypeIDfor.Operation)
                         {
                             DrawStringWithOrientation(theHelperRow.Name, ItemFont, PaintBrush, theRow.X + ItemFont.Height, theRow.Y, Direction.None, Orientation.Rotate, -90.0);
                         }
@@ -95,11 +95,11 @@ namespace ZalveRo.Control_Related.Designer
             }
             // The non-short-circuit | evaluates IsAClassifier even when the type already matches
             // ObjectRelationship_Class.
-            if (((ItemTypeIDfor)theHelperRow.ItemTypeID) == ItemTypeIDfor.ObjectRelationship_Class | AAABABAA2538.IsAClassifier((ItemTypeIDfor)theHelperRow.ItemTypeID))
+            if (((ItemTypeIDfor)theHelperRow.AABBBAAA198) == ItemTypeIDfor.ObjectRelationship_Class | AAABABAA2538.IsAClassifier((ItemTypeIDfor)theHelperRow.AABBBAAA198))
             {
                 // RowsDown is the row index of the first divider: below name and stereotype it is
                 // 3, below the name alone it is 2.
-                if (theRow.DisplayStereotypeLabel && theHelperRow.Stereotype != "" && theHelperRow.Stereotype != "-")
+                if (theRow.DisplayStereotypeLabel && theHelperRow.AABBABAB201 != "" && theHelperRow.AABBABAB201 != "-")
                 {
                     RowsDown = 3;
                 }
@@ -308,13 +308,13 @@ namespace ZalveRo.Control_Related.Designer
             System.Drawing.Bitmap Icon;
             System.Drawing.SolidBrush LabelBrush;
             System.Drawing.Font LabelFont;
-            vDiagramItemHelperDataSet.DiagramItemHelperRow theHelperRow;
+            vDiagramItemHelperDataSet.AABBBBAB193 theHelperRow;
             foreach (tDiagramItemDataSet.tDiagramItemRow ContainedRow in AAABAABA2540)
             {
                 // Every contained row is expected to have a helper row; its type and name come
                 // from that row.
                 theHelperRow = FindHelperRow(ContainedRow.DiagramItemID);
-                if ((ContainedRow.ShowMe & theHelperRow.ItemTypeID == ((ushort)OnlyItemTypeID) & ContainedRow.ParentDiagramItemID == theRow.DiagramItemID))
+                if ((ContainedRow.ShowMe & theHelperRow.AABBBAAA198 == ((ushort)OnlyItemTypeID) & ContainedRow.ParentDiagramItemID == theRow.DiagramItemID))
                 {
                     ContainedRow.X = theRow.X;
                     // One pixel below the divider line for this row index.
@@ -361,7 +361,7 @@ namespace ZalveRo.Control_Related.Designer
                     // The focus marker is drawn for the focused child except in inking mode.
                     if (ContainedRow.DiagramItemID == inFocusDiagramItemID && BBBAABBA2584 != DesignerModeType.Inking)
                     {
-                        CoreFocusOnThisDiagramItemObject(ABABAAAB2477, (ItemTypeIDfor)theHelperRow.ItemTypeID, ContainedRow.X, ContainedRow.Y, ContainedRow.Width, ContainedRow.Height, ContainedRow.LineOnly, ContainedRow.DisplayLabel, ContainedRow.GraphicSelectors, ContainedRow.BitMapLeft, ContainedRow.BitMapRight, ContainedRow.BitMapTop, ContainedRow.BitMapBottom, ContainedRow.DisplayImage, ContainedRow.RowHeight, ContainedRow.ImageID, ContainedRow.GraphicLeft, ContainedRow.GraphicRight, ContainedRow.GraphicTop, ContainedRow.GraphicBottom, ContainedRow.FromX, ContainedRow.FromY, ContainedRow.ToX, ContainedRow.ToY);
+                        CoreFocusOnThisDiagramItemObject(ABABAAAB2477, (ItemTypeIDfor)theHelperRow.AABBBAAA198, ContainedRow.X, ContainedRow.Y, ContainedRow.Width, ContainedRow.Height, ContainedRow.LineOnly, ContainedRow.DisplayLabel, ContainedRow.GraphicSelectors, ContainedRow.BitMapLeft, ContainedRow.BitMapRight, ContainedRow.BitMapTop, ContainedRow.BitMapBottom, ContainedRow.DisplayImage, ContainedRow.RowHeight, ContainedRow.ImageID, ContainedRow.GraphicLeft, ContainedRow.GraphicRight, ContainedRow.GraphicTop, ContainedRow.GraphicBottom, ContainedRow.FromX, ContainedRow.FromY, ContainedRow.ToX, ContainedRow.ToY);
                     }
                     // Only rows that matched take a row, so skipped items leave no gaps.
                     RowsDown += 1;

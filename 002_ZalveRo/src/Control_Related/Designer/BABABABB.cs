@@ -363,14 +363,14 @@ namespace ZalveRo.Control_Related.Designer
     /// Returns the first row whose DiagramItemID matches, or null when none does. The filter is
     /// built from an int, so no quoting is needed.
     /// </summary>
-    vDiagramItemHelperDataSet.vDiagramItemHelperRow FindHelperRow(int inDiagramItemID)
+    vDiagramItemHelperDataSet.AABBBBAB193 FindHelperRow(int inDiagramItemID)
     {
-        vDiagramItemHelperDataSet.vDiagramItemHelperRow returnHelper = null;
-        vDiagramItemHelperDataSet.vDiagramItemHelperRow LiveItemHelperRow;
+        vDiagramItemHelperDataSet.AABBBBAB193 returnHelper = null;
+        vDiagramItemHelperDataSet.AABBBBAB193 LiveItemHelperRow;
         DataRow[] LiveItemHelperRows = AAABAAAB2541.Select("DiagramItemID = " + inDiagramItemID.ToString().Trim());
         for (int i = 0; i < LiveItemHelperRows.Length; i++)
         {
-            LiveItemHelperRow = (vDiagramItemHelperDataSet.vDiagramItemHelperRow)LiveItemHelperRows[i];
+            LiveItemHelperRow = (vDiagramItemHelperDataSet.AABBBBAB193)LiveItemHelperRows[i];
             returnHelper = LiveItemHelperRow;
             // Only the first match is used. Any later duplicates are ignored.
             break;

@@ -115,7 +115,7 @@ namespace ZalveRo.Control_Related.Designer
             }
         }
 
-        private void RenderItem(bool SelectedOnly, tDiagramItemDataSet.tDiagramItemRow inDataRow, vDiagramItemHelperDataSet.vDiagramItemHelperRow inHelperRow, bool RenderWithItemID, bool RenderWithAutoNumbering, int inNumber, int inBeingDragged, int inFocusDiagramItemID)
+        private void RenderItem(bool SelectedOnly, tDiagramItemDataSet.tDiagramItemRow inDataRow, vDiagramItemHelperDataSet.AABBBBAB193 inHelperRow, bool RenderWithItemID, bool RenderWithAutoNumbering, int inNumber, int inBeingDragged, int inFocusDiagramItemID)
         {
             float wEndPointX = 0;
             float wEndPointY = 0;
@@ -157,7 +157,7 @@ namespace ZalveRo.Control_Related.Designer
             {
                 wLinkFillBrush = new LinearGradientBrush(wLinkOutline, Color.FromArgb(inDataRow.FillColourA, inDataRow.FillColourR, inDataRow.FillColourG, inDataRow.FillColourB), Color.FromArgb(inDataRow.FillColourAto, inDataRow.FillColourRto, inDataRow.FillColourGto, inDataRow.FillColourBto), (float)inDataRow.FillColourGradientAngle);
             }
-            BABAABBA2648(wItemPen, wLinkFillBrush, (ItemTypeIDfor)(ushort)inHelperRow.ItemTypeID, inDataRow.FromX, inDataRow.FromY, inDataRow.ToX, inDataRow.ToY, Color.FromArgb(inDataRow.FillColourA, inDataRow.FillColourR, inDataRow.FillColourG, inDataRow.FillColourB), inBeingDragged);
+            BABAABBA2648(wItemPen, wLinkFillBrush, (ItemTypeIDfor)(ushort)inHelperRow.AABBBAAA198, inDataRow.FromX, inDataRow.FromY, inDataRow.ToX, inDataRow.ToY, Color.FromArgb(inDataRow.FillColourA, inDataRow.FillColourR, inDataRow.FillColourG, inDataRow.FillColourB), inBeingDragged);
 
             if (inDataRow.Depth != 0)
             {
@@ -213,18 +213,18 @@ namespace ZalveRo.Control_Related.Designer
                     // The numbering line is optional, but the name always takes the second line,
                     // so the first line is left empty when numbering is off.
                     if (inDataRow.DisplayStereotypeLabel)
-                        AAABABAB2537.DrawString(inHelperRow.LinearNumberItemTime, wTextFont, wTextFillBrush, inDataRow.X, inDataRow.Y);
+                        AAABABAB2537.DrawString(inHelperRow.AABBABAB201, wTextFont, wTextFillBrush, inDataRow.X, inDataRow.Y);
                     AAABABAB2537.DrawString(inHelperRow.Name, wTextFont, wTextFillBrush, inDataRow.X, inDataRow.Y + inDataRow.RowHeight);
                 }
             }
 
             // Only rows flagged with 1 draw their shape here. Focus marks are drawn only for rows
             // flagged with 0.
-            if (inHelperRow.DrawShapeFromThisTable == 1)
+            if (inHelperRow.AABABABB211 == 1)
             {
                 // Nothing is drawn in inking mode or in a selected-only pass.
                 if (!SelectedOnly && BBBAABBA2584 != DesignerModeType.Inking)
-                    CoreHighlightDiagramItemObject((ItemTypeIDfor)(ushort)inHelperRow.ItemTypeID,
+                    CoreHighlightDiagramItemObject((ItemTypeIDfor)(ushort)inHelperRow.AABBBAAA198,
                         inDataRow.X, inDataRow.Y, inDataRow.Width, inDataRow.Height,
                         inDataRow.LineOnly, inDataRow.DisplayLabel, inDataRow.GraphicSelectors,
                         inDataRow.BitMapLeft, inDataRow.BitMapRight, inDataRow.BitMapTop, inDataRow.BitMapBottom,
@@ -236,9 +236,9 @@ namespace ZalveRo.Control_Related.Designer
 
             // A focus ID of 0 means no focus. The mark is drawn while the rotation is still
             // applied, so it turns with the item.
-            if (inFocusDiagramItemID != 0 && BBBAABBA2584 != DesignerModeType.Inking && inHelperRow.DrawShapeFromThisTable == 0 && inDataRow.DiagramItemID == inFocusDiagramItemID)
+            if (inFocusDiagramItemID != 0 && BBBAABBA2584 != DesignerModeType.Inking && inHelperRow.AABABABB211 == 0 && inDataRow.DiagramItemID == inFocusDiagramItemID)
             {
-                CoreFocusOnThisDiagramItemObject(ABABAAAB2477, (ItemTypeIDfor)(ushort)inHelperRow.ItemTypeID, inDataRow.X, inDataRow.Y, inDataRow.Width, inDataRow.Height,
+                CoreFocusOnThisDiagramItemObject(ABABAAAB2477, (ItemTypeIDfor)(ushort)inHelperRow.AABBBAAA198, inDataRow.X, inDataRow.Y, inDataRow.Width, inDataRow.Height,
                         inDataRow.LineOnly, inDataRow.DisplayLabel, inDataRow.GraphicSelectors,
                         inDataRow.BitMapLeft, inDataRow.BitMapRight, inDataRow.BitMapTop, inDataRow.BitMapBottom,
                         inDataRow.DisplayImage, inDataRow.RowHeight, inDataRow.ImageID,
@@ -255,7 +255,7 @@ namespace ZalveRo.Control_Related.Designer
             }
 
             // The selection mark is drawn after the transform is restored, so it is never rotated.
-            if (inDataRow.LineOnly && inHelperRow.DrawShapeFromThisTable == 1)
+            if (inDataRow.LineOnly && inHelperRow.AABABABB211 == 1)
             {
                 if (!SelectedOnly && BBBAABBA2584 != DesignerModeType.Inking)
                     CoreFocusOnLineEnds(inDataRow.FromX, inDataRow.FromY, inDataRow.ToX, inDataRow.ToY);
