@@ -93,9 +93,9 @@ namespace ZalveRo.Control_Related.Designer
                     }
                 }
             }
-            // The non-short-circuit | evaluates IsAClassifier even when the type already matches
+            // The non-short-circuit | evaluates AAABAAAB493 even when the type already matches
             // ObjectRelationship_Class.
-            if (((ItemTypeIDfor)theHelperRow.AABBBAAA198) == ItemTypeIDfor.ObjectRelationship_Class | AAABABAA2538.IsAClassifier((ItemTypeIDfor)theHelperRow.AABBBAAA198))
+            if (((ItemTypeIDfor)theHelperRow.AABBBAAA198) == ItemTypeIDfor.ObjectRelationship_Class | AAABABAA2538.AAABAAAB493((ItemTypeIDfor)theHelperRow.AABBBAAA198))
             {
                 // RowsDown is the row index of the first divider: below name and stereotype it is
                 // 3, below the name alone it is 2.

@@ -120,7 +120,7 @@ namespace ZalveRo.Control_Related.Designer
         }
         else
         {
-            canDrawType = AAABABAA2538.IsConnector(inItemTypeID);
+            canDrawType = AAABABAA2538.AAABAAAA494(inItemTypeID);
             if (canDrawType)
             {
                 //Icon had focus previously but use solid line
