@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using ZalveRo.DataSetTableAdapters;
 using System.Drawing.Imaging;
-using ZalveRo.Description;
 
 namespace ZalveRo.Control_Related.Designer
 {

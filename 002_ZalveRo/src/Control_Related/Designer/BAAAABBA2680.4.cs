@@ -105,13 +105,13 @@ namespace ZalveRo.Control_Related.Designer
             // Each of these calls passes the item, a second field, its shortcut, the item type it
             // creates, the resource key for its localised caption, and an empty string. Keys.None
             // means the entry has no shortcut.
-            AABBABBA3016(BBBAABBA2840, ABBBABBA2952, System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.B, ItemTypeIDfor.Benefit,
+            SetupItemTypeMenuItems(BBBAABBA2840, ABBBABBA2952, System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.B, ItemTypeIDfor.Benefit,
                 "DCM_theBenefitMenuItemText", "");
-            AABBABBA3016(AAABBAAB2789, BABABABB2899, System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.R, ItemTypeIDfor.Requirement,
+            SetupItemTypeMenuItems(AAABBAAB2789, BABABABB2899, System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.R, ItemTypeIDfor.Requirement,
                 "DCM_theRequirementMenuItemText", "");
             // Alt+Right is used here and Alt+Left is used for the person entry further down. They
             // are separate shortcuts.
-            AABBABBA3016(BBBAABAB2841, ABBBABAB2953, System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Right, ItemTypeIDfor.Role,
+            SetupItemTypeMenuItems(BBBAABAB2841, ABBBABAB2953, System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Right, ItemTypeIDfor.Role,
                 "DCM_theRoleMenuItemText", "");
             ((System.Windows.Forms.ToolStripItem)AAAAABAA2810).Text = CommandMenuClass.BAAAAAAA25;
             ((System.Windows.Forms.ToolStripItem)AAAAABAA2810).Image = AAAAABAB505("ZalveRo.Graphics.Images.Misc.uml.bmp");
@@ -140,33 +140,33 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)BBBAABAA2842).Enabled = false;
             // The order of the calls does not decide the menu order. The AddRange arrays above do
             // that, so an item set up here appears wherever its parent's array places it.
-            AABBABBA3016(AABAABAA2778, BABBABBA2888, System.Windows.Forms.Keys.None, ItemTypeIDfor.Document,
+            SetupItemTypeMenuItems(AABAABAA2778, BABBABBA2888, System.Windows.Forms.Keys.None, ItemTypeIDfor.Document,
                 "DCM_theDocumentMenuItemText", "");
-            AABBABBA3016(AABAAABB2779, BABBABAB2889, System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Insert, ItemTypeIDfor.Folder,
+            SetupItemTypeMenuItems(AABAAABB2779, BABBABAB2889, System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Insert, ItemTypeIDfor.Folder,
                 "DCM_theFolderMenuItemText", "");
-            AABBABBA3016(AAABAABB2795, BABAABAB2905, System.Windows.Forms.Keys.None, ItemTypeIDfor.BABABBBA7760,
+            SetupItemTypeMenuItems(AAABAABB2795, BABAABAB2905, System.Windows.Forms.Keys.None, ItemTypeIDfor.BABABBBA7760,
                 "DCM_theOwnerMenuItemText", "");
-            AABBABBA3016(AAABAABA2796, BABAABAA2906, System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Left, ItemTypeIDfor.Person,
+            SetupItemTypeMenuItems(AAABAABA2796, BABAABAA2906, System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Left, ItemTypeIDfor.Person,
                 "DCM_thePersonMenuItemText", "");
-            AABBABBA3016(AAABABBA2792, BABABAAA2902, System.Windows.Forms.Keys.None, ItemTypeIDfor.TextBox,
+            SetupItemTypeMenuItems(AAABABBA2792, BABABAAA2902, System.Windows.Forms.Keys.None, ItemTypeIDfor.TextBox,
                 "DCM_theTextBoxMenuItemText", "");
-            AABBABBA3016(AAABAAAB2797, BABAAABB2907, System.Windows.Forms.Keys.None, ItemTypeIDfor.Task,
+            SetupItemTypeMenuItems(AAABAAAB2797, BABAAABB2907, System.Windows.Forms.Keys.None, ItemTypeIDfor.Task,
                 "DCM_theTaskMenuItemText", "");
             // Insert on its own is a different shortcut from Control+Insert, which the folder
             // entry uses, so the two do not clash.
-            AABBABBA3016(AABAAABA2780, BABBABAA2890, System.Windows.Forms.Keys.Insert, ItemTypeIDfor.ABAABBBB6575,
+            SetupItemTypeMenuItems(AABAAABA2780, BABBABAA2890, System.Windows.Forms.Keys.Insert, ItemTypeIDfor.ABAABBBB6575,
                 "DCM_theThingMenuItemText", "");
-            AABBABBA3016(AAABABAB2793, BABAABBB2903, System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.U, ItemTypeIDfor.AABABABA5844,
+            SetupItemTypeMenuItems(AAABABAB2793, BABAABBB2903, System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.U, ItemTypeIDfor.AABABABA5844,
                 "DCM_theURLMenuItemText", "");
-            AABBABBA3016(AAAAAAAA2814, BAABAAAA2926, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_Sub_Process,
+            SetupItemTypeMenuItems(AAAAAAAA2814, BAABAAAA2926, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_Sub_Process,
                 "DCM_theSubProcessMenuItemText", "");
-            AABBABBA3016(BBBBBBBB2815, BAAABBBB2927, System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.T, ItemTypeIDfor.BPMN_Task,
+            SetupItemTypeMenuItems(BBBBBBBB2815, BAAABBBB2927, System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.T, ItemTypeIDfor.BPMN_Task,
                 "DCM_theTaskMenuItemText", "");
-            AABBABBA3016(BBBBABAA2826, BAAAABAA2938, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_Annotation,
+            SetupItemTypeMenuItems(BBBBABAA2826, BAAAABAA2938, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_Annotation,
                 "DCM_theAnnotationMenuItemText", "");
-            AABBABBA3016(BBBBABBA2824, BAAAABBA2936, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_DataObject,
+            SetupItemTypeMenuItems(BBBBABBA2824, BAAAABBA2936, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_DataObject,
                 "DCM_theDataObjectMenuItemText", "");
-            AABBABBA3016(BBBBABAB2825, BAAAABAB2937, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_Group,
+            SetupItemTypeMenuItems(BBBBABAB2825, BAAAABAB2937, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_Group,
                 "DCM_theGroupMenuItemText", "");
             ((System.Windows.Forms.ToolStripItem)AAAAAABA2812).Click += new System.EventHandler(theBPMNEventMenuItem_Click);
             ((System.Windows.Forms.ToolStripDropDownItem)AAAAAABA2812).DropDownItems.AddRange(
@@ -202,53 +202,53 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)AAAAAABA2812).Text = "Other &Events";
             // These calls set up the event entries. Some of these items appear directly in the
             // BPMN submenu, and the rest appear in the "Other Events" list.
-            AABBABBA3016(theBPMNEvent_StartMenuItem, theBPMNEvent_StartMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_StartEvent,
+            SetupItemTypeMenuItems(theBPMNEvent_StartMenuItem, theBPMNEvent_StartMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_StartEvent,
                 "DCM_theStartEventMenuItemText", "");
-            AABBABBA3016(theBPMNEvent_IntermediateMenuItem, theBPMNEvent_IntermediateMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_IntermediateEvent,
+            SetupItemTypeMenuItems(theBPMNEvent_IntermediateMenuItem, theBPMNEvent_IntermediateMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_IntermediateEvent,
                 "DCM_theIntermediateEventMenuItemText", "");
-            AABBABBA3016(theBPMNEvent_EndMenuItem, theBPMNEvent_EndMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_EndEvent,
+            SetupItemTypeMenuItems(theBPMNEvent_EndMenuItem, theBPMNEvent_EndMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_EndEvent,
                 "DCM_theEndEventMenuItemText", "");
             // The cancel, compensation, error and similar events all have Keys.None, so they can
             // only be reached through the menu.
-            AABBABBA3016(theBPMNEvent_CancelIntermediateMenuItem, theBPMNEvent_CancelIntermediateMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_IntermediateCancel,
+            SetupItemTypeMenuItems(theBPMNEvent_CancelIntermediateMenuItem, theBPMNEvent_CancelIntermediateMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_IntermediateCancel,
                 "DCM_theIntermediateCancelMenuItemText", "");
-            AABBABBA3016(theBPMNEvent_CancelEndMenuItem, theBPMNEvent_CancelEndMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_EndCancel,
+            SetupItemTypeMenuItems(theBPMNEvent_CancelEndMenuItem, theBPMNEvent_CancelEndMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_EndCancel,
                 "DCM_theEndCancelMenuItemText", "");
-            AABBABBA3016(theBPMNEvent_CompensationIntermediateMenuItem, theBPMNEvent_CompensationIntermediateMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_IntermediateCompensation,
+            SetupItemTypeMenuItems(theBPMNEvent_CompensationIntermediateMenuItem, theBPMNEvent_CompensationIntermediateMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_IntermediateCompensation,
                 "DCM_theIntermediateCompensationMenuItemText", "");
-            AABBABBA3016(theBPMNEvent_CompensationEndMenuItem, theBPMNEvent_CompensationEndMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_EndCompensation,
+            SetupItemTypeMenuItems(theBPMNEvent_CompensationEndMenuItem, theBPMNEvent_CompensationEndMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_EndCompensation,
                 "DCM_theEndCompensationMenuItemText", "");
-            AABBABBA3016(theBPMNEvent_ErrorIntermediateMenuItem, theBPMNEvent_ErrorIntermediateMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_IntermediateError,
+            SetupItemTypeMenuItems(theBPMNEvent_ErrorIntermediateMenuItem, theBPMNEvent_ErrorIntermediateMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_IntermediateError,
                 "DCM_theIntermediateErrorMenuItemText", "");
-            AABBABBA3016(theBPMNEvent_ErrorEndMenuItem, theBPMNEvent_ErrorEndMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_EndError,
+            SetupItemTypeMenuItems(theBPMNEvent_ErrorEndMenuItem, theBPMNEvent_ErrorEndMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_EndError,
                 "DCM_theEndErrorMenuItemText", "");
-            AABBABBA3016(theBPMNEvent_LinkStartMenuItem, theBPMNEvent_LinkStartMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_StartLink,
+            SetupItemTypeMenuItems(theBPMNEvent_LinkStartMenuItem, theBPMNEvent_LinkStartMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_StartLink,
                 "DCM_theStartLinkMenuItemText", "");
-            AABBABBA3016(theBPMNEvent_LinkIntermediateMenuItem, theBPMNEvent_LinkIntermediateMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_IntermediateLink,
+            SetupItemTypeMenuItems(theBPMNEvent_LinkIntermediateMenuItem, theBPMNEvent_LinkIntermediateMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_IntermediateLink,
                 "DCM_theIntermediateLinkMenuItemText", "");
-            AABBABBA3016(theBPMNEvent_LinkEndMenuItem, theBPMNEvent_LinkEndMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_EndLink,
+            SetupItemTypeMenuItems(theBPMNEvent_LinkEndMenuItem, theBPMNEvent_LinkEndMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_EndLink,
                 "DCM_theEndLinkMenuItemText", "");
-            AABBABBA3016(theBPMNEvent_MessageStartMenuItem, theBPMNEvent_MessageStartMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_StartMessage,
+            SetupItemTypeMenuItems(theBPMNEvent_MessageStartMenuItem, theBPMNEvent_MessageStartMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_StartMessage,
                 "DCM_theStartMesssageMenuItemText", "");
-            AABBABBA3016(theBPMNEvent_MessageIntermediateMenuItem, theBPMNEvent_MessageIntermediateMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_IntermediateMessage,
+            SetupItemTypeMenuItems(theBPMNEvent_MessageIntermediateMenuItem, theBPMNEvent_MessageIntermediateMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_IntermediateMessage,
                 "DCM_theIntermediateMessageMenuItemText", "");
-            AABBABBA3016(theBPMNEvent_MessageEndMenuItem, theBPMNEvent_MessageEndMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_EndMessage,
+            SetupItemTypeMenuItems(theBPMNEvent_MessageEndMenuItem, theBPMNEvent_MessageEndMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_EndMessage,
                 "DCM_theEndMessageMenuItemText", "");
-            AABBABBA3016(theBPMNEvent_MultipleStartMenuItem, theBPMNEvent_MultipleStartMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_StartMultiple,
+            SetupItemTypeMenuItems(theBPMNEvent_MultipleStartMenuItem, theBPMNEvent_MultipleStartMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_StartMultiple,
                 "DCM_theStartMultipleMenuItemText", "");
-            AABBABBA3016(theBPMNEvent_MultipleIntermediateMenuItem, theBPMNEvent_MultipleIntermediateMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_IntermediateMultiple,
+            SetupItemTypeMenuItems(theBPMNEvent_MultipleIntermediateMenuItem, theBPMNEvent_MultipleIntermediateMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_IntermediateMultiple,
                 "DCM_theIntermediateMultipleMenuItemText", "");
-            AABBABBA3016(theBPMNEvent_MultipleEndMenuItem, theBPMNEvent_MultipleEndMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_EndMultiple,
+            SetupItemTypeMenuItems(theBPMNEvent_MultipleEndMenuItem, theBPMNEvent_MultipleEndMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_EndMultiple,
                 "DCM_theEndMultipleMenuItemText", "");
-            AABBABBA3016(theBPMNEvent_RuleStartMenuItem, theBPMNEvent_RuleStartMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_StartRule,
+            SetupItemTypeMenuItems(theBPMNEvent_RuleStartMenuItem, theBPMNEvent_RuleStartMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_StartRule,
                 "DCM_theStartRuleMenuItemText", "");
-            AABBABBA3016(theBPMNEvent_RuleIntermediateMenuItem, theBPMNEvent_RuleIntermediateMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_IntermediateRule,
+            SetupItemTypeMenuItems(theBPMNEvent_RuleIntermediateMenuItem, theBPMNEvent_RuleIntermediateMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_IntermediateRule,
                 "DCM_theIntermediateRuleMenuItemText", "");
-            AABBABBA3016(theBPMNEvent_TimerStartMenuItem, theBPMNEvent_TimerStartMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_StartTimer,
+            SetupItemTypeMenuItems(theBPMNEvent_TimerStartMenuItem, theBPMNEvent_TimerStartMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_StartTimer,
                 "DCM_theStartTimerMenuItemText", "");
-            AABBABBA3016(theBPMNEvent_TimerIntermediateMenuItem, theBPMNEvent_TimerIntermediateMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_IntermediateTimer,
+            SetupItemTypeMenuItems(theBPMNEvent_TimerIntermediateMenuItem, theBPMNEvent_TimerIntermediateMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_IntermediateTimer,
                 "DCM_theIntermediateTimerMenuItemText", "");
-            AABBABBA3016(theBPMNEvent_TerminateEndMenuItem, theBPMNEvent_TerminateEndMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_EndTerminate,
+            SetupItemTypeMenuItems(theBPMNEvent_TerminateEndMenuItem, theBPMNEvent_TerminateEndMenuItemX, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_EndTerminate,
                 "DCM_theEndTerminateMenuItemText", "");
             ((System.Windows.Forms.ToolStripItem)AAAAAAAB2813).Click += new System.EventHandler(theBPMNGatewayMenuItem_Click);
             ((System.Windows.Forms.ToolStripDropDownItem)AAAAAAAB2813).DropDownItems.AddRange(
@@ -262,27 +262,27 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)AAAAAAAB2813).Text = "Other &Gateways";
             // These calls set up the gateway entries. The decision item appears in the BPMN list,
             // and the others appear under "Other Gateways".
-            AABBABBA3016(BBBBBBBA2816, BAAABBBA2928, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_Decision,
+            SetupItemTypeMenuItems(BBBBBBBA2816, BAAABBBA2928, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_Decision,
                 "DCM_theDecisionMenuItemText", "");
-            AABBABBA3016(BBBBBBAB2817, BAAABBAB2929, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_ExclusiveXGateway,
+            SetupItemTypeMenuItems(BBBBBBAB2817, BAAABBAB2929, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_ExclusiveXGateway,
                 "DCM_theExclusiveXMenuItemText", "");
-            AABBABBA3016(BBBBBBAA2818, BAAABBAA2930, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_ComplexGateway,
+            SetupItemTypeMenuItems(BBBBBBAA2818, BAAABBAA2930, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_ComplexGateway,
                 "DCM_theGatewayComplexMenuItemText", "");
-            AABBABBA3016(BBBBBABB2819, BAAABABB2931, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_EventBasedGateway,
+            SetupItemTypeMenuItems(BBBBBABB2819, BAAABABB2931, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_EventBasedGateway,
                 "DCM_theGatewayEventBasedMenuItemText", "");
-            AABBABBA3016(BBBBBABA2820, BAAABABA2932, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_Inclusive_OR_Gateway,
+            SetupItemTypeMenuItems(BBBBBABA2820, BAAABABA2932, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_Inclusive_OR_Gateway,
                 "DCM_theGatewayInclusiveOrMenuItemText", "");
-            AABBABBA3016(BBBBBAAB2821, BAAABAAB2933, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_Parallel_AND_Gateway,
+            SetupItemTypeMenuItems(BBBBBAAB2821, BAAABAAB2933, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_Parallel_AND_Gateway,
                 "DCM_theGatewayParallelBenefitMenuItemText", "");
             // The lane and pool entries are children of the BPMN submenu, not the gateway submenu.
             // Only the pool entry has a shortcut, Control+O.
-            AABBABBA3016(BBBBBAAA2822, BAAABAAA2934, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_LaneSwimlane,
+            SetupItemTypeMenuItems(BBBBBAAA2822, BAAABAAA2934, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_LaneSwimlane,
                 "DCM_theLaneMenuItemText", "");
             // Control+O gives the pool entry a shortcut, which is often also bound to Open
             // elsewhere in an application. Whichever binding handles the key first wins.
-            AABBABBA3016(BBBBABBB2823, BAAAABBB2935, System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.O, ItemTypeIDfor.BPMN_PoolSwimlane,
+            SetupItemTypeMenuItems(BBBBABBB2823, BAAAABBB2935, System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.O, ItemTypeIDfor.BPMN_PoolSwimlane,
                 "DCM_thePoolMenuItemText", "");
-            AABBABBA3016(BBBBAABB2827, BAAAAABB2939, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_OffPageConnector,
+            SetupItemTypeMenuItems(BBBBAABB2827, BAAAAABB2939, System.Windows.Forms.Keys.None, ItemTypeIDfor.BPMN_OffPageConnector,
                 "DCM_theOffPageConnectorMenuItemText", "");
             ((System.Windows.Forms.ToolStripItem)AAAAABAB2809).Enabled = true;
             ((System.Windows.Forms.ToolStripItem)AAAAABAB2809).Visible = true;
@@ -315,40 +315,40 @@ namespace ZalveRo.Control_Related.Designer
             });
             // These calls set up the UML entries, in the same order as the UML AddRange array
             // above. Control+F1, F2, F3 and F5 are the only UML shortcuts; F4 is not used here.
-            AABBABBA3016(AABABABA2772, BABBBBAA2882, System.Windows.Forms.Keys.None, ItemTypeIDfor.BBBBBABB259,
+            SetupItemTypeMenuItems(AABABABA2772, BABBBBAA2882, System.Windows.Forms.Keys.None, ItemTypeIDfor.BBBBBABB259,
                 "DCM_theActionMenuItemText", "");
-            AABBABBA3016(AABABAAB2773, BABBBABB2883, System.Windows.Forms.Keys.None, ItemTypeIDfor.Activity,
+            SetupItemTypeMenuItems(AABABAAB2773, BABBBABB2883, System.Windows.Forms.Keys.None, ItemTypeIDfor.Activity,
                 "DCM_theActivityMenuItemText", "");
             // Control+F1 is given to this entry. F1 without Control is not bound by this menu.
-            AABBABBA3016(AABABAAA2774, BABBBABA2884, System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F1, ItemTypeIDfor.Actor,
+            SetupItemTypeMenuItems(AABABAAA2774, BABBBABA2884, System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F1, ItemTypeIDfor.Actor,
                 "DCM_theActorMenuItemText", "");
-            AABBABBA3016(AABAABBB2775, BABBBAAB2885, System.Windows.Forms.Keys.None, ItemTypeIDfor.AssociationClass,
+            SetupItemTypeMenuItems(AABAABBB2775, BABBBAAB2885, System.Windows.Forms.Keys.None, ItemTypeIDfor.AssociationClass,
                 "DCM_theAssociationClassMenuItemText", "");
-            AABBABBA3016(AABAABBA2776, BABBBAAA2886, System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F2, ItemTypeIDfor.Class,
+            SetupItemTypeMenuItems(AABAABBA2776, BABBBAAA2886, System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F2, ItemTypeIDfor.Class,
                 "DCM_theClassMenuItemText", "");
-            AABBABBA3016(AABAABAB2777, BABBABBB2887, System.Windows.Forms.Keys.None, ItemTypeIDfor.ClassUtility,
+            SetupItemTypeMenuItems(AABAABAB2777, BABBABBB2887, System.Windows.Forms.Keys.None, ItemTypeIDfor.ClassUtility,
                 "DCM_theClassUtilityMenuItemText", "");
-            AABBABBA3016(AABAAAAB2781, BABBAABB2891, System.Windows.Forms.Keys.None, ItemTypeIDfor.InstantiatedClass,
+            SetupItemTypeMenuItems(AABAAAAB2781, BABBAABB2891, System.Windows.Forms.Keys.None, ItemTypeIDfor.InstantiatedClass,
                 "DCM_theInstantiatedClassMenuItemText", "");
-            AABBABBA3016(AABAAAAA2782, BABBAABA2892, System.Windows.Forms.Keys.None, ItemTypeIDfor.InstantiatedClassUtility,
+            SetupItemTypeMenuItems(AABAAAAA2782, BABBAABA2892, System.Windows.Forms.Keys.None, ItemTypeIDfor.InstantiatedClassUtility,
                 "DCM_theInstantiatedClassUtilityMenuItemText", "");
-            AABBABBA3016(AAABBBBB2783, BABBAAAB2893, System.Windows.Forms.Keys.None, ItemTypeIDfor.Interface,
+            SetupItemTypeMenuItems(AAABBBBB2783, BABBAAAB2893, System.Windows.Forms.Keys.None, ItemTypeIDfor.Interface,
                 "DCM_theInterfaceMenuItemText", "");
-            AABBABBA3016(AAABBBBA2784, BABBAAAA2894, System.Windows.Forms.Keys.None, ItemTypeIDfor.Note,
+            SetupItemTypeMenuItems(AAABBBBA2784, BABBAAAA2894, System.Windows.Forms.Keys.None, ItemTypeIDfor.Note,
                 "DCM_theNoteMenuItemText", "");
-            AABBABBA3016(AAABBBAB2785, BABABBBB2895, System.Windows.Forms.Keys.None, ItemTypeIDfor.Object,
+            SetupItemTypeMenuItems(AAABBBAB2785, BABABBBB2895, System.Windows.Forms.Keys.None, ItemTypeIDfor.Object,
                 "DCM_theObjectMenuItemText", "");
-            AABBABBA3016(AAABBBAA2786, BABABBBA2896, System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F3, ItemTypeIDfor.Package,
+            SetupItemTypeMenuItems(AAABBBAA2786, BABABBBA2896, System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F3, ItemTypeIDfor.Package,
                 "DCM_thePackageMenuItemText", "");
-            AABBABBA3016(AAABBABB2787, BABABBAB2897, System.Windows.Forms.Keys.None, ItemTypeIDfor.ParameterisedClass,
+            SetupItemTypeMenuItems(AAABBABB2787, BABABBAB2897, System.Windows.Forms.Keys.None, ItemTypeIDfor.ParameterisedClass,
                 "DCM_theParameterisedClassMenuItemText", "");
-            AABBABBA3016(AAABBABA2788, BABABBAA2898, System.Windows.Forms.Keys.None, ItemTypeIDfor.ParameterisedClassUtility,
+            SetupItemTypeMenuItems(AAABBABA2788, BABABBAA2898, System.Windows.Forms.Keys.None, ItemTypeIDfor.ParameterisedClassUtility,
                 "DCM_theParameterisedClassUtilityMenuItemText", "");
-            AABBABBA3016(AAABBAAA2790, BABABABA2900, System.Windows.Forms.Keys.None, ItemTypeIDfor.State,
+            SetupItemTypeMenuItems(AAABBAAA2790, BABABABA2900, System.Windows.Forms.Keys.None, ItemTypeIDfor.State,
                 "DCM_theStateMenuItemText", "");
-            AABBABBA3016(AAABABBB2791, BABABAAB2901, System.Windows.Forms.Keys.None, ItemTypeIDfor.Swimlane,
+            SetupItemTypeMenuItems(AAABABBB2791, BABABAAB2901, System.Windows.Forms.Keys.None, ItemTypeIDfor.Swimlane,
                 "DCM_theSwimlaneMenuItemText", "");
-            AABBABBA3016(AAABABAA2794, BABAABBA2904, System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F5, ItemTypeIDfor.UseCase,
+            SetupItemTypeMenuItems(AAABABAA2794, BABAABBA2904, System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F5, ItemTypeIDfor.UseCase,
                 "DCM_theUseCaseMenuItemText", "");
         }
 

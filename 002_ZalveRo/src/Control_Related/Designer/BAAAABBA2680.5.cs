@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using System;
-using ZalveRo.Properties;
 using System.Collections.Generic;
 
 namespace ZalveRo.Control_Related.Designer
@@ -26,12 +25,12 @@ namespace ZalveRo.Control_Related.Designer
 
 			// The array order is the top-to-bottom display order. The general family comes first,
 			// then the separator, then the BPMN and UML families.
-			this.theBPMNLinkContextMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {this.theZalveRoLinkMenuItem, this.theLinkMenuSeparator, this.theBPMNLinkMenuItemX, this.theUMLLinkMenuItemX});
+			this.theBPMNLinkContextMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {this.BBABBBBB2847, this.theLinkMenuSeparator, this.theBPMNLinkMenuItemX, this.theUMLLinkMenuItemX});
             
 			// 
 			// theBPMNLinkMenuItemX
 			// 
-			this.theBPMNLinkMenuItemX.Click += this.theBPMNLinkMenuItemX_Click;
+			this.theBPMNLinkMenuItemX.Click += this.theBPMNLinkMenuItem_Click;
 			// The BPMN kinds are listed alphabetically. Adding a kind means creating its field,
 			// adding it here, and wiring its Click and Image like the entries below.
 			this.theBPMNLinkMenuItemX.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {this.theBPMNLinkAssocationMenuItem, this.theBPMNLinkCompensationAssocationMenuItem, this.theBPMNLinkConditonalFlowMenuItem, this.theBPMNLinkDefaultFlowMenuItem, this.theBPMNLinkExceptionFlowMenuItem, this.theBPMNLinkMessageFlowMenuItem, this.theBPMNLinkNormalFlowMenuItem, this.theBPMNLinkUncontrolledFlowMenuItem});
@@ -112,16 +111,16 @@ namespace ZalveRo.Control_Related.Designer
 			this.theBPMNLinkUncontrolledFlowMenuItem.Image = AAAAABBA504(ItemTypeIDfor.BPMN_UncontrolledFlow);
 			this.theBPMNLinkUncontrolledFlowMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
-			// theBusinessLinkMenuItem
+			// BBBAAABA2844
 			// 
-			this.theBusinessLinkMenuItem.Click += this.theBusinessLinkMenuItemX_Click;
+			this.BBBAAABA2844.Click += this.theBusinessLinkMenuItem_Click;
 			// The business kinds are listed alphabetically. The family entry gets no image, unlike
 			// the other family entries.
-			this.theBusinessLinkMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {this.theNewkLinkControlsMenuItem, this.theNewkLinkGovernsMenuItem, this.theNewkLinkHandlesMenuItem, this.theNewkLinkJuristrictionOverMenuItem, this.theNewkLinkOwnsMenuItem, this.theNewkLinkReportsToMenuItem, this.theNewkLinkResponsibleForMenuItem, this.theNewkLinkSupervisesMenuItem, this.theNewkLinkTransformsMenuItem});
+			this.BBBAAABA2844.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {this.theNewkLinkControlsMenuItem, this.theNewkLinkGovernsMenuItem, this.theNewkLinkHandlesMenuItem, this.theNewkLinkJuristrictionOverMenuItem, this.theNewkLinkOwnsMenuItem, this.theNewkLinkReportsToMenuItem, this.theNewkLinkResponsibleForMenuItem, this.theNewkLinkSupervisesMenuItem, this.theNewkLinkTransformsMenuItem});
 			// The caption is looked up by key with the current culture object, so each key string
 			// must exist in the resources. The keys follow the pattern "DCM_" plus the field name
 			// plus "Text", so renaming a field does not rename its key.
-			this.theBusinessLinkMenuItem.Text = BBBABBAA530.GetString("DCM_theBusinessLinkMenuItemText", BBBABABB531);
+			this.BBBAAABA2844.Text = BBBABBAA530.GetString("DCM_theBusinessLinkMenuItemText", BBBABABB531);
 			
 			// The first item of a family has no separator comment block, but it is set up the same
 			// way as the others.
@@ -188,13 +187,13 @@ namespace ZalveRo.Control_Related.Designer
 			this.theNewkLinkTransformsMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Transforms);
 			this.theNewkLinkTransformsMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
-			// theLearningLinkMenuItem
+			// BBBAAAAB2845
 			// 
-			this.theLearningLinkMenuItem.Click += this.theLearningLinkMenuItemX_Click;
+			this.BBBAAAAB2845.Click += this.theLearningLinkMenuItem_Click;
 			// The learning kinds are listed alphabetically. Links To sits in this family even
 			// though it has its own keyboard shortcut.
-			this.theLearningLinkMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {this.theNewLinkBecomesMenuItem, this.theNewLinkFollowsMenuItem, this.theNewLinkKnowsMenuItem, this.theNewLinkKnowsAboutMenuItem, this.theNewLinkLinksTotMenuItem, this.theNewLinkRelatesTotMenuItem, this.theNewLinkThentMenuItem, this.theNewLinkTurnsIntotMenuItem});
-			this.theLearningLinkMenuItem.Text = BBBABBAA530.GetString("DCM_theLearningLinkMenuItemText", BBBABABB531);
+			this.BBBAAAAB2845.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {this.theNewLinkBecomesMenuItem, this.theNewLinkFollowsMenuItem, this.theNewLinkKnowsMenuItem, this.theNewLinkKnowsAboutMenuItem, this.theNewLinkLinksTotMenuItem, this.theNewLinkRelatesTotMenuItem, this.theNewLinkThentMenuItem, this.theNewLinkTurnsIntotMenuItem});
+			this.BBBAAAAB2845.Text = BBBABBAA530.GetString("DCM_theLearningLinkMenuItemText", BBBABABB531);
 			
 			this.theNewLinkBecomesMenuItem.Text = BBBABBAA530.GetString("DCM_theNewLinkBecomesMenuItemText", BBBABABB531);
 			this.theNewLinkBecomesMenuItem.Click += this.theNewLinkBecomesMenuItem_Click;
@@ -262,7 +261,7 @@ namespace ZalveRo.Control_Related.Designer
 			// As with the other family entries, the bitmap keeps its native size.
 			this.theUMLLinkMenuItemX.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			// The UML family entry also reacts to its own click, not just to its children.
-			this.theUMLLinkMenuItemX.Click += this.theUMLLinkMenuItemX_Click;		
+			this.theUMLLinkMenuItemX.Click += this.theUMLLinkMenuItem_Click;		
 			// The UML kinds are listed alphabetically. The unidirectional variants come last,
 			// separate from their two-way forms.
 			this.theUMLLinkMenuItemX.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {this.theNewLinkAggregationMenuItem, this.theNewLinkAnchorMenuItem, this.theNewLinkAssociationMenuItem, this.theNewLinkCallMenuItem, this.theNewLinkDependencyMenuItem, this.theNewLinkGeneralisationMenuItem, this.theNewLinkRealiseMenuItem, this.theNewLinkTransitionMenuItem, this.theNewLinkUnidirectionalAggregationMenuItem, this.theNewLinkUnidirectionalAssociationMenuItem});
@@ -340,25 +339,25 @@ namespace ZalveRo.Control_Related.Designer
 			this.theNewLinkUnidirectionalAssociationMenuItem.Image = AAAAABBA504(ItemTypeIDfor.UnidirectionalAssociation);
 			this.theNewLinkUnidirectionalAssociationMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
-			// theZalveRoLinkMenuItem
+			// BBABBBBB2847
 			// 
-			this.theZalveRoLinkMenuItem.Click += this.theZalveRoLinkMenuItemX_Click;
+			this.BBABBBBB2847.Click += this.theZalveRoLinkMenuItem_Click;
 			// The business and learning families are nested under the general family, after its
 			// seven direct connector kinds. This is why they have no place in the top-level array.
 			// Reordering this array changes only the submenu order, not which connector each entry
 			// starts.
-			this.theZalveRoLinkMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {this.theNewLinkAreSiblingsMenuItem, this.theNewLinkContainsMenuItem, this.theNewLinkDependsOnMenuItem, this.theNewLinkIsAParentOfMenuItem, this.theNewLinkIsAIsAPartOfMenuItem, this.theNewLinkIsAIsATypeOfMenuItem, this.theNewLinkRequiresMenuItem, this.theBusinessLinkMenuItem, this.theLearningLinkMenuItem});
-			// This disables theBPMNLinkMenuItem. The BPMN entry placed on the strip is
+			this.BBABBBBB2847.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {this.theNewLinkAreSiblingsMenuItem, this.theNewLinkContainsMenuItem, this.theNewLinkDependsOnMenuItem, this.theNewLinkIsAParentOfMenuItem, this.theNewLinkIsAIsAPartOfMenuItem, this.theNewLinkIsAIsATypeOfMenuItem, this.theNewLinkRequiresMenuItem, this.BBBAAABA2844, this.BBBAAAAB2845});
+			// This disables BBBAAABB2843. The BPMN entry placed on the strip is
 			// theBPMNLinkMenuItemX, a different field, and this line leaves it unchanged.
-			this.theBPMNLinkMenuItem.Enabled = false;
-			this.theZalveRoLinkMenuItem.Text = "";
+			this.BBBAAABB2843.Enabled = false;
+			this.BBABBBBB2847.Text = "";
 			// The general family bitmap is loaded by resource name, the same way as the other two
 			// family bitmaps.
-			this.theZalveRoLinkMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Misc.ZalveRo.bmp");
-			this.theZalveRoLinkMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
+			this.BBABBBBB2847.Image = AAAAABAB505("ZalveRo.Graphics.Images.Misc.ZalveRo.bmp");
+			this.BBABBBBB2847.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// The native-size rule applies to all three image-only family entries, so they stay
 			// consistent with each other.
-			this.theZalveRoLinkMenuItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+			this.BBABBBBB2847.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
 			
 			// 
 			// theNewLinkAreSiblingsMenuItem

@@ -8,48 +8,11 @@ using System.Resources;
 using System.Windows.Forms;
 using System.IO;
 
-using ZalveRo.Database_Structure;
-using ZalveRo.Database_Data;
-using ZalveRo.Database_Connections;
-using ZalveRo.Database_Diagrams;
 
-using ZalveRo.Tools;
-using ZalveRo.Annotation;
-using ZalveRo.CodeTemplates;
-using ZalveRo.ReqsTemplates;
-using ZalveRo.SortOrder;
-using ZalveRo.InputPanels;
-using ZalveRo.TransformationRules;
-using ZalveRo.Code_Generation;
-using ZalveRo.MappingCriteria;
-using ZalveRo.Models;
-using ZalveRo.Questions;
-using ZalveRo.Queries;
-using ZalveRo.Reports;
-using ZalveRo.Protocols;
-using ZalveRo.Groups;
-using ZalveRo.PictureElements;
-using ZalveRo.ClassNotes;
-using ZalveRo.SoftwareProfiles;
-using ZalveRo.Editors;
-using ZalveRo.Parsing_Related;
-using ZalveRo.Subsystems;
-using ZalveRo.Items;
-using ZalveRo.Timeline_Related;
-using ZalveRo.TextRank;
 
-using ZalveRo.Properties;
 using System.CodeDom;
 using System.CodeDom.Compiler;
 using Microsoft.CSharp;
-using ZalveRo.Conversion_Charts;
-using ZalveRo.SQLParsing;
-using ZalveRo.DatabaseValues;
-using ZalveRo.DatabaseItems;
-using ZalveRo.Queries.Designer;
-using ZalveRo.Queries.QueryParsing;
-using ZalveRo.Queries.QueryObjects;
-using ZalveRo.Profiles;
 
 namespace ZalveRo.Control_Related.Designer
 {
@@ -71,7 +34,7 @@ namespace ZalveRo.Control_Related.Designer
                                  bool inDisplayedLinkLabelIsSelected,
                                  bool inAllowEdit,
                                  bool inEditMode,
-                                 EditTool inEditTool,
+                                 ABAAAABA3004 inEditTool,
                                  uint inNumberOfStrokes,
                                  uint inNumberOfUndos,
                                  uint inNumberOfRedos,
@@ -138,7 +101,7 @@ namespace ZalveRo.Control_Related.Designer
             ItemTypeIDfor inItemTypeIDfor = (ItemTypeIDfor)Enum.ToObject(typeof(ItemTypeIDfor), Convert.ToByte(theToolStripMenuItem.Tag));
             // A click requests the creation of the item type itself, while a drag only announces
             // CouldCreate and leaves the placement to the drop.
-            this.OnIndicateAction(this, CommandType.Create, inItemTypeIDfor, 0, 0, 0, 0, 0, this.AABBBAAA710, null, new EventArgs());
+            this.OnIndicateAction(this, CommandType.Create, inItemTypeIDfor, 0, 0, 0, 0, 0, this.mDesignerText, null, new EventArgs());
         }
         #endregion
         #region theToolStripMenuItem_MouseDown
@@ -242,7 +205,7 @@ namespace ZalveRo.Control_Related.Designer
         private void theNewStateChartDiagramToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Diagram requests send AABAABBA728 in the fifth argument and an empty string where
-            // item creation sends AABBBAAA710.
+            // item creation sends mDesignerText.
             this.OnIndicateAction(this, CommandType.CreateDiagram, ItemTypeIDfor.StateChartDiagram, 0, this.AABAABBA728, 0, 0, 0, "", null, new EventArgs());
         }
         #endregion

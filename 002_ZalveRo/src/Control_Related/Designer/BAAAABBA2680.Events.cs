@@ -4,7 +4,7 @@ namespace ZalveRo.Control_Related.Designer
     {
 		/// <summary>
 		/// All CreateLink handlers share one call shape. Only the ItemTypeIDfor value changes. The
-		/// two zeros are followed by ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695 and AABBBAAA710,
+		/// two zeros are followed by ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695 and mDesignerText,
 		/// which are read at click time, so the link uses whatever values those members hold at
 		/// that moment. The text argument is null. A new link kind is added by copying this shape
 		/// and changing only the type.
@@ -12,63 +12,63 @@ namespace ZalveRo.Control_Related.Designer
 		private void theNewLinkAnchorMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.Anchor, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewLinkAssociationMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.Association, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewLinkCallMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.Call, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewLinkDependencyMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.DependencyOrInstantiates, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewLinkGeneralisationMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.Generalisation, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewLinkRealiseMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.Realise, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewLinkTransitionMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.Transition, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewLinkUnidirectionalAggregationMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.UnidirectionalAggregation, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewLinkUnidirectionalAssociationMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.UnidirectionalAssociation, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
@@ -424,168 +424,168 @@ namespace ZalveRo.Control_Related.Designer
 		private void theNewkLinkControlsMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.Controls, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewkLinkGovernsMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.Governs, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewkLinkHandlesMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.Handles, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewkLinkJuristrictionOverMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.JuristictionOver, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewkLinkOwnsMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.Owns, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewkLinkReportsToMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.ReportsTo, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewkLinkResponsibleForMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.ResponsibleFor, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewkLinkSupervisesMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.Supervises, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewkLinkTransformsMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.Transforms, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewLinkBecomesMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.Becomes, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewLinkFollowsMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.Follows, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewLinkKnowsMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.Knows, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewLinkKnowsAboutMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.KnowsAbout, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewLinkLinksTotMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.LinksTo, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewLinkRelatesTotMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.RelatesTo, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewLinkThentMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.Then, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewLinkTurnsIntotMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.TurnsInto, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewLinkAreSiblingsMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.AreSiblings, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewLinkContainsMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.Contains, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewLinkDependsOnMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.DependsOn, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewLinkIsAParentOfMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.IsaParentof, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewLinkIsAIsAPartOfMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.IsPartof, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewLinkIsAIsATypeOfMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.IsaTypeof, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theNewLinkRequiresMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.Requires, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
@@ -596,56 +596,56 @@ namespace ZalveRo.Control_Related.Designer
 		private void theBPMNLinkAssocationMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.BPMN_Association, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theBPMNLinkCompensationAssocationMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.BPMN_CompensationAssociation, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theBPMNLinkConditonalFlowMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.BPMN_ConditionalFlow, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theBPMNLinkDefaultFlowMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.BPMN_DefaultFlow, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theBPMNLinkExceptionFlowMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.BPMN_ExceptionFlow, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theBPMNLinkNormalFlowMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.BPMN_NormalFlow, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theBPMNLinkUncontrolledFlowMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.BPMN_UncontrolledFlow, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 
 		private void theBPMNLinkMessageFlowMenuItem_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.CreateLink, ItemTypeIDfor.BPMN_MessageFlow, 0, 0, 
-                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, AABBBAAA710, 
+                                  ABBBBAAB2693, ABBBBAAA2694, ABBBABBB2695, mDesignerText, 
                                   null, e);
         }
 

@@ -4,12 +4,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Microsoft.Ink;
 using System.Runtime.Serialization.Formatters.Binary;
-using ZalveRo.Service_Registry.AAAABAAB3215;
-using ZalveRo.Control_Related.Designer.ShapeHead.ShapeContainer;
-using ZalveRo.Control_Related.Designer.ShapeHead.ShapeStandAlone;
-using ZalveRo.Control_Related.Ink;
-using ZalveRo.Control_Related.Designer.ShapeHead;
-using ZalveRo.Control_Related.Designer.EventFork;
 
 namespace ZalveRo.Control_Related.Designer
 {
