@@ -1,8 +1,6 @@
 namespace ZalveRo.Control_Related.Designer
 {
 	using System.IO;
-	using ZalveRo.Control_Related;
-	using ZalveRo.Control_Related.DragableItem;
 
 	public partial class Designer : BAAAABBA2680
 	{
@@ -10,22 +8,22 @@ namespace ZalveRo.Control_Related.Designer
 		/// Adds to the stack that is used by the undo/redo functionality
 		/// </summary>
 		/// <param name="commandType">see CommandType enumeration</param>
-		private void AddToUndoRedoStack(DesignerCommandClass.CommandType commandType, DragableItem.DragableInfo.ItemTypeIDfor itemTypeID, int oldUniqueID, int newUniqueID, int parentOldUniqueID, int parentNewUniqueID, string name, int newItemID, float opacity, bool includeState, string itemsStateText, string linksStateText, bool inUndoTriggered, string additionalData)
+		private void AddToUndoRedoStack(CommandType commandType, ItemTypeIDfor itemTypeID, int oldUniqueID, int newUniqueID, int parentOldUniqueID, int parentNewUniqueID, string name, int newItemID, float opacity, bool includeState, string itemsStateText, string linksStateText, bool inUndoTriggered, string additionalData)
 		{
 			// Actions raised while an undo runs go to the BAAAABAA2682 table; all others go to
 			// BAAAABAB2681.
 			if (inUndoTriggered)
 			{
 				var row = this.BAAAABAA2682.NewtUndoRedoRow();
-				row.AAAAABBB7415 = (ushort)commandType;
-				row.AAAAABBA7416 = (ushort)itemTypeID;
-				row.AAAAABAB7417 = oldUniqueID;
-				row.AAAAABAA7418 = newUniqueID;
-				row.AAAAAABB7419 = parentOldUniqueID;
-				row.AAAAAABA7420 = parentNewUniqueID;
-				row.AAAAAAAB7421 = name;
-				row.BBBBBBBB7423 = opacity;
-				row.BBBBBBBA7424 = additionalData;
+				row.CommandTypeID = (ushort)commandType;
+				row.ItemTypeID = (ushort)itemTypeID;
+				row.ItemID = oldUniqueID;
+				row.XCoordinate = newUniqueID;
+				row.YCoordinate = parentOldUniqueID;
+				row.Size = parentNewUniqueID;
+				row.StringValue = name;
+				row.FloatValue = opacity;
+				row.Description = additionalData;
 				var storeState = includeState;
 				if (storeState == true)
 				{
@@ -37,34 +35,34 @@ namespace ZalveRo.Control_Related.Designer
 					{
 						System.IO.StringWriter currentStateXML;
 						currentStateXML = new StringWriter();
-						this.BBBAABAB537.AAABAABA2540.WriteXml(currentStateXML);
-						row.BBBBBBAB7425 = currentStateXML.ToString();
+						this.BBBAABAB537.theDiagramItemTable.WriteXml(currentStateXML);
+						row.PreviousItems = currentStateXML.ToString();
 						// A new writer keeps the items XML out of the links snapshot.
 						currentStateXML = new StringWriter();
-						this.BBBAABAB537.AAABAAAB2541.WriteXml(currentStateXML);
-						row.BBBBBABB7427 = currentStateXML.ToString();
+						this.BBBAABAB537.theDiagramItemHelperTable.WriteXml(currentStateXML);
+						row.PreviousLinks = currentStateXML.ToString();
 					}
 					else
 					{
-						row.BBBBBBAB7425 = itemsStateText;
-						row.BBBBBABB7427 = linksStateText;
+						row.PreviousItems = itemsStateText;
+						row.PreviousLinks = linksStateText;
 					}
 				}
-				row.BBBBBBAA7426 = includeState;
+				row.HasSnapshot = includeState;
 				this.BAAAABAA2682.AddtUndoRedoRow(row);
 			}
 			else
 			{
 				var row = this.BAAAABAB2681.NewtUndoRedoRow();
-				row.AAAAABBB7415 = (ushort)commandType;
-				row.AAAAABBA7416 = (ushort)itemTypeID;
-				row.AAAAABAB7417 = oldUniqueID;
-				row.AAAAABAA7418 = newUniqueID;
-				row.AAAAAABB7419 = parentOldUniqueID;
-				row.AAAAAABA7420 = parentNewUniqueID;
-				row.AAAAAAAB7421 = name;
-				row.BBBBBBBB7423 = opacity;
-				row.BBBBBBBA7424 = additionalData;
+				row.CommandTypeID = (ushort)commandType;
+				row.ItemTypeID = (ushort)itemTypeID;
+				row.ItemID = oldUniqueID;
+				row.XCoordinate = newUniqueID;
+				row.YCoordinate = parentOldUniqueID;
+				row.Size = parentNewUniqueID;
+				row.StringValue = name;
+				row.FloatValue = opacity;
+				row.Description = additionalData;
 				// Unlike the other branch, this path stores a snapshot whether or not includeState
 				// is set. The flag stored below still records the caller's includeState value.
 				var caseswitch = (itemsStateText == string.Empty && linksStateText == string.Empty);
@@ -72,18 +70,18 @@ namespace ZalveRo.Control_Related.Designer
 				{
 					System.IO.StringWriter currentStateXML;
 					currentStateXML = new StringWriter();
-					this.BBBAABAB537.AAABAABA2540.WriteXml(currentStateXML);
-					row.BBBBBBAB7425 = currentStateXML.ToString();
+					this.BBBAABAB537.theDiagramItemTable.WriteXml(currentStateXML);
+					row.PreviousItems = currentStateXML.ToString();
 					currentStateXML = new StringWriter();
-					this.BBBAABAB537.AAABAAAB2541.WriteXml(currentStateXML);
-					row.BBBBBABB7427 = currentStateXML.ToString();
+					this.BBBAABAB537.theDiagramItemHelperTable.WriteXml(currentStateXML);
+					row.PreviousLinks = currentStateXML.ToString();
 				}
 				else
 				{
-					row.BBBBBBAB7425 = itemsStateText;
-					row.BBBBBABB7427 = linksStateText;
+					row.PreviousItems = itemsStateText;
+					row.PreviousLinks = linksStateText;
 				}
-				row.BBBBBBAA7426 = includeState;
+				row.HasSnapshot = includeState;
 				this.BAAAABAB2681.AddtUndoRedoRow(row);
 			}
 			// Runs after either branch, once the row has been added.

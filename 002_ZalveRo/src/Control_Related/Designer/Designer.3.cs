@@ -42,7 +42,7 @@ namespace ZalveRo.Control_Related.Designer {
 
 			if (ABBBAABA2700 != 0)
 			{
-					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.AAABAABA2540)
+					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.theDiagramItemTable)
 					{
 						theHelperRow = FindHelperRow(currentRow.AABABAAB213);
 						// Items with type 140 or 141 are skipped by every reorder method here, so
@@ -56,7 +56,7 @@ namespace ZalveRo.Control_Related.Designer {
 						}
 
 					}
-					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.AAABAABA2540)
+					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.theDiagramItemTable)
 					{
 						theHelperRow = FindHelperRow(currentRow.AABABAAB213);
 						// Unselected rows are offset by the count of selected rows. With 2
@@ -85,7 +85,7 @@ namespace ZalveRo.Control_Related.Designer {
 					// Walking in ascending appearance order keeps the relative order inside each
 					// group. Unselected rows are numbered first, then selected rows continue the
 					// same counter, so the result is dense from 0 with selected items highest.
-					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.AAABAABA2540.Select(null, "AppearanceOrder"))
+					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.theDiagramItemTable.Select(null, "AppearanceOrder"))
 					{
 						theHelperRow = FindHelperRow(currentRow.AABABAAB213);
 						if ((theHelperRow.AABABABB211 == 0) && ((ushort)theHelperRow.AABBBAAA198 != 140) && ((ushort)theHelperRow.AABBBAAA198 != 141))
@@ -95,7 +95,7 @@ namespace ZalveRo.Control_Related.Designer {
 						}
 
 					}
-					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.AAABAABA2540.Select(null, "AppearanceOrder"))
+					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.theDiagramItemTable.Select(null, "AppearanceOrder"))
 					{
 						theHelperRow = FindHelperRow(currentRow.AABABAAB213);
 						if ((theHelperRow.AABABABB211 == 1) && ((ushort)theHelperRow.AABBBAAA198 != 140) && ((ushort)theHelperRow.AABBBAAA198 != 141))
@@ -122,7 +122,7 @@ namespace ZalveRo.Control_Related.Designer {
 					// row moves down by the number of selected rows already passed. Example:
 					// orders A0(sel) B1 C2 give A1 B0 C2. The raw values can collide, so
 					// normalising afterwards is required.
-					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.AAABAABA2540.Select(null, "AppearanceOrder"))
+					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.theDiagramItemTable.Select(null, "AppearanceOrder"))
 					{
 						theHelperRow = FindHelperRow(currentRow.AABABAAB213);
 
@@ -161,7 +161,7 @@ namespace ZalveRo.Control_Related.Designer {
 					// Descending walk, mirroring MoveDownOne. A selected row moves down by one
 					// plus the number of selected rows already seen, and unselected rows move up
 					// by that count. Example: A0 B1 C2(sel) give C1 B2 A0.
-					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.AAABAABA2540.Select(null, "AppearanceOrder DESC"))
+					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.theDiagramItemTable.Select(null, "AppearanceOrder DESC"))
 					{
 						theHelperRow = FindHelperRow(currentRow.AABABAAB213);
 
@@ -198,7 +198,7 @@ namespace ZalveRo.Control_Related.Designer {
 
 			// Only rows outside types 140 and 141 get a new number. The skipped rows keep their
 			// old value, which may then equal a renumbered row.
-			foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.AAABAABA2540.Select(null, "AppearanceOrder"))
+			foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.theDiagramItemTable.Select(null, "AppearanceOrder"))
 			{
 				theHelperRow = FindHelperRow(currentRow.AABABAAB213);
 
@@ -253,7 +253,7 @@ namespace ZalveRo.Control_Related.Designer {
 
 					/* FOR DIAGRAM ITEMS */
 
-					foreach(tDiagramItemDataSet.tDiagramItemRow currentSelectedItem in BBBAABAB537.AAABAABA2540)
+					foreach(tDiagramItemDataSet.tDiagramItemRow currentSelectedItem in BBBAABAB537.theDiagramItemTable)
 					{
 
 							if (AABBAAAA718(currentSelectedItem.AABABAAB213))
@@ -313,7 +313,7 @@ namespace ZalveRo.Control_Related.Designer {
 		#region Method: ToggleTargetItem
 		private void ToggleTargetItem ()
 		{
-					foreach(tDiagramItemDataSet.tDiagramItemRow theTargetDiagramItem in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + BABAABBB3159))
+					foreach(tDiagramItemDataSet.tDiagramItemRow theTargetDiagramItem in BBBAABAB537.theDiagramItemTable.Select("DiagramItemID = " + BABAABBB3159))
 					{
 						// The loop only tests that a row with this id exists. The row itself is
 						// never used, and the call runs at most once.
@@ -326,7 +326,7 @@ namespace ZalveRo.Control_Related.Designer {
 		#region Method: DrillThroughTargetItem
 		private void DrillThroughTargetItem ()
 		{
-					foreach(tDiagramItemDataSet.tDiagramItemRow theTargetDiagramItem in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + BABAABBB3159))
+					foreach(tDiagramItemDataSet.tDiagramItemRow theTargetDiagramItem in BBBAABAB537.theDiagramItemTable.Select("DiagramItemID = " + BABAABBB3159))
 					{
 						ABBAABAA3226();
 						break;
@@ -339,7 +339,7 @@ namespace ZalveRo.Control_Related.Designer {
 		{
 			if (ABBBAABA2700 != 0) // No rows in diagram
 			{
-					foreach(tDiagramItemDataSet.tDiagramItemRow currentSelectedItem in BBBAABAB537.AAABAABA2540.Select("LineOnly = 1"))
+					foreach(tDiagramItemDataSet.tDiagramItemRow currentSelectedItem in BBBAABAB537.theDiagramItemTable.Select("LineOnly = 1"))
 					{
 						// The helper row is looked up and then discarded, so this loop changes no
 						// data. Only the redraw below has an effect.
@@ -362,7 +362,7 @@ namespace ZalveRo.Control_Related.Designer {
 			bool theChange = false;
 
 			// Only the first matching row is changed. With no match, nothing is redrawn.
-			foreach(tDiagramItemDataSet.tDiagramItemRow theTargetDiagramItem in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + ABBBABAA2698))
+			foreach(tDiagramItemDataSet.tDiagramItemRow theTargetDiagramItem in BBBAABAB537.theDiagramItemTable.Select("DiagramItemID = " + ABBBABAA2698))
 			{
 				theTargetDiagramItem.DisplayStereotypeLabel = true;
 
@@ -389,7 +389,7 @@ namespace ZalveRo.Control_Related.Designer {
 			int tempNumber = 0;
 
 			// Iterate through all the DiagramItemsDD's and switch the From, To links around
-			foreach (tDiagramItemDataSet.tDiagramItemRow currentItem in BBBAABAB537.AAABAABA2540.Select("LineOnly = 1"))
+			foreach (tDiagramItemDataSet.tDiagramItemRow currentItem in BBBAABAB537.theDiagramItemTable.Select("LineOnly = 1"))
 			{
 				theHelperRow = FindHelperRow(currentItem.AABABAAB213);
 
@@ -431,7 +431,7 @@ namespace ZalveRo.Control_Related.Designer {
 
 			// Returns at most one row. If the id is absent, the item id stays 0 and the name stays
 			// empty, and both are still passed to the naming call.
-			foreach (tDiagramItemDataSet.tDiagramItemRow currentItem in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + inFromDiagramItemID))
+			foreach (tDiagramItemDataSet.tDiagramItemRow currentItem in BBBAABAB537.theDiagramItemTable.Select("DiagramItemID = " + inFromDiagramItemID))
 			{
 				theFromItemID = currentItem.AABBBABA196;
 				vDiagramItemHelperDataSet.AABBBBAB193 theFromHelperRow = FindHelperRow(currentItem.AABABAAB213);
@@ -439,7 +439,7 @@ namespace ZalveRo.Control_Related.Designer {
 				break;
 			}
 
-			foreach (tDiagramItemDataSet.tDiagramItemRow currentItem in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + inToDiagramItemID))
+			foreach (tDiagramItemDataSet.tDiagramItemRow currentItem in BBBAABAB537.theDiagramItemTable.Select("DiagramItemID = " + inToDiagramItemID))
 			{
 				theToItemID = currentItem.AABBBABA196;
 				vDiagramItemHelperDataSet.AABBBBAB193 theToHelperRow = FindHelperRow(currentItem.AABABAAB213);
@@ -471,7 +471,7 @@ namespace ZalveRo.Control_Related.Designer {
 		#region Method: RenameSelectedLink
 		private void RenameSelectedLink ()
 		{
-			foreach (tDiagramItemDataSet.tDiagramItemRow currentItem in BBBAABAB537.AAABAABA2540)
+			foreach (tDiagramItemDataSet.tDiagramItemRow currentItem in BBBAABAB537.theDiagramItemTable)
 			{
 				theHelperRow = FindHelperRow(currentItem.AABABAAB213);
 
@@ -547,7 +547,7 @@ namespace ZalveRo.Control_Related.Designer {
 			{ 
 					// toggle the open/collapse of the selected DiagramItem (e.g. IsParent)
 
-					foreach(tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + BABAABBB3159, "", System.Data.DataViewRowState.CurrentRows))
+					foreach(tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.theDiagramItemTable.Select("DiagramItemID = " + BABAABBB3159, "", System.Data.DataViewRowState.CurrentRows))
 					{
 
 						if (ABBAABBA3224(currentRow.Deleted, currentRow.DisplayStereotypeLabel, currentRow.AABABAAB213, currentRow.X, currentRow.Y, currentRow.Width, currentRow.RowHeight, currentRow.LineOnly, currentRow.DisplayLabel))

@@ -43,11 +43,11 @@ namespace ZalveRo.Control_Related.Designer
             OnBubbleMessage(this, "[" + inMessage.Trim() + "] Adding Item with ItemID of " + inItemID.ToString().Trim() + "... Please wait ...", new System.EventArgs());
             //
             #region Create A New Diagram Item Row
-            if (BBBAABBA536.AAABAABA2540 == null)
+            if (BBBAABBA536.theDiagramItemTable == null)
             {
-                BBBAABBA536.AAABAABA2540 = new tDiagramItemDataSet.tDiagramItemDataTable();
+                BBBAABBA536.theDiagramItemTable = new tDiagramItemDataSet.tDiagramItemDataTable();
             }
-            theDiagramItemRow = BBBAABBA536.AAABAABA2540.NewtDiagramItemRow();
+            theDiagramItemRow = BBBAABBA536.theDiagramItemTable.NewtDiagramItemRow();
             if (ABBBAABA2700 != 0)
             {
                 OnIndicateAction(this, CommandType.AAABABBB3303, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
@@ -278,7 +278,7 @@ namespace ZalveRo.Control_Related.Designer
             AABBBABA3012();
             //
             theDiagramItemRow.AABBBABB195 = inItemIDofDiagram;
-            BBBAABBA536.AAABAABA2540.AddtDiagramItemRow(theDiagramItemRow);
+            BBBAABBA536.theDiagramItemTable.AddtDiagramItemRow(theDiagramItemRow);
             //
             BBBAABBA536.BAAABAAA7030 = 300;
             OnUpdateTable(this, BBBAABBA536, new System.EventArgs());
@@ -288,7 +288,7 @@ namespace ZalveRo.Control_Related.Designer
             if ((BBAABAAA566 == DatabaseType.MicrosoftAccess | BBAABAAA566 == DatabaseType.Oracle))
             {
                 AABBABAA3274();
-                DataRow[] rows = BBBAABAB537.AAABAABA2540.Select(string.Empty, "DiagramItemID DESC");
+                DataRow[] rows = BBBAABAB537.theDiagramItemTable.Select(string.Empty, "DiagramItemID DESC");
                 foreach (tDiagramItemDataSet.tDiagramItemRow otherRow in rows)
                 {
                     System.Console.WriteLine("theRow." + theDiagramItemRow.AABABAAB213.ToString () + " : theOtherRow.DiagramItemID = " + otherRow.AABABAAB213.ToString ());
@@ -307,7 +307,7 @@ namespace ZalveRo.Control_Related.Designer
             if ((X == 0 & Y == 0 & inAngle == 0 & BBBAABBA3096 == 0 & BBBAABAB3097 == 0) & BBBAABAA3098 == 0)
             {
                 int itemCount = 0;
-                DataRow[] rows = BBBAABAB537.AAABAABA2540.Select("Deleted = 0");
+                DataRow[] rows = BBBAABAB537.theDiagramItemTable.Select("Deleted = 0");
                 foreach (tDiagramItemDataSet.tDiagramItemRow otherRow in rows)
                 {
                     if (otherRow.AABABAAB213 != theDiagramItemRow.AABABAAB213) {itemCount++;
@@ -356,12 +356,12 @@ namespace ZalveRo.Control_Related.Designer
             OnUpdateTable(this, BBBAABBA536, new System.EventArgs());
             // Both datasets share one table from here on. Later reads through BBBAABAB537 see the
             // added row.
-            BBBAABAB537.AAABAABA2540 = BBBAABBA536.AAABAABA2540;
+            BBBAABAB537.theDiagramItemTable = BBBAABBA536.theDiagramItemTable;
             BABAABAA3162++;
             EndLinkPlacement();
             BABAABBB3159 = theDiagramItemRow.AABABAAB213;
             theDiagramItemRow.ElementChanged = false;
-            OnDiagramHasItems(this, BBBAABAB537.AAABAABA2540.Count, false, new System.EventArgs());
+            OnDiagramHasItems(this, BBBAABAB537.theDiagramItemTable.Count, false, new System.EventArgs());
             if (AAABAAAB493(inItemTypeID))
             {
                 OnBubbleMessage(this, BBAABAAB3125, new System.EventArgs());
@@ -418,7 +418,7 @@ namespace ZalveRo.Control_Related.Designer
             }
             // The row reported is the one with the highest DiagramItemID. For an item with
             // children, that may be the last child rather than the item itself.
-            DataRow[] latestRows = BBBAABAB537.AAABAABA2540.Select (null, "DiagramItemID DESC");
+            DataRow[] latestRows = BBBAABAB537.theDiagramItemTable.Select (null, "DiagramItemID DESC");
             foreach (tDiagramItemDataSet.tDiagramItemRow otherRow in latestRows)
             {
                 theOtherDiagramItemRow = otherRow;
@@ -449,13 +449,13 @@ namespace ZalveRo.Control_Related.Designer
                 BAABBAAB3173 = BAABAAAA3182;
                 BAABBAAA3174 = ABBBABAA2698;
                 //
-                DataRow[] rows = BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + BAABBAAB3173.ToString());
+                DataRow[] rows = BBBAABAB537.theDiagramItemTable.Select("DiagramItemID = " + BAABBAAB3173.ToString());
                 foreach (tDiagramItemDataSet.tDiagramItemRow row in rows)
                 {
                     row.ElementChanged = true;
                     break;
                 }
-                rows = BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + BAABBAAA3174.ToString());
+                rows = BBBAABAB537.theDiagramItemTable.Select("DiagramItemID = " + BAABBAAA3174.ToString());
                 foreach (tDiagramItemDataSet.tDiagramItemRow row in rows)
                 {
                     row.ElementChanged = true;
@@ -521,7 +521,7 @@ namespace ZalveRo.Control_Related.Designer
         //
         private void ClearDiagramItems()
         {
-            BBBAABAB537.AAABAABA2540.Clear();
+            BBBAABAB537.theDiagramItemTable.Clear();
             // These restart at 100 so that automatic placement has a starting point for the empty
             // diagram.
             ABBBAABA908 = 100;
@@ -541,9 +541,9 @@ namespace ZalveRo.Control_Related.Designer
             bool isModified = (AABBAABA3020 | BABBABAB3145);
             if (!isModified)
             {
-                if (BBBAABAB537.AAABAABA2540 != null)
+                if (BBBAABAB537.theDiagramItemTable != null)
                 {
-                    foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.AAABAABA2540)
+                    foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.theDiagramItemTable)
                     {
                         if (!isModified & row.ElementChanged) { isModified = true; break; }
                     }
@@ -558,7 +558,7 @@ namespace ZalveRo.Control_Related.Designer
         {
             // Non-short-circuit & is used, so IsDiagramModified always runs. A save needs items,
             // changes and a non-zero current diagram ID.
-            if (BBBAABAB537.AAABAABA2540.Count > 0 & IsDiagramModified() & BBBBABAA2570 != 0) { AABBAAAB3277(false); }
+            if (BBBAABAB537.theDiagramItemTable.Count > 0 & IsDiagramModified() & BBBBABAA2570 != 0) { AABBAAAB3277(false); }
         }
         //
         /////////////////////////////////////////////////////////////////////////////////////
@@ -586,7 +586,7 @@ namespace ZalveRo.Control_Related.Designer
                 BBAABAAA3126 = inDiagramName;
                 // The zoom is shown as a percentage, so 1.25 shows as 125%. The trailing braces
                 // hold the current row count of the diagram items.
-                BBAAABBB3127 = " (" + BBAABABB3123 + ": " + inItemIDstring + " | " + BBAABBAB3121 + ": " + inVersionMajor + "." + inVersionMinor + " | \r\n\r\n" + BBAABBAA3122 + ": " + inLastSave + " [" + (inZoom*100).ToString() + "%] {" + BBBAABAB537.AAABAABA2540.Rows.Count.ToString() + "})";
+                BBAAABBB3127 = " (" + BBAABABB3123 + ": " + inItemIDstring + " | " + BBAABBAB3121 + ": " + inVersionMajor + "." + inVersionMinor + " | \r\n\r\n" + BBAABBAA3122 + ": " + inLastSave + " [" + (inZoom*100).ToString() + "%] {" + BBBAABAB537.theDiagramItemTable.Rows.Count.ToString() + "})";
                 //
                 SizeF textSize = new SizeF();
                 textSize = TextRenderer.MeasureText(BBAABAAA3126, new Font(FontFamily.GenericSansSerif, 16));

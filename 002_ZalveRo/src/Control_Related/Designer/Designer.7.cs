@@ -67,7 +67,7 @@ namespace ZalveRo.Control_Related.Designer
                             theRow.NumberOfAttributes = 0;
                             theRow.NumberOfOperations = 0;
 
-                            foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.AAABAABA2540.Select("ParentDiagramItemID = " + theRow.AABABAAB213.ToString()))
+                            foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.theDiagramItemTable.Select("ParentDiagramItemID = " + theRow.AABABAAB213.ToString()))
                             {
                                 lRow = currentLRow;
 
@@ -161,7 +161,7 @@ namespace ZalveRo.Control_Related.Designer
         private void UpdateChangedItems()
         {
             tDiagramItemDataSet.tDiagramItemRow lRow = null;
-            foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.AAABAABA2540.Select("ElementChanged AND NOT Deleted"))
+            foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.theDiagramItemTable.Select("ElementChanged AND NOT Deleted"))
             {
                 lRow = currentLRow;
                 UpdateItemCenter(lRow);
@@ -198,7 +198,7 @@ namespace ZalveRo.Control_Related.Designer
                 // The filter matches both end items. When both ends are the same item, both blocks
                 // below run for that one row. When an end item is not found, that end keeps the
                 // value it had before this call.
-                foreach (tDiagramItemDataSet.tDiagramItemRow currentRow1 in BBBAABAB537.AAABAABA2540.Select("DiagramItemID = " + theLine.FromDiagramItemID + " OR DiagramItemID = " + theLine.ToDiagramItemID))
+                foreach (tDiagramItemDataSet.tDiagramItemRow currentRow1 in BBBAABAB537.theDiagramItemTable.Select("DiagramItemID = " + theLine.FromDiagramItemID + " OR DiagramItemID = " + theLine.ToDiagramItemID))
                 {
                     currentRow = currentRow1;
                     // The aFound guard means only the first matching row fills end A.
@@ -375,7 +375,7 @@ namespace ZalveRo.Control_Related.Designer
             ABBBAAAA2702 = 0;
             ABBABBBB2703 = 0;
             ABBBAAAB2701 = 0;
-            foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.AAABAABA2540)
+            foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.theDiagramItemTable)
             {
                 tDiagramItemDataSet.tDiagramItemRow lRow = currentLRow;
                 // The branches are exclusive and Deleted is tested first, so a deleted row with
@@ -419,13 +419,13 @@ namespace ZalveRo.Control_Related.Designer
             }
 
             // With no rows, BBAAABBA3128 is cleared, so the minimum below is skipped.
-            if (((BBBAABAB537.AAABAABA2540 == null) || (BBBAABAB537.AAABAABA2540.Count == 0)))
+            if (((BBBAABAB537.theDiagramItemTable == null) || (BBBAABAB537.theDiagramItemTable.Count == 0)))
             {
                 BBAAABBA3128 = false;
             }
             else
             {
-                foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.AAABAABA2540.Select("Deleted = 0"))
+                foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.theDiagramItemTable.Select("Deleted = 0"))
                 {
                     tDiagramItemDataSet.tDiagramItemRow lRow = currentLRow;
                     // Rows with BBBAAAAA2078 set only count when BABAABAA2134 is also set.
@@ -624,7 +624,7 @@ namespace ZalveRo.Control_Related.Designer
             {
                 // Every row with AABABABB211 == 1 gets the same absolute angle, not an angle added
                 // to its own. Depend and InclusiveDependency rows are never rotated.
-                foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.AAABAABA2540.Select("Deleted=0", "AppearanceOrder Desc"))
+                foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.theDiagramItemTable.Select("Deleted=0", "AppearanceOrder Desc"))
                 {
                     lRow = currentLRow;
                     lChildHelperRow = FindHelperRow(lRow.AABABAAB213);
@@ -663,7 +663,7 @@ namespace ZalveRo.Control_Related.Designer
 
                 if (((lCalcWidth != 0 || lCalcHeight != 0 || lCalcAngle != 0)))
                 {
-                    foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.AAABAABA2540.Select("Deleted=0", "AppearanceOrder Desc"))
+                    foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.theDiagramItemTable.Select("Deleted=0", "AppearanceOrder Desc"))
                     {
                         lRow = currentLRow;
                         lChildHelperRow = FindHelperRow(lRow.AABABAAB213);

@@ -56,9 +56,9 @@ namespace ZalveRo.Control_Related.Designer
             vDiagramItemHelperDataSet.AABBBBAB193 helper_row;
             // The non-short-circuit & always evaluates both operands, so AAABAABA2540 is read even
             // when no handler is attached to ABABBAAB933.
-            if ((ex != null) & (BBBAABAB537.AAABAABA2540 != null))
+            if ((ex != null) & (BBBAABAB537.theDiagramItemTable != null))
             {
-                foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.AAABAABA2540)
+                foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.theDiagramItemTable)
                 {
                     helper_row = FindHelperRow(row.AABABAAB213);
                     if (helper_row != null)
@@ -125,7 +125,7 @@ namespace ZalveRo.Control_Related.Designer
         private void SetSelectedWrapMode(ABBBABBA7560 inColorType,
             byte inWrapMode, bool inRender)
         {
-            foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.AAABAABA2540)
+            foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.theDiagramItemTable)
                 if (AABBAAAA718(row.AABABAAB213))
                 {
                     switch (inColorType)
@@ -167,7 +167,7 @@ namespace ZalveRo.Control_Related.Designer
         private void SetSelectedImage(ABBBABBA7560 inColorType,
              int inImageItemID, bool inRender)
         {
-            foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.AAABAABA2540)
+            foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.theDiagramItemTable)
                 if (AABBAAAA718(row.AABABAAB213))
                 {
                     switch (inColorType)
@@ -207,7 +207,7 @@ namespace ZalveRo.Control_Related.Designer
             // is selected.
             if (ABBBAABA2700 != 0)
             {
-                foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.AAABAABA2540)
+                foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.theDiagramItemTable)
                     if (AABBAAAA718(row.AABABAAB213))
                     {
                         row.PenWidth = inPenWidth;
@@ -223,7 +223,7 @@ namespace ZalveRo.Control_Related.Designer
         {
             if (ABBBAABA2700 != 0)
             {
-                foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.AAABAABA2540)
+                foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.theDiagramItemTable)
                     if (AABBAAAA718(row.AABABAAB213))
                     {
                         // When BBBAAAAA2078 is true, only BBABABBA2088 takes the setting.
@@ -277,7 +277,7 @@ namespace ZalveRo.Control_Related.Designer
             // Nothing is raised when ABBBAABA2700 is 0.
             if (ABBBAABA2700 != 0)
             {
-                foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.AAABAABA2540)
+                foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.theDiagramItemTable)
                     if (AABBAAAA718(row.AABABAAB213))
                     {
                         // One change-parent notification is raised per selected row, all with the

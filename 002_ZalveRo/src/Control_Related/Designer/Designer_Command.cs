@@ -48,11 +48,11 @@ namespace ZalveRo.Control_Related.Designer
 
                     // An empty undo table makes Undo a no-op. The newest action is the last row,
                     // so the table behaves as a stack.
-                    if (undoTable.Rows.Count > 0)
+                    if (BAAAABAB2681.Rows.Count > 0)
                     {
 
                         //Making a New Row with the Last Row from the Undo Data Set
-                        rowData = (DesignerDataSet.ActionRow)undoTable.Rows[undoTable.Rows.Count - 1];
+                        rowData = (DesignerDataSet.ActionRow)BAAAABAB2681.Rows[BAAAABAB2681.Rows.Count - 1];
 
                         //Storing the information into local variables
                         comType = (CommandType)rowData.CommandTypeID;
@@ -71,7 +71,7 @@ namespace ZalveRo.Control_Related.Designer
                         comUnPrevInk = string.Empty;
                         comUnPrevTab = string.Empty;
                         // The description is read for every row, not only for rows with snapshots,
-                        // because ActionTrigger needs it to label the reverse entry.
+                        // because AddToUndoRedoStack needs it to label the reverse entry.
                         comUnPrevText = rowData.Description;
 
                         //If the comUnd variable is true then store the undo information
@@ -84,9 +84,9 @@ namespace ZalveRo.Control_Related.Designer
                         //Nullifying the Row then deleting the row
                         rowData = null;
                         // The row is removed before the action is replayed. A replay can push new
-                        // rows through ActionTrigger, and deleting afterwards would remove the
+                        // rows through AddToUndoRedoStack, and deleting afterwards would remove the
                         // wrong last row.
-                        undoTable.Rows[undoTable.Rows.Count - 1].Delete();
+                        BAAAABAB2681.Rows[BAAAABAB2681.Rows.Count - 1].Delete();
 
                         //This is a zoom to value action being undone - and it needs to be triggered without going in the UndoDataSet
                         if (comType == CommandType.ZoomToValue)
@@ -103,7 +103,7 @@ namespace ZalveRo.Control_Related.Designer
                         {
 
                             //Triggering the Action for Undo
-                            ActionTrigger(comType, comItmTypeID, comItmID, comX, comY, comSiz, comStrVal, currentDiagramID, comBagVal, true, string.Empty, string.Empty, true, comUnPrevText);
+                            AddToUndoRedoStack(comType, comItmTypeID, comItmID, comX, comY, comSiz, comStrVal, BBBBABAA2570, comBagVal, true, string.Empty, string.Empty, true, comUnPrevText);
 
                             //Reloading in the DataSet (Items and Links)
                             myReader = new System.IO.StringReader(comUnPrevInk);
@@ -139,12 +139,12 @@ namespace ZalveRo.Control_Related.Designer
                 case CommandType.Redo:
 
                     // Redo mirrors Undo over the redo table. It differs only in the direction flag
-                    // passed to ZoomTo and ActionTrigger, which is false here, and in passing
+                    // passed to ZoomTo and AddToUndoRedoStack, which is false here, and in passing
                     // false into the re-executed command.
-                    if (redoTable.Rows.Count > 0)
+                    if (BAAAABAA2682.Rows.Count > 0)
                     {
                         //Making a New Row with the Last Row from the Redo Data Set
-                        currentRowToUndo = (DesignerDataSet.ActionRow)redoTable.Rows[redoTable.Rows.Count - 1];
+                        currentRowToUndo = (DesignerDataSet.ActionRow)BAAAABAA2682.Rows[BAAAABAA2682.Rows.Count - 1];
 
                         //Storing the information into local variables
                         comType = (CommandType)currentRowToUndo.CommandTypeID;
@@ -170,7 +170,7 @@ namespace ZalveRo.Control_Related.Designer
                         //Nullifying the Row then deleting the row
                         currentRowToUndo = null;
                         // As with Undo, the row is deleted before any replay can add new rows.
-                        redoTable.Rows[redoTable.Rows.Count - 1].Delete();
+                        BAAAABAA2682.Rows[BAAAABAA2682.Rows.Count - 1].Delete();
 
                         //This is a zoom to value action being redone - and it needs to be triggered without going in the UndoDataSet
                         if (comType == CommandType.ZoomToValue)
@@ -185,7 +185,7 @@ namespace ZalveRo.Control_Related.Designer
                         {
 
                             //Triggering the Action for Redo
-                            ActionTrigger(comType, comItmTypeID, comItmID, comX, comY, comSiz, comStrVal, currentDiagramID, comBagVal, true, string.Empty, string.Empty, false, comUnPrevText);
+                            AddToUndoRedoStack(comType, comItmTypeID, comItmID, comX, comY, comSiz, comStrVal, BBBBABAA2570, comBagVal, true, string.Empty, string.Empty, false, comUnPrevText);
 
                             //Reloading in the DataSet (Items and Links)
                             myReader = new System.IO.StringReader(comUnPrevInk);
@@ -243,7 +243,7 @@ namespace ZalveRo.Control_Related.Designer
                     // one-pixel move, produces an undo entry holding both earlier snapshots.
                     if ((this.itemSnapshotBeforeMouseDown != mySwriter.ToString()))
                     {
-                        ActionTrigger(CommandType.Unknown, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, 0f, true, this.itemSnapshotBeforeMouseDown, this.linkSnapshotBeforeMouseDown, false, "-");
+                        AddToUndoRedoStack(CommandType.Unknown, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, 0f, true, this.itemSnapshotBeforeMouseDown, this.linkSnapshotBeforeMouseDown, false, "-");
                     }
 
                     // The snapshots are cleared so a later MouseUp without a fresh MouseDown
@@ -284,7 +284,7 @@ namespace ZalveRo.Control_Related.Designer
                 #region Designer Command
 
                 case CommandType.DesignerSelectItem:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
 
                     break;
 
@@ -297,7 +297,7 @@ namespace ZalveRo.Control_Related.Designer
                         // The old paper type is recorded in the X field so undo can restore it.
                         // The description's resource key is built from the type number padded to
                         // two digits, for example type 3 gives "DT_the03PaperTypeMenuItemText".
-                        ActionTrigger(incomingCommandType, 0, 0, (byte)this.paperType, 0, 0, string.Empty, this.currentDiagramID, 0f, false, string.Empty, string.Empty, inUndoTriggered, this.resourceManager.GetString("DT_thePaperTypeButtonText", currentCulture) + ": " + this.resourceManager.GetString("DT_the" + Convert.ToInt32(this.paperType).ToString().Trim().PadLeft(2, '0') + "PaperTypeMenuItemText", currentCulture));
+                        AddToUndoRedoStack(incomingCommandType, 0, 0, (byte)this.paperType, 0, 0, string.Empty, this.BBBBABAA2570, 0f, false, string.Empty, string.Empty, inUndoTriggered, this.resourceManager.GetString("DT_thePaperTypeButtonText", currentCulture) + ": " + this.resourceManager.GetString("DT_the" + Convert.ToInt32(this.paperType).ToString().Trim().PadLeft(2, '0') + "PaperTypeMenuItemText", currentCulture));
                         this.paperType = (DiagramPaperType)(byte)aXCoordinate;
                         // The diagram row is updated as well as the field, so the paper type is
                         // saved with the diagram.
@@ -311,7 +311,7 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.ShowGrid:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
 
                     this.showGrid = true;
                     this.forceRedraw = true;
@@ -320,7 +320,7 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.ShowRuler:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
 
                     this.showRuler = true;
                     this.forceRedraw = true;
@@ -329,7 +329,7 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.HideGrid:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
 
                     this.showGrid = false;
                     this.forceRedraw = true;
@@ -341,7 +341,7 @@ namespace ZalveRo.Control_Related.Designer
                     this.showRuler = false;
                     this.forceRedraw = true;
                     this.RedrawDiagram();
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
 
                     break;
 
@@ -354,13 +354,13 @@ namespace ZalveRo.Control_Related.Designer
                     // The menus open at fixed offsets from the parent control, which are the
                     // positions of the toolbar buttons.
                     this.newItemMenu.Show(this.Parent, 17, 27);
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
 
                     break;
 
                 case CommandType.NewLinkButtonClicked:
                     this.newLinkMenu.Show(this.Parent, 100, 27);
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
 
                     break;
 
@@ -383,7 +383,7 @@ namespace ZalveRo.Control_Related.Designer
                     // An X of 1 is passed to SaveDiagram as true; any other value is passed as
                     // false.
                     this.SaveDiagram(aXCoordinate == 1);
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
 
                     break;
 
@@ -450,121 +450,121 @@ namespace ZalveRo.Control_Related.Designer
 
                 case CommandType.ZoomIn:
                     this.ZoomIn(inUndoTriggered);
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
 
                     break;
 
                 case CommandType.ZoomOut:
                     this.ZoomOut(inUndoTriggered);
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     break;
 
                 case CommandType.Zoom500:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.ZoomTo(5f, inUndoTriggered);
 
                     break;
 
                 case CommandType.Zoom400:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.ZoomTo(4f, inUndoTriggered);
 
                     break;
 
                 case CommandType.Zoom300:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.ZoomTo(3f, inUndoTriggered);
 
                     break;
 
                 case CommandType.Zoom200:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.ZoomTo(2f, inUndoTriggered);
 
                     break;
 
                 case CommandType.Zoom100:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.ZoomTo(1f, inUndoTriggered);
 
                     break;
 
                 case CommandType.Zoom90:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.ZoomTo(0.9f, inUndoTriggered);
 
                     break;
 
                 case CommandType.Zoom80:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.ZoomTo(0.8f, inUndoTriggered);
 
                     break;
 
                 case CommandType.Zoom70:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.ZoomTo(0.7f, inUndoTriggered);
 
                     break;
 
                 case CommandType.Zoom60:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.ZoomTo(0.6f, inUndoTriggered);
 
                     break;
 
                 case CommandType.Zoom50:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.ZoomTo(0.5f, inUndoTriggered);
 
                     break;
 
                 case CommandType.Zoom40:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.ZoomTo(0.4f, inUndoTriggered);
 
                     break;
 
                 case CommandType.Zoom30:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.ZoomTo(0.3f, inUndoTriggered);
 
                     break;
 
                 case CommandType.Zoom20:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.ZoomTo(0.2f, inUndoTriggered);
 
                     break;
 
                 case CommandType.Zoom10:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.ZoomTo(0.1f, inUndoTriggered);
 
                     break;
 
                 case CommandType.ZoomToLastSave:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.ZoomTo(this.lastSavedZoom, inUndoTriggered);
 
                     break;
 
                 case CommandType.ZoomToSelection:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
 
                     break;
 
                 case CommandType.UndoFitInWindow:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
 
                     break;
 
                 case CommandType.FitInWindow:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     // The current zoom level is stored as the float value before fitting. This is
                     // the value a ZoomToValue undo would restore.
-                    this.ActionTrigger(CommandType.FitInWindow, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, false, string.Empty, string.Empty, false, this.resourceManager.GetString("DT_theFitInWindowToolBarButtonToolTipText", currentCulture));
-                    // FitInWindow runs after ActionTrigger so the recorded zoom is the level
+                    this.AddToUndoRedoStack(CommandType.FitInWindow, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, false, string.Empty, string.Empty, false, this.resourceManager.GetString("DT_theFitInWindowToolBarButtonToolTipText", currentCulture));
+                    // FitInWindow runs after AddToUndoRedoStack so the recorded zoom is the level
                     // before the fit.
                     this.FitInWindow();
 
@@ -584,206 +584,206 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.FontSize8:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.SetFontSize(8);
 
                     break;
 
                 case CommandType.FontSize10:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.SetFontSize(10);
 
                     break;
 
                 case CommandType.FontSize12:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.SetFontSize(12);
 
                     break;
 
                 case CommandType.FontSize14:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.SetFontSize(14);
 
                     break;
 
                 case CommandType.Font:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.SetFontSet();
 
                     break;
 
                 case CommandType.StereotypeStyle:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
 
                     break;
 
                 case CommandType.StereotypeDisplay:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
 
                     break;
 
                 case CommandType.TextColour:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.DesignerSetColourText();
 
                     break;
 
                 case CommandType.LineColour:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.DesignerSetColourLine();
 
                     break;
 
                 case CommandType.FillColour:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.DesignerSetColourFill();
 
                     break;
 
                 case CommandType.None:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
 
                     break;
 
                 case CommandType.Decoration:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
 
                     break;
 
                 case CommandType.Label:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
 
                     break;
 
                 case CommandType.Icon:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
 
                     break;
 
                 case CommandType.StereotypeLabel:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
 
                     break;
 
                 case CommandType.ShowCompartmentNames:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
 
                     break;
 
                 case CommandType.ShowCompartmentStereotypes:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
 
                     break;
 
                 case CommandType.ShowOperationSignature:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
 
                     break;
 
                 case CommandType.ShowAllAttributes:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
 
                     SetAttributesVisible(true);
 
                     break;
 
                 case CommandType.ShowAllOperations:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
 
                     SetOperationsVisible(true);
 
                     break;
 
                 case CommandType.SuppressAttributes:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
 
                     SetAttributesVisible(false);
 
                     break;
 
                 case CommandType.SuppressOperations:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
 
                     SetOperationsVisible(false);
 
                     break;
 
                 case CommandType.ShowAttributes:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
 
                     SetAttributesVisible(true);
 
                     break;
 
                 case CommandType.ShowOperations:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
 
                     break;
 
                 case CommandType.AlignTop:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     // Alignment, distribution, ordering, colour and display commands all call
-                    // ActionTrigger before changing anything. The snapshot flag is true, so undo
+                    // AddToUndoRedoStack before changing anything. The snapshot flag is true, so undo
                     // restores the items and links as they were before the change.
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.AlignSelectedTop();
 
                     break;
 
                 case CommandType.AlignBottom:
-                    this.LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.AlignSelectedBottom();
 
                     break;
 
                 case CommandType.AlignLeft:
-                    LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     AlignSelectedLeft();
 
                     break;
 
                 case CommandType.AlignRight:
-                    this.LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.AlignSelectedRight();
 
                     break;
 
                 case CommandType.AlignHorizontalCentres:
-                    this.LogAction(aStringValue);
-                    ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AAAABABB499(aStringValue);
+                    AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.AlignSelectedHorizontalCentres();
 
                     break;
 
                 case CommandType.AlignVerticalCentres:
-                    this.LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.AlignSelectedVerticalCentres();
 
                     break;
 
                 case CommandType.DistributeHorizontally:
-                    this.LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.DistributeSelectedHorizontally();
 
                     break;
 
                 case CommandType.DistributeVertically:
-                    this.LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.DistributeSelectedVertically();
 
                     break;
 
                 case CommandType.SameLineAsFill:
 
-                    LogAction(aStringValue);
-                    ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
+                    AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     // The numbers 100 and 101 are passed to MatchSelectedColours to select which
                     // colour is copied onto which.
                     this.MatchSelectedColours(100);
@@ -791,62 +791,62 @@ namespace ZalveRo.Control_Related.Designer
 
                 case CommandType.SameFillAsLine:
 
-                    LogAction(aStringValue);
-                    ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
+                    AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.MatchSelectedColours(101);
                     break;
 
                 case CommandType.ReloadDiagram:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     ReloadCurrentDiagram(true);
 
                     break;
 
                 case CommandType.RenderDiagramToClipboardThumbnail:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.RenderDiagramToClipboard(RenderAs.Thumbnail);
 
                     break;
 
                 case CommandType.RenderDiagramToClipboardAppears:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.RenderDiagramToClipboard(RenderAs.Appears);
 
                     break;
 
                 case CommandType.RenderDiagramToFileThumbnail:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.RenderDiagramToFile(RenderAs.Thumbnail, incomingCommandType);
 
                     break;
 
                 case CommandType.RenderDiagramToFileSVG:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.RenderDiagramToFile(RenderAs.Appears, incomingCommandType);
 
                     break;
 
                 case CommandType.RenderDiagramToFileXAML:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.RenderDiagramToFile(RenderAs.Appears, incomingCommandType);
 
                     break;
 
                 case CommandType.RenderDiagramToFileEMF:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.RenderDiagramToFile(RenderAs.Appears, incomingCommandType);
 
                     break;
 
                 case CommandType.RenderDiagramToFilePNG:
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
                     this.RenderDiagramToFile(RenderAs.Appears, incomingCommandType);
 
                     break;
 
                 case CommandType.DiagramSendToWeb:
-                    this.LogAction(aStringValue);
-                    prevX = this.currentDiagramID;
+                    this.AAAABABB499(aStringValue);
+                    prevX = this.BBBBABAA2570;
                     // The diagram is selected in the browser before it is extracted, so the
                     // extraction works on the diagram shown in the designer.
                     OnSelectInBrowser(this, prevX, this.browserSelectionKind, new EventArgs());
@@ -856,38 +856,38 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.DiagramSendToMicrosoftExcel:
-                    this.LogAction(aStringValue);
-                    prevY = this.currentDiagramID;
+                    this.AAAABABB499(aStringValue);
+                    prevY = this.BBBBABAA2570;
                     OnSelectInBrowser(this, prevY, this.browserSelectionKind, new EventArgs());
                     OnExtractTo(this, prevY, ExtractToType.MicrosoftExcel, new System.EventArgs());
 
                     break;
 
                 case CommandType.DiagramSendToMicrosoftWord:
-                    this.LogAction(aStringValue);
-                    prevSiz = this.currentDiagramID;
+                    this.AAAABABB499(aStringValue);
+                    prevSiz = this.BBBBABAA2570;
                     OnSelectInBrowser(this, prevSiz, this.browserSelectionKind, new EventArgs());
                     OnExtractTo(this, prevSiz, ExtractToType.MicrosoftWord, new System.EventArgs());
 
                     break;
 
                 case CommandType.AutoSize:
-                    this.LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.AutoSizeSelected();
 
                     break;
 
                 case CommandType.AutoArrange:
-                    this.LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.AutoArrange();
 
                     break;
 
                 case CommandType.ShowLayoutOptions:
 
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
                     this.ShowLayoutOptions();
 
                     break;
@@ -896,14 +896,14 @@ namespace ZalveRo.Control_Related.Designer
                     // Draws the diagram as it appears onto a new Graphics for this control. The
                     // file type argument is passed to RenderDiagram even though no file name is
                     // given.
-                    this.RenderDiagram(this.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Appears, false, false, this.zoomLevel, RenderFileType.PNG);
+                    this.RenderDiagram(this.CreateGraphics(), false, true, false, false, false, false, "", RenderAs.Appears, false, false, this.BBBAAABA2588, RenderFileType.PNG);
 
                     break;
 
                 case CommandType.DesignerSetFontName:
                     // The action is recorded before the font is checked, so an unsupported font
                     // still leaves an undo entry.
-                    this.ActionTrigger(CommandType.DesignerSetFontName, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AddToUndoRedoStack(CommandType.DesignerSetFontName, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     //Setting the Font Family variable to what we believe is a valid font
                     currentSetDisplayFontFamily = new System.Drawing.FontFamily(aStringValue);
 
@@ -946,147 +946,147 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.DesignerSetColourText:
-                    this.ActionTrigger(CommandType.DesignerSetColourText, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
-                    this.LogAction(aStringValue);
+                    this.AddToUndoRedoStack(CommandType.DesignerSetColourText, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AAAABABB499(aStringValue);
                     // The string holds a signed 32-bit ARGB value. For example, -16776961 is
                     // 0xFF0000FF, which is opaque blue: A=255, R=0, G=0, B=255.
                     this.SetColour(ColourFillType.Solid, ColourTarget.TextColor, System.Drawing.Color.FromArgb(Convert.ToInt32(aStringValue)).A, System.Drawing.Color.FromArgb(Convert.ToInt32(aStringValue)).R, System.Drawing.Color.FromArgb(Convert.ToInt32(aStringValue)).G, System.Drawing.Color.FromArgb(Convert.ToInt32(aStringValue)).B, 0, true, false);
                     break;
 
                 case CommandType.DesignerSetColourLine:
-                    this.LogAction(aStringValue);
-                    this.ActionTrigger(CommandType.DesignerSetColourLine, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(CommandType.DesignerSetColourLine, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.SetColour(ColourFillType.Solid, ColourTarget.LineColor, System.Drawing.Color.FromArgb(Convert.ToInt32(aStringValue)).A, System.Drawing.Color.FromArgb(Convert.ToInt32(aStringValue)).R, System.Drawing.Color.FromArgb(Convert.ToInt32(aStringValue)).G, System.Drawing.Color.FromArgb(Convert.ToInt32(aStringValue)).B, 0, true, false);
                     break;
 
                 case CommandType.DesignerSetColourFill:
-                    this.LogAction(aStringValue);
-                    this.ActionTrigger(CommandType.DesignerSetColourFill, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(CommandType.DesignerSetColourFill, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.SetColour(ColourFillType.Solid, ColourTarget.FillColor, System.Drawing.Color.FromArgb(Convert.ToInt32(aStringValue)).A, System.Drawing.Color.FromArgb(Convert.ToInt32(aStringValue)).R, System.Drawing.Color.FromArgb(Convert.ToInt32(aStringValue)).G, System.Drawing.Color.FromArgb(Convert.ToInt32(aStringValue)).B, 0, true, false);
                     break;
 
                 case CommandType.ShowImages:
-                    this.LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.SetDisplayOption(incomingCommandType);
 
                     break;
 
                 case CommandType.ShowNames:
-                    this.LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.SetDisplayOption(incomingCommandType);
 
                     break;
 
                 case CommandType.ShowShading:
-                    this.LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.SetDisplayOption(incomingCommandType);
                     break;
 
                 case CommandType.ShowStereotypes:
-                    this.LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.SetDisplayOption(incomingCommandType);
 
                     break;
 
                 case CommandType.ShowPlate:
-                    this.LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.SetDisplayOption(incomingCommandType);
 
                     break;
 
                 case CommandType.HideImages:
-                    LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.SetDisplayOption(incomingCommandType);
 
                     break;
 
                 case CommandType.HideNames:
-                    LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.SetDisplayOption(incomingCommandType);
 
                     break;
 
                 case CommandType.HideShading:
-                    LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.SetDisplayOption(incomingCommandType);
 
                     break;
 
                 case CommandType.HideStereotypes:
-                    LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.SetDisplayOption(incomingCommandType);
 
                     break;
 
                 case CommandType.HidePlate:
-                    LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.SetDisplayOption(incomingCommandType);
 
                     break;
 
                 case CommandType.PenWidth01:
-                    LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.SetPenWidth(1);
 
                     break;
 
                 case CommandType.PenWidth02:
-                    LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.SetPenWidth(2);
 
                     break;
 
                 case CommandType.PenWidth03:
-                    LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.SetPenWidth(3);
 
                     break;
 
                 case CommandType.PenWidth04:
-                    LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.SetPenWidth(4);
 
                     break;
 
                 case CommandType.PenWidth05:
-                    LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.SetPenWidth(5);
 
                     break;
 
 
                 case CommandType.TransparencyOn:
-                    LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     // TransparencyOn sets alpha to 128, about half opacity. TransparencyOff
                     // restores full opacity with 255.
                     this.SetTransparency(128);
 
                     break;
                 case CommandType.TransparencyOff:
-                    LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.SetTransparency(255);
 
                     break;
 
                 case CommandType.ColorAsBlack:
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     // The colour scheme arguments are four colours and the value 90, which is
                     // passed on to ApplyColourScheme.
                     this.ApplyColourScheme(System.Drawing.Color.White, System.Drawing.Color.Gray, System.Drawing.Color.Black, System.Drawing.Color.Gainsboro, 90);
@@ -1094,119 +1094,119 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.ColorAsBlue:
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.ApplyColourScheme(System.Drawing.Color.Black, System.Drawing.Color.MidnightBlue, System.Drawing.Color.Azure, System.Drawing.Color.DodgerBlue, 90);
 
                     break;
 
                 case CommandType.ColorAsBrown:
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.ApplyColourScheme(System.Drawing.Color.White, System.Drawing.Color.Brown, System.Drawing.Color.SaddleBrown, System.Drawing.Color.BurlyWood, 90);
 
                     break;
 
                 case CommandType.ColorAsCream:
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.ApplyColourScheme(System.Drawing.Color.Black, System.Drawing.Color.DarkGoldenrod, System.Drawing.Color.PaleGoldenrod, System.Drawing.Color.Ivory, 90);
 
                     break;
 
                 case CommandType.ColorAsGold:
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.ApplyColourScheme(System.Drawing.Color.Black, System.Drawing.Color.DarkGoldenrod, System.Drawing.Color.Gold, System.Drawing.Color.Goldenrod, 90);
 
                     break;
 
                 case CommandType.ColorAsGreen:
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.ApplyColourScheme(System.Drawing.Color.Black, System.Drawing.Color.Green, System.Drawing.Color.GreenYellow, System.Drawing.Color.DarkGreen, 90);
 
                     break;
 
                 case CommandType.ColorAsGrey:
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.ApplyColourScheme(System.Drawing.Color.Black, System.Drawing.Color.Gray, System.Drawing.Color.Gainsboro, System.Drawing.Color.Gray, 90);
 
                     break;
 
                 case CommandType.ColorAsOrange:
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.ApplyColourScheme(System.Drawing.Color.White, System.Drawing.Color.DarkGoldenrod, System.Drawing.Color.Orange, System.Drawing.Color.OrangeRed, 90);
 
                     break;
 
                 case CommandType.ColorAsPink:
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.ApplyColourScheme(System.Drawing.Color.White, System.Drawing.Color.HotPink, System.Drawing.Color.LightPink, System.Drawing.Color.DeepPink, 90);
 
                     break;
 
                 case CommandType.ColorAsPurple:
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.ApplyColourScheme(System.Drawing.Color.White, System.Drawing.Color.DarkOrchid, System.Drawing.Color.Plum, System.Drawing.Color.Purple, 90);
 
                     break;
 
                 case CommandType.ColorAsRed:
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.ApplyColourScheme(System.Drawing.Color.DarkSalmon, System.Drawing.Color.Maroon, System.Drawing.Color.DarkRed, System.Drawing.Color.Red, 90);
 
                     break;
 
                 case CommandType.ColorAsTan:
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.ApplyColourScheme(System.Drawing.Color.Black, System.Drawing.Color.DarkGoldenrod, System.Drawing.Color.PaleGoldenrod, System.Drawing.Color.Tan, 90);
 
                     break;
 
                 case CommandType.ColorAsYellow:
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.ApplyColourScheme(System.Drawing.Color.Black, System.Drawing.Color.DarkGoldenrod, System.Drawing.Color.PaleGoldenrod, System.Drawing.Color.Yellow, 90);
 
                     break;
 
                 case CommandType.TidyDiagram:
 
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
                     this.TidyDiagram();
 
                     break;
 
                 case CommandType.Relocate:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
                     this.RelocateSelected();
 
                     break;
 
                 case CommandType.EditSelected:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
                     this.EditSelected();
 
                     break;
 
                 case CommandType.Rename:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
                     this.RenameSelected();
 
                     break;
 
                 case CommandType.OpenDiagramPage:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
                     OnOpenPage(this, 1, new System.EventArgs());
                     OnSelectInBrowser(this, this.selectedItemID, this.browserSelectionKind, new System.EventArgs());
 
                     break;
 
                 case CommandType.Delete:
-                    this.ActionTrigger(CommandType.Delete, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
-                    LogAction(aStringValue);
+                    this.AddToUndoRedoStack(CommandType.Delete, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
                     this.DeleteSelected();
 
                     break;
 
                 case CommandType.Undelete:
-                    this.ActionTrigger(CommandType.Undelete, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
-                    LogAction(aStringValue);
+                    this.AddToUndoRedoStack(CommandType.Undelete, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
                     this.UndeleteSelected();
 
                     break;
@@ -1214,7 +1214,7 @@ namespace ZalveRo.Control_Related.Designer
                 case CommandType.SelectAll:
                     this.Focus();
                     this.SelectAll();
-                    this.LogAction(aStringValue);
+                    this.AAAABABB499(aStringValue);
 
                     break;
 
@@ -1222,7 +1222,7 @@ namespace ZalveRo.Control_Related.Designer
 
                     this.Focus();
                     this.ClearSelection();
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
 
                     break;
 
@@ -1258,7 +1258,7 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.LoadDiagram:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
                     this.LoadDiagram(anItemID);
 
                     break;
@@ -1272,7 +1272,7 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.DesignerSelectedDrag:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
                     this.Focus();
                     // The drag step counters start at zero for every drag, so each drag starts
                     // fresh.
@@ -1291,7 +1291,7 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.DesignerSelectedDragWithResize:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
                     this.Focus();
                     this.dragStepX = 0;
                     this.dragStepY = 0;
@@ -1310,18 +1310,18 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.LinkItems:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
                     this.StartLinking(anItemTypeID);
 
                     break;
 
                 case CommandType.LinkSelectedItems:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
                     // Linking selected items needs exactly two items, a source and a target. Any
                     // other count shows a message and records nothing.
                     if (this.selectedItemCount == 2)
                     {
-                        this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                        this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                         this.StartLinking(anItemTypeID);
                     }
                     else
@@ -1332,13 +1332,13 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.FinishLinking:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
                     this.FinishLinking();
 
                     break;
 
                 case CommandType.DesignerForceMouseUp:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
                     this.ForceMouseUp();
 
                     break;
@@ -1387,8 +1387,8 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.ColourSetterSetColourTypeSingleColourSet:
-                    LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     if (aXCoordinate == 1)
                     {
                         // The packed ARGB value arrives in aSize. X selects the target: 1 for
@@ -1408,8 +1408,8 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.ColourSetterSetColourTypeDualFromColourSet:
-                    LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     if (aXCoordinate == 1)
                     {
                         this.SetColour(ColourFillType.Gradient, ColourTarget.LineColor, System.Drawing.Color.FromArgb(aSize).A, System.Drawing.Color.FromArgb(aSize).R, System.Drawing.Color.FromArgb(aSize).G, System.Drawing.Color.FromArgb(aSize).B, 0, true, false);
@@ -1426,8 +1426,8 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.ColourSetterSetColourTypeDualToColourSet:
-                    LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     if (aXCoordinate == 1)
                     {
                         // The final true marks this as the end colour of the gradient. The "from"
@@ -1446,8 +1446,8 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.ColourSetterSetDualAngleSet:
-                    LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     if (aXCoordinate == 1)
                     {
                         // The angle is narrowed to a short, so values outside the short range wrap
@@ -1466,13 +1466,13 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.ColourSetterSetTextureZoomSet:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
                     // aSize must be between 0 and 255 to record an entry and apply anything. The
                     // zoom value itself is read from the string, which Convert.ToByte parses and
                     // must also fit in a byte.
                     if (aSize >= 0 && aSize <= 255)
                     {
-                        this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                        this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                         if (aXCoordinate == 1)
                         {
                             this.SetTextureZoom(ColourTarget.LineColor, Convert.ToByte(aStringValue), true);
@@ -1490,8 +1490,8 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.ColourSetterSetTextureWrapTypeSet:
-                    LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     if (aXCoordinate == 1)
                     {
                         this.SetTextureWrapType(ColourTarget.LineColor, Convert.ToByte(aStringValue), true);
@@ -1508,8 +1508,8 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.ColourSetterSetTextureImageSet:
-                    LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     if (aXCoordinate == 1)
                     {
                         this.SetTextureImage(ColourTarget.LineColor, Convert.ToInt32(aStringValue), true);
@@ -1526,11 +1526,11 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.StartInking:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
                     this.inkingActive = true;
                     this.designerMode = DesignerModeType.Inking;
                     this.designerCursor = this.inkingCursor;
-                    this.inkOverlay.Enabled = true;
+                    this.ABBBBBAB2689.Enabled = true;
 
                     //A pen whose colour is still white gets its default colour
                     if (this.highlighterColour == System.Drawing.Color.White)
@@ -1572,10 +1572,10 @@ namespace ZalveRo.Control_Related.Designer
                 case CommandType.DeleteAllInk:
                     // With no strokes, DeleteAllInk does nothing, so no empty undo entry is
                     // recorded.
-                    if (this.inkOverlay.Ink.Strokes.Count > 0)
+                    if (this.ABBBBBAB2689.Ink.Strokes.Count > 0)
                     {
-                        this.ActionTrigger(CommandType.DeleteAllInk, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, this.resourceManager.GetString("DT_theDeleteAllInkButtonText", currentCulture));
-                        LogAction(aStringValue);
+                        this.AddToUndoRedoStack(CommandType.DeleteAllInk, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, this.resourceManager.GetString("DT_theDeleteAllInkButtonText", currentCulture));
+                        AAAABABB499(aStringValue);
                         this.ClearInk();
                         this.SetInkEditingMode(Microsoft.Ink.InkOverlayEditingMode.Ink);
                         this.Invalidate();
@@ -1584,7 +1584,7 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.BallPointPen:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
                     // inkToolChanged is worked out before the tool is replaced. OnEditToolChanged
                     // fires only on a real switch, not when the same pen is picked again.
                     this.inkToolChanged = this.inkTool != ZalveRo.InkTool.BallPointPen;
@@ -1599,7 +1599,7 @@ namespace ZalveRo.Control_Related.Designer
                     // numbers differ between the pens even though the name suggests the opposite
                     // meaning.
                     this.penAttributes.Transparency = Convert.ToByte(255d);
-                    this.inkOverlay.DefaultDrawingAttributes = this.penAttributes;
+                    this.ABBBBBAB2689.DefaultDrawingAttributes = this.penAttributes;
                     this.SetInkEditingMode(Microsoft.Ink.InkOverlayEditingMode.Ink);
                     if (this.inkToolChanged == true)
                     {
@@ -1610,7 +1610,7 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.FeltTipPen:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
                     this.inkToolChanged = this.inkTool != ZalveRo.InkTool.FeltTipPen;
                     this.inkTool = ZalveRo.InkTool.FeltTipPen;
                     this.penAttributes = new Microsoft.Ink.DrawingAttributes();
@@ -1623,7 +1623,7 @@ namespace ZalveRo.Control_Related.Designer
                     this.penAttributes.PenTip = Microsoft.Ink.PenTip.Ball;
                     this.penAttributes.Transparency = Convert.ToByte(255 * 0.9);
                     this.penAttributes.RasterOperation = Microsoft.Ink.RasterOperation.MaskPen;
-                    this.inkOverlay.DefaultDrawingAttributes = this.penAttributes;
+                    this.ABBBBBAB2689.DefaultDrawingAttributes = this.penAttributes;
                     this.SetInkEditingMode(Microsoft.Ink.InkOverlayEditingMode.Ink);
                     if (this.inkToolChanged == true)
                     {
@@ -1634,7 +1634,7 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.HighlighterPen:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
                     this.inkToolChanged = this.inkTool != ZalveRo.InkTool.Highlighter;
                     this.inkTool = ZalveRo.InkTool.Highlighter;
                     this.penAttributes = new Microsoft.Ink.DrawingAttributes();
@@ -1645,7 +1645,7 @@ namespace ZalveRo.Control_Related.Designer
                     this.penAttributes.PenTip = Microsoft.Ink.PenTip.Rectangle;
                     this.penAttributes.Transparency = Convert.ToByte(255 * 0.7);
                     this.penAttributes.RasterOperation = Microsoft.Ink.RasterOperation.MaskPen;
-                    this.inkOverlay.DefaultDrawingAttributes = this.penAttributes;
+                    this.ABBBBBAB2689.DefaultDrawingAttributes = this.penAttributes;
                     this.SetInkEditingMode(Microsoft.Ink.InkOverlayEditingMode.Ink);
                     if (this.inkToolChanged == true)
                     {
@@ -1656,7 +1656,7 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.EraserPen:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
                     this.inkToolChanged = this.inkTool != ZalveRo.InkTool.Eraser;
                     // The eraser goes through the InkTool property instead of the field, unlike
                     // the other pens. It sets no drawing attributes here.
@@ -1670,19 +1670,19 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.PenWeight:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
 
                     break;
 
                 case CommandType.CloseInkTools:
-                    LogAction(aStringValue);
+                    AAAABABB499(aStringValue);
                     this.inkingActive = false;
                     this.designerMode = DesignerModeType.Normal;
                     // The raster operation is set to NoOperation and the overlay is disabled, so
                     // strokes stay visible but no new ink is captured.
-                    this.inkOverlay.DefaultDrawingAttributes.RasterOperation = Microsoft.Ink.RasterOperation.NoOperation;
-                    this.inkOverlay.Enabled = false;
-                    this.inkOverlay.Cursor = this.normalCursor;
+                    this.ABBBBBAB2689.DefaultDrawingAttributes.RasterOperation = Microsoft.Ink.RasterOperation.NoOperation;
+                    this.ABBBBBAB2689.Enabled = false;
+                    this.ABBBBBAB2689.Cursor = this.normalCursor;
                     Child_Refresh();
 
                     break;
@@ -1762,29 +1762,29 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.BringToFront:
-                    LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.BringSelectedToFront();
 
                     break;
 
                 case CommandType.SendToBack:
-                    LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.SendSelectedToBack();
 
                     break;
 
                 case CommandType.BringForward:
-                    LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.BringSelectedForward();
 
                     break;
 
                 case CommandType.SendBackward:
-                    LogAction(aStringValue);
-                    this.ActionTrigger(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.currentDiagramID, this.zoomLevel, true, string.Empty, string.Empty, false, aStringValue);
+                    AAAABABB499(aStringValue);
+                    this.AddToUndoRedoStack(incomingCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue);
                     this.SendSelectedBackward();
 
                     break;
