@@ -3,7 +3,7 @@ namespace ZalveRo.Control_Related.Designer
 
     using System;
 
-    public partial class Designer : DesignerExtender
+    public partial class Designer : BAAAABBA2680
     {
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace ZalveRo.Control_Related.Designer
             System.IO.StringWriter mySwriter;
             System.Drawing.FontFamily currentSetDisplayFontFamily;
             bool atLeastOneRowFound;
-            tDiagramItemDataSet.DiagramItemRow newRow;
+            tDiagramItemDataSet.tDiagramItemRow newRow;
             int prevX;
             int prevY;
             int prevSiz;
@@ -1242,7 +1242,7 @@ namespace ZalveRo.Control_Related.Designer
                         for (int i = 0; i < foundRows.Length; i++)
                         {
 
-                            newRow = (tDiagramItemDataSet.DiagramItemRow)foundRows[i];
+                            newRow = (tDiagramItemDataSet.tDiagramItemRow)foundRows[i];
                             this.SelectDiagramItem(newRow.ItemID, false);
                             atLeastOneRowFound = true;
                         }
