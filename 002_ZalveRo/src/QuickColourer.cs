@@ -10,7 +10,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for QuickColourer.
 	/// </summary>
-	public class QuickColourer : ZalveRo.BaseControls.BaseUserControl
+	public class QuickColourer : ZalveRo.BaseControls.ABAABABB435
 	{
 		/// <summary>
 		/// Thirteen 250 by 28 buttons are stacked 28 pixels apart. AutoScroll lets the stack scroll
