@@ -59,7 +59,7 @@ namespace ZalveRo.Control_Related.Designer
 		/// <summary>
 		/// Starts empty rather than null, so derived code can append to it without a null check.
 		/// </summary>
-		protected string mDesignerText = "";
+		protected string AABBBAAA710 = "";
 
 		protected System.ComponentModel.IContainer components = null;
 
@@ -251,7 +251,7 @@ namespace ZalveRo.Control_Related.Designer
 		/// </summary>
 		/// <param name="inDiagramItemID"></param>
 		/// <returns></returns>
-		protected bool IsCurrentlySelected( int inDiagramItemID )
+		protected bool AABBAAAA718( int inDiagramItemID )
 		{
 			bool														isSelected	= false;
 
