@@ -44,7 +44,7 @@ namespace ZalveRo.Control_Related.Designer {
 			{
 					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.theDiagramItemTable)
 					{
-						theHelperRow = FindHelperRow(currentRow.AABABAAB213);
+						theHelperRow = FindHelperRow(currentRow.DiagramItemID);
 						// Items with type 140 or 141 are skipped by every reorder method here, so
 						// they keep whatever appearance order they already have. Selected rows
 						// (flag 1) are renumbered 0, 1, 2... in table order, not in current
@@ -58,7 +58,7 @@ namespace ZalveRo.Control_Related.Designer {
 					}
 					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.theDiagramItemTable)
 					{
-						theHelperRow = FindHelperRow(currentRow.AABABAAB213);
+						theHelperRow = FindHelperRow(currentRow.DiagramItemID);
 						// Unselected rows are offset by the count of selected rows. With 2
 						// selected, an unselected row at order 0 becomes 2, so selected items sit
 						// below every other value. The result can leave gaps, since unselected
@@ -87,7 +87,7 @@ namespace ZalveRo.Control_Related.Designer {
 					// same counter, so the result is dense from 0 with selected items highest.
 					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.theDiagramItemTable.Select(null, "AppearanceOrder"))
 					{
-						theHelperRow = FindHelperRow(currentRow.AABABAAB213);
+						theHelperRow = FindHelperRow(currentRow.DiagramItemID);
 						if ((theHelperRow.AABABABB211 == 0) && ((ushort)theHelperRow.AABBBAAA198 != 140) && ((ushort)theHelperRow.AABBBAAA198 != 141))
 						{
 							currentRow.AppearanceOrder = theAppearanceOrder;
@@ -97,7 +97,7 @@ namespace ZalveRo.Control_Related.Designer {
 					}
 					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.theDiagramItemTable.Select(null, "AppearanceOrder"))
 					{
-						theHelperRow = FindHelperRow(currentRow.AABABAAB213);
+						theHelperRow = FindHelperRow(currentRow.DiagramItemID);
 						if ((theHelperRow.AABABABB211 == 1) && ((ushort)theHelperRow.AABBBAAA198 != 140) && ((ushort)theHelperRow.AABBBAAA198 != 141))
 						{
 							currentRow.AppearanceOrder = theAppearanceOrder;
@@ -124,7 +124,7 @@ namespace ZalveRo.Control_Related.Designer {
 					// normalising afterwards is required.
 					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.theDiagramItemTable.Select(null, "AppearanceOrder"))
 					{
-						theHelperRow = FindHelperRow(currentRow.AABABAAB213);
+						theHelperRow = FindHelperRow(currentRow.DiagramItemID);
 
 						if ( ((ushort)theHelperRow.AABBBAAA198 != 140) && ((ushort)theHelperRow.AABBBAAA198 != 141) )
 						{
@@ -163,7 +163,7 @@ namespace ZalveRo.Control_Related.Designer {
 					// by that count. Example: A0 B1 C2(sel) give C1 B2 A0.
 					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.theDiagramItemTable.Select(null, "AppearanceOrder DESC"))
 					{
-						theHelperRow = FindHelperRow(currentRow.AABABAAB213);
+						theHelperRow = FindHelperRow(currentRow.DiagramItemID);
 
 						if ( ((ushort)theHelperRow.AABBBAAA198 != 140) && ((ushort)theHelperRow.AABBBAAA198 != 141) )
 						{
@@ -200,7 +200,7 @@ namespace ZalveRo.Control_Related.Designer {
 			// old value, which may then equal a renumbered row.
 			foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.theDiagramItemTable.Select(null, "AppearanceOrder"))
 			{
-				theHelperRow = FindHelperRow(currentRow.AABABAAB213);
+				theHelperRow = FindHelperRow(currentRow.DiagramItemID);
 
 				if ( ((ushort)theHelperRow.AABBBAAA198 != 140) && ((ushort)theHelperRow.AABBBAAA198 != 141) )
 				{
@@ -256,7 +256,7 @@ namespace ZalveRo.Control_Related.Designer {
 					foreach(tDiagramItemDataSet.tDiagramItemRow currentSelectedItem in BBBAABAB537.theDiagramItemTable)
 					{
 
-							if (AABBAAAA718(currentSelectedItem.AABABAAB213))
+							if (AABBAAAA718(currentSelectedItem.DiagramItemID))
 							{
 
 						switch (inCommandType)
@@ -343,7 +343,7 @@ namespace ZalveRo.Control_Related.Designer {
 					{
 						// The helper row is looked up and then discarded, so this loop changes no
 						// data. Only the redraw below has an effect.
-						theHelperRow = FindHelperRow(currentSelectedItem.AABABAAB213);
+						theHelperRow = FindHelperRow(currentSelectedItem.DiagramItemID);
 					}
 
 
@@ -391,7 +391,7 @@ namespace ZalveRo.Control_Related.Designer {
 			// Iterate through all the DiagramItemsDD's and switch the From, To links around
 			foreach (tDiagramItemDataSet.tDiagramItemRow currentItem in BBBAABAB537.theDiagramItemTable.Select("LineOnly = 1"))
 			{
-				theHelperRow = FindHelperRow(currentItem.AABABAAB213);
+				theHelperRow = FindHelperRow(currentItem.DiagramItemID);
 
 				if (theHelperRow.AABABABB211 == 1)
 				{
@@ -407,7 +407,7 @@ namespace ZalveRo.Control_Related.Designer {
 							  MessageBoxButtons.YesNo, 
 							  MessageBoxIcon.Question) == DialogResult.Yes)
 						{
-							RenameLinkAutomatically(currentItem.FromDiagramItemID, currentItem.ToDiagramItemID, (ItemTypeIDfor)((ushort)theHelperRow.AABBBAAA198), currentItem.AABBBABA196);
+							RenameLinkAutomatically(currentItem.FromDiagramItemID, currentItem.ToDiagramItemID, (ItemTypeIDfor)((ushort)theHelperRow.AABBBAAA198), currentItem.ItemID);
 							// Answering yes renames this link and stops the loop, so any later
 							// selected links are neither reversed nor offered a rename. Answering
 							// no carries on with the next link.
@@ -433,16 +433,16 @@ namespace ZalveRo.Control_Related.Designer {
 			// empty, and both are still passed to the naming call.
 			foreach (tDiagramItemDataSet.tDiagramItemRow currentItem in BBBAABAB537.theDiagramItemTable.Select("DiagramItemID = " + inFromDiagramItemID))
 			{
-				theFromItemID = currentItem.AABBBABA196;
-				vDiagramItemHelperDataSet.AABBBBAB193 theFromHelperRow = FindHelperRow(currentItem.AABABAAB213);
+				theFromItemID = currentItem.ItemID;
+				vDiagramItemHelperDataSet.AABBBBAB193 theFromHelperRow = FindHelperRow(currentItem.DiagramItemID);
 				theFromDiagramItemName = theFromHelperRow.Name;
 				break;
 			}
 
 			foreach (tDiagramItemDataSet.tDiagramItemRow currentItem in BBBAABAB537.theDiagramItemTable.Select("DiagramItemID = " + inToDiagramItemID))
 			{
-				theToItemID = currentItem.AABBBABA196;
-				vDiagramItemHelperDataSet.AABBBBAB193 theToHelperRow = FindHelperRow(currentItem.AABABAAB213);
+				theToItemID = currentItem.ItemID;
+				vDiagramItemHelperDataSet.AABBBBAB193 theToHelperRow = FindHelperRow(currentItem.DiagramItemID);
 				theToDiagramItemName = theToHelperRow.Name;
 				break;
 			}
@@ -473,13 +473,13 @@ namespace ZalveRo.Control_Related.Designer {
 		{
 			foreach (tDiagramItemDataSet.tDiagramItemRow currentItem in BBBAABAB537.theDiagramItemTable)
 			{
-				theHelperRow = FindHelperRow(currentItem.AABABAAB213);
+				theHelperRow = FindHelperRow(currentItem.DiagramItemID);
 
 				// Non-short-circuit '&', so the right side is evaluated even for unselected rows.
 				// Only the first selected link row is renamed.
 				if ( (currentItem.LineOnly) & (theHelperRow.AABABABB211 == 1) )
 				{
-					RenameLinkAutomatically(currentItem.FromDiagramItemID, currentItem.ToDiagramItemID, (ItemTypeIDfor)((ushort)theHelperRow.AABBBAAA198), currentItem.AABBBABA196);
+					RenameLinkAutomatically(currentItem.FromDiagramItemID, currentItem.ToDiagramItemID, (ItemTypeIDfor)((ushort)theHelperRow.AABBBAAA198), currentItem.ItemID);
 					BBBBAABA3084 = true;
 					break;
 				}
@@ -550,7 +550,7 @@ namespace ZalveRo.Control_Related.Designer {
 					foreach(tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.theDiagramItemTable.Select("DiagramItemID = " + BABAABBB3159, "", System.Data.DataViewRowState.CurrentRows))
 					{
 
-						if (ABBAABBA3224(currentRow.Deleted, currentRow.DisplayStereotypeLabel, currentRow.AABABAAB213, currentRow.X, currentRow.Y, currentRow.Width, currentRow.RowHeight, currentRow.LineOnly, currentRow.DisplayLabel))
+						if (ABBAABBA3224(currentRow.Deleted, currentRow.DisplayStereotypeLabel, currentRow.DiagramItemID, currentRow.X, currentRow.Y, currentRow.Width, currentRow.RowHeight, currentRow.LineOnly, currentRow.DisplayLabel))
 						{
 							ABBAABAA3226();
 						} 

@@ -52,8 +52,8 @@ namespace ZalveRo.Control_Related.Designer
             {
                 OnIndicateAction(this, CommandType.AAABABBB3303, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
             }
-            theDiagramItemRow.AABBBABB195 = inItemIDofDiagram;
-            theDiagramItemRow.AABBBABA196 = inItemID;
+            theDiagramItemRow.ItemIDofDiagram = inItemIDofDiagram;
+            theDiagramItemRow.ItemID = inItemID;
             //
             theDiagramItemRow.ParentDiagramItemID = inParentDiagramItemID;
             theDiagramItemRow.BBABBABA1828 = 1;
@@ -63,13 +63,13 @@ namespace ZalveRo.Control_Related.Designer
             {
                 theDiagramItemRow.X = BBBAABBA3096;
                 theDiagramItemRow.Y = BBBAABAB3097;
-                theDiagramItemRow.AABAAAAB733 = 0;
+                theDiagramItemRow.Z = 0;
             }
             else
             {
                 theDiagramItemRow.X = X;
                 theDiagramItemRow.Y = Y;
-                theDiagramItemRow.AABAAAAB733 = inAngle;
+                theDiagramItemRow.Z = inAngle;
             }
             //
             if (BBBAABAB2585 == CurrentDiagramType.SequenceDiagram & AAABAAAB493(inItemTypeID))
@@ -97,7 +97,7 @@ namespace ZalveRo.Control_Related.Designer
                     ABBBAAAB2701++;
                     theDiagramItemRow.X = (int)(BABAAABA3164 / BBBAAABA2588);
                     theDiagramItemRow.Y = (int)(BABAAAAB3165 / BBBAAABA2588);
-                    theDiagramItemRow.AABAAAAB733 = 0;
+                    theDiagramItemRow.Z = 0;
                 }
                 else
                 {
@@ -277,7 +277,7 @@ namespace ZalveRo.Control_Related.Designer
             ABBBAABA2700++;
             AABBBABA3012();
             //
-            theDiagramItemRow.AABBBABB195 = inItemIDofDiagram;
+            theDiagramItemRow.ItemIDofDiagram = inItemIDofDiagram;
             BBBAABBA536.theDiagramItemTable.AddtDiagramItemRow(theDiagramItemRow);
             //
             BBBAABBA536.BAAABAAA7030 = 300;
@@ -291,7 +291,7 @@ namespace ZalveRo.Control_Related.Designer
                 DataRow[] rows = BBBAABAB537.theDiagramItemTable.Select(string.Empty, "DiagramItemID DESC");
                 foreach (tDiagramItemDataSet.tDiagramItemRow otherRow in rows)
                 {
-                    System.Console.WriteLine("theRow." + theDiagramItemRow.AABABAAB213.ToString () + " : theOtherRow.DiagramItemID = " + otherRow.AABABAAB213.ToString ());
+                    System.Console.WriteLine("theRow." + theDiagramItemRow.DiagramItemID.ToString () + " : theOtherRow.DiagramItemID = " + otherRow.DiagramItemID.ToString ());
                     theDiagramItemRow = otherRow;
                     break;
                 }
@@ -310,7 +310,7 @@ namespace ZalveRo.Control_Related.Designer
                 DataRow[] rows = BBBAABAB537.theDiagramItemTable.Select("Deleted = 0");
                 foreach (tDiagramItemDataSet.tDiagramItemRow otherRow in rows)
                 {
-                    if (otherRow.AABABAAB213 != theDiagramItemRow.AABABAAB213) {itemCount++;
+                    if (otherRow.DiagramItemID != theDiagramItemRow.DiagramItemID) {itemCount++;
                     // ABBBAABA908 and ABBBAAAB909 keep their values between calls;
                     // ClearDiagramItems resets both to 100. X follows the leftmost item plus an
                     // offset. Y follows the lowest bottom edge plus an offset.
@@ -324,7 +324,7 @@ namespace ZalveRo.Control_Related.Designer
                     //
                     theDiagramItemRow.X = 10;
                     theDiagramItemRow.Y = 10 + theDiagramItemRow.BitMapHeight + 150;
-                    theDiagramItemRow.AABAAAAB733 = ABBBAAAA910;
+                    theDiagramItemRow.Z = ABBBAAAA910;
                 }
                 else
                 {
@@ -333,7 +333,7 @@ namespace ZalveRo.Control_Related.Designer
                     // with BABAABAA90 at 50, and BAABBAAA2150 at 10, gives 260, so the new Y is
                     // 275.
                     theDiagramItemRow.Y = ABBBAAAB909 + 15;
-                    theDiagramItemRow.AABAAAAB733 = ABBBAAAA910;
+                    theDiagramItemRow.Z = ABBBAAAA910;
                 }
             }
             else
@@ -359,7 +359,7 @@ namespace ZalveRo.Control_Related.Designer
             BBBAABAB537.theDiagramItemTable = BBBAABBA536.theDiagramItemTable;
             BABAABAA3162++;
             EndLinkPlacement();
-            BABAABBB3159 = theDiagramItemRow.AABABAAB213;
+            BABAABBB3159 = theDiagramItemRow.DiagramItemID;
             theDiagramItemRow.ElementChanged = false;
             OnDiagramHasItems(this, BBBAABAB537.theDiagramItemTable.Count, false, new System.EventArgs());
             if (AAABAAAB493(inItemTypeID))
@@ -367,7 +367,7 @@ namespace ZalveRo.Control_Related.Designer
                 OnBubbleMessage(this, BBAABAAB3125, new System.EventArgs());
                 // The child items are attached to the new row by its diagram item ID. On Access
                 // and Oracle that ID is the one re-read above.
-                int parentDiagramItemID = theDiagramItemRow.AABABAAB213;
+                int parentDiagramItemID = theDiagramItemRow.DiagramItemID;
                 AABBABAB457.Clear();
                 AABBABAB457.Add(("inParentItemID"), System.Data.SqlDbType.Int); (((System.Data.IDataParameter)AABBABAB457["inParentItemID"]).Value) = (inItemID);
                 OnFillTable(this, BAAAAABB1915, FillTableType.MiniItemTable, AABBABAB457, new System.EventArgs());
@@ -388,7 +388,7 @@ namespace ZalveRo.Control_Related.Designer
                         {
                             if (miniItemRow.AABBBAAA198 == (int) ItemTypeIDfor.Attribute) {inNoOfAttributesBeingAdded++;}
                             if (miniItemRow.AABBBAAA198 == (int) ItemTypeIDfor.Operation) {inNoOfOperationsBeingAdded++;}
-                            AddDiagramItem(0, 0, 0, inItemIDofDiagram, miniItemRow.AABBBABA196, (ItemTypeIDfor) miniItemRow.AABBBAAA198, miniItemRow.AABBABBA200, inItemID, parentDiagramItemID, inImageID, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, false, "Drag from Tree", false);
+                            AddDiagramItem(0, 0, 0, inItemIDofDiagram, miniItemRow.ItemID, (ItemTypeIDfor) miniItemRow.AABBBAAA198, miniItemRow.AABBABBA200, inItemID, parentDiagramItemID, inImageID, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, false, "Drag from Tree", false);
                         }
                     }
                     theDiagramItemRow.NumberOfAttributes = inNoOfAttributesBeingAdded;
@@ -422,7 +422,7 @@ namespace ZalveRo.Control_Related.Designer
             foreach (tDiagramItemDataSet.tDiagramItemRow otherRow in latestRows)
             {
                 theOtherDiagramItemRow = otherRow;
-                OnIndicateAction(this, CommandType.ABBAAABA3228, ItemTypeIDfor.Unknown, 0, 0, theOtherDiagramItemRow.AABABAAB213, 1, 0, string.Empty, null, new System.EventArgs());
+                OnIndicateAction(this, CommandType.ABBAAABA3228, ItemTypeIDfor.Unknown, 0, 0, theOtherDiagramItemRow.DiagramItemID, 1, 0, string.Empty, null, new System.EventArgs());
                 break;
             }
             OnBubbleMessage(this, BBAABABA3124, new System.EventArgs());

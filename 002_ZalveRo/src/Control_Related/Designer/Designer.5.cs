@@ -138,7 +138,7 @@ namespace ZalveRo.Control_Related.Designer {
 				AppendDiagramInfo();
 				ExtractDataToDataSet();
 				
-				foreach(tDiagramItemDataSet.tDiagramItemDataRow r in theGlobals.TDIAGRAMITEMDATA) {
+				foreach(tDiagramItemDataSet.tDiagramItemRow r in theGlobals.TDIAGRAMITEMDATA) {
 					// Items saved without a font get a default, and Synced is set so the next
 					// render writes that change back.
 					if (r.Font.Trim() == string.Empty) {
@@ -365,12 +365,12 @@ namespace ZalveRo.Control_Related.Designer {
 			clksArray = new int[totalSelectedItems];
 			if (totalSelectedItems != 0) {
 				int lastX = JustBeforeLoad;
-				foreach (tDiagramItemDataSet.tDiagramItemDataRow iRow in theGlobals.TDIAGRAMITEMDATA) {
+				foreach (tDiagramItemDataSet.tDiagramItemRow iRow in theGlobals.TDIAGRAMITEMDATA) {
 					theHelperRow = FindHelperRow(iRow.ITEMID);
 					if (theHelperRow.ISSELECTED == 1) {
 						
 						iRow.X = lastX;
-                        foreach (tDiagramItemDataSet.tDiagramItemDataRow iLinkRow in theGlobals.TDIAGRAMITEMDATA) {
+                        foreach (tDiagramItemDataSet.tDiagramItemRow iLinkRow in theGlobals.TDIAGRAMITEMDATA) {
 							if (iLinkRow.LINKITEMID == iRow.ITEMID) {
 								iLinkRow.X = lastX;
 							}
@@ -419,7 +419,7 @@ namespace ZalveRo.Control_Related.Designer {
 				}
 			}
 		}
-		private void UpdateToDesignerFontStrikeOut(tDiagramItemDataSet.tDiagramItemDataRow theRow) {
+		private void UpdateToDesignerFontStrikeOut(tDiagramItemDataSet.tDiagramItemRow theRow) {
 			//is there a helper row?
 			theHelperRow = FindHelperRow(theRow.ITEMID);
 			if ((object)theHelperRow != null) {
@@ -483,7 +483,7 @@ namespace ZalveRo.Control_Related.Designer {
 		/// selection, and marks a row modified even when its font is already the same.
 		/// </summary>
 		private void SetFontName(string inFontName) {
-			foreach(tDiagramItemDataSet.tDiagramItemDataRow r in theGlobals.TDIAGRAMITEMDATA) {
+			foreach(tDiagramItemDataSet.tDiagramItemRow r in theGlobals.TDIAGRAMITEMDATA) {
 				theHelperRow = FindHelperRow(r.ITEMID);
 				if (theHelperRow.ISSELECTED == 1) {
                     r.Font = inFontName;
@@ -498,7 +498,7 @@ namespace ZalveRo.Control_Related.Designer {
                 // One undo entry covers the whole batch and is recorded before any row changes.
                 // Rows that already have the value are skipped, so they are not marked modified.
                 NewUndo(CommandType.DesignerSetFontSize, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, BBBBABAA2570, theCurrentZoom, true, "", "", false, theRegister.GetString("FontSizeSetTo", theCulture)+ ": " + inFontSize.ToString());
-                foreach (tDiagramItemDataSet.tDiagramItemDataRow r in theGlobals.TDIAGRAMITEMDATA) {
+                foreach (tDiagramItemDataSet.tDiagramItemRow r in theGlobals.TDIAGRAMITEMDATA) {
                     theHelperRow = FindHelperRow(r.ITEMID);
                     if ((theHelperRow.ISSELECTED == 1) && (r.FontSize != inFontSize)) {
                         r.FontSize = inFontSize;
@@ -514,7 +514,7 @@ namespace ZalveRo.Control_Related.Designer {
                 // The undo caption turns the bool into localized On/Off text by replacing the
                 // upper-cased "TRUE"/"FALSE".
                 NewUndo(CommandType.DesignerSetFontBold, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, BBBBABAA2570, theCurrentZoom, true, "", "", false, theRegister.GetString("FontBoldSetTo", theCulture) + ": " + inBold.ToString().ToUpper().Replace("TRUE", theRegister.GetString("OnText", theCulture)).Replace("FALSE", theRegister.GetString("OffText", theCulture)));
-                foreach (tDiagramItemDataSet.tDiagramItemDataRow r in theGlobals.TDIAGRAMITEMDATA) {
+                foreach (tDiagramItemDataSet.tDiagramItemRow r in theGlobals.TDIAGRAMITEMDATA) {
                     theHelperRow = FindHelperRow(r.ITEMID);
                     if ((theHelperRow.ISSELECTED == 1) && (r.FontBold != inBold)) {
                         r.FontBold = inBold;
@@ -528,7 +528,7 @@ namespace ZalveRo.Control_Related.Designer {
         private void SetFontItalic(bool inItalic) {
             if (totalSelectedItems != 0) {
                 NewUndo(CommandType.DesignerSetFontItalic, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, BBBBABAA2570, theCurrentZoom, true, "", "", false, theRegister.GetString("FontItalicSetTo", theCulture) + ": " + inItalic.ToString().ToUpper().Replace("TRUE", theRegister.GetString("OnText", theCulture)).Replace("FALSE", theRegister.GetString("OffText", theCulture)));
-                foreach (tDiagramItemDataSet.tDiagramItemDataRow r in theGlobals.TDIAGRAMITEMDATA) {
+                foreach (tDiagramItemDataSet.tDiagramItemRow r in theGlobals.TDIAGRAMITEMDATA) {
                     theHelperRow = FindHelperRow(r.ITEMID);
                     if ((theHelperRow.ISSELECTED == 1) && (r.FontItalic != inItalic)) {
                         r.FontItalic = inItalic;
@@ -542,7 +542,7 @@ namespace ZalveRo.Control_Related.Designer {
         private void SetFontUnderline(bool inUnderline) {
             if (totalSelectedItems != 0) {
                 NewUndo(CommandType.DesignerSetFontUnderline, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, BBBBABAA2570, theCurrentZoom, true, "", "", false, theRegister.GetString("FontUnderlineSetTo", theCulture) + ": " + inUnderline.ToString().ToUpper().Replace("TRUE", theRegister.GetString("OnText", theCulture)).Replace("FALSE", theRegister.GetString("OffText", theCulture)));
-                foreach (tDiagramItemDataSet.tDiagramItemDataRow r in theGlobals.TDIAGRAMITEMDATA) {
+                foreach (tDiagramItemDataSet.tDiagramItemRow r in theGlobals.TDIAGRAMITEMDATA) {
                     theHelperRow = FindHelperRow(r.ITEMID);
                     if ((theHelperRow.ISSELECTED == 1) && (r.FontUnderline != inUnderline)) {
                         r.FontUnderline = inUnderline;
@@ -556,7 +556,7 @@ namespace ZalveRo.Control_Related.Designer {
         private void SetFontStrikeout(bool inStrikeout) {
             if (totalSelectedItems != 0) {
                 NewUndo(CommandType.DesignerSetFontStrikeOut, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, BBBBABAA2570, theCurrentZoom, true, "", "", false, theRegister.GetString("FontStrikeoutSetTo", theCulture) + ": " + inStrikeout.ToString().ToUpper().Replace("TRUE", theRegister.GetString("OnText", theCulture)).Replace("FALSE", theRegister.GetString("OffText", theCulture)));
-                foreach (tDiagramItemDataSet.tDiagramItemDataRow r in theGlobals.TDIAGRAMITEMDATA) {
+                foreach (tDiagramItemDataSet.tDiagramItemRow r in theGlobals.TDIAGRAMITEMDATA) {
                     theHelperRow = FindHelperRow(r.ITEMID);
                     if ((theHelperRow.ISSELECTED == 1) && (r.FontStrikeThrough != inStrikeout)) {
                         r.FontStrikeThrough = inStrikeout;

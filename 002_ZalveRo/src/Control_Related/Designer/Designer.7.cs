@@ -41,7 +41,7 @@ namespace ZalveRo.Control_Related.Designer
 
                 if (!theRow.LineOnly)
                 {
-                    theHelperRow = FindHelperRow(theRow.AABABAAB213);
+                    theHelperRow = FindHelperRow(theRow.DiagramItemID);
                     if ((theHelperRow != null))
                     {
                         // The count starts at 1 for CheckBox and CheckBoxLine items and at 2 for
@@ -67,11 +67,11 @@ namespace ZalveRo.Control_Related.Designer
                             theRow.NumberOfAttributes = 0;
                             theRow.NumberOfOperations = 0;
 
-                            foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.theDiagramItemTable.Select("ParentDiagramItemID = " + theRow.AABABAAB213.ToString()))
+                            foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.theDiagramItemTable.Select("ParentDiagramItemID = " + theRow.DiagramItemID.ToString()))
                             {
                                 lRow = currentLRow;
 
-                                lChildHelperRow = FindHelperRow(lRow.AABABAAB213);
+                                lChildHelperRow = FindHelperRow(lRow.DiagramItemID);
                                 if (theRow.DisplayAttributes && ((ItemTypeIDfor)Convert.ToUInt16(lChildHelperRow.AABBBAAA198) == ItemTypeIDfor.CheckBox))
                                 {
                                     // Only children with BABAAABB2139 set add to the count.
@@ -202,7 +202,7 @@ namespace ZalveRo.Control_Related.Designer
                 {
                     currentRow = currentRow1;
                     // The aFound guard means only the first matching row fills end A.
-                    if (((aFound == false) && (theLine.FromDiagramItemID == currentRow.AABABAAB213)))
+                    if (((aFound == false) && (theLine.FromDiagramItemID == currentRow.DiagramItemID)))
                     {
                         if (currentRow.DisplayImage && !(currentRow.Width > currentRow.BitMapWidth))
                         {
@@ -240,7 +240,7 @@ namespace ZalveRo.Control_Related.Designer
                         }
                         aFound = true;
                     }
-                    if (((bFound == false) && (theLine.ToDiagramItemID == currentRow.AABABAAB213)))
+                    if (((bFound == false) && (theLine.ToDiagramItemID == currentRow.DiagramItemID)))
                     {
                         if ((currentRow.DisplayImage && !(currentRow.Width > currentRow.BitMapWidth)))
                         {
@@ -346,7 +346,7 @@ namespace ZalveRo.Control_Related.Designer
                         // if text is added to the line then place it in the middle of the line 
                         theLine.LastX = theLine.X;
                         theLine.LastY = theLine.Y;
-                        theLine.LastZ = theLine.AABAAAAB733;
+                        theLine.LastZ = theLine.Z;
                         if (theLine.OnTop)
                         {
                             // Text is offset right by BAABAABA3180 * 2 and raised by BAABABBA2152
@@ -364,7 +364,7 @@ namespace ZalveRo.Control_Related.Designer
                                 (theLine.ToX - theLine.FromX) / 2 - theLine.Width / 2 + BAABAABA3180 * 2;
                         }
                         theLine.Y = (theLine.FromY + theLine.ToY) / 2 - theLine.RowHeight * 2;
-                        theLine.AABAAAAB733 = 0;
+                        theLine.Z = 0;
                     } // end if
                 }
             } // end if
@@ -431,7 +431,7 @@ namespace ZalveRo.Control_Related.Designer
                     // Rows with BBBAAAAA2078 set only count when BABAABAA2134 is also set.
                     if ((!lRow.LineOnly | (lRow.LineOnly && lRow.DisplayLabel)))
                     {
-                        theHelperRow = FindHelperRow(lRow.AABABAAB213);
+                        theHelperRow = FindHelperRow(lRow.DiagramItemID);
                         if ((theHelperRow != null))
                         {
                             double HalfWidthSquare = (Convert.ToDouble(lRow.Width) / 2) * (Convert.ToDouble(lRow.Width) / 2);
@@ -627,7 +627,7 @@ namespace ZalveRo.Control_Related.Designer
                 foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.theDiagramItemTable.Select("Deleted=0", "AppearanceOrder Desc"))
                 {
                     lRow = currentLRow;
-                    lChildHelperRow = FindHelperRow(lRow.AABABAAB213);
+                    lChildHelperRow = FindHelperRow(lRow.DiagramItemID);
                     if ((lChildHelperRow.AABABABB211 == 1 && (ItemTypeIDfor)Convert.ToUInt16(lChildHelperRow.AABBBAAA198) != ItemTypeIDfor.Depend && (ItemTypeIDfor)Convert.ToUInt16(lChildHelperRow.AABBBAAA198) != ItemTypeIDfor.InclusiveDependency))
                     {
                         // Determine the angle
@@ -666,7 +666,7 @@ namespace ZalveRo.Control_Related.Designer
                     foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.theDiagramItemTable.Select("Deleted=0", "AppearanceOrder Desc"))
                     {
                         lRow = currentLRow;
-                        lChildHelperRow = FindHelperRow(lRow.AABABAAB213);
+                        lChildHelperRow = FindHelperRow(lRow.DiagramItemID);
                         // A row with AABABABB211 == 1 is always given AABABABA212 = 1 first.
                         if ((lChildHelperRow.AABABABB211 == 1))
                         {
@@ -758,7 +758,7 @@ namespace ZalveRo.Control_Related.Designer
                                 // de rechthoe kom proportiuneel te staan.
                                 lRow.LastX = lRow.X;
                                 lRow.LastY = lRow.Y;
-                                lRow.LastZ = lRow.AABAAAAB733;
+                                lRow.LastZ = lRow.Z;
                                 if (((ItemTypeIDfor)Convert.ToUInt16(lChildHelperRow.AABBBAAA198) == ItemTypeIDfor.Depend))
                                 {
                                     // Depend and InclusiveDependency rows get a fixed X from a
@@ -785,7 +785,7 @@ namespace ZalveRo.Control_Related.Designer
                                 {
                                     lRow.Y = lRow.Y - lCalcHeight;
                                 }
-                                lRow.AABAAAAB733 = lRow.AABAAAAB733 - lCalcAngle;
+                                lRow.Z = lRow.Z - lCalcAngle;
                                 // Position and AABAAAAB733 are clamped at 0.
                                 if ((lRow.X < 0))
                                 {
@@ -795,22 +795,22 @@ namespace ZalveRo.Control_Related.Designer
                                 {
                                     lRow.Y = 0;
                                 }
-                                if ((lRow.AABAAAAB733 < 0))
+                                if ((lRow.Z < 0))
                                 {
-                                    lRow.AABAAAAB733 = 0;
+                                    lRow.Z = 0;
                                 }
                             }
                             // ABAAAABB3259 gets the negated deltas for every handle except
                             // BarBottom.
                             if (ABBBBAAB3205 != SelectedResizerType.BarBottom)
                             {
-                                ABAAAABB3259(lRow.AABABAAB213, -lCalcWidth, -lCalcHeight);
+                                ABAAAABB3259(lRow.DiagramItemID, -lCalcWidth, -lCalcHeight);
                             }
                             lRow.ElementChanged = true;
                             // ABBABAAB3221 is only called when ABBBAABA2700 is exactly 1.
                             if ((ABBBAABA2700 == 1 && lChildHelperRow.AABABABB211 == 1))
                             {
-                                ABBABAAB3221(lChildHelperRow.Name, lChildHelperRow.AABBABAB201, lChildHelperRow.AABBABBB199, lRow.X, lRow.Y, lRow.CentreX, lRow.CentreY, lRow.Width, lRow.Height, lRow.AABBBABA196, lRow.AABABAAB213, lRow.FromDiagramItemID, lRow.Font.ToString(), System.Convert.ToString(lRow.FontSize));
+                                ABBABAAB3221(lChildHelperRow.Name, lChildHelperRow.AABBABAB201, lChildHelperRow.AABBABBB199, lRow.X, lRow.Y, lRow.CentreX, lRow.CentreY, lRow.Width, lRow.Height, lRow.ItemID, lRow.DiagramItemID, lRow.FromDiagramItemID, lRow.Font.ToString(), System.Convert.ToString(lRow.FontSize));
                             }
 
                         }

@@ -60,7 +60,7 @@ namespace ZalveRo.Control_Related.Designer
             {
                 foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.theDiagramItemTable)
                 {
-                    helper_row = FindHelperRow(row.AABABAAB213);
+                    helper_row = FindHelperRow(row.DiagramItemID);
                     if (helper_row != null)
                     {
                         // The lookup runs only while no class-like item has been found yet and the
@@ -126,7 +126,7 @@ namespace ZalveRo.Control_Related.Designer
             byte inWrapMode, bool inRender)
         {
             foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.theDiagramItemTable)
-                if (AABBAAAA718(row.AABABAAB213))
+                if (AABBAAAA718(row.DiagramItemID))
                 {
                     switch (inColorType)
                     {
@@ -168,7 +168,7 @@ namespace ZalveRo.Control_Related.Designer
              int inImageItemID, bool inRender)
         {
             foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.theDiagramItemTable)
-                if (AABBAAAA718(row.AABABAAB213))
+                if (AABBAAAA718(row.DiagramItemID))
                 {
                     switch (inColorType)
                     {
@@ -208,7 +208,7 @@ namespace ZalveRo.Control_Related.Designer
             if (ABBBAABA2700 != 0)
             {
                 foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.theDiagramItemTable)
-                    if (AABBAAAA718(row.AABABAAB213))
+                    if (AABBAAAA718(row.DiagramItemID))
                     {
                         row.PenWidth = inPenWidth;
                         row.ElementChanged = true;
@@ -224,7 +224,7 @@ namespace ZalveRo.Control_Related.Designer
             if (ABBBAABA2700 != 0)
             {
                 foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.theDiagramItemTable)
-                    if (AABBAAAA718(row.AABABAAB213))
+                    if (AABBAAAA718(row.DiagramItemID))
                     {
                         // When BBBAAAAA2078 is true, only BBABABBA2088 takes the setting.
                         // Otherwise the same value goes to both BBAABAAA2102 and BBAAABAA2106.
@@ -278,11 +278,11 @@ namespace ZalveRo.Control_Related.Designer
             if (ABBBAABA2700 != 0)
             {
                 foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.theDiagramItemTable)
-                    if (AABBAAAA718(row.AABABAAB213))
+                    if (AABBAAAA718(row.DiagramItemID))
                     {
                         // One change-parent notification is raised per selected row, all with the
                         // same BBBBABAA2570 as the new parent.
-                        OnChangeParent(this, row.AABBBABA196, BBBBABAA2570, new EventArgs());
+                        OnChangeParent(this, row.ItemID, BBBBABAA2570, new EventArgs());
                     }
             }
         }

@@ -48,7 +48,7 @@ namespace ZalveRo.Control_Related.Designer
 				while (enumerator.MoveNext())
 				{
 					item = (tDiagramItemDataSet.tDiagramItemRow) enumerator.Current;
-					theHelperRow = FindHelperRow(item.AABABAAB213);
+					theHelperRow = FindHelperRow(item.DiagramItemID);
 					if (theHelperRow.AABABABB211 == 1)
 					{
 						item.DisplayAttributes = inSetting;
@@ -81,7 +81,7 @@ namespace ZalveRo.Control_Related.Designer
 				while (enumerator.MoveNext())
 				{
 					item = (tDiagramItemDataSet.tDiagramItemRow) enumerator.Current;
-					theHelperRow = FindHelperRow(item.AABABAAB213);
+					theHelperRow = FindHelperRow(item.DiagramItemID);
 					if (theHelperRow.AABABABB211 == 1)
 					{
 						item.DisplayOperations = inSetting;
@@ -112,7 +112,7 @@ namespace ZalveRo.Control_Related.Designer
 				while (enumerator.MoveNext())
 				{
 					item = (tDiagramItemDataSet.tDiagramItemRow) enumerator.Current;
-					theHelperRow = FindHelperRow(item.AABABAAB213);
+					theHelperRow = FindHelperRow(item.DiagramItemID);
 					if (theHelperRow.AABABABB211 == 1)
 					{
 						item.DisplayStereotypeLabel = inSetting;
@@ -207,7 +207,7 @@ namespace ZalveRo.Control_Related.Designer
 				while (enumerator.MoveNext())
 				{
 					item = (tDiagramItemDataSet.tDiagramItemRow) enumerator.Current;
-					theHelperRow = FindHelperRow(item.AABABAAB213);
+					theHelperRow = FindHelperRow(item.DiagramItemID);
 					if (theHelperRow.AABABABB211 == 1)
 					{
 						if (item.X < BABBBBAA3138)
@@ -282,7 +282,7 @@ namespace ZalveRo.Control_Related.Designer
 				while (enumerator.MoveNext())
 				{
 					item = (tDiagramItemDataSet.tDiagramItemRow) enumerator.Current;
-					theHelperRow = FindHelperRow(item.AABABAAB213);
+					theHelperRow = FindHelperRow(item.DiagramItemID);
 					if (theHelperRow.AABABABB211 == 1)
 					{
 						switch (inSameType)
@@ -360,7 +360,7 @@ namespace ZalveRo.Control_Related.Designer
 				while (enumerator.MoveNext())
 				{
 					item = (tDiagramItemDataSet.tDiagramItemRow) enumerator.Current;
-					theHelperRow = FindHelperRow(item.AABABAAB213);
+					theHelperRow = FindHelperRow(item.DiagramItemID);
 					if (theHelperRow.AABABABB211 == 1)
 					{
 						switch (inAlignmentType)
@@ -461,12 +461,12 @@ namespace ZalveRo.Control_Related.Designer
 			for (int index = 0; index < rows.Length; index++)
 			{
 				item = (tDiagramItemDataSet.tDiagramItemRow) rows[index];
-				theHelperRow = FindHelperRow(item.AABABAAB213);
+				theHelperRow = FindHelperRow(item.DiagramItemID);
 				if (theHelperRow.AABABABB211 == 0)
 				{
 					theHelperRow.AABABABB211 = 1;
 					ABBBAABA2700++;
-					AddToSelection(item.AABBBABA196, item.AABABAAB213, (ItemTypeIDfor) theHelperRow.AABBBAAA198, theHelperRow.Name);
+					AddToSelection(item.ItemID, item.DiagramItemID, (ItemTypeIDfor) theHelperRow.AABBBAAA198, theHelperRow.Name);
 				}
 			}
 			OnSomeSelected(this, ABBBAABA2700, false, new EventArgs());
@@ -487,9 +487,9 @@ namespace ZalveRo.Control_Related.Designer
 			for (int index = 0; index < rows.Length; index++)
 			{
 				item = (tDiagramItemDataSet.tDiagramItemRow) rows[index];
-				theHelperRow = FindHelperRow(item.AABABAAB213);
+				theHelperRow = FindHelperRow(item.DiagramItemID);
 				theHelperRow.AABABABB211 = 1;
-				AddToSelection(item.AABBBABA196, item.AABABAAB213, (ItemTypeIDfor) theHelperRow.AABBBAAA198, theHelperRow.Name);
+				AddToSelection(item.ItemID, item.DiagramItemID, (ItemTypeIDfor) theHelperRow.AABBBAAA198, theHelperRow.Name);
 				ABBBAABA2700++;
 			}
 			AABBBABA3012();
@@ -509,14 +509,14 @@ namespace ZalveRo.Control_Related.Designer
 				// and flagged as lines are used.
 				if (!item.Deleted && item.LineOnly)
 				{
-					theHelperRow = FindHelperRow(item.AABABAAB213);
+					theHelperRow = FindHelperRow(item.DiagramItemID);
 					if (theHelperRow.AABABABB211 == 0)
 					{
 						theHelperRow.AABABABB211 = 1;
 						// Lines have their own count, kept alongside the total selection count.
 						ABBABBBA2704++;
 						ABBBAABA2700++;
-						AddToSelection(item.AABBBABA196, item.AABABAAB213, (ItemTypeIDfor) theHelperRow.AABBBAAA198, theHelperRow.Name);
+						AddToSelection(item.ItemID, item.DiagramItemID, (ItemTypeIDfor) theHelperRow.AABBBAAA198, theHelperRow.Name);
 					}
 				}
 			}

@@ -136,7 +136,7 @@ namespace ZalveRo.Control_Related.Designer
 
                                         // Trap this over a specified diagram item
                                         DataRow[] FoundItemOnDesigner = BrowserAndItemsBrokerDataset.DiagramItems.Select("Deleted=0", "AppearanceOrder DESC", DataViewRowState.CurrentRows);
-                                        foreach (tDiagramItemDataSet.tDiagramItemTableRow ItemOnDesignerRow in FoundItemOnDesigner)
+                                        foreach (tDiagramItemDataSet.tDiagramItemRow ItemOnDesignerRow in FoundItemOnDesigner)
                                         {
                                             theHelperRow = FindHelperRow(ItemOnDesignerRow.DiagramItemID);
 
@@ -322,7 +322,7 @@ namespace ZalveRo.Control_Related.Designer
                             // This counts every row that is not deleted, not only the selected
                             // ones. The link cursor needs at least two such items.
                             int intNumberSelected = 0;
-                            foreach (tDiagramItemDataSet.tDiagramItemTableRow ItemOnDesignerRow in BrowserAndItemsBrokerDataset.DiagramItems.Select("Deleted = 0"))
+                            foreach (tDiagramItemDataSet.tDiagramItemRow ItemOnDesignerRow in BrowserAndItemsBrokerDataset.DiagramItems.Select("Deleted = 0"))
                             {
                                 intNumberSelected++;
                             }
@@ -342,7 +342,7 @@ namespace ZalveRo.Control_Related.Designer
         /// </summary>
         /// <param name="theRow"></param>
         /// <returns></returns>
-        private bool IsMouseInColumnBelowItem(tDiagramItemDataSet.tDiagramItemTableRow theRow)
+        private bool IsMouseInColumnBelowItem(tDiagramItemDataSet.tDiagramItemRow theRow)
         {
             bool Result = false;
 
@@ -434,7 +434,7 @@ namespace ZalveRo.Control_Related.Designer
                 // stereotype matches.
                 ABBBAABB3211.Tag = string.Empty;
 
-                foreach (tDiagramItemDataSet.tDiagramItemTableRow ItemOnDesignerRow in BrowserAndItemsBrokerDataset.DiagramItems.Select("DiagramItemID = " + BABAABBB3159.ToString()))
+                foreach (tDiagramItemDataSet.tDiagramItemRow ItemOnDesignerRow in BrowserAndItemsBrokerDataset.DiagramItems.Select("DiagramItemID = " + BABAABBB3159.ToString()))
                 {
                     theHelperRow = FindHelperRow(ItemOnDesignerRow.DiagramItemID);
                     ItemTypeIDfor ItemType = (ItemTypeIDfor)theHelperRow.ItemTypeID;
@@ -447,7 +447,7 @@ namespace ZalveRo.Control_Related.Designer
                             ABBBAABB3211.Top = ItemOnDesignerRow.Y;
 
                             // Use the width of the owning item
-                            foreach (tDiagramItemDataSet.tDiagramItemTableRow ParentRow in BrowserAndItemsBrokerDataset.DiagramItems.Select("ItemID = " + theHelperRow.ParentItemID.ToString()))
+                            foreach (tDiagramItemDataSet.tDiagramItemRow ParentRow in BrowserAndItemsBrokerDataset.DiagramItems.Select("ItemID = " + theHelperRow.ParentItemID.ToString()))
                             {
                                 ABBBAABB3211.Width = ParentRow.Width - BBABBABB2595 * 2;
                                 break;
@@ -531,7 +531,7 @@ namespace ZalveRo.Control_Related.Designer
                 BABBBBBB3135 = false;
                 BABBBBBA3136 = false;
 
-                foreach (tDiagramItemDataSet.tDiagramItemTableRow ItemOnDesignerRow in BrowserAndItemsBrokerDataset.DiagramItems.Select("ItemID =" + CurrentBrowserRow.ItemID))
+                foreach (tDiagramItemDataSet.tDiagramItemRow ItemOnDesignerRow in BrowserAndItemsBrokerDataset.DiagramItems.Select("ItemID =" + CurrentBrowserRow.ItemID))
                 {
                     BABBBBBB3135 = true;
                     BABBBBBA3136 = ItemOnDesignerRow.Deleted;
@@ -544,7 +544,7 @@ namespace ZalveRo.Control_Related.Designer
                 {
                     if (MessageBox.Show(BBBAAAAB3101, BBBAAAAA3102, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemTableRow ItemOnDesignerRow in BrowserAndItemsBrokerDataset.DiagramItems.Select("ItemID = " + CurrentBrowserRow.ItemID.ToString()))
+                        foreach (tDiagramItemDataSet.tDiagramItemRow ItemOnDesignerRow in BrowserAndItemsBrokerDataset.DiagramItems.Select("ItemID = " + CurrentBrowserRow.ItemID.ToString()))
                         {
                             ItemOnDesignerRow.Deleted = false;
                             ItemOnDesignerRow.Modified = true;
@@ -592,7 +592,7 @@ namespace ZalveRo.Control_Related.Designer
         /// <param name="inRefresh"></param>
         private void SelectDiagramItem(int inDiagramItemID, bool inRefresh)
         {
-            foreach (tDiagramItemDataSet.tDiagramItemTableRow ItemOnDesignerRow in BrowserAndItemsBrokerDataset.DiagramItems.Select("DiagramItemID = " + inDiagramItemID.ToString()))
+            foreach (tDiagramItemDataSet.tDiagramItemRow ItemOnDesignerRow in BrowserAndItemsBrokerDataset.DiagramItems.Select("DiagramItemID = " + inDiagramItemID.ToString()))
             {
                 theHelperRow = FindHelperRow(inDiagramItemID);
 
@@ -626,7 +626,7 @@ namespace ZalveRo.Control_Related.Designer
             BABABBBA3152 = 0;
             BABABBAB3153 = ItemTypeIDfor.Unknown;
 
-            foreach (tDiagramItemDataSet.tDiagramItemTableRow ItemOnDesignerRow in BrowserAndItemsBrokerDataset.DiagramItems.Select("DiagramItemID = " + BABAABBB3159.ToString()))
+            foreach (tDiagramItemDataSet.tDiagramItemRow ItemOnDesignerRow in BrowserAndItemsBrokerDataset.DiagramItems.Select("DiagramItemID = " + BABAABBB3159.ToString()))
             {
                 theHelperRow = FindHelperRow(ItemOnDesignerRow.DiagramItemID);
                 ItemTypeIDfor ItemType = (ItemTypeIDfor)theHelperRow.ItemTypeID;
@@ -639,7 +639,7 @@ namespace ZalveRo.Control_Related.Designer
                         ABBBABAA3210.Top = ItemOnDesignerRow.Y;
 
                         // Use the width of the owning item
-                        foreach (tDiagramItemDataSet.tDiagramItemTableRow ParentRow in BrowserAndItemsBrokerDataset.DiagramItems)
+                        foreach (tDiagramItemDataSet.tDiagramItemRow ParentRow in BrowserAndItemsBrokerDataset.DiagramItems)
                         {
                             if (theHelperRow.ParentItemID == ParentRow.ItemID)
                             {

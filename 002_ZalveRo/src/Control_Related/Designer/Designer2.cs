@@ -62,14 +62,14 @@ namespace ZalveRo.Control_Related.Designer
 				{
 					// DiagramIsDirty marks the row for persistence, and DiagramModified decides
 					// the redraw below.
-					theMainCurrentRow.Deleted = true; theMainCurrentRow.DiagramIsDirty = true; theHelperRow.IsSelected = 0; DiagramModified = true;
+					theMainCurrentRow.Deleted = true; theMainCurrentRow.ElementChanged = true; theHelperRow.IsSelected = 0; DiagramModified = true;
 					// Connectors (LineOnly rows) attached at either end of a deleted shape are
 					// deleted with it, so no line is left pointing at a missing shape.
 					DataRow[] theChildrenRows = _diagramItemDataSet.tDiagramItem.Select("LineOnly = 1 AND (FromDiagramItemID = " + theMainCurrentRow.DiagramItemID + " OR ToDiagramItemID = " + theMainCurrentRow.DiagramItemID + ")");
 					for (int ii = 0; ii < theChildrenRows.Length; ii++)
 					{
 						theMainRow = (tDiagramItemDataSet.tDiagramItemRow)theChildrenRows[ii]; theChildHelperRow = FindHelperRow(theMainRow.DiagramItemID);
-						theMainRow.Deleted = true; theMainRow.DiagramIsDirty = true; theChildHelperRow.IsSelected = 0;
+						theMainRow.Deleted = true; theMainRow.ElementChanged = true; theChildHelperRow.IsSelected = 0;
 					}
 				}
 			}
@@ -191,7 +191,7 @@ namespace ZalveRo.Control_Related.Designer
 			else { inRow.ColourAlphaBG1 = inAlpha; inRow.ColourRedBG1 = inRed; inRow.ColourGreenBG1 = inGreen; inRow.ColourBlueBG1 = inBlue; }
 			inRow.MarginAngle = inAngle;
 			// Marking the row dirty makes the colour change persist with the item.
-			inRow.DiagramIsDirty = true;
+			inRow.ElementChanged = true;
 			_UpdateProfileRow(true);
 		}
 
@@ -201,7 +201,7 @@ namespace ZalveRo.Control_Related.Designer
 			if (inTo) { inRow.ColourAlphaFG2 = inAlpha; inRow.ColourRedFG2 = inRed; inRow.ColourGreenFG2 = inGreen; inRow.ColourBlueFG2 = inBlue; }
 			else { inRow.ColourAlphaFG1 = inAlpha; inRow.ColourRedFG1 = inRed; inRow.ColourGreenFG1 = inGreen; inRow.ColourBlueFG1 = inBlue; }
 			inRow.PenAngle = inAngle;
-			inRow.DiagramIsDirty = true;
+			inRow.ElementChanged = true;
 			_UpdateProfileRow(true);
 		}
 
@@ -219,7 +219,7 @@ namespace ZalveRo.Control_Related.Designer
 			if (inTo) { inRow.ColourAlphaText2 = inAlpha; inRow.ColourRedText2 = inRed; inRow.ColourGreenText2 = inGreen; inRow.ColourBlueText2 = inBlue; }
 			else { inRow.ColourAlphaText1 = inAlpha; inRow.ColourRedText1 = inRed; inRow.ColourGreenText1 = inGreen; inRow.ColourBlueText1 = inBlue; }
 			inRow.TextAngle = inAngle;
-			inRow.DiagramIsDirty = true;
+			inRow.ElementChanged = true;
 			_UpdateProfileRow(true);
 		}
 
@@ -294,9 +294,9 @@ namespace ZalveRo.Control_Related.Designer
 				{
 					switch (inColorType)
 					{
-						case ColourType.BackGroundColor: currentRow.MarginAngle = inAngle; currentRow.DiagramIsDirty = true; DiagramModified = true; break;
-						case ColourType.BorderColor: currentRow.PenAngle = inAngle; currentRow.DiagramIsDirty = true; DiagramModified = true; break;
-						case ColourType.TextColor: currentRow.TextAngle = inAngle; currentRow.DiagramIsDirty = true; DiagramModified = true; break;
+						case ColourType.BackGroundColor: currentRow.MarginAngle = inAngle; currentRow.ElementChanged = true; DiagramModified = true; break;
+						case ColourType.BorderColor: currentRow.PenAngle = inAngle; currentRow.ElementChanged = true; DiagramModified = true; break;
+						case ColourType.TextColor: currentRow.TextAngle = inAngle; currentRow.ElementChanged = true; DiagramModified = true; break;
 					}
 				}
 			}
@@ -315,9 +315,9 @@ namespace ZalveRo.Control_Related.Designer
 					{
 						// Fill type 3 is forced so the scale factor stored in the second colour
 						// slot is what gets rendered.
-						case ColourType.BackGroundColor: currentRow.ColourFillTypeBG = 3; currentRow.ScaleFactorColourBG2 = inZoomFactor; currentRow.DiagramIsDirty = true; DiagramModified = true; break;
-						case ColourType.BorderColor: currentRow.ColourFillTypeFG = 3; currentRow.ScaleFactorColourFG2 = inZoomFactor; currentRow.DiagramIsDirty = true; DiagramModified = true; break;
-						case ColourType.TextColor: currentRow.ColourFillTypeText = 3; currentRow.ScaleFactorColourText2 = inZoomFactor; currentRow.DiagramIsDirty = true; DiagramModified = true; break;
+						case ColourType.BackGroundColor: currentRow.ColourFillTypeBG = 3; currentRow.ScaleFactorColourBG2 = inZoomFactor; currentRow.ElementChanged = true; DiagramModified = true; break;
+						case ColourType.BorderColor: currentRow.ColourFillTypeFG = 3; currentRow.ScaleFactorColourFG2 = inZoomFactor; currentRow.ElementChanged = true; DiagramModified = true; break;
+						case ColourType.TextColor: currentRow.ColourFillTypeText = 3; currentRow.ScaleFactorColourText2 = inZoomFactor; currentRow.ElementChanged = true; DiagramModified = true; break;
 					}
 				}
 			}
