@@ -59,7 +59,7 @@ namespace ZalveRo.Control_Related.Designer
 		/// <summary>
 		/// Starts empty rather than null, so derived code can append to it without a null check.
 		/// </summary>
-		protected string AABBBAAA710 = "";
+		protected string mDesignerText = "";
 
 		protected System.ComponentModel.IContainer components = null;
 
