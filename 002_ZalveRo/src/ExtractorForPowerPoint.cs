@@ -162,7 +162,7 @@ namespace ZalveRo
                     }
                     // ResultText is read after the save step, so it reflects whatever
                     // FinishDocument or the save handler left there.
-                    OnSendStatusAndProgress(this, "PowerPoint Document Finalised. " + inTangoPowerPointInstruction.theFileName, 0, 0, 1, new System.EventArgs());
+                    OnSendStatusAndProgress(this, "PowerPoint Document Finalised. " + inTangoPowerPointInstruction.ABAAAABB7611, 0, 0, 1, new System.EventArgs());
                     break;
 
                 // NotSet means the instruction was raised without a type; any other unlisted type

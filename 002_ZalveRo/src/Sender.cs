@@ -32,11 +32,11 @@ namespace ZalveRo
         private string fyStyleSheetLocation = "";
         private string fyConnectionString = "";
 
-        protected GradientTabControl theTabControl = new GradientTabControl ();
-        private GradientTabPage theToTTabPage = new GradientTabPage ();
-        private GradientTabPage theToExcelTTabPage = new GradientTabPage ();
-        private GradientTabPage theToWebTabPage = new GradientTabPage ();
-        private GradientTabPage theToPowerPointTabPage = new GradientTabPage ();
+        protected TabControlEx theTabControl = new TabControlEx ();
+        private TabPageEx theToTTabPage = new TabPageEx ();
+        private TabPageEx theToExcelTTabPage = new TabPageEx ();
+        private TabPageEx theToWebTabPage = new TabPageEx ();
+        private TabPageEx theToPowerPointTabPage = new TabPageEx ();
 
         private System.Resources.ResourceManager theSenderResources = new System.Resources.ResourceManager ( typeof ( Sender ) );
 

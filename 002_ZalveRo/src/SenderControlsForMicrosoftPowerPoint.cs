@@ -26,26 +26,26 @@ namespace ZalveRo
 		private ZalveRo.BaseControls.TangoButton theFinishButton = new ZalveRo.BaseControls.TangoButton();
 		private ZalveRo.BaseControls.TangoButton theExtractDiagramToMSPowerPointButton = new ZalveRo.BaseControls.TangoButton();
 
-		private ZalveRo.BaseControls.ABBBABAA1930 theMakeLandscape = new ZalveRo.BaseControls.ABBBABAA1930();
-		private ZalveRo.BaseControls.ABBBABAA1930 theCreateTableOfContentsAndIndexTableinPowerPoint = new ZalveRo.BaseControls.ABBBABAA1930();
-		private ZalveRo.BaseControls.ABBBABAA1930 thePageNumberOn = new ZalveRo.BaseControls.ABBBABAA1930();
-		private ZalveRo.BaseControls.ABBBABAA1930 theAutoNumbering = new ZalveRo.BaseControls.ABBBABAA1930();
-		private ZalveRo.BaseControls.ABBBABAA1930 theExtraColumn = new ZalveRo.BaseControls.ABBBABAA1930();
-		private ZalveRo.BaseControls.ABBBABAA1930 theIncludeDocumentation = new ZalveRo.BaseControls.ABBBABAA1930();
-		private ZalveRo.BaseControls.ABBBABAA1930 theIncludeGraphic = new ZalveRo.BaseControls.ABBBABAA1930();
-		private ZalveRo.BaseControls.ABBBABAA1930 theIncludeLinks = new ZalveRo.BaseControls.ABBBABAA1930();
-		private ZalveRo.BaseControls.ABBBABAA1930 theIncludeParentinModel = new ZalveRo.BaseControls.ABBBABAA1930();
-		private ZalveRo.BaseControls.ABBBABAA1930 theIncludePlaceinModel = new ZalveRo.BaseControls.ABBBABAA1930();
-		private ZalveRo.BaseControls.ABBBABAA1930 theIncludeStereotype = new ZalveRo.BaseControls.ABBBABAA1930();
-		private ZalveRo.BaseControls.ABBBABAA1930 theIncludeTable = new ZalveRo.BaseControls.ABBBABAA1930();
-		private ZalveRo.BaseControls.ABBBABAA1930 theItemIDAsComment = new ZalveRo.BaseControls.ABBBABAA1930();
-		private ZalveRo.BaseControls.ABBBABAA1930 theNumbersInImage = new ZalveRo.BaseControls.ABBBABAA1930();
-		private ZalveRo.BaseControls.ABBBABAA1930 thePageBreak = new ZalveRo.BaseControls.ABBBABAA1930();
-		private ZalveRo.BaseControls.ABBBABAA1930 thePlaceDiagramHeaderInTable = new ZalveRo.BaseControls.ABBBABAA1930();
-		private ZalveRo.BaseControls.ABBBABAA1930 theShading = new ZalveRo.BaseControls.ABBBABAA1930();
-		private ZalveRo.BaseControls.ABBBABAA1930 theDisplayPowerPointDocumentBrowser = new ZalveRo.BaseControls.ABBBABAA1930();
+		private ZalveRo.BaseControls.TangoCheckBox theMakeLandscape = new ZalveRo.BaseControls.TangoCheckBox();
+		private ZalveRo.BaseControls.TangoCheckBox theCreateTableOfContentsAndIndexTableinPowerPoint = new ZalveRo.BaseControls.TangoCheckBox();
+		private ZalveRo.BaseControls.TangoCheckBox thePageNumberOn = new ZalveRo.BaseControls.TangoCheckBox();
+		private ZalveRo.BaseControls.TangoCheckBox theAutoNumbering = new ZalveRo.BaseControls.TangoCheckBox();
+		private ZalveRo.BaseControls.TangoCheckBox theExtraColumn = new ZalveRo.BaseControls.TangoCheckBox();
+		private ZalveRo.BaseControls.TangoCheckBox theIncludeDocumentation = new ZalveRo.BaseControls.TangoCheckBox();
+		private ZalveRo.BaseControls.TangoCheckBox theIncludeGraphic = new ZalveRo.BaseControls.TangoCheckBox();
+		private ZalveRo.BaseControls.TangoCheckBox theIncludeLinks = new ZalveRo.BaseControls.TangoCheckBox();
+		private ZalveRo.BaseControls.TangoCheckBox theIncludeParentinModel = new ZalveRo.BaseControls.TangoCheckBox();
+		private ZalveRo.BaseControls.TangoCheckBox theIncludePlaceinModel = new ZalveRo.BaseControls.TangoCheckBox();
+		private ZalveRo.BaseControls.TangoCheckBox theIncludeStereotype = new ZalveRo.BaseControls.TangoCheckBox();
+		private ZalveRo.BaseControls.TangoCheckBox theIncludeTable = new ZalveRo.BaseControls.TangoCheckBox();
+		private ZalveRo.BaseControls.TangoCheckBox theItemIDAsComment = new ZalveRo.BaseControls.TangoCheckBox();
+		private ZalveRo.BaseControls.TangoCheckBox theNumbersInImage = new ZalveRo.BaseControls.TangoCheckBox();
+		private ZalveRo.BaseControls.TangoCheckBox thePageBreak = new ZalveRo.BaseControls.TangoCheckBox();
+		private ZalveRo.BaseControls.TangoCheckBox thePlaceDiagramHeaderInTable = new ZalveRo.BaseControls.TangoCheckBox();
+		private ZalveRo.BaseControls.TangoCheckBox theShading = new ZalveRo.BaseControls.TangoCheckBox();
+		private ZalveRo.BaseControls.TangoCheckBox theDisplayPowerPointDocumentBrowser = new ZalveRo.BaseControls.TangoCheckBox();
 
-		private ZalveRo.BaseControls.BaseFlowLayoutPanel theControlsPanel = new ZalveRo.BaseControls.BaseFlowLayoutPanel();
+		private ZalveRo.BaseControls.TangoFlowLayoutPanel theControlsPanel = new ZalveRo.BaseControls.TangoFlowLayoutPanel();
 		// other private variables
 		private System.ComponentModel.IContainer components = null;
 		public SenderControlsForMicrosoftPowerPoint(AppSettingsReader inConfigurationAppSettings, ResourceManager inResourceManager, CultureInfo inCultureInfo) : base()
@@ -162,9 +162,9 @@ namespace ZalveRo
 			// MinimumSize from March11Initialise has height 600, so this 448 height is raised to
 			// 600. Only the width, 232, takes effect.
 			this.Size = new System.Drawing.Size(232, 448);
-			theControlsPanel.inGradientColor = System.Drawing.Color.MistyRose ;
-			theControlsPanel.inGradientColorEnd = System.Drawing.Color.Firebrick ;
-			theControlsPanel.inColorAngle = 0.0F ;
+			theControlsPanel.FillColour = System.Drawing.Color.MistyRose ;
+			theControlsPanel.BorderColour = System.Drawing.Color.Firebrick ;
+			theControlsPanel.BorderAlpha = 0.0F ;
 			this.ResumeLayout(false);
 			// The value is passed on unexplained, like the rest of the shared instruction object.
 			// It is set only here, so every instruction sent from this panel carries it.
@@ -486,9 +486,9 @@ namespace ZalveRo
 			theExtractDiagramToMSPowerPointButton.Size = theButtonSize ;
 			theExtractDiagramToMSPowerPointButton.TabIndex = 0;
 			theExtractDiagramToMSPowerPointButton.Text = resourceManager.GetString("theExtractDiagramToMSPowerPointButtonText", cultureInfo) ;
-			theExtractDiagramToMSPowerPointButton.ButtonMouseInColor = System.Drawing.Color.Salmon;
-			theExtractDiagramToMSPowerPointButton.ButtonMouseOutColor = System.Drawing.Color.DarkRed;
-			theExtractDiagramToMSPowerPointButton.ButtonTextColor = System.Drawing.Color.Ivory;
+			theExtractDiagramToMSPowerPointButton.GradientTopColour = System.Drawing.Color.Salmon;
+			theExtractDiagramToMSPowerPointButton.GradientBottomColour = System.Drawing.Color.DarkRed;
+			theExtractDiagramToMSPowerPointButton.TextColour = System.Drawing.Color.Ivory;
 			theExtractDiagramToMSPowerPointButton.ImageAlign = ContentAlignment.MiddleRight;
 			theExtractDiagramToMSPowerPointButton.TextAlign = ContentAlignment.MiddleCenter;
 			theExtractDiagramToMSPowerPointButton.TextImageRelation = TextImageRelation.ImageBeforeText;
@@ -505,9 +505,9 @@ namespace ZalveRo
 			theStartButton.Size =  theButtonSize ;
 			theStartButton.TabIndex = 0;
 			theStartButton.Dock =DockStyle.Top ;
-			theStartButton.ButtonMouseInColor = System.Drawing.Color.Salmon;
-			theStartButton.ButtonMouseOutColor = System.Drawing.Color.DarkRed;
-			theStartButton.ButtonTextColor = System.Drawing.Color.Ivory;
+			theStartButton.GradientTopColour = System.Drawing.Color.Salmon;
+			theStartButton.GradientBottomColour = System.Drawing.Color.DarkRed;
+			theStartButton.TextColour = System.Drawing.Color.Ivory;
 			theStartButton.ImageAlign = ContentAlignment.MiddleRight;
 			theStartButton.TextAlign = ContentAlignment.MiddleCenter;
 			theStartButton.TextImageRelation = TextImageRelation.ImageBeforeText;
@@ -526,9 +526,9 @@ namespace ZalveRo
 			theFinishButton.Dock = DockStyle.Bottom ;
 			theFinishButton.Visible = false ;
 			theFinishButton.Enabled = false ;
-			theFinishButton.ButtonMouseInColor = System.Drawing.Color.Salmon;
-			theFinishButton.ButtonMouseOutColor = System.Drawing.Color.DarkRed;
-			theFinishButton.ButtonTextColor = System.Drawing.Color.Ivory;
+			theFinishButton.GradientTopColour = System.Drawing.Color.Salmon;
+			theFinishButton.GradientBottomColour = System.Drawing.Color.DarkRed;
+			theFinishButton.TextColour = System.Drawing.Color.Ivory;
 			theFinishButton.ImageAlign = ContentAlignment.MiddleRight;
 			theFinishButton.TextAlign = ContentAlignment.MiddleCenter;
 			theFinishButton.TextImageRelation = TextImageRelation.ImageBeforeText;
@@ -724,7 +724,7 @@ namespace ZalveRo
 			dataContainer.BBAABAAA6966 = theIncludeGraphic.Checked;
 			dataContainer.BBAAAABB6971 = theIncludeTable.Checked;
 			dataContainer.theShading = theShading.Checked;
-			dataContainer.theIncludeDocumentation = theIncludeDocumentation.Checked;
+			dataContainer.IncludeDocumentationForWord = theIncludeDocumentation.Checked;
 			dataContainer.theIncludePlaceinModel = theIncludePlaceinModel.Checked;
 			dataContainer.BBAAABBA6968 = theIncludeParentinModel.Checked;
 			dataContainer.BBAAAABA6972 = theItemIDAsComment.Checked;
@@ -733,7 +733,7 @@ namespace ZalveRo
 			dataContainer.BBAAABAA6970 = theIncludeStereotype.Checked;
 			dataContainer.theExtraColumn = theExtraColumn.Checked;
 			dataContainer.BBAAABBB6967 = theIncludeLinks.Checked;
-			dataContainer.theFileName = theFileName;
+			dataContainer.ABAAAABB7611 = theFileName;
 			dataContainer.ABAABBBA7600 = thePageNumberOn.Checked;
 			dataContainer.theMakeLandscape = theMakeLandscape.Checked;
 			dataContainer.ABAABBAA7602 = theCreateTableOfContentsAndIndexTableinPowerPoint.Checked;

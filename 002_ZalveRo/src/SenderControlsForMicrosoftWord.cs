@@ -44,42 +44,42 @@ namespace ZalveRo
 
         TangoButton theExtractDiagramToMSWordButton = new TangoButton();
 
-        ABBBABAA1930 theCreateTableOfContentsAndIndexTableinWord = new ABBBABAA1930();
+        TangoCheckBox theCreateTableOfContentsAndIndexTableinWord = new TangoCheckBox();
 
-        ABBBABAA1930 thePageNumberOn = new ABBBABAA1930();
+        TangoCheckBox thePageNumberOn = new TangoCheckBox();
 
-        ABBBABAA1930 theMakeLandscape = new ABBBABAA1930();
+        TangoCheckBox theMakeLandscape = new TangoCheckBox();
 
-        ABBBABAA1930 theExtraColumn = new ABBBABAA1930();
+        TangoCheckBox theExtraColumn = new TangoCheckBox();
 
-        ABBBABAA1930 theAutoNumbering = new ABBBABAA1930();
+        TangoCheckBox theAutoNumbering = new TangoCheckBox();
 
-        ABBBABAA1930 theIncludeDocumentation = new ABBBABAA1930();
+        TangoCheckBox theIncludeDocumentation = new TangoCheckBox();
 
-        ABBBABAA1930 theIncludeGraphic = new ABBBABAA1930();
+        TangoCheckBox theIncludeGraphic = new TangoCheckBox();
 
-        ABBBABAA1930 theIncludeLinks = new ABBBABAA1930();
+        TangoCheckBox theIncludeLinks = new TangoCheckBox();
 
-        ABBBABAA1930 theIncludeParentinModel = new ABBBABAA1930();
+        TangoCheckBox theIncludeParentinModel = new TangoCheckBox();
 
-        ABBBABAA1930 theIncludePlaceinModel = new ABBBABAA1930();
+        TangoCheckBox theIncludePlaceinModel = new TangoCheckBox();
 
-        ABBBABAA1930 theIncludeStereotype = new ABBBABAA1930();
+        TangoCheckBox theIncludeStereotype = new TangoCheckBox();
 
-        ABBBABAA1930 theIncludeTable = new ABBBABAA1930();
-        ABBBABAA1930 theItemIDAsComment = new ABBBABAA1930();
+        TangoCheckBox theIncludeTable = new TangoCheckBox();
+        TangoCheckBox theItemIDAsComment = new TangoCheckBox();
 
-        ABBBABAA1930 theNumbersInImage = new ABBBABAA1930();
+        TangoCheckBox theNumbersInImage = new TangoCheckBox();
 
-        ABBBABAA1930 thePageBreak = new ABBBABAA1930();
+        TangoCheckBox thePageBreak = new TangoCheckBox();
 
-        ABBBABAA1930 thePlaceDiagramHeaderInTable = new ABBBABAA1930();
+        TangoCheckBox thePlaceDiagramHeaderInTable = new TangoCheckBox();
 
-        ABBBABAA1930 theShading = new ABBBABAA1930();
+        TangoCheckBox theShading = new TangoCheckBox();
 
-        ABBBABAA1930 theDisplayWordDocumentBrowser = new ABBBABAA1930();
+        TangoCheckBox theDisplayWordDocumentBrowser = new TangoCheckBox();
 
-        BaseFlowLayoutPanel theMiscellaneousPanelForMicrosoftWord = new BaseFlowLayoutPanel();
+        TangoFlowLayoutPanel theMiscellaneousPanelForMicrosoftWord = new TangoFlowLayoutPanel();
 
         /// <summary>
         /// Only disposed in Dispose; nothing in this class adds to it.
@@ -208,9 +208,9 @@ namespace ZalveRo
             this.Controls.Add(theFinishButton);
             this.Name = "theExtractorSetForMicrosoftWord";
             this.Size = new System.Drawing.Size(232, 448);
-            theMiscellaneousPanelForMicrosoftWord.inGradientColor = System.Drawing.Color.Azure;
-            theMiscellaneousPanelForMicrosoftWord.inGradientColorEnd = System.Drawing.Color.CornflowerBlue;
-            theMiscellaneousPanelForMicrosoftWord.inColorAngle = 0;
+            theMiscellaneousPanelForMicrosoftWord.PanelBackColor = System.Drawing.Color.Azure;
+            theMiscellaneousPanelForMicrosoftWord.PanelForeColor = System.Drawing.Color.CornflowerBlue;
+            theMiscellaneousPanelForMicrosoftWord.BorderSize = 0;
             this.ResumeLayout(false);
             // The code number is set once here and is not changed anywhere else in this class.
             dataContainer.theTangoBubbleCode = 2;
@@ -857,7 +857,7 @@ namespace ZalveRo
             dataContainer.BBAABAAA6966 = theIncludeGraphic.Checked;
             dataContainer.BBAAAABB6971 = theIncludeTable.Checked;
             dataContainer.theShading = theShading.Checked;
-            dataContainer.theIncludeDocumentation = theIncludeDocumentation.Checked;
+            dataContainer.IncludeDocumentationForWord = theIncludeDocumentation.Checked;
             dataContainer.theIncludePlaceinModel = theIncludePlaceinModel.Checked;
             dataContainer.BBAAABBA6968 = theIncludeParentinModel.Checked;
             dataContainer.BBAAAABA6972 = theItemIDAsComment.Checked;
@@ -868,7 +868,7 @@ namespace ZalveRo
             dataContainer.BBAAABBB6967 = theIncludeLinks.Checked;
             // The path is built from the current document name, so a call made before a name is
             // set gives the directory plus ".xml".
-            dataContainer.theFileName = theDirectoryName + "\\" + theDocumentName;
+            dataContainer.ABAAAABB7611 = theDirectoryName + "\\" + theDocumentName;
             dataContainer.ABAABBBA7600 = thePageNumberOn.Checked;
             dataContainer.theMakeLandscape = theMakeLandscape.Checked;
             dataContainer.ABAABBAA7602 = theCreateTableOfContentsAndIndexTableinWord.Checked;

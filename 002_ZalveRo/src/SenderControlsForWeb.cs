@@ -12,7 +12,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Controls for extracting the diagram to a web folder and building a snapshot.
 	/// </summary>
-	public sealed class SenderControlsForWeb : ThisUserControl
+	public sealed class SenderControlsForWeb : SenderControlsBase
 	{
 		private ZalveRo.BaseControls.ThisButton				theExtractToWebButton									= new ZalveRo.BaseControls.ThisButton();
 		private ZalveRo.BaseControls.ThisCheckBox			theIncludeHyperlinksWithinDocumentation					= new ZalveRo.BaseControls.ThisCheckBox();
@@ -42,6 +42,11 @@ namespace ZalveRo
 
 
 		/// <summary>
+		/// Name of the page that "open web site" shows after an extraction, without ".HTML".
+		/// </summary>
+		private System.String mThisDiagramName = "";
+
+		/// <summary>
 		/// Required designer variable.
 		/// </summary>
 		private System.ComponentModel.Container components = null;
@@ -52,10 +57,10 @@ namespace ZalveRo
 											System.Globalization.CultureInfo			inCultureInfo,
 											System.Boolean							inDisplayCompleteMessage)
 			{
-			mConfigurationAppSettings	= inConfigurationAppSettings;
-			mResourceManager			= inResourceManager;
-			mCultureInfo				= inCultureInfo;
-			mDisplayCompleteMessage		= inDisplayCompleteMessage;
+			appSettingsReader	= inConfigurationAppSettings;
+			resourceManager			= inResourceManager;
+			cultureInfo				= inCultureInfo;
+			AABBBBAB449		= inDisplayCompleteMessage;
 		
 			// This call is required by the Windows Form Designer.
 			InitializeComponent();
@@ -109,7 +114,7 @@ namespace ZalveRo
 			// ResumeLayout(false) does not force a layout pass at this point.
 			ResumeLayout(false);
 
-			mAllSettings.BreadcrumbDetailLevel = 7;
+			dataContainer.NumberOfLevels = 7;
 		}
 
 		/// <summary>
@@ -296,7 +301,7 @@ namespace ZalveRo
 			this.theExtractToWebButton.Name = "theExtractToWebButton";
 			this.theExtractToWebButton.Size = new System.Drawing.Size(315, 48);
 			this.theExtractToWebButton.TabIndex = 0;
-			this.theExtractToWebButton.Text = mResourceManager.GetString("theExtractToWebButtonText", mCultureInfo);
+			this.theExtractToWebButton.Text = resourceManager.GetString("theExtractToWebButtonText", cultureInfo);
 			this.theExtractToWebButton.ThisBorderColour = System.Drawing.Color.Gold;
 			this.theExtractToWebButton.ThisHoverForeColour = System.Drawing.Color.Brown;
 			this.theExtractToWebButton.ThisHoverImageBackgroundColour = System.Drawing.Color.Ivory;
@@ -311,75 +316,75 @@ namespace ZalveRo
 			this.theIncludeHyperlinksWithinDocumentation.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
 			// Checked is set before the handler is attached, so loading the stored value raises no
 			// command.
-			this.theIncludeHyperlinksWithinDocumentation.Checked = this.ReadBooleanSetting(this.mConfigurationAppSettings, "WebSendtheIncludeHyperlinksWithinDocumentation", true);
+			this.theIncludeHyperlinksWithinDocumentation.Checked = this.AAAABBAB497(this.appSettingsReader, "WebSendtheIncludeHyperlinksWithinDocumentation", true);
 			this.theIncludeHyperlinksWithinDocumentation.Location = new System.Drawing.Point(8, 192);
 			this.theIncludeHyperlinksWithinDocumentation.Name = "theIncludeHyperlinksWithinDocumentation";
 			this.theIncludeHyperlinksWithinDocumentation.Size = new System.Drawing.Size(304, 16);
 			this.theIncludeHyperlinksWithinDocumentation.TabIndex = 11;
-			this.theIncludeHyperlinksWithinDocumentation.Text = mResourceManager.GetString("theIncludeHyperlinksWithinDocumentationText", mCultureInfo);
+			this.theIncludeHyperlinksWithinDocumentation.Text = resourceManager.GetString("theIncludeHyperlinksWithinDocumentationText", cultureInfo);
 			this.theIncludeHyperlinksWithinDocumentation.CheckedChanged += new System.EventHandler(this.theIncludeHyperlinksWithinDocumentation_CheckedChanged);
 			}
 
 		private void InitializeIncludeToolbar() 
 			{
 			this.theIncludeToolbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-			this.theIncludeToolbar.Checked = this.ReadBooleanSetting(this.mConfigurationAppSettings, "WebSendtheIncludeToolbar", false);
+			this.theIncludeToolbar.Checked = this.AAAABBAB497(this.appSettingsReader, "WebSendtheIncludeToolbar", false);
 			this.theIncludeToolbar.CheckState = System.Windows.Forms.CheckState.Checked;
 			this.theIncludeToolbar.Location = new System.Drawing.Point(8, 112);
 			this.theIncludeToolbar.Name = "theIncludeToolbar";
 			this.theIncludeToolbar.Size = new System.Drawing.Size(304, 16);
 			this.theIncludeToolbar.TabIndex = 6;
-			this.theIncludeToolbar.Text = mResourceManager.GetString("theIncludeToolbarText", mCultureInfo);
+			this.theIncludeToolbar.Text = resourceManager.GetString("theIncludeToolbarText", cultureInfo);
 			this.theIncludeToolbar.CheckedChanged += new System.EventHandler(this.theIncludeToolbar_CheckedChanged);
 			}
 
 		private void InitializeIncludeOnlyItemsWithDocumentationInTables() 
 			{
 			this.theIncludeOnlyItemsWithDocumentationInTables.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-			this.theIncludeOnlyItemsWithDocumentationInTables.Checked = this.ReadBooleanSetting(this.mConfigurationAppSettings, "WebSendtheIncludeOnlyItemsWithDocumentationInTables", false);
+			this.theIncludeOnlyItemsWithDocumentationInTables.Checked = this.AAAABBAB497(this.appSettingsReader, "WebSendtheIncludeOnlyItemsWithDocumentationInTables", false);
 			this.theIncludeOnlyItemsWithDocumentationInTables.Location = new System.Drawing.Point(8, 176);
 			this.theIncludeOnlyItemsWithDocumentationInTables.Name = "theIncludeOnlyItemsWithDocumentationInTables";
 			this.theIncludeOnlyItemsWithDocumentationInTables.Size = new System.Drawing.Size(304, 16);
 			this.theIncludeOnlyItemsWithDocumentationInTables.TabIndex = 10;
-			this.theIncludeOnlyItemsWithDocumentationInTables.Text = mResourceManager.GetString("theIncludeOnlyItemsWithDocumentationInTablesText", mCultureInfo);
+			this.theIncludeOnlyItemsWithDocumentationInTables.Text = resourceManager.GetString("theIncludeOnlyItemsWithDocumentationInTablesText", cultureInfo);
 			this.theIncludeOnlyItemsWithDocumentationInTables.CheckedChanged += new System.EventHandler(this.theIncludeOnlyItemsWithDocumentationInTables_CheckedChanged);
 			}
 
 		private void InitializeTablesWithColumns() 
 			{
 			this.theTablesWithColumns.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-			this.theTablesWithColumns.Checked = this.ReadBooleanSetting(this.mConfigurationAppSettings, "WebSendtheTablesWithColumns", true);
+			this.theTablesWithColumns.Checked = this.AAAABBAB497(this.appSettingsReader, "WebSendtheTablesWithColumns", true);
 			this.theTablesWithColumns.Location = new System.Drawing.Point(8, 160);
 			this.theTablesWithColumns.Name = "theTablesWithColumns";
 			this.theTablesWithColumns.Size = new System.Drawing.Size(304, 16);
 			this.theTablesWithColumns.TabIndex = 9;
-			this.theTablesWithColumns.Text = mResourceManager.GetString("theTablesWithColumnsText", mCultureInfo);
+			this.theTablesWithColumns.Text = resourceManager.GetString("theTablesWithColumnsText", cultureInfo);
 			this.theTablesWithColumns.CheckedChanged += new System.EventHandler(this.theTablesWithColumns_CheckChanged);
 			}
 
 		private void InitializeIncludeAppearsWithinTables() 
 			{
 			this.theIncludeAppearsWithinTables.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-			this.theIncludeAppearsWithinTables.Checked = this.ReadBooleanSetting(this.mConfigurationAppSettings, "WebSendtheIncludeAppearsWithinTables", true);
+			this.theIncludeAppearsWithinTables.Checked = this.AAAABBAB497(this.appSettingsReader, "WebSendtheIncludeAppearsWithinTables", true);
 			this.theIncludeAppearsWithinTables.CheckState = System.Windows.Forms.CheckState.Checked;
 			this.theIncludeAppearsWithinTables.Location = new System.Drawing.Point(8, 128);
 			this.theIncludeAppearsWithinTables.Name = "theIncludeAppearsWithinTables";
 			this.theIncludeAppearsWithinTables.Size = new System.Drawing.Size(304, 16);
 			this.theIncludeAppearsWithinTables.TabIndex = 7;
-			this.theIncludeAppearsWithinTables.Text = mResourceManager.GetString("theIncludeAppearsWithinTablesText", mCultureInfo);
+			this.theIncludeAppearsWithinTables.Text = resourceManager.GetString("theIncludeAppearsWithinTablesText", cultureInfo);
 			this.theIncludeAppearsWithinTables.CheckedChanged += new System.EventHandler(this.theIncludeAppearsWithinTables_CheckedChanged);
 			}
 
 		private void InitializeIncludeLinksFromAnToTables() 
 			{
 			this.theIncludeLinksFromAnToTables.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-			this.theIncludeLinksFromAnToTables.Checked = this.ReadBooleanSetting(this.mConfigurationAppSettings, "WebSendtheIncludeLinksFromAnToTables", true);
+			this.theIncludeLinksFromAnToTables.Checked = this.AAAABBAB497(this.appSettingsReader, "WebSendtheIncludeLinksFromAnToTables", true);
 			this.theIncludeLinksFromAnToTables.CheckState = System.Windows.Forms.CheckState.Checked;
 			this.theIncludeLinksFromAnToTables.Location = new System.Drawing.Point(8, 144);
 			this.theIncludeLinksFromAnToTables.Name = "theIncludeLinksFromAnToTables";
 			this.theIncludeLinksFromAnToTables.Size = new System.Drawing.Size(304, 16);
 			this.theIncludeLinksFromAnToTables.TabIndex = 8;
-			this.theIncludeLinksFromAnToTables.Text = mResourceManager.GetString("theIncludeLinksFromAnToTablesText", mCultureInfo);
+			this.theIncludeLinksFromAnToTables.Text = resourceManager.GetString("theIncludeLinksFromAnToTablesText", cultureInfo);
 			this.theIncludeLinksFromAnToTables.CheckedChanged += new System.EventHandler(this.theIncludeLinksFromAnToTables_CheckedChanged);
 			}
 
@@ -391,12 +396,12 @@ namespace ZalveRo
 			this.theMakeSnapShot.Name = "theMakeSnapShot";
 			this.theMakeSnapShot.Size = new System.Drawing.Size(304, 16);
 			this.theMakeSnapShot.TabIndex = 0;
-			this.theMakeSnapShot.Text = mResourceManager.GetString("theMakeSnapShotText", mCultureInfo);
+			this.theMakeSnapShot.Text = resourceManager.GetString("theMakeSnapShotText", cultureInfo);
 			this.theMakeSnapShot.CheckedChanged += new System.EventHandler(this.theMakeSnapShot_CheckedChanged);
 			// Checked is assigned after the handler is attached, unlike the boxes set up earlier.
 			// If the stored value differs from the Checked state set above, the handler fires and
 			// the snapshot command runs as if the user had clicked.
-			this.theMakeSnapShot.Checked = this.ReadBooleanSetting(this.mConfigurationAppSettings, "WebSendtheMakeSnapShot", true);
+			this.theMakeSnapShot.Checked = this.AAAABBAB497(this.appSettingsReader, "WebSendtheMakeSnapShot", true);
 			}
 
 		private void InitializeOpenShapeSnapShot() 
@@ -407,11 +412,11 @@ namespace ZalveRo
 			this.theOpenShapeSnapShot.Name = "theOpenShapeSnapShot";
 			this.theOpenShapeSnapShot.Size = new System.Drawing.Size(304, 16);
 			this.theOpenShapeSnapShot.TabIndex = 5;
-			this.theOpenShapeSnapShot.Text = mResourceManager.GetString("theOpenShapeSnapShotText", mCultureInfo);
+			this.theOpenShapeSnapShot.Text = resourceManager.GetString("theOpenShapeSnapShotText", cultureInfo);
 			this.theOpenShapeSnapShot.CheckedChanged += new System.EventHandler(this.theOpenShapeSnapShot_CheckedChanged);
 			// As with Make Snapshot, a stored value of false clears the box after the handler is
 			// attached, so the change is reported.
-			this.theOpenShapeSnapShot.Checked = this.ReadBooleanSetting(this.mConfigurationAppSettings, "WebSendtheOpenShapeSnapShot", false);
+			this.theOpenShapeSnapShot.Checked = this.AAAABBAB497(this.appSettingsReader, "WebSendtheOpenShapeSnapShot", false);
 			}
 
 		private void InitializeOpenWebSite() 
@@ -419,12 +424,12 @@ namespace ZalveRo
 			this.theOpenWebSite.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
 			this.theOpenWebSite.AutoSize = true;
 			this.theOpenWebSite.CheckAlign = System.Drawing.ContentAlignment.TopLeft;
-			this.theOpenWebSite.Checked = this.ReadBooleanSetting(this.mConfigurationAppSettings, "WebSendtheOpenWebSite", true);
+			this.theOpenWebSite.Checked = this.AAAABBAB497(this.appSettingsReader, "WebSendtheOpenWebSite", true);
 			this.theOpenWebSite.Location = new System.Drawing.Point(8, 60);
 			this.theOpenWebSite.Name = "theOpenWebSite";
 			this.theOpenWebSite.Size = new System.Drawing.Size(16, 200);
 			this.theOpenWebSite.TabIndex = 1;
-			this.theOpenWebSite.Text = mResourceManager.GetString("theOpenWebSiteText", mCultureInfo);
+			this.theOpenWebSite.Text = resourceManager.GetString("theOpenWebSiteText", cultureInfo);
 			this.theOpenWebSite.CheckedChanged += new System.EventHandler(this.theOpenWebSite_CheckedChanged);
 			}
 
@@ -436,7 +441,7 @@ namespace ZalveRo
 			this.theShapeSnapShotGroupBox.Size = new System.Drawing.Size(320, 160);
 			this.theShapeSnapShotGroupBox.TabIndex = 16;
 			this.theShapeSnapShotGroupBox.TabStop = false;
-			this.theShapeSnapShotGroupBox.Text = mResourceManager.GetString("theShapeSnapShotGroupBoxTextHover", mCultureInfo);
+			this.theShapeSnapShotGroupBox.Text = resourceManager.GetString("theShapeSnapShotGroupBoxTextHover", cultureInfo);
 			this.theShapeSnapShotGroupBox.ThisHoverBackColour = System.Drawing.Color.MistyRose;
 			this.theShapeSnapShotGroupBox.ThisHoverForeColour = System.Drawing.Color.Ivory;
 			this.theShapeSnapShotGroupBox.ThisHoverRotation = 90;
@@ -462,7 +467,7 @@ namespace ZalveRo
 			{
 			// 160 matches the height given in Size above. The two values must change together.
 			theShapeSnapShotGroupBox.Height = 160;
-			theShapeSnapShotGroupBox.Text = mResourceManager.GetString("theShapeSnapShotGroupBoxText", mCultureInfo);
+			theShapeSnapShotGroupBox.Text = resourceManager.GetString("theShapeSnapShotGroupBoxText", cultureInfo);
 
 			}
 
@@ -474,7 +479,7 @@ namespace ZalveRo
 			this.theWebSettingsGroupBox.Size = new System.Drawing.Size(320, 296);
 			this.theWebSettingsGroupBox.TabIndex = 17;
 			this.theWebSettingsGroupBox.TabStop = false;
-			this.theWebSettingsGroupBox.Text = mResourceManager.GetString("theWebSettingsGroupBoxTextHover", mCultureInfo);
+			this.theWebSettingsGroupBox.Text = resourceManager.GetString("theWebSettingsGroupBoxTextHover", cultureInfo);
 			this.theWebSettingsGroupBox.ThisHoverBackColour = System.Drawing.Color.Lavender;
 			this.theWebSettingsGroupBox.ThisHoverForeColour = System.Drawing.Color.Ivory;
 			this.theWebSettingsGroupBox.ThisHoverRotation = 90;
@@ -503,7 +508,7 @@ namespace ZalveRo
 			{
 			// 296 matches the height given in Size in the setup method.
 			theWebSettingsGroupBox.Height = 296;
-			theWebSettingsGroupBox.Text = mResourceManager.GetString("theWebSettingsGroupBoxText", mCultureInfo);
+			theWebSettingsGroupBox.Text = resourceManager.GetString("theWebSettingsGroupBoxText", cultureInfo);
 			}
 
 		private void InitializeEmailAddressForCommentsLabel() 
@@ -516,7 +521,7 @@ namespace ZalveRo
 			this.theEmailAddressForCommentsLabel.Name = "theEmailAddressForCommentsLabel";
 			this.theEmailAddressForCommentsLabel.Size = new System.Drawing.Size(304, 16);
 			this.theEmailAddressForCommentsLabel.TabIndex = 2;
-			this.theEmailAddressForCommentsLabel.Text = mResourceManager.GetString("theEmailAddressForCommentsLabelText", mCultureInfo);
+			this.theEmailAddressForCommentsLabel.Text = resourceManager.GetString("theEmailAddressForCommentsLabelText", cultureInfo);
 			}
 
 		private void InitializeOnEveryPageAtBottomLabel() 
@@ -529,7 +534,7 @@ namespace ZalveRo
 			this.theOnEveryPageAtBottomLabel.Name = "theOnEveryPageAtBottomLabel";
 			this.theOnEveryPageAtBottomLabel.Size = new System.Drawing.Size(304, 16);
 			this.theOnEveryPageAtBottomLabel.TabIndex = 12;
-			this.theOnEveryPageAtBottomLabel.Text = mResourceManager.GetString("theOnEveryPageAtBottomLabelText", mCultureInfo);
+			this.theOnEveryPageAtBottomLabel.Text = resourceManager.GetString("theOnEveryPageAtBottomLabelText", cultureInfo);
 			}
 
 		private void InitializeOnEveryPageAtTopLabel() 
@@ -542,7 +547,7 @@ namespace ZalveRo
 			this.theOnEveryPageAtTopLabel.Name = "theOnEveryPageAtTopLabel";
 			this.theOnEveryPageAtTopLabel.Size = new System.Drawing.Size(304, 16);
 			this.theOnEveryPageAtTopLabel.TabIndex = 4;
-			this.theOnEveryPageAtTopLabel.Text = mResourceManager.GetString("theOnEveryPageAtTopLabelText", mCultureInfo);
+			this.theOnEveryPageAtTopLabel.Text = resourceManager.GetString("theOnEveryPageAtTopLabelText", cultureInfo);
 			}
 
 		private void InitializeShapeSnapShotFileNameLabel() 
@@ -555,7 +560,7 @@ namespace ZalveRo
 			this.theShapeSnapShotFileNameLabel.Name = "theShapeSnapShotFileNameLabel";
 			this.theShapeSnapShotFileNameLabel.Size = new System.Drawing.Size(304, 16);
 			this.theShapeSnapShotFileNameLabel.TabIndex = 1;
-			this.theShapeSnapShotFileNameLabel.Text = mResourceManager.GetString("theShapeSnapShotFileNameLabelText", mCultureInfo);
+			this.theShapeSnapShotFileNameLabel.Text = resourceManager.GetString("theShapeSnapShotFileNameLabelText", cultureInfo);
 			}
 
 		private void InitializeShapeSnapShotTitleLabel() 
@@ -568,7 +573,7 @@ namespace ZalveRo
 			this.theShapeSnapShotTitleLabel.Name = "theShapeSnapShotTitleLabel";
 			this.theShapeSnapShotTitleLabel.Size = new System.Drawing.Size(304, 16);
 			this.theShapeSnapShotTitleLabel.TabIndex = 3;
-			this.theShapeSnapShotTitleLabel.Text = mResourceManager.GetString("theShapeSnapShotTitleLabelText", mCultureInfo);
+			this.theShapeSnapShotTitleLabel.Text = resourceManager.GetString("theShapeSnapShotTitleLabelText", cultureInfo);
 			}
 
 		private void HandleSendToLinkLabel()
@@ -579,7 +584,7 @@ namespace ZalveRo
 			theSendToLinkLabel.Size = new System.Drawing.Size(304, 16);
 			theSendToLinkLabel.TabIndex = 14;
 			theSendToLinkLabel.TabStop = true;
-			theSendToLinkLabel.Text = mResourceManager.GetString("theSendToLinkLabelText", mCultureInfo);
+			theSendToLinkLabel.Text = resourceManager.GetString("theSendToLinkLabelText", cultureInfo);
 
 			theSendToLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.theSendToLinkLabel_LinkClicked);
 			}
@@ -615,7 +620,7 @@ namespace ZalveRo
 			// The resource text is used only when the derived path is empty.
 			if ((theString == null) || (theString == ""))
 				{
-				theSendToLaunchPoint.Text = mResourceManager.GetString("theSendToLaunchPointText", mCultureInfo);}
+				theSendToLaunchPoint.Text = resourceManager.GetString("theSendToLaunchPointText", cultureInfo);}
 			else
 				{
 				theSendToLaunchPoint.Text = theString;
@@ -630,13 +635,13 @@ namespace ZalveRo
 			theCommentToEmailAccount.TabIndex = 3;
 			// The built-in default applies when the setting is absent. The resource text below is
 			// used only if the value read is null or empty.
-			System.String theString = ReadStringSetting(this.mConfigurationAppSettings, "CommentToEmailAccount", @"yourcontact@mail.example");
+			System.String theString = AAAABBBA496(this.appSettingsReader, "CommentToEmailAccount", @"yourcontact@mail.example");
 			// The handler is attached before Text is set, so the initial value is raised as a
 			// change. The other text boxes below are set up in the same order.
 			theCommentToEmailAccount.TextChanged += new System.EventHandler(this.theCommentToEmailAccount_TextChanged);
 			if ((theString == null) || (theString == ""))
 				{
-				theCommentToEmailAccount.Text = mResourceManager.GetString("theCommentToEmailAccountText", mCultureInfo);}
+				theCommentToEmailAccount.Text = resourceManager.GetString("theCommentToEmailAccountText", cultureInfo);}
 			else
 				{
 				theCommentToEmailAccount.Text = theString;
@@ -649,11 +654,11 @@ namespace ZalveRo
 			theOnEveryPageAtBottom.Name = "theOnEveryPageAtBottom";
 			theOnEveryPageAtBottom.Size = new System.Drawing.Size(304, 20);
 			theOnEveryPageAtBottom.TabIndex = 13;
-			System.String theString = ReadStringSetting(this.mConfigurationAppSettings, "WebSendOnEveryPageAtBottom", @"ZalveRo - Browser with a Brain");
+			System.String theString = AAAABBBA496(this.appSettingsReader, "WebSendOnEveryPageAtBottom", @"ZalveRo - Browser with a Brain");
 			theOnEveryPageAtBottom.TextChanged += new System.EventHandler(this.theOnEveryPageAtBottom_TextChanged);
 			if ((theString == null) || (theString == ""))
 				{
-				theOnEveryPageAtBottom.Text = mResourceManager.GetString("theOnEveryPageAtBottomText", mCultureInfo);}
+				theOnEveryPageAtBottom.Text = resourceManager.GetString("theOnEveryPageAtBottomText", cultureInfo);}
 			else
 				{
 				theOnEveryPageAtBottom.Text = theString;
@@ -667,11 +672,11 @@ namespace ZalveRo
 			theOnEveryPageAtTop.Name = "theOnEveryPageAtTop";
 			theOnEveryPageAtTop.Size = new System.Drawing.Size(304, 20);
 			theOnEveryPageAtTop.TabIndex = 5;
-			System.String theString = ReadStringSetting(this.mConfigurationAppSettings, "WebSendOnEveryPageAtTop", @"ZalveRo - Brwoser with a Brain");
+			System.String theString = AAAABBBA496(this.appSettingsReader, "WebSendOnEveryPageAtTop", @"ZalveRo - Brwoser with a Brain");
 			theOnEveryPageAtTop.TextChanged += new System.EventHandler(this.theOnEveryPageAtTop_TextChanged);
 			if ((theString == null) || (theString == ""))
 				{
-				theOnEveryPageAtTop.Text = mResourceManager.GetString("theOnEveryPageAtTopText", mCultureInfo);}
+				theOnEveryPageAtTop.Text = resourceManager.GetString("theOnEveryPageAtTopText", cultureInfo);}
 			else
 				{
 				theOnEveryPageAtTop.Text = theString;
@@ -684,11 +689,11 @@ namespace ZalveRo
 			theShapeSnapShotFileName.Name = "theShapeSnapShotFileName";
 			theShapeSnapShotFileName.Size = new System.Drawing.Size(304, 20);
 			theShapeSnapShotFileName.TabIndex = 2;
-			System.String theString = ReadStringSetting(this.mConfigurationAppSettings, "ShapeSnapShotFileName", @"ShapeSnapShot");
+			System.String theString = AAAABBBA496(this.appSettingsReader, "ShapeSnapShotFileName", @"ShapeSnapShot");
 			theShapeSnapShotFileName.TextChanged += new System.EventHandler(this.theShapeSnapShotFileName_TextChanged);
 			if ((theString == null) || (theString == ""))
 				{
-				theShapeSnapShotFileName.Text = mResourceManager.GetString("theShapeSnapShotFileNameText", mCultureInfo);}
+				theShapeSnapShotFileName.Text = resourceManager.GetString("theShapeSnapShotFileNameText", cultureInfo);}
 			else
 				{
 				theShapeSnapShotFileName.Text = theString;
@@ -716,11 +721,11 @@ namespace ZalveRo
 			theShapeSnapShotTitle.Name = "theShapeSnapShotTitle";
 			theShapeSnapShotTitle.Size = new System.Drawing.Size(304, 20);
 			theShapeSnapShotTitle.TabIndex = 4;
-			System.String theString = ReadStringSetting(this.mConfigurationAppSettings, "DefaultShapeSnapShotTitle", @"ShapeSnapShotTitle");
+			System.String theString = AAAABBBA496(this.appSettingsReader, "DefaultShapeSnapShotTitle", @"ShapeSnapShotTitle");
 			theShapeSnapShotTitle.TextChanged += new System.EventHandler(this.theShapeSnapShotTitle_TextChanged);
 			if ((theString == null) || (theString == ""))
 				{
-				theShapeSnapShotTitle.Text = mResourceManager.GetString("theShapeSnapShotTitleText", mCultureInfo);}
+				theShapeSnapShotTitle.Text = resourceManager.GetString("theShapeSnapShotTitleText", cultureInfo);}
 			else
 				{
 				theShapeSnapShotTitle.Text = theString;
@@ -756,15 +761,15 @@ namespace ZalveRo
 			// The original caption is kept in Tag so it can be put back after the status captions
 			// below replace it.
 			theExtractToWebButton.Tag		= theExtractToWebButton.Text;
-			theExtractToWebButton.Text		= mResourceManager.GetString("theExtractToWebButtonSendingText", mCultureInfo);
+			theExtractToWebButton.Text		= resourceManager.GetString("theExtractToWebButtonSendingText", cultureInfo);
 			// The folder is read once here and used for the page address, the help project path
 			// and the compiled file path.
 			System.String sendToWebLaunchPoint		= theSendToLaunchPoint.Text.ToString().Trim();
 			// The settings object must be filled before it is bubbled up, because it carries every
 			// option for the extraction.
 			CopySettingsToAllSettings();
-			mAllSettings.WhichTangoInstructionIWantBackFromTheHost = TangoWebInstructionType.ExtractToWeb;
-			OnTangoBubbleInstruction(this, mAllSettings, new System.EventArgs());
+			dataContainer.TangoWebInstructionType = TangoWebInstructionType.ExtractToWeb;
+			OnTangoBubbleInstruction(this, dataContainer, new System.EventArgs());
 			//Now if the user has checked open website we do this...
 			if(theOpenWebSite.Checked)
 				{ 
@@ -778,15 +783,15 @@ namespace ZalveRo
 				}
 			if(theMakeSnapShot.Checked)
 				{ 
-				theExtractToWebButton.Text		= mResourceManager.GetString("theExtractToWebButtonBuildingSnapShotText", mCultureInfo);
-				DisplayStatusText(theExtractToWebButton.Text);
+				theExtractToWebButton.Text		= resourceManager.GetString("theExtractToWebButtonBuildingSnapShotText", cultureInfo);
+				AAAABABB499(theExtractToWebButton.Text);
 				// DoEvents lets the new caption and status text paint before the process below
 				// holds the UI thread.
 				System.Windows.Forms.Application.DoEvents();
 				System.Diagnostics.Process hcp = new System.Diagnostics.Process();
 				// The compiler path comes only from the HTMLHelpWorkshopEXE setting. If that
 				// setting is missing or wrong, the failure is reported by the catch below.
-				hcp.StartInfo.FileName = (System.String)mConfigurationAppSettings.GetValue("HTMLHelpWorkshopEXE", typeof(System.String));
+				hcp.StartInfo.FileName = (System.String)appSettingsReader.GetValue("HTMLHelpWorkshopEXE", typeof(System.String));
 				hcp.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
 				// The project file path is wrapped in quotes so a folder with spaces reaches the
 				// compiler as one argument. The project file is always ShapeHelp.hhp in the export
@@ -807,7 +812,7 @@ namespace ZalveRo
 				
 					if(theOpenShapeSnapShot.Checked)
 						{ 
-						theExtractToWebButton.Text = mResourceManager.GetString("theExtractToWebButtonViewingSnapShotText", mCultureInfo);
+						theExtractToWebButton.Text = resourceManager.GetString("theExtractToWebButtonViewingSnapShotText", cultureInfo);
 						System.Windows.Forms.Application.DoEvents();
 						// The compiled file is looked for in the export folder under the snapshot
 						// file name plus ".chm". That name comes from the box, with any ".chm"
@@ -852,22 +857,22 @@ namespace ZalveRo
 		/// </summary>
 		private void CopySettingsToAllSettings()
 			{
-			mAllSettings.theIncludeHyperlinksWithinDocumentation			= theIncludeHyperlinksWithinDocumentation.Checked;
-			mAllSettings.IncludeToolbar										= theIncludeToolbar.Checked;
-			mAllSettings.theIncludeOnlyItemsWithDocumentationInTables		= theIncludeOnlyItemsWithDocumentationInTables.Checked;
-			mAllSettings.theTablesWithColumns								= theTablesWithColumns.Checked;
-			mAllSettings.OnEveryPageAtTop									= this.theOnEveryPageAtTop.Text.Trim();
-			mAllSettings.OnEveryPageAtBottom								= this.theOnEveryPageAtBottom.Text.Trim();
-			mAllSettings.theIncludeLinksFromAnToTables						= this.theIncludeLinksFromAnToTables.Checked;
-			mAllSettings.theIncludeAppearsWithinTables						= theIncludeAppearsWithinTables.Checked;
+			dataContainer.BABBAAAB5197			= theIncludeHyperlinksWithinDocumentation.Checked;
+			dataContainer.ABAABABB7603										= theIncludeToolbar.Checked;
+			dataContainer.BABABBBB5199		= theIncludeOnlyItemsWithDocumentationInTables.Checked;
+			dataContainer.BABABBBA5200								= theTablesWithColumns.Checked;
+			dataContainer.ABAABAAB7605									= this.theOnEveryPageAtTop.Text.Trim();
+			dataContainer.ABAABABA7604								= this.theOnEveryPageAtBottom.Text.Trim();
+			dataContainer.theIncludeLinksFromAnToTables						= this.theIncludeLinksFromAnToTables.Checked;
+			dataContainer.theIncludeAppearsWithinTables						= theIncludeAppearsWithinTables.Checked;
 			// Backslashes in the folder are doubled here only. For example, "C:\Web" becomes
 			// "C:\\Web". The folder used in HandleSendToWeb keeps single backslashes.
-			mAllSettings.SendToLaunchPoint									= theSendToLaunchPoint.Text.ToString().Trim().Replace(@"\", @"\\");
-			mAllSettings.CommentToEmailAccount								= this.theCommentToEmailAccount.Text.Trim();
-			mAllSettings.ShapeSnapShotFileName								= this.theShapeSnapShotFileName.Text.Trim();
-			mAllSettings.ShapeSnapShotTitle									= this.theShapeSnapShotTitle.Text.Trim();
+			dataContainer.ABAAAABA7612									= theSendToLaunchPoint.Text.ToString().Trim().Replace(@"\", @"\\");
+			dataContainer.ABAABAAA7606								= this.theCommentToEmailAccount.Text.Trim();
+			dataContainer.theFileName								= this.theShapeSnapShotFileName.Text.Trim();
+			dataContainer.theTitle									= this.theShapeSnapShotTitle.Text.Trim();
 
-			mAllSettings.theMakeSnapShot									= theMakeSnapShot.Checked;
+			dataContainer.BABABABB5203									= theMakeSnapShot.Checked;
 			}
 		#endregion
 
@@ -878,7 +883,7 @@ namespace ZalveRo
 		/// </summary>
 		public void theExtractToWebButton_Click(object sender, System.EventArgs e)
 			{
-			DisplayStatusText(theExtractToWebButton.Text);
+			AAAABABB499(theExtractToWebButton.Text);
 			OnIndicateAction(this, CommandType.SenderToWebSendToWeb, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, e);
 			}
 

@@ -23,7 +23,7 @@ namespace ZalveRo
         TangoButton theSendDiagramButton = new TangoButton();
         TangoButton theSendFlipperButton = new TangoButton();
         TangoButton theCreateMatrixButton = new TangoButton();
-        ABBBABAA1930 theIncludeDocumentationForColumn = new ABBBABAA1930();
+        TangoCheckBox theIncludeDocumentationForColumn = new TangoCheckBox();
 
         /// <summary>
         /// Every spreadsheet is written into the "Microsoft Excel Sends" folder beside the Word
@@ -131,7 +131,7 @@ namespace ZalveRo
         {
             dataContainer.TangoExcelInstructionType = inType;
             dataContainer.theIncludeDocumentationForColumn = theIncludeDocumentationForColumn.Checked;
-            dataContainer.theFileName = theDirectoryName + "\\" + DateTime.Now.ToString("yyyyMMddHHmmss") + "_ExcelSend.xml";
+            dataContainer.ABAAAABB7611 = theDirectoryName + "\\" + DateTime.Now.ToString("yyyyMMddHHmmss") + "_ExcelSend.xml";
             OnTangoBubbleInstruction(this, dataContainer, new EventArgs());
         }
     }

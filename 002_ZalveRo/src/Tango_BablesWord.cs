@@ -126,7 +126,7 @@ namespace ZalveRo
 					{
 						OnSaveSendInstruction(this, BBBAABBA536, new EventArgs());
 					}
-					OnSendStatusAndProgress(this, "Word Document Finalised. " + BBBAABBA536.theFileName, 0, 0, 0, new EventArgs());
+					OnSendStatusAndProgress(this, "Word Document Finalised. " + BBBAABBA536.ABAAAABB7611, 0, 0, 0, new EventArgs());
 					break;
 
 				case TangoMicrosoftWordInstructionType.NotSet:

@@ -45,7 +45,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 		private uint AAABABBB5607=0;
 		private uint AAABABBA5608=0;
 		private BAABBBBB4447 BBBBBBAA4354;
-		private string AABABBBB4559="";
+		private string AABABBBB4559=Path.GetTempPath();
 		private bool AAABABAB5609=false;
 		private StringBuilder AAABABAA5610=new StringBuilder();
 		private string ABBBAAAA4494="";
@@ -128,12 +128,12 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 			// When the existing file cannot be deleted, the output goes to a new name built from
 			// the current tick count instead, so the write below does not fail on a locked file.
-			if (File.Exists(BABABABA596.theFileName)==true)
+			if (File.Exists(BABABABA596.ABAAAABB7611)==true)
 			{
-				try{File.Delete(BABABABA596.theFileName);}
-				catch{BABABABA596.theFileName="From ZalveRo "+DateTime.Now.Ticks.ToString();}
+				try{File.Delete(BABABABA596.ABAAAABB7611);}
+				catch{BABABABA596.ABAAAABB7611="From ZalveRo "+DateTime.Now.Ticks.ToString();}
 			}
-			StreamWriter responseFile=File.CreateText(BABABABA596.theFileName);
+			StreamWriter responseFile=File.CreateText(BABABABA596.ABAAAABB7611);
 			responseFile.WriteLine(AAABABAA5610.ToString());
 			responseFile.Close();
 			// The builder is replaced after writing so that a later start call begins from an

@@ -117,7 +117,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 							theLine = theLine + " [" + t.AABBABAB201.Trim() + "]";
 						}
 						thePresentation.Append("<text:p>" + Escape(theLine) + "</text:p>" + NewLine);
-						if (BABABABA596.theIncludeDocumentation && t.ABBABBAB401.Trim() != "")
+						if (BABABABA596.IncludeDocumentationForWord && t.ABBABBAB401.Trim() != "")
 						{
 							thePresentation.Append("<text:p>" + Escape(t.ABBABBAB401.Trim()) + "</text:p>" + NewLine);
 						}
@@ -138,11 +138,11 @@ namespace ZalveRo.Control_Related.Driver.Real
 			BABABABA596 = inInstruction;
 			thePresentation.Append("</office:presentation></office:body>" + NewLine);
 			thePresentation.Append("</office:document>" + NewLine);
-			if (File.Exists(BABABABA596.theFileName))
+			if (File.Exists(BABABABA596.ABAAAABB7611))
 			{
-				File.Delete(BABABABA596.theFileName);
+				File.Delete(BABABABA596.ABAAAABB7611);
 			}
-			StreamWriter responseFile = File.CreateText(BABABABA596.theFileName);
+			StreamWriter responseFile = File.CreateText(BABABABA596.ABAAAABB7611);
 			responseFile.Write(thePresentation.ToString());
 			responseFile.Close();
 			thePresentation = new StringBuilder();

@@ -145,9 +145,9 @@ namespace ZalveRo.Control_Related.Driver.Real
 				AAABABAA5610.Append("<w:binData w:name=\"wordml://" + AAABABBA5608.ToString().Trim().PadLeft(8, '0') + ".emz\">");
 				
 				// The render target path must match the file name read back just below.
-				OnRenderTo(this, true, RenderFileType.MetaFile, false, false, BABABABA596.BBAAAAAB6973, AABABBBB4559 + "\\ToPrint.emf", true, 1f, new EventArgs());
+				OnRenderTo(this, true, RenderFileType.MetaFile, false, false, BABABABA596.BBAAAAAB6973, Path.Combine(AABABBBB4559, "ToPrint.emf"), true, 1f, new EventArgs());
 				
-				string enhMetaFilename = AABABBBB4559 + "\\ToPrint.emf";
+				string enhMetaFilename = Path.Combine(AABABBBB4559, "ToPrint.emf");
 
 				// The file is loaded into the encoder only when the render actually produced it.
 				if (System.IO.File.Exists(enhMetaFilename))

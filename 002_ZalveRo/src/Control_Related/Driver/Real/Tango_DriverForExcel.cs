@@ -185,11 +185,11 @@ namespace ZalveRo.Control_Related.Driver.Real
 		private bool FinishWorkbook()
 		{
 			theWorkbook.Append("</Workbook>\r\n");
-			if (File.Exists(BABABABA596.theFileName))
+			if (File.Exists(BABABABA596.ABAAAABB7611))
 			{
-				File.Delete(BABABABA596.theFileName);
+				File.Delete(BABABABA596.ABAAAABB7611);
 			}
-			StreamWriter responseFile = File.CreateText(BABABABA596.theFileName);
+			StreamWriter responseFile = File.CreateText(BABABABA596.ABAAAABB7611);
 			responseFile.Write(theWorkbook.ToString());
 			responseFile.Close();
 			theWorkbook = new StringBuilder();
