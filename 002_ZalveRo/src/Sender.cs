@@ -447,6 +447,7 @@ namespace ZalveRo
                     break;
 
                 case ConsumerType.SenderForMicrosoftWord:
+                case ConsumerType.BBBBAAAB5645:
                     theSenderForMicrosoftWord.SendTable ( inSendTableInstruction );
                     break;
 

@@ -7,11 +7,6 @@ using System.Windows.Forms;
 
 using ZalveRo.Control_Related;
 using ZalveRo.Control_Related.Driver.Real;
-using ZalveRo.Diagram_Related;
-using ZalveRo.Screens;
-using ZalveRo.Screens.Report.Dataset_Related;
-using ZalveRo.Screens.Diagram.Dataset_Related;
-using ZalveRo.Utility_Related;
 
 namespace ZalveRo.Control_Related.Driver.Real
 {
@@ -357,7 +352,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
                                 BBBBBAAA4614(lRow.AABBBABA196);
 
-                                foreach (ZalveRo.Screens.Report.Dataset_Related.tDocumentDataSet.BABBBBBB1855 lDoco in BBBAABAB537.ABABBABA7076)
+                                foreach (tDocumentDataSet.BABBBBBB1855 lDoco in BBBAABAB537.ABABBABA7076)
                                 {
                                     if (System.IO.File.Exists(ABBBBBAB6017 + "\\" + lDoco.BABBABBA1864))
                                     {
@@ -472,9 +467,9 @@ namespace ZalveRo.Control_Related.Driver.Real
                         // descending and then by Y and X. Where areas overlap, browsers give the
                         // click to the first matching AREA in the map, so this order decides which
                         // item wins.
-                        foreach (ZalveRo.Screens.Report.Dataset_Related.tDiagramItemDataSet.BBBAABAB2073 lDiagramItem in BBBAABAB537.AAABAABA2540.Select("Deleted = 0", "AppearanceOrder DESC,Y,X ", DataViewRowState.CurrentRows))
+                        foreach (tDiagramItemDataSet.BBBAABAB2073 lDiagramItem in BBBAABAB537.AAABAABA2540.Select("Deleted = 0", "AppearanceOrder DESC,Y,X ", DataViewRowState.CurrentRows))
                         {
-                            ZalveRo.Screens.Report.Dataset_Related.vDiagramItemHelperDataSet.AABBBBAB193 lHelper = FindHelperRow(lDiagramItem.AABABAAB213);
+                            vDiagramItemHelperDataSet.AABBBBAB193 lHelper = FindHelperRow(lDiagramItem.AABABAAB213);
 
                             ItemTypeIDfor lItemTypeR = (ItemTypeIDfor)lHelper.AABBBAAA198;
 
@@ -513,7 +508,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                                         DataRow[] lFoundRows2;
                                         lFoundRows2 = BBBAABAB537.AABBBBAB7105.Select("ItemID = " + lDiagramItem.AABBBABA196.ToString().Trim() + "");
 
-                                        foreach (ZalveRo.Screens.Report.Dataset_Related.tContentDataSet.ABABABBA6568 lDiagItem in lFoundRows2)
+                                        foreach (tContentDataSet.ABABABBA6568 lDiagItem in lFoundRows2)
                                         {
                                             DataRow[] lFoundRows3;
                                             // The filter string is "Diagram AND ImageID = n", so
@@ -521,7 +516,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                                             // whose image matches.
                                             lFoundRows3 = BBBAABAB537.AABBBBAB7105.Select("Diagram" + " AND " + "ImageID = " + lDiagItem.BBBBABBB2055.ToString().Trim() + "");
 
-                                            foreach (ZalveRo.Screens.Report.Dataset_Related.tContentDataSet.ABABABBA6568 lItem in lFoundRows3)
+                                            foreach (tContentDataSet.ABABABBA6568 lItem in lFoundRows3)
                                             {
                                                 lBest = true;                                          // use the diagram link if we can...
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using ZalveRo.Display;
 using ZalveRo.Utility;
 
 namespace ZalveRo.Control_Related.Driver.Real

@@ -56,16 +56,16 @@ namespace ZalveRo.Control_Related.Driver.Real
 			if (!searchText.StartsWith(this.BAAABAAB6005))
 				searchText = this.BAAABAAB6005 + searchText;
 
-			foreach (Real.tHyperlinkDataSet.ABBABABB6291 hyperlinkRow in BBBAABAB537.AABBBBAA7106)
+			foreach (tHyperlinkDataSet.ABBABABB6291 hyperlinkRow in BBBAABAB537.AABBBBAA7106)
 			{
-				Real.tContentDataSet.tContentDataTable theContentTable = BBBAABAB537.AABBBBAB7105;
+				tContentDataSet.tContentDataTable theContentTable = BBBAABAB537.AABBBBAB7105;
 
 				// Each phrase is searched once for every content row that has its ItemID.
 				DataRow[] theReducedRows = theContentTable.Select("ItemID = " + hyperlinkRow.AABBBABA196.ToString());
 
 				for (int i = 0; i < theReducedRows.Length; i++)
 				{
-					Real.tContentDataSet.ABABABBA6568 theReducedRow = (Real.tContentDataSet.ABABABBA6568)theReducedRows[i];
+					tContentDataSet.ABABABBA6568 theReducedRow = (tContentDataSet.ABABABBA6568)theReducedRows[i];
 
 					// look for whole words and replace each occurrence
 					// that is not already inside a link
@@ -261,7 +261,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 			if (BBBAABAB537.ABBABBBB7055.Rows.Count > 0)
 			{
-				foreach (Real.vLinkDataSet.BBBBAABA7692 theRow in BBBAABAB537.ABBABBBB7055)
+				foreach (vLinkDataSet.BBBBAABA7692 theRow in BBBAABAB537.ABBABBBB7055)
 				{
 					string linkToString =
 						 this.GetItemLink(theRow.AAAABBBB5871.ToString().Trim(), inExtra, true, inWebPublishType);
@@ -308,7 +308,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 			if (BBBAABAB537.ABBABBBB7055.Rows.Count > 0)
 			{
-				foreach (Real.vLinkDataSet.BBBBAABA7692 theRow in BBBAABAB537.ABBABBBB7055)
+				foreach (vLinkDataSet.BBBBAABA7692 theRow in BBBAABAB537.ABBABBBB7055)
 				{
 
 					string linkToString =
@@ -349,7 +349,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 			// gives an empty string.
 			if (BBBAABAB537.ABBABBBB7055.Rows.Count == 1)
 			{
-				foreach (Real.vLinkDataSet.BBBBAABA7692 theRow in BBBAABAB537.ABBABBBB7055)
+				foreach (vLinkDataSet.BBBBAABA7692 theRow in BBBAABAB537.ABBABBBB7055)
 				{
 					string linkToString =
 						this.GetItemLink(theRow.AAABAAAA5870.ToString().Trim(), inExtra, true, inWebPublishType);
@@ -415,7 +415,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 				for (int i = 0; i < theReducedRows.Length; i++)
 				{
-					Real.tContentDataSet.ABABABBA6568 theReducedRow = (Real.tContentDataSet.ABABABBA6568)theReducedRows[i];
+					tContentDataSet.ABABABBA6568 theReducedRow = (tContentDataSet.ABABABBA6568)theReducedRows[i];
 
 					if (inUseinExtra == true)
 						returnString = inExtra + theReducedRow.BBABBBBB287.ToString().Trim() + theReducedRow.ABBAABBA6296.ToString().Trim();
@@ -502,7 +502,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 			Microsoft.Ink.Strokes theStrokes = null;
 			Microsoft.Ink.Ink theInk = new Microsoft.Ink.Ink();
 
-			foreach (Real.tDiagramDataSet.BAABABBA5480 theDiagramRow in BBBAABAB537.BAAAAAAB7037)
+			foreach (tDiagramDataSet.BAABABBA5480 theDiagramRow in BBBAABAB537.BAAAAAAB7037)
 			{
 				this.ABABABAA6058 = (float)theDiagramRow.BBBAAABA2588;
 				// These placeholder texts are cleared before the ink is loaded.
@@ -536,7 +536,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 					BBABABBB2599, BBABABBA2600, flagF, ABABABAA6058,
 					DesignerModeType.Normal, false, 0, 0, 0, 0, 0, 0,
 					ItemTypeIDfor.Unknown, 0, 0, 0, 0, RelinkEndType.Unknown, ItemTypeIDfor.Unknown,
-					0, 0, 0, 0, 0, 0, this.BBAAABBA3128, this.BBAABAAA3126, this.BBAAABBB3127, 0, 0, 0, 0, 0, false, false, 0, 0, theStrokes, Real.SelectedResizerType.None, -1, inCurrentDiagramType);
+					0, 0, 0, 0, 0, 0, this.BBAAABBA3128, this.BBAABAAA3126, this.BBAAABBB3127, 0, 0, 0, 0, 0, false, false, 0, 0, theStrokes, SelectedResizerType.None, -1, inCurrentDiagramType);
 
 		}
 	}

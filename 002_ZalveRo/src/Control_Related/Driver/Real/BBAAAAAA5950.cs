@@ -18,7 +18,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 		private const string DocTypeTag="<!DOCTYPE HTML PUBLIC \"-//W3C//DTD HTML 3.2//EN\">";
 		private const string NonBreakingSpace="&nbsp;";
-		private const string NewLine="\r\n";
+		private const string BBBBBBAA2="\r\n";
 		private const string SpaceTab="     ";
 		private const string SingleQuote="'";
 		private const string DoubleQuote= "\"";
