@@ -13,7 +13,7 @@ namespace ZalveRo
     /// <summary>
     /// main menu
     /// </summary>
-    public sealed class ShapeMenu : UserControlFull
+    public sealed class ShapeMenu : ABAABABB435
     {
         /// <summary>
         /// resource manager maintained by the designer
@@ -107,23 +107,23 @@ namespace ZalveRo
             theAboutZalveRoMenuItem.Text = theResourceManager.GetString("MainMenuItemTextAboutZalveRo", theCultureInfo);
             theSnapImagesMenuItem.Text = theResourceManager.GetString("MainMenuItemTextSnapImages", theCultureInfo);
 
-            thePrintMenuItem.Image = GetEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Print.bmp");
-            thePageSetupMenuItem.Image = GetEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_PageSetup.bmp");
-            theCloseMenuItem.Image = GetEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Close.bmp");
-            theCutMenuItem.Image = GetEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Cut.bmp");
-            theCopyMenuItem.Image = GetEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Copy.bmp");
-            thePasteMenuItem.Image = GetEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Paste.bmp");
-            theBackMenuItem.Image = GetEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Back.bmp");
-            theForwardMenuItem.Image = GetEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Forward.bmp");
-            theUndoMenuItem.Image = GetEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Undo.bmp");
-            theRedoMenuItem.Image = GetEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Redo.bmp");
-            theToTheMiddleMenuItem.Image = GetEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Middle.bmp");
-            theFarRightMenuItem.Image = GetEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_FarRight.bmp");
-            theFarLeftMenuItem.Image = GetEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_FarLeft.bmp");
-            theContentsandIndexMenuItem.Image = GetEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Index.bmp");
-            theSearchforHelpOnMenuItem.Image = GetEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_SearchForHelp.bmp");
-            theContactingTechnicalSupportMenuItem.Image = GetEmbeddedBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_TechnicalSupport.bmp");
-            theAboutZalveRoMenuItem.Image = GetEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_ZalveRo.bmp");
+            thePrintMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Print.bmp");
+            thePageSetupMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_PageSetup.bmp");
+            theCloseMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Close.bmp");
+            theCutMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Cut.bmp");
+            theCopyMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Copy.bmp");
+            thePasteMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Paste.bmp");
+            theBackMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Back.bmp");
+            theForwardMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Forward.bmp");
+            theUndoMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Undo.bmp");
+            theRedoMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Redo.bmp");
+            theToTheMiddleMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Middle.bmp");
+            theFarRightMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_FarRight.bmp");
+            theFarLeftMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_FarLeft.bmp");
+            theContentsandIndexMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Index.bmp");
+            theSearchforHelpOnMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_SearchForHelp.bmp");
+            theContactingTechnicalSupportMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_TechnicalSupport.bmp");
+            theAboutZalveRoMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_ZalveRo.bmp");
 
             thePrintMenuItem.ImageTransparentColor = Color.Magenta;
             thePageSetupMenuItem.ImageTransparentColor = Color.Magenta;
@@ -144,11 +144,11 @@ namespace ZalveRo
             theContactingTechnicalSupportMenuItem.ImageTransparentColor = Color.Magenta;
             theZalveRoontheWebMenuItem.ImageTransparentColor = Color.Magenta;
             theAboutZalveRoMenuItem.ImageTransparentColor = Color.Magenta;
-            theSplitterMenuItem.Image = GetEmbeddedBitmap("ZalveRo.Graphics.Images.Controls.C_Splitter.bmp");
+            theSplitterMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Splitter.bmp");
             theSplitterMenuItem.ImageTransparentColor = Color.Magenta;
-            TheControlFillColor = Color.Cornsilk;
-            TheControlFillColor2 = Color.CornflowerBlue;
-            TheControlFillAngle = 90F;
+            AABAABAA474 = Color.Cornsilk;
+            AABAAABB475 = Color.CornflowerBlue;
+            AABAAABA476 = 90F;
 
             theMainMenu.Paint += new System.Windows.Forms.PaintEventHandler(theMainMenu_Paint);
         }
@@ -166,7 +166,7 @@ namespace ZalveRo
 
                 // create the brush
                 LinearGradientBrush theTopGradientBrush = new LinearGradientBrush(theTopRectangle,
-                    TheControlFillColor, TheControlFillColor2, TheControlFillAngle);
+                    AABAABAA474, AABAAABB475, AABAAABA476);
 
                 // use it.
                 theGraphics.FillRectangle(theTopGradientBrush, theTopRectangle);
@@ -406,7 +406,7 @@ namespace ZalveRo
 
         private void HelpPad_Click(object sender, EventArgs e)
         {
-            TheSelectPad(theHelpMenuItem.Text.Replace("&", string.Empty));
+            AAAABABB499(theHelpMenuItem.Text.Replace("&", string.Empty));
         }
 
         public bool PerformCommand(ZalveRo.CommandType inCommand)
@@ -579,21 +579,21 @@ namespace ZalveRo
 
         private void HotKeyPad_Click(object sender, EventArgs e)
         {
-            TheSelectPad(theHotKeyPadMenuItem.Text.Replace("&", string.Empty));
+            AAAABABB499(theHotKeyPadMenuItem.Text.Replace("&", string.Empty));
         }
 
         private void FilePad_Click(object sender, EventArgs e)
         {
-            TheSelectPad(theFileMenuItem.Text.Replace("&", string.Empty));
+            AAAABABB499(theFileMenuItem.Text.Replace("&", string.Empty));
         }
 
         private void EditPad_Click(object sender, EventArgs e)
         {
-            TheSelectPad(theEditMenuItem.Text.Replace("&", string.Empty));
+            AAAABABB499(theEditMenuItem.Text.Replace("&", string.Empty));
         }
         private void theSplitterMenuItem_Click(object sender, EventArgs e)
         {
-            TheSelectPad(theSplitterMenuItem.Text.Replace("&", string.Empty));
+            AAAABABB499(theSplitterMenuItem.Text.Replace("&", string.Empty));
         }
         #endregion
 
