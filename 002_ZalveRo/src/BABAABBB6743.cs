@@ -2,6 +2,8 @@ namespace ZalveRo {
 using System;
 using System.Collections;
 using System.Windows.Forms;
+using BBBABBBA6416 = ZalveRo.CharacterMapping;
+using BAAAAAAB3709 = ZalveRo.CharacterMappingEnumerator;
 /// <summary>
 /// Represents a strongly typed collection of 
 /// <see cref="BBBABBBA6416"/> objects.
