@@ -48,7 +48,7 @@ namespace ZalveRo
             System.Resources.ResourceManager componentResources = new System.Resources.ResourceManager(typeof(Flipper));
             this.theTimer = new System.Windows.Forms.Timer(this.components);
             this.theContextMenuStrip = new System.Windows.Forms.ContextMenuStrip();
-            this.theTrackBar = new ZalveRo.BaseControls.RegularTrackBarControl();
+            this.theTrackBar = new System.Windows.Forms.TrackBar();
             this.theImageList = new System.Windows.Forms.ImageList(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.theTrackBar)).BeginInit();
             this.SuspendLayout();
@@ -195,7 +195,7 @@ namespace ZalveRo
             this.FlipperPriorMenuItem.Text = this.resources.GetString("FlipperPriorMenuItemText", this.culture);
             this.FlipperPriorMenuItem.Enabled = false;
             this.FlipperPriorMenuItem.Click += new System.EventHandler(this.thePriorToolStripMenuItem_Click);
-            this.FlipperPriorMenuItem.Image = GetImageResource("ZalveRo.Graphics.Images.CommandTypes.CT_FlipperMoveToPrevious.bmp");
+            this.FlipperPriorMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_FlipperMoveToPrevious.bmp");
             this.FlipperPriorMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             // 
             // FlipperPointMenuItemSelected
@@ -203,7 +203,7 @@ namespace ZalveRo
             this.FlipperPointMenuItemSelected.Text = this.resources.GetString("FlipperCurrentFlipperPointMenuItemText", this.culture);
             this.FlipperPointMenuItemSelected.Enabled = false;
             this.FlipperPointMenuItemSelected.Click += new System.EventHandler(this.theCurrentFlipperPointToolStripMenuItem_Click);
-            this.FlipperPointMenuItemSelected.Image = GetImageResource("ZalveRo.Graphics.Images.CommandTypes.CT_FlipperPointMenuItemSelected.bmp");
+            this.FlipperPointMenuItemSelected.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_FlipperPointMenuItemSelected.bmp");
             this.FlipperPointMenuItemSelected.ImageTransparentColor = System.Drawing.Color.Magenta;
             // 
             // FlipperNextMenuItem
@@ -212,7 +212,7 @@ namespace ZalveRo
             this.FlipperNextMenuItem.Text = this.resources.GetString("FlipperNextMenuItemText", this.culture);
             this.FlipperNextMenuItem.Enabled = false;
             this.FlipperNextMenuItem.Click += new System.EventHandler(this.theNextToolStripMenuItem_Click);
-            this.FlipperNextMenuItem.Image = GetImageResource("ZalveRo.Graphics.Images.CommandTypes.CT_FlipperMoveToNext.bmp");
+            this.FlipperNextMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_FlipperMoveToNext.bmp");
             this.FlipperNextMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             // 
             // theTrackBar
@@ -278,7 +278,7 @@ namespace ZalveRo
             this.theFillFlipperButton.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.theFillFlipperButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.theFillFlipperButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.ToolTip1.SetToolTip(this.theFillFlipperButton, this.resources.GetString("FlipperFillFlipperButtonToolTip", this.culture));
+            this.AABBABBA456.SetToolTip(this.theFillFlipperButton, this.resources.GetString("FlipperFillFlipperButtonToolTip", this.culture));
             this.theFillFlipperButton.ContextMenuStrip = this.theContextMenuStrip;
             this.theFillFlipperButton.Click += new System.EventHandler(this.theFillFlipperButton_Click);
             // 
@@ -334,7 +334,7 @@ namespace ZalveRo
         public System.Windows.Forms.Timer theTimer;
         private ZalveRo.BaseControls.BuGlossyAccentButton thePriorButton = new ZalveRo.BaseControls.BuGlossyAccentButton();
         private ZalveRo.BaseControls.BuGlossyAccentButton theNextButton = new ZalveRo.BaseControls.BuGlossyAccentButton();
-        private ZalveRo.BaseControls.RegularTrackBarControl theTrackBar;
+        private System.Windows.Forms.TrackBar theTrackBar;
         private ZalveRo.BaseControls.BuGlossyAccentButton thePlayPauseButton = new ZalveRo.BaseControls.BuGlossyAccentButton();
         private System.Windows.Forms.ImageList theImageList;
         private ZalveRo.BaseControls.BuGlossyAccentButton theFlipperPointButton = new ZalveRo.BaseControls.BuGlossyAccentButton();

@@ -3,7 +3,7 @@ using System.Drawing;
 
 namespace ZalveRo
 {
-    public partial class Flipper : ZalveRo.BaseControls.AuDockUserControl
+    public partial class Flipper : ZalveRo.BaseControls.ABAABABB435
     {
         #region  "Events"
 
@@ -355,7 +355,7 @@ namespace ZalveRo
         {
             // Floating-point division, so 500 ms shows as 0.5 rather than 0.
             float i = theTimer.Interval / 1000f;
-            ToolTip1.SetToolTip(thePlayPauseButton, resources.GetString("FlipperFlipInterval", culture) + " " + i.ToString().Trim() + " " + resources.GetString("FlipperSeconds", culture));
+            AABBABBA456.SetToolTip(thePlayPauseButton, resources.GetString("FlipperFlipInterval", culture) + " " + i.ToString().Trim() + " " + resources.GetString("FlipperSeconds", culture));
         }
 
         private void UpdateFlipperToolTips ()
@@ -366,7 +366,7 @@ namespace ZalveRo
             if (theCurrentTreeNode != null) {
                 aToolTipText = aToolTipText + theCurrentTreeNode.Text.Trim();
             }
-            ToolTip1.SetToolTip(theTrackBar, aToolTipText);
+            AABBABBA456.SetToolTip(theTrackBar, aToolTipText);
             ShowIntervalToolTip();
         }
 
@@ -517,6 +517,32 @@ namespace ZalveRo
         private void theFillFlipperButton_Click(object sender, System.EventArgs e)
         {
             OnIndicateAction(this, CommandType.FlipperFill, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theFillFlipperButton.Text, null, e);
+        }
+
+        /// <summary>
+        /// Shows the given text on the fill button; an empty text leaves the button as it is.
+        /// </summary>
+        private void SetFillFlipperText(string inText)
+        {
+            if (inText != "") {
+                theFillFlipperButton.Text = inText;
+            }
+        }
+
+        /// <summary>
+        /// The links of the flip tree: a node's Tag holds the item ID it links to, and 0 (the top
+        /// node, or a node not loaded yet) links to no item.
+        /// </summary>
+        private static class LinkDataAdapter
+        {
+            /// <summary>
+            /// True when the tag text is an item ID above 0.
+            /// </summary>
+            public static bool Exists(string inLinkID)
+            {
+                int theItemID;
+                return int.TryParse(inLinkID, out theItemID) && theItemID > 0;
+            }
         }
 
         private void Flipper_Resize(object sender, System.EventArgs e)

@@ -17,7 +17,7 @@ namespace ZalveRo
 	/// </summary>
 	public class Tree : Control_Related.Abstract.ABAAABAB953
 	{
-		private BBBBABAA5386 theDefaultNameBuilder;
+		private ControlResources theDefaultNameBuilder;
         private bool isRelocatingNode = false;
         private string theLastNewDiagramName = "";
         private TreeNode theLocateWithinNode01;
@@ -69,7 +69,7 @@ namespace ZalveRo
         private TreeNode theTargetNode = new TreeNode();
         private TreeNode theArrowNode = new TreeNode();
         private TreeNode theMarkedSpotNode = new TreeNode();
-        public BBBAAABA5404 ABABBBBA5024 = new BBBAAABA5404();
+        public TreeView ABABBBBA5024 = new TreeView();
         private ContextMenuStrip theTreeContextMenu = new ContextMenuStrip();
         private ToolStripSeparator theRecycleSeparator = new System.Windows.Forms.ToolStripSeparator();
         private ToolStripMenuItem theNewDiagramToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -580,31 +580,31 @@ namespace ZalveRo
             theTreeContainsCaption = BBBABBAA530.GetString("TreeContainsCaption", BBBABABB531);
             _LoadingCaption = BBBABBAA530.GetString("LoadingCaption", BBBABABB531);
 
-            theDefaultNameBuilder = new BBBBABAA5386(BBBABBAA530, BBBABABB531); //Note after BBBABBAA530 and BBBABABB531 are set
+            theDefaultNameBuilder = new ControlResources(BBBABBAA530, BBBABABB531); //Note after BBBABBAA530 and BBBABABB531 are set
 
             ABABBBBA5024.ImageList = ABAAABAA954;
-            AABBBBAB705();
+            connectContextMenu();
 
-            ABBABABB659.HotTrack = true;
-            ABBABABB659.Name = "theTabbedControl";
-            ABBABABB659.SelectedIndex = 0;
-            ABBABABB659.ShowToolTips = true;
-            ABBABABB659.TabIndex = 1;
-            ABBABABB659.Size = new System.Drawing.Size(400, 25);
-            ABBABABB659.Dock = System.Windows.Forms.DockStyle.Top;
-            ABBABABB659.Alignment = System.Windows.Forms.TabAlignment.Top;
-            ABBABABB659.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
-            ABBABABB659.ABAAAAAB445 = Color.Goldenrod;
-            ABBABABB659.ABAAAAAA446 = Color.Gold;
-            ABBABABB659.AABBBBBB447 = 90;
-            ABBABABB659.Cursor = Cursors.Hand;
-            ABBABABB659.Visible = true;
-            ABBABABB659.Enabled = true;
-            ABBABABB659.SelectedIndexChanged += new System.EventHandler(theTabbedControl_SelectedIndexChanged);
+            theDesignerTabControl.HotTrack = true;
+            theDesignerTabControl.Name = "theTabbedControl";
+            theDesignerTabControl.SelectedIndex = 0;
+            theDesignerTabControl.ShowToolTips = true;
+            theDesignerTabControl.TabIndex = 1;
+            theDesignerTabControl.Size = new System.Drawing.Size(400, 25);
+            theDesignerTabControl.Dock = System.Windows.Forms.DockStyle.Top;
+            theDesignerTabControl.Alignment = System.Windows.Forms.TabAlignment.Top;
+            theDesignerTabControl.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
+            theDesignerTabControl.BackColorLocationColor1 = Color.Goldenrod;
+            theDesignerTabControl.BackColorLocationColor2 = Color.Gold;
+            theDesignerTabControl.BackColorLinearGradientMode = 90;
+            theDesignerTabControl.Cursor = Cursors.Hand;
+            theDesignerTabControl.Visible = true;
+            theDesignerTabControl.Enabled = true;
+            theDesignerTabControl.SelectedIndexChanged += new System.EventHandler(theTabbedControl_SelectedIndexChanged);
 
             Controls.Add(this.theContextMenuButton);
             ABABBBBA5024.Dock = System.Windows.Forms.DockStyle.Fill;
-            Controls.Add(ABBABABB659);
+            Controls.Add(theDesignerTabControl);
             Controls.Add(this.ABABBBBA5024);
             ABABBBBA5024.BringToFront();
             ResumeLayout(true);
@@ -1247,7 +1247,7 @@ namespace ZalveRo
                     theToName = (theItemRow.Name).ToString().Trim();
                 }
             }
-            return theDefaultNameBuilder.BBBAAABB4379(inItemTypeID, inFromItemID, inToItemID, theFromName, theToName, BBBAABAB537.BAAAABBB7031);
+            return theDefaultNameBuilder.GetAssociationCaption(inItemTypeID, inFromItemID, inToItemID, theFromName, theToName, BBBAABAB537.BAAAABBB7031);
         }//BBBAAABB4379
         //___________________________________________________________________ AAABAABA5100
         public void AAABAABA5100(int inItemID, ItemTypeIDfor inItemTypeID, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID)
@@ -2423,13 +2423,13 @@ namespace ZalveRo
             theMarkedSpotNode = ABABBBBA5024.SelectedNode;
             theGotoSpotToolStripMenuItem.Enabled = !((object)theMarkedSpotNode == (object)ABABBBBA5024.SelectedNode);
             theGotoSpotToolStripMenuItem.Enabled = true;
-            if (AABBBABA708(theMarkedSpotNode.Tag.ToString(), theMarkedSpotNode.Text))
+            if (isSelectedDesignerTab(theMarkedSpotNode.Tag.ToString(), theMarkedSpotNode.Text))
             {
                 return;
             }
             if (inPageText == "")
             { inPageText = ((object)theMarkedSpotNode.Text).ToString(); }
-            AABBBBAA706(theMarkedSpotNode.Text, inPageText, theMarkedSpotNode.Text, theMarkedSpotNode.Tag.ToString(), (ItemTypeIDfor)theMarkedSpotNode.ImageIndex, null, theMarkedSpotNode.Tag.GetHashCode());
+            setDisplayDesignerTabControl(theMarkedSpotNode.Text, inPageText, theMarkedSpotNode.Text, theMarkedSpotNode.Tag.ToString(), (ItemTypeIDfor)theMarkedSpotNode.ImageIndex, null, theMarkedSpotNode.Tag.GetHashCode());
         }//MarkSpot
 
         //___________________________________________________ theGotoSpotToolStripMenuItem_Click
@@ -2915,7 +2915,7 @@ namespace ZalveRo
                     ReloadNextNode();
                     break;
                 case CommandType.TreeMarkTabPageSelect:
-                    AABBBABA708(inText, inText);
+                    isSelectedDesignerTab(inText, inText);
                     break;
                 case CommandType.MarkSpotinTree:
                     MarkSpot(inText);
@@ -2952,8 +2952,8 @@ namespace ZalveRo
         private void theTabbedControl_SelectedIndexChanged(object sender, EventArgs e)
         {
             OnIndicateAction(this, CommandType.TreeMarkTabPageSelect, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
-            OnIndicateAction(this, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, System.Convert.ToInt32(ABBABABB659.SelectedTab.Tag.ToString()), 0, 0, 0, "", null, e);
-            AAAABABB499(ABBABABB659.SelectedTab.ToolTipText.ToString().Replace("&", string.Empty));
+            OnIndicateAction(this, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, System.Convert.ToInt32(theDesignerTabControl.SelectedTab.Tag.ToString()), 0, 0, 0, "", null, e);
+            AAAABABB499(theDesignerTabControl.SelectedTab.ToolTipText.ToString().Replace("&", string.Empty));
         }//theTabbedControl_SelectedIndexChanged
 
         public delegate void BBAAABBA4408(object sender, int inItemID, ItemTypeIDfor inItemTypeID, string inName, System.EventArgs e);

@@ -10,24 +10,25 @@ namespace ZalveRo.Control_Related.Abstract
   /// <summary>
   /// Summary description for consumerUserItemTreeControl.
   /// </summary>
-  public class ConsumerUserItemTreeControl : DesignerTreeControl
+  public class ABAAABAB953 : DesignerTabber
   {
+    private System.ComponentModel.IContainer components;
     protected Font theTreeFontBold;
     protected Font theTreeFontItalic;
 
-    public ImageList consumerUserItemTreeImages;
+    public ImageList ABAAABAA954;
     
-    public ConsumerUserItemTreeControl()
+    public ABAAABAB953()
     {
       // This call is required by the Windows.Forms Designer.
       InitializeComponent();
 
       // Passing the designer container means disposing components in Dispose also disposes this
       // image list.
-      consumerUserItemTreeImages = new ImageList(components);
+      ABAAABAA954 = new ImageList(components);
       // Magenta pixels in the item images are drawn as transparent.
-      consumerUserItemTreeImages.TransparentColor = System.Drawing.Color.Magenta;
-      FillImageList(ref consumerUserItemTreeImages);
+      ABAAABAA954.TransparentColor = System.Drawing.Color.Magenta;
+      BBBBBBBB511(ref ABAAABAA954);
       
     }
 
