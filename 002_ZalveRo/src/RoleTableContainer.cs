@@ -4,7 +4,7 @@ using ZalveRo.Utility;
 
 namespace ZalveRo
 {
-	public sealed class RoleTableContainer: TableContainerBase
+	public sealed class RoleTableContainer: BBBABBBA528
 	{
 		private System.ComponentModel.IContainer components = null;
 
@@ -12,7 +12,8 @@ namespace ZalveRo
 		{
 			// Resources are initialised before the components so they are already in place when
 			// the components are built.
-			InitializeResources(inResourceManager, inCultureInfo);
+			BBBABBAA530 = inResourceManager;
+			BBBABABB531 = inCultureInfo;
 			InitializeComponent();
 		}
 
@@ -43,19 +44,19 @@ namespace ZalveRo
 		}
 		#endregion
 
-        public void FillTable(SendTableInstruction inSendTableInstruction)
+        public void FillTable(BAAABABB7027 inSendTableInstruction)
         {
             // Load timing is recorded for every instruction before the type is examined, including
             // types this container ignores.
-            RecordLoadTicks(inSendTableInstruction.StartTicks, inSendTableInstruction.FillTableType);
+            RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 
-			FillTableType theFillTableType = inSendTableInstruction.FillTableType;
+			FillTableType theFillTableType = inSendTableInstruction.BAAABAAB7029;
 
 			// Only RoleTable instructions are stored; any other table type is silently ignored.
 			switch (theFillTableType)
 			{
                 case FillTableType.RoleTable:					
-                    this.theDataTables.RoleTable = inSendTableInstruction.RoleTable;
+                    this.BBBAABAB537.theRoleTable = inSendTableInstruction.theRoleTable;
 					break;
 			}
 		}
