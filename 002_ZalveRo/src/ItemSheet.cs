@@ -15,7 +15,7 @@ namespace ZalveRo
 		private ABAABBAA5554 theAppearsListerTree;
 		private ABAABBAA5554 theLinkedToListerTree;
 		private ABAABBAA5554 theImageUsedListerTree;
-		private ZalveRo.BaseControls.AAAABAAB6389 theTabControl;
+		private ZalveRo.BaseControls.GradientTabControl theTabControl;
 		private System.Windows.Forms.ImageList theTabControlImageList;
         public System.Windows.Forms.ImageList theBrowseImageList;
         private System.Windows.Forms.ImageList theOperationVisibilityImageList;
@@ -31,18 +31,18 @@ namespace ZalveRo
 		private AABBBAAB6853 theAttributeFieldSet;
 		private int theAppearsOnDiagramsViewHeight = 190;
 		// Used to hold current item data
-		public tItemDataSet.BABAAABA4188 CurrentItemRow = null;
+		public tItemDataSet.tItemRow CurrentItemRow = null;
 		private ItemTypeIDfor theItemTypeIDforItemType = ItemTypeIDfor.Unknown;
-        public ZalveRo.BaseControls.BABBABBA6728 PageGeneral = new ZalveRo.BaseControls.BABBABBA6728();
-        public ZalveRo.BaseControls.BABBABBA6728 PageAttributes = new ZalveRo.BaseControls.BABBABBA6728();
-        public ZalveRo.BaseControls.BABBABBA6728 PageOperations = new ZalveRo.BaseControls.BABBABBA6728();
-		public ZalveRo.BaseControls.BABBABBA6728 PageFormalArguments = new ZalveRo.BaseControls.BABBABBA6728();
-		public ZalveRo.BaseControls.BABBABBA6728 PageNested = new ZalveRo.BaseControls.BABBABBA6728();
-        public ZalveRo.BaseControls.BABBABBA6728 PageComponents = new ZalveRo.BaseControls.BABBABBA6728();
-		public ZalveRo.BaseControls.BABBABBA6728 PageAppears = new ZalveRo.BaseControls.BABBABBA6728();
-		public ZalveRo.BaseControls.BABBABBA6728 PageLinkedTo = new ZalveRo.BaseControls.BABBABBA6728();
-		public ZalveRo.BaseControls.BABBABBA6728 PageImageUsed = new ZalveRo.BaseControls.BABBABBA6728();
-		public ZalveRo.BaseControls.BABBABBA6728 PageColours = new ZalveRo.BaseControls.BABBABBA6728();
+        public ZalveRo.BaseControls.GradientTabPage PageGeneral = new ZalveRo.BaseControls.GradientTabPage();
+        public ZalveRo.BaseControls.GradientTabPage PageAttributes = new ZalveRo.BaseControls.GradientTabPage();
+        public ZalveRo.BaseControls.GradientTabPage PageOperations = new ZalveRo.BaseControls.GradientTabPage();
+		public ZalveRo.BaseControls.GradientTabPage PageFormalArguments = new ZalveRo.BaseControls.GradientTabPage();
+		public ZalveRo.BaseControls.GradientTabPage PageNested = new ZalveRo.BaseControls.GradientTabPage();
+        public ZalveRo.BaseControls.GradientTabPage PageComponents = new ZalveRo.BaseControls.GradientTabPage();
+		public ZalveRo.BaseControls.GradientTabPage PageAppears = new ZalveRo.BaseControls.GradientTabPage();
+		public ZalveRo.BaseControls.GradientTabPage PageLinkedTo = new ZalveRo.BaseControls.GradientTabPage();
+		public ZalveRo.BaseControls.GradientTabPage PageImageUsed = new ZalveRo.BaseControls.GradientTabPage();
+		public ZalveRo.BaseControls.GradientTabPage PageColours = new ZalveRo.BaseControls.GradientTabPage();
 		private System.ComponentModel.IContainer components = null;
         private DatabaseType theTypeOfDatabase = DatabaseType.Unknown;
 
@@ -71,7 +71,7 @@ namespace ZalveRo
 		private bool theAppearanceBeingLoaded = false;
 		private bool AppearsLoaded = false;
 		private bool LinkToLoaded = false;
-		private ItemSheetDataSet.tForFieldComboBoxDataTable ItemIDComboItems = new ItemSheetDataSet.tForFieldComboBoxDataTable();
+		private LookupDataSet.tForFieldComboBoxDataTable ItemIDComboItems = new LookupDataSet.tForFieldComboBoxDataTable();
 		private bool ItemIDComboBeingLoaded = false;
 
         private string theTrueValue = "";
@@ -83,8 +83,8 @@ namespace ZalveRo
 			: base()
 		{
             theDatabaseImageLocation = inGraphicLocation;
-            theResourceManager = inResourceManager;
-            ParentsCultureInfo = inCultureInfo;
+            BBBABBAA530 = inResourceManager;
+            BBBABABB531 = inCultureInfo;
             theConnectionString = inConnectionString;
             theTypeOfDatabase = inDatabaseType;
 
@@ -129,7 +129,7 @@ namespace ZalveRo
 			components = new System.ComponentModel.Container();
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(ItemSheet));
 			this.theItemIDComboBox = new System.Windows.Forms.ComboBox();
-			this.theTabControl = new ZalveRo.BaseControls.AAAABAAB6389();
+			this.theTabControl = new ZalveRo.BaseControls.GradientTabControl();
             this.theBrowseContextMenu = new System.Windows.Forms.ContextMenu();
             this.theNextInTreeMenuItem = new System.Windows.Forms.MenuItem();
             this.thePriorInTreeMenuItem = new System.Windows.Forms.MenuItem();
@@ -141,7 +141,7 @@ namespace ZalveRo
 			this.theItemPanel = new System.Windows.Forms.StatusBarPanel();
             this.statusBarPanel2 = new System.Windows.Forms.StatusBarPanel();
             this.statusBarPanel1 = new System.Windows.Forms.StatusBarPanel();
-			this.thePainter = new BAAABAAB7541(theResourceManager, ParentsCultureInfo, theDatabaseImageLocation);
+			this.thePainter = new BAAABAAB7541(BBBABBAA530, BBBABABB531, theDatabaseImageLocation);
 			this.theTabControl.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.theItemPanel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.statusBarPanel2)).BeginInit();
@@ -164,21 +164,21 @@ namespace ZalveRo
 			this.theTabControl.ShowToolTips = true;
 			this.theTabControl.Size = new System.Drawing.Size(528, 24);
 			this.theTabControl.TabIndex = 4;
-			this.theTabControl.ABAAAAAB445 = Color.Ivory;
-			this.theTabControl.ABAAAAAA446 = Color.Gold;
-			this.theTabControl.AABBBBBB447 = 0f;
+			this.theTabControl.BackColorLocationColor1 = Color.Ivory;
+			this.theTabControl.BackColorLocationColor2 = Color.Gold;
+			this.theTabControl.BackColorLinearGradientMode = 0f;
 			this.theTabControl.SelectedIndexChanged += new System.EventHandler(this.theTabControl_SelectedIndexChanged);
 			//
 			// theNextInTreeMenuItem
 			//
 			this.theNextInTreeMenuItem.Index = 0;
-			this.theNextInTreeMenuItem.Text = theResourceManager.GetString("theNextInTreeMenuItemText", ParentsCultureInfo);
+			this.theNextInTreeMenuItem.Text = BBBABBAA530.GetString("theNextInTreeMenuItemText", BBBABABB531);
 			this.theNextInTreeMenuItem.Click += new System.EventHandler(this.theNextInTreeMenuItem_Click);
 			//
 			// thePriorInTreeMenuItem
 			//
 			this.thePriorInTreeMenuItem.Index = 1;
-			this.thePriorInTreeMenuItem.Text = theResourceManager.GetString("thePriorInTreeMenuItemText", ParentsCultureInfo);
+			this.thePriorInTreeMenuItem.Text = BBBABBAA530.GetString("thePriorInTreeMenuItemText", BBBABABB531);
 			this.thePriorInTreeMenuItem.Click += new System.EventHandler(this.thePriorInTreeMenuItem_Click);
 			//
 			// theBrowseContextMenu
@@ -195,8 +195,8 @@ namespace ZalveRo
 			this.PageGeneral.Name = "PageGeneral";
 			this.PageGeneral.Size = new System.Drawing.Size(524, 0);
 			this.PageGeneral.TabIndex = 0;
-			this.PageGeneral.Text = theResourceManager.GetString("PageGeneralText", ParentsCultureInfo);
-			this.PageGeneral.ToolTipText = theResourceManager.GetString("PageGeneralToolTipText", ParentsCultureInfo);
+			this.PageGeneral.Text = BBBABBAA530.GetString("PageGeneralText", BBBABABB531);
+			this.PageGeneral.ToolTipText = BBBABBAA530.GetString("PageGeneralToolTipText", BBBABABB531);
 			//
 			// theTabControlImageList
 			//
@@ -213,7 +213,7 @@ namespace ZalveRo
 			this.PageComponents.Name = "PageComponents";
 			this.PageComponents.Size = new System.Drawing.Size(524, 21);
 			this.PageComponents.TabIndex = 8;
-			this.PageComponents.Text = theResourceManager.GetString("PageComponentsText", ParentsCultureInfo);
+			this.PageComponents.Text = BBBABBAA530.GetString("PageComponentsText", BBBABABB531);
 			//
 			// PageNested
 			//
@@ -224,7 +224,7 @@ namespace ZalveRo
 			this.PageNested.Name = "PageNested";
 			this.PageNested.Size = new System.Drawing.Size(524, 21);
 			this.PageNested.TabIndex = 7;
-			this.PageNested.Text = theResourceManager.GetString("PageNestedText", ParentsCultureInfo);
+			this.PageNested.Text = BBBABBAA530.GetString("PageNestedText", BBBABABB531);
 			//
 			// PageAttributes
 			//
@@ -235,8 +235,8 @@ namespace ZalveRo
 			this.PageAttributes.Name = "PageAttributes";
 			this.PageAttributes.Size = new System.Drawing.Size(524, 21);
 			this.PageAttributes.TabIndex = 6;
-			this.PageAttributes.Text = theResourceManager.GetString("PageAttributesText", ParentsCultureInfo);
-			this.PageAttributes.ToolTipText = theResourceManager.GetString("PageAttributesToolTipText", ParentsCultureInfo);
+			this.PageAttributes.Text = BBBABBAA530.GetString("PageAttributesText", BBBABABB531);
+			this.PageAttributes.ToolTipText = BBBABBAA530.GetString("PageAttributesToolTipText", BBBABABB531);
 			//
 			// PageLinkedTo
 			//
@@ -247,8 +247,8 @@ namespace ZalveRo
 			this.PageLinkedTo.Name = "PageLinkedTo";
 			this.PageLinkedTo.Size = new System.Drawing.Size(524, 21);
 			this.PageLinkedTo.TabIndex = 10;
-			this.PageLinkedTo.Text = theResourceManager.GetString("PageLinkedToText", ParentsCultureInfo);
-			this.PageLinkedTo.ToolTipText = theResourceManager.GetString("PageLinkedToToolTipText", ParentsCultureInfo);
+			this.PageLinkedTo.Text = BBBABBAA530.GetString("PageLinkedToText", BBBABABB531);
+			this.PageLinkedTo.ToolTipText = BBBABBAA530.GetString("PageLinkedToToolTipText", BBBABABB531);
 			//
 			// PageFormalArguments
 			//
@@ -260,8 +260,8 @@ namespace ZalveRo
 			this.PageFormalArguments.Name = "PageFormalArguments";
 			this.PageFormalArguments.Size = new System.Drawing.Size(524, 21);
 			this.PageFormalArguments.TabIndex = 4;
-			this.PageFormalArguments.Text = theResourceManager.GetString("PageFormalArgumentsText", ParentsCultureInfo);
-			this.PageFormalArguments.ToolTipText = theResourceManager.GetString("PageFormalArgumentsToolTipText", ParentsCultureInfo);
+			this.PageFormalArguments.Text = BBBABBAA530.GetString("PageFormalArgumentsText", BBBABABB531);
+			this.PageFormalArguments.ToolTipText = BBBABBAA530.GetString("PageFormalArgumentsToolTipText", BBBABABB531);
 			//
 			// PageOperations
 			//
@@ -272,8 +272,8 @@ namespace ZalveRo
 			this.PageOperations.Name = "PageOperations";
 			this.PageOperations.Size = new System.Drawing.Size(524, 21);
 			this.PageOperations.TabIndex = 5;
-			this.PageOperations.Text = theResourceManager.GetString("PageOperationsText", ParentsCultureInfo);
-			this.PageOperations.ToolTipText = theResourceManager.GetString("PageOperationsToolTipText", ParentsCultureInfo);
+			this.PageOperations.Text = BBBABBAA530.GetString("PageOperationsText", BBBABABB531);
+			this.PageOperations.ToolTipText = BBBABBAA530.GetString("PageOperationsToolTipText", BBBABABB531);
 			//
 			// PageAppears
 			//
@@ -284,8 +284,8 @@ namespace ZalveRo
 			this.PageAppears.Name = "PageAppears";
 			this.PageAppears.Size = new System.Drawing.Size(524, 21);
 			this.PageAppears.TabIndex = 9;
-			this.PageAppears.Text = theResourceManager.GetString("PageAppearsText", ParentsCultureInfo);
-			this.PageAppears.ToolTipText = theResourceManager.GetString("PageAppearsToolTipText", ParentsCultureInfo);
+			this.PageAppears.Text = BBBABBAA530.GetString("PageAppearsText", BBBABABB531);
+			this.PageAppears.ToolTipText = BBBABBAA530.GetString("PageAppearsToolTipText", BBBABABB531);
 			//
 			// PageImageUsed
 			//
@@ -296,8 +296,8 @@ namespace ZalveRo
 			this.PageImageUsed.Name = "PageImageUsed";
 			this.PageImageUsed.Size = new System.Drawing.Size(524, 21);
 			this.PageImageUsed.TabIndex = 10;
-			this.PageImageUsed.Text = theResourceManager.GetString("PageImageUsed", ParentsCultureInfo);
-			this.PageImageUsed.ToolTipText = theResourceManager.GetString("PageImageUsedToolTipText", ParentsCultureInfo);
+			this.PageImageUsed.Text = BBBABBAA530.GetString("PageImageUsed", BBBABABB531);
+			this.PageImageUsed.ToolTipText = BBBABBAA530.GetString("PageImageUsedToolTipText", BBBABABB531);
 			//
 			// PageColours
 			//
@@ -308,8 +308,8 @@ namespace ZalveRo
 			this.PageColours.Name = "PageColours";
 			this.PageColours.Size = new System.Drawing.Size(524, 21);
 			this.PageColours.TabIndex = 11;
-			this.PageColours.Text = theResourceManager.GetString("PageAppearance", ParentsCultureInfo);
-			this.PageColours.ToolTipText = theResourceManager.GetString("PageAppearanceToolTipText", ParentsCultureInfo);
+			this.PageColours.Text = BBBABBAA530.GetString("PageAppearance", BBBABABB531);
+			this.PageColours.ToolTipText = BBBABBAA530.GetString("PageAppearanceToolTipText", BBBABABB531);
 			//
 			// theAttributeVisibilityImageList
 			//
@@ -351,7 +351,7 @@ namespace ZalveRo
 			//
 			this.theItemPanel.Alignment = System.Windows.Forms.HorizontalAlignment.Center;
 			this.theItemPanel.AutoSize = System.Windows.Forms.StatusBarPanelAutoSize.Contents;
-			this.theItemPanel.Text = theResourceManager.GetString("theItemPanelText", ParentsCultureInfo);
+			this.theItemPanel.Text = BBBABBAA530.GetString("theItemPanelText", BBBABABB531);
 			this.theItemPanel.Width = 416;
 			//
 			// statusBarPanel2
@@ -399,11 +399,11 @@ namespace ZalveRo
 			this.ResumeLayout(false);
 
             // The sheet's own fill instruction is addressed to this viewer, so results routed back
-            // through BABBABAB585 land in theCurrentItemTable.
+            // through BABBABAB585 land in BBBAABAB537.
             BBBAABBA536.BAAABABA7028 = ConsumerType.DiagramViewer;
-            DoFillTable("tItem");
+            BAAABAAA1910("tItem");
 
-            theAttributeFieldSet = new AABBBAAB6853(theResourceManager, ParentsCultureInfo, theDatabaseImageLocation);
+            theAttributeFieldSet = new AABBBAAB6853(BBBABBAA530, BBBABABB531, theDatabaseImageLocation);
             //
             // theItemFieldSet
             //
@@ -444,7 +444,7 @@ namespace ZalveRo
 			// Taken from the field set only after it has been created and sized.
 			theAppearsOnDiagramsViewHeight = theAttributeFieldSet.Height;
 
-			theAppearsListerTree = new ABAABBAA5554(theResourceManager, ParentsCultureInfo, CommandType.AppearsListerTreeFillFlipper);
+			theAppearsListerTree = new ABAABBAA5554(BBBABBAA530, BBBABABB531, CommandType.AppearsListerTreeFillFlipper);
 			// 
 			// theAppearsListerTree
 			// 
@@ -469,7 +469,7 @@ namespace ZalveRo
 			this.theAppearsListerTree.Enabled = true;
 			this.theAppearsListerTree.Visible = true;
 
-			theLinkedToListerTree = new ABAABBAA5554(theResourceManager, ParentsCultureInfo, CommandType.LinkedToListerTreeFillFlipper);
+			theLinkedToListerTree = new ABAABBAA5554(BBBABBAA530, BBBABABB531, CommandType.LinkedToListerTreeFillFlipper);
 			// 
 			// theLinkedToListerTree
 			// 
@@ -495,7 +495,7 @@ namespace ZalveRo
 			this.theLinkedToListerTree.Enabled = true;
 			this.theLinkedToListerTree.Visible = true;
 
-			theImageUsedListerTree = new ABAABBAA5554(theResourceManager, ParentsCultureInfo, CommandType.ImageUsedListerTreeFillFlipper);
+			theImageUsedListerTree = new ABAABBAA5554(BBBABBAA530, BBBABABB531, CommandType.ImageUsedListerTreeFillFlipper);
 			// 
 			// theImageUsedListerTree
 			// 
@@ -519,7 +519,7 @@ namespace ZalveRo
 			this.theImageUsedListerTree.Enabled = true;
 			this.theImageUsedListerTree.Visible = true;
 
-            AppearsText = theResourceManager.GetString("LinksText", ParentsCultureInfo);
+            AppearsText = BBBABBAA530.GetString("LinksText", BBBABABB531);
 			// 
 			// thePainter
 			// 
@@ -686,7 +686,7 @@ namespace ZalveRo
 
 		/// <summary>
 		/// Routes a filled table to its consumer. Results addressed to this viewer are stored in
-		/// theCurrentItemTable. The item table is also re-addressed to the field set and passed on,
+		/// BBBAABAB537. The item table is also re-addressed to the field set and passed on,
 		/// and image tables go to the painter. Tables for other consumers go straight to the field
 		/// set.
 		/// </summary>
@@ -699,24 +699,24 @@ namespace ZalveRo
 				switch (inSendTableInstruction.BAAABAAB7029)
 				{
 					case FillTableType.ItemTable:
-						theCurrentItemTable.ABBBAAAB7053 = inSendTableInstruction.ABBBAAAB7053;
+						BBBAABAB537.ABBBAAAB7053 = inSendTableInstruction.ABBBAAAB7053;
 						inSendTableInstruction.BAAABABA7028 = ConsumerType.AABBBAAB6853;
 						theAttributeFieldSet.BABBABAB585(inSendTableInstruction);
 						break;
 					case FillTableType.ItemTypeViewTable:
-						theCurrentItemTable.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
+						BBBAABAB537.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
 						break;
 					case FillTableType.ItemTypeViewTableSelect:
-						theCurrentItemTable.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
+						BBBAABAB537.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
 						break;
 					case FillTableType.AppearsOnDiagramsViewTable:
-						theCurrentItemTable.ABBBABAA7050 = inSendTableInstruction.ABBBABAA7050;
+						BBBAABAB537.ABBBABAA7050 = inSendTableInstruction.ABBBABAA7050;
 						break;
 					case FillTableType.LinkedToViewTable:
-                        theCurrentItemTable.ABBBAABB7051 = inSendTableInstruction.ABBBAABB7051;
+                        BBBAABAB537.ABBBAABB7051 = inSendTableInstruction.ABBBAABB7051;
 						break;
 					case FillTableType.ImageUsedViewTable:
-                        theCurrentItemTable.ABBBAABA7052 = inSendTableInstruction.ABBBAABA7052;
+                        BBBAABAB537.ABBBAABA7052 = inSendTableInstruction.ABBBAABA7052;
 						break;
                     case FillTableType.ImageLookup:
 						thePainter.BABBABAB585(inSendTableInstruction);
@@ -742,18 +742,18 @@ namespace ZalveRo
             if (CurrentItemRow != null)
             {
                 theAttributeFieldSet.ABBBABBB1927(
-                                    CurrentItemRow.AABBBABA196,
-                                    CurrentItemRow.AABBBAAB197,
+                                    CurrentItemRow.ItemID,
+                                    CurrentItemRow.ParentItemID,
                                     CurrentItemRow.Name,
                                     CurrentItemRow.Deleted,
-                                    CurrentItemRow.ABBBBABA388,
-                                    CurrentItemRow.AABBABBA200,
-                                    CurrentItemRow.BBBBABBB2055,
+                                    CurrentItemRow.VisibilityID,
+                                    CurrentItemRow.StereotypeID,
+                                    CurrentItemRow.ImageID,
                                     CurrentItemRow.AllowLoading,
-                                    CurrentItemRow.ABBABBAB401,
-                                    (ItemTypeIDfor)CurrentItemRow.AABBBAAA198,
+                                    CurrentItemRow.Documentation,
+                                    (ItemTypeIDfor)CurrentItemRow.ItemTypeID,
                                     inAllowEdit);
-                if( AAABAABB491( (ItemTypeIDfor)CurrentItemRow.AABBBAAA198))
+                if( AAABAABB491( (ItemTypeIDfor)CurrentItemRow.ItemTypeID))
                 {
                     thePainter.BABBBBAB577( CommandType.DiagramOn, 0, 0, 0, "");
                 }
@@ -768,7 +768,7 @@ namespace ZalveRo
         /// The tab control's Controls.Contains check avoids adding a page twice when it is already
         /// shown.
         /// </summary>
-        private void AddTabPageIfMissing(ZalveRo.BaseControls.BABBABBA6728 theTabPage)
+        private void AddTabPageIfMissing(ZalveRo.BaseControls.GradientTabPage theTabPage)
         {
             if (!theTabControl.Controls.Contains(theTabPage))
             {
@@ -790,7 +790,7 @@ namespace ZalveRo
             AABBABAB457["inItemName"].Value = theCurrentItemName.Trim();
 
             // The fill runs synchronously through the owner, which stores the result in
-            // theCurrentItemTable before the tree is built.
+            // BBBAABAB537 before the tree is built.
             OnFillTable(this, ConsumerType.DiagramViewer, FillTableType.AppearsOnDiagramsViewTable, AABBABAB457, new EventArgs());
 
             TreeNode theRootTreeNode = new TreeNode("Appears on...");
@@ -798,9 +798,9 @@ namespace ZalveRo
             theRootTreeNode.Tag = "Appears " + DateTime.Now.Ticks.ToString();
             theAppearsListerTree.AAAABABA3060();
             // The tree is cleared regardless. With no rows it stays empty and gets no root node.
-            if (theCurrentItemTable.ABBBABAA7050.Rows.Count > 0)
+            if (BBBAABAB537.ABBBABAA7050.Rows.Count > 0)
             {
-                theAppearsListerTree.ABAAAAAB5565(theRootTreeNode, ListerSourceType.Appears, theCurrentItemTable.ABBBABAA7050);
+                theAppearsListerTree.ABAAAAAB5565(theRootTreeNode, ListerSourceType.Appears, BBBAABAB537.ABBBABAA7050);
             }
             #endregion
             AppearsLoaded = true;
@@ -818,9 +818,9 @@ namespace ZalveRo
             TreeNode theRootTreeNode = new TreeNode(AppearsText);
             theRootTreeNode.Tag = PageLinkedTo.Text + " " + DateTime.Now.Ticks.ToString();
             theLinkedToListerTree.AAAABABA3060();
-            if (theCurrentItemTable.ABBBAABB7051.Rows.Count > 0)
+            if (BBBAABAB537.ABBBAABB7051.Rows.Count > 0)
             {
-                theLinkedToListerTree.ABAAAAAB5565(theRootTreeNode, ListerSourceType.LinkedTo, theCurrentItemTable.ABBBAABB7051);
+                theLinkedToListerTree.ABAAAAAB5565(theRootTreeNode, ListerSourceType.LinkedTo, BBBAABAB537.ABBBAABB7051);
             }
             #endregion
             LinkToLoaded = true;
@@ -838,9 +838,9 @@ namespace ZalveRo
             TreeNode theRootTreeNode = new TreeNode("Image Used By");
             theRootTreeNode.Tag = "Used By " + DateTime.Now.Ticks.ToString();
             theImageUsedListerTree.AAAABABA3060();
-            if (theCurrentItemTable.ABBBAABA7052.Rows.Count > 0)
+            if (BBBAABAB537.ABBBAABA7052.Rows.Count > 0)
             {
-                theImageUsedListerTree.ABAAAAAB5565(theRootTreeNode, ListerSourceType.ImageUsed, theCurrentItemTable.ABBBAABA7052);
+                theImageUsedListerTree.ABAAAAAB5565(theRootTreeNode, ListerSourceType.ImageUsed, BBBAABAB537.ABBBAABA7052);
             }
             #endregion
         }
@@ -856,119 +856,119 @@ namespace ZalveRo
             // This flag must be set before the first painter call. Each call echoes back through
             // thePainter_IndicateAction, which would otherwise write it straight back.
             theAppearanceBeingLoaded = true;
-            tItemDataSet.BABAAABA4188 theItemRow;
-            DataRow[] theItemRows = theCurrentItemTable.ABBBAAAB7053.Select("ItemID = " + inItemID.ToString());
+            tItemDataSet.tItemRow theItemRow;
+            DataRow[] theItemRows = BBBAABAB537.ABBBAAAB7053.Select("ItemID = " + inItemID.ToString());
             for (int RowNo = 0; (RowNo < theItemRows.Length); ++RowNo)
             {
-                theItemRow = (tItemDataSet.BABAAABA4188)theItemRows[RowNo];
+                theItemRow = (tItemDataSet.tItemRow)theItemRows[RowNo];
 				// Each target's stored fill type (1 single, 2 dual gradient, 3 texture) becomes
 				// three on/off flags. Exactly one of them is 1 for a valid type.
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeSingleSet, 
-				                        1, 0, Convert.ToInt32(theItemRow.BBABABBB2087 == 1), "");
+				                        1, 0, Convert.ToInt32(theItemRow.LineColourFillType == 1), "");
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeSingleSet, 
-				                        2, 0, Convert.ToInt32(theItemRow.BBAABAAB2101 == 1), "");
+				                        2, 0, Convert.ToInt32(theItemRow.FillColourFillType == 1), "");
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeSingleSet, 
-				                        3, 0, Convert.ToInt32(theItemRow.BABBBBAA2114 == 1), "");
+				                        3, 0, Convert.ToInt32(theItemRow.TextColourFillType == 1), "");
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeDualSet, 
-				                        1, 0, Convert.ToInt32(theItemRow.BBABABBB2087 == 2), "");
+				                        1, 0, Convert.ToInt32(theItemRow.LineColourFillType == 2), "");
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeDualSet, 
-				                        2, 0, Convert.ToInt32(theItemRow.BBAABAAB2101 == 2), "");
+				                        2, 0, Convert.ToInt32(theItemRow.FillColourFillType == 2), "");
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeDualSet, 
-				                        3, 0, Convert.ToInt32(theItemRow.BABBBBAA2114 == 2), "");
+				                        3, 0, Convert.ToInt32(theItemRow.TextColourFillType == 2), "");
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeTextureSet, 
-				                        1, 0, Convert.ToInt32(theItemRow.BBABABBB2087 == 3), "");
+				                        1, 0, Convert.ToInt32(theItemRow.LineColourFillType == 3), "");
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeTextureSet, 
-				                        2, 0, Convert.ToInt32(theItemRow.BBAABAAB2101 == 3), "");
+				                        2, 0, Convert.ToInt32(theItemRow.FillColourFillType == 3), "");
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeTextureSet, 
-				                        3, 0, Convert.ToInt32(theItemRow.BABBBBAA2114 == 3), "");
+				                        3, 0, Convert.ToInt32(theItemRow.TextColourFillType == 3), "");
 
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeSingleColourSet, 
 				                        1, 0, Color.FromArgb(
-				                                                        theItemRow.BBABABBA2088
-				                                                ,		theItemRow.BBABABAB2089
-				                                                ,		theItemRow.BBABABAA2090
-				                                                ,		theItemRow.BBABAABB2091
+				                                                        theItemRow.LineColourA
+				                                                ,		theItemRow.LineColourR
+				                                                ,		theItemRow.LineColourG
+				                                                ,		theItemRow.LineColourB
 				                                                ).ToArgb(), "");
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeSingleColourSet, 
 				                        2, 0, Color.FromArgb(
-				                                                        theItemRow.BBAABAAA2102
-				                                                ,		theItemRow.BBAAABBB2103
-				                                                ,		theItemRow.BBAAABBA2104
-				                                                ,		theItemRow.BBAAABAB2105
+				                                                        theItemRow.FillColourA
+				                                                ,		theItemRow.FillColourR
+				                                                ,		theItemRow.FillColourG
+				                                                ,		theItemRow.FillColourB
 				                                                ).ToArgb(), "");
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeSingleColourSet, 
 				                        3, 0, Color.FromArgb(
-				                                                        theItemRow.BABBBABB2115
-				                                                ,		theItemRow.BABBBABA2116
-				                                                ,		theItemRow.BABBBAAB2117
-				                                                ,		theItemRow.BABBBAAA2118
+				                                                        theItemRow.TextColourA
+				                                                ,		theItemRow.TextColourR
+				                                                ,		theItemRow.TextColourG
+				                                                ,		theItemRow.TextColourB
 				                                                ).ToArgb(), "");
 				// The gradient "from" colour is the same stored colour as the single colour. Only
 				// the "to" colour has its own columns.
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeDualFromColourSet, 
-				                        1, 0, Color.FromArgb( theItemRow.BBABABBA2088
-				                                                ,		theItemRow.BBABABAB2089
-				                                                ,		theItemRow.BBABABAA2090
-				                                                ,		theItemRow.BBABAABB2091
+				                        1, 0, Color.FromArgb( theItemRow.LineColourA
+				                                                ,		theItemRow.LineColourR
+				                                                ,		theItemRow.LineColourG
+				                                                ,		theItemRow.LineColourB
 				                                                ).ToArgb(), "");
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeDualFromColourSet, 
-				                        2, 0, Color.FromArgb( theItemRow.BBAABAAA2102
-				                                                ,		theItemRow.BBAAABBB2103
-				                                                ,		theItemRow.BBAAABBA2104
-				                                                ,		theItemRow.BBAAABAB2105
+				                        2, 0, Color.FromArgb( theItemRow.FillColourA
+				                                                ,		theItemRow.FillColourR
+				                                                ,		theItemRow.FillColourG
+				                                                ,		theItemRow.FillColourB
 				                                                ).ToArgb(), "");
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeDualFromColourSet, 
-				                        3, 0, Color.FromArgb( theItemRow.BABBBABB2115
-				                                                ,		theItemRow.BABBBABA2116
-				                                                ,		theItemRow.BABBBAAB2117
-				                                                ,		theItemRow.BABBBAAA2118
+				                        3, 0, Color.FromArgb( theItemRow.TextColourA
+				                                                ,		theItemRow.TextColourR
+				                                                ,		theItemRow.TextColourG
+				                                                ,		theItemRow.TextColourB
 				                                                ).ToArgb(), "");
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeDualToColourSet, 
-				                        1, 0, Color.FromArgb( theItemRow.BBABAABA2092
-				                                                ,		theItemRow.BBABAAAB2093
-				                                                ,		theItemRow.BBABAAAA2094
-				                                                ,		theItemRow.BBAABBBB2095
+				                        1, 0, Color.FromArgb( theItemRow.LineColourAto
+				                                                ,		theItemRow.LineColourRto
+				                                                ,		theItemRow.LineColourGto
+				                                                ,		theItemRow.LineColourBto
 				                                                ).ToArgb(), "");
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeDualToColourSet, 
-				                        2, 0, Color.FromArgb( theItemRow.BBAAABAA2106
-				                                                ,		theItemRow.BBAAAABB2107
-				                                                ,		theItemRow.BBAAAABA2108
-				                                                ,		theItemRow.BBAAAAAB2109
+				                        2, 0, Color.FromArgb( theItemRow.FillColourAto
+				                                                ,		theItemRow.FillColourRto
+				                                                ,		theItemRow.FillColourGto
+				                                                ,		theItemRow.FillColourBto
 				                                                ).ToArgb(), "");
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeDualToColourSet, 
-				                        3, 0, Color.FromArgb(theItemRow.BABBABBB2119
-				                                                ,		theItemRow.BABBABBA2120
-				                                                ,		theItemRow.BABBABAB2121
-				                                                ,		theItemRow.BABBABAA2122
+				                        3, 0, Color.FromArgb(theItemRow.TextColourAto
+				                                                ,		theItemRow.TextColourRto
+				                                                ,		theItemRow.TextColourGto
+				                                                ,		theItemRow.TextColourBto
 				                                                ).ToArgb(), "");
 
 				thePainter.BABBBBAB577(CommandType.ColourSetterSetDualAngleSet, 
-				                        1, 0, theItemRow.BBAABBBA2096, "");
+				                        1, 0, theItemRow.LineColourGradientAngle, "");
 				thePainter.BABBBBAB577(CommandType.ColourSetterSetDualAngleSet, 
-				                        2, 0, theItemRow.BBAAAAAA2110, "");
+				                        2, 0, theItemRow.FillColourGradientAngle, "");
 				thePainter.BABBBBAB577(CommandType.ColourSetterSetDualAngleSet, 
-				                        3, 0, theItemRow.BABBAABB2123, "");
+				                        3, 0, theItemRow.TextColourGradientAngle, "");
 
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetTextureZoomSet, 
-				                        1, 0, theItemRow.BBAABBAA2098, "");
+				                        1, 0, theItemRow.LineColourTextureZoomFactor, "");
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetTextureZoomSet, 
-				                        2, 0, theItemRow.BABBBBBA2112, "");
+				                        2, 0, theItemRow.FillColourTextureZoomFactor, "");
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetTextureZoomSet, 
-				                        3, 0, theItemRow.BABBAAAB2125, "");
+				                        3, 0, theItemRow.TextColourTextureZoomFactor, "");
 
 				thePainter.BABBBBAB577(CommandType.ColourSetterSetTextureWrapTypeSet, 
-				                        1, 0, theItemRow.BBAABABB2099, "");
+				                        1, 0, theItemRow.LineColourTextureWrapType, "");
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetTextureWrapTypeSet, 
-				                        2, 0, theItemRow.BABBBBAB2113, "");
+				                        2, 0, theItemRow.FillColourTextureWrapType, "");
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetTextureWrapTypeSet, 
-				                        3, 0, theItemRow.BABBAAAA2126, "");
+				                        3, 0, theItemRow.TextColourTextureWrapType, "");
 
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetTextureImageSet, 
-				                        1, 0, theItemRow.BBAABBAB2097, "");
+				                        1, 0, theItemRow.LineColourTextureImageID, "");
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetTextureImageSet, 
-				                        2, 0, theItemRow.BABBBBBB2111, "");
+				                        2, 0, theItemRow.FillColourTextureImageID, "");
 				thePainter.BABBBBAB577( CommandType.ColourSetterSetTextureImageSet, 
-				                        3, 0, theItemRow.BABBAABA2124, "");
+				                        3, 0, theItemRow.TextColourTextureImageID, "");
                 break;
             }
             theAppearanceBeingLoaded = false;
@@ -988,7 +988,7 @@ namespace ZalveRo
             theItemIDComboBox.Text = inItemID.ToString().Trim();
             ItemIDComboBeingLoaded = false;
 
-            theCurrentItemID = inItemID;
+            BAAABABA1908 = inItemID;
             #region Fetch the detail
             AABBABAB457.Clear();
             AABBABAB457.Add("inItemID", SqlDbType.Int);
@@ -997,7 +997,7 @@ namespace ZalveRo
             OnFillTable(this, ConsumerType.DiagramViewer, FillTableType.ItemTable, AABBABAB457, new EventArgs());
 
             // Count of zero means the fill found no item with this ID.
-            if (theCurrentItemTable.ABBBAAAB7053.Count == 0)
+            if (BBBAABAB537.ABBBAAAB7053.Count == 0)
             {
                 MessageBox.Show("Item with ID of " + inItemID.ToString().Trim() + " does not exist within the database");
             }
@@ -1005,10 +1005,10 @@ namespace ZalveRo
             {
                 // Only the first row is taken, and the ID and name come from the row rather than
                 // the argument.
-                foreach (tItemDataSet.BABAAABA4188 theRow in theCurrentItemTable.ABBBAAAB7053)
+                foreach (tItemDataSet.tItemRow theRow in BBBAABAB537.ABBBAAAB7053)
                 {
                     CurrentItemRow = theRow;
-                    theCurrentItemID = theRow.AABBBABA196;
+                    BAAABABA1908 = theRow.ItemID;
                     theCurrentItemName = theRow.Name.Trim();
 
                     // Whole days between creation and last update, from dates only. Created 1
@@ -1022,13 +1022,13 @@ namespace ZalveRo
                 }
                 #region itemTypeView
                 // The type view table is fetched once and reused for later items.
-                if (theCurrentItemTable.BAAAABBB7031 == null)
+                if (BBBAABAB537.BAAAABBB7031 == null)
                 {
                     AABBABAB457.Clear();
                     OnFillTable(this, ConsumerType.DiagramViewer, FillTableType.ItemTypeViewTable, AABBABAB457, new EventArgs());
                 }
 
-                foreach (vItemTypeDataSet.AAAAABAA3834 theRow in theCurrentItemTable.BAAAABBB7031)
+                foreach (vItemTypeDataSet.AAAAABAA3834 theRow in BBBAABAB537.BAAAABBB7031)
                 {
                     if ((ItemTypeIDfor)theRow.AABBBAAA198 == inItemType)
                     {
@@ -1382,25 +1382,25 @@ namespace ZalveRo
             // for the current item.
             if (theTabControl.SelectedTab == PageAppears && !AppearsLoaded)
             {
-                LoadAppearsOn(theCurrentItemID);
+                LoadAppearsOn(BAAABABA1908);
             }
 
             if (theTabControl.SelectedTab == PageLinkedTo && !LinkToLoaded)
             {
-                LoadLinkedTo(theCurrentItemID);
+                LoadLinkedTo(BAAABABA1908);
             }
 
             // The image-usage page is gated on LinkToLoaded, and LoadImageUsed never sets a loaded
             // flag of its own.
             if (theTabControl.SelectedTab == PageImageUsed && !LinkToLoaded)
             {
-                LoadImageUsed(theCurrentItemID);
+                LoadImageUsed(BAAABABA1908);
             }
 
             // Colours are reloaded on every visit to the tab, with no loaded flag.
             if (theTabControl.SelectedTab == PageColours)
             {
-                LoadColours(theCurrentItemID);
+                LoadColours(BAAABABA1908);
             }
             #endregion
         }
@@ -2108,7 +2108,7 @@ namespace ZalveRo
             // CurrentItemRow must be set here, or the type lookup throws.
             if (theCommandConsumedFlag)
             {
-                if (AAABAABB491((ItemTypeIDfor)CurrentItemRow.AABBBAAA198))
+                if (AAABAABB491((ItemTypeIDfor)CurrentItemRow.ItemTypeID))
                 {
                     OnIndicateAction(this, CommandType.DiagramApplyChanges,
                         ItemTypeIDfor.Unknown,
@@ -2121,7 +2121,7 @@ namespace ZalveRo
                             0, 0, 0, 0, 0, "", null, new EventArgs());
                     OnIndicateAction(this, CommandType.AddItemAsReference,
                             ItemTypeIDfor.Unknown,
-                            0, CurrentItemRow.AABBBABA196, 0, 0, 1, "", null, new EventArgs());
+                            0, CurrentItemRow.ItemID, 0, 0, 1, "", null, new EventArgs());
                     OnIndicateAction(this, inCommand,
                             inItemType, inStereotypeID, inItemID, inColourTarget,
                             2, inValue, inText, null, e);
