@@ -19,7 +19,7 @@ namespace ZalveRo
 	{
 		// Fields
 		private bool theEvaluation;
-		private AAABABBA3560 theShapeMenu;
+		private ShapeMenu theShapeMenu;
 		private Tree theTreeControl;
 		private ABAAAAAA4286 theSourcer;
 		private ItemSheet theItemSheet;
@@ -291,7 +291,7 @@ namespace ZalveRo
 			this.AAAAAAAB4349.TabIndex = 7;
 			this.AAAAAAAB4349.Text = "PainterTabPage.Text";
 		
-			theShapeMenu = new AAABABBA3560(BBBABBAA530, BBBABABB531);
+			theShapeMenu = new ShapeMenu(BBBABBAA530, BBBABABB531);
 			theShapeMenu.Name = "theShapeMenu";
 			theShapeMenu.TabIndex = 8;
 			theShapeMenu.Visible = false;
@@ -322,7 +322,7 @@ namespace ZalveRo
 
 			BBAAABAA570.Alignment = TabAlignment.Top;
 
-			this.Controls.Add(theShapeMenu.AAABABAA3562);
+			this.Controls.Add(theShapeMenu.theMainMenu);
 			theShapeMenu.Dock = DockStyle.Top;
 
 			this.ResumeLayout(true);
@@ -453,7 +453,7 @@ namespace ZalveRo
 				{
 					if (theFlipper != null)
 					{
-						theFlipper.BABBBBAB577(inCommand, inValue, inTarget, inOption, inText);
+						theFlipper.PerformCommand(inCommand, inValue, inTarget, inOption, inText);
 					}
 				}
 				else if (theCommandFilter.BBBAABBA4888(inCommand))
@@ -488,7 +488,7 @@ namespace ZalveRo
 				{
 					if (theShapeMenu != null)
 					{
-						theShapeMenu.BABBBBAB577(inCommand);
+						theShapeMenu.PerformCommand(inCommand);
 					}
 				}
 				else
@@ -817,8 +817,8 @@ namespace ZalveRo
 			theFlipper.Visible = false;
 			theFlipper.Padding = new Padding(2);
 
-			theFlipper.AutoSendToWord += new Flipper.BBAABABA4404(theFlipper_AutoSendToWord);
-			theFlipper.AutoSendToExcel += new Flipper.BBAABAAB4405(theFlipper_AutoSendToExcel);
+			theFlipper.AutoSendToWord += new Flipper.AutoSendToWordEventHandler(theFlipper_AutoSendToWord);
+			theFlipper.AutoSendToExcel += new Flipper.AutoSendToExcelEventHandler(theFlipper_AutoSendToExcel);
 			theFlipper.AABABBAB465 += new ZalveRo.BaseControls.ABAABABB435.BBBBABBB519(Common_FillFlipper);
 			theFlipper.AABBAAAB461 += new ZalveRo.BaseControls.ABAABABB435.BBBBBABB515(theFlipper_NeedTreeNode);
 			theFlipper.AABBAAAA462 += new ZalveRo.BaseControls.ABAABABB435.BBBBBABA516(theFlipper_NeedTreeLocked);
@@ -826,7 +826,7 @@ namespace ZalveRo
 			theFlipper.AABBAABB459 += new ZalveRo.BaseControls.ABAABABB435.BBBBBBAB513(CommonNavigator_SendStatusAndProgress);
 			theFlipper.AABBABAA458 += new ZalveRo.BaseControls.ABAABABB435.BBBBBBBA512(CommonNavigator_ShowStatusAndProgress);
 			theFlipper.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(Common_IndicateAction);
-			theFlipper.BAABAAAA4718 += new Flipper.BAAAABAB4729(theFlipper_PlayMode);
+			theFlipper.AlertPlayMode += new Flipper.AlertPlayModeEventHandler(theFlipper_PlayMode);
 		}
 		private void SetupPainter()
 		{
@@ -1296,11 +1296,11 @@ namespace ZalveRo
 		}
 		private void theTreeControl_AskForFillFlipper(object sender, System.EventArgs e)
 		{
-			theFlipper.BABABBAB593(theTreeControl.ABABBBBA5024.SelectedNode);
+			theFlipper.LoadFlipTree(theTreeControl.ABABBBBA5024.SelectedNode);
 		}
 		private bool CommonNavigator_AskForFillFlipperFromResult(object sender, TreeNode inResultTreeNode, System.EventArgs e)
 		{
-			return theFlipper.BABABBAB593(inResultTreeNode);
+			return theFlipper.LoadFlipTree(inResultTreeNode);
 		}
 		private void theTreeControl_EmptyUniverse(object sender, System.EventArgs e)
 		{
@@ -1552,7 +1552,7 @@ namespace ZalveRo
 		}
 		public bool Common_FillFlipper(object sender, System.EventArgs e)
 		{
-			return theFlipper.BABABBAB593(theTreeControl.ABABBBBA5024.SelectedNode);
+			return theFlipper.LoadFlipTree(theTreeControl.ABABBBBA5024.SelectedNode);
 		}
 		private bool CommonNavigator_SendStatusAndProgress(object sender, string StatusBarText, int ProgressBarValue, int ProgressBarMinimum, int ProgressBarMaximum, System.EventArgs e)
 		{
@@ -1630,7 +1630,7 @@ namespace ZalveRo
 			// sheet tabs.
 			if (thePlayMode && tPaintFlipper)
 			{
-				theFlipper.BAAABABA4724();
+				theFlipper.StopPlaying();
 			}
 		}
 		private bool theTreeControl_ForceMouseUp(object sender, System.EventArgs e)
@@ -1646,7 +1646,7 @@ namespace ZalveRo
 		{
 			// With an empty flipper the sender gets the whole tree, and the user is told so
 			// through the status text.
-			if (theFlipper.BABABABB4691 == null)
+			if (theFlipper.theFlipTree == null)
 			{
 				theFlipperEmptyMessage = BBBABBAA530.GetString("FlipperIsEmptyUsingEntireTreeMessage", BBBABABB531);
 				theFlipperEmptyCaption = BBBABBAA530.GetString("FlipperIsEmptyUsingEntireTreeCaption", BBBABABB531);
@@ -1658,7 +1658,7 @@ namespace ZalveRo
 			}
 			else
 			{
-				theSender.BABABBAB593(theFlipper.BABABABB4691);
+				theSender.BABABBAB593(theFlipper.theFlipTree);
 			}
 
 			return true;
@@ -1676,11 +1676,11 @@ namespace ZalveRo
 		{
 			if (inFullTree)
 			{
-				theFlipper.BABABBAB593(theTreeControl.AAAABBBA5104());
+				theFlipper.LoadFlipTree(theTreeControl.AAAABBBA5104());
 			}
 			else
 			{
-				theFlipper.BABABBAB593(theTreeControl.BBBABAAB4373());
+				theFlipper.LoadFlipTree(theTreeControl.BBBABAAB4373());
 			}
 
 			return true;
@@ -1699,7 +1699,7 @@ namespace ZalveRo
 		}
 		private bool theLister_AskForFlipper(object sender, System.EventArgs e)
 		{
-			return theLister.BABABBAB593(theFlipper.BABABABB4691);
+			return theLister.BABABBAB593(theFlipper.theFlipTree);
 		}
 		private bool theLister_AskForTree(object sender, System.EventArgs e)
 		{
