@@ -3,20 +3,18 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Resources;
 
-using ZalveRo.Control_Related.Designer;
-
 namespace ZalveRo.Control_Related.Abstract
 {
   /// <summary>
   /// Summary description for consumerUserItemTreeControl.
   /// </summary>
-  public class ABAAABAB953 : DesignerTabber
+  public class ABAAABAB953 : ZalveRo.Utility.BBBABBBA528
   {
-    private System.ComponentModel.IContainer components;
     protected Font theTreeFontBold;
     protected Font theTreeFontItalic;
 
     public ImageList ABAAABAA954;
+    private System.ComponentModel.IContainer components;
     
     public ABAAABAB953()
     {
