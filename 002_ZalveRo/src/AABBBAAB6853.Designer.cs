@@ -1,6 +1,5 @@
 using System;
 using ZalveRo.BaseControls;
-using ZalveRo.DataTier;
 using ZalveRo.Utility;
 
 namespace ZalveRo {
