@@ -55,6 +55,24 @@ namespace ZalveRo
 			get { return BBAAAAAA4670; }
 		}
 
+		/// <summary>
+		/// The width of the caption.
+		/// </summary>
+		public int LabelWidth
+		{
+			get { return BBAAAAAA4670.Width; }
+			set { BBAAAAAA4670.Width = value; }
+		}
+
+		/// <summary>
+		/// The height of the caption.
+		/// </summary>
+		public int LabelHeight
+		{
+			get { return BBAAAAAA4670.Height; }
+			set { BBAAAAAA4670.Height = value; }
+		}
+
 		protected System.Windows.Forms.ToolTip toolTip
 		{
 			get { return AABBABBA456; }
