@@ -1341,6 +1341,66 @@ namespace ZalveRo.Utility {
             return true;
         }
         
+        // PACKAGES AND CLASSES: DRAWN WITH A FOLDER TAB OR ATTRIBUTE AND OPERATION COMPARTMENTS
+        public bool BBABBBAB4897(ItemTypeIDfor inItemTypeIDfor) {
+            return (inItemTypeIDfor == ItemTypeIDfor.Package) || (inItemTypeIDfor == ItemTypeIDfor.Class);
+        }
+        
+        // ISSHAPE: no item type of ItemTypeIDfor is a free shape, drawn with a dashed focus outline.
+        public bool IsShape(ItemTypeIDfor inItemTypeIDfor) {
+            return false;
+        }
+        
+        // ISLIVEITEM: no item type of ItemTypeIDfor is a live item, drawn with a thick focus outline.
+        public bool IsLiveItem(ItemTypeIDfor inItemTypeIDfor) {
+            return false;
+        }
+        
+        // ISCONNECTPOINT: no item type of ItemTypeIDfor is a connect point.
+        public bool IsConnectPoint(ItemTypeIDfor inItemTypeIDfor) {
+            return false;
+        }
+        
+        // ISPLUSONEORMORE: no item type of ItemTypeIDfor is a plus-one-or-more marker.
+        public bool IsPlusOneOrMore(ItemTypeIDfor inItemTypeIDfor) {
+            return false;
+        }
+        
+        // ISMINUSONEORMORE: no item type of ItemTypeIDfor is a minus-one-or-more marker.
+        public bool IsMinusOneOrMore(ItemTypeIDfor inItemTypeIDfor) {
+            return false;
+        }
+        
+        // ISMINUSONENEGATIVE: no item type of ItemTypeIDfor is a minus-one-negative marker.
+        public bool IsMinusOneNegative(ItemTypeIDfor inItemTypeIDfor) {
+            return false;
+        }
+        
+        // ISQUESTION: no item type of ItemTypeIDfor is a question marker.
+        public bool IsQuestion(ItemTypeIDfor inItemTypeIDfor) {
+            return false;
+        }
+        
+        // ISPLUSMINUS: no item type of ItemTypeIDfor is a plus-minus marker.
+        public bool IsPlusMinus(ItemTypeIDfor inItemTypeIDfor) {
+            return false;
+        }
+        
+        // ISEQUAL: no item type of ItemTypeIDfor is an equal marker.
+        public bool IsEqual(ItemTypeIDfor inItemTypeIDfor) {
+            return false;
+        }
+        
+        // ISUNEQUAL: no item type of ItemTypeIDfor is an unequal marker.
+        public bool IsUnEqual(ItemTypeIDfor inItemTypeIDfor) {
+            return false;
+        }
+        
+        // ISEQUALS: no item type of ItemTypeIDfor is an equals marker.
+        public bool IsEquals(ItemTypeIDfor inItemTypeIDfor) {
+            return false;
+        }
+        
         // ARE DIAGRAMS
         public bool AAABAABB491(ItemTypeIDfor inItemTypeIDfor) {
             // This list must stay in step with the switch in BBABAAAB4909. A diagram type
