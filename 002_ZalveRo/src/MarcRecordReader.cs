@@ -1,5 +1,4 @@
 using ZalveRo.BaseControls;
-using ZalveRo.Zoom.NetSupport;
 
 using System;
 
