@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace ZalveRo
 {
-	public class ImageSelector : ZalveRo.BaseControls.BaseContainer
+	public class ImageSelector : ZalveRo.BaseControls.ABAABABB435
 	{
 		public delegate void SelectedBitmapHandler(object sender, Bitmap inBitmap, int inX, int inY, System.EventArgs e);
 		private TextBox theImageSelectorController;
@@ -67,9 +67,9 @@ namespace ZalveRo
 			// 
 			// tooltip
 			// 
-			this.toolTip.AutoPopDelay = 5000;
-			this.toolTip.InitialDelay = 500;
-			this.toolTip.ReshowDelay = 100;
+			this.AABBABBA456.AutoPopDelay = 5000;
+			this.AABBABBA456.InitialDelay = 500;
+			this.AABBABBA456.ReshowDelay = 100;
 			// 
 			// theImageSelectorController
 			// 
@@ -87,7 +87,7 @@ namespace ZalveRo
 			this.DoubleBuffered = true;
 			this.Name = "ImageSelector";
 			this.Size = new System.Drawing.Size(240, 120);
-			this.toolTip.SetToolTip(this, "Select here");
+			this.AABBABBA456.SetToolTip(this, "Select here");
 			this.Paint += new System.Windows.Forms.PaintEventHandler(this.ImageSelector_Paint);
 			this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ImageSelector_MouseUp);
 			this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ImageSelector_MouseMove);
@@ -412,7 +412,7 @@ namespace ZalveRo
 			}
 		}
 
-		public Bitmap source
+		public Bitmap CurrentBitmap
 		{
 			get
 			{
@@ -421,8 +421,9 @@ namespace ZalveRo
 			set
 			{
 				// A new source is drawn immediately through a fresh Graphics; the previous bitmap
-				// is not disposed here.
-				mySourceBitmap = value;
+				// is not disposed here. No bitmap (a resource that holds none) is the 1 by 1
+				// placeholder the selector starts with.
+				mySourceBitmap = value ?? new Bitmap(1,1);
 				ReDrawSelection(this.CreateGraphics());
 			}
 		}

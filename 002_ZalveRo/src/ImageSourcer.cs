@@ -18,7 +18,7 @@ namespace ZalveRo
     /// <summary>
     /// Description of ImageSourcer.
     /// </summary>
-    public class ImageSourcer : Chameleon
+    public class ImageSourcer : ZalveRo.Utility.BBBABBBA528
     {
         /// <summary>
         /// Pause between asking the main form to hide and capturing the screen; a shorter value
@@ -42,15 +42,16 @@ namespace ZalveRo
         private string theGraphicLocation = ""; // Where are the user's graphics located?
         private ZalveRo.Utility.ImageFunctions theImageFunctions; // utilities to rescale an image
         private ConsumerType theConsumerType = ConsumerType.Sourcing;
+        private vImageExtendedDataSet.vImageExtendedDataTable theImageExtendedTable; // the images of the model, as last sent
 
         private ZalveRo.BaseControls.Button theCreateButton = new ZalveRo.BaseControls.Button(); // Create button
         private ZalveRo.BaseControls.Button theSourceFromButton = new ZalveRo.BaseControls.Button(); // Source button
         private ZalveRo.BaseControls.Button theClearButton = new ZalveRo.BaseControls.Button(); // Clear button
-        private ZalveRo.BaseControls.CheckBox theHideZalveRoCheckBox; // Hide ZalveRo Checkbox
+        private ZalveRo.BaseControls.ABBBABAA1930 theHideZalveRoCheckBox; // Hide ZalveRo Checkbox
         private System.Windows.Forms.ComboBox theSourceFromComboBox; // Source From
-        private ZalveRo.BaseControls.GroupBox theSourceGroupBox; // Source From
-        private ZalveRo.BaseControls.GroupBox theCreateGroupBox; // Create
-        private ZalveRo.BaseControls.GroupBox thePortionGroupBox; // Portion
+        private ZalveRo.BaseControls.BGroupBox theSourceGroupBox; // Source From
+        private ZalveRo.BaseControls.BGroupBox theCreateGroupBox; // Create
+        private ZalveRo.BaseControls.BGroupBox thePortionGroupBox; // Portion
         private System.Windows.Forms.TabControl theTabControl;
         private System.Windows.Forms.TabPage theSourceImagePage;
         private System.Windows.Forms.TabPage theCreationImagePage;
@@ -138,30 +139,30 @@ namespace ZalveRo
 
         public ImageSourcer(ResourceManager inResourceManager, CultureInfo inCultureInfo, string inGraphicLocation)
         {
-            this.theResourceManager = inResourceManager;
-            this.theCultureInfo = inCultureInfo;
+            this.BBBABBAA530 = inResourceManager;
+            this.BBBABABB531 = inCultureInfo;
             theGraphicLocation = inGraphicLocation;
-            theImageFunctions = new ZalveRo.Utility.ImageFunctions(theResourceManager, theCultureInfo, theGraphicLocation);
+            theImageFunctions = new ZalveRo.Utility.ImageFunctions(BBBABBAA530, BBBABABB531, theGraphicLocation);
 
-            theFromClipboardString = theResourceManager.GetString("FromClipboardString", theCultureInfo);
-            theFromDesktopString = theResourceManager.GetString("FromDesktopString", theCultureInfo);
-            theFromImageFileString = theResourceManager.GetString("FromImageFileString", theCultureInfo);
-            theFromLastSelectionString = theResourceManager.GetString("FromLastSelectionString", theCultureInfo);
-            theSelectedPortionSavedAsString = theResourceManager.GetString("SelectedPortionSavedAsString", theCultureInfo);
-            theGraphicsFileLocationWarningString = theResourceManager.GetString("GraphicsFileLocationWarningString", theCultureInfo);
-            theUnableToCreateImageString = theResourceManager.GetString("UnableToCreateImageString", theCultureInfo);
-            theClipboardWithoutGraphicString = theResourceManager.GetString("ClipboardWithoutGraphicString", theCultureInfo);
+            theFromClipboardString = BBBABBAA530.GetString("FromClipboardString", BBBABABB531);
+            theFromDesktopString = BBBABBAA530.GetString("FromDesktopString", BBBABABB531);
+            theFromImageFileString = BBBABBAA530.GetString("FromImageFileString", BBBABABB531);
+            theFromLastSelectionString = BBBABBAA530.GetString("FromLastSelectionString", BBBABABB531);
+            theSelectedPortionSavedAsString = BBBABBAA530.GetString("SelectedPortionSavedAsString", BBBABABB531);
+            theGraphicsFileLocationWarningString = BBBABBAA530.GetString("GraphicsFileLocationWarningString", BBBABABB531);
+            theUnableToCreateImageString = BBBABBAA530.GetString("UnableToCreateImageString", BBBABABB531);
+            theClipboardWithoutGraphicString = BBBABBAA530.GetString("ClipboardWithoutGraphicString", BBBABABB531);
 
             // This call is required by the Windows Form Designer.
             InitializeComponent();
 
             // The child controls are created and their layout suspended before the Initialize
             // methods set them up, and layout resumes only after all have been added.
-            theHideZalveRoCheckBox = new ZalveRo.BaseControls.CheckBox();
-            theSourceGroupBox = new ZalveRo.BaseControls.GroupBox();
+            theHideZalveRoCheckBox = new ZalveRo.BaseControls.ABBBABAA1930();
+            theSourceGroupBox = new ZalveRo.BaseControls.BGroupBox();
             theSourceFromComboBox = new System.Windows.Forms.ComboBox();
-            theCreateGroupBox = new ZalveRo.BaseControls.GroupBox();
-            thePortionGroupBox = new ZalveRo.BaseControls.GroupBox();
+            theCreateGroupBox = new ZalveRo.BaseControls.BGroupBox();
+            thePortionGroupBox = new ZalveRo.BaseControls.BGroupBox();
             theTabControl = new System.Windows.Forms.TabControl();
             theSourceImagePage = new System.Windows.Forms.TabPage();
             theCreationImagePage = new System.Windows.Forms.TabPage();
@@ -222,7 +223,7 @@ namespace ZalveRo
             this.ResumeLayout(false);
 
             // This panel identifies itself to the rest of the program as a sourcing consumer.
-            theSendInstruction.Consumer = theConsumerType;
+            BBBAABBA536.BAAABABA7028 = theConsumerType;
         }
 
         /// <summary>
@@ -321,15 +322,15 @@ namespace ZalveRo
             this.theCreateImageMenuItem});
 
             this.theSourceFromClipboardMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.V;
-            this.theSourceFromClipboardMenuItem.Text = theResourceManager.GetString("theSourceFromClipboardMenuItemText", theCultureInfo);
+            this.theSourceFromClipboardMenuItem.Text = BBBABBAA530.GetString("theSourceFromClipboardMenuItemText", BBBABABB531);
             this.theSourceFromClipboardMenuItem.Click += new System.EventHandler(this.theSourceFromClipboardMenuItem_Click);
 
             this.theSourceFromDesktopMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.D;
-            this.theSourceFromDesktopMenuItem.Text = theResourceManager.GetString("theSourceFromDesktopMenuItemText", theCultureInfo);
+            this.theSourceFromDesktopMenuItem.Text = BBBABBAA530.GetString("theSourceFromDesktopMenuItemText", BBBABABB531);
             this.theSourceFromDesktopMenuItem.Click += new System.EventHandler(this.theSourceFromDesktopMenuItem_Click);
 
             this.theCreateImageMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Insert;
-            this.theCreateImageMenuItem.Text = theResourceManager.GetString("theCreateImageMenuItemText", theCultureInfo);
+            this.theCreateImageMenuItem.Text = BBBABBAA530.GetString("theCreateImageMenuItemText", BBBABABB531);
             this.theCreateImageMenuItem.Enabled = theWhiteboardIsActive;
             this.theCreateImageMenuItem.Click += new System.EventHandler(this.theCreateImageMenuItem_Click);
         }
@@ -350,14 +351,14 @@ namespace ZalveRo
             this.theCreateButton.Size = new System.Drawing.Size(506, 28);
             this.theCreateButton.TabIndex = 5;
             this.theCreateButton.fgColorA = System.Drawing.SystemColors.ControlText;
-            this.theCreateButton.Text = theResourceManager.GetString("theCreateButtonText", theCultureInfo);
+            this.theCreateButton.Text = BBBABBAA530.GetString("theCreateButtonText", BBBABABB531);
             this.theCreateButton.bgColorA = System.Drawing.Color.LightGreen;
             this.theCreateButton.bgColorB = System.Drawing.Color.DarkGreen;
             this.theCreateButton.bgColorP = System.Drawing.Color.Ivory;
             this.theCreateButton.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.theCreateButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.theCreateButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            theToolTip.SetToolTip(this.theCreateButton, theResourceManager.GetString("theCreateButtonTooltip", theCultureInfo));
+            AABBABBA456.SetToolTip(this.theCreateButton, BBBABBAA530.GetString("theCreateButtonTooltip", BBBABABB531));
             this.theCreateButton.Click += new System.EventHandler(this.theCreateButton_Click);
         }
 
@@ -373,7 +374,7 @@ namespace ZalveRo
             this.theClearButton.Size = new System.Drawing.Size(88, 28);
             this.theClearButton.fgColorA = System.Drawing.SystemColors.ControlText;
             this.theClearButton.TabIndex = 6;
-            this.theClearButton.Text = theResourceManager.GetString("theClearButtonText", theCultureInfo);
+            this.theClearButton.Text = BBBABBAA530.GetString("theClearButtonText", BBBABABB531);
             this.theClearButton.bgColorA = System.Drawing.Color.Pink;
             this.theClearButton.bgColorB = System.Drawing.Color.DarkRed;
             this.theClearButton.bgColorP = System.Drawing.Color.Ivory;
@@ -381,7 +382,7 @@ namespace ZalveRo
             this.theClearButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.theClearButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.theClearButton.Enabled = true;
-            theToolTip.SetToolTip(this.theClearButton, theResourceManager.GetString("theClearButtonTooltip", theCultureInfo));
+            AABBABBA456.SetToolTip(this.theClearButton, BBBABBAA530.GetString("theClearButtonTooltip", BBBABABB531));
             this.theClearButton.Click += new System.EventHandler(this.theClearButton_Click);
         }
 
@@ -399,9 +400,9 @@ namespace ZalveRo
             this.theHideZalveRoCheckBox.Name = "theHideZalveRoCheckBox";
             this.theHideZalveRoCheckBox.Size = new System.Drawing.Size(100, 30);
             this.theHideZalveRoCheckBox.TabIndex = 2;
-            this.theHideZalveRoCheckBox.Text = theResourceManager.GetString("theHideZalveRoCheckBoxText", theCultureInfo);
+            this.theHideZalveRoCheckBox.Text = BBBABBAA530.GetString("theHideZalveRoCheckBoxText", BBBABABB531);
             this.theHideZalveRoCheckBox.CheckStateChanged += new System.EventHandler(this.theHideZalveRoCheckBox_CheckStateChanged);
-            theToolTip.SetToolTip(this.theHideZalveRoCheckBox, theResourceManager.GetString("theHideZalveRoCheckBoxToolTip", theCultureInfo));
+            AABBABBA456.SetToolTip(this.theHideZalveRoCheckBox, BBBABBAA530.GetString("theHideZalveRoCheckBoxToolTip", BBBABABB531));
         }
 
         private void theHideZalveRoCheckBox_CheckStateChanged(object sender, System.EventArgs e)
@@ -414,11 +415,10 @@ namespace ZalveRo
             // 
             // theSourceGroupBox
             // 
-            ZalveRo.BaseControls.GroupBox theGroupBox = this.theSourceGroupBox;
-            theGroupBox.bgColorA = System.Drawing.Color.IndianRed;
-            theGroupBox.bgColorB = System.Drawing.Color.LightPink;
-            theGroupBox.bgAngle = 90F;
-            theGroupBox.rounded = true;
+            ZalveRo.BaseControls.BGroupBox theGroupBox = this.theSourceGroupBox;
+            theGroupBox.StartColor = System.Drawing.Color.IndianRed;
+            theGroupBox.EndColor = System.Drawing.Color.LightPink;
+            theGroupBox.Angle = 90F;
             theGroupBox.ContextMenuStrip = this.theSourceFromContextMenu;
             theGroupBox.Dock = System.Windows.Forms.DockStyle.Top;
             theGroupBox.Location = new System.Drawing.Point(0, 0);
@@ -426,7 +426,7 @@ namespace ZalveRo
             theGroupBox.Size = new System.Drawing.Size(520, 52);
             theGroupBox.TabIndex = 0;
             theGroupBox.TabStop = false;
-            theGroupBox.Text = theResourceManager.GetString("theSourceGroupBoxText", theCultureInfo);
+            theGroupBox.Text = BBBABBAA530.GetString("theSourceGroupBoxText", BBBABABB531);
             theGroupBox.ForeColor = System.Drawing.Color.White;
             this.theSourceGroupBox.Controls.Add(this.theSourceFromButton);
             this.theSourceGroupBox.Controls.Add(this.theSourceFromComboBox);
@@ -445,7 +445,7 @@ namespace ZalveRo
             this.theSourceFromButton.Size = new System.Drawing.Size(150, 32);
             this.theSourceFromButton.TabIndex = 5;
             this.theSourceFromButton.fgColorA = System.Drawing.SystemColors.ControlText;
-            this.theSourceFromButton.Text = theResourceManager.GetString("theSourceFromButtonText", theCultureInfo);
+            this.theSourceFromButton.Text = BBBABBAA530.GetString("theSourceFromButtonText", BBBABABB531);
             this.theSourceFromButton.AutoSize = true;
             this.theSourceFromButton.bgColorA = System.Drawing.Color.Pink;
             this.theSourceFromButton.bgColorB = System.Drawing.Color.DarkRed;
@@ -481,11 +481,10 @@ namespace ZalveRo
             // 
             // theCreateGroupBox
             // 
-            ZalveRo.BaseControls.GroupBox theGroupBox = this.theCreateGroupBox;
-            theGroupBox.bgColorA = System.Drawing.Color.ForestGreen;
-            theGroupBox.bgColorB = System.Drawing.Color.LightGreen;
-            theGroupBox.bgAngle = 90F;
-            theGroupBox.rounded = true;
+            ZalveRo.BaseControls.BGroupBox theGroupBox = this.theCreateGroupBox;
+            theGroupBox.StartColor = System.Drawing.Color.ForestGreen;
+            theGroupBox.EndColor = System.Drawing.Color.LightGreen;
+            theGroupBox.Angle = 90F;
             theGroupBox.ContextMenuStrip = this.theSourceFromContextMenu;
             theGroupBox.Dock = System.Windows.Forms.DockStyle.Bottom;
             theGroupBox.Location = new System.Drawing.Point(0, 376);
@@ -493,7 +492,7 @@ namespace ZalveRo
             theGroupBox.Size = new System.Drawing.Size(520, 48);
             theGroupBox.TabIndex = 3;
             theGroupBox.TabStop = false;
-            theGroupBox.Text = theResourceManager.GetString("theCreateGroupBoxText", theCultureInfo);
+            theGroupBox.Text = BBBABBAA530.GetString("theCreateGroupBoxText", BBBABABB531);
             theGroupBox.ForeColor = System.Drawing.Color.White;
             // The create box and the tab control stay hidden until the first image is loaded.
             theGroupBox.Visible = false;
@@ -537,8 +536,8 @@ namespace ZalveRo
             this.theSourceImagePage.Name = "theSourceImagePage";
             this.theSourceImagePage.Size = new System.Drawing.Size(496, 286);
             this.theSourceImagePage.TabIndex = 0;
-            this.theSourceImagePage.Text = theResourceManager.GetString("theSourceImagePageText", theCultureInfo);
-            theToolTip.SetToolTip(this.theSourceImagePage, theResourceManager.GetString("theSourceImagePageTextTooltip", theCultureInfo));
+            this.theSourceImagePage.Text = BBBABBAA530.GetString("theSourceImagePageText", BBBABABB531);
+            AABBABBA456.SetToolTip(this.theSourceImagePage, BBBABBAA530.GetString("theSourceImagePageTextTooltip", BBBABABB531));
             theSourceImagePage.Controls.Add(theVerticalScrollBar);
             theSourceImagePage.Controls.Add(theHorizontalScrollBar);
             theSourceImagePage.Controls.Add(theImageSelector);
@@ -581,9 +580,9 @@ namespace ZalveRo
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.theImageSelector.AutoScroll = true;
-            this.theImageSelector.bgColorA = System.Drawing.Color.LightYellow;
-            this.theImageSelector.bgColorB = System.Drawing.Color.DarkGoldenrod;
-            this.theImageSelector.bgAngle = 90F;
+            this.theImageSelector.ABAAAAAB445 = System.Drawing.Color.LightYellow;
+            this.theImageSelector.ABAAAAAA446 = System.Drawing.Color.DarkGoldenrod;
+            this.theImageSelector.AABBBBBB447 = 90F;
             this.theImageSelector.ContextMenuStrip = this.theSourceFromContextMenu;
             this.theImageSelector.CurrentBitmap = ((System.Drawing.Bitmap)(theLocalResources.GetObject("theImageSelector.CurrentBitmap")));
             this.theImageSelector.Cursor = System.Windows.Forms.Cursors.Cross;
@@ -594,8 +593,8 @@ namespace ZalveRo
             this.theImageSelector.Name = "theImageSelector";
             this.theImageSelector.Size = new System.Drawing.Size(478, 268);
             this.theImageSelector.TabIndex = 0;
-            theToolTip.SetToolTip(this.theImageSelector, theResourceManager.GetString("theImageSelectorTooltip", theCultureInfo));
-            theImageSelector.SelectedBitmap += new ImageSelector.SelectedBitmapEventHandler(this.theImageSelector_SelectedBitmap);
+            AABBABBA456.SetToolTip(this.theImageSelector, BBBABBAA530.GetString("theImageSelectorTooltip", BBBABABB531));
+            theImageSelector.SelectedBitmapEvent += new ImageSelector.SelectedBitmapHandler(this.theImageSelector_SelectedBitmap);
         }
 
         private void InitializeCreationImagePage()
@@ -609,8 +608,8 @@ namespace ZalveRo
             this.theCreationImagePage.Name = "theCreationImagePage";
             this.theCreationImagePage.Size = new System.Drawing.Size(496, 286);
             this.theCreationImagePage.TabIndex = 1;
-            this.theCreationImagePage.Text = theResourceManager.GetString("theCreationImagePageText", theCultureInfo);
-            theToolTip.SetToolTip(this.theCreationImagePage, theResourceManager.GetString("theCreationImagePageTextTooltip", theCultureInfo));
+            this.theCreationImagePage.Text = BBBABBAA530.GetString("theCreationImagePageText", BBBABABB531);
+            AABBABBA456.SetToolTip(this.theCreationImagePage, BBBABBAA530.GetString("theCreationImagePageTextTooltip", BBBABABB531));
             theCreationImagePage.Click += new System.EventHandler(this.theCreationImagePage_Click);
         }
 
@@ -626,7 +625,7 @@ namespace ZalveRo
             this.theImagePictureBox.Size = new System.Drawing.Size(24, 24);
             this.theImagePictureBox.TabIndex = 21;
             this.theImagePictureBox.TabStop = false;
-            theToolTip.SetToolTip(this.theImagePictureBox, theResourceManager.GetString("theImagePictureBoxTooltip", theCultureInfo));
+            AABBABBA456.SetToolTip(this.theImagePictureBox, BBBABBAA530.GetString("theImagePictureBoxTooltip", BBBABABB531));
             this.theImagePictureBox.Visible = false;
             this.theImagePictureBox.DoubleClick += new System.EventHandler(this.theImagePictureBox_DoubleClick);
         }
@@ -636,35 +635,35 @@ namespace ZalveRo
             //
             // thePortionGroupBox
             // 
-            ZalveRo.BaseControls.GroupBox theGroupBox = this.thePortionGroupBox;
-            theGroupBox.bgColorA = System.Drawing.Color.Goldenrod;
-            theGroupBox.bgColorB = System.Drawing.Color.LightYellow;
-            theGroupBox.bgAngle = 90F;
+            ZalveRo.BaseControls.BGroupBox theGroupBox = this.thePortionGroupBox;
+            theGroupBox.StartColor = System.Drawing.Color.Goldenrod;
+            theGroupBox.EndColor = System.Drawing.Color.LightYellow;
+            theGroupBox.Angle = 90F;
             theGroupBox.Dock = System.Windows.Forms.DockStyle.Fill;
             theGroupBox.Location = new System.Drawing.Point(0, 0);
             theGroupBox.Name = "thePortionGroupBox";
             theGroupBox.Size = new System.Drawing.Size(520, 424);
             theGroupBox.TabIndex = 1;
             theGroupBox.TabStop = false;
-            theGroupBox.Text = theResourceManager.GetString("thePortionGroupBoxText", theCultureInfo);
+            theGroupBox.Text = BBBABBAA530.GetString("thePortionGroupBoxText", BBBABABB531);
             theGroupBox.ForeColor = System.Drawing.Color.White;
-            theToolTip.SetToolTip(this.thePortionGroupBox, theResourceManager.GetString("thePortionGroupBoxTooltip", theCultureInfo));
+            AABBABBA456.SetToolTip(this.thePortionGroupBox, BBBABBAA530.GetString("thePortionGroupBoxTooltip", BBBABABB531));
         }
 
         /// <summary>
         /// Send the raw image to the other Consumers.
         /// </summary>
-        public void FillTable(ZalveRo.Utility.SendTableInstruction inSendTableInstruction)
+        public void FillTable(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction)
         {
             // Load timing is recorded for every table, including types this panel ignores.
-            RecordLoadTicks(inSendTableInstruction.Consumer, inSendTableInstruction.TableType);
+            RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 
             switch
-                (inSendTableInstruction.TableType)
+                (inSendTableInstruction.BAAABAAB7029)
             {
                 // Only the extended view table is used; all other table types are ignored.
                 case FillTableType.ImageExtendedViewTable:
-                    this.ExtendedPanel.TableData = inSendTableInstruction.TableData;
+                    this.theImageExtendedTable = inSendTableInstruction.ABBABBBA7056;
                     break;
 
                 default:
@@ -745,7 +744,7 @@ namespace ZalveRo
             // passed to CreateImage handlers.
             theTabControl.SelectedTab = theSourceImagePage;
             // The portion is encoded as PNG bytes; no file name is given to the handlers.
-            byte[] theImageBytes = ImageToByteArray(theImagePictureBox.Image, "image/png");
+            byte[] theImageBytes = AAAAAABB507(theImagePictureBox.Image, "image/png");
             OnCreateImage(this, "", theImageBytes, new System.EventArgs());
         }
 
@@ -852,9 +851,9 @@ namespace ZalveRo
                     theImageSelector_SelectedBitmap(this, inBitmap, 0, 0, new System.EventArgs());
                 }
 
-                bgColorA = System.Drawing.Color.DarkGoldenrod;
-                bgColorB = System.Drawing.Color.LightYellow;
-                bgAngle = 0;
+                ABAAAAAB445 = System.Drawing.Color.DarkGoldenrod;
+                ABAAAAAA446 = System.Drawing.Color.LightYellow;
+                AABBBBBB447 = 0;
             } // else - there will be nothing in the visible panel,
             // Clicking will load and give us something to work with
 
@@ -893,7 +892,7 @@ namespace ZalveRo
             {
                 // Ampersands are removed for the status line, where they would otherwise show as
                 // text; the message box gets the string unchanged.
-                ShowStatusMessage(theClipboardWithoutGraphicString.Replace("&", string.Empty));
+                AAAABABB499(theClipboardWithoutGraphicString.Replace("&", string.Empty));
                 System.Windows.Forms.MessageBox.Show(theClipboardWithoutGraphicString, theFromClipboardString);
             }
 
@@ -908,8 +907,8 @@ namespace ZalveRo
 
         private void SourceFromSelection()
         {
-            bgColorA = System.Drawing.Color.Gold;
-            bgColorB = System.Drawing.Color.Gainsboro;
+            ABAAAAAB445 = System.Drawing.Color.Gold;
+            ABAAAAAA446 = System.Drawing.Color.Gainsboro;
 
             // Make the current image the one acceptable.
             LoadImageSelector(theParentBitmap, true);
@@ -927,6 +926,14 @@ namespace ZalveRo
                 // There is a graphic in the dropdown list
                 OnIndicateAction(this, CommandType.ImageSourcerSourceNowFromSelection, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
             }
+        }
+
+        /// <summary>
+        /// Puts the mouse cursor in the middle of this panel, where the next action is expected.
+        /// </summary>
+        private void MoveCursorToConsumer()
+        {
+            System.Windows.Forms.Cursor.Position = this.PointToScreen(new Point(this.Width / 2, this.Height / 2));
         }
 
         public void FocusImageSelector()
@@ -1054,7 +1061,7 @@ namespace ZalveRo
             bool theValueIsValid = theVerticalScrollBar.Value >= 0;
             if (theValueIsValid)
             {
-                theImageSelector.ScrollVerticalTo(theVerticalScrollBar.Value);
+                theImageSelector.topScrollChanged(theVerticalScrollBar.Value);
             }
         }
 
@@ -1064,7 +1071,7 @@ namespace ZalveRo
             bool theValueIsValid = theHorizontalScrollBar.Value >= 0;
             if (theValueIsValid)
             {
-                theImageSelector.ScrollHorizontalTo(theHorizontalScrollBar.Value);
+                theImageSelector.leftScrollChanged(theHorizontalScrollBar.Value);
             }
         }
 
