@@ -31,7 +31,7 @@ namespace ZalveRo
         private System.Windows.Forms.ComboBox theStructureComboBox = new System.Windows.Forms.ComboBox();
         private System.Windows.Forms.StatusBar theStatusBar = new System.Windows.Forms.StatusBar();
 
-        private ABBBBABB3715 theRecordScreen;  // Record Screen
+        private MarcRecordReader theRecordScreen;  // Record Screen
 
         // The host row currently selected for searching
         private tHostDataSet.BBAAABBA8248 theHostRow;
@@ -113,10 +113,10 @@ namespace ZalveRo
             this.Name = "OnlineDatabaseLister";
             this.Size = new System.Drawing.Size(376, 408);
 
-            theRecordScreen = new ABBBBABB3715();
+            theRecordScreen = new MarcRecordReader();
             // Records handed to the record screen come back through this event to
             // CommonSendReferenceRecord.
-            theRecordScreen.AABAABBA472 += new ABBBBABB3715.BBBBAAAA526(CommonSendReferenceRecord);
+            theRecordScreen.SendReferenceRecord += new MarcRecordReader.SendReferenceRecordHandler(CommonSendReferenceRecord);
 
             theSearchButton.Text = BBBABBAA530.GetString("OnlineSearchButtonText", BBBABABB531);
             AABBABBA456.SetToolTip(theSearchButton, BBBABBAA530.GetString("OnlineSearchButtonToolTipText", BBBABABB531));
@@ -733,7 +733,7 @@ namespace ZalveRo
                     theSearchResult = System.Text.Encoding.UTF8.GetString(r[c].Content);
 
 
-                    theRecordScreen.ABABABBB3751(theSearchResult);
+                    theRecordScreen.ReadRecord(theSearchResult);
                     // DoEvents lets a Stop click be handled in the middle of the loop. The click
                     // reaches CancelSearch, which sets theStopRequested. Without this call, the
                     // flag could not change until every record had been fetched.
