@@ -4,16 +4,13 @@ using System.Text;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
-using ZalveRo.Arguments.Listers;
 using System.Globalization;
 using System.Resources;
-using ZalveRo.ItemType.Data;
 using ZalveRo;
 using ZalveRo.Control_Related.Abstract;
-using ZalveRo.Arguments.Operators;
 
 namespace ZalveRo {
-	public class ListerTree : ABAAABAB953 {
+	public class ABAABBAA5554 : ABAAABAB953 {
 		private CommandType theFlipperFillCommandType;
 		private TreeNode theDraggedNode;
 		private TreeView theTreeView;
@@ -34,10 +31,10 @@ namespace ZalveRo {
 		private ToolStripMenuItem theFillFlipperSendWordToolStripMenuItem = new ToolStripMenuItem();
 		private ToolStripMenuItem theFillFlipperSendExcelToolStripMenuItem = new ToolStripMenuItem();
 
-		public delegate void InvalidateDesignerEventHandler(object sender, EventArgs e);
-		public event InvalidateDesignerEventHandler InvalidateDesigner;
+		public delegate void BBAABBBB4399(object sender, EventArgs e);
+		public event BBAABBBB4399 BBBBBAAA4358;
 
-		public ListerTree(ResourceManager inResourceManager, CultureInfo inCultureInfo, CommandType inFlipperFillCommandType) {
+		public ABAABBAA5554(ResourceManager inResourceManager, CultureInfo inCultureInfo, CommandType inFlipperFillCommandType) {
 			BBBABBAA530 = inResourceManager;
 			BBBABABB531 = inCultureInfo;
 			theFlipperFillCommandType = inFlipperFillCommandType;
@@ -151,7 +148,7 @@ namespace ZalveRo {
 		/// Always returns true, even for commands it cannot handle, which only produce a message
 		/// box.
 		/// </summary>
-		public bool PerformCommand(CommandType inCommand, string inParameter) {
+		public bool BABBBBAB577(CommandType inCommand, string inParameter) {
 			switch (inCommand) {
 				case CommandType.ListerTreePlace:
 					OnAskForPlace(this, new EventArgs());
@@ -172,7 +169,7 @@ namespace ZalveRo {
 					}
 					break;
 				case CommandType.ListerTreeClearAll:
-					ClearAll();
+					AAAABABA3060();
 					break;
 				case CommandType.ListerTreeFillFlipper:
 					// The selected node may be null; it is passed on unchanged.
@@ -185,7 +182,7 @@ namespace ZalveRo {
 			return true;
 		} // PerformCommand
 
-		public void FillTree(TreeNode theCriteriaTreeNode, ListerSourceType inSourceValue, ListerDataSet.tItemForListerDataTable theTable) {
+		public void ABAAAAAB5565(TreeNode theCriteriaTreeNode, ListerSourceType inSourceValue, ListerDataSet.tItemForListerDataTable theTable) {
 			Cursor theOldCursor = this.Cursor;
 			this.Cursor = Cursors.WaitCursor;
 
@@ -444,7 +441,7 @@ namespace ZalveRo {
 			return isFound;
 		} // IsInTree
 
-		public void ClearAll() {
+		public void AAAABABA3060() {
 			theTreeView.Nodes.Clear();
 			AAAABBAA498();
 		}
@@ -551,8 +548,8 @@ namespace ZalveRo {
 			} // theFillFlipperSendExcelToolStripMenuItem_Click event
 
 		protected virtual void OnInvalidateDesigner(EventArgs e) {
-			if (InvalidateDesigner != null) {
-				InvalidateDesigner(this, e);
+			if (BBBBBAAA4358 != null) {
+				BBBBBAAA4358(this, e);
 			}
 		}
 	} // ListerTree class
