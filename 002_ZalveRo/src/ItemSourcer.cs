@@ -11,34 +11,34 @@ namespace ZalveRo
     /// Hosts an ItemSourcerTop and ItemSourcerBottom split by a draggable bar, routes commands to
     /// one of them and relays their events to its own parent.
     /// </summary>
-    public class ItemSourcer : Utility.Common
+    public class ItemSourcer : Utility.BBBABBBA528
 	{
         ItemSourcerTop theItemSourcerTop;
-        ItemSourcerBottom theItemSourcerBottom;
-        ZalveRo.BaseControls.Splitter theSplitter;
+        ABABBBAA5282 theItemSourcerBottom;
+        ZalveRo.BaseControls.BABBABAB6729 theSplitter;
         private ItemTypeIDfor ItemSourcer_ItemTypeID = ItemTypeIDfor.Unknown;
         private int ItemSourcer_StereotypeID = 0;
         private System.ComponentModel.Container components = null;
 		
 		public ItemSourcer(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
-            theComponentResourceManager = inResourceManager;
-            theCurrentCulture = inCultureInfo;
+            BBBABBAA530 = inResourceManager;
+            BBBABABB531 = inCultureInfo;
 
             //
             // Initialize the components
             //
             InitializeComponent();
 
-            theItemSourcerTop = new ItemSourcerTop(theComponentResourceManager, theCurrentCulture);
-            theItemSourcerTop.gradientBackgroundColor = System.Drawing.Color.White;
-            theItemSourcerTop.gradientFillColor = System.Drawing.Color.SandyBrown;
-            theItemSourcerTop.cornerRadius = 0.0f;
+            theItemSourcerTop = new ItemSourcerTop(BBBABBAA530, BBBABABB531);
+            theItemSourcerTop.ABAAAAAB445 = System.Drawing.Color.White;
+            theItemSourcerTop.ABAAAAAA446 = System.Drawing.Color.SandyBrown;
+            theItemSourcerTop.AABBBBBB447 = 0.0f;
 
-            theItemSourcerBottom = new ItemSourcerBottom(theComponentResourceManager, theCurrentCulture);
-            theItemSourcerBottom.gradientBackgroundColor = System.Drawing.Color.White;
-            theItemSourcerBottom.gradientFillColor = System.Drawing.Color.SandyBrown;
-            theItemSourcerBottom.cornerRadius = 0.0f;
+            theItemSourcerBottom = new ABABBBAA5282(BBBABBAA530, BBBABABB531);
+            theItemSourcerBottom.ABAAAAAB445 = System.Drawing.Color.White;
+            theItemSourcerBottom.ABAAAAAA446 = System.Drawing.Color.SandyBrown;
+            theItemSourcerBottom.AABBBBBB447 = 0.0f;
 
             //
             // Form the layout
@@ -115,7 +115,7 @@ namespace ZalveRo
                 case CommandType.DisplayItemSourcerBottomLinesContextMenu:
                 case CommandType.DisplayItemSourcerBottomScratchPadContextMenu:
                 case CommandType.SelectedTextToItemSourcerScratchPad:
-                    theItemSourcerBottom.PerformCommand(inCommand, inFillTableID, inIdentityIDOf, inNumTypeID, inToolTipText);
+                    theItemSourcerBottom.BABBBBAB577(inCommand, inFillTableID, inIdentityIDOf, inNumTypeID, inToolTipText);
                     break;
                 default:
                     MessageBox.Show(inCommand.ToString() + " unhandled command type passed into PerformCommand of ItemSourcer");
@@ -131,14 +131,14 @@ namespace ZalveRo
             theItemSourcerTop.Name = "theItemSourcerTop";
             theItemSourcerTop.Size = new System.Drawing.Size(416, 288);
             theItemSourcerTop.TabIndex = 2;
-            theItemSourcerTop.IndicateAction += new ExampleBaseControl.IndicateActionEventHandler(Common_IndicateAction);
-            theItemSourcerTop.CreationPossible += new ItemSourcerTop.CreationPossibleEventHandler(this.theItemSourcerTop_CreationPossible);
-            theItemSourcerTop.CreateNewItem += new ZalveRo.Utility.Common.CreateNewItemEventHandler(this.Common_CreateNewItem);
-            theItemSourcerTop.FillTableRequest += new ZalveRo.Utility.Common.FillTableEventHandler(this.Common_FillTable);
-            theItemSourcerTop.LoadPages += new ZalveRo.ItemSourcerTop.LoadPagesEventHandler(this.theItemSourcerTop_LoadPages);
-            theItemSourcerTop.RunCommand += new ZalveRo.Utility.Common.RunCommandEventHandler(this.Common_RunCommand);
-            theItemSourcerTop.SetValues += new ZalveRo.ItemSourcerTop.SetValuesEventHandler(this.theItemSourcerTop_SetValues);
-            theItemSourcerTop.SelectInBrowser += new ZalveRo.BaseControls.ExampleBaseControl.SelectInBrowserEventHandler(this.Common_SelectInBrowser);
+            theItemSourcerTop.AABAABBB471 += new ABAABABB435.BBBBAAAB525(Common_IndicateAction);
+            theItemSourcerTop.CreationPossible += new ItemSourcerTop.CreationPossibleHandler(this.theItemSourcerTop_CreationPossible);
+            theItemSourcerTop.CreateNewItem += new ZalveRo.Utility.BBBABBBA528.BBAABBAA562(this.Common_CreateNewItem);
+            theItemSourcerTop.BBBAABAA538 += new ZalveRo.Utility.BBBABBBA528.BBABABBA552(this.Common_FillTable);
+            theItemSourcerTop.LoadPages += new ZalveRo.ItemSourcerTop.LoadPagesHandler(this.theItemSourcerTop_LoadPages);
+            theItemSourcerTop.BBBAAABB539 += new ZalveRo.Utility.BBBABBBA528.BBABABAB553(this.Common_RunCommand);
+            theItemSourcerTop.SetValues += new ZalveRo.ItemSourcerTop.SetValuesHandler(this.theItemSourcerTop_SetValues);
+            theItemSourcerTop.AABABBBB463 += new ZalveRo.BaseControls.ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
         }
         private void InitializeItemSourcerBottom()
         {
@@ -152,23 +152,23 @@ namespace ZalveRo
             this.theItemSourcerBottom.Name = "theItemSourcerBottom";
             this.theItemSourcerBottom.Size = new System.Drawing.Size(416, 344);
             this.theItemSourcerBottom.TabIndex = 3;
-            theItemSourcerBottom.IndicateAction += new ExampleBaseControl.IndicateActionEventHandler(Common_IndicateAction);
-            theItemSourcerBottom.FillField += new ZalveRo.ItemSourcerBottom.FillFieldEventHandler(this.theItemSourcerBottom_FillField);
-            theItemSourcerBottom.ForceDiagramSave += new ZalveRo.BaseControls.ExampleBaseControl.ForceDiagramSaveEventHandler(this.theItemSourcerBottom_ForceDiagramSave);
-            theItemSourcerBottom.PreventDiagramSave += new ZalveRo.BaseControls.ExampleBaseControl.PreventDiagramSaveEventHandler(this.theItemSourcerBottom_PreventDiagramSave);
-            theItemSourcerBottom.SendStatusAndProgress += new ZalveRo.BaseControls.ExampleBaseControl.SendStatusAndProgressEventHandler(this.theItemSourcerBottom_SendStatusAndProgress);
-            theItemSourcerBottom.ShowStatusAndProgress += new ZalveRo.BaseControls.ExampleBaseControl.ShowStatusAndProgressEventHandler(this.theItemSourcerBottom_ShowStatusAndProgress);
+            theItemSourcerBottom.AABAABBB471 += new ABAABABB435.BBBBAAAB525(Common_IndicateAction);
+            theItemSourcerBottom.AABBABAB5321 += new ZalveRo.ABABBBAA5282.AAABBAAB5349(this.theItemSourcerBottom_FillField);
+            theItemSourcerBottom.AABABAAB469 += new ZalveRo.BaseControls.ABAABABB435.BBBBAABB523(this.theItemSourcerBottom_ForceDiagramSave);
+            theItemSourcerBottom.AABABABA468 += new ZalveRo.BaseControls.ABAABABB435.BBBBABAA522(this.theItemSourcerBottom_PreventDiagramSave);
+            theItemSourcerBottom.AABBAABB459 += new ZalveRo.BaseControls.ABAABABB435.BBBBBBAB513(this.theItemSourcerBottom_SendStatusAndProgress);
+            theItemSourcerBottom.AABBABAA458 += new ZalveRo.BaseControls.ABAABABB435.BBBBBBBA512(this.theItemSourcerBottom_ShowStatusAndProgress);
         }
         public void ResetContents()
         {
-            theItemSourcerTop.ResetContents();
+            theItemSourcerTop.Reload();
         }
         private void InitializeSplitter()
         {
-            this.theSplitter = new ZalveRo.BaseControls.Splitter();
-            this.theSplitter.gradientBackgroundColor = System.Drawing.Color.Orange;
-            this.theSplitter.gradientFillColor = System.Drawing.Color.OrangeRed;
-            this.theSplitter.cornerRadius = 30.0f;
+            this.theSplitter = new ZalveRo.BaseControls.BABBABAB6729();
+            this.theSplitter.ABAAAAAB445 = System.Drawing.Color.Orange;
+            this.theSplitter.ABAAAAAA446 = System.Drawing.Color.OrangeRed;
+            this.theSplitter.AABBBBBB447 = 30.0f;
 			this.theSplitter.BorderStyle = BorderStyle.Fixed3D;
             this.theSplitter.Dock = DockStyle.Top;
             this.theSplitter.Location = new System.Drawing.Point(0, 288);
@@ -176,7 +176,7 @@ namespace ZalveRo
             this.theSplitter.Size = new System.Drawing.Size(416, 8);
             this.theSplitter.TabIndex = 4;
             this.theSplitter.TabStop = false;
-			this.aBaseButtonToolTip.SetToolTip(theSplitter, theComponentResourceManager.GetString("ItemSourcerSplitterTooltip", theCurrentCulture));
+			this.AABBABBA456.SetToolTip(theSplitter, BBBABBAA530.GetString("ItemSourcerSplitterTooltip", BBBABABB531));
         }
         /// <summary>
         /// Intentionally empty; Sourcer.SetFocusTo calls it for the item tab and nothing receives
@@ -188,14 +188,14 @@ namespace ZalveRo
         /// <summary>
         /// Ticks are recorded before routing, so ignored consumer types are still counted.
         /// </summary>
-        public void FillTable(ZalveRo.Utility.SendTableInstruction inSendTableInstruction)
+        public void FillTable(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction)
         {
-            this.RecordLoadTicks(inSendTableInstruction.sourceConsumerID, inSendTableInstruction.loadType);
+            this.RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 
-            switch (inSendTableInstruction.sourceConsumerID)
+            switch (inSendTableInstruction.BAAABABA7028)
             {
                 case ConsumerType.ItemSourcer:
-                    theItemSourcerTop.FillTable(inSendTableInstruction);
+                    theItemSourcerTop.ReceiveTable(inSendTableInstruction);
                     break;
                 default:
                     break;
@@ -215,7 +215,7 @@ namespace ZalveRo
             ItemSourcer_ItemTypeID = inItemTypeID;
             ItemSourcer_StereotypeID = inStereotypeID;
 
-            theItemSourcerBottom.LoadPages();
+            theItemSourcerBottom.AABAABAA5338();
         }
         private bool theItemSourcerBottom_SendStatusAndProgress(object sender, string StatusBarText, int ProgressBarValue, int ProgressBarMinimum, int ProgressBarMaximum, System.EventArgs e)
         {

@@ -13,20 +13,20 @@ namespace ZalveRo
 	/// <summary>
 	/// Summary description for ItemSourcerTop.
 	/// </summary>
-	public class ItemSourcerTop : BaseUserControl
+	public class ItemSourcerTop : ZalveRo.Utility.BBBABBBA528
 	{
 		/// <summary>
 		/// Each control is built by its own Initialize method in the constructor; only
 		/// theCreateItemButton is created here, so it must exist before InitializeCreateItemButton
 		/// sets its properties.
 		/// </summary>
-		private CommonSelector  theCommonSelector;
-			private ItemTypeMenuPicker  theItemTypeMenuPicker;
+		private ItemTypeSelectorCombo  theCommonSelector;
+			private theToolBox  theItemTypeMenuPicker;
 			private GradientGroupBox  theHandEnterGroupBox;
-				private CustomTextBox  theNameTextBox;
+				private TextBox  theNameTextBox;
 				private GradientButton  theCreateItemButton = new GradientButton();
 				private CustomCheckBox  thePlaceCheckBox;
-				private CustomTextBox  theDocumentationTextBox;
+				private TextBox  theDocumentationTextBox;
 
 		private bool isCreating = false;
 		private ItemTypeIDfor theItemType = ItemTypeIDfor.Unknown;
@@ -35,8 +35,8 @@ namespace ZalveRo
 		public ItemSourcerTop(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
 
-			theResourceManager = inResourceManager;
-			theCultureInfo = inCultureInfo;
+			BBBABBAA530 = inResourceManager;
+			BBBABABB531 = inCultureInfo;
 
 			InitializeComponent();
 
@@ -65,7 +65,7 @@ namespace ZalveRo
 
 			// Tags table requests from this panel so replies can be routed back to the item
 			// sourcer.
-			theSendTableInstruction.Consumer = ConsumerType.ItemSourcer;
+			BBBAABBA536.BAAABABA7028 = ConsumerType.ItemSourcer;
 		}
 
 		/// <summary>
@@ -112,16 +112,16 @@ namespace ZalveRo
 					if (!isCreating)
 					{
 						theItemType = (ItemTypeIDfor)Convert.ToInt32(inText);
-						theCommonSelector.PerformCommand(CommandType.CommonSetItemType, inText);
+						theCommonSelector.DoCommand(CommandType.CommonSetItemType, inText);
 						// The button text is reloaded from resources before each replacement,
 						// because after one replacement the "[XX]" marker is gone and a later type
 						// change would otherwise leave the old name in place.
-						theCreateItemButton.Text = theResourceManager.GetString("CreateItemButtonText", theCultureInfo);
-						theCreateItemButton.Text = theCreateItemButton.Text.Replace("[XX]", theCommonSelector.GetItemTypeName());
+						theCreateItemButton.Text = BBBABBAA530.GetString("CreateItemButtonText", BBBABABB531);
+						theCreateItemButton.Text = theCreateItemButton.Text.Replace("[XX]", theCommonSelector.GetCurrentItemTypeText());
 					}
 					break;
 				case CommandType.ItemSourcerSetStereotype:
-					theCommonSelector.PerformCommand(CommandType.CommonSetStereotype, inText);
+					theCommonSelector.DoCommand(CommandType.CommonSetStereotype, inText);
 					break;
 				case CommandType.ItemSourcerSetName:
 					// Only a real change switches the host to this tab and sets the text; setting
@@ -177,8 +177,8 @@ namespace ZalveRo
 			thePlaceCheckBox.Name = "thePlaceCheckBox";
 			thePlaceCheckBox.Size = new System.Drawing.Size(200, 24);
 			thePlaceCheckBox.TabIndex = 0;
-			thePlaceCheckBox.Text = theResourceManager.GetString("Place", theCultureInfo);
-			theToolTip.SetToolTip(thePlaceCheckBox, theResourceManager.GetString("PlaceToolTipText", theCultureInfo));
+			thePlaceCheckBox.Text = BBBABBAA530.GetString("Place", BBBABABB531);
+			AABBABBA456.SetToolTip(thePlaceCheckBox, BBBABBAA530.GetString("PlaceToolTipText", BBBABABB531));
 			thePlaceCheckBox.TextAlign = ContentAlignment.MiddleRight;
 			thePlaceCheckBox.Checked = true;
 			thePlaceCheckBox.CheckedChanged += new System.EventHandler(thePlaceCheckBox_CheckedChanged);
@@ -189,26 +189,26 @@ namespace ZalveRo
 			// 
 			// theCommonSelector
 			// 
-			theCommonSelector = new CommonSelector(theResourceManager, theCultureInfo, ConsumerType.ItemSourcer, false);
+			theCommonSelector = new ItemTypeSelectorCombo(BBBABBAA530, BBBABABB531, ConsumerType.ItemSourcer, false);
 			theCommonSelector.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
 			theCommonSelector.Location = new System.Drawing.Point(8, 8);
 			theCommonSelector.Name = "theCommonSelector";
 			theCommonSelector.Size = new System.Drawing.Size(240, 60);
 			theCommonSelector.TabIndex = 5;
-			theCommonSelector.StartColor = System.Drawing.Color.White;
-			theCommonSelector.EndColor = System.Drawing.Color.SandyBrown;
-			theCommonSelector.GradientAngle = 0f;
-			theCommonSelector.IndicateAction += new GradientControl.IndicateActionHandler(this.Common_IndicateAction);
-			theCommonSelector.FillTable += new FillTableHandler(this.theCommonSelector_FillTable);
-			theCommonSelector.SelectInBrowser += new GradientControl.SelectInBrowserHandler(this.Common_SelectInBrowser);
+			theCommonSelector.ABAAAAAB445 = System.Drawing.Color.White;
+			theCommonSelector.ABAAAAAA446 = System.Drawing.Color.SandyBrown;
+			theCommonSelector.AABBBBBB447 = 0f;
+			theCommonSelector.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
+			theCommonSelector.BBBAABAA538 += new BBBABBBA528.BBABABBA552(this.theCommonSelector_FillTable);
+			theCommonSelector.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
 		}
 
 		/// <summary>
 		/// After the selector has its data, listeners are told an item can now be created.
 		/// </summary>
-		public void ReceiveTable(SendTableInstruction  inSendTableInstruction)
+		public void ReceiveTable(BAAABABB7027  inSendTableInstruction)
 		{
-			theCommonSelector.ReceiveTable(inSendTableInstruction);
+			theCommonSelector.SendTable(inSendTableInstruction);
 			
 			OnCreationPossible(this, new System.EventArgs());
 
@@ -227,7 +227,7 @@ namespace ZalveRo
 			theHandEnterGroupBox.Size = new System.Drawing.Size(264, 208);
 			theHandEnterGroupBox.TabIndex = 4;
 			theHandEnterGroupBox.TabStop = false;
-			theHandEnterGroupBox.Text = theResourceManager.GetString("HandEnterGroupBoxText", theCultureInfo);
+			theHandEnterGroupBox.Text = BBBABBAA530.GetString("HandEnterGroupBoxText", BBBABABB531);
 			theHandEnterGroupBox.StartColor = System.Drawing.Color.White;
 			theHandEnterGroupBox.EndColor = System.Drawing.Color.SandyBrown;
 			theHandEnterGroupBox.GradientAngle = 0f;
@@ -243,8 +243,8 @@ namespace ZalveRo
 		/// </summary>
 		private void ReadSelectionFromCommonSelector()
 		{
-			theItemType = (ItemTypeIDfor)theCommonSelector.GetItemTypeID();
-			theStereotypeID = theCommonSelector.GetStereotypeID();
+			theItemType = (ItemTypeIDfor)theCommonSelector.GetCurrentItemTypeIDInt();
+			theStereotypeID = theCommonSelector.GetCurrentStereotypeIDInt();
 		}
 
 		public delegate void LoadPagesHandler( object sender, ItemTypeIDfor inItemType, Int32 inStereotypeID, System.EventArgs e );
@@ -403,6 +403,14 @@ namespace ZalveRo
 			}
 		}
 
+		/// <summary>
+		/// The boxes were emptied for the next item, so the create button follows the empty name.
+		/// </summary>
+		private void AfterItemCreated()
+		{
+			UpdateCreateButtonEnabled();
+		}
+
 		private void UpdateCreateButtonEnabled()
 		{
 			// A name of only spaces counts as empty, matching the trimming CreateItem applies.
@@ -419,7 +427,7 @@ namespace ZalveRo
 			// 
 			// theNameTextBox
 			// 
-			theNameTextBox = new CustomTextBox();
+			theNameTextBox = new TextBox();
 			theNameTextBox.AllowDrop = true;
 			theNameTextBox.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
 			theNameTextBox.Location = new System.Drawing.Point(8, 24);
@@ -462,7 +470,7 @@ namespace ZalveRo
 
 		public void Reload()
 		{
-			theCommonSelector.Reload(false);
+			theCommonSelector.FillItemTypeSelector(false);
 		}
 
 
@@ -477,7 +485,7 @@ namespace ZalveRo
 			// 
 			// theDocumentationTextBox
 			// 
-			theDocumentationTextBox = new CustomTextBox();
+			theDocumentationTextBox = new TextBox();
 			// Multiline with AcceptsReturn, so Enter adds a new line here instead of creating the
 			// item as it does in the name box.
 			theDocumentationTextBox.AcceptsReturn = true;
@@ -515,16 +523,16 @@ namespace ZalveRo
 			// 
 			// theItemTypeMenuPicker
 			// 
-			theItemTypeMenuPicker = new ItemTypeMenuPicker(theResourceManager, theCultureInfo, CommandType.ItemSourcerSetItemType);
+			theItemTypeMenuPicker = new theToolBox(BBBABBAA530, BBBABABB531, CommandType.ItemSourcerSetItemType);
 			theItemTypeMenuPicker.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
 			theItemTypeMenuPicker.Location = new System.Drawing.Point(248, 8);
 			theItemTypeMenuPicker.Name = "theItemTypeMenuPicker";
 			theItemTypeMenuPicker.Size = new System.Drawing.Size(24, 24);
 			theItemTypeMenuPicker.TabIndex = 5;
-			theItemTypeMenuPicker.StartColor = System.Drawing.Color.White;
-			theItemTypeMenuPicker.EndColor = System.Drawing.Color.SandyBrown;
-			theItemTypeMenuPicker.GradientAngle = 0;
-			theItemTypeMenuPicker.IndicateAction += new GradientControl.IndicateActionHandler(Common_IndicateAction);
+			theItemTypeMenuPicker.ABAAAAAB445 = System.Drawing.Color.White;
+			theItemTypeMenuPicker.ABAAAAAA446 = System.Drawing.Color.SandyBrown;
+			theItemTypeMenuPicker.AABBBBBB447 = 0;
+			theItemTypeMenuPicker.AABAABBB471 += new ABAABABB435.BBBBAAAB525(Common_IndicateAction);
 		}
 
 		private void InitializeCreateItemButton()
@@ -547,8 +555,8 @@ namespace ZalveRo
 			theCreateItemButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			theCreateItemButton.TextImageRelation =  TextImageRelation.ImageBeforeText;
 			// Holds the "[XX]" marker that PerformCommand replaces with the chosen item type name.
-			theCreateItemButton.Text = theResourceManager.GetString("CreateItemButtonText", theCultureInfo);
-			theToolTip.SetToolTip(theCreateItemButton, this.theResourceManager.GetString("CreateItemButtonToolTipText", this.theCultureInfo));
+			theCreateItemButton.Text = BBBABBAA530.GetString("CreateItemButtonText", BBBABABB531);
+			AABBABBA456.SetToolTip(theCreateItemButton, this.BBBABBAA530.GetString("CreateItemButtonToolTipText", this.BBBABABB531));
 			theCreateItemButton.Click += new System.EventHandler(theCreateItemButton_Click);
 		}
 	}

@@ -6,8 +6,8 @@ namespace ZalveRo {
     using System.Data;
     using ZalveRo.Utility;
 
-	public class ReferenceSourcer : ZalveRo.Utility.ConsumerUserControl {
-		private ZalveRo.BaseControls.BaseDataGrid theDataGrid;
+	public class ReferenceSourcer : ZalveRo.Utility.BBBABBBA528 {
+		private ZalveRo.BaseControls.AutoSizeDataGrid theDataGrid;
 		#region theReferenceSetDataSet
 		private tReferenceSetDataSet thetReferenceSetDataSet;
 		private tReferenceSetDataSet.tReferenceSetRow theReferenceRow;
@@ -25,13 +25,13 @@ namespace ZalveRo {
 		private System.ComponentModel.IContainer components = null;
 
 		public ReferenceSourcer(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo) {
-			theResourceManager = inResourceManager;
-			theCultureInfo = inCultureInfo;
+			BBBABBAA530 = inResourceManager;
+			BBBABABB531 = inCultureInfo;
 			InitializeComponent();
 			// Resource strings replace the English defaults, so the lookup needs the resource
 			// manager and culture set just above.
-			theClearAllReferencesMessage = theResourceManager.GetString("ClearAllReferencesMessage", theCultureInfo);
-			theClearAllReferencesCaption = theResourceManager.GetString("ClearAllReferencesMessageCaption", theCultureInfo);
+			theClearAllReferencesMessage = BBBABBAA530.GetString("ClearAllReferencesMessage", BBBABABB531);
+			theClearAllReferencesCaption = BBBABBAA530.GetString("ClearAllReferencesMessageCaption", BBBABABB531);
 			this.SuspendLayout();
 			InitializeDataBinding();
 			this.AutoScroll = true;
@@ -46,11 +46,11 @@ namespace ZalveRo {
 			this.Name = "ReferenceSourcer";
 			this.Size = new System.Drawing.Size(520, 424);
 			this.ResumeLayout(false);
-			theTableRequest.Consumer = thisConsumerType;
+			BBBAABBA536.BAAABABA7028 = thisConsumerType;
 		}
 
 		private void InitializeComponent() {			
-			this.theDataGrid = new ZalveRo.BaseControls.BaseDataGrid();
+			this.theDataGrid = new ZalveRo.BaseControls.AutoSizeDataGrid();
 			this.thetReferenceSetDataSet = new tReferenceSetDataSet();
 			this.theGroupBox = new ZalveRo.BaseControls.BaseGroupBox();
 			this.theCreateGroupBox = new ZalveRo.BaseControls.BaseGroupBox();
@@ -269,7 +269,7 @@ this.theNewReferencesButton.TextImageRelation = System.Windows.Forms.TextImageRe
                     ClearAllReferences();
                     break;
 				case CommandType.AutoSizeReferenceGrid:
-                    theDataGrid.AutoSizeGrid();
+                    AutoSizeGrid();
                     break;
                 case CommandType.OpenReferenceFile:
                     break;
@@ -287,12 +287,12 @@ this.theNewReferencesButton.TextImageRelation = System.Windows.Forms.TextImageRe
             return true;
         }
 
-        public void ReceiveTable(SendTableInstruction inSendTableInstruction) {
+        public void ReceiveTable(BAAABABB7027 inSendTableInstruction) {
             // Load timing is recorded for every table received, whatever its fill type.
-            RecordLoadTicks(inSendTableInstruction.Consumer, inSendTableInstruction.FillType);
-            switch (inSendTableInstruction.FillType) {
+            RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
+            switch (inSendTableInstruction.BAAABAAB7029) {
                 case FillTableType.ImageExtendedViewTable:
-                    theImageViewInstruction.ImageExtendedViewTable = inSendTableInstruction.ImageExtendedViewTable;
+                    BBBAABAB537.ABBABBBA7056 = inSendTableInstruction.ABBABBBA7056;
                     break;
                 default:
                     break;
@@ -405,7 +405,7 @@ this.theNewReferencesButton.TextImageRelation = System.Windows.Forms.TextImageRe
 
 		private void theAutoSizeButton_Click(object sender, EventArgs e)
 		{
-			theDataGrid.AutoSizeGrid();
+			AutoSizeGrid();
 		}
 		#endregion
     }

@@ -11,7 +11,7 @@ namespace ZalveRo
     /// can be placed into a diagram.  The item, image and reference sourcers
     /// are each shown in a tab page of their own.
     /// </summary>
-    public class Sourcer : Utility.Common
+    public class ABAAAAAA4286 : Utility.BBBABBBA528
     {
         /// <summary>
         /// Field initialisers build throwaway tab pages; each Create...TabPage method replaces its
@@ -21,7 +21,7 @@ namespace ZalveRo
         System.Windows.Forms.TabPage ItemSourcerTabPage = new System.Windows.Forms.TabPage();
         System.Windows.Forms.TabPage ReferenceSourcerTabPage = new System.Windows.Forms.TabPage();
         System.Windows.Forms.TabPage ImageSourcerTabPage = new System.Windows.Forms.TabPage();
-        BaseControls.ExampleBaseTabControl theTabControl = new ZalveRo.BaseControls.ExampleBaseTabControl();
+        BaseControls.AAAABAAB6389 theTabControl = new ZalveRo.BaseControls.AAAABAAB6389();
         System.Windows.Forms.ImageList imageList1;
         private System.ComponentModel.IContainer components;
         private ImageSourcer theImageSourcer;
@@ -45,27 +45,25 @@ namespace ZalveRo
         /// Resource manager and culture must be stored before InitializeComponent, because building
         /// the tab pages reads their texts through them.
         /// </summary>
-        public Sourcer(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, string inGraphicLocation)
+        public ABAAAAAA4286(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, string inGraphicLocation)
         {
             theImagesLocation = inGraphicLocation;
-            theComponentResourceManager = inResourceManager;
-            theCurrentCulture = inCultureInfo;
-            theAppSettingsReader = new System.Configuration.AppSettingsReader();
+            BBBABBAA530 = inResourceManager;
+            BBBABABB531 = inCultureInfo;
+            BBBABBAB529 = new System.Configuration.AppSettingsReader();
 
             //
             // Initialize the components
             //
             this.Name = "Sourcer";
             this.Size = new System.Drawing.Size(888, 616);
-            // Builds only the item and image tabs; the reference tab method exists but is not
-            // called here, so ReferenceSourcerTabPage stays the field-initialised page.
             InitializeComponent();
 
             // The empty string clears any tooltip the base class may have set on the container.
-            aBaseButtonToolTip.SetToolTip(this, "");
-            gradientBackgroundColor = System.Drawing.Color.Gold;
-            gradientFillColor = System.Drawing.Color.Ivory;
-            cornerRadius = 0.0f;
+            AABBABBA456.SetToolTip(this, "");
+            ABAAAAAB445 = System.Drawing.Color.Gold;
+            ABAAAAAA446 = System.Drawing.Color.Ivory;
+            AABBBBBB447 = 0.0f;
 
             //
             // imageList1
@@ -78,8 +76,8 @@ namespace ZalveRo
             imageList1.ImageSize = new System.Drawing.Size(16, 16);
             // The order of Add calls fixes the image indices used below: 0 is the image tab icon,
             // 1 is the item tab icon.
-            imageList1.Images.Add(LoadBMPstream("ZalveRo.Graphics.Images.CommandTypes.CT_NewImage.bmp"));
-            imageList1.Images.Add(LoadBMPstream("ZalveRo.Graphics.Images.CommandTypes.CT_NewItem.bmp"));
+            imageList1.Images.Add(AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_NewImage.bmp"));
+            imageList1.Images.Add(AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_NewItem.bmp"));
             imageList1.TransparentColor = System.Drawing.Color.Magenta;
 
             // The image list is assigned after the pages were added, so the ImageIndex values are
@@ -105,8 +103,8 @@ namespace ZalveRo
             this.ItemSourcerTabPage.Name = "theItemSourceTabPage";
             this.ItemSourcerTabPage.Size = new System.Drawing.Size(242, -2);
             ItemSourcerTabPage.TabIndex = 2;
-            this.ItemSourcerTabPage.Text = theComponentResourceManager.GetString("ItemSourcerPageText", theCurrentCulture);
-            this.ItemSourcerTabPage.ToolTipText = theComponentResourceManager.GetString("ItemSourcerPageTooltipText", theCurrentCulture);
+            this.ItemSourcerTabPage.Text = BBBABBAA530.GetString("ItemSourcerPageText", BBBABABB531);
+            this.ItemSourcerTabPage.ToolTipText = BBBABBAA530.GetString("ItemSourcerPageTooltipText", BBBABABB531);
             this.ItemSourcerTabPage.Controls.Add(theItemSourcer);
             this.theTabControl.Controls.Add(this.ItemSourcerTabPage);
         }
@@ -122,8 +120,8 @@ namespace ZalveRo
             this.ImageSourcerTabPage.Name = "theImageSourcerTabPage";
             this.ImageSourcerTabPage.Size = new System.Drawing.Size(242, -2);
             ImageSourcerTabPage.TabIndex = 2;
-            this.ImageSourcerTabPage.Text = theComponentResourceManager.GetString("ImageSourcerPageText", theCurrentCulture);
-            this.ImageSourcerTabPage.ToolTipText = theComponentResourceManager.GetString("ImageSourcerPageTooltipText", theCurrentCulture);
+            this.ImageSourcerTabPage.Text = BBBABBAA530.GetString("ImageSourcerPageText", BBBABABB531);
+            this.ImageSourcerTabPage.ToolTipText = BBBABBAA530.GetString("ImageSourcerPageTooltipText", BBBABABB531);
             this.ImageSourcerTabPage.Controls.Add(theImageSourcer);
             this.theTabControl.Controls.Add(this.ImageSourcerTabPage);
         }
@@ -143,19 +141,20 @@ namespace ZalveRo
             this.ReferenceSourcerTabPage.Size = new System.Drawing.Size(232, 0);
             ReferenceSourcerTabPage.TabIndex = 0;
             ReferenceSourcerTabPage.Visible = true;
-            this.ReferenceSourcerTabPage.Text = theComponentResourceManager.GetString("ReferenceSourcerPageText", theCurrentCulture);
-            this.ReferenceSourcerTabPage.ToolTipText = theComponentResourceManager.GetString("ReferenceSourcerPageTooltipText", theCurrentCulture);
+            this.ReferenceSourcerTabPage.Text = BBBABBAA530.GetString("ReferenceSourcerPageText", BBBABABB531);
+            this.ReferenceSourcerTabPage.ToolTipText = BBBABBAA530.GetString("ReferenceSourcerPageTooltipText", BBBABABB531);
             this.ReferenceSourcerTabPage.Controls.Add(theReferenceSourcer);
             this.theTabControl.Controls.Add(this.ReferenceSourcerTabPage);
         }
         /// <summary>
         /// Tab order follows the call order: the item tab is index 0 and becomes the initial
-        /// selection, the image tab index 1.
+        /// selection, the image tab index 1, the reference tab index 2.
         /// </summary>
         private void InitializeComponent()
         {
             this.CreateItemSourcerTabPage();
             this.CreateImageSourcerTabPage();
+            this.CreateReferenceSourcerTabPage();
 
             this.theTabControl.Name = "theTabControl";
             this.theTabControl.SelectedIndex = 0;
@@ -175,21 +174,21 @@ namespace ZalveRo
         /// tab-selection commands. Returns true for every command, including ones only reported by
         /// a message box. The item type and stereotype arguments are not forwarded.
         /// </summary>
-        public bool PerformCommand(CommandType inCommand, ItemTypeIDfor inItemTypeID, int inStereotypeID, int inFillTableID, int inIdentityIDOf, int inNumTypeID, string inTooltipString)
+        public bool BABBBBAB577(CommandType inCommand, ItemTypeIDfor inItemTypeID, int inStereotypeID, int inFillTableID, int inIdentityIDOf, int inNumTypeID, string inTooltipString)
         {
-            if (IsImageSourcerCommand(inCommand))
+            if (AAABABBB487(inCommand))
             {
                 // The image sourcer receives zeros for the three numeric arguments; only the
                 // command and tooltip are passed through.
                 theImageSourcer.PerformCommand(inCommand, 0, 0, 0, inTooltipString);
                 return true;
             }
-            if (IsReferenceSourcerCommand(inCommand))
+            if (AAABBBBB479(inCommand))
             {
                 theReferenceSourcer.PerformCommand(inCommand);
                 return true;
             }
-            if (IsItemSourcerCommand(inCommand))
+            if (AAABBAAB485(inCommand))
             {
                 theItemSourcer.PerformCommand(inCommand, inFillTableID, inIdentityIDOf, inNumTypeID, inTooltipString);
                 return true;
@@ -255,8 +254,8 @@ namespace ZalveRo
             //
             // Sourcer
             //
-            this.BorderColor = System.Drawing.Color.White;
-            this.FillColor = System.Drawing.Color.HotPink;
+            this.ABAAAAAB445 = System.Drawing.Color.White;
+            this.ABAAAAAA446 = System.Drawing.Color.HotPink;
             this.Name = "Sourcer";
 
             this.ResumeLayout(false);
@@ -264,7 +263,7 @@ namespace ZalveRo
         }
         private void CreateItemSourcer()
         {
-            theItemSourcer = new ItemSourcer(theComponentResourceManager, theCurrentCulture);
+            theItemSourcer = new ItemSourcer(BBBABBAA530, BBBABABB531);
             // Adds the sourcer to whichever page the field holds at this moment; the caller
             // replaces that page straight afterwards.
             this.ItemSourcerTabPage.Controls.AddRange(new System.Windows.Forms.Control[] { theItemSourcer });
@@ -274,25 +273,25 @@ namespace ZalveRo
             this.theItemSourcer.TabIndex = 0;
             // Each child event is forwarded through the shared Common handlers so the diagram
             // editor sees it as raised by this container.
-            this.theItemSourcer.CreateNewItem += new ZalveRo.Utility.Common.CreateNewItemEventHandler(this.Common_CreateNewItem);
-            this.theItemSourcer.FillTableRequest += new ZalveRo.Utility.Common.FillTableEventHandler(this.Common_FillTable);
-            this.theItemSourcer.ForceDiagramSave += new ZalveRo.BaseControls.ExampleBaseControl.ForceDiagramSaveEventHandler(this.Common_ForceDiagramSave);
-            this.theItemSourcer.PreventDiagramSave += new ZalveRo.BaseControls.ExampleBaseControl.PreventDiagramSaveEventHandler(this.Common_PreventDiagramSave);
-            this.theItemSourcer.RunCommand += new ZalveRo.Utility.Common.RunCommandEventHandler(this.Common_RunCommand);
-            this.theItemSourcer.SendStatusAndProgress += new ZalveRo.BaseControls.ExampleBaseControl.SendStatusAndProgressEventHandler(this.CommonSendStatusAndProgress);
-            this.theItemSourcer.ShowStatusAndProgress += new ZalveRo.BaseControls.ExampleBaseControl.ShowStatusAndProgressEventHandler(this.Common_ShowStatusAndProgress);
-            this.theItemSourcer.IndicateAction += new BaseControls.ExampleBaseControl.IndicateActionEventHandler(Common_IndicateAction);
-            this.theItemSourcer.SelectInBrowser += new ZalveRo.BaseControls.ExampleBaseControl.SelectInBrowserEventHandler(this.CommonNavigator_SelectInBrowser);
-            this.ItemSourcerTabPage.Text = theComponentResourceManager.GetString("NavigatorPageItemSourcerText", theCurrentCulture);
-            this.ItemSourcerTabPage.ToolTipText = theComponentResourceManager.GetString("NavigatorPageItemSourcerTooltip", theCurrentCulture);
+            this.theItemSourcer.CreateNewItem += new ZalveRo.Utility.BBBABBBA528.BBAABBAA562(this.Common_CreateNewItem);
+            this.theItemSourcer.BBBAABAA538 += new ZalveRo.Utility.BBBABBBA528.BBABABBA552(this.Common_FillTable);
+            this.theItemSourcer.AABABAAB469 += new ZalveRo.BaseControls.ABAABABB435.BBBBAABB523(this.Common_ForceDiagramSave);
+            this.theItemSourcer.AABABABA468 += new ZalveRo.BaseControls.ABAABABB435.BBBBABAA522(this.Common_PreventDiagramSave);
+            this.theItemSourcer.BBBAAABB539 += new ZalveRo.Utility.BBBABBBA528.BBABABAB553(this.Common_RunCommand);
+            this.theItemSourcer.AABBAABB459 += new ZalveRo.BaseControls.ABAABABB435.BBBBBBAB513(this.CommonSendStatusAndProgress);
+            this.theItemSourcer.AABBABAA458 += new ZalveRo.BaseControls.ABAABABB435.BBBBBBBA512(this.Common_ShowStatusAndProgress);
+            this.theItemSourcer.AABAABBB471 += new BaseControls.ABAABABB435.BBBBAAAB525(Common_IndicateAction);
+            this.theItemSourcer.AABABBBB463 += new ZalveRo.BaseControls.ABAABABB435.BBBBBAAB517(this.CommonNavigator_SelectInBrowser);
+            this.ItemSourcerTabPage.Text = BBBABBAA530.GetString("NavigatorPageItemSourcerText", BBBABABB531);
+            this.ItemSourcerTabPage.ToolTipText = BBBABBAA530.GetString("NavigatorPageItemSourcerTooltip", BBBABABB531);
         }
-        public void FillTable(ZalveRo.Utility.SendTableInstruction inSendTableInstruction)
+        public void BABBABAB585(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction)
         {
             // Load ticks are recorded for every instruction, even those routed nowhere.
-            this.RecordLoadTicks(inSendTableInstruction.sourceConsumerID, inSendTableInstruction.loadType);
+            this.RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 
             // Only item sourcer instructions are passed on; other consumer types are ignored.
-            switch (inSendTableInstruction.sourceConsumerID)
+            switch (inSendTableInstruction.BAAABABA7028)
             {
                 case ConsumerType.ItemSourcer:
                     theItemSourcer.FillTable(inSendTableInstruction);
@@ -304,13 +303,13 @@ namespace ZalveRo
         /// <summary>
         /// Only the item sourcer is reset; image and reference contents are left as they are.
         /// </summary>
-        public void ResetContents()
+        public void AABBABAA970()
         {
             theItemSourcer.ResetContents();
         }
         private void CreateImageSourcer()
         {
-            theImageSourcer = new ImageSourcer(theComponentResourceManager, theCurrentCulture, theImagesLocation);
+            theImageSourcer = new ImageSourcer(BBBABBAA530, BBBABABB531, theImagesLocation);
             this.theImageSourcer.Anchor = ((AnchorStyles.Top | AnchorStyles.Bottom)
                 | AnchorStyles.Left)
                 | AnchorStyles.Right;
@@ -322,11 +321,11 @@ namespace ZalveRo
             this.theImageSourcer.BorderStyle = BorderStyle.None;
             this.theImageSourcer.CreateImage += new ImageSourcer.CreateImageEventHandler(this.theImageSourcer_CreateImage);
             this.theImageSourcer.FormWindowState += new ImageSourcer.FormWindowStateEventHandler(this.theImageSourcer_FormWindowState);
-            this.theImageSourcer.IndicateAction += new BaseControls.ExampleBaseControl.IndicateActionEventHandler(Common_IndicateAction);
+            this.theImageSourcer.AABAABBB471 += new BaseControls.ABAABABB435.BBBBAAAB525(Common_IndicateAction);
         }
         private void CreateReferenceSourcer()
         {
-            theReferenceSourcer = new ReferenceSourcer(theComponentResourceManager, theCurrentCulture);
+            theReferenceSourcer = new ReferenceSourcer(BBBABBAA530, BBBABABB531);
             this.theReferenceSourcer.AutoScroll = true;
             this.theReferenceSourcer.Location = new System.Drawing.Point(0, 0);
             this.theReferenceSourcer.Name = "theReferenceSourcer";
@@ -335,14 +334,14 @@ namespace ZalveRo
             this.theReferenceSourcer.TabIndex = 0;
             this.theReferenceSourcer.Visible = true;
             this.theReferenceSourcer.BorderStyle = BorderStyle.None;
-            this.theReferenceSourcer.IndicateAction += new BaseControls.ExampleBaseControl.IndicateActionEventHandler(Common_IndicateAction);
+            this.theReferenceSourcer.AABAABBB471 += new BaseControls.ABAABABB435.BBBBAAAB525(Common_IndicateAction);
         }
         /// <summary>
-        /// Always returns true; it does not report whether FromClipboard succeeded.
+        /// Always returns true; it does not report whether AddReference succeeded.
         /// </summary>
-        public bool UI_AddReference(bool inAttachment, string inAuthor, string inYear, string inTitle, string inURL)
+        public bool AABBAABB4299(bool inAttachment, string inAuthor, string inYear, string inTitle, string inURL)
         {
-            theReferenceSourcer.FromClipboard(inAttachment, inAuthor, inYear, inTitle, inURL);
+            theReferenceSourcer.AddReference(inAttachment, inAuthor, inYear, inTitle, inURL);
             return true;
         }
         private void theImageSourcer_CreateImage(object sender, string inName, byte[] inByteArray, System.EventArgs e)
@@ -362,7 +361,7 @@ namespace ZalveRo
         /// matched by page Name. SelectedTab must not be null. The names must stay identical to
         /// those set in the Create...TabPage methods, or the message box is shown.
         /// </summary>
-        public void SetFocusTo()
+        public void BABBAAAB589()
         {
             this.Focus();
             string selectedTabName = theTabControl.SelectedTab.Name.Trim();
@@ -372,10 +371,10 @@ namespace ZalveRo
                     theItemSourcer.SetFocusTo();
                     return;
                 case "theReferencerTabPage":
-                    theReferenceSourcer.SetFocusTo();
+                    theReferenceSourcer.FocusGrid();
                     return;
                 case "theImageSourcerTabPage":
-                    theImageSourcer.SetFocusTo();
+                    theImageSourcer.FocusImageSelector();
                     return;
             }
             MessageBox.Show("Check here");
