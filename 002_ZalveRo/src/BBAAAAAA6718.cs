@@ -60,7 +60,12 @@ namespace ZalveRo
             InitializeZalveRoListerTabPage();
             ((System.Windows.Forms.Control)theTabControl).Controls.Add((System.Windows.Forms.Control)theZalveRoListerTabPage);
 
-            // The SelectedIndexChanged handler is attached only here, after the first page is in
+            // The online database lister and its page; it fills itself on its first showing.
+            CreateOnlineDatabaseLister();
+            InitializeOnlineDatabaseListerTabPage();
+            ((System.Windows.Forms.Control)theTabControl).Controls.Add((System.Windows.Forms.Control)theOnlineDatabaseListerTabPage);
+
+            // The SelectedIndexChanged handler is attached only here, after the pages are in
             // place, so adding pages earlier raises no tab events.
             InitializeTabControl();
 
@@ -117,8 +122,8 @@ namespace ZalveRo
             }
             else if (AAABABAB489(inCommand))
             {
-                // The online lister is created separately from the constructor, so commands for it
-                // are dropped rather than failing while it does not exist.
+                // Commands for the online lister are dropped rather than failing while it does not
+                // exist.
                 if (null != theOnlineDatabaseLister)
                 {
                     this.theOnlineDatabaseLister.BABBBBAB577( inCommand,  inFirstValue,  inSecondValue, 

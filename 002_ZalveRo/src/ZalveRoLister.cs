@@ -5,7 +5,6 @@ using System.Globalization;
 using System.Resources;
 using System.Windows.Forms;
 using ZalveRo.Control_Related.Abstract;
-using ZalveRo.DataSets;
 using ZalveRo.BaseControls;
 using ZalveRo.Utility;
 
@@ -16,7 +15,7 @@ namespace ZalveRo
   /// into a criteria node plus matches added to that tree. Most user actions are not applied
   /// directly. They are raised through OnIndicateAction and come back in through PerformCommand.
   /// </summary>
-  public class ZalveRoLister : ZalveRoRoot
+  public class BBBABABB5907 : ZalveRo.Utility.BBBABBBA528
   {
     public event InvalidateDesignerDelegateHandler InvalidateDesigner;
     /// <summary>
@@ -28,14 +27,14 @@ namespace ZalveRo
     private ComboBox theLookForComboBox;
     private ComboBox theSourceComboBox;
     private ComboBox theInComboBox;
-    private ZalveRoLabel theLookInLabel;
-    private ZalveRoLabel theLookHowLabel;
-    private ZalveRoLabel theSearchOptionsLabel;
-    private ListerTree theFinderResultListerTree;
+    private TransparentLabel theLookInLabel;
+    private TransparentLabel theLookHowLabel;
+    private TransparentLabel theSearchOptionsLabel;
+    private ABAABBAA5554 theFinderResultListerTree;
     private GradientGroupBox theResultsGroupBox;
-    private ZalveRoLabel theSourceLabel;
-    private CommonSelector theCommonSelector;
-    private MenuPicker theItemTypeMenuPicker;
+    private TransparentLabel theSourceLabel;
+    private ItemTypeSelectorCombo theCommonSelector;
+    private theToolBox theItemTypeMenuPicker;
     /// <summary>
     /// These English defaults are replaced from the resource manager in the constructor. The combo
     /// boxes are filled with the replaced values.
@@ -78,63 +77,63 @@ namespace ZalveRo
     /// finds the source and match mode by comparing the box Text to these same strings, so item
     /// text and field values have to stay identical.
     /// </summary>
-    public ZalveRoLister(ResourceManager inResourceManager, CultureInfo inCultureInfo)
+    public BBBABABB5907(ResourceManager inResourceManager, CultureInfo inCultureInfo)
     {
-      base.theResourceManager = inResourceManager;
-      base.theCultureInfo = inCultureInfo;
+      base.BBBABBAA530 = inResourceManager;
+      base.BBBABABB531 = inCultureInfo;
       InitializeComponent();
-      insideOfEndsWithString = theResourceManager.GetString("InsideOfEndsWithText", theCultureInfo);
-      insideOfSoundsLikeString = theResourceManager.GetString("InsideOfSoundsLikeText", theCultureInfo);
-      insideOfWithinString = theResourceManager.GetString("InsideOfWithinText", theCultureInfo);
-      insideOfOnlyString = theResourceManager.GetString("InsideOfOnlyText", theCultureInfo);
-      insideOfStartsWithString = theResourceManager.GetString("InsideOfStartsWithText", theCultureInfo);
-      theNameOnlyString = theResourceManager.GetString("theNameOnlyText", theCultureInfo);
-      theDocumentationOnlyString = theResourceManager.GetString("theDocumentationOnlyText", theCultureInfo);
-      theNameAndDocumentationString = theResourceManager.GetString("theNameAndDocumentationText", theCultureInfo);
-      theSourceKnowledgeBaseString = theResourceManager.GetString("theSourceKnowledgeBaseText", theCultureInfo);
-      theSourceTreeString = theResourceManager.GetString("theSourceTreeText", theCultureInfo);
-      theSourceFlipperString = theResourceManager.GetString("theSourceFlipperText", theCultureInfo);
-      theSourceSearchResultsString = theResourceManager.GetString("theSourceSearchResultsText", theCultureInfo);
+      insideOfEndsWithString = BBBABBAA530.GetString("InsideOfEndsWithText", BBBABABB531);
+      insideOfSoundsLikeString = BBBABBAA530.GetString("InsideOfSoundsLikeText", BBBABABB531);
+      insideOfWithinString = BBBABBAA530.GetString("InsideOfWithinText", BBBABABB531);
+      insideOfOnlyString = BBBABBAA530.GetString("InsideOfOnlyText", BBBABABB531);
+      insideOfStartsWithString = BBBABBAA530.GetString("InsideOfStartsWithText", BBBABABB531);
+      theNameOnlyString = BBBABBAA530.GetString("theNameOnlyText", BBBABABB531);
+      theDocumentationOnlyString = BBBABBAA530.GetString("theDocumentationOnlyText", BBBABABB531);
+      theNameAndDocumentationString = BBBABBAA530.GetString("theNameAndDocumentationText", BBBABABB531);
+      theSourceKnowledgeBaseString = BBBABBAA530.GetString("theSourceKnowledgeBaseText", BBBABABB531);
+      theSourceTreeString = BBBABBAA530.GetString("theSourceTreeText", BBBABABB531);
+      theSourceFlipperString = BBBABBAA530.GetString("theSourceFlipperText", BBBABABB531);
+      theSourceSearchResultsString = BBBABBAA530.GetString("theSourceSearchResultsText", BBBABABB531);
       // Layout stays suspended while the child controls are built and added, and resumes at the
       // end of the constructor.
       SuspendLayout();
-      theItemTypeMenuPicker = new MenuPicker(theResourceManager, theCultureInfo, CommandType.ListerSetItemType);
+      theItemTypeMenuPicker = new theToolBox(BBBABBAA530, BBBABABB531, CommandType.ListerSetItemType);
       theItemTypeMenuPicker.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
       theItemTypeMenuPicker.Location = new Point(350, 32);
       theItemTypeMenuPicker.Name = "theItemTypeMenuPicker";
       theItemTypeMenuPicker.Size = new Size(24, 24);
       theItemTypeMenuPicker.TabIndex = 5;
-      theItemTypeMenuPicker.BackColorGradientFrom = Color.White;
-      theItemTypeMenuPicker.BackColorGradientTo = Color.SandyBrown;
-      theItemTypeMenuPicker.PickerShadow = 0F;
+      theItemTypeMenuPicker.ABAAAAAB445 = Color.White;
+      theItemTypeMenuPicker.ABAAAAAA446 = Color.SandyBrown;
+      theItemTypeMenuPicker.AABBBBBB447 = 0F;
       // Both the menu picker and the common selector report through Common_IndicateAction, so
       // their actions go through the same command path as this panel's own.
-      theItemTypeMenuPicker.IndicateAction += new ZalveRoUserControl.IndicateActionDelegateHandler(Common_IndicateAction);
+      theItemTypeMenuPicker.AABAABBB471 += new ABAABABB435.BBBBAAAB525(Common_IndicateAction);
       // One shared context menu, hung on every input control and on the panel itself, gives the
       // same focus-jump submenu wherever the user right-clicks.
       theListerContextMenuStrip.Items.AddRange(new ToolStripItem[] { theFocusOnMenuItem });
-      theSetFocusToSourceToolStripMenuItem.Text = theResourceManager.GetString("SetFocusToSourceMenuItemText", theCultureInfo);
+      theSetFocusToSourceToolStripMenuItem.Text = BBBABBAA530.GetString("SetFocusToSourceMenuItemText", BBBABABB531);
       theSetFocusToSourceToolStripMenuItem.Click += new EventHandler(theSetFocusToSourceToolStripMenuItem_Click);
-      theSetFocusToItemTypeToolStripMenuItem.Text = theResourceManager.GetString("SetFocusToItemTypeMenuItemText", theCultureInfo);
+      theSetFocusToItemTypeToolStripMenuItem.Text = BBBABBAA530.GetString("SetFocusToItemTypeMenuItemText", BBBABABB531);
       theSetFocusToItemTypeToolStripMenuItem.Click += new EventHandler(theSetFocusToItemTypeToolStripMenuItem_Click);
-      theSetFocusToStereotypeToolStripMenuItem.Text = theResourceManager.GetString("SetFocusToStereotypeMenuItemText", theCultureInfo);
+      theSetFocusToStereotypeToolStripMenuItem.Text = BBBABBAA530.GetString("SetFocusToStereotypeMenuItemText", BBBABABB531);
       theSetFocusToStereotypeToolStripMenuItem.Click += new EventHandler(theSetFocusToStereotypeToolStripMenuItem_Click);
-      theSetFocusToLookForToolStripMenuItem.Text = theResourceManager.GetString("SetFocusToLookForMenuItemText", theCultureInfo);
+      theSetFocusToLookForToolStripMenuItem.Text = BBBABBAA530.GetString("SetFocusToLookForMenuItemText", BBBABABB531);
       theSetFocusToLookForToolStripMenuItem.Click += new EventHandler(theSetFocusToLookForToolStripMenuItem_Click);
-      theSetFocusToWhereToolStripMenuItem.Text = theResourceManager.GetString("SetFocusToWhereMenuItemText", theCultureInfo);
+      theSetFocusToWhereToolStripMenuItem.Text = BBBABBAA530.GetString("SetFocusToWhereMenuItemText", BBBABABB531);
       theSetFocusToWhereToolStripMenuItem.Click += new EventHandler(theSetFocusToWhereToolStripMenuItem_Click);
-      theSetFocusToInToolStripMenuItem.Text = theResourceManager.GetString("SetFocusToInMenuItemText", theCultureInfo);
+      theSetFocusToInToolStripMenuItem.Text = BBBABBAA530.GetString("SetFocusToInMenuItemText", BBBABABB531);
       theSetFocusToInToolStripMenuItem.Click += new EventHandler(theSetFocusToInToolStripMenuItem_Click);
-      theSetFocusToPerformSearchToolStripMenuItem.Text = theResourceManager.GetString("SetFocusToPerformSearchMenuItemText", theCultureInfo);
+      theSetFocusToPerformSearchToolStripMenuItem.Text = BBBABBAA530.GetString("SetFocusToPerformSearchMenuItemText", BBBABABB531);
       theSetFocusToPerformSearchToolStripMenuItem.Click += new EventHandler(theSetFocusToPerformSearchToolStripMenuItem_Click);
-      theSetFocusToSearchResultToolStripMenuItem.Text = theResourceManager.GetString("SetFocusToSearchResultMenuItemText", theCultureInfo);
+      theSetFocusToSearchResultToolStripMenuItem.Text = BBBABBAA530.GetString("SetFocusToSearchResultMenuItemText", BBBABABB531);
       theSetFocusToSearchResultToolStripMenuItem.Click += new EventHandler(theSetFocusToSearchResultToolStripMenuItem_Click);
-      theSetFocusToClearPerformedSearchesToolStripMenuItem.Text = theResourceManager.GetString("SetFocusToClearPerformedSearchesMenuItemText", theCultureInfo);
+      theSetFocusToClearPerformedSearchesToolStripMenuItem.Text = BBBABBAA530.GetString("SetFocusToClearPerformedSearchesMenuItemText", BBBABABB531);
       theSetFocusToClearPerformedSearchesToolStripMenuItem.Click += new EventHandler(theSetFocusToClearPerformedSearchesToolStripMenuItem_Click);
       theFocusOnMenuItem.ShortcutKeys = ((Keys)(Keys.F9));
       theFocusOnMenuItem.DropDownItems.AddRange(new ToolStripItem[] { theSetFocusToSourceToolStripMenuItem, theSetFocusToItemTypeToolStripMenuItem, theSetFocusToStereotypeToolStripMenuItem, theSetFocusToLookForToolStripMenuItem, theSetFocusToWhereToolStripMenuItem, theSetFocusToInToolStripMenuItem, theSetFocusToPerformSearchToolStripMenuItem, theSetFocusToSearchResultToolStripMenuItem, theSetFocusToClearPerformedSearchesToolStripMenuItem });
       theFocusOnMenuItem.ShortcutKeys = ((Keys)(Keys.Alt | Keys.Back));
-      theFocusOnMenuItem.Text = theResourceManager.GetString("FocusOnMenuItemText", theCultureInfo);
+      theFocusOnMenuItem.Text = BBBABBAA530.GetString("FocusOnMenuItemText", BBBABABB531);
       theClearButton.ContextMenuStrip = theListerContextMenuStrip;
       theClearButton.Dock = DockStyle.Bottom;
       // The clear button stays disabled until the first search result has been added.
@@ -143,14 +142,14 @@ namespace ZalveRo
       theClearButton.Name = "theClearButton";
       theClearButton.Size = new Size(370, 30);
       theClearButton.TabIndex = 20;
-      theClearButton.Text = theResourceManager.GetString("ClearPerformedSearchesText", theCultureInfo);
+      theClearButton.Text = BBBABBAA530.GetString("ClearPerformedSearchesText", BBBABABB531);
       theClearButton.ButtonBaseColorOver = Color.DodgerBlue;
       theClearButton.ButtonBaseColorFrom = Color.DarkBlue;
       theClearButton.ButtonBaseColorText = Color.Ivory;
       theClearButton.ImageAlign = ContentAlignment.MiddleRight;
       theClearButton.TextAlign = ContentAlignment.MiddleCenter;
       theClearButton.TextImageRelation = TextImageRelation.ImageBeforeText;
-      theToolTip.SetToolTip(theClearButton, theResourceManager.GetString("ClearPerformedSearchesTooltip", theCultureInfo));
+      AABBABBA456.SetToolTip(theClearButton, BBBABBAA530.GetString("ClearPerformedSearchesTooltip", BBBABABB531));
       theClearButton.Click += new System.EventHandler(theClearButton_Click);
       theSearchButton.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
       theSearchButton.ContextMenuStrip = theListerContextMenuStrip;
@@ -158,14 +157,14 @@ namespace ZalveRo
       theSearchButton.Name = "theSearchButton";
       theSearchButton.Size = new Size(250, 48);
       theSearchButton.TabIndex = 2;
-      theSearchButton.Text = theResourceManager.GetString("SearchButtonText", theCultureInfo);
+      theSearchButton.Text = BBBABBAA530.GetString("SearchButtonText", BBBABABB531);
       theSearchButton.ButtonBaseColorOver = Color.DodgerBlue;
       theSearchButton.ButtonBaseColorFrom = Color.DarkBlue;
       theSearchButton.ButtonBaseColorText = Color.Ivory;
       theSearchButton.ImageAlign = ContentAlignment.MiddleRight;
       theSearchButton.TextAlign = ContentAlignment.MiddleCenter;
       theSearchButton.TextImageRelation = TextImageRelation.ImageBeforeText;
-      theToolTip.SetToolTip(theSearchButton, theResourceManager.GetString("SearchButtonTooltip", theCultureInfo));
+      AABBABBA456.SetToolTip(theSearchButton, BBBABBAA530.GetString("SearchButtonTooltip", BBBABABB531));
       theSearchButton.Click += new EventHandler(theSearchButton_Click);
       theResetCriteriaButton.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left)));
       theResetCriteriaButton.ContextMenuStrip = theListerContextMenuStrip;
@@ -179,57 +178,57 @@ namespace ZalveRo
       theResetCriteriaButton.ImageAlign = ContentAlignment.MiddleRight;
       theResetCriteriaButton.TextAlign = ContentAlignment.MiddleCenter;
       theResetCriteriaButton.TextImageRelation = TextImageRelation.ImageBeforeText;
-      theResetCriteriaButton.Text = theResourceManager.GetString("ResetCriteriaButtonText", theCultureInfo);
-      theToolTip.SetToolTip(theResetCriteriaButton, theResourceManager.GetString("ResetCriteriaButtonTooltip", theCultureInfo));
+      theResetCriteriaButton.Text = BBBABBAA530.GetString("ResetCriteriaButtonText", BBBABABB531);
+      AABBABBA456.SetToolTip(theResetCriteriaButton, BBBABBAA530.GetString("ResetCriteriaButtonTooltip", BBBABABB531));
       theResetCriteriaButton.Click += new EventHandler(theResetCriteriaButton_Click);
       // The result tree stays disabled until ShowSearchResults adds a result. Its requests for
       // flipper, tree, place and jump are passed upward by the handlers below with this panel as
       // sender.
-      theFinderResultListerTree = new ListerTree(theResourceManager, theCultureInfo, CommandType.ListerTreeFillFlipper);
+      theFinderResultListerTree = new ABAABBAA5554(BBBABBAA530, BBBABABB531, CommandType.ListerTreeFillFlipper);
       theFinderResultListerTree.Dock = DockStyle.Fill;
       theFinderResultListerTree.Enabled = false;
       theFinderResultListerTree.Location = new Point(3, 16);
       theFinderResultListerTree.Name = "theFinderResultListerTree";
       theFinderResultListerTree.Size = new Size(370, 220);
       theFinderResultListerTree.TabIndex = 18;
-      theFinderResultListerTree.AskForFlipper += new ZalveRoUserControl.AskForFlipperDelegateHandler(theFinderResultListerTree_AskForFlipper);
-      theFinderResultListerTree.AskForFlipperFillFromResult += new ZalveRoRoot.FlipperFillFromResult(theFinderResultListerTree_AskForFlipperFillFromResult);
-      theFinderResultListerTree.AskForPlace += new ZalveRoRoot.AskForPlaceDelegateHandler(theFinderResultListerTree_AskForPlace);
-      theFinderResultListerTree.AskForTree += new ZalveRoUserControl.AskForTreeDelegateHandler(theFinderResultListerTree_AskForTree);
-      theFinderResultListerTree.BubbleMessage += new ZalveRoRoot.ShowMessage(theFinderResultListerTree_BubbleMessage);
-      theFinderResultListerTree.InvalidateDesigner += new ListerTree.InvalidateDesignerDelegateHandler(theFinderResultListerTree_InvalidateDesigner);
-      theFinderResultListerTree.JumpTo += new ZalveRoRoot.JumpToDelegateHandler(theFinderResultListerTree_JumpTo);
-      theFinderResultListerTree.SelectInBrowser += new ZalveRoUserControl.SelectInBrowserDelegateHandler(Common_SelectInBrowser);
-      theFinderResultListerTree.SendStatusAndProgress += new ZalveRoUserControl.SendStatusAndProgressDelegateHandler(Common_SendStatusAndProgress);
-      theFinderResultListerTree.ShowStatusAndProgress += new ZalveRoUserControl.ShowStatusAndProgressDelegateHandler(Common_ShowStatusAndProgress);
-      theFinderResultListerTree.IndicateAction += new ZalveRoUserControl.IndicateActionDelegateHandler(Common_IndicateAction);
-      theSearchOptionsLabel = new ZalveRoLabel();
+      theFinderResultListerTree.AABABBBA464 += new ABAABABB435.BBBBBAAA518(theFinderResultListerTree_AskForFlipper);
+      theFinderResultListerTree.BBBAAAAA542 += new BBBABBBA528.BBABAABA556(theFinderResultListerTree_AskForFlipperFillFromResult);
+      theFinderResultListerTree.BBABBBAB545 += new BBBABBBA528.BBAABBBB559(theFinderResultListerTree_AskForPlace);
+      theFinderResultListerTree.AABABBAA466 += new ABAABABB435.BBBBABBA520(theFinderResultListerTree_AskForTree);
+      theFinderResultListerTree.BBABBBBA544 += new BBBABBBA528.BBABAAAA558(theFinderResultListerTree_BubbleMessage);
+      theFinderResultListerTree.BBBBBAAA4358 += new ABAABBAA5554.BBAABBBB4399(theFinderResultListerTree_InvalidateDesigner);
+      theFinderResultListerTree.BBABBBAA546 += new BBBABBBA528.BBAABBBA560(theFinderResultListerTree_JumpTo);
+      theFinderResultListerTree.AABABBBB463 += new ABAABABB435.BBBBBAAB517(Common_SelectInBrowser);
+      theFinderResultListerTree.AABBAABB459 += new ABAABABB435.BBBBBBAB513(Common_SendStatusAndProgress);
+      theFinderResultListerTree.AABBABAA458 += new ABAABABB435.BBBBBBBA512(Common_ShowStatusAndProgress);
+      theFinderResultListerTree.AABAABBB471 += new ABAABABB435.BBBBAAAB525(Common_IndicateAction);
+      theSearchOptionsLabel = new TransparentLabel();
       theSearchOptionsLabel.Location = new Point(16, 80);
       theSearchOptionsLabel.Name = "theLookForLabel";
       theSearchOptionsLabel.Size = new Size(72, 16);
       theSearchOptionsLabel.TabIndex = 0;
-      theSearchOptionsLabel.Text = theResourceManager.GetString("LookForText", theCultureInfo);
+      theSearchOptionsLabel.Text = BBBABBAA530.GetString("LookForText", BBBABABB531);
       theSearchOptionsLabel.TextAlign = ContentAlignment.MiddleRight;
-      theLookInLabel = new ZalveRoLabel();
+      theLookInLabel = new TransparentLabel();
       theLookInLabel.Location = new Point(16, 128);
       theLookInLabel.Name = "theLookinLabel";
       theLookInLabel.Size = new Size(72, 16);
       theLookInLabel.TabIndex = 5;
-      theLookInLabel.Text = theResourceManager.GetString("LookInText", theCultureInfo);
+      theLookInLabel.Text = BBBABBAA530.GetString("LookInText", BBBABABB531);
       theLookInLabel.TextAlign = ContentAlignment.MiddleRight;
-      theLookHowLabel = new ZalveRoLabel();
+      theLookHowLabel = new TransparentLabel();
       theLookHowLabel.Location = new Point(24, 104);
       theLookHowLabel.Name = "theLookHowLabel";
       theLookHowLabel.Size = new Size(64, 16);
       theLookHowLabel.TabIndex = 3;
-      theLookHowLabel.Text = theResourceManager.GetString("LookHowText", theCultureInfo);
+      theLookHowLabel.Text = BBBABBAA530.GetString("LookHowText", BBBABABB531);
       theLookHowLabel.TextAlign = ContentAlignment.MiddleRight;
-      theSourceLabel = new ZalveRoLabel();
+      theSourceLabel = new TransparentLabel();
       theSourceLabel.Location = new Point(16, 8);
       theSourceLabel.Name = "theSourceLabel";
       theSourceLabel.Size = new Size(72, 16);
       theSourceLabel.TabIndex = 23;
-      theSourceLabel.Text = theResourceManager.GetString("SourceText", theCultureInfo);
+      theSourceLabel.Text = BBBABBAA530.GetString("SourceText", BBBABABB531);
       theSourceLabel.TextAlign = ContentAlignment.MiddleRight;
       theSourceComboBox = new System.Windows.Forms.ComboBox();
       theSourceComboBox.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
@@ -245,21 +244,21 @@ namespace ZalveRo
       // The default source is the loaded tree. EmptyCriteria restores the same value.
       theSourceComboBox.Text = theSourceTreeString;
       theSourceComboBox.SelectedIndexChanged += new EventHandler(theSourceComboBox_SelectedIndexChanged);
-      theToolTip.SetToolTip(theSourceComboBox, theResourceManager.GetString("SourceComboBoxTooltip", theCultureInfo));
+      AABBABBA456.SetToolTip(theSourceComboBox, BBBABBAA530.GetString("SourceComboBoxTooltip", BBBABABB531));
 
-      theCommonSelector = new CommonSelector(theResourceManager, theCultureInfo, ConsumerType.ZalveRoLister, true);
+      theCommonSelector = new ItemTypeSelectorCombo(BBBABBAA530, BBBABABB531, ConsumerType.ZalveRoLister, true);
       theCommonSelector.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
       theCommonSelector.ContextMenuStrip = theListerContextMenuStrip;
       theCommonSelector.Location = new Point(16, 32);
       theCommonSelector.Name = "theCommonSelector";
       theCommonSelector.Size = new Size(330, 48);
       theCommonSelector.TabIndex = 24;
-      theCommonSelector.BackColorGradientFrom = Color.Azure;
-      theCommonSelector.BackColorGradientTo = Color.DodgerBlue;
-      theCommonSelector.PickerShadow = 0F;
-      theCommonSelector.IndicateAction += new ZalveRoUserControl.IndicateActionDelegateHandler(Common_IndicateAction);
-      theCommonSelector.FillTable += new ZalveRoRoot.FillTableDelegateHandler(Common_FillTable);
-      theCommonSelector.SelectInBrowser += new ZalveRoUserControl.SelectInBrowserDelegateHandler(Common_SelectInBrowser);
+      theCommonSelector.ABAAAAAB445 = Color.Azure;
+      theCommonSelector.ABAAAAAA446 = Color.DodgerBlue;
+      theCommonSelector.AABBBBBB447 = 0F;
+      theCommonSelector.AABAABBB471 += new ABAABABB435.BBBBAAAB525(Common_IndicateAction);
+      theCommonSelector.BBBAABAA538 += new BBBABBBA528.BBABABBA552(Common_FillTable);
+      theCommonSelector.AABABBBB463 += new ABAABABB435.BBBBBAAB517(Common_SelectInBrowser);
 
       theInComboBox = new System.Windows.Forms.ComboBox();
       theInComboBox.AllowDrop = true;
@@ -280,7 +279,7 @@ namespace ZalveRo
       // the same as Name only.
       theInComboBox.Text = theNameOnlyString;
       theInComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-      theToolTip.SetToolTip(theInComboBox, theResourceManager.GetString("InComboBoxTooltip", theCultureInfo));
+      AABBABBA456.SetToolTip(theInComboBox, BBBABBAA530.GetString("InComboBoxTooltip", BBBABABB531));
       theInComboBox.SelectedIndexChanged += new EventHandler(theInComboBox_SelectedIndexChanged);
 
       // The look-for box is editable and sorted. Every distinct search text is added to it by
@@ -295,7 +294,7 @@ namespace ZalveRo
       theLookForComboBox.Sorted = true;
       theLookForComboBox.AutoCompleteMode = AutoCompleteMode.Suggest;
       theLookForComboBox.TabIndex = 1;
-      theToolTip.SetToolTip(theLookForComboBox, theResourceManager.GetString("LookForComboBoxTooltip", theCultureInfo));
+      AABBABBA456.SetToolTip(theLookForComboBox, BBBABBAA530.GetString("LookForComboBoxTooltip", BBBABABB531));
       theLookForComboBox.SelectedIndexChanged += new EventHandler(theLookForComboBox_SelectedIndexChanged);
       theLookForComboBox.KeyDown += new KeyEventHandler(theLookForComboBox_KeyDown);
       theLookForComboBox.GotFocus += new System.EventHandler(theLookForComboBox_GotFocus);
@@ -314,8 +313,8 @@ namespace ZalveRo
       theResultsGroupBox.Size = new Size(376, 242);
       theResultsGroupBox.TabIndex = 21;
       theResultsGroupBox.TabStop = false;
-      theResultsGroupBox.Text = theResourceManager.GetString("ResultsGroupBoxText", theCultureInfo);
-      theToolTip.SetToolTip(theResultsGroupBox, theResourceManager.GetString("ResultsGroupBoxTooltip", theCultureInfo));
+      theResultsGroupBox.Text = BBBABBAA530.GetString("ResultsGroupBoxText", BBBABABB531);
+      AABBABBA456.SetToolTip(theResultsGroupBox, BBBABBAA530.GetString("ResultsGroupBoxTooltip", BBBABABB531));
       ContextMenuStrip = theListerContextMenuStrip;
       Controls.Add(theItemTypeMenuPicker);
       Controls.Add(theCommonSelector);
@@ -331,8 +330,8 @@ namespace ZalveRo
       theResultsGroupBox.ResumeLayout(false);
       ResumeLayout(false);
       // Marks requests from this panel so replies can be routed back to it.
-      theRequestInstruction.ConsumerType = ConsumerType.ZalveRoLister;
-    }//public ZalveRoLister(ResourceManager inResourceManager, CultureInfo inCultureInfo)
+      BBBAABBA536.BAAABABA7028 = ConsumerType.ZalveRoLister;
+    }//public BBBABABB5907(ResourceManager inResourceManager, CultureInfo inCultureInfo)
     protected override void Dispose(bool disposing)
     {
       base.Dispose(disposing);
@@ -347,11 +346,11 @@ namespace ZalveRo
     /// handled here. The method returns true in every case, including an unhandled command, which
     /// only shows a message box.
     /// </summary>
-    public bool PerformCommand(CommandType inCommand, int inFirstValue, int inSecondValue, int inThirdValue, string inValue)
+    public bool BABBBBAB577(CommandType inCommand, int inFirstValue, int inSecondValue, int inThirdValue, string inValue)
     {
-      if (IsListerTreeCommand(inCommand))
+      if (AAABBABA484(inCommand))
       {
-        theFinderResultListerTree.PerformCommand(inCommand, inValue);
+        theFinderResultListerTree.BABBBBAB577(inCommand, inValue);
         return true;
       }
       switch (inCommand)
@@ -363,7 +362,7 @@ namespace ZalveRo
           EmptyCriteria();
           break;
         case CommandType.ListerSearchClear:
-          theFinderResultListerTree.ClearResults();
+          theFinderResultListerTree.AAAABABA3060();
           break;
         case CommandType.ListerSetSource:
           // The selection handler raises ListerSetSource with this very text. The comparison keeps
@@ -374,10 +373,10 @@ namespace ZalveRo
           }
           break;
         case CommandType.ListerSetItemType:
-          theCommonSelector.PerformCommand(CommandType.CommonSetItemType, inValue);
+          theCommonSelector.DoCommand(CommandType.CommonSetItemType, inValue);
           break;
         case CommandType.ListerSetStereotype:
-          theCommonSelector.PerformCommand(CommandType.CommonSetStereotype, inValue);
+          theCommonSelector.DoCommand(CommandType.CommonSetStereotype, inValue);
           break;
         case CommandType.ListerSetLookFor:
           // The Lister tab is brought forward only when the text actually changes, so the echo
@@ -403,7 +402,7 @@ namespace ZalveRo
           // one.
           if (inValue == "++")
           {
-            SelectNextItem(theInComboBox);
+            AAAABAAA502(theInComboBox);
           }
           else
           {
@@ -420,10 +419,10 @@ namespace ZalveRo
           theSourceComboBox.Focus();
           break;
         case CommandType.ZalveRoListerFocusOnItemType:
-          theCommonSelector.FocusOnItemType();
+          theCommonSelector.SetFocusToItemTypeSelector();
           break;
         case CommandType.ZalveRoListerFocusOnStereotype:
-          theCommonSelector.FocusOnStereotype();
+          theCommonSelector.SetFocusToStereotypeSelector();
           break;
         case CommandType.ZalveRoListerFocusOnLookFor:
           theLookForComboBox.Focus();
@@ -454,14 +453,14 @@ namespace ZalveRo
     /// <summary>
     /// Does nothing when the selector does not exist yet.
     /// </summary>
-    public void ReloadSelector()
+    public void AABBABAA970()
     {
       if (theCommonSelector != null)
       {
-        theCommonSelector.ReloadSelector(true);
+        theCommonSelector.FillItemTypeSelector(true);
       }
     }
-    public void SetInitialFocus()
+    public void BABBAAAB589()
     {
       theLookForComboBox.Focus();
     }
@@ -470,17 +469,17 @@ namespace ZalveRo
     /// Only the item table for this lister is kept here. Every other table type belongs to the
     /// common selector and is handed on to it.
     /// </summary>
-    public void ReceiveTable(SendTableInstruction inSendTableInstruction)
+    public void BABBABAB585(BAAABABB7027 inSendTableInstruction)
     {
-      if (inSendTableInstruction.FillTableType != FillTableType.ItemTableForListerTable)
+      if (inSendTableInstruction.BAAABAAB7029 != FillTableType.ItemTableForListerTable)
       {
-        theCommonSelector.ReceiveTable(inSendTableInstruction);
+        theCommonSelector.SendTable(inSendTableInstruction);
         return;
-      }//if (SendTableInstruction.FillTableType != FillTableType.ItemTableForListerTable)
-      RecordLoadTicks(inSendTableInstruction.ConsumerType, inSendTableInstruction.FillTableType);
+      }//if (inSendTableInstruction.BAAABAAB7029 != FillTableType.ItemTableForListerTable)
+      RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
       // This table is the one ShowSearchResults passes to the result tree.
-      theTableHolder.ItemForListerTable = inSendTableInstruction.ItemForListerTable;
-    }//public void ReceiveTable(SendTableInstruction inSendTableInstruction)
+      BBBAABAB537.ABBBABAB7049 = inSendTableInstruction.ABBBABAB7049;
+    }//public void BABBABAB585(BAAABABB7027 inSendTableInstruction)
     /// <summary>
     /// Builds and adds one search result. The item table is refetched only when ReloadItemTable is
     /// set. A criteria node is built from whichever fields are non-empty. The node and the table go
@@ -495,105 +494,105 @@ namespace ZalveRo
       OnShowStatusAndProgress(this, true, new System.EventArgs());
       if (theCommonSelector != null)
       {
-        theTheItemType = theCommonSelector.GetItemTypeName();
-        theTheStereotype = theCommonSelector.GetStereotypeName();
+        theTheItemType = theCommonSelector.GetCurrentItemTypeText();
+        theTheStereotype = theCommonSelector.GetCurrentStereotypeText();
       }
       if (ReloadItemTable == true)
       {
-        OnSendStatusAndProgress(this, theResourceManager.GetString("ReloadTheItemTableText", theCultureInfo), 0, 0, 0, new System.EventArgs());
+        OnSendStatusAndProgress(this, BBBABBAA530.GetString("ReloadTheItemTableText", BBBABABB531), 0, 0, 0, new System.EventArgs());
         // The table object is created once and then only cleared. The table holder keeps the same
         // instance between searches.
-        if (theTableHolder.ItemForListerTable == null)
+        if (BBBAABAB537.ABBBABAB7049 == null)
         {
-          theTableHolder.ItemForListerTable = new ListerDataSet.tItemForListerDataTable();
+          BBBAABAB537.ABBBABAB7049 = new ListerDataSet.tItemForListerDataTable();
         }
         else
         {
-          theTableHolder.ItemForListerTable.Clear();
+          BBBAABAB537.ABBBABAB7049.Clear();
         }
         // Parameters are rebuilt from scratch on every reload, so nothing left over from the
         // previous search can remain.
-        theParameters.Clear();
-        theParameters.Add("inItemTypeID", SqlDbType.Int);
-        theParameters.Add("inStereotypeID", SqlDbType.Int);
-        theParameters.Add("inSearchString", SqlDbType.VarChar);
-        theParameters.Add("inWithinENum", SqlDbType.TinyInt);
+        AABBABAB457.Clear();
+        AABBABAB457.Add("inItemTypeID", SqlDbType.Int);
+        AABBABAB457.Add("inStereotypeID", SqlDbType.Int);
+        AABBABAB457.Add("inSearchString", SqlDbType.VarChar);
+        AABBABAB457.Add("inWithinENum", SqlDbType.TinyInt);
         // The search text is normalised: trimmed, lower-cased and stripped of both quote kinds.
         // For example, `  O'Neil "Art" ` becomes `oneil art`.
-        theParameters["inSearchString"].Value = theLookForComboBox.Text.ToString().Trim().ToLower().Replace(SingleQuote, "").Replace(SQuote, "");
+        AABBABAB457["inSearchString"].Value = theLookForComboBox.Text.ToString().Trim().ToLower().Replace(SingleQuote, "").Replace(SQuote, "");
         // Both IDs start as null. At most one of them is filled below.
-        theParameters["inItemTypeID"].Value = null;
-        theParameters["inStereotypeID"].Value = null;
+        AABBABAB457["inItemTypeID"].Value = null;
+        AABBABAB457["inStereotypeID"].Value = null;
         // A stereotype takes precedence over an item type. When a stereotype is chosen, only
         // inStereotypeID is sent. "-" or blank means none chosen, the same value EmptyCriteria
         // sets.
         if (theTheStereotype.Trim() != "-" && theTheStereotype.Trim() != "")
         {
-          theParameters["inStereotypeID"].Value = theCommonSelector.GetStereotypeID();
+          AABBABAB457["inStereotypeID"].Value = theCommonSelector.GetCurrentStereotypeIDInt();
         }
         else
         {
           if (theTheItemType.Trim() != "" && theTheItemType.Trim() != "-")
           {
-            theParameters["inItemTypeID"].Value = theCommonSelector.GetItemTypeID();
+            AABBABAB457["inItemTypeID"].Value = theCommonSelector.GetCurrentItemTypeIDInt();
           }
         }
         // Match mode sent as a number: 0 = name only, 1 = name and documentation, 2 =
         // documentation only. Any other text falls back to 0.
         if (theInComboBox.Text.Trim() == theNameOnlyString)
         {
-          theParameters["inWithinENum"].Value = 0;
+          AABBABAB457["inWithinENum"].Value = 0;
         }
         else
         {
           if (theInComboBox.Text.Trim() == theNameAndDocumentationString)
           {
-            theParameters["inWithinENum"].Value = 1;
+            AABBABAB457["inWithinENum"].Value = 1;
           }
           else
           {
             if (theInComboBox.Text.Trim() == theDocumentationOnlyString)
             {
-              theParameters["inWithinENum"].Value = 2;
+              AABBABAB457["inWithinENum"].Value = 2;
             }
             else
             {
-              theParameters["inWithinENum"].Value = 0;
+              AABBABAB457["inWithinENum"].Value = 0;
             }
           }
         }
         // The filled table arrives through ReceiveTable with type ItemTableForListerTable.
-        OnFillTable(this, ConsumerType.ZalveRoLister, FillTableType.ItemTableForListerTable, theParameters, new System.EventArgs());
+        OnFillTable(this, ConsumerType.ZalveRoLister, FillTableType.ItemTableForListerTable, AABBABAB457, new System.EventArgs());
         ReloadItemTable = false;
       }
       System.Windows.Forms.TreeNode criteriaTreeNode = new System.Windows.Forms.TreeNode();
-      criteriaTreeNode.Text = theResourceManager.GetString("CriteriaCaption", theCultureInfo);
+      criteriaTreeNode.Text = BBBABBAA530.GetString("CriteriaCaption", BBBABABB531);
       // The tick count makes each search's tags differ, even when the criteria text is the same.
       criteriaTreeNode.Tag = criteriaTreeNode.Text + " " + System.DateTime.Now.Ticks.ToString();
       if (theSourceComboBox.Text.Trim() != "")
       {
-        System.Windows.Forms.TreeNode theSourceTreeNode = new System.Windows.Forms.TreeNode(theResourceManager.GetString("SourceCaption", theCultureInfo) + ": " + theSourceComboBox.Text.Trim());
-        theSourceTreeNode.Tag = theResourceManager.GetString("SourceCaption", theCultureInfo) + " " + System.DateTime.Now.Ticks.ToString();
+        System.Windows.Forms.TreeNode theSourceTreeNode = new System.Windows.Forms.TreeNode(BBBABBAA530.GetString("SourceCaption", BBBABABB531) + ": " + theSourceComboBox.Text.Trim());
+        theSourceTreeNode.Tag = BBBABBAA530.GetString("SourceCaption", BBBABABB531) + " " + System.DateTime.Now.Ticks.ToString();
         criteriaTreeNode.Nodes.Add(theSourceTreeNode);
       }
       if (theLookForComboBox.Text.Trim() != "")
       {
-        System.Windows.Forms.TreeNode theLookForTreeNode = new System.Windows.Forms.TreeNode(theResourceManager.GetString("LookForCaption", theCultureInfo) + ": " + theLookForComboBox.Text.Trim());
-        theLookForTreeNode.Tag = theResourceManager.GetString("LookForCaption", theCultureInfo) + " " + System.DateTime.Now.Ticks.ToString();
+        System.Windows.Forms.TreeNode theLookForTreeNode = new System.Windows.Forms.TreeNode(BBBABBAA530.GetString("LookForCaption", BBBABABB531) + ": " + theLookForComboBox.Text.Trim());
+        theLookForTreeNode.Tag = BBBABBAA530.GetString("LookForCaption", BBBABABB531) + " " + System.DateTime.Now.Ticks.ToString();
         criteriaTreeNode.Nodes.Add(theLookForTreeNode);
       }
       // Item type and stereotype nodes are added even when they hold "-". Only empty names are
       // left out.
       if (theTheItemType.Trim() != "")
       {
-        System.Windows.Forms.TreeNode theItemTypeOfTreeNode = new System.Windows.Forms.TreeNode(theResourceManager.GetString("ItemTypeOfCaption", theCultureInfo) + ": " + theTheItemType);
-        theItemTypeOfTreeNode.Tag = theResourceManager.GetString("ItemTypeCaption", theCultureInfo) + " " + System.DateTime.Now.Ticks.ToString();
+        System.Windows.Forms.TreeNode theItemTypeOfTreeNode = new System.Windows.Forms.TreeNode(BBBABBAA530.GetString("ItemTypeOfCaption", BBBABABB531) + ": " + theTheItemType);
+        theItemTypeOfTreeNode.Tag = BBBABBAA530.GetString("ItemTypeCaption", BBBABABB531) + " " + System.DateTime.Now.Ticks.ToString();
         criteriaTreeNode.Nodes.Add(theItemTypeOfTreeNode);
       }
       if (theTheStereotype.Trim() != "")
       {
-        System.Windows.Forms.TreeNode theStereotypeOfTreeNode = new System.Windows.Forms.TreeNode(theResourceManager.GetString("StereotypeOfCaption", theCultureInfo) + ": " + theTheStereotype);
-        theStereotypeOfTreeNode.Tag = theResourceManager.GetString("StereotypeCaption", theCultureInfo) + " " + System.DateTime.Now.Ticks.ToString();
+        System.Windows.Forms.TreeNode theStereotypeOfTreeNode = new System.Windows.Forms.TreeNode(BBBABBAA530.GetString("StereotypeOfCaption", BBBABABB531) + ": " + theTheStereotype);
+        theStereotypeOfTreeNode.Tag = BBBABBAA530.GetString("StereotypeCaption", BBBABABB531) + " " + System.DateTime.Now.Ticks.ToString();
         criteriaTreeNode.Nodes.Add(theStereotypeOfTreeNode);
       }
       // The In criterion is recorded only when there was search text for it to apply to.
@@ -601,8 +600,8 @@ namespace ZalveRo
       {
         if (theInComboBox.Text.Trim() != "")
         {
-          System.Windows.Forms.TreeNode theInTreeNode = new System.Windows.Forms.TreeNode(theResourceManager.GetString("InCaption", theCultureInfo) + ": " + theInComboBox.Text.Trim());
-          theInTreeNode.Tag = theResourceManager.GetString("InCaption", theCultureInfo) + " " + System.DateTime.Now.Ticks.ToString();
+          System.Windows.Forms.TreeNode theInTreeNode = new System.Windows.Forms.TreeNode(BBBABBAA530.GetString("InCaption", BBBABABB531) + ": " + theInComboBox.Text.Trim());
+          theInTreeNode.Tag = BBBABBAA530.GetString("InCaption", BBBABABB531) + " " + System.DateTime.Now.Ticks.ToString();
           criteriaTreeNode.Nodes.Add(theInTreeNode);
         }
       }
@@ -634,7 +633,7 @@ namespace ZalveRo
         }
       }
       // The result tree receives the same table instance each time, refilled in place.
-      theFinderResultListerTree.AddSearchResult(criteriaTreeNode, theSourceType, theTableHolder.ItemForListerTable);
+      theFinderResultListerTree.ABAAAAAB5565(criteriaTreeNode, theSourceType, BBBAABAB537.ABBBABAB7049);
       theFinderResultListerTree.Enabled = true;
       theClearButton.Enabled = true;
       OnShowStatusAndProgress(this, false, new System.EventArgs());
@@ -718,9 +717,9 @@ namespace ZalveRo
     /// <summary>
     /// Delegates the lookup to the result tree.
     /// </summary>
-    public bool FindTreeNode(System.Windows.Forms.TreeNode theTreeNode)
+    public bool BABABBAB593(System.Windows.Forms.TreeNode theTreeNode)
     {
-      return theFinderResultListerTree.FindTreeNode(theTreeNode);
+      return theFinderResultListerTree.SetTreeToCompare(theTreeNode);
     }
 
     private void theSetFocusToSourceToolStripMenuItem_Click(object sender, System.EventArgs e)
@@ -810,5 +809,5 @@ namespace ZalveRo
       }
     }
     public delegate void InvalidateDesignerDelegateHandler(object sender, System.EventArgs e);
-  }//public class ZalveRoLister : ZalveRoRoot
+  }//public class BBBABABB5907 : ZalveRo.Utility.BBBABBBA528
 }//namespace ZalveRo
