@@ -6,13 +6,14 @@ namespace ZalveRo
     /// <summary>
     /// Keeps the project table handed over by a table load.
     /// </summary>
-    public sealed class ProjectSourcer : BaseSourcer
+    public sealed class ProjectSourcer : ZalveRo.Utility.BBBABBBA528
     {
         private System.ComponentModel.IContainer components = null;
 
         public ProjectSourcer(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
         {
-            InitializeResources(inResourceManager, inCultureInfo);
+            BBBABBAA530 = inResourceManager;
+            BBBABABB531 = inCultureInfo;
             InitializeComponent();
         }
         /// <summary>
@@ -37,15 +38,15 @@ namespace ZalveRo
         /// Only ProjectTable loads are stored; other load types are recorded in the load ticks and
         /// then ignored.
         /// </summary>
-        public void FillTable(ZalveRo.Utility.SendTableInstruction inSendTableInstruction)
+        public void FillTable(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction)
         {
-            this.RecordLoadTicks(inSendTableInstruction.sourceConsumerID, inSendTableInstruction.loadType);
+            this.RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 
-            switch (inSendTableInstruction.loadType)
+            switch (inSendTableInstruction.BAAABAAB7029)
             {
                 case FillTableType.ProjectTable:
                     // Keeps the reference handed over; a later ProjectTable load replaces it.
-                    theTableData.projectTable = inSendTableInstruction.projectTable;
+                    BBBAABAB537.theProjectTable = inSendTableInstruction.theProjectTable;
                     break;
                 default:
                     break;
