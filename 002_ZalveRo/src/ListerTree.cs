@@ -30,6 +30,8 @@ namespace ZalveRo {
 		private ToolStripMenuItem theFillFlipperSendWebToolStripMenuItem = new ToolStripMenuItem();
 		private ToolStripMenuItem theFillFlipperSendWordToolStripMenuItem = new ToolStripMenuItem();
 		private ToolStripMenuItem theFillFlipperSendExcelToolStripMenuItem = new ToolStripMenuItem();
+		private ContextMenuStrip BAABBBBB607 = new ContextMenuStrip();
+		private System.ComponentModel.IContainer components = null;
 
 		public delegate void BBAABBBB4399(object sender, EventArgs e);
 		public event BBAABBBB4399 BBBBBAAA4358;
