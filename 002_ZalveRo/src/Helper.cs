@@ -18,7 +18,7 @@ namespace ZalveRo
 	/// per visited page. The toolbar buttons do not drive the browser themselves: each raises an
 	/// action through OnIndicateAction, and the browser work is done in PerformCommand.
 	/// </summary>
-	public class Helper : ActiveUserControl
+	public partial class Helper : ZalveRo.Utility.BBBABBBA528
 	{
 		/// <summary>
 		///  Local parameters
@@ -46,20 +46,20 @@ namespace ZalveRo
 		{
 
 			//we remember resources for future use
-			ztheResourceManager = inResourceManager; ztheCultureInfo = inCultureInfo;
+			BBBABBAA530 = inResourceManager; BBBABABB531 = inCultureInfo;
 
 			// This must run before the image assignments below, because it creates the toolstrip
 			// buttons and the browser that they refer to.
 			InitializeHelper();
 			
 			// Load images for Toolstrip buttons
-			theHomeToolStripButton.Image = ImageFromManifestStream("ZalveRo.Graphics.Images.CommandTypes.CT_HelperHome.bmp");
-			theForwardToolStripButton.Image = ImageFromManifestStream("ZalveRo.Graphics.Images.CommandTypes.CT_GoForward.bmp");
-			theBackToolStripButton.Image = ImageFromManifestStream("ZalveRo.Graphics.Images.CommandTypes.CT_GoBack.bmp");
-			theRefreshToolStripButton.Image = ImageFromManifestStream("ZalveRo.Graphics.Images.CommandTypes.CT_HelperRefresh.bmp");
-			theStopToolStripButton.Image = ImageFromManifestStream("ZalveRo.Graphics.Images.CommandTypes.CT_HelperStop.bmp");
-			thePresentToolBarButton.Image = ImageFromManifestStream("ZalveRo.Graphics.Images.CommandTypes.CT_Present.bmp");
-			thePresentToolBarButton.ToolTipText = ztheResourceManager.GetString("DT_thePresentToolBarButtonToolTipText", ztheCultureInfo);
+			theHomeToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_HelperHome.bmp");
+			theForwardToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_GoForward.bmp");
+			theBackToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_GoBack.bmp");
+			theRefreshToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_HelperRefresh.bmp");
+			theStopToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_HelperStop.bmp");
+			thePresentToolBarButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Present.bmp");
+			thePresentToolBarButton.ToolTipText = BBBABBAA530.GetString("DT_thePresentToolBarButtonToolTipText", BBBABABB531);
 
 			// Magenta pixels in the bitmaps are drawn as transparent.
 			thePresentToolBarButton.ImageTransparentColor = Color.Magenta; theHomeToolStripButton.ImageTransparentColor = Color.Magenta;
@@ -90,9 +90,9 @@ namespace ZalveRo
 			theTabbedControl.Size = new Size(400, 30);
 			theTabbedControl.Dock = DockStyle.Bottom;
 			theTabbedControl.Alignment = TabAlignment.Top;
-			theTabbedControl.ColourOfTabBorders = Color.Goldenrod;
-			theTabbedControl.ColourOfTabHotspotHighlight = Color.Gold;
-			theTabbedControl.AngleOfGradientFill = 90f;
+			theTabbedControl.ABAAAAAB445 = Color.Goldenrod;
+			theTabbedControl.ABAAAAAA446 = Color.Gold;
+			theTabbedControl.AABBBBBB447 = 90f;
 			theTabbedControl.Cursor = System.Windows.Forms.Cursors.Hand;
 			theTabbedControl.Visible = true;
 			theTabbedControl.Enabled = true;
@@ -185,7 +185,7 @@ namespace ZalveRo
 			this.theToolStrip.Name = "theToolStrip";
 			this.theToolStrip.Size = new System.Drawing.Size(672, 19);
 			this.theToolStrip.TabIndex = 3;
-			this.toolTip.SetToolTip(this.theToolStrip, "Options for the ZalveRo Helper");
+			this.AABBABBA456.SetToolTip(this.theToolStrip, "Options for the ZalveRo Helper");
 			// 
 			// theBackToolStripButton
 			this.theBackToolStripButton.DisplayStyle = ToolStripItemDisplayStyle.Image;
@@ -230,7 +230,7 @@ namespace ZalveRo
 			this.theWebBrowser.TabIndex = 4;
 			this.theWebBrowser.Navigated += new WebBrowserNavigatedEventHandler(this.theWebBrowser_Navigated);
 			// Helper
-			this.gradientColor = Color.White;
+			this.ABAAAAAB445 = Color.White;
 			// The browser is added before the toolstrip. In Windows Forms, controls added later
 			// are docked first, so the toolstrip (docked to the top by default) claims its strip
 			// and the browser fills the remaining space.
@@ -260,7 +260,7 @@ namespace ZalveRo
 					Console.WriteLine("Helper.SynchroniseApplicationWithHelp not implemented as yet.");
 					break;
 				case CommandType.HelperRefresh:
-					displayMessage(inTag);
+					AAAABABB499(inTag);
 					// Refresh, GoForward, GoBack and Stop can throw, for example when there is no
 					// history. Any exception is swallowed so a toolbar click never brings down the
 					// panel.
@@ -275,7 +275,7 @@ namespace ZalveRo
 					}
 					break;
 				case CommandType.HelperGoForward:
-					displayMessage(inTag);
+					AAAABABB499(inTag);
 					try
 					{
 						this.theWebBrowser.GoForward();
@@ -287,7 +287,7 @@ namespace ZalveRo
 					}
 					break;
 				case CommandType.HelperGoBack:
-					displayMessage(inTag);
+					AAAABABB499(inTag);
 					try
 					{
 						this.theWebBrowser.GoBack();
@@ -303,7 +303,7 @@ namespace ZalveRo
 					Navigate(theBaseuri);
 					break;
 				case CommandType.HelperStop:
-					displayMessage(inTag);
+					AAAABABB499(inTag);
 					try
 					{
 						this.theWebBrowser.Stop();
@@ -364,11 +364,11 @@ namespace ZalveRo
 		// *************************************************************************
 		//	respond to broadcast type calls
 		// *************************************************************************
-		public void HandleSendTableInstructionToConsumers(SendTableInstruction inSendTableInstruction)
+		public void HandleSendTableInstructionToConsumers(BAAABABB7027 inSendTableInstruction)
 		{
 			// Broadcast instructions only have their load ticks recorded. The page shown does not
 			// change.
-			RecordLoadTicks(inSendTableInstruction.theConsumerType, inSendTableInstruction.itemContext);
+			RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 		}
 		
 		// *********************************************************
