@@ -18,7 +18,7 @@ namespace ZalveRo
 	/// per visited page. The toolbar buttons do not drive the browser themselves: each raises an
 	/// action through OnIndicateAction, and the browser work is done in PerformCommand.
 	/// </summary>
-	public partial class Helper : ZalveRo.Utility.BBBABBBA528
+	public class Helper : ActiveUserControl
 	{
 		/// <summary>
 		///  Local parameters

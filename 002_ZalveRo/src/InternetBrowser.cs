@@ -13,7 +13,7 @@ using mshtml;
 using ZalveRo.Utility;
 namespace ZalveRo
 {
-    public class InternetBrowser : Control_Related.Designer.Helper
+    public partial class InternetBrowser : ActiveUserControl
   {
    
         private bool ZZLowerLevelValueNavigating=false;
@@ -108,20 +108,17 @@ namespace ZalveRo
             string inGraphicLocation,
             string inFolderLocation)
         {
-            // The helper is initialised before anything else, because theAppSettings,
-            // theResourceManager1 and theCultureInfo are read just below.
-            ZZZalveRoInternetBrowserInitializeComponent(
-                new System.Configuration.AppSettingsReader(),
-                inResourceManager,
-        inCultureInfo,
-                inGraphicLocation,
-                inFolderLocation);
+            // The settings, resources and culture are kept before anything else, because they
+            // are read just below.
+            BBBABBAB529 = new System.Configuration.AppSettingsReader();
+            BBBABBAA530 = inResourceManager;
+            BBBABABB531 = inCultureInfo;
 
             // If the setting is missing or has the wrong type, the evaluation name is used instead
             // and construction goes on.
             try
             {
-                ZZUserName = (string)theAppSettings.GetValue("YourName", typeof(string));
+                ZZUserName = (string)BBBABBAB529.GetValue("YourName", typeof(string));
             }
             catch (Exception e)
             {
@@ -129,9 +126,8 @@ namespace ZalveRo
                 ZZUserName = "ZalveRo Evaluation";
             }
 
-            ZZIncludeURLQuestionMessage = theResourceManager1.GetString("IncludeURLQuestionMessage", theCultureInfo);
-            ZZIncludeURLQuestionCaption = theResourceManager1.GetString("IncludeURLQuestionCaption", theCultureInfo);
-            ZZHelperInitialize();
+            ZZIncludeURLQuestionMessage = BBBABBAA530.GetString("IncludeURLQuestionMessage", BBBABABB531);
+            ZZIncludeURLQuestionCaption = BBBABBAA530.GetString("IncludeURLQuestionCaption", BBBABABB531);
 
             // The account name forms the second history entry under "documents and settings". An
             // empty name leaves just that folder.
@@ -172,24 +168,24 @@ namespace ZalveRo
             // show the browser's context menu.
             ZZDisplayContextMenuToolStripMenuItem.ShortcutKeys = Keys.F9;
             ZZDisplayContextMenuToolStripMenuItem.ShowShortcutKeys = true ;
-            ZZDisplayContextMenuToolStripMenuItem.Text = theResourceManager1.GetString("DCM_theDisplayContextMenuItemText", theCultureInfo);
+            ZZDisplayContextMenuToolStripMenuItem.Text = BBBABBAA530.GetString("DCM_theDisplayContextMenuItemText", BBBABABB531);
             ZZDisplayContextMenuToolStripMenuItem.Visible = false;
             ZZDisplayContextMenuToolStripMenuItem.Click += new System.EventHandler(theDisplayIBContextMenuItem_Click);
             
             //Menu Related:
-            theZalveRoToolStripMenuItem.Text= theResourceManager1.GetString("MenuItemCaptionZalveRoThis", theCultureInfo);
-            theZalveRoSiteToolStripMenuItem.Text = theResourceManager1.GetString("MenuItemCaptionZalveRoSiteThis", theCultureInfo);
-            theZalveRoWikiToolStripMenuItem.Text = theResourceManager1.GetString("MenuItemCaptionZalveRoWikiThis", theCultureInfo);
-            theAmazoncomToolStripMenuItem.Text = theResourceManager1.GetString("MenuItemCaptionAmazonThis", theCultureInfo);
-            ContextMenuebayToolStripMenuItem.Text = theResourceManager1.GetString("MenuItemCaptionEbayThis", theCultureInfo);
-            thegoogleToolStripMenuItem.Text = theResourceManager1.GetString("MenuItemCaptionGoogleThis", theCultureInfo);
-            theMSNToolStripMenuItem.Text = theResourceManager1.GetString("MenuItemCaptionMSNThis", theCultureInfo);
-            theYouTubeToolStripMenuItem.Text = theResourceManager1.GetString("MenuItemCaptionYouTubeThis", theCultureInfo);
-            theWikiPediaToolStripMenuItem.Text = theResourceManager1.GetString("MenuItemCaptionWikiPediaThis", theCultureInfo);
-            theYahooToolStripMenuItem.Text= theResourceManager1.GetString("MenuItemCaptionYahooThis", theCultureInfo);
-            thefacebookToolStripMenuItem.Text = theResourceManager1.GetString("MenuItemCaptionFaceBookThis", theCultureInfo);
-            theMySpaceToolStripMenuItem.Text = theResourceManager1.GetString("MenuItemCaptionMySpaceThis", theCultureInfo);
-            ContextMenuSelectedTextToSheetStripMenuItem.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
+            theZalveRoToolStripMenuItem.Text= BBBABBAA530.GetString("MenuItemCaptionZalveRoThis", BBBABABB531);
+            theZalveRoSiteToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionZalveRoSiteThis", BBBABABB531);
+            theZalveRoWikiToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionZalveRoWikiThis", BBBABABB531);
+            theAmazoncomToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionAmazonThis", BBBABABB531);
+            ContextMenuebayToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionEbayThis", BBBABABB531);
+            thegoogleToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionGoogleThis", BBBABABB531);
+            theMSNToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionMSNThis", BBBABABB531);
+            theYouTubeToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionYouTubeThis", BBBABABB531);
+            theWikiPediaToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionWikiPediaThis", BBBABABB531);
+            theYahooToolStripMenuItem.Text= BBBABBAA530.GetString("MenuItemCaptionYahooThis", BBBABABB531);
+            thefacebookToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionFaceBookThis", BBBABABB531);
+            theMySpaceToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionMySpaceThis", BBBABABB531);
+            ContextMenuSelectedTextToSheetStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
             ContextMenuSelectedTextToSheetStripMenuItem.ImageTransparentColor = Color.Magenta;
 
             // New Item shares its drop-down with ContextMenuStrip1. Items are disabled until
@@ -202,109 +198,109 @@ namespace ZalveRo
             // Each pre and post string is replaced only when the resource exists. A missing key
             // leaves the empty default, so a search then sends just the cleaned text with no site
             // prefix.
-            if (theResourceManager1.GetString("GooglePreString", theCultureInfo)!= null)
+            if (BBBABBAA530.GetString("GooglePreString", BBBABABB531)!= null)
             {
-                ZZGoogleURLPreString = theResourceManager1.GetString("GooglePreString", theCultureInfo);
+                ZZGoogleURLPreString = BBBABBAA530.GetString("GooglePreString", BBBABABB531);
             }
-            if (theResourceManager1.GetString("GooglePostString", theCultureInfo) != null)
+            if (BBBABBAA530.GetString("GooglePostString", BBBABABB531) != null)
             {
-                ZZGoogleURLPostString = theResourceManager1.GetString("GooglePostString", theCultureInfo);
+                ZZGoogleURLPostString = BBBABBAA530.GetString("GooglePostString", BBBABABB531);
             }
-            if (theResourceManager1.GetString("ebayPreString", theCultureInfo) != null)
+            if (BBBABBAA530.GetString("ebayPreString", BBBABABB531) != null)
             {
-                ZZebayURLPreString = theResourceManager1.GetString("ebayPreString", theCultureInfo);
+                ZZebayURLPreString = BBBABBAA530.GetString("ebayPreString", BBBABABB531);
             }
-            if (theResourceManager1.GetString("ebayPostString", theCultureInfo) != null)
+            if (BBBABBAA530.GetString("ebayPostString", BBBABABB531) != null)
             {
-                ZZebayURLPostString = theResourceManager1.GetString("ebayPostString", theCultureInfo);
+                ZZebayURLPostString = BBBABBAA530.GetString("ebayPostString", BBBABABB531);
             }
             
-            if (theResourceManager1.GetString("ZalveRoWikiPreString", theCultureInfo) != null)
+            if (BBBABBAA530.GetString("ZalveRoWikiPreString", BBBABABB531) != null)
             {
-                ZZZalveRoWikiURLPreString = theResourceManager1.GetString("ZalveRoWikiPreString", theCultureInfo);
+                ZZZalveRoWikiURLPreString = BBBABBAA530.GetString("ZalveRoWikiPreString", BBBABABB531);
             }
-            if (theResourceManager1.GetString("ZalveRoWikiPostString", theCultureInfo) != null)
+            if (BBBABBAA530.GetString("ZalveRoWikiPostString", BBBABABB531) != null)
             {
-                ZZZalveRoWikiURLPostString = theResourceManager1.GetString("ZalveRoWikiPostString", theCultureInfo);
+                ZZZalveRoWikiURLPostString = BBBABBAA530.GetString("ZalveRoWikiPostString", BBBABABB531);
             }
-            if (theResourceManager1.GetString("ZalveRoSitePreString", theCultureInfo) != null)
+            if (BBBABBAA530.GetString("ZalveRoSitePreString", BBBABABB531) != null)
             {
-                ZZZalveRoURLPreString = theResourceManager1.GetString("ZalveRoSitePreString", theCultureInfo);
+                ZZZalveRoURLPreString = BBBABBAA530.GetString("ZalveRoSitePreString", BBBABABB531);
             }
-            if (theResourceManager1.GetString("ZalveRoSitePostString", theCultureInfo) != null)
+            if (BBBABBAA530.GetString("ZalveRoSitePostString", BBBABABB531) != null)
             {
-                ZZZalveRoURLPostString = theResourceManager1.GetString("ZalveRoSitePostString", theCultureInfo);
+                ZZZalveRoURLPostString = BBBABBAA530.GetString("ZalveRoSitePostString", BBBABABB531);
             }
-            if (theResourceManager1.GetString("AmazonPreString", theCultureInfo) != null)
+            if (BBBABBAA530.GetString("AmazonPreString", BBBABABB531) != null)
             {
-                ZZAmazonURLPreString = theResourceManager1.GetString("AmazonPreString", theCultureInfo);
+                ZZAmazonURLPreString = BBBABBAA530.GetString("AmazonPreString", BBBABABB531);
             }
-            if (theResourceManager1.GetString("AmazonPostString", theCultureInfo) != null)
+            if (BBBABBAA530.GetString("AmazonPostString", BBBABABB531) != null)
             {
-                ZZAmazonURLPostString = theResourceManager1.GetString("AmazonPostString", theCultureInfo);
+                ZZAmazonURLPostString = BBBABBAA530.GetString("AmazonPostString", BBBABABB531);
             }
-            if (theResourceManager1.GetString("YahooPreString", theCultureInfo) != null)
+            if (BBBABBAA530.GetString("YahooPreString", BBBABABB531) != null)
             {
-                ZZYahooURLPreString = theResourceManager1.GetString("YahooPreString", theCultureInfo);
+                ZZYahooURLPreString = BBBABBAA530.GetString("YahooPreString", BBBABABB531);
             }
-            if (theResourceManager1.GetString("YahooPostString", theCultureInfo) != null)
+            if (BBBABBAA530.GetString("YahooPostString", BBBABABB531) != null)
             {
-                ZZYahooURLPostString = theResourceManager1.GetString("YahooPostString", theCultureInfo);
+                ZZYahooURLPostString = BBBABBAA530.GetString("YahooPostString", BBBABABB531);
             }
-            if (theResourceManager1.GetString("MSNPreString", theCultureInfo) != null)
+            if (BBBABBAA530.GetString("MSNPreString", BBBABABB531) != null)
             {
-                ZZMSNURLPreString = theResourceManager1.GetString("MSNPreString", theCultureInfo);
+                ZZMSNURLPreString = BBBABBAA530.GetString("MSNPreString", BBBABABB531);
             }
-            if (theResourceManager1.GetString("MSNPostString", theCultureInfo) != null)
+            if (BBBABBAA530.GetString("MSNPostString", BBBABABB531) != null)
             {
-                ZZMSNURLPostString = theResourceManager1.GetString("MSNPostString", theCultureInfo);
+                ZZMSNURLPostString = BBBABBAA530.GetString("MSNPostString", BBBABABB531);
             }
-            if (theResourceManager1.GetString("YouTubePreString", theCultureInfo) != null)
+            if (BBBABBAA530.GetString("YouTubePreString", BBBABABB531) != null)
             {
-                ZZYouTubeURLPreString = theResourceManager1.GetString("YouTubePreString", theCultureInfo);
+                ZZYouTubeURLPreString = BBBABBAA530.GetString("YouTubePreString", BBBABABB531);
             }
-            if (theResourceManager1.GetString("YouTubePostString", theCultureInfo) != null)
+            if (BBBABBAA530.GetString("YouTubePostString", BBBABABB531) != null)
             {
-                ZZYouTubeURLPostString = theResourceManager1.GetString("YouTubePostString", theCultureInfo);
+                ZZYouTubeURLPostString = BBBABBAA530.GetString("YouTubePostString", BBBABABB531);
             }
-            if (theResourceManager1.GetString("WikiPediaPreString", theCultureInfo) != null)
+            if (BBBABBAA530.GetString("WikiPediaPreString", BBBABABB531) != null)
             {
-                ZZWikiPediaURLPreString = theResourceManager1.GetString("WikiPediaPreString", theCultureInfo);
+                ZZWikiPediaURLPreString = BBBABBAA530.GetString("WikiPediaPreString", BBBABABB531);
             }
-            if (theResourceManager1.GetString("WikiPediaPostString", theCultureInfo) != null)
+            if (BBBABBAA530.GetString("WikiPediaPostString", BBBABABB531) != null)
             {
-                ZZWikiPediaURLPostString = theResourceManager1.GetString("WikiPediaPostString", theCultureInfo);
+                ZZWikiPediaURLPostString = BBBABBAA530.GetString("WikiPediaPostString", BBBABABB531);
             }
-            if (theResourceManager1.GetString("FaceBookPreString", theCultureInfo) != null)
+            if (BBBABBAA530.GetString("FaceBookPreString", BBBABABB531) != null)
             {
-                ZZFaceBookURLPreString = theResourceManager1.GetString("FaceBookPreString", theCultureInfo);
+                ZZFaceBookURLPreString = BBBABBAA530.GetString("FaceBookPreString", BBBABABB531);
             }
-            if (theResourceManager1.GetString("FaceBookPostString", theCultureInfo) != null)
+            if (BBBABBAA530.GetString("FaceBookPostString", BBBABABB531) != null)
             {
-                ZZFaceBookURLPostString = theResourceManager1.GetString("FaceBookPostString", theCultureInfo);
+                ZZFaceBookURLPostString = BBBABBAA530.GetString("FaceBookPostString", BBBABABB531);
             }
-            if (theResourceManager1.GetString("MySpacePreString", theCultureInfo) != null)
+            if (BBBABBAA530.GetString("MySpacePreString", BBBABABB531) != null)
             {
-                ZZMySpaceURLPreString = theResourceManager1.GetString("MySpacePreString", theCultureInfo);
+                ZZMySpaceURLPreString = BBBABBAA530.GetString("MySpacePreString", BBBABABB531);
             }
-            if (theResourceManager1.GetString("MySpacePostString", theCultureInfo) != null)
+            if (BBBABBAA530.GetString("MySpacePostString", BBBABABB531) != null)
             {
-                ZZMySpaceURLPostString = theResourceManager1.GetString("MySpacePostString", theCultureInfo);
+                ZZMySpaceURLPostString = BBBABBAA530.GetString("MySpacePostString", BBBABABB531);
             }
 
-            ZZhomeToolStripButton.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.CommandTypes.CT_HelperHome.bmp");
-            ZZforwardToolStripButton.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.CommandTypes.CT_GoForward.bmp");
-            ZZbackToolStripButton.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.CommandTypes.CT_GoBack.bmp");
-            ZZrefreshToolStripButton.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.CommandTypes.CT_HelperRefresh.bmp");
-            ZZstopToolStripButton.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.CommandTypes.CT_HelperStop.bmp");
+            ZZhomeToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_HelperHome.bmp");
+            ZZforwardToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_GoForward.bmp");
+            ZZbackToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_GoBack.bmp");
+            ZZrefreshToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_HelperRefresh.bmp");
+            ZZstopToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_HelperStop.bmp");
             ZZhomeToolStripButton.ImageTransparentColor = Color.Magenta;
             ZZforwardToolStripButton.ImageTransparentColor = Color.Magenta;
             ZZbackToolStripButton.ImageTransparentColor = Color.Magenta;
             ZZrefreshToolStripButton.ImageTransparentColor = Color.Magenta;
             ZZstopToolStripButton.ImageTransparentColor = Color.Magenta;
 
-            thePresentToolBarButton.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.CommandTypes.CT_Present.bmp");
-            thePresentToolBarButton.ToolTipText = theResourceManager1.GetString("DT_thePresentToolBarButtonToolTipText", theCultureInfo);
+            thePresentToolBarButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Present.bmp");
+            thePresentToolBarButton.ToolTipText = BBBABBAA530.GetString("DT_thePresentToolBarButtonToolTipText", BBBABABB531);
             thePresentToolBarButton.ImageTransparentColor = Color.Magenta;
             
             // A checked toggle means the program's own right-click menu is in use. The browser's
@@ -316,43 +312,43 @@ namespace ZalveRo
             this.SuspendLayout();
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
-            this.BackColor2 = System.Drawing.Color.White;
-            this.BackColor3 = System.Drawing.Color.White;
+            this.ABAAAAAB445 = System.Drawing.Color.White;
+            this.ABAAAAAA446 = System.Drawing.Color.White;
            
             this.Name = "InternetBrowser";
             this.Size = new System.Drawing.Size(520, 424);
             this.ResumeLayout(false);
 
 
-            theMSAGLayoutAndViewSettings.Activeconsumertype =zzInternetBrowser ;
+            ConsumerStyle.theConsumerType =zzInternetBrowser ;
             // The tabbed control is created before the properties below are set and before its
             // handler is attached.
-            ZZZalveRoInternetBrowser_TabbedControl_Init();
+            CreateAndAddTabbedControls();
 
             //Initialize the tabbed control:
-            ZZZalveRoInternetBrowser_TabbedControl.HotTrack = true;
-            ZZZalveRoInternetBrowser_TabbedControl.Name = "theTabbedControl";
-            ZZZalveRoInternetBrowser_TabbedControl.SelectedIndex = 0;
-            ZZZalveRoInternetBrowser_TabbedControl.ShowToolTips = true;
-            ZZZalveRoInternetBrowser_TabbedControl.TabIndex = 1;
-            ZZZalveRoInternetBrowser_TabbedControl.Size = new System.Drawing.Size(400, 25);
-            ZZZalveRoInternetBrowser_TabbedControl.Dock = DockStyle.Top;
-            ZZZalveRoInternetBrowser_TabbedControl.Alignment = TabAlignment.Top ;
-            ZZZalveRoInternetBrowser_TabbedControl.BackColor2 = Color.Goldenrod ;
-            ZZZalveRoInternetBrowser_TabbedControl.BackColor3 = Color.Gold ;
-            ZZZalveRoInternetBrowser_TabbedControl.Angle = ((float)(90F));
+            theTabbedControl.HotTrack = true;
+            theTabbedControl.Name = "theTabbedControl";
+            theTabbedControl.SelectedIndex = 0;
+            theTabbedControl.ShowToolTips = true;
+            theTabbedControl.TabIndex = 1;
+            theTabbedControl.Size = new System.Drawing.Size(400, 25);
+            theTabbedControl.Dock = DockStyle.Top;
+            theTabbedControl.Alignment = TabAlignment.Top ;
+            theTabbedControl.ABAAAAAB445 = Color.Goldenrod ;
+            theTabbedControl.ABAAAAAA446 = Color.Gold ;
+            theTabbedControl.AABBBBBB447 = ((float)(90F));
 
             
-            ZZZalveRoInternetBrowser_TabbedControl.Cursor = Cursors.Hand ;
+            theTabbedControl.Cursor = Cursors.Hand ;
 
-            ZZZalveRoInternetBrowser_TabbedControl.Visible = true;
-            ZZZalveRoInternetBrowser_TabbedControl.Enabled = true;
+            theTabbedControl.Visible = true;
+            theTabbedControl.Enabled = true;
            
             // The handler is attached after SelectedIndex is set to 0. The initial selection
             // therefore does not trigger navigation.
-            ZZZalveRoInternetBrowser_TabbedControl.SelectedIndexChanged += new EventHandler(theTabbedControl_SelectedIndexChanged);
+            theTabbedControl.SelectedIndexChanged += new EventHandler(theTabbedControl_SelectedIndexChanged);
 
-            this.Controls.Add(ZZZalveRoInternetBrowser_TabbedControl);
+            this.Controls.Add(theTabbedControl);
           
             // Script errors are suppressed before Url is set, so the first page shows no script
             // error dialogs.
@@ -531,7 +527,7 @@ namespace ZalveRo
             this.ZZNewItemToolStripButton.Size = new System.Drawing.Size(84, 33);
             this.ZZNewItemToolStripButton.Text = "New Item";
             this.ZZNewItemToolStripButton.ToolTipText = "Save this URL into this Repository";
-            this.ZZNewItemToolStripButton.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.CommandTypes.CT_NewItem.bmp");
+            this.ZZNewItemToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_NewItem.bmp");
             this.ZZNewItemToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.ZZNewItemToolStripButton.Click += new System.EventHandler(this.theNewItemToolStripButton_Click);
             // 
@@ -544,7 +540,7 @@ namespace ZalveRo
             this.ZZAmazonToolStripButton.Size = new System.Drawing.Size(84, 33);
             this.ZZAmazonToolStripButton.Text = "Amazon.com";
             this.ZZAmazonToolStripButton.ToolTipText = "Jump to Amazon";
-            this.ZZAmazonToolStripButton.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.Controls.C_Amazon.bmp");
+            this.ZZAmazonToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Amazon.bmp");
             this.ZZAmazonToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.ZZAmazonToolStripButton.Click += new System.EventHandler(this.theAmazonToolStripButton_Click);
             // 
@@ -557,7 +553,7 @@ namespace ZalveRo
             this.ZZebayToolStripButton.Size = new System.Drawing.Size(47, 33);
             this.ZZebayToolStripButton.Text = "ebay";
             this.ZZebayToolStripButton.ToolTipText = "Jump to ebay";
-            this.ZZebayToolStripButton.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.Controls.C_ebay.bmp");
+            this.ZZebayToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_ebay.bmp");
             this.ZZebayToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.ZZebayToolStripButton.Click += new System.EventHandler(this.theebayToolStripButton_Click);
             // 
@@ -570,7 +566,7 @@ namespace ZalveRo
             this.ZZGoogleToolStripButton.Size = new System.Drawing.Size(56, 33);
             this.ZZGoogleToolStripButton.Text = "Google";
             this.ZZGoogleToolStripButton.ToolTipText = "Jump direct to Google";
-            this.ZZGoogleToolStripButton.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.Controls.C_Google.bmp");
+            this.ZZGoogleToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Google.bmp");
             this.ZZGoogleToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.ZZGoogleToolStripButton.Click += new System.EventHandler(this.theGoogleToolStripButton_Click);
             // 
@@ -578,7 +574,7 @@ namespace ZalveRo
             // 
             this.theMSNToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.theMSNToolStripButton.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.theMSNToolStripButton.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.Controls.C_MSN.bmp");
+            this.theMSNToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_MSN.bmp");
             this.theMSNToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theMSNToolStripButton.Name = "theMSNToolStripButton";
             this.theMSNToolStripButton.Padding = new System.Windows.Forms.Padding(6, 10, 6, 6);
@@ -602,7 +598,7 @@ namespace ZalveRo
             // theZalveRoToolStripButton
             // 
             this.theZalveRoToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.theZalveRoToolStripButton.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.Controls.C_ZalveRo.bmp");
+            this.theZalveRoToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_ZalveRo.bmp");
             this.theZalveRoToolStripButton.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.SizeToFit;
             this.theZalveRoToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theZalveRoToolStripButton.Name = "theZalveRoToolStripButton";
@@ -615,7 +611,7 @@ namespace ZalveRo
             // 
             this.ZZWhiteboardToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.ZZWhiteboardToolStripButton.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.ZZWhiteboardToolStripButton.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.Controls.C_Whiteboard.bmp");
+            this.ZZWhiteboardToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Whiteboard.bmp");
             this.ZZWhiteboardToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.ZZWhiteboardToolStripButton.Name = "theWhiteboardToolStripButton";
             this.ZZWhiteboardToolStripButton.Padding = new System.Windows.Forms.Padding(4);
@@ -628,7 +624,7 @@ namespace ZalveRo
             // ZZYahooToolStripButton
             // 
             this.ZZYahooToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.ZZYahooToolStripButton.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.Controls.C_Yahoo.bmp");
+            this.ZZYahooToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Yahoo.bmp");
             this.ZZYahooToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.ZZYahooToolStripButton.ForeColor = System.Drawing.SystemColors.ControlText;
             this.ZZYahooToolStripButton.Name = "theYahooToolStripButton";
@@ -642,7 +638,7 @@ namespace ZalveRo
             // 
             this.theYouTubeToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.theYouTubeToolStripButton.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.theYouTubeToolStripButton.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.Controls.C_YouTube.bmp");
+            this.theYouTubeToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_YouTube.bmp");
             this.theYouTubeToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theYouTubeToolStripButton.Name = "theYouTubeToolStripButton";
             this.theYouTubeToolStripButton.Padding = new System.Windows.Forms.Padding(6, 10, 6, 6);
@@ -654,7 +650,7 @@ namespace ZalveRo
             // ZZWikiPediaToolStripButton
             // 
             this.ZZWikiPediaToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.ZZWikiPediaToolStripButton.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.Controls.C_Wikipedia.bmp");
+            this.ZZWikiPediaToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Wikipedia.bmp");
             this.ZZWikiPediaToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.ZZWikiPediaToolStripButton.ForeColor = System.Drawing.SystemColors.ControlText;
             this.ZZWikiPediaToolStripButton.Name = "theWikiPediaToolStripButton";
@@ -667,7 +663,7 @@ namespace ZalveRo
             // thefacebookToolStripButton
             // 
             this.thefacebookToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.thefacebookToolStripButton.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.Controls.C_FaceBook.bmp");
+            this.thefacebookToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_FaceBook.bmp");
             this.thefacebookToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.thefacebookToolStripButton.ForeColor = System.Drawing.SystemColors.ControlText;
             this.thefacebookToolStripButton.Name = "theFaceBookToolStripButton";
@@ -680,7 +676,7 @@ namespace ZalveRo
             // theMySpaceToolStripButton
             // 
             this.theMySpaceToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.theMySpaceToolStripButton.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.Controls.C_MySpace.bmp");
+            this.theMySpaceToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_MySpace.bmp");
             this.theMySpaceToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theMySpaceToolStripButton.ForeColor = System.Drawing.SystemColors.ControlText;
             this.theMySpaceToolStripButton.Name = "theMySpaceToolStripButton";
@@ -734,7 +730,7 @@ namespace ZalveRo
             this.ContextMenuNewItemToolStripMenuItem.Name = "theNewItemToolStripMenuItem";
             this.ContextMenuNewItemToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
             this.ContextMenuNewItemToolStripMenuItem.Text = "New Item";
-            this.ContextMenuNewItemToolStripMenuItem.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.CommandTypes.CT_NewItem.bmp");
+            this.ContextMenuNewItemToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_NewItem.bmp");
             this.ContextMenuNewItemToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             // 
             // ZZToolStripSeparator17
@@ -748,7 +744,7 @@ namespace ZalveRo
             this.ContextMenuCopyToClipboardToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
             this.ContextMenuCopyToClipboardToolStripMenuItem.Text = "Copy to Clipboard";
             this.ContextMenuCopyToClipboardToolStripMenuItem.Click += new System.EventHandler(this.theCopyToClipboardToolStripMenuItem_Click);
-            this.ContextMenuCopyToClipboardToolStripMenuItem.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.CommandTypes.CT_Clipboard.bmp");
+            this.ContextMenuCopyToClipboardToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Clipboard.bmp");
             this.ContextMenuCopyToClipboardToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             // 
             // ZZToolStripSeparator16
@@ -834,7 +830,7 @@ namespace ZalveRo
             // theZalveRoToolStripMenuItem
             // 
             this.theZalveRoToolStripMenuItem.Name = "theZalveRoToolStripMenuItem";
-            this.theZalveRoToolStripMenuItem.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.Controls.C_ZalveRoSearcher.bmp");
+            this.theZalveRoToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_ZalveRoSearcher.bmp");
             this.theZalveRoToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theZalveRoToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift) | System.Windows.Forms.Keys.S)));
             this.theZalveRoToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
@@ -843,7 +839,7 @@ namespace ZalveRo
             // theZalveRoWikiToolStripMenuItem
             // 
             this.theZalveRoWikiToolStripMenuItem.Name = "theZalveRoWikiToolStripMenuItem";
-            this.theZalveRoWikiToolStripMenuItem.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.Controls.C_ZalveRoSearcher.bmp");
+            this.theZalveRoWikiToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_ZalveRoSearcher.bmp");
             this.theZalveRoWikiToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theZalveRoWikiToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Alt) | System.Windows.Forms.Keys.S)));
             this.theZalveRoWikiToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
@@ -852,7 +848,7 @@ namespace ZalveRo
             // theZalveRoSiteToolStripMenuItem
             // 
             this.theZalveRoSiteToolStripMenuItem.Name = "theZalveRoSiteToolStripMenuItem";
-            this.theZalveRoSiteToolStripMenuItem.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.Controls.C_ZalveRo.bmp");
+            this.theZalveRoSiteToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_ZalveRo.bmp");
             this.theZalveRoSiteToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theZalveRoSiteToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift) | System.Windows.Forms.Keys.I)));
             this.theZalveRoSiteToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
@@ -861,7 +857,7 @@ namespace ZalveRo
             // theAmazoncomToolStripMenuItem
             // 
             this.theAmazoncomToolStripMenuItem.Name = "theAmazoncomToolStripMenuItem";
-            this.theAmazoncomToolStripMenuItem.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.Controls.C_Amazon.bmp");
+            this.theAmazoncomToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Amazon.bmp");
             this.theAmazoncomToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theAmazoncomToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift) | System.Windows.Forms.Keys.A)));
             this.theAmazoncomToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
@@ -870,7 +866,7 @@ namespace ZalveRo
             // ContextMenuebayToolStripMenuItem
             // 
             this.ContextMenuebayToolStripMenuItem.Name = "theebayToolStripMenuItem";
-            this.ContextMenuebayToolStripMenuItem.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.Controls.C_ebay.bmp");
+            this.ContextMenuebayToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_ebay.bmp");
             this.ContextMenuebayToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.ContextMenuebayToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift) | System.Windows.Forms.Keys.E)));
             this.ContextMenuebayToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
@@ -879,7 +875,7 @@ namespace ZalveRo
             // thegoogleToolStripMenuItem
             // 
             this.thegoogleToolStripMenuItem.Name = "theGoogleToolStripMenuItem";
-            this.thegoogleToolStripMenuItem.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.Controls.C_Google.bmp");
+            this.thegoogleToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Google.bmp");
             this.thegoogleToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.thegoogleToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift) | System.Windows.Forms.Keys.G)));
             this.thegoogleToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
@@ -888,7 +884,7 @@ namespace ZalveRo
             // theMSNToolStripMenuItem
             // 
             this.theMSNToolStripMenuItem.Name = "theMSNToolStripMenuItem";
-            this.theMSNToolStripMenuItem.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.Controls.C_MSN.bmp");
+            this.theMSNToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_MSN.bmp");
             this.theMSNToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theMSNToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift) | System.Windows.Forms.Keys.M)));
             this.theMSNToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
@@ -897,7 +893,7 @@ namespace ZalveRo
             // theYouTubeToolStripMenuItem
             // 
             this.theYouTubeToolStripMenuItem.Name = "theYouTubeToolStripMenuItem";
-            this.theYouTubeToolStripMenuItem.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.Controls.C_YouTube.bmp");
+            this.theYouTubeToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_YouTube.bmp");
             this.theYouTubeToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theYouTubeToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift) | System.Windows.Forms.Keys.T)));
             this.theYouTubeToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
@@ -906,7 +902,7 @@ namespace ZalveRo
             // theWikiPediaToolStripMenuItem
             // 
             this.theWikiPediaToolStripMenuItem.Name = "theWikiPediaToolStripMenuItem";
-            this.theWikiPediaToolStripMenuItem.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.Controls.C_Wikipedia.bmp");
+            this.theWikiPediaToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Wikipedia.bmp");
             this.theWikiPediaToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theWikiPediaToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift) | System.Windows.Forms.Keys.W)));
             this.theWikiPediaToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
@@ -915,7 +911,7 @@ namespace ZalveRo
             // thefacebookToolStripMenuItem
             // 
             this.thefacebookToolStripMenuItem.Name = "theFaceBookToolStripMenuItem";
-            this.thefacebookToolStripMenuItem.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.Controls.C_FaceBook.bmp");
+            this.thefacebookToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_FaceBook.bmp");
             this.thefacebookToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.thefacebookToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift) | System.Windows.Forms.Keys.F)));
             this.thefacebookToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
@@ -924,7 +920,7 @@ namespace ZalveRo
             // theMySpaceToolStripMenuItem
             // 
             this.theMySpaceToolStripMenuItem.Name = "theMySpaceToolStripMenuItem";
-            this.theMySpaceToolStripMenuItem.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.Controls.C_MySpace.bmp");
+            this.theMySpaceToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_MySpace.bmp");
             this.theMySpaceToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theMySpaceToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift) | System.Windows.Forms.Keys.M)));
             this.theMySpaceToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
@@ -933,7 +929,7 @@ namespace ZalveRo
             // theYahooToolStripMenuItem
             // 
             this.theYahooToolStripMenuItem.Name = "theYahooToolStripMenuItem";
-            this.theYahooToolStripMenuItem.Image = ZZLoadBitmapStreamFromResource("ZalveRo.Graphics.Images.Controls.C_Yahoo.bmp");
+            this.theYahooToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Yahoo.bmp");
             this.theYahooToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theYahooToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift) | System.Windows.Forms.Keys.Y)));
             this.theYahooToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
@@ -1208,12 +1204,12 @@ namespace ZalveRo
                                     // The same key is passed as both arguments. A key that is
                                     // already present does not create a second row, so revisiting
                                     // an address that normalises to the same key adds nothing.
-                                    if (!ZZentryContainsAddress(myTest, myTest))
+                                    if (!TabAlreadyExists(myTest, myTest))
                                     {
                                         // The key goes into the first two columns and the full
                                         // address into the next two, stored as a full row with the
                                         // passed image and a trailing zero.
-                                        ZZsendRowDataToRepository(myTest, myTest, aThisString, aThisString, ItemTypeIDfor.FullRow, theImage, 0);
+                                        AddTab(myTest, myTest, aThisString, aThisString, ItemTypeIDfor.FullRow, theImage, 0);
                                     }
 
                                 }
@@ -1302,9 +1298,9 @@ namespace ZalveRo
             return true;
         }
 
-        public void ReceiveTableInstruction(SendTableInstruction inSendTableInstruction)
+        public void ReceiveTableInstruction(BAAABABB7027 inSendTableInstruction)
         {
-            RecordLoadTicks(inSendTableInstruction.Activeconsumertype, inSendTableInstruction.LoadTicks);
+            RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
         }
 
         public void FocusWebBrowser()
@@ -1798,35 +1794,35 @@ namespace ZalveRo
         }
         private void theebayToolStripButton_Click(object sender, EventArgs e)
         {
-            ZZpopulateURLAddressBoxHistory(Command_Related_ebay.Text.Replace("&", string.Empty));
+            ZZpopulateURLAddressBoxHistory(ZZebayToolStripButton.Text.Replace("&", string.Empty));
             ZZurlAddressComboBox.Text = "http://www.ebay.com";
         }
 
         private void theGoogleToolStripButton_Click(object sender, EventArgs e)
         {
-            ZZpopulateURLAddressBoxHistory(Command_Related_Google.Text);
+            ZZpopulateURLAddressBoxHistory(ZZGoogleToolStripButton.Text);
             ZZurlAddressComboBox.Text = "http://www.google.com";
         }
 
         private void theYahooToolStripButton_Click(object sender, EventArgs e)
         {
-            ZZpopulateURLAddressBoxHistory(Command_Related_Yahoo.Text.Replace("&", string.Empty));
+            ZZpopulateURLAddressBoxHistory(ZZYahooToolStripButton.Text.Replace("&", string.Empty));
             ZZurlAddressComboBox.Text = "http://www.yahoo.com";
         }
 
         private void theWikiPediaToolStripButton_Click(object sender, EventArgs e)
         {
-            ZZpopulateURLAddressBoxHistory(Command_Related_WikiPedia.Text.Replace("&", string.Empty));
+            ZZpopulateURLAddressBoxHistory(ZZWikiPediaToolStripButton.Text.Replace("&", string.Empty));
             ZZurlAddressComboBox.Text = "http://www.wikipedia.org";
         }
         private void thefacebookToolStripButton_Click(object sender, EventArgs e)
         {
-            ZZpopulateURLAddressBoxHistory(Command_Related_FaceBook.Text.Replace("&", string.Empty));
+            ZZpopulateURLAddressBoxHistory(thefacebookToolStripButton.Text.Replace("&", string.Empty));
             ZZurlAddressComboBox.Text = "http://www.facebook.com";
         }
         private void theMySpaceToolStripButton_Click(object sender, EventArgs e)
         {
-            ZZpopulateURLAddressBoxHistory(Command_Related_MySpace.Text.Replace("&", string.Empty));
+            ZZpopulateURLAddressBoxHistory(theMySpaceToolStripButton.Text.Replace("&", string.Empty));
             ZZurlAddressComboBox.Text = "http://www.myspace.com";
         }
         private void theMSNToolStripButton_Click(object sender, EventArgs e)
@@ -2359,7 +2355,7 @@ namespace ZalveRo
                          0,
                          0,
                          0,
-                         ZZZalveRoInternetBrowser_TabbedControl.SelectedTab.Tag.ToString(),
+                         theTabbedControl.SelectedTab.Tag.ToString(),
                          null,
                          new System.EventArgs());
         }

@@ -4,18 +4,19 @@ using System.Windows.Forms;
 namespace ZalveRo
 {
 	/// <summary>
-	/// The help panel's tabs: one tab per visited help page, named by its key and holding its
-	/// address in its Tag, so selecting a tab goes back to that page.
+	/// Base of the help and internet browser panels: a consumer with a strip of tabs, one tab per
+	/// visited page, named by its key and holding its address in its Tag, so selecting a tab goes
+	/// back to that page.
 	/// </summary>
-	public partial class Helper
+	public class ActiveUserControl : ZalveRo.Utility.BBBABBBA528
 	{
-		private System.ComponentModel.IContainer components = null;
-		private ZalveRo.BaseControls.AAAABAAB6389 theTabbedControl;
+		protected System.ComponentModel.IContainer components = null;
+		protected ZalveRo.BaseControls.AAAABAAB6389 theTabbedControl;
 
 		/// <summary>
-		/// Makes the tab strip; the constructor sets it up and adds it to the panel.
+		/// Makes the tab strip; the panel sets it up and adds it to its controls.
 		/// </summary>
-		private void CreateAndAddTabbedControls()
+		protected void CreateAndAddTabbedControls()
 		{
 			theTabbedControl = new ZalveRo.BaseControls.AAAABAAB6389();
 		}
@@ -23,7 +24,7 @@ namespace ZalveRo
 		/// <summary>
 		/// True when a tab with the page's key is already there.
 		/// </summary>
-		private bool TabAlreadyExists(string inTitle, string inKey)
+		protected bool TabAlreadyExists(string inTitle, string inKey)
 		{
 			return theTabbedControl.TabPages.ContainsKey(inKey);
 		}
@@ -32,7 +33,7 @@ namespace ZalveRo
 		/// Adds a tab for a page: its title as text, its key as name, its address as tag, and
 		/// its tooltip.
 		/// </summary>
-		private void AddTab(string inTitle, string inKey, string inTag, string inToolTipText, ItemTypeIDfor inItemTypeID, Image inImage, int inImageIndex)
+		protected void AddTab(string inTitle, string inKey, string inTag, string inToolTipText, ItemTypeIDfor inItemTypeID, Image inImage, int inImageIndex)
 		{
 			TabPage theTabPage = new TabPage(inTitle);
 			theTabPage.Name = inKey;
