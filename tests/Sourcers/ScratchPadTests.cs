@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using System.Globalization;
+using System.Resources;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ZalveRo.Tests.Sourcers
+{
+    public class ScratchPadTests
+    {
+        [Fact]
+        public void CheckedClipboardLinesAskForOneItemEachByName()
+        {
+            // The item sourcer's bottom half, filled from the clipboard; each line it turns into an
+            // item goes out as the name for the top half, then the ask to create with it.
+            List<string> asked = new List<string>();
+            using (Form form = new Form())
+            {
+                ABABBBAA5282 pad = new ABABBBAA5282(new ResourceManager("ZalveRo.Resource", typeof(ABABBBAA5282).Assembly), CultureInfo.InvariantCulture);
+                form.Controls.Add(pad);
+                form.Show();
+                pad.AABBABAB5321 += (sender, field, value, e) => asked.Add(field + "=" + value);
+                pad.AABAABBB471 += (sender, command, itemType, stereotypeID, itemID, second, third, fourth, text, image, e) =>
+                {
+                    asked.Add(command.ToString());
+                    return true;
+                };
+                Clipboard.SetText("Pump\r\nValve\r\n\r\nPump\r\nTank");
+
+                pad.BABBBBAB577(CommandType.ItemSourcerFillFromClipboard, 0, 0, 0, "");
+                pad.BABBBBAB577(CommandType.ItemSourcerMultiSelectToggle, 0, 0, 0, "");
+                pad.BABBBBAB577(CommandType.ItemSourcerMultiSelectSelectAll, 0, 0, 0, "");
+                asked.Clear();
+                pad.BABBBBAB577(CommandType.ItemSourcerMultiSelectCreate, 0, 0, 0, "");
+            }
+            // One item for each distinct line; the blank and the repeated line give none.
+            string create = CommandType.ItemSourcerCreateUsingNameAndDocumentation.ToString();
+            Assert.Equal(9, asked.Count);
+            List<string> names = new List<string>();
+            for (int i = 0; i < asked.Count; i += 3)
+            {
+                Assert.Equal(new[] { "Documentation=", create }, asked.GetRange(i + 1, 2));
+                names.Add(asked[i]);
+            }
+            names.Sort();
+            Assert.Equal(new[] { "Name=Pump", "Name=Tank", "Name=Valve" }, names);
+        }
+    }
+}
