@@ -13,14 +13,14 @@ using ZalveRo.Utility;
 
 namespace ZalveRo
 {
-	public class Painter : ZalveRo.BaseControls.BaseControl
+	public class BAAABAAB7541 : ZalveRo.Utility.BBBABBBA528
 	{
 		#region members
 		private ZalveRo.BaseControls.BaseTabControl	theTabControl;
 		
-		private ZalveRo.ColourSetter				theLineColourSetter;
-		private ZalveRo.ColourSetter				theFillColourSetter;
-		private ZalveRo.ColourSetter				theTextColourSetter;
+		private ZalveRo.ABBBAAAA5262				theLineColourSetter;
+		private ZalveRo.ABBBAAAA5262				theFillColourSetter;
+		private ZalveRo.ABBBAAAA5262				theTextColourSetter;
 		private	ZalveRo.QuickColourer			theQuickColourer;
 
 		private System.Windows.Forms.ImageList		theIconsImageList;
@@ -37,6 +37,14 @@ namespace ZalveRo
 
 		private ZalveRo.BaseControls.StandardButton theCommonLooksLikeButton = new ZalveRo.BaseControls.StandardButton();
 
+		private System.ComponentModel.IContainer			components = null;
+
+		private System.Windows.Forms.ContextMenuStrip		theContextMenu;
+		private System.Windows.Forms.ToolStripMenuItem		theDCM_theDisplayContextMenuItem       = new System.Windows.Forms.ToolStripMenuItem();
+		private System.Windows.Forms.ToolStripMenuItem		thePJM_theDiagramTypeSelectionMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+		private System.Windows.Forms.ToolStripMenuItem		theDD_theOpenMenuItem                  = new System.Windows.Forms.ToolStripMenuItem();
+		private System.Windows.Forms.ToolStripMenuItem		theDD_theSaveMenuItem                  = new System.Windows.Forms.ToolStripMenuItem();
+
 		#endregion members
 
 		
@@ -44,17 +52,17 @@ namespace ZalveRo
 		#region constructor
 
 
-		public Painter ( ResourceManager inResourceManager,	CultureInfo inCultureInfo, string inGraphicLocation)
+		public BAAABAAB7541 ( ResourceManager inResourceManager,	CultureInfo inCultureInfo, string inGraphicLocation)
 		{
 			components = new System.ComponentModel.Container();	
 			theIconsImageList = new System.Windows.Forms.ImageList(this.components);	
       
-			theResourceManager = inResourceManager;
-			theCultureInfo     = inCultureInfo;
+			BBBABBAA530 = inResourceManager;
+			BBBABABB531     = inCultureInfo;
 			theGraphicLocation = inGraphicLocation;
 
     
-			theQuickColourer       = new ZalveRo.QuickColourer(theResourceManager, theCultureInfo);
+			theQuickColourer       = new ZalveRo.QuickColourer(BBBABBAA530, BBBABABB531);
 
 			InitializeComponent();
 			InitialiseColourTabPages();
@@ -72,11 +80,11 @@ namespace ZalveRo
 			//2 Fill
 			//3 LineColour
 			//4 Text
-			this.theIconsImageList.Images.Add(LoadBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Colours.bmp"));
-			this.theIconsImageList.Images.Add(LoadBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Extras.bmp"));
-			this.theIconsImageList.Images.Add(LoadBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Fill.bmp"));
-			this.theIconsImageList.Images.Add(LoadBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_SetLineColour.bmp"));
-			this.theIconsImageList.Images.Add(LoadBitmap("ZalveRo.Graphics.Images.CommandTypes.CT_Text.bmp"));
+			this.theIconsImageList.Images.Add(AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Colours.bmp"));
+			this.theIconsImageList.Images.Add(AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Extras.bmp"));
+			this.theIconsImageList.Images.Add(AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Fill.bmp"));
+			this.theIconsImageList.Images.Add(AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_SetLineColour.bmp"));
+			this.theIconsImageList.Images.Add(AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Text.bmp"));
 
 			this.theIconsImageList.TransparentColor = System.Drawing.Color.Magenta;
 			
@@ -93,33 +101,33 @@ namespace ZalveRo
 			theSetColoursTabPage.BackgroundWashGradientColourBottom = System.Drawing.Color.White;
 			theSetColoursTabPage.BackgroundWashGradientAngle = 90;
 
-			theLineColourSetter.BackgroundWashGradientColourTop    = System.Drawing.Color.Ivory;
-			theLineColourSetter.BackgroundWashGradientColourBottom = System.Drawing.Color.White;
-			theLineColourSetter.BackgroundWashGradientAngle = 90;
+			theLineColourSetter.ABAAAAAB445    = System.Drawing.Color.Ivory;
+			theLineColourSetter.ABAAAAAA446 = System.Drawing.Color.White;
+			theLineColourSetter.AABBBBBB447 = 90;
 
-			theFillColourSetter.BackgroundWashGradientColourTop    = System.Drawing.Color.Ivory;
-			theFillColourSetter.BackgroundWashGradientColourBottom = System.Drawing.Color.White;
-			theFillColourSetter.BackgroundWashGradientAngle = 180;
+			theFillColourSetter.ABAAAAAB445    = System.Drawing.Color.Ivory;
+			theFillColourSetter.ABAAAAAA446 = System.Drawing.Color.White;
+			theFillColourSetter.AABBBBBB447 = 180;
 
-			theTextColourSetter.BackgroundWashGradientColourTop    = System.Drawing.Color.Ivory;
-			theTextColourSetter.BackgroundWashGradientColourBottom = System.Drawing.Color.White;
-			theTextColourSetter.BackgroundWashGradientAngle = 270;
+			theTextColourSetter.ABAAAAAB445    = System.Drawing.Color.Ivory;
+			theTextColourSetter.ABAAAAAA446 = System.Drawing.Color.White;
+			theTextColourSetter.AABBBBBB447 = 270;
 
-			theShapeFormatter.BackgroundWashGradientColourTop    = System.Drawing.Color.Ivory;
-			theShapeFormatter.BackgroundWashGradientColourBottom = System.Drawing.Color.White;
-			theShapeFormatter.BackgroundWashGradientAngle = 270;
+			theShapeFormatter.ABAAAAAB445    = System.Drawing.Color.Ivory;
+			theShapeFormatter.ABAAAAAA446 = System.Drawing.Color.White;
+			theShapeFormatter.AABBBBBB447 = 270;
 			theShapeFormatter.Dock = System.Windows.Forms.DockStyle.Fill;
 
-			theQuickColourer.BackgroundWashGradientColourTop    = System.Drawing.Color.Ivory;
-			theQuickColourer.BackgroundWashGradientColourBottom = System.Drawing.Color.White;
-			theQuickColourer.BackgroundWashGradientAngle = 270;
+			theQuickColourer.ABAAAAAB445    = System.Drawing.Color.Ivory;
+			theQuickColourer.ABAAAAAA446 = System.Drawing.Color.White;
+			theQuickColourer.AABBBBBB447 = 270;
 			theQuickColourer.Dock = System.Windows.Forms.DockStyle.Fill;
 
-			theSetFillColourTabPage.Text = theResourceManager.GetString("SetFillColourCaption", theCultureInfo);
-			theSetLineColourTabPage.Text = theResourceManager.GetString("SetLineColourCaption", theCultureInfo);
-			theSetTextColourTabPage.Text = theResourceManager.GetString("SetTextColourCaption", theCultureInfo);
-			theSetExtrasTabPage.Text     = theResourceManager.GetString("SetExtrasCaption",     theCultureInfo);
-			theSetColoursTabPage.Text    = theResourceManager.GetString("SetColoursCaption",    theCultureInfo);
+			theSetFillColourTabPage.Text = BBBABBAA530.GetString("SetFillColourCaption", BBBABABB531);
+			theSetLineColourTabPage.Text = BBBABBAA530.GetString("SetLineColourCaption", BBBABABB531);
+			theSetTextColourTabPage.Text = BBBABBAA530.GetString("SetTextColourCaption", BBBABABB531);
+			theSetExtrasTabPage.Text     = BBBABBAA530.GetString("SetExtrasCaption",     BBBABABB531);
+			theSetColoursTabPage.Text    = BBBABBAA530.GetString("SetColoursCaption",    BBBABABB531);
 
 
 			theTabControl.ImageList             = theIconsImageList;
@@ -248,7 +256,7 @@ namespace ZalveRo
 
 			theDCM_theDisplayContextMenuItem.ShortcutKeys = (System.Windows.Forms.Keys) (System.Windows.Forms.Keys.F9);
 			theDCM_theDisplayContextMenuItem.ShowShortcutKeys = true;
-			theDCM_theDisplayContextMenuItem.Text = theResourceManager.GetString("DCM_theDisplayContextMenuItemText", theCultureInfo);
+			theDCM_theDisplayContextMenuItem.Text = BBBABBAA530.GetString("DCM_theDisplayContextMenuItemText", BBBABABB531);
 			theDCM_theDisplayContextMenuItem.Visible = false;
 			theDCM_theDisplayContextMenuItem.Click += new System.EventHandler(this.theDisplayContextMenuItem_Click);
 
@@ -258,6 +266,23 @@ namespace ZalveRo
 	
 		}
 
+
+		/// <summary>
+		/// The disk entries of the context menu: Save asks for the diagram to be saved. The painter
+		/// has no diagram type or file to open, so those two entries stay hidden.
+		/// </summary>
+		private void Common_BuildDiskOperationsMenuItems()
+		{
+			theDD_theSaveMenuItem.Text = BBBABBAA530.GetString("DCM_theSaveMenuItem", BBBABABB531);
+			theDD_theSaveMenuItem.Click += new System.EventHandler(this.theDD_theSaveMenuItem_Click);
+			theDD_theOpenMenuItem.Visible = false;
+			thePJM_theDiagramTypeSelectionMenuItem.Visible = false;
+		}
+
+		private void theDD_theSaveMenuItem_Click(object sender, System.EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.Save, ItemTypeIDfor.Unknown, 0,0,0,0,0, "", null, e);
+		}
 
 		private void theDisplayContextMenuItem_Click(object sender, System.EventArgs e)
 		{
@@ -276,13 +301,13 @@ namespace ZalveRo
 			this.theCommonLooksLikeButton.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.theCommonLooksLikeButton.Name = "theCommonLooksLikeButton";
 			this.theCommonLooksLikeButton.TabIndex = 5;
-			this.theCommonLooksLikeButton.Text = theResourceManager.GetString("theCommonLooksLikeButtonText", theCultureInfo);
+			this.theCommonLooksLikeButton.Text = BBBABBAA530.GetString("theCommonLooksLikeButtonText", BBBABABB531);
 			this.theCommonLooksLikeButton.OnColour   = System.Drawing.Color.Goldenrod;
 			this.theCommonLooksLikeButton.OffColour  = System.Drawing.Color.DarkGoldenrod;
 			this.theCommonLooksLikeButton.BackColour = System.Drawing.Color.Ivory;
 			this.theCommonLooksLikeButton.TextAlign  = System.Drawing.ContentAlignment.MiddleCenter;
 			this.theCommonLooksLikeButton.TextColour = System.Drawing.Color.Black;
-			this.theStandardToolTip.SetToolTip(this.theCommonLooksLikeButton, theResourceManager.GetString("theCommonLooksLikeButtonTooltip", theCultureInfo));
+			this.AABBABBA456.SetToolTip(this.theCommonLooksLikeButton, BBBABBAA530.GetString("theCommonLooksLikeButtonTooltip", BBBABABB531));
 			this.theCommonLooksLikeButton.Click += new System.EventHandler(this.theCommonLooksLikeButton_Click);
 		}
 
@@ -298,18 +323,18 @@ namespace ZalveRo
 
 			OnIndicateAction(this, CommandType.LockRenderingOn, ItemTypeIDfor.Unknown, 0,0,0,0,0, "", null, new System.EventArgs());
 
-			theTextColourSetter.Attributable_PerformCommand(CommandType.ColourSetterSetColourTypeSingleSet, 0, 0, 1, "");
-			theTextColourSetter.Attributable_PerformCommand(CommandType.ColourSetterSetColourTypeSingleColourSet, 0, 0, inTextColour.ToArgb(), "");
+			theTextColourSetter.BABBBBAB577(CommandType.ColourSetterSetColourTypeSingleSet, 0, 0, 1, "");
+			theTextColourSetter.BABBBBAB577(CommandType.ColourSetterSetColourTypeSingleColourSet, 0, 0, inTextColour.ToArgb(), "");
 
-			theLineColourSetter.Attributable_PerformCommand(CommandType.ColourSetterSetColourTypeSingleSet, 0, 0, 1, "");
-			theLineColourSetter.Attributable_PerformCommand(CommandType.ColourSetterSetColourTypeSingleColourSet, 0, 0, inLineColour.ToArgb(), "");
+			theLineColourSetter.BABBBBAB577(CommandType.ColourSetterSetColourTypeSingleSet, 0, 0, 1, "");
+			theLineColourSetter.BABBBBAB577(CommandType.ColourSetterSetColourTypeSingleColourSet, 0, 0, inLineColour.ToArgb(), "");
 
-			theFillColourSetter.Attributable_PerformCommand(CommandType.ColourSetterSetColourTypeSingleSet, 0, 0, 1, "");
-			theFillColourSetter.Attributable_PerformCommand(CommandType.ColourSetterSetColourTypeSingleColourSet, 0, 0, inFillFromColour.ToArgb(), "");
-			theFillColourSetter.Attributable_PerformCommand(CommandType.ColourSetterSetColourTypeDualSet, 0, 0, 1, "");
-			theFillColourSetter.Attributable_PerformCommand(CommandType.ColourSetterSetColourTypeDualFromColourSet, 0, 0, inFillFromColour.ToArgb(), "");
-			theFillColourSetter.Attributable_PerformCommand(CommandType.ColourSetterSetColourTypeDualToColourSet, 0, 0, inFillToColour.ToArgb(), "");
-			theFillColourSetter.Attributable_PerformCommand(CommandType.ColourSetterSetDualAngleSet, 0, 0, inAngle, "");
+			theFillColourSetter.BABBBBAB577(CommandType.ColourSetterSetColourTypeSingleSet, 0, 0, 1, "");
+			theFillColourSetter.BABBBBAB577(CommandType.ColourSetterSetColourTypeSingleColourSet, 0, 0, inFillFromColour.ToArgb(), "");
+			theFillColourSetter.BABBBBAB577(CommandType.ColourSetterSetColourTypeDualSet, 0, 0, 1, "");
+			theFillColourSetter.BABBBBAB577(CommandType.ColourSetterSetColourTypeDualFromColourSet, 0, 0, inFillFromColour.ToArgb(), "");
+			theFillColourSetter.BABBBBAB577(CommandType.ColourSetterSetColourTypeDualToColourSet, 0, 0, inFillToColour.ToArgb(), "");
+			theFillColourSetter.BABBBBAB577(CommandType.ColourSetterSetDualAngleSet, 0, 0, inAngle, "");
 
 			OnIndicateAction(this, CommandType.LockRenderingOff, ItemTypeIDfor.Unknown, 0,0,0,0,0, "", null, new System.EventArgs());
 
@@ -322,7 +347,7 @@ namespace ZalveRo
 
 		#region public methods
 
-		public bool Attributable_PerformCommand(CommandType inCommand, int inTab, int inList, int inValue, string inText)
+		public bool BABBBBAB577(CommandType inCommand, int inTab, int inList, int inValue, string inText)
 		{
 
 			switch (inCommand)
@@ -486,11 +511,11 @@ namespace ZalveRo
 				break;
 
 				case CommandType.DiagramOn:
-					theShapeFormatter.SetShapeFormatting(true);
+					theShapeFormatter.SetDiagramMode(true);
 				break;
 
 				case CommandType.DiagramOff:
-					theShapeFormatter.SetShapeFormatting(false);
+					theShapeFormatter.SetDiagramMode(false);
 				break;
 
 				case CommandType.SameFillAsLine:
@@ -507,19 +532,19 @@ namespace ZalveRo
 				default:
 					if (inTab == 1)
 					{
-						theLineColourSetter.Attributable_PerformCommand(inCommand, inTab, inList, inValue, inText);
+						theLineColourSetter.BABBBBAB577(inCommand, inTab, inList, inValue, inText);
 					}
 					else
 					{
 						if (inTab == 2)
 						{
-							theFillColourSetter.Attributable_PerformCommand(inCommand, inTab, inList, inValue, inText);
+							theFillColourSetter.BABBBBAB577(inCommand, inTab, inList, inValue, inText);
 						}
 						else
 						{
 							if (inTab == 3)
 							{
-								theTextColourSetter.Attributable_PerformCommand(inCommand, inTab, inList, inValue, inText);
+								theTextColourSetter.BABBBBAB577(inCommand, inTab, inList, inValue, inText);
 							}
 							else
 							{
@@ -546,23 +571,23 @@ namespace ZalveRo
 		}
 
 
-		public void Common_SendTableInstruction(Utility.SendTableInstruction inSendTableInstruction)
+		public void BABBABAB585(Utility.BAAABABB7027 inSendTableInstruction)
 		{
 
-			RecordLoadTicks(inSendTableInstruction.theSendTo_Path, inSendTableInstruction.FillTableType);
+			RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 
-			switch (inSendTableInstruction.FillTableType)
+			switch (inSendTableInstruction.BAAABAAB7029)
 			{
 				case FillTableType.ImageLookup:
-					theFillColourSetter.Common_SendTableInstruction(inSendTableInstruction);
-					theLineColourSetter.Common_SendTableInstruction(inSendTableInstruction);					
-					theTextColourSetter.Common_SendTableInstruction(inSendTableInstruction);
+					theFillColourSetter.BABBABAB585(inSendTableInstruction);
+					theLineColourSetter.BABBABAB585(inSendTableInstruction);					
+					theTextColourSetter.BABBABAB585(inSendTableInstruction);
 				break;
 				case FillTableType.ImageTable:
 
-					theFillColourSetter.Common_SendTableInstruction(inSendTableInstruction);
-					theLineColourSetter.Common_SendTableInstruction(inSendTableInstruction);					
-					theTextColourSetter.Common_SendTableInstruction(inSendTableInstruction);
+					theFillColourSetter.BABBABAB585(inSendTableInstruction);
+					theLineColourSetter.BABBABAB585(inSendTableInstruction);					
+					theTextColourSetter.BABBABAB585(inSendTableInstruction);
 				break;
 			}
 
@@ -662,17 +687,17 @@ namespace ZalveRo
 			//
 			// theFillColourSetter
 			//
-			this.theFillColourSetter = new ZalveRo.ColourSetter(theResourceManager, theCultureInfo, theGraphicLocation);
-			this.theLineColourSetter = new ZalveRo.ColourSetter(theResourceManager, theCultureInfo, theGraphicLocation);
-			this.theTextColourSetter = new ZalveRo.ColourSetter(theResourceManager, theCultureInfo, theGraphicLocation);
+			this.theFillColourSetter = new ZalveRo.ABBBAAAA5262(BBBABBAA530, BBBABABB531, theGraphicLocation);
+			this.theLineColourSetter = new ZalveRo.ABBBAAAA5262(BBBABBAA530, BBBABABB531, theGraphicLocation);
+			this.theTextColourSetter = new ZalveRo.ABBBAAAA5262(BBBABBAA530, BBBABABB531, theGraphicLocation);
 
 			this.theFillColourSetter.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.theFillColourSetter.Location = new System.Drawing.Point(0, 0);
 			this.theFillColourSetter.Name = "theFillColourSetter";
 			this.theFillColourSetter.Size = new System.Drawing.Size(392, 374);
 			this.theFillColourSetter.TabIndex = 0;
-			this.theFillColourSetter.PrivateIndicateAction += this.theFillColourSetter_IndicateAction;
-			this.theFillColourSetter.FillTable += this.Common_FillTable;
+			this.theFillColourSetter.AABAABBB471 += this.theFillColourSetter_IndicateAction;
+			this.theFillColourSetter.BBBAABAA538 += this.Common_FillTable;
 
 			//
 			// theLineColourSetter
@@ -682,8 +707,8 @@ namespace ZalveRo
 			this.theLineColourSetter.Name = "theLineColourSetter";
 			this.theLineColourSetter.Size = new System.Drawing.Size(392, 374);
 			this.theLineColourSetter.TabIndex = 0;
-			this.theLineColourSetter.PrivateIndicateAction += this.theLineColourSetter_IndicateAction;
-			this.theLineColourSetter.FillTable += this.Common_FillTable;
+			this.theLineColourSetter.AABAABBB471 += this.theLineColourSetter_IndicateAction;
+			this.theLineColourSetter.BBBAABAA538 += this.Common_FillTable;
 
 			//
 			// theTextColourSetter
@@ -693,8 +718,8 @@ namespace ZalveRo
 			this.theTextColourSetter.Name = "theTextColourSetter";
 			this.theTextColourSetter.Size = new System.Drawing.Size(392, 374);
 			this.theTextColourSetter.TabIndex = 0;
-			this.theTextColourSetter.PrivateIndicateAction += this.theTextColourSetter_IndicateAction;
-			this.theTextColourSetter.FillTable += this.Common_FillTable;
+			this.theTextColourSetter.AABAABBB471 += this.theTextColourSetter_IndicateAction;
+			this.theTextColourSetter.BBBAABAA538 += this.Common_FillTable;
 
 			//
 			// theSetFillColourTabPage
@@ -724,12 +749,12 @@ namespace ZalveRo
 			//
 			// theShapeFormatter
 			//
-			this.theShapeFormatter.PrivateIndicateAction += this.theShapeFormatter_IndicateAction;
+			this.theShapeFormatter.AABAABBB471 += this.theShapeFormatter_IndicateAction;
 
 			//
 			// theQuickColourer
 			//
-			this.theQuickColourer.PrivateIndicateAction += this.theQuickColourer_IndicateAction;
+			this.theQuickColourer.AABAABBB471 += this.theQuickColourer_IndicateAction;
 		}
 
 		#endregion support methods
