@@ -10,7 +10,6 @@ using System.Configuration;
 using System.Text;
 
 using ZalveRo.Utility;
-using ZalveRo.Consumer_Related;
 using ZalveRo.Control_Related.Designer;
 
 namespace ZalveRo.Control_Related.Abstract
@@ -18,12 +17,16 @@ namespace ZalveRo.Control_Related.Abstract
   /// <summary>
   /// Summary description for ItemTypeSelectorCombo.
   /// </summary>
-  public sealed class ItemTypeSelectorCombo : ZalveRo.Utility.CommonUserControl
+  public sealed class ItemTypeSelectorCombo : ZalveRo.Utility.BBBABBBA528
   {
-    public SelectorControl theStereotypeComboBox;
-    public SelectorControl theItemTypeComboBox;
+    public BABABBAB7505 theStereotypeComboBox;
+    public BABABBAB7505 theItemTypeComboBox;
     
     private ImageList theItemTypeImageList;
+    /// <summary>
+    /// The item type and stereotype lists that SendTable receives.
+    /// </summary>
+    private LookupDataSet theLookupDataSet = new LookupDataSet();
     private ConsumerType theConsumerType = ConsumerType.Unknown;
     private ZalveRo.Utility.ItemTypeDictionary theItemTypesNotForUsersDictionary = new ZalveRo.Utility.ItemTypeDictionary();
     private bool itemTypesHaveBeenFetched = false;
@@ -45,8 +48,8 @@ namespace ZalveRo.Control_Related.Abstract
     {
       includeBlankLines = inIncludeBlank;
       theConsumerType = inConsumer;
-      this.theResourceManager = inResourceManager;
-      theCultureInfo = inCultureInfo;
+      this.BBBABBAA530 = inResourceManager;
+      BBBABABB531 = inCultureInfo;
 
       // This call is required by the Windows.Forms Designer.
       InitializeComponent();
@@ -104,7 +107,7 @@ namespace ZalveRo.Control_Related.Abstract
           // text.
           if (inCommandString == "-" && includeBlankLines)
           {
-            this.theItemTypeComboBox.SelectValue(inCommandString);
+            this.theItemTypeComboBox.BAABABBA7528(inCommandString);
           }
           else
           {
@@ -118,7 +121,7 @@ namespace ZalveRo.Control_Related.Abstract
             if ((this.theLookupDataSet.ItemTypeTable != null) && (theItemTypeIDInt != Convert.ToInt32(inCommandString)))
             {
               theItemTypeIDInt = Convert.ToInt32(inCommandString);
-              theItemTypeComboBox.SelectValue(Convert.ToInt32(inCommandString), true);
+              theItemTypeComboBox.ABBBABBB1927(Convert.ToInt32(inCommandString), true);
               // Here the stereotypes are refilled without a blank entry, whatever
               // includeBlankLines says.
               FillStereotypeSelector(false, inCommandString);
@@ -130,14 +133,14 @@ namespace ZalveRo.Control_Related.Abstract
         {
           if (inCommandString == "-" && includeBlankLines)
           {
-            theStereotypeComboBox.SelectValue(inCommandString);
+            theStereotypeComboBox.BAABABBA7528(inCommandString);
           }
           else
           {
             // Before any stereotype table has arrived, a stereotype ID is ignored.
             if ((this.theLookupDataSet.StereotypeTable != null) && (theStereotypeIDInt != Convert.ToInt32(inCommandString)))
             {
-              theStereotypeComboBox.SelectValue(Convert.ToInt32(inCommandString), true);
+              theStereotypeComboBox.ABBBABBB1927(Convert.ToInt32(inCommandString), true);
             }
           }
           break;
@@ -148,21 +151,21 @@ namespace ZalveRo.Control_Related.Abstract
 
     private void InitializetheItemTypeComboBox()
     {
-      this.theItemTypeComboBox = new SelectorControl();
+      this.theItemTypeComboBox = new BABABBAB7505();
       this.theItemTypeComboBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
       this.theItemTypeComboBox.Location = new System.Drawing.Point(0, 0);
       this.theItemTypeComboBox.Name = "theItemTypeComboBox";
       this.theItemTypeComboBox.Size = new System.Drawing.Size(264, 21);
       this.theItemTypeComboBox.TabIndex = 6;
-      this.theItemTypeComboBox.BackColor1 = Color.Transparent;
-      this.theItemTypeComboBox.BackColor2 = Color.Transparent;
+      this.theItemTypeComboBox.ABAAAAAB445 = Color.Transparent;
+      this.theItemTypeComboBox.ABAAAAAA446 = Color.Transparent;
       this.theItemTypeComboBox.BackColor = Color.Transparent;
-      this.theItemTypeComboBox.Tag = this.theResourceManager.GetString("ItemTypeCaption", theCultureInfo);
-      toolTip.SetToolTip(this.theItemTypeComboBox, this.theResourceManager.GetString("theItemTypeComboBoxTooltip", theCultureInfo));
+      this.theItemTypeComboBox.Tag = this.BBBABBAA530.GetString("ItemTypeCaption", BBBABABB531);
+      AABBABBA456.SetToolTip(this.theItemTypeComboBox, this.BBBABBAA530.GetString("theItemTypeComboBoxTooltip", BBBABABB531));
 
-      this.theItemTypeComboBox.UpdateRecord += new Field.UpdateRecordHandler(theItemTypeComboBox_UpdateRecord);
-      this.theItemTypeComboBox.InitializeSelector();
-      this.theItemTypeComboBox.SelectInBrowser += new SelectorControl.SelectInBrowserHandler(CommonSelector_SelectInBrowser);
+      this.theItemTypeComboBox.BABBBBBB4671 += new Field.BABBBBAA4674(theItemTypeComboBox_UpdateRecord);
+      this.theItemTypeComboBox.BAABABAB7529();
+      this.theItemTypeComboBox.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(CommonSelector_SelectInBrowser);
     }
 
     /// <summary>
@@ -183,21 +186,21 @@ namespace ZalveRo.Control_Related.Abstract
 
     private void InitializetheStereotypeComboBox()
     {
-      this.theStereotypeComboBox = new SelectorControl();
+      this.theStereotypeComboBox = new BABABBAB7505();
       this.theStereotypeComboBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
       this.theStereotypeComboBox.Location = new System.Drawing.Point(0, 24);
       this.theStereotypeComboBox.Name = "theStereotypeComboBox";
       this.theStereotypeComboBox.Size = new System.Drawing.Size(264, 21);
       this.theStereotypeComboBox.TabIndex = 7;
-      this.theStereotypeComboBox.BackColor1 = Color.Transparent;
-      this.theStereotypeComboBox.BackColor2 = Color.Transparent;
+      this.theStereotypeComboBox.ABAAAAAB445 = Color.Transparent;
+      this.theStereotypeComboBox.ABAAAAAA446 = Color.Transparent;
       this.theStereotypeComboBox.BackColor = Color.Transparent;
-      this.theStereotypeComboBox.Tag = this.theResourceManager.GetString("StereotypeCaption", theCultureInfo);
-      toolTip.SetToolTip(this.theStereotypeComboBox, this.theResourceManager.GetString("theStereotypeComboBoxTooltip", theCultureInfo));
+      this.theStereotypeComboBox.Tag = this.BBBABBAA530.GetString("StereotypeCaption", BBBABABB531);
+      AABBABBA456.SetToolTip(this.theStereotypeComboBox, this.BBBABBAA530.GetString("theStereotypeComboBoxTooltip", BBBABABB531));
 
-      this.theStereotypeComboBox.UpdateRecord += new Field.UpdateRecordHandler(theStereotypeComboBox_UpdateRecord);
-      this.theStereotypeComboBox.InitializeSelector();
-      this.theStereotypeComboBox.SelectInBrowser += new SelectorControl.SelectInBrowserHandler(CommonSelector_SelectInBrowser);
+      this.theStereotypeComboBox.BABBBBBB4671 += new Field.BABBBBAA4674(theStereotypeComboBox_UpdateRecord);
+      this.theStereotypeComboBox.BAABABAB7529();
+      this.theStereotypeComboBox.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(CommonSelector_SelectInBrowser);
     }
 
     /// <summary>
@@ -232,35 +235,35 @@ namespace ZalveRo.Control_Related.Abstract
     /// SendTable receives the tables requested through OnFillTable. The fill methods read
     /// theLookupDataSet right after OnFillTable returns, so the table must have arrived by then.
     /// </summary>
-    public void SendTable(ZalveRo.Utility.SendTableInstruction inSendTableInstruction)
+    public void SendTable(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction)
     {
-      RecordLoadTicks(inSendTableInstruction.LoadTicks, inSendTableInstruction.TableType);
+      RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 
-      switch (inSendTableInstruction.TableType) 
+      switch (inSendTableInstruction.BAAABAAB7029) 
       {
         case FillTableType.ItemTypeLookup:
         {
-          this.theLookupDataSet.ItemTypeTable = inSendTableInstruction.ItemTypeTable;
+          this.theLookupDataSet.ItemTypeTable = inSendTableInstruction.ABAAAABB7099;
 
           // For consumers, a row is kept only if its ID is in theItemTypesNotForUsersDictionary or
           // is one of the listed IDs. Every other row is deleted.
           if (theConsumerType == ConsumerType.Consumer)
           {
-            foreach (LookupDataSet.ItemTypeRow ItemType in this.theLookupDataSet.ItemTypeTable)
+            foreach (LookupDataSet.ABABAABA4268 ItemType in this.theLookupDataSet.ItemTypeTable)
             {
               // The IDs are compared as ushort, so only the low 16 bits count. For example, 65610
               // truncates to 74.
-              if (!theItemTypesNotForUsersDictionary.ContainsItemType((ItemTypeIDfor)(ushort)ItemType.ItemTypeID) &&
-                  (ushort)ItemType.ItemTypeID != 74 &&
-                  (ushort)ItemType.ItemTypeID != 17 &&
-                  (ushort)ItemType.ItemTypeID != 15 &&
-                  (ushort)ItemType.ItemTypeID != 61 &&
-                  (ushort)ItemType.ItemTypeID != 70 &&
-                  (ushort)ItemType.ItemTypeID != 71 &&
-                  (ushort)ItemType.ItemTypeID != 86 &&
-                  (ushort)ItemType.ItemTypeID != 72 &&
-                  (ushort)ItemType.ItemTypeID != 0 &&
-                  (ushort)ItemType.ItemTypeID != 85)
+              if (!theItemTypesNotForUsersDictionary.ContainsItemType((ItemTypeIDfor)(ushort)ItemType.ABABAAAA4270) &&
+                  (ushort)ItemType.ABABAAAA4270 != 74 &&
+                  (ushort)ItemType.ABABAAAA4270 != 17 &&
+                  (ushort)ItemType.ABABAAAA4270 != 15 &&
+                  (ushort)ItemType.ABABAAAA4270 != 61 &&
+                  (ushort)ItemType.ABABAAAA4270 != 70 &&
+                  (ushort)ItemType.ABABAAAA4270 != 71 &&
+                  (ushort)ItemType.ABABAAAA4270 != 86 &&
+                  (ushort)ItemType.ABABAAAA4270 != 72 &&
+                  (ushort)ItemType.ABABAAAA4270 != 0 &&
+                  (ushort)ItemType.ABABAAAA4270 != 85)
               {
                 ItemType.Delete();
               }
@@ -271,7 +274,7 @@ namespace ZalveRo.Control_Related.Abstract
 
         case FillTableType.StereotypeLookup:
         {
-          this.theLookupDataSet.StereotypeTable = inSendTableInstruction.StereotypeTable;
+          this.theLookupDataSet.StereotypeTable = inSendTableInstruction.ABBAABBB7063;
           break;
         }
 
@@ -293,17 +296,17 @@ namespace ZalveRo.Control_Related.Abstract
 
       // The item type query takes no parameters. The shared collection still holds inItemTypeID
       // from any earlier stereotype query.
-      theSqlParameters.Clear();
-      OnFillTable(this, theConsumerType, FillTableType.ItemTypeLookup, theSqlParameters, new System.EventArgs());
+      AABBABAB457.Clear();
+      OnFillTable(this, theConsumerType, FillTableType.ItemTypeLookup, AABBABAB457, new System.EventArgs());
       
       this.syncSelectorLists = true;
       // Each fill builds a new image list. The field is cleared afterwards so that only the combo
       // box holds it.
       this.theItemTypeImageList = new ImageList();
-      this.FillImageList(ref this.theItemTypeImageList);
+      this.BBBBBBBB511(ref this.theItemTypeImageList);
       this.theItemTypeComboBox.ImageList = this.theItemTypeImageList;
       this.theItemTypeImageList = null;
-      this.theItemTypeComboBox.FillBoundingBox(inIncludeBlank, this.theLookupDataSet.ItemTypeTable);
+      this.theItemTypeComboBox.BAABABAA7530(inIncludeBlank, this.theLookupDataSet.ItemTypeTable);
       this.syncSelectorLists = false;
       
       theItemTypeComboBox.Visible = true;
@@ -317,8 +320,8 @@ namespace ZalveRo.Control_Related.Abstract
       // runs after syncSelectorLists is reset, so a resulting UpdateRecord does load stereotypes.
       if (theConsumerType == ConsumerType.Consumer)
       {
-        this.AppReader = new AppSettingsReader();
-        theItemTypeComboBox.SelectValue(this.ReadValue(this.AppReader, "ItemSourcerInitialItemType", "Thing"));
+        this.BBBABBAB529 = new AppSettingsReader();
+        theItemTypeComboBox.BAABABBA7528(this.AAAABBBA496(this.BBBABBAB529, "ItemSourcerInitialItemType", "Thing"));
       }
 
       this.ResumeLayout(false);
@@ -333,12 +336,12 @@ namespace ZalveRo.Control_Related.Abstract
       {
         this.FillItemTypeSelector(inIncludeBlank);
       }
-      theSqlParameters.Clear();
+      AABBABAB457.Clear();
       // The stereotype query takes the chosen item type ID as its only parameter.
-      theSqlParameters.Add("inItemTypeID", SqlDbType.Int);
-      theSqlParameters["inItemTypeID"].Value = Convert.ToInt32(inItemTypeIDString);
-      OnFillTable(this, theConsumerType, FillTableType.StereotypeLookup, theSqlParameters, new System.EventArgs());
-      theStereotypeComboBox.FillBoundingBox(inIncludeBlank, theLookupDataSet.StereotypeTable);
+      AABBABAB457.Add("inItemTypeID", SqlDbType.Int);
+      AABBABAB457["inItemTypeID"].Value = Convert.ToInt32(inItemTypeIDString);
+      OnFillTable(this, theConsumerType, FillTableType.StereotypeLookup, AABBABAB457, new System.EventArgs());
+      theStereotypeComboBox.BAABABAA7530(inIncludeBlank, theLookupDataSet.StereotypeTable);
       theStereotypeComboBox.Enabled = true;
       theStereotypeComboBox.Visible = true;
     }
@@ -367,12 +370,12 @@ namespace ZalveRo.Control_Related.Abstract
 
     public string GetCurrentItemTypeText()
     {
-      return theItemTypeComboBox.GetCurrentText();
+      return theItemTypeComboBox.BAABABBB7527();
     }
 
     public string GetCurrentStereotypeText()
     {
-      return theStereotypeComboBox.GetCurrentText();
+      return theStereotypeComboBox.BAABABBB7527();
     }
 
   }
