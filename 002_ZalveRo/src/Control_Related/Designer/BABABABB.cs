@@ -390,6 +390,17 @@ namespace ZalveRo.Control_Related.Designer
     {
         return ABAABABA2484;
     }
+    /// <summary>
+    /// get_cX and get_cY under the numbers the designer calls them by.
+    /// </summary>
+    public int AAABBAAA998()
+    {
+        return get_cX();
+    }
+    public int BAAABAAA2678()
+    {
+        return get_cY();
+    }
     #endregion
 
     public bool CurrentBlock()

@@ -449,16 +449,16 @@ namespace ZalveRo.Control_Related.Designer {
 
 			// Get our AutomaticNamingHandler
 			if (BBAAAABA3132 == null)
-				BBAAAABA3132 = new ZalveRo.Control_Related.Abstract.BBBBABAA5386(BBBABBAA530, BBBABABB531);
+				BBAAAABA3132 = new ZalveRo.Control_Related.Abstract.ControlResources(BBBABBAA530, BBBABABB531);
 
 			// We need to make sure that the ItemTypes form the Server are loaded...
-			if ((BBBAABAB537.BAAAABBB7031 == null) || (BBBAABAB537.BAAAABBB7031.Rows.Count == 0))
+			if ((BBBAABAB537.theItemTypeViewTable == null) || (BBBAABAB537.theItemTypeViewTable.Rows.Count == 0))
 			{
 				AABBABAB457.Clear();
 				OnFillTable(this, ConsumerType.AAABBAAB4581, FillTableType.ItemTypeViewTable, AABBABAB457, new System.EventArgs());
 			}
 
-			theName = BBAAAABA3132.BBBAAABB4379(inItemType, theFromItemID, theToItemID, theFromDiagramItemName, theToDiagramItemName, BBBAABAB537.BAAAABBB7031);
+			theName = BBAAAABA3132.GetAssociationCaption(inItemType, theFromItemID, theToItemID, theFromDiagramItemName, theToDiagramItemName, BBBAABAB537.theItemTypeViewTable);
 
 			// Name change
 			OnChangeItemName(this, inItemType, inItemID, theName, new System.EventArgs());

@@ -56,8 +56,8 @@ namespace ZalveRo.Control_Related.Designer
             theDiagramItemRow.ItemID = inItemID;
             //
             theDiagramItemRow.ParentDiagramItemID = inParentDiagramItemID;
-            theDiagramItemRow.BBABBABA1828 = 1;
-            theDiagramItemRow.ABBBBABA388 = 1;
+            theDiagramItemRow.VisibilityID = 1;
+            theDiagramItemRow.Depth = 1;
             //
             if ((X == 0 & Y == 0 & inAngle == 0) & (BBBAABBA3096 != 0 | BBBAABAB3097 != 0))
             {
@@ -175,8 +175,8 @@ namespace ZalveRo.Control_Related.Designer
             //
             theDiagramItemRow.Created = DateTime.Now;
             theDiagramItemRow.CreatedBy = 0;
-            theDiagramItemRow.BBBABBAB273 = 0;
-            theDiagramItemRow.BBBABBAA274 = 0;
+            theDiagramItemRow.OriginalID = 0;
+            theDiagramItemRow.SourceID = 0;
             #endregion Create A New Diagram Item Row
             #region Add theItemProfileRow
             AABBABAB457.Clear();
@@ -384,11 +384,11 @@ namespace ZalveRo.Control_Related.Designer
                         // through a recursive call with no position, so it is placed automatically
                         // below the others. Render and reload are off, so only the outer call
                         // redraws.
-                        if (miniItemRow.AABBBAAA198 == (int) ItemTypeIDfor.Attribute | miniItemRow.AABBBAAA198 == (int) ItemTypeIDfor.Operation)
+                        if (miniItemRow.ItemTypeID == (int) ItemTypeIDfor.Attribute | miniItemRow.ItemTypeID == (int) ItemTypeIDfor.Operation)
                         {
-                            if (miniItemRow.AABBBAAA198 == (int) ItemTypeIDfor.Attribute) {inNoOfAttributesBeingAdded++;}
-                            if (miniItemRow.AABBBAAA198 == (int) ItemTypeIDfor.Operation) {inNoOfOperationsBeingAdded++;}
-                            AddDiagramItem(0, 0, 0, inItemIDofDiagram, miniItemRow.ItemID, (ItemTypeIDfor) miniItemRow.AABBBAAA198, miniItemRow.AABBABBA200, inItemID, parentDiagramItemID, inImageID, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, false, "Drag from Tree", false);
+                            if (miniItemRow.ItemTypeID == (int) ItemTypeIDfor.Attribute) {inNoOfAttributesBeingAdded++;}
+                            if (miniItemRow.ItemTypeID == (int) ItemTypeIDfor.Operation) {inNoOfOperationsBeingAdded++;}
+                            AddDiagramItem(0, 0, 0, inItemIDofDiagram, miniItemRow.ItemID, (ItemTypeIDfor) miniItemRow.ItemTypeID, miniItemRow.StereotypeID, inItemID, parentDiagramItemID, inImageID, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, false, "Drag from Tree", false);
                         }
                     }
                     theDiagramItemRow.NumberOfAttributes = inNoOfAttributesBeingAdded;

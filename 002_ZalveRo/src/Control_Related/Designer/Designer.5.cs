@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using Microsoft.MSDN.Samples;
 
 namespace ZalveRo.Control_Related.Designer {	
 	public partial class Designer : BAAAABBA2680 {
@@ -38,7 +37,7 @@ namespace ZalveRo.Control_Related.Designer {
 			theParameters.Add("inImageID",SqlDbType.Int);
 			// This lookup relies on the profile row having been refreshed just above; reading
 			// DIAGRAMIMAGEID earlier would pick up the previous diagram's image.
-			theParameters["inImageID"].Value = theGlobals.theDiagramProfileRow.DIAGRAMIMAGEID;
+			theParameters["inImageID"].Value = theGlobals.theDiagramProfileRow.ImageID;
 			OnFillTable(this,BAAAAABB1915,FillTableType.ImageTableOfID,theParameters,new System.EventArgs());
 			
 			//=====P R O F I L E=====
@@ -55,7 +54,7 @@ namespace ZalveRo.Control_Related.Designer {
 			TheItemAsText = theGlobals.theDiagramRow.DIAGRAMDESCRIPTION;
 			SetDiagramAttributes();
 			theCurrentZoom=(float)theGlobals.theDiagramRow.DIAGRAMZOOM;
-			BBAAABBA3128 = theGlobals.theDiagramRow.ISSUMMARISED;
+			BBAAABBA3128 = theGlobals.theDiagramRow.BAAAAABB5499;
 			FigureItOut(theGlobals.theDiagramProfileRow.Name,theGlobals.theDiagramRow.ISO8601DATE.ToString().Trim(),theGlobals.theDiagramRow.SAVEDPROFILEVERSION.ToString().Trim(),theGlobals.theDiagramRow.DIAGRAMHISTORICVERSION.ToString().Trim(),theGlobals.theDiagramRow.LASTUPDATE.ToString().Trim(),theCurrentZoom);
 			// The loaded zoom is kept aside here; RenderTheDiagram later restores theCurrentZoom
 			// from this copy after saving.
@@ -104,7 +103,7 @@ namespace ZalveRo.Control_Related.Designer {
 				if (!inReload) {
 					// On a reload the diagram type is kept as it was, because the browser row may
 					// no longer point at this diagram.
-					BBBAABAB2585 = theDiagramTypeHelper.GetDiagramType( (ItemTypeIDfor)(ushort)CurrentBrowserRow.ITEMTYPEID);
+					BBBAABAB2585 = AABBBAAA454.BBABAAAB4909( (ItemTypeIDfor)(ushort)CurrentBrowserRow.AABBBAAA198);
 				}
 				if ((object)theGlobals.TDIAGRAMDATA != null)  {
 				    InitialiseDataset();
@@ -151,7 +150,7 @@ namespace ZalveRo.Control_Related.Designer {
 						theHelperRow=FindHelperRow(r.ITEMID);
 						// This assumes every item row has a helper row; FindHelperRow returning
 						// null here would throw.
-						if (IsSequenceHeaderType((ItemTypeIDfor)(ushort)theHelperRow.ITEMTYPEID)) {
+						if (IsSequenceHeaderType((ItemTypeIDfor)(ushort)theHelperRow.AABBBAAA198)) {
 							if (r.Y != BABABBAA3154) {
 								r.Y = BABABBAA3154;
 								Synced=true;
@@ -367,7 +366,7 @@ namespace ZalveRo.Control_Related.Designer {
 				int lastX = JustBeforeLoad;
 				foreach (tDiagramItemDataSet.tDiagramItemRow iRow in theGlobals.TDIAGRAMITEMDATA) {
 					theHelperRow = FindHelperRow(iRow.ITEMID);
-					if (theHelperRow.ISSELECTED == 1) {
+					if (theHelperRow.AABABABB211 == 1) {
 						
 						iRow.X = lastX;
                         foreach (tDiagramItemDataSet.tDiagramItemRow iLinkRow in theGlobals.TDIAGRAMITEMDATA) {
@@ -388,9 +387,9 @@ namespace ZalveRo.Control_Related.Designer {
 				// items missing there are dropped from the selection.
 				totalSelectedItems = 0;
 				for (IndexNumber = 0; IndexNumber < clksArray.Length; IndexNumber++) {
-					foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow helperRow in theGlobals.DIAGRAMHELPER) {
-						if (clksArray[IndexNumber] == helperRow.ITEMID) {
-							helperRow.ISSELECTED = 1;
+					foreach (vDiagramItemHelperDataSet.AABBBBAB193 helperRow in theGlobals.DIAGRAMHELPER) {
+						if (clksArray[IndexNumber] == helperRow.DiagramItemID) {
+							helperRow.AABABABB211 = 1;
 							totalSelectedItems++;
 							break;
 						}
@@ -426,7 +425,7 @@ namespace ZalveRo.Control_Related.Designer {
 				// Items without a bitmap get no image size, except source code, which gets a
 				// height of three text lines plus 12. For example, a text height of 10 gives 42.
 				if ((theRow.BITMAPIMAGEID == 0)) {
-					if ((ItemTypeIDfor)(ushort)theHelperRow.ITEMTYPEID == ItemTypeIDfor.SourceCode) {
+					if ((ItemTypeIDfor)(ushort)theHelperRow.AABBBAAA198 == ItemTypeIDfor.SourceCode) {
 						theRow.BITMAPRENDEREDIMAGEHEIGHT = theRow.RENDERTEXTHEIGHT * 3 + 12;
 					} else {
 						theRow.BITMAPRENDEREDIMAGEHEIGHT = 0;
@@ -435,7 +434,7 @@ namespace ZalveRo.Control_Related.Designer {
 				} else {
                     // The image size is read from the helper row's bitmap bytes, not from the item
                     // row.
-                    System.Drawing.Image theGeoimage = System.Drawing.Image.FromStream(new System.IO.MemoryStream(theHelperRow.BITMAPIMAGEDATA));
+                    System.Drawing.Image theGeoimage = System.Drawing.Image.FromStream(new System.IO.MemoryStream(theHelperRow.AABAABBB215));
 					theRow.BITMAPRENDEREDIMAGEHEIGHT = theGeoimage.Height;
 					theRow.BITMAPRENDEREDIMAGEWIDTH = theGeoimage.Width;
 				}
@@ -471,8 +470,8 @@ namespace ZalveRo.Control_Related.Designer {
 			if (totalSelectedItems != 0) {				
 				// Fill is applied before line, and only the second call passes true, which is
 				// assumed to finish the change as one step. No undo entry is recorded.
-				NoUndoItemChange(ColourFillType.Single_Colour,ColourChangeType.FillColour,theFillColor.A,theFillColor.R,theFillColor.G,theFillColor.B,0,false, false);
-				NoUndoItemChange(ColourFillType.Single_Colour,ColourChangeType.LineColour,theLineColor.A,theLineColor.R,theLineColor.G,theLineColor.B,0,true, false);
+				SetColourPickerSelected(ColourFillType.Single_Colour,ABBBABBA7560.FillColor,theFillColor.A,theFillColor.R,theFillColor.G,theFillColor.B,0,false, false);
+				SetColourPickerSelected(ColourFillType.Single_Colour,ABBBABBA7560.LineColor,theLineColor.A,theLineColor.R,theLineColor.G,theLineColor.B,0,true, false);
 			}		
 			ReadyToTransferTheItemAsText(true);
 		}
@@ -485,7 +484,7 @@ namespace ZalveRo.Control_Related.Designer {
 		private void SetFontName(string inFontName) {
 			foreach(tDiagramItemDataSet.tDiagramItemRow r in theGlobals.TDIAGRAMITEMDATA) {
 				theHelperRow = FindHelperRow(r.ITEMID);
-				if (theHelperRow.ISSELECTED == 1) {
+				if (theHelperRow.AABABABB211 == 1) {
                     r.Font = inFontName;
 					RefreshItemMetrics(r);
 					r.MODIFIED = true;
@@ -500,7 +499,7 @@ namespace ZalveRo.Control_Related.Designer {
                 NewUndo(CommandType.DesignerSetFontSize, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, BBBBABAA2570, theCurrentZoom, true, "", "", false, theRegister.GetString("FontSizeSetTo", theCulture)+ ": " + inFontSize.ToString());
                 foreach (tDiagramItemDataSet.tDiagramItemRow r in theGlobals.TDIAGRAMITEMDATA) {
                     theHelperRow = FindHelperRow(r.ITEMID);
-                    if ((theHelperRow.ISSELECTED == 1) && (r.FontSize != inFontSize)) {
+                    if ((theHelperRow.AABABABB211 == 1) && (r.FontSize != inFontSize)) {
                         r.FontSize = inFontSize;
                         RefreshItemMetrics(r);
                         r.MODIFIED = true;
@@ -516,7 +515,7 @@ namespace ZalveRo.Control_Related.Designer {
                 NewUndo(CommandType.DesignerSetFontBold, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, BBBBABAA2570, theCurrentZoom, true, "", "", false, theRegister.GetString("FontBoldSetTo", theCulture) + ": " + inBold.ToString().ToUpper().Replace("TRUE", theRegister.GetString("OnText", theCulture)).Replace("FALSE", theRegister.GetString("OffText", theCulture)));
                 foreach (tDiagramItemDataSet.tDiagramItemRow r in theGlobals.TDIAGRAMITEMDATA) {
                     theHelperRow = FindHelperRow(r.ITEMID);
-                    if ((theHelperRow.ISSELECTED == 1) && (r.FontBold != inBold)) {
+                    if ((theHelperRow.AABABABB211 == 1) && (r.FontBold != inBold)) {
                         r.FontBold = inBold;
                         RefreshItemMetrics(r);
                         r.MODIFIED = true;
@@ -530,7 +529,7 @@ namespace ZalveRo.Control_Related.Designer {
                 NewUndo(CommandType.DesignerSetFontItalic, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, BBBBABAA2570, theCurrentZoom, true, "", "", false, theRegister.GetString("FontItalicSetTo", theCulture) + ": " + inItalic.ToString().ToUpper().Replace("TRUE", theRegister.GetString("OnText", theCulture)).Replace("FALSE", theRegister.GetString("OffText", theCulture)));
                 foreach (tDiagramItemDataSet.tDiagramItemRow r in theGlobals.TDIAGRAMITEMDATA) {
                     theHelperRow = FindHelperRow(r.ITEMID);
-                    if ((theHelperRow.ISSELECTED == 1) && (r.FontItalic != inItalic)) {
+                    if ((theHelperRow.AABABABB211 == 1) && (r.FontItalic != inItalic)) {
                         r.FontItalic = inItalic;
                         RefreshItemMetrics(r);
                         r.MODIFIED = true;
@@ -544,7 +543,7 @@ namespace ZalveRo.Control_Related.Designer {
                 NewUndo(CommandType.DesignerSetFontUnderline, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, BBBBABAA2570, theCurrentZoom, true, "", "", false, theRegister.GetString("FontUnderlineSetTo", theCulture) + ": " + inUnderline.ToString().ToUpper().Replace("TRUE", theRegister.GetString("OnText", theCulture)).Replace("FALSE", theRegister.GetString("OffText", theCulture)));
                 foreach (tDiagramItemDataSet.tDiagramItemRow r in theGlobals.TDIAGRAMITEMDATA) {
                     theHelperRow = FindHelperRow(r.ITEMID);
-                    if ((theHelperRow.ISSELECTED == 1) && (r.FontUnderline != inUnderline)) {
+                    if ((theHelperRow.AABABABB211 == 1) && (r.FontUnderline != inUnderline)) {
                         r.FontUnderline = inUnderline;
                         RefreshItemMetrics(r);
                         r.MODIFIED = true;
@@ -558,7 +557,7 @@ namespace ZalveRo.Control_Related.Designer {
                 NewUndo(CommandType.DesignerSetFontStrikeOut, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, BBBBABAA2570, theCurrentZoom, true, "", "", false, theRegister.GetString("FontStrikeoutSetTo", theCulture) + ": " + inStrikeout.ToString().ToUpper().Replace("TRUE", theRegister.GetString("OnText", theCulture)).Replace("FALSE", theRegister.GetString("OffText", theCulture)));
                 foreach (tDiagramItemDataSet.tDiagramItemRow r in theGlobals.TDIAGRAMITEMDATA) {
                     theHelperRow = FindHelperRow(r.ITEMID);
-                    if ((theHelperRow.ISSELECTED == 1) && (r.FontStrikeThrough != inStrikeout)) {
+                    if ((theHelperRow.AABABABB211 == 1) && (r.FontStrikeThrough != inStrikeout)) {
                         r.FontStrikeThrough = inStrikeout;
                         RefreshItemMetrics(r);
                         r.MODIFIED = true;

@@ -66,11 +66,11 @@ namespace ZalveRo.Control_Related.Designer
                                 // Resizing is limited to items in scope: all items, or only
                                 // selected ones when SelectedOnly is set. Selected lines are
                                 // counted either way.
-                                if (!SelectedOnly || theHelperRow.IsSelected == 1) {
+                                if (!SelectedOnly || theHelperRow.AABABABB211 == 1) {
                                     AutoSizeItem(myLineRelatedDiagramItemRow);
                                     AtManualRenderCallDrawResizer_WithMath(myLineRelatedDiagramItemRow, theHelperRow);
                                 }
-                                if (theHelperRow.IsSelected == 1)
+                                if (theHelperRow.AABABABB211 == 1)
                                     selectedLineCount++;
                                 // A single line marked AutoSizePosition is enough to turn
                                 // relinking on for the whole pass.
@@ -105,7 +105,7 @@ namespace ZalveRo.Control_Related.Designer
                             // BAABBBBA3168 == 0 means only the first callable item found under the
                             // pointer is kept. Later rows can no longer overwrite it once the ID
                             // is nonzero.
-                            if (ItemTypeHelper.ItemIsCallable((ItemTypeIDfor)theHelperRow.ItemTypeID) & 
+                            if (ItemTypeHelper.ItemIsCallable((ItemTypeIDfor)theHelperRow.AABBBAAA198) & 
                                 (BAABBBBA3168 == 0)) {
                                 if (PointerIsWithinItem(theRow)) {
                                     BAABBBBA3168 = theRow.ItemID;
@@ -123,7 +123,7 @@ namespace ZalveRo.Control_Related.Designer
 
                 if (inRenderFileType == RenderFileType.MetaFile) { // save as Emf
                     string metaFileWasContributedAs = BBBABAAA3094.
-                        transcribeAllDiagramItemsToMetaFile(SharedCachePreceedingObject.tDiagramItem, SharedCachePreceedingObject.vDiagramItemHelper,
+                        BBAAAAAA2622(SharedCachePreceedingObject.tDiagramItem, SharedCachePreceedingObject.vDiagramItemHelper,
                         SharedCachePreceedingObject.theDiagramRow, SharedCachePreceedingObject.theDiagramProfileRow, SelectedOnly, ScreenDisplay, SaveToFile, SaveToClipboard, RenderWithItemID, RenderWithAutoNumbering,
                         inFileName, inRenderAs, AskForFileName, inWithBorder, this.Width, this.Height,
                         BBABBBAB2593, BBABBBAA2594, BAAABBAA3186, BAAABABB3187, BBABABBB2599, BBABABBA2600,
@@ -147,7 +147,7 @@ namespace ZalveRo.Control_Related.Designer
                 } else
                     if (inRenderFileType == RenderFileType.XAML) { // save in Xaml format
                     string xamlFileWasContributedAs = BBBABAAA3094.
-                        transcribeAllDiagramItemsToXamlFile(SharedCachePreceedingObject.tDiagramItem, SharedCachePreceedingObject.vDiagramItemHelper,
+                        BBAAAABA2620(SharedCachePreceedingObject.tDiagramItem, SharedCachePreceedingObject.vDiagramItemHelper,
                         SharedCachePreceedingObject.theDiagramRow, SharedCachePreceedingObject.theDiagramProfileRow, SelectedOnly, ScreenDisplay, SaveToFile, SaveToClipboard, RenderWithItemID, RenderWithAutoNumbering,
                         inFileName, inRenderAs, AskForFileName, inWithBorder, this.Width, this.Height,
                         BBABBBAB2593, BBABBBAA2594, BAAABBAA3186, BAAABABB3187, BBABABBB2599, BBABABBA2600,
@@ -168,7 +168,7 @@ namespace ZalveRo.Control_Related.Designer
                 } else
                     if (inRenderFileType == RenderFileType.SVG) { // save in SVG format
                     string svgFileWasContributedAs = BBBABAAA3094.
-                        transcribeAllDiagramItemsToSvgFile(SharedCachePreceedingObject.tDiagramItem, SharedCachePreceedingObject.vDiagramItemHelper,
+                        BBAAAAAB2621(SharedCachePreceedingObject.tDiagramItem, SharedCachePreceedingObject.vDiagramItemHelper,
                         SharedCachePreceedingObject.theDiagramRow, SharedCachePreceedingObject.theDiagramProfileRow, SelectedOnly, ScreenDisplay, SaveToFile, SaveToClipboard, RenderWithItemID, RenderWithAutoNumbering,
                         inFileName, inRenderAs, AskForFileName, inWithBorder, this.Width, this.Height,
                         BBABBBAB2593, BBABBBAA2594, BAAABBAA3186, BAAABABB3187, BBABABBB2599, BBABABBA2600,
@@ -198,7 +198,7 @@ namespace ZalveRo.Control_Related.Designer
                     // one. Otherwise the last image in diagramImageInBytes is reused for display.
                     if (this.BBBBAABA3084) {
                         diagramImageInBytes = BBBABAAA3094.
-                        transcribeAllDiagramItemsToDiagramImageInBytes(SharedCachePreceedingObject.tDiagramItem, SharedCachePreceedingObject.vDiagramItemHelper,
+                        doRender(SharedCachePreceedingObject.tDiagramItem, SharedCachePreceedingObject.vDiagramItemHelper,
                         SharedCachePreceedingObject.theDiagramRow, SharedCachePreceedingObject.theDiagramProfileRow, SelectedOnly, ScreenDisplay, SaveToFile, SaveToClipboard, RenderWithItemID, RenderWithAutoNumbering,
                         inFileName, inRenderAs, AskForFileName, inWithBorder, this.Width, this.Height,
                         BBABBBAB2593, BBABBBAA2594, BAAABBAA3186, BAAABABB3187, BBABABBB2599, BBABABBA2600,
@@ -300,8 +300,8 @@ namespace ZalveRo.Control_Related.Designer
                 // Rows come in AppearanceOrder DESC and BBABBBAB2593 must still be zero, so the
                 // topmost matching item is the one recorded. Items whose IDs match BAABABBB3175,
                 // BAABABAB3177 or BAABABAA3178 are excluded from the hit test.
-                if (((theHelperRow.ItemTypeID != (int)ItemTypeIDfor.SequenceDiagram_LifeLine) |
-                    (theHelperRow.ItemTypeID != (int)ItemTypeIDfor.SequenceDiagram_ActivationBar)) &&
+                if (((theHelperRow.AABBBAAA198 != (int)ItemTypeIDfor.SequenceDiagram_LifeLine) |
+                    (theHelperRow.AABBBAAA198 != (int)ItemTypeIDfor.SequenceDiagram_ActivationBar)) &&
                     (BBABBBAB2593 == 0) &&
                     (theRow.ItemID != BAABABBB3175) &&
                     !(theRow.DiagramItemID == BAABABAB3177 || theRow.DiagramItemID == BAABABAA3178)) {
@@ -312,11 +312,11 @@ namespace ZalveRo.Control_Related.Designer
                     // here evaluate both sides of each test, so both calls run whatever the
                     // diagram type.
                     crawlsTestResult = BBBAABAB2585 == CurrentDiagramType.SequenceDiagram & PointerIsWithinItem(theRow)
-                        | BBBAABAB2585 != CurrentDiagramType.SequenceDiagram & BBBBABAB2569.AtRelinkLocateUnmovedPathEndPoint(
-                            theRow, (ItemTypeIDfor)theHelperRow.ItemTypeID, theHelperRow.IntuitiveTitle,
+                        | BBBAABAB2585 != CurrentDiagramType.SequenceDiagram & BBBBABAB2569.BAAABBAA8306(
+                            theRow, (ItemTypeIDfor)theHelperRow.AABBBAAA198, theHelperRow.AABBABAB201,
                         BBBAABBA3096, BBBAABAB3097, ScaleFactor,
                         BAAABAAB3189, BAAABABA3188,
-                         theHelperRow.IsSelected == 1,
+                         theHelperRow.AABABABB211 == 1,
                          theRow.OuterHeight, theRow.Y, ABABABAA2474);
                     if (crawlsTestResult) {
                         BBABBBAB2593 = theRow.ItemID;
@@ -337,13 +337,13 @@ namespace ZalveRo.Control_Related.Designer
                     if ((newRow.ItemID != BAABBABB3171) & (BAABBABA3172 == 0)) {
                         theHelperRow = FindHelperRow(newRow.DiagramItemID);
 
-                        if (theHelperRow.ItemTypeID != (int)ItemTypeIDfor.SequenceDiagram_LifeLine &&
-                            theHelperRow.ItemTypeID != (int)ItemTypeIDfor.SequenceDiagram_ActivationBar) {
-                            if (BBBBABAB2569.AtRelinkLocateUnmovedPathEndPoint(
-                                newRow, (ItemTypeIDfor)theHelperRow.ItemTypeID, theHelperRow.IntuitiveTitle,
+                        if (theHelperRow.AABBBAAA198 != (int)ItemTypeIDfor.SequenceDiagram_LifeLine &&
+                            theHelperRow.AABBBAAA198 != (int)ItemTypeIDfor.SequenceDiagram_ActivationBar) {
+                            if (BBBBABAB2569.BAAABBAA8306(
+                                newRow, (ItemTypeIDfor)theHelperRow.AABBBAAA198, theHelperRow.AABBABAB201,
                                 BBBAABBA3096, BBBAABAB3097, ScaleFactor,
                                 BAAABAAB3189, BAAABABA3188,
-                                theHelperRow.IsSelected == 1,
+                                theHelperRow.AABABABB211 == 1,
                                 newRow.OuterHeight, newRow.Y, ABABABAA2474)) {
                                 BAABBABA3172 = newRow.ItemID;
                                 BAABBAAA3174 = newRow.DiagramItemID;
@@ -392,7 +392,7 @@ namespace ZalveRo.Control_Related.Designer
                     theHelperRow = FindHelperRow(theRow.DiagramItemID);
                     // Already selected items are skipped, so selectedCount never counts an item
                     // twice.
-                    if (theHelperRow.IsSelected == 0) {
+                    if (theHelperRow.AABABABB211 == 0) {
                         int itemLeft = theRow.X;
                         int itemRight = theRow.X + theRow.Width;
                         int itemTop = theRow.Y;
@@ -401,7 +401,7 @@ namespace ZalveRo.Control_Related.Designer
                         // is not enough. Edges that touch exactly count as inside.
                         if ((ABBBAAAA3214 <= itemLeft) & (ABBBAAAA3214 + ABBBAABA3212 >= itemRight) &
                             (ABBABBBB3215 <= itemTop) & (ABBABBBB3215 + ABBBAAAB3213 >= itemBottom)) {
-                            theHelperRow.IsSelected = 1;
+                            theHelperRow.AABABABB211 = 1;
                             selectedCount++;
                             NotifySelectionChanged();
                         }
@@ -466,25 +466,25 @@ namespace ZalveRo.Control_Related.Designer
             // The bare name is used only if it is at most four characters longer than the title. A
             // 10-character title allows a name of up to 14 characters. Anything else shows the
             // title in guillemets.
-            if (theRow.ShowNameOnly && theHelperRow.Name.Length <= theHelperRow.IntuitiveTitle.Length + 4)
+            if (theRow.ShowNameOnly && theHelperRow.Name.Length <= theHelperRow.AABBABAB201.Length + 4)
                 caption = theHelperRow.Name;
             else
-                caption = "« " + theHelperRow.IntuitiveTitle + " »";
-            if (theHelperRow.ItemTypeID == (int)ItemTypeIDfor.SequenceDiagram_Object) {
+                caption = "« " + theHelperRow.AABBABAB201 + " »";
+            if (theHelperRow.AABBBAAA198 == (int)ItemTypeIDfor.SequenceDiagram_Object) {
                 // For a sequence diagram object only the first child row is looked at. A lifeline
                 // or activation bar name that is longer than the caption replaces it, so the box
                 // is wide enough for either.
                 DataRow[] foundChildRows = SharedCachePreceedingObject.vDiagramItemHelper.Select("ParentItemID = " + theRow.ItemID.ToString());
                 if (foundChildRows.Length > 0) {
-                    vDiagramItemHelperDataSet.vDiagramItemHelperRow childHelperRow = (vDiagramItemHelperDataSet.vDiagramItemHelperRow)foundChildRows[0];
-                    if ((childHelperRow.ItemTypeID == (int)ItemTypeIDfor.SequenceDiagram_LifeLine) |
-                        (childHelperRow.ItemTypeID == (int)ItemTypeIDfor.SequenceDiagram_ActivationBar)) {
+                    vDiagramItemHelperDataSet.AABBBBAB193 childHelperRow = (vDiagramItemHelperDataSet.AABBBBAB193)foundChildRows[0];
+                    if ((childHelperRow.AABBBAAA198 == (int)ItemTypeIDfor.SequenceDiagram_LifeLine) |
+                        (childHelperRow.AABBBAAA198 == (int)ItemTypeIDfor.SequenceDiagram_ActivationBar)) {
                         if (childHelperRow.Name.Length > caption.Length)
                             caption = childHelperRow.Name;
                     }
                 }
             }
-            ApplyCaptionSize(caption, theRow, (ItemTypeIDfor)theHelperRow.ItemTypeID);
+            ApplyCaptionSize(caption, theRow, (ItemTypeIDfor)theHelperRow.AABBBAAA198);
         }
 
         private void ApplyCaptionSize(string caption, tDiagramItemDataSet.tDiagramItemRow theRow, ItemTypeIDfor inItemtypeIDfor) {
@@ -545,7 +545,7 @@ namespace ZalveRo.Control_Related.Designer
             // The designer is redrawn only when something actually changed. This avoids a refresh
             // for every item on each Save.
             if (sizeChanged)
-                RefreshDesigner(true);
+                RefreshDesigner();
         }
         #endregion // Auto Size Functions
     }

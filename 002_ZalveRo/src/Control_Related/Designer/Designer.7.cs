@@ -7,18 +7,8 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Security.Principal;
-using ZalveRo.Database;
-using ZalveRo.DataSet_Related;
 using ZalveRo.Control_Related.Designer;
-using ZalveRo.Classes;
-using ZalveRo.Enums;
-using ZalveRo.Language;
-using ZalveRo.Interact;
-using ZalveRo.Database.Sql;
-using ZalveRo.Wrappers;
-using ZalveRo.Exceptions;
 using ZalveRo.Control_Related;
-using ZalveRo.Interfaces;
 
 namespace ZalveRo.Control_Related.Designer
 {

@@ -1,6 +1,3 @@
-using ZalveRo.Panes;
-using ZalveRo.HelperClasses;
-using ZalveRo.Dialogs;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -8,7 +5,6 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Xml.XPath;
-using ZalveRo.Properties;
 
 namespace ZalveRo.Control_Related.Designer
 {

@@ -140,8 +140,8 @@ namespace ZalveRo.Control_Related.Designer
                                         {
                                             theHelperRow = FindHelperRow(ItemOnDesignerRow.DiagramItemID);
 
-                                            if (theHelperRow != null && BBBBABAB2569.HoverWithinADiagramItem(ItemOnDesignerRow, (ItemTypeIDfor)theHelperRow.ItemTypeID, theHelperRow.StereotypeName,
-                                                                BBBAABBA3096, BBBAABAB3097, DrawingSurfaceScale, BAAABAAB3189, BAAABABA3188, theHelperRow.Selected == 1,
+                                            if (theHelperRow != null && BBBBABAB2569.BAAABBAA8306(ItemOnDesignerRow, (ItemTypeIDfor)theHelperRow.AABBBAAA198, theHelperRow.AABBABAB201,
+                                                                BBBAABBA3096, BBBAABAB3097, DrawingSurfaceScale, BAAABAAB3189, BAAABABA3188, theHelperRow.AABABABB211 == 1,
                                                                 ItemOnDesignerRow.CentreX - ABABABAA2474, ItemOnDesignerRow.Y + ItemOnDesignerRow.Height + ABABABAA2474, ABABABAA2474))
                                             {
                                                 // A redraw is asked for only when the hovered item
@@ -159,7 +159,7 @@ namespace ZalveRo.Control_Related.Designer
                                                 // offered, so the plain arrow cursor is shown.
                                                 if (DrawingSurfaceScale >= MinimumScaleForResizers)
                                                 {
-                                                    if (HasLifeline((ItemTypeIDfor)theHelperRow.ItemTypeID))
+                                                    if (HasLifeline((ItemTypeIDfor)theHelperRow.AABBBAAA198))
                                                     {
                                                         if (IsMouseOnLifeline(ItemOnDesignerRow))
                                                         {
@@ -168,10 +168,10 @@ namespace ZalveRo.Control_Related.Designer
                                                     }
                                                     else
                                                     {
-                                                        SetArrowCursorOnMouseHit(theHelperRow.ItemTypeID,
-                                                                BBBBABAB2569.GetResizerType(ItemOnDesignerRow, BBBAABBA3096, BBBAABAB3097, DrawingSurfaceScale, BAAABAAB3189, BAAABABA3188, BBBABABA3092,
+                                                        SetArrowCursorOnMouseHit(theHelperRow.AABBBAAA198,
+                                                                BBBBABAB2569.BAAABABB8307(ItemOnDesignerRow, BBBAABBA3096, BBBAABAB3097, DrawingSurfaceScale, BAAABAAB3189, BAAABABA3188, BBBABABA3092,
                                                                                 ItemOnDesignerRow.CentreX - ABABABAA2474, ItemOnDesignerRow.Y + ItemOnDesignerRow.Height + ABABABAA2474, ABABABAA2474),
-                                                                theHelperRow.Selected == 1);
+                                                                theHelperRow.AABABABB211 == 1);
                                                     }
                                                 }
                                                 else
@@ -179,7 +179,7 @@ namespace ZalveRo.Control_Related.Designer
                                                     this.Cursor = Cursors.Arrow;
                                                 }
 
-                                                ShowFoundCoordinates(theHelperRow.Name, theHelperRow.StereotypeName, theHelperRow.ItemTypeName,
+                                                ShowFoundCoordinates(theHelperRow.Name, theHelperRow.AABBABAB201, theHelperRow.AABBABBB199,
                                                                 ItemOnDesignerRow.X, ItemOnDesignerRow.Y, ItemOnDesignerRow.CentreX, ItemOnDesignerRow.CentreY, ItemOnDesignerRow.Width, ItemOnDesignerRow.Height,
                                                                 ItemOnDesignerRow.ItemID, ItemOnDesignerRow.DiagramItemID, ItemOnDesignerRow.FromDiagramItemID,
                                                                 ItemOnDesignerRow.Font.ToString(), ItemOnDesignerRow.FontSize.ToString());
@@ -239,7 +239,7 @@ namespace ZalveRo.Control_Related.Designer
             string Message;
             // This reads the item type name from the shared helper row, not from the ItemType
             // parameter. So the caller must set theHelperRow to the same item first.
-            Message = Title + " | " + Stereotype + " | " + theHelperRow.ItemTypeName + " | (" + PositionX + ", " + PositionY + ") | [" +
+            Message = Title + " | " + Stereotype + " | " + theHelperRow.AABBABBB199 + " | (" + PositionX + ", " + PositionY + ") | [" +
                                 Width + ", " + Height + "] | ItemID = " + ItemID.ToString().Trim() + ", {" + DiagramItemID + "} ^{" +
                                     PrevDiagramItemID + "} " + Font.ToString() + " (" + FontSize.ToString() + ") |" + DrawingSurfaceScale + "|";
 
@@ -374,7 +374,7 @@ namespace ZalveRo.Control_Related.Designer
 
                 // FindHelperRow is assumed to find a row here; a null result is not checked before
                 // StereotypeName is read.
-                if (theHelperRow.StereotypeName.Length != 0)
+                if (theHelperRow.AABBABAB201.Length != 0)
                 {
                     int Left = (int)((X + BBABBABB2595) * DrawingSurfaceScale);
                     int Right = (int)((X + inWidth - BBABBABB2595) * DrawingSurfaceScale);
@@ -415,9 +415,9 @@ namespace ZalveRo.Control_Related.Designer
             // This relies on that handler filling it synchronously.
             ABBBAABB3211.Items.Clear();
 
-            foreach (vStereotypeDataSet.vStereotypeTableRow StereotypeRow in BrowserAndItemsBrokerDataset.Stereotypes)
+            foreach (vStereotypeDataSet.BBBBABBA7688 StereotypeRow in BrowserAndItemsBrokerDataset.Stereotypes)
             {
-                ABBBAABB3211.Items.Add(StereotypeRow.StereotypeName.Trim());
+                ABBBAABB3211.Items.Add(StereotypeRow.AABBABAB201.Trim());
             }
         }
 
@@ -437,9 +437,9 @@ namespace ZalveRo.Control_Related.Designer
                 foreach (tDiagramItemDataSet.tDiagramItemRow ItemOnDesignerRow in BrowserAndItemsBrokerDataset.DiagramItems.Select("DiagramItemID = " + BABAABBB3159.ToString()))
                 {
                     theHelperRow = FindHelperRow(ItemOnDesignerRow.DiagramItemID);
-                    ItemTypeIDfor ItemType = (ItemTypeIDfor)theHelperRow.ItemTypeID;
+                    ItemTypeIDfor ItemType = (ItemTypeIDfor)theHelperRow.AABBBAAA198;
 
-                    if (ItemType != ItemTypeIDfor.AFreeText && theHelperRow.Selected == 1)
+                    if (ItemType != ItemTypeIDfor.AFreeText && theHelperRow.AABABABB211 == 1)
                     {
                         if (ItemType == ItemTypeIDfor.AAttribute || ItemType == ItemTypeIDfor.AMethod)
                         {
@@ -447,7 +447,7 @@ namespace ZalveRo.Control_Related.Designer
                             ABBBAABB3211.Top = ItemOnDesignerRow.Y;
 
                             // Use the width of the owning item
-                            foreach (tDiagramItemDataSet.tDiagramItemRow ParentRow in BrowserAndItemsBrokerDataset.DiagramItems.Select("ItemID = " + theHelperRow.ParentItemID.ToString()))
+                            foreach (tDiagramItemDataSet.tDiagramItemRow ParentRow in BrowserAndItemsBrokerDataset.DiagramItems.Select("DiagramItemID = " + ItemOnDesignerRow.ParentDiagramItemID.ToString()))
                             {
                                 ABBBAABB3211.Width = ParentRow.Width - BBABBABB2595 * 2;
                                 break;
@@ -490,10 +490,10 @@ namespace ZalveRo.Control_Related.Designer
 
                         // Single quotes are doubled so that a name with an apostrophe still makes
                         // a valid DataTable filter.
-                        foreach (vStereotypeDataSet.vStereotypeTableRow StereotypeRow in BrowserAndItemsBrokerDataset.Stereotypes.Select("StereotypeName = '" + theHelperRow.StereotypeName.Replace("'", "''") + "'"))
+                        foreach (vStereotypeDataSet.BBBBABBA7688 StereotypeRow in BrowserAndItemsBrokerDataset.Stereotypes.Select("StereotypeName = '" + theHelperRow.AABBABAB201.Replace("'", "''") + "'"))
                         {
-                            ABBBAABB3211.Text = StereotypeRow.StereotypeName.Trim();
-                            ABBBAABB3211.Tag = StereotypeRow.StereotypeID;
+                            ABBBAABB3211.Text = StereotypeRow.AABBABAB201.Trim();
+                            ABBBAABB3211.Tag = StereotypeRow.AABBABBA200;
                             break;
                         }
 
@@ -522,7 +522,7 @@ namespace ZalveRo.Control_Related.Designer
         /// <param name="inSelectXYZ"></param>
         private void PlaceCurrentBrowserRow(bool inSelectXYZ)
         {
-            if (ItemTypeRules.CannotBePlacedOnDesigner((ItemTypeIDfor)CurrentBrowserRow.ItemTypeID))
+            if (ItemTypeRules.CannotBePlacedOnDesigner((ItemTypeIDfor)CurrentBrowserRow.AABBBAAA198))
             {
                 MessageBox.Show(BBBAAABA3100);
             }
@@ -531,7 +531,7 @@ namespace ZalveRo.Control_Related.Designer
                 BABBBBBB3135 = false;
                 BABBBBBA3136 = false;
 
-                foreach (tDiagramItemDataSet.tDiagramItemRow ItemOnDesignerRow in BrowserAndItemsBrokerDataset.DiagramItems.Select("ItemID =" + CurrentBrowserRow.ItemID))
+                foreach (tDiagramItemDataSet.tDiagramItemRow ItemOnDesignerRow in BrowserAndItemsBrokerDataset.DiagramItems.Select("ItemID =" + CurrentBrowserRow.AABBBABA196))
                 {
                     BABBBBBB3135 = true;
                     BABBBBBA3136 = ItemOnDesignerRow.Deleted;
@@ -544,7 +544,7 @@ namespace ZalveRo.Control_Related.Designer
                 {
                     if (MessageBox.Show(BBBAAAAB3101, BBBAAAAA3102, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
-                        foreach (tDiagramItemDataSet.tDiagramItemRow ItemOnDesignerRow in BrowserAndItemsBrokerDataset.DiagramItems.Select("ItemID = " + CurrentBrowserRow.ItemID.ToString()))
+                        foreach (tDiagramItemDataSet.tDiagramItemRow ItemOnDesignerRow in BrowserAndItemsBrokerDataset.DiagramItems.Select("ItemID = " + CurrentBrowserRow.AABBBABA196.ToString()))
                         {
                             ItemOnDesignerRow.Deleted = false;
                             ItemOnDesignerRow.Modified = true;
@@ -579,8 +579,8 @@ namespace ZalveRo.Control_Related.Designer
                         PositionY = (int)((BBBAABAB3097 + BAAABABA3188) / DrawingSurfaceScale);
                     }
 
-                    AddItemToDiagram(PositionX, PositionY, 0, BBBBABAA2570, CurrentBrowserRow.ItemID, (ItemTypeIDfor)CurrentBrowserRow.ItemTypeID, CurrentBrowserRow.StereotypeID,
-                                        CurrentBrowserRow.ParentItemID, 0, CurrentBrowserRow.ItemName, 0, 0, 0, 0, true, "Mouse Move", true);
+                    AddItemToDiagram(PositionX, PositionY, 0, BBBBABAA2570, CurrentBrowserRow.AABBBABA196, (ItemTypeIDfor)CurrentBrowserRow.AABBBAAA198, CurrentBrowserRow.AABBABBA200,
+                                        CurrentBrowserRow.AABBBAAB197, 0, CurrentBrowserRow.Name, 0, 0, 0, 0, true, "Mouse Move", true);
                 }
             }
         }
@@ -598,10 +598,10 @@ namespace ZalveRo.Control_Related.Designer
 
                 // Selecting an item that is already selected does not add it again or raise the
                 // count. The browser is still told about it.
-                if (theHelperRow.Selected == 0)
+                if (theHelperRow.AABABABB211 == 0)
                 {
-                    theHelperRow.Selected = 1;
-                    AddToSelection(ItemOnDesignerRow.ItemID, inDiagramItemID, (ItemTypeIDfor)theHelperRow.ItemTypeID, theHelperRow.Name);
+                    theHelperRow.AABABABB211 = 1;
+                    AddToSelection(ItemOnDesignerRow.ItemID, inDiagramItemID, (ItemTypeIDfor)theHelperRow.AABBBAAA198, theHelperRow.Name);
                     DiagramItemsSelected++;
                     SelectionChanged();
                     OnSomeSelected(this, DiagramItemsSelected, false, new EventArgs());
@@ -629,9 +629,9 @@ namespace ZalveRo.Control_Related.Designer
             foreach (tDiagramItemDataSet.tDiagramItemRow ItemOnDesignerRow in BrowserAndItemsBrokerDataset.DiagramItems.Select("DiagramItemID = " + BABAABBB3159.ToString()))
             {
                 theHelperRow = FindHelperRow(ItemOnDesignerRow.DiagramItemID);
-                ItemTypeIDfor ItemType = (ItemTypeIDfor)theHelperRow.ItemTypeID;
+                ItemTypeIDfor ItemType = (ItemTypeIDfor)theHelperRow.AABBBAAA198;
 
-                if (theHelperRow.Selected == 1)
+                if (theHelperRow.AABABABB211 == 1)
                 {
                     if (ItemType == ItemTypeIDfor.AAttribute || ItemType == ItemTypeIDfor.AMethod)
                     {
@@ -641,7 +641,7 @@ namespace ZalveRo.Control_Related.Designer
                         // Use the width of the owning item
                         foreach (tDiagramItemDataSet.tDiagramItemRow ParentRow in BrowserAndItemsBrokerDataset.DiagramItems)
                         {
-                            if (theHelperRow.ParentItemID == ParentRow.ItemID)
+                            if (ItemOnDesignerRow.ParentDiagramItemID == ParentRow.DiagramItemID)
                             {
                                 ABBBABAA3210.Width = ParentRow.Width - BBABBABB2595 * 2;
                                 break;
@@ -658,7 +658,7 @@ namespace ZalveRo.Control_Related.Designer
                     {
                         // With a stereotype shown, the name row moves down one row to sit below
                         // the stereotype label.
-                        if (ItemOnDesignerRow.DisplayStereotype && theHelperRow.StereotypeName.Length != 0)
+                        if (ItemOnDesignerRow.DisplayStereotype && theHelperRow.AABBABAB201.Length != 0)
                         {
                             ABBBABAA3210.Left = ItemOnDesignerRow.X + BBABBABB2595;
                             ABBBABAA3210.Top = ItemOnDesignerRow.Y + (ItemOnDesignerRow.RowHeight + ItemOnDesignerRow.RowHeight / 2);

@@ -3,6 +3,8 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using ColourType = ZalveRo.ABBBABBA7560;
+using PenType = ZalveRo.ABAAAABA3004;
 
 namespace ZalveRo.Control_Related.Designer
 {
@@ -42,34 +44,34 @@ namespace ZalveRo.Control_Related.Designer
 			DataRow[] theMainRows = _diagramItemDataSet.tDiagramItem.Select("Deleted = 1");
 			for (int i = 0; i < theMainRows.Length; i++) { theMainRow = (tDiagramItemDataSet.tDiagramItemRow)theMainRows[i]; theMainRow.Deleted = false; shapeCountToBeDeleted += 1; }
 			// Selection is cleared on every helper row so no restored item appears selected.
-			foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow currentRow in _diagramItemDataSet.vDiagramItemHelper) { currentRow.IsSelected = 0; }
+			foreach (vDiagramItemHelperDataSet.AABBBBAB193 currentRow in _diagramItemDataSet.vDiagramItemHelper) { currentRow.AABABABB211 = 0; }
 			Paint_ShowSelected(); theCurrentSelectedDiagramItemID = 0;
 			if (shapeCountToBeDeleted > 0) { BBBBAABA3084 = true; _redrawDiagram(); }
 			// Listeners are told the selection is now empty, since the selected ID was reset to 0
 			// above.
-			UpdateMainDataTableBindings(); OnSomeSelected(this, theCurrentSelectedDiagramItemID, false, new EventArgs());
+			UpdateMainDataTableBindings(); OnSomeSelected(this, (uint)theCurrentSelectedDiagramItemID, false, new EventArgs());
 		}
 
 		private void DeleteFromComposition()
 		{
-			tDiagramItemDataSet.tDiagramItemRow theMainRow; vDiagramItemHelperDataSet.vDiagramItemHelperRow theChildHelperRow = null; theCurrentFocusedDiagramItemID = 0;
+			tDiagramItemDataSet.tDiagramItemRow theMainRow; vDiagramItemHelperDataSet.AABBBBAB193 theChildHelperRow = null; theCurrentFocusedDiagramItemID = 0;
 			// Only items not yet deleted are visited; the filter is evaluated once, so connector
 			// rows deleted inside the loop may still appear in this snapshot.
 			foreach (tDiagramItemDataSet.tDiagramItemRow theMainCurrentRow in _diagramItemDataSet.tDiagramItem.Select("Deleted = 0"))
 			{
 				theHelperRow = FindHelperRow(theMainCurrentRow.DiagramItemID);
-				if (theHelperRow.IsSelected == 1)
+				if (theHelperRow.AABABABB211 == 1)
 				{
 					// DiagramIsDirty marks the row for persistence, and DiagramModified decides
 					// the redraw below.
-					theMainCurrentRow.Deleted = true; theMainCurrentRow.ElementChanged = true; theHelperRow.IsSelected = 0; DiagramModified = true;
+					theMainCurrentRow.Deleted = true; theMainCurrentRow.ElementChanged = true; theHelperRow.AABABABB211 = 0; DiagramModified = true;
 					// Connectors (LineOnly rows) attached at either end of a deleted shape are
 					// deleted with it, so no line is left pointing at a missing shape.
 					DataRow[] theChildrenRows = _diagramItemDataSet.tDiagramItem.Select("LineOnly = 1 AND (FromDiagramItemID = " + theMainCurrentRow.DiagramItemID + " OR ToDiagramItemID = " + theMainCurrentRow.DiagramItemID + ")");
 					for (int ii = 0; ii < theChildrenRows.Length; ii++)
 					{
 						theMainRow = (tDiagramItemDataSet.tDiagramItemRow)theChildrenRows[ii]; theChildHelperRow = FindHelperRow(theMainRow.DiagramItemID);
-						theMainRow.Deleted = true; theMainRow.ElementChanged = true; theChildHelperRow.IsSelected = 0;
+						theMainRow.Deleted = true; theMainRow.ElementChanged = true; theChildHelperRow.AABABABB211 = 0;
 					}
 				}
 			}
@@ -178,10 +180,10 @@ namespace ZalveRo.Control_Related.Designer
 		{
 			// With no item selected the fill goes to the diagram profile; inTo picks the second
 			// gradient stop over the first.
-			_diagramItemDataSet.theDiagramProfileRow.ColourFillTypeBG = (Byte)inColourFillType;
-			if (inTo) { _diagramItemDataSet.theDiagramProfileRow.ColourAlphaBG2 = inAlpha; _diagramItemDataSet.theDiagramProfileRow.ColourRedBG2 = inRed; _diagramItemDataSet.theDiagramProfileRow.ColourGreenBG2 = inGreen; _diagramItemDataSet.theDiagramProfileRow.ColourBlueBG2 = inBlue; }
-			else { _diagramItemDataSet.theDiagramProfileRow.ColourAlphaBG1 = inAlpha; _diagramItemDataSet.theDiagramProfileRow.ColourRedBG1 = inRed; _diagramItemDataSet.theDiagramProfileRow.ColourGreenBG1 = inGreen; _diagramItemDataSet.theDiagramProfileRow.ColourBlueBG1 = inBlue; }
-			_diagramItemDataSet.theDiagramProfileRow.MarginAngle = inAngle; _UpdateProfileRow(true);
+			_diagramItemDataSet.theDiagramProfileRow.FillColourFillType = (Byte)inColourFillType;
+			if (inTo) { _diagramItemDataSet.theDiagramProfileRow.FillColourAto = inAlpha; _diagramItemDataSet.theDiagramProfileRow.FillColourRto = inRed; _diagramItemDataSet.theDiagramProfileRow.FillColourGto = inGreen; _diagramItemDataSet.theDiagramProfileRow.FillColourBto = inBlue; }
+			else { _diagramItemDataSet.theDiagramProfileRow.FillColourA = inAlpha; _diagramItemDataSet.theDiagramProfileRow.FillColourR = inRed; _diagramItemDataSet.theDiagramProfileRow.FillColourG = inGreen; _diagramItemDataSet.theDiagramProfileRow.FillColourB = inBlue; }
+			_diagramItemDataSet.theDiagramProfileRow.FillColourGradientAngle = inAngle; _UpdateProfileRow(true);
 		}
 
 		private void SetColourTypeSelected(tDiagramItemDataSet.tDiagramItemRow inRow, ColourFillType inColourFillType, ColourType inColorType, byte inAlpha, byte inRed, byte inGreen, byte inBlue, short inAngle, Boolean inRender, Boolean inTo)
@@ -207,10 +209,10 @@ namespace ZalveRo.Control_Related.Designer
 
 		private void SetColourBorder(ColourFillType inColourFillType, ColourType inColorType, byte inAlpha, byte inRed, byte inGreen, byte inBlue, short inAngle, Boolean inRender, Boolean inTo)
 		{
-			_diagramItemDataSet.theDiagramProfileRow.ColourFillTypeFG = (Byte)inColourFillType;
-			if (inTo) { _diagramItemDataSet.theDiagramProfileRow.ColourAlphaFG2 = inAlpha; _diagramItemDataSet.theDiagramProfileRow.ColourRedFG2 = inRed; _diagramItemDataSet.theDiagramProfileRow.ColourGreenFG2 = inGreen; _diagramItemDataSet.theDiagramProfileRow.ColourBlueFG2 = inBlue; }
-			else { _diagramItemDataSet.theDiagramProfileRow.ColourAlphaFG1 = inAlpha; _diagramItemDataSet.theDiagramProfileRow.ColourRedFG1 = inRed; _diagramItemDataSet.theDiagramProfileRow.ColourGreenFG1 = inGreen; _diagramItemDataSet.theDiagramProfileRow.ColourBlueFG1 = inBlue; }
-			_diagramItemDataSet.theDiagramProfileRow.PenAngle = inAngle; _UpdateProfileRow(true);
+			_diagramItemDataSet.theDiagramProfileRow.LineColourFillType = (Byte)inColourFillType;
+			if (inTo) { _diagramItemDataSet.theDiagramProfileRow.LineColourAto = inAlpha; _diagramItemDataSet.theDiagramProfileRow.LineColourRto = inRed; _diagramItemDataSet.theDiagramProfileRow.LineColourGto = inGreen; _diagramItemDataSet.theDiagramProfileRow.LineColourBto = inBlue; }
+			else { _diagramItemDataSet.theDiagramProfileRow.LineColourA = inAlpha; _diagramItemDataSet.theDiagramProfileRow.LineColourR = inRed; _diagramItemDataSet.theDiagramProfileRow.LineColourG = inGreen; _diagramItemDataSet.theDiagramProfileRow.LineColourB = inBlue; }
+			_diagramItemDataSet.theDiagramProfileRow.LineColourGradientAngle = inAngle; _UpdateProfileRow(true);
 		}
 
 		private void SetColourTextSelected(tDiagramItemDataSet.tDiagramItemRow inRow, ColourFillType inColourFillType, ColourType inColorType, byte inAlpha, byte inRed, byte inGreen, byte inBlue, short inAngle, Boolean inRender, Boolean inTo)
@@ -229,30 +231,30 @@ namespace ZalveRo.Control_Related.Designer
 			// written without comparing it.
 			if (inTo)
 			{
-				_diagramItemDataSet.theDiagramProfileRow.ColourFillTypeText = (byte)inColourFillType;
-				_diagramItemDataSet.theDiagramProfileRow.ColourAlphaText2 = inAlpha;
-				_diagramItemDataSet.theDiagramProfileRow.ColourRedText2 = inRed;
-				_diagramItemDataSet.theDiagramProfileRow.ColourGreenText2 = inGreen;
-				_diagramItemDataSet.theDiagramProfileRow.ColourBlueText2 = inBlue;
-				_diagramItemDataSet.theDiagramProfileRow.TextAngle = inAngle;
+				_diagramItemDataSet.theDiagramProfileRow.TextColourFillType = (byte)inColourFillType;
+				_diagramItemDataSet.theDiagramProfileRow.TextColourAto = inAlpha;
+				_diagramItemDataSet.theDiagramProfileRow.TextColourRto = inRed;
+				_diagramItemDataSet.theDiagramProfileRow.TextColourGto = inGreen;
+				_diagramItemDataSet.theDiagramProfileRow.TextColourBto = inBlue;
+				_diagramItemDataSet.theDiagramProfileRow.TextColourGradientAngle = inAngle;
 				_UpdateProfileRow(true);
 			}
 			else
 			{
 				// Alpha is ignored here, so text matching the fill RGB is refused even when it
 				// differs in transparency.
-				if (_diagramItemDataSet.theDiagramProfileRow.ColourRedBG1 == inRed && _diagramItemDataSet.theDiagramProfileRow.ColourGreenBG1 == inGreen && _diagramItemDataSet.theDiagramProfileRow.ColourBlueBG1 == inBlue)
+				if (_diagramItemDataSet.theDiagramProfileRow.FillColourR == inRed && _diagramItemDataSet.theDiagramProfileRow.FillColourG == inGreen && _diagramItemDataSet.theDiagramProfileRow.FillColourB == inBlue)
 				{
 					MessageBox.Show("Diagram Text and Fill Colors must differ.", "Contrast Required");
 				}
 				else
 				{
-					_diagramItemDataSet.theDiagramProfileRow.ColourFillTypeText = (byte)inColourFillType;
-					_diagramItemDataSet.theDiagramProfileRow.ColourAlphaText1 = inAlpha;
-					_diagramItemDataSet.theDiagramProfileRow.ColourRedText1 = inRed;
-					_diagramItemDataSet.theDiagramProfileRow.ColourGreenText1 = inGreen;
-					_diagramItemDataSet.theDiagramProfileRow.ColourBlueText1 = inBlue;
-					_diagramItemDataSet.theDiagramProfileRow.TextAngle = inAngle;
+					_diagramItemDataSet.theDiagramProfileRow.TextColourFillType = (byte)inColourFillType;
+					_diagramItemDataSet.theDiagramProfileRow.TextColourA = inAlpha;
+					_diagramItemDataSet.theDiagramProfileRow.TextColourR = inRed;
+					_diagramItemDataSet.theDiagramProfileRow.TextColourG = inGreen;
+					_diagramItemDataSet.theDiagramProfileRow.TextColourB = inBlue;
+					_diagramItemDataSet.theDiagramProfileRow.TextColourGradientAngle = inAngle;
 					_UpdateProfileRow(true);
 				}
 			}

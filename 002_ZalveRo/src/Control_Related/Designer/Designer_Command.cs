@@ -2,6 +2,7 @@ namespace ZalveRo.Control_Related.Designer
 {
 
     using System;
+    using ColourTarget = ZalveRo.ABBBABBA7560;
 
     public partial class Designer : BAAAABBA2680
     {
@@ -301,7 +302,7 @@ namespace ZalveRo.Control_Related.Designer
                         this.paperType = (DiagramPaperType)(byte)aXCoordinate;
                         // The diagram row is updated as well as the field, so the paper type is
                         // saved with the diagram.
-                        this.myDiagram.theDiagramRow.PaperTypeID = Convert.ToByte(this.paperType);
+                        this.myDiagram.theDiagramRow.DIAGRAMPAPERTYPE = Convert.ToByte(this.paperType);
                         this.isDirty = true;
                         this.forceRedraw = true;
                         this.RedrawDiagram();
@@ -1535,34 +1536,34 @@ namespace ZalveRo.Control_Related.Designer
                     //A pen whose colour is still white gets its default colour
                     if (this.highlighterColour == System.Drawing.Color.White)
                     {
-                        this.InkTool = ZalveRo.InkTool.Highlighter;
+                        this.InkTool = ZalveRo.ABAAAABA3004.Highlighter;
                         OnIndicateAction(this, CommandType.ColorAsYellow, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                     }
                     if (this.feltTipColour == System.Drawing.Color.White)
                     {
-                        this.InkTool = ZalveRo.InkTool.FeltTipPen;
+                        this.InkTool = ZalveRo.ABAAAABA3004.FeltTipPen;
                         OnIndicateAction(this, CommandType.ColorAsRed, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                     }
                     if (this.ballPointColour == System.Drawing.Color.White)
                     {
-                        this.InkTool = ZalveRo.InkTool.BallPointPen;
+                        this.InkTool = ZalveRo.ABAAAABA3004.BallPointPen;
                         OnIndicateAction(this, CommandType.ColorAsBlack, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                     }
 
                     //Indicating the pen currently in use
-                    if (this.inkTool == ZalveRo.InkTool.BallPointPen)
+                    if (this.inkTool == ZalveRo.ABAAAABA3004.BallPointPen)
                     {
                         OnIndicateAction(this, CommandType.BallPointPen, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                     }
-                    else if (this.inkTool == ZalveRo.InkTool.FeltTipPen)
+                    else if (this.inkTool == ZalveRo.ABAAAABA3004.FeltTipPen)
                     {
                         OnIndicateAction(this, CommandType.FeltTipPen, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                     }
-                    else if (this.inkTool == ZalveRo.InkTool.Highlighter)
+                    else if (this.inkTool == ZalveRo.ABAAAABA3004.Highlighter)
                     {
                         OnIndicateAction(this, CommandType.HighlighterPen, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                     }
-                    else if (this.inkTool == ZalveRo.InkTool.Eraser)
+                    else if (this.inkTool == ZalveRo.ABAAAABA3004.Eraser)
                     {
                         OnIndicateAction(this, CommandType.EraserPen, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                     }
@@ -1587,8 +1588,8 @@ namespace ZalveRo.Control_Related.Designer
                     AAAABABB499(aStringValue);
                     // inkToolChanged is worked out before the tool is replaced. OnEditToolChanged
                     // fires only on a real switch, not when the same pen is picked again.
-                    this.inkToolChanged = this.inkTool != ZalveRo.InkTool.BallPointPen;
-                    this.inkTool = ZalveRo.InkTool.BallPointPen;
+                    this.inkToolChanged = this.inkTool != ZalveRo.ABAAAABA3004.BallPointPen;
+                    this.inkTool = ZalveRo.ABAAAABA3004.BallPointPen;
                     this.penAttributes = new Microsoft.Ink.DrawingAttributes();
                     this.penAttributes.AntiAliased = true;
                     this.penAttributes.Color = this.ballPointColour;
@@ -1611,8 +1612,8 @@ namespace ZalveRo.Control_Related.Designer
 
                 case CommandType.FeltTipPen:
                     AAAABABB499(aStringValue);
-                    this.inkToolChanged = this.inkTool != ZalveRo.InkTool.FeltTipPen;
-                    this.inkTool = ZalveRo.InkTool.FeltTipPen;
+                    this.inkToolChanged = this.inkTool != ZalveRo.ABAAAABA3004.FeltTipPen;
+                    this.inkTool = ZalveRo.ABAAAABA3004.FeltTipPen;
                     this.penAttributes = new Microsoft.Ink.DrawingAttributes();
                     this.penAttributes.AntiAliased = true;
                     this.penAttributes.Color = this.feltTipColour;
@@ -1635,8 +1636,8 @@ namespace ZalveRo.Control_Related.Designer
 
                 case CommandType.HighlighterPen:
                     AAAABABB499(aStringValue);
-                    this.inkToolChanged = this.inkTool != ZalveRo.InkTool.Highlighter;
-                    this.inkTool = ZalveRo.InkTool.Highlighter;
+                    this.inkToolChanged = this.inkTool != ZalveRo.ABAAAABA3004.Highlighter;
+                    this.inkTool = ZalveRo.ABAAAABA3004.Highlighter;
                     this.penAttributes = new Microsoft.Ink.DrawingAttributes();
                     this.penAttributes.AntiAliased = true;
                     this.penAttributes.Color = this.highlighterColour;
@@ -1657,10 +1658,10 @@ namespace ZalveRo.Control_Related.Designer
 
                 case CommandType.EraserPen:
                     AAAABABB499(aStringValue);
-                    this.inkToolChanged = this.inkTool != ZalveRo.InkTool.Eraser;
+                    this.inkToolChanged = this.inkTool != ZalveRo.ABAAAABA3004.Eraser;
                     // The eraser goes through the InkTool property instead of the field, unlike
                     // the other pens. It sets no drawing attributes here.
-                    this.InkTool = ZalveRo.InkTool.Eraser;
+                    this.InkTool = ZalveRo.ABAAAABA3004.Eraser;
                     if (this.inkToolChanged == true)
                     {
                         OnEditToolChanged(new System.EventArgs());
