@@ -8,6 +8,17 @@ namespace ZalveRo
 	/// </summary>
 	public sealed class ABBBBABB7555
 	{
+		/// <summary>
+		/// Settings the Word, PowerPoint and web panels set on their send: page break, place in model,
+		/// landscape, the babbler code, the presentation type and the web pages' link tables.
+		/// </summary>
+		public bool thePageBreak = false;
+		public bool theIncludePlaceinModel = false;
+		public bool theMakeLandscape = false;
+		public int theTangoBubbleCode = 0;
+		public int ToPowerPointPresentationType = 0;
+		public bool theIncludeLinksFromAnToTables = false;
+		public bool theIncludeAppearsWithinTables = false;
 		public int QueryItemID = 0;
 		public String FlipperQueryName = "";
 		public int TemplateItemID = 0;
