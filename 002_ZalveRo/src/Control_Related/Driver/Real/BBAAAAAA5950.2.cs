@@ -98,7 +98,7 @@ namespace ZalveRo.Control_Related.Driver.Real
       theContentRow.ABAABBBB6575 = theStartingTreeNode.Text.Replace("«-»", "").Replace("\n", "").Trim();
       theContentRow.ABAABBBA6576 = "";
       theContentRow.Graphic = "";
-      countResult = this.AAABABAA2538.BBABAABB4907(theContentRow.ABAABBBB6575, " ");
+      countResult = this.theTextUtility.BBABAABB4907(theContentRow.ABAABBBB6575, " ");
       theContentRow.ABAABABA6580 = countResult;
 
       // Only the root call passes both strings empty; its page sits at the top, for example
@@ -185,7 +185,7 @@ namespace ZalveRo.Control_Related.Driver.Real
         AABBABAB457.Clear();
         AABBABAB457.Add("inItemID", SqlDbType.Int).Value =
           Convert.ToInt32(LocalStringBuilder1);
-        this.ABBBBAAB6021.AABBABBB8135(BAAAAABB1915,
+        this.theTableFiller.AABBABBB8135(BAAAAABB1915,
           FillTableType.ItemTableForDriverForWebTable,
           AABBABAB457);
 
@@ -202,7 +202,7 @@ namespace ZalveRo.Control_Related.Driver.Real
           if (BBBAABAB537.ABBBABBB7047 == null)
           {
             AABBABAB457.Clear();
-            this.ABBBBAAB6021.AABBABBB8135
+            this.theTableFiller.AABBABBB8135
               (BAAAAABB1915,
               FillTableType.StereotypeViewTable,
               AABBABAB457);
@@ -319,13 +319,13 @@ namespace ZalveRo.Control_Related.Driver.Real
 
       // The time-ordered and alphabetical pages are written once here; every day node links to
       // them.
-      ABAAABBA6072(inLaunchPath, BAAAAAAB6013, "InTimeOrder", "",
+      ABAAABBA6072(inLaunchPath, theChronologyCaption, "InTimeOrder", "",
             WebPublishType.ABBAABBA2456, "",
-            BAAAAABB6011, true);
+            theFooterColor, true);
 
-      ABAAABBA6072(inLaunchPath, BAAAAAAB6013, "InNameOrder", "",
+      ABAAABBA6072(inLaunchPath, theChronologyCaption, "InNameOrder", "",
             WebPublishType.ABBAABBA2456, "",
-            BAAAAABB6011, true);
+            theFooterColor, true);
 
       createdLinks = new StringBuilder();
 
@@ -370,14 +370,14 @@ namespace ZalveRo.Control_Related.Driver.Real
             dayRow.Created.Day.ToString().PadLeft(2, '0') + "</A></td></tr>");
 
           // write the HTML page for this day
-          ABAAABBA6072(inLaunchPath, BAAAAAAB6013 + ": Created " + dayRow.Created.Year.ToString() +
+          ABAAABBA6072(inLaunchPath, theChronologyCaption + ": Created " + dayRow.Created.Year.ToString() +
             " " + dayRow.Created.Month.ToString().PadLeft(2, '0') + " " +
             dayRow.Created.Day.ToString().PadLeft(2, '0'), "C" + lastDayKey,
             "CreatedYear = '" + dayRow.Created.Year.ToString() +
             "' AND CreatedMonth = '" + dayRow.Created.Month.ToString() +
             "' AND CreatedDay = '" + dayRow.Created.Day.ToString() + "'",
             WebPublishType.ABBAABBA2456, "",
-            BAAAAABB6011, false);
+            theFooterColor, false);
 
           sitemap.Append("<UL>\r\n" +
             "<LI> <OBJECT type=\"text/sitemap\">\r\n" +
@@ -407,24 +407,24 @@ namespace ZalveRo.Control_Related.Driver.Real
             {
 
               // Image 35 marks rows whose type passes this check and 11 marks the others.
-              if (this.AAABABAA2538.AAABAABB491(
+              if (this.theTextUtility.AAABAABB491(
                 (ItemTypeIDfor)itemRow.AABBBAAA198) == true)
               {
-                BAAABABA6004 = "35";
+                theFontSize = "35";
               }
               else
               {
-                BAAABABA6004 = "11";
+                theFontSize = "11";
               }
               sitemap.Append("<UL>\r\n" +
                 "<LI> <OBJECT type=\"text/sitemap\">\r\n" +
-                "<param name=\"Name\" value=\"" + this.AAABABAA2538.BBABAABA4908
+                "<param name=\"Name\" value=\"" + this.theTextUtility.BBABAABA4908
                 (itemRow.Created.ToShortTimeString() + " - " +
-                this.AAABABAA2538.BBABAABA4908
+                this.theTextUtility.BBABAABA4908
                 (itemRow.ABAABBBB6575)) + "\">\r\n" +
                 "<param name=\"Local\" value=\"" + itemRow.BBABBBBB287.ToString()
                 + "\">\r\n" +
-                "<param name=\"ImageNumber\" value=\"" + BAAABABA6004 + "\">\r\n" +
+                "<param name=\"ImageNumber\" value=\"" + theFontSize + "\">\r\n" +
                 "</OBJECT>\r\n" +
                 "</UL>\r\n");
             }
@@ -446,22 +446,22 @@ namespace ZalveRo.Control_Related.Driver.Real
             if (dayRow.Created.Date == itemRow.Created.Date)
             {
 
-              if (this.AAABABAA2538.AAABAABB491((ItemTypeIDfor)
+              if (this.theTextUtility.AAABAABB491((ItemTypeIDfor)
                 itemRow.AABBBAAA198) == true)
               {
-                BAAABABA6004 = "35";
+                theFontSize = "35";
               }
               else
               {
-                BAAABABA6004 = "11";
+                theFontSize = "11";
               }
               sitemap.Append("<UL>\r\n" +
                 "<LI> <OBJECT type=\"text/sitemap\">\r\n" +
                 "<param name=\"Name\" value=\"" +
-                this.AAABABAA2538.BBABAABA4908(itemRow.ABAABBBB6575) + "\">\r\n" +
+                this.theTextUtility.BBABAABA4908(itemRow.ABAABBBB6575) + "\">\r\n" +
                 "<param name=\"Local\" value=\"" + itemRow.BBABBBBB287.ToString() +
                 "\">\r\n" +
-                "<param name=\"ImageNumber\" value=\"" + BAAABABA6004 + "\">\r\n" +
+                "<param name=\"ImageNumber\" value=\"" + theFontSize + "\">\r\n" +
                 "</OBJECT>\r\n" +
                 "</UL>\r\n");
             }
@@ -511,14 +511,14 @@ namespace ZalveRo.Control_Related.Driver.Real
             dayRow.Updated.Day.ToString().PadLeft(2, '0') + "</A></td></tr>");
 
           // write the HTML page for this day
-          ABAAABBA6072(inLaunchPath, BAAAAAAB6013 + ": Updated " + dayRow.Updated.Year.ToString() +
+          ABAAABBA6072(inLaunchPath, theChronologyCaption + ": Updated " + dayRow.Updated.Year.ToString() +
             " " + dayRow.Updated.Month.ToString().PadLeft(2, '0') + " " +
             dayRow.Updated.Day.ToString().PadLeft(2, '0'), "U" + lastDayKey,
             "UpdatedYear = '" + dayRow.Updated.Year.ToString() +
             "' AND UpdatedMonth = '" + dayRow.Updated.Month.ToString() +
             "' AND UpdatedDay = '" + dayRow.Updated.Day.ToString() + "'",
             WebPublishType.ABBAABBA2456, "",
-            BAAAAABB6011, false);
+            theFooterColor, false);
 
           sitemap.Append("<UL>\r\n" +
             "<LI> <OBJECT type=\"text/sitemap\">\r\n" +
@@ -546,25 +546,25 @@ namespace ZalveRo.Control_Related.Driver.Real
             if (dayRow.Updated.Date == itemRow.Updated.Date)
             {
 
-              if (this.AAABABAA2538.AAABAABB491((ItemTypeIDfor)
+              if (this.theTextUtility.AAABAABB491((ItemTypeIDfor)
                 itemRow.AABBBAAA198) == true)
               {
-                BAAABABA6004 = "35";
+                theFontSize = "35";
               }
               else
               {
-                BAAABABA6004 = "11";
+                theFontSize = "11";
               }
               sitemap.Append("<UL>\r\n" +
                 "<LI> <OBJECT type=\"text/sitemap\">\r\n" +
-                "<param name=\"Name\" value=\"" + this.AAABABAA2538.BBABAABA4908
+                "<param name=\"Name\" value=\"" + this.theTextUtility.BBABAABA4908
                 (itemRow.Updated.ToShortTimeString() + " - " +
-                this.AAABABAA2538.BBABAABA4908
+                this.theTextUtility.BBABAABA4908
                 (itemRow.ABAABBBB6575)) +
                 "\">\r\n" +
                 "<param name=\"Local\" value=\"" + itemRow.BBABBBBB287.ToString() +
                 "\">\r\n" +
-                "<param name=\"ImageNumber\" value=\"" + BAAABABA6004 + "\">\r\n" +
+                "<param name=\"ImageNumber\" value=\"" + theFontSize + "\">\r\n" +
                 "</OBJECT>\r\n" +
                 "</UL>\r\n");
             }
@@ -587,23 +587,23 @@ namespace ZalveRo.Control_Related.Driver.Real
             if (dayRow.Updated.Date == itemRow.Updated.Date)
             {
 
-              if (this.AAABABAA2538.AAABAABB491((ItemTypeIDfor)
+              if (this.theTextUtility.AAABAABB491((ItemTypeIDfor)
                 itemRow.AABBBAAA198) == true)
               {
-                BAAABABA6004 = "35";
+                theFontSize = "35";
               }
               else
               {
-                BAAABABA6004 = "11";
+                theFontSize = "11";
               }
               sitemap.Append("<UL>\r\n" +
                 "<LI> <OBJECT type=\"text/sitemap\">\r\n" +
                 "<param name=\"Name\" value=\"" +
-                this.AAABABAA2538.BBABAABA4908
+                this.theTextUtility.BBABAABA4908
                 (itemRow.ABAABBBB6575) + "\">\r\n" +
                 "<param name=\"Local\" value=\"" + itemRow.BBABBBBB287.ToString() +
                 "\">\r\n" +
-                "<param name=\"ImageNumber\" value=\"" + BAAABABA6004 + "\">\r\n" +
+                "<param name=\"ImageNumber\" value=\"" + theFontSize + "\">\r\n" +
                 "</OBJECT>\r\n" +
                 "</UL>\r\n");
             }
@@ -639,32 +639,32 @@ namespace ZalveRo.Control_Related.Driver.Real
 
       // Both link lists are complete only after the two loops, so the summary pages are written
       // last.
-      tableHtml = BABABABA5972 +
+      tableHtml = TableBorder2On +
         createdLinks.ToString() +
         "</table><br /><table border='2' cellpadding='5'>" +
         updatedLinks.ToString() +
         "</table><br />";
 
-      ABAAABBA6072(inLaunchPath, BAAAAAAB6013, "Chronology", "",
+      ABAAABBA6072(inLaunchPath, theChronologyCaption, "Chronology", "",
         WebPublishType.ABBAABBA2456,
         tableHtml,
-        BAAAAABB6011, true);
+        theFooterColor, true);
 
-      tableHtml = BABABBAA5970 +
+      tableHtml = TableBorder0On +
         createdLinks.ToString() +
         "</table><br />";
 
-      ABAAABBA6072(inLaunchPath, BAAAAAAB6013 + " Created", "Created", "",
+      ABAAABBA6072(inLaunchPath, theChronologyCaption + " Created", "Created", "",
         WebPublishType.ABBAABBA2456,
         tableHtml,
-        BAAAAABB6011, true);
+        theFooterColor, true);
 
-      tableHtml = BABABBAA5970 + updatedLinks.ToString() +
+      tableHtml = TableBorder0On + updatedLinks.ToString() +
         "</table><br />";
-      ABAAABBA6072(inLaunchPath, BAAAAAAB6013 + " Updated", "Updated", "",
+      ABAAABBA6072(inLaunchPath, theChronologyCaption + " Updated", "Updated", "",
         WebPublishType.ABBAABBA2456,
         tableHtml,
-        BAAAAABB6011, true);
+        theFooterColor, true);
 
       // The same field is reused for the schema file name, replacing the contents file name.
       this.BBBABAAB533 = helpBasePath + "ContentSchema.XML";
@@ -714,13 +714,13 @@ namespace ZalveRo.Control_Related.Driver.Real
       for (int iSaver = 0; iSaver < selectedRows.Length; iSaver++)
       {
         contentRow = (tContentDataSet.ABABABBA6568)selectedRows[iSaver];
-        if (this.AAABABAA2538.AAABAABB491((ItemTypeIDfor)contentRow.AABBBAAA198) == true)
+        if (this.theTextUtility.AAABAABB491((ItemTypeIDfor)contentRow.AABBBAAA198) == true)
         {
-          BAAABABA6004 = "35";
+          theFontSize = "35";
         }
         else
         {
-          BAAABABA6004 = "11";
+          theFontSize = "11";
         }
 
         // Every entry is its own one-item list, which nests it under the heading written just
@@ -728,9 +728,9 @@ namespace ZalveRo.Control_Related.Driver.Real
         entries.Append("<UL>\r\n" +
           "<LI> <OBJECT type=\"text/sitemap\">\r\n" +
           "<param name=\"Name\" value=\"" +
-          this.AAABABAA2538.BBABAABA4908(contentRow.ABAABBBB6575) + "\">\r\n" +
+          this.theTextUtility.BBABAABA4908(contentRow.ABAABBBB6575) + "\">\r\n" +
           "<param name=\"Local\" value=\"" + contentRow.BBABBBBB287.ToString() + "\">\r\n" +
-          "<param name=\"ImageNumber\" value=\"" + BAAABABA6004 + "\">\r\n" +
+          "<param name=\"ImageNumber\" value=\"" + theFontSize + "\">\r\n" +
           "</OBJECT>\r\n" +
           "</UL>\r\n");
       }
@@ -760,7 +760,7 @@ namespace ZalveRo.Control_Related.Driver.Real
       // as they stand.
       contents.Append("<LI> <OBJECT type=\"text/sitemap\">\"<param name=\"Name\"" +
         "value=\""
-        + this.BAAAAABA6012 + "\">\r\n" +
+        + this.theGlossaryCaption + "\">\r\n" +
         "<param name=\"Local\"" +
         "value=\"glossary.html\">\r\n" +
         "<param name=\"New\"" +
@@ -801,7 +801,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
           sectionHtml = "<LI> <OBJECT type=\"text/sitemap\">\r\n" +
             "<param name=\"Name\" value=\"" +
-            this.BAAAAABA6012 + ": " + this.AAABABAA2538.BBABAABA4908
+            this.theGlossaryCaption + ": " + this.theTextUtility.BBABAABA4908
                 (lastItemType) + "\">\r\n" +
             "<param name=\"Local\" value=\"" + lastItemType + ".HTML\">\r\n" +
             "<param name=\"ImageNumber\" value=\"1\">\r\n" +
@@ -859,10 +859,10 @@ namespace ZalveRo.Control_Related.Driver.Real
           {
             sectionHtml = "<LI> <OBJECT type=\"text/sitemap\">\r\n" +
               "<param name=\"Name\" value=\"" +
-              this.BAAAAABA6012 +
-              " [" + this.AAABABAA2538.BBABAABA4908
+              this.theGlossaryCaption +
+              " [" + this.theTextUtility.BBABAABA4908
                 (lastLetter) + "]\">\r\n" +
-              "<param name=\"Local\" value=\"" + this.BAAAAABA6012 +
+              "<param name=\"Local\" value=\"" + this.theGlossaryCaption +
               "_" + lastLetter + ".HTML\">\r\n" +
               "<param name=\"ImageNumber\" value=\"3\">\r\n" +
               "</OBJECT>\r\n";

@@ -63,9 +63,9 @@ namespace ZalveRo.Control_Related.Driver.Real
             // The contact address from the instruction. A blank value means no mailto heading is
             // written.
             BABAAAAA5214 = inTangoInstruction.ABAABAAA7606.Trim().Trim();
-            BAABBBBA5216 = AAABABAA2538.BBABAABA4908(BABABABA596.ABAABAAB7605);
-            BAABBBBB5215 = AAABABAA2538.BBABAABA4908(BABABABA596.ABAABABA7604);
-            ABBBBBBA6016 = BABABABA596.ABABAAAA7598;
+            BAABBBBA5216 = theTextUtility.BBABAABA4908(BABABABA596.ABAABAAB7605);
+            BAABBBBB5215 = theTextUtility.BBABAABA4908(BABABABA596.ABAABABA7604);
+            theSharedImagesFolder = BABABABA596.ABABAAAA7598;
 
             System.Text.StringBuilder lTempBuilder = new System.Text.StringBuilder();
 
@@ -79,7 +79,7 @@ namespace ZalveRo.Control_Related.Driver.Real
             // and footer.
             if (!(AABBBAAA454.BBBAAABB4891(inStringItemID)))
             {
-                lTempBuilder.Append("<H1>" + AAABABAA2538.BBABAABA4908(inItemTreeText) + "</H1>");
+                lTempBuilder.Append("<H1>" + theTextUtility.BBABAABA4908(inItemTreeText) + "</H1>");
             }else
             {
 
@@ -90,14 +90,14 @@ namespace ZalveRo.Control_Related.Driver.Real
                 AABBABAB457.Add("inItemID", SqlDbType.Int);
                 AABBABAB457["inItemID"].Value = Convert.ToInt32(inStringItemID);
 
-                ABBBBAAB6021.AABBABBB8135(BAAAAABB1915, FillTableType.ItemTableForDriverForWebTable, AABBABAB457);
+                theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.ItemTableForDriverForWebTable, AABBABAB457);
 
                 // Only one row is expected. If several come back, the last one's values win.
                 foreach (vDriverForWebItemDataSet.BABBBBAB5441 lRow in BBBAABAB537.ABBBBAAB7045)       //should only be one..
                 {
-                    UniqueName      = AAABABAA2538.BBABAABA4908(lRow.Name);
-                    lItemName       = AAABABAA2538.BBABAABA4908(lRow.AABBABBB199);
-                    lItemDescription  = AAABABAA2538.BBABAABA4908(lRow.AABBABAB201);
+                    UniqueName      = theTextUtility.BBABAABA4908(lRow.Name);
+                    lItemName       = theTextUtility.BBABAABA4908(lRow.AABBABBB199);
+                    lItemDescription  = theTextUtility.BBABAABA4908(lRow.AABBABAB201);
 
                     lParentItemID   =            lRow.AABBBAAB197.ToString().Trim();
                     lItemID         =            lRow.AABBBABA196;
@@ -142,7 +142,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                 }
 
                 // Cleared per page. It decides later whether the init script is emitted.
-                ABBBBAAA6022 = "";
+                theRelationText = "";
                 if (WebPublishType.ABBAABBA2456 == inWebPublishType)
                 {
                     if (BABABABA596.ABAABABB7603)
@@ -159,7 +159,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                 {
                     string lItemIDToGo = inStringItemID.Trim();
 
-                    string lRelatedText = "<td><img border=\"" + ABABABBA6056 + "\" src=\"" + inExtra + "SharedImages\\_" + lColor.ToString().Trim() + ".png\"></td><td>" + UniqueName + BABABBBB5967;
+                    string lRelatedText = "<td><img border=\"" + theImageBorderSize + "\" src=\"" + inExtra + "SharedImages\\_" + lColor.ToString().Trim() + ".png\"></td><td>" + UniqueName + CellOff;
                     string lParentInformation = lRelatedText;
                     string lPrefixToGo = "";
 
@@ -177,7 +177,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                             AABBABAB457.Add("inItemID", SqlDbType.Int);
                             AABBABAB457["inItemID"].Value = Convert.ToInt32(lItemIDToGo);
 
-                            ABBBBAAB6021.AABBABBB8135(BAAAAABB1915, FillTableType.ParentTable, AABBABAB457);
+                            theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.ParentTable, AABBABAB457);
 
                             if (BBBAABAB537.AABBBBBA7104.Count == 1)
                             {
@@ -189,7 +189,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                                     // its description is kept in lparentDescription.
                                     if (lLevel == 1)
                                     {
-                                        lparentDescription = AAABABAA2538.BBABAABA4908(lParentData.BAABABBA4968.Trim());
+                                        lparentDescription = theTextUtility.BBABAABA4908(lParentData.BAABABBA4968.Trim());
                                     }
 
                                     if (inWebPublishType == WebPublishType.ABBAABBA2456)
@@ -201,10 +201,10 @@ namespace ZalveRo.Control_Related.Driver.Real
                                         // the export sitting one folder deeper than its parent.
                                         lPrefixToGo += "../";
 
-                                        lParentInformation = "<td><A HREF=\"" + lPrefixToGo + lParentData.AABBBAAB197.ToString().Trim() + ".HTML\">" + AAABABAA2538.BBABAABA4908(lParentData.BAABABBA4968.Trim()) + "<small> > </small></A></td>" + lParentInformation;
+                                        lParentInformation = "<td><A HREF=\"" + lPrefixToGo + lParentData.AABBBAAB197.ToString().Trim() + ".HTML\">" + theTextUtility.BBABAABA4908(lParentData.BAABABBA4968.Trim()) + "<small> > </small></A></td>" + lParentInformation;
                                     }else
                                     {
-                                        lParentInformation = "<td><A HREF=\"Search.aspx?ItemID=" + lParentData.AABBBAAB197.ToString().Trim() + "\">" + AAABABAA2538.BBABAABA4908(lParentData.BAABABBA4968.Trim()) + "<small> > </small></A></td>" + lParentInformation;
+                                        lParentInformation = "<td><A HREF=\"Search.aspx?ItemID=" + lParentData.AABBBAAB197.ToString().Trim() + "\">" + theTextUtility.BBABAABA4908(lParentData.BAABABBA4968.Trim()) + "<small> > </small></A></td>" + lParentInformation;
                                     }
 
                                     // A parent id of 0 ends the walk as well as the top parent
@@ -226,20 +226,20 @@ namespace ZalveRo.Control_Related.Driver.Real
                             }
                     }
 
-                    lTempBuilder.Append(BABBBAAB5957);
+                    lTempBuilder.Append(BreakTag);
                     lTempBuilder.Append("<table border='0' cellpadding='5'><tr><strong>" + lParentInformation + "</strong></tr></table>");
-                    lTempBuilder.Append(BABBBAAB5957);
+                    lTempBuilder.Append(BreakTag);
                 }
 
-                lTempBuilder.Append(BABBBAAB5957);
+                lTempBuilder.Append(BreakTag);
 
-                if (AAABABAA2538.BBBAAABB4891(inStringItemID))
+                if (theTextUtility.BBBAAABB4891(inStringItemID))
                 {
                     AABBABAB457.Clear();
                     AABBABAB457.Add("inItemID", SqlDbType.Int);
                     AABBABAB457["inItemID"].Value = Convert.ToInt32(inStringItemID);
 
-                    ABBBBAAB6021.AABBABBB8135(BAAAAABB1915, FillTableType.ItemTableForDriverForWebTable, AABBABAB457);
+                    theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.ItemTableForDriverForWebTable, AABBABAB457);
 
                     // Detail sections are written only when exactly one item row comes back.
                     if (BBBAABAB537.ABBBBAAB7045.Rows.Count == 1)
@@ -250,15 +250,15 @@ namespace ZalveRo.Control_Related.Driver.Real
                         foreach (vDriverForWebItemDataSet.BABBBBAB5441 lRow in BBBAABAB537.ABBBBAAB7045) // should only be one
                         {
                             lItemType = (ItemTypeIDfor)lRow.AABBBAAA198;
-                            lIsTextualType = AAABABAA2538.AAABAABB491(lItemType);
+                            lIsTextualType = theTextUtility.AAABAABB491(lItemType);
 
                             // Textual types record the name and the value from BBABAAAB4909. Both
                             // are passed to the diagram render below.
                             if (lIsTextualType)
                             {
-                                BBBABBAB3089 = lRow.Name.Trim();
+                                theCurrentName = lRow.Name.Trim();
 
-                                BBBAABAB2585 = AABBBAAA454.BBABAAAB4909((ItemTypeIDfor)lRow.AABBBAAA198);
+                                theCurrentDiagramType = AABBBAAA454.BBABAAAB4909((ItemTypeIDfor)lRow.AABBBAAA198);
                             }
 
                             if(lRow.BBBBABBB2055 != 0)
@@ -286,10 +286,10 @@ namespace ZalveRo.Control_Related.Driver.Real
                                     AABBABAB457.Add("inImageID", SqlDbType.Int);
                                     AABBABAB457["inImageID"].Value = lRow.BBBBABBB2055;
 
-                                    ABBBBAAB6021.AABBABBB8135(BAAAAABB1915, FillTableType.ImageExtendedViewTable, AABBABAB457);
+                                    theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.ImageExtendedViewTable, AABBABAB457);
                                 }
 
-                                lImageToGo = ABBBBBBA6016 + "\\" + lRow.BBBBABBB2055.ToString().Trim() + ".png";
+                                lImageToGo = theSharedImagesFolder + "\\" + lRow.BBBBABBB2055.ToString().Trim() + ".png";
 
                                 // The PNG is written only when it is not yet on disk, so an
                                 // existing file is reused across pages. Only the first matching
@@ -330,34 +330,34 @@ namespace ZalveRo.Control_Related.Driver.Real
                                 {
                                     if(inWebPublishType == WebPublishType.ABBAABBA2456)
                                     {
-                                        lTempBuilder.Append("<br><img border=\"" + ABABABBA6056 + "\" src=\"" + inExtra + "SharedImages/" + lRow.BBBBABBB2055.ToString().Trim() + ".png\">&nbsp;<br /><br />");
+                                        lTempBuilder.Append("<br><img border=\"" + theImageBorderSize + "\" src=\"" + inExtra + "SharedImages/" + lRow.BBBBABBB2055.ToString().Trim() + ".png\">&nbsp;<br /><br />");
                                     }else
                                     {
-                                        lTempBuilder.Append("<br><img border=\"" + ABABABBA6056 + "\" src=\"DiagramImages/" + lRow.BBBBABBB2055.ToString().Trim() + ".png\">&nbsp;<br /><br />");
+                                        lTempBuilder.Append("<br><img border=\"" + theImageBorderSize + "\" src=\"DiagramImages/" + lRow.BBBBABBB2055.ToString().Trim() + ".png\">&nbsp;<br /><br />");
                                     }
                                 }
                             }
 
-                            lTempBuilder.Append("<H1>" + AAABABAA2538.BBABAABA4908(UniqueName) + "</H1>");
+                            lTempBuilder.Append("<H1>" + theTextUtility.BBABAABA4908(UniqueName) + "</H1>");
 
                             if (lItemType == ItemTypeIDfor.AABABABA5844)
                             {
-                                lTempBuilder.Append("<br /><a href =" +  AAABABAA2538.BBABAABA4908(UniqueName) + "> Click here to follow this URL" + "</a><br /><br />");
+                                lTempBuilder.Append("<br /><a href =" +  theTextUtility.BBABAABA4908(UniqueName) + "> Click here to follow this URL" + "</a><br /><br />");
                             }else if (lItemType == ItemTypeIDfor.Document)
                             {
-                                // The document is written to ABBBBBAB6017 before the listing. The
+                                // The document is written to theSharedDocumentsFolder before the listing. The
                                 // listing then shows only documents whose file actually exists
                                 // there.
-                                OnIndicateAction(this, CommandType.WriteDocumentToLocation, ItemTypeIDfor.Document, 0, lRow.AABBBABA196, 0, 0, 0, ABBBBBAB6017, null, new EventArgs());
+                                OnIndicateAction(this, CommandType.WriteDocumentToLocation, ItemTypeIDfor.Document, 0, lRow.AABBBABA196, 0, 0, 0, theSharedDocumentsFolder, null, new EventArgs());
 
-                                BBBBBAAA4614(lRow.AABBBABA196);
+                                FillDocumentTable(lRow.AABBBABA196);
 
                                 foreach (tDocumentDataSet.BABBBBBB1855 lDoco in BBBAABAB537.ABABBABA7076)
                                 {
-                                    if (System.IO.File.Exists(ABBBBBAB6017 + "\\" + lDoco.BABBABBA1864))
+                                    if (System.IO.File.Exists(theSharedDocumentsFolder + "\\" + lDoco.BABBABBA1864))
                                     {
                                         lTempBuilder.Append("<br /><a href =\"" + inExtra + "SharedDocuments/" + lDoco.BABBABBA1864 + "\">&nbsp;Click here to preview document: " +
-                                        AAABABAA2538.BBABAABA4908(lDoco.BABBABBA1864) + ", Size " + lDoco.BABBAABB1867.ToString() + "b, " +
+                                        theTextUtility.BBABAABA4908(lDoco.BABBABBA1864) + ", Size " + lDoco.BABBAABB1867.ToString() + "b, " +
                                         lDoco.BABBABAA1866.ToLongDateString() + " " + lDoco.BABBABAA1866.ToLongTimeString() + "</a><br /><br />");
                                     }
                                 }
@@ -365,18 +365,18 @@ namespace ZalveRo.Control_Related.Driver.Real
 
                             if (lRow.ABBABBAB401.Trim() != "")
                             {
-                                lTempBuilder.Append(BABBBAAB5957);
+                                lTempBuilder.Append(BreakTag);
 
-                                lRealDescription = AABBABAB6089(lRow.ABBABBAB401.Trim(), lRow.AABBBABA196.ToString().Trim(), inExtra);
+                                lRealDescription = DescriptionToHtml(lRow.ABBABBAB401.Trim(), lRow.AABBBABA196.ToString().Trim(), inExtra);
 
                                 // Backslashes become forward slashes so that paths work as URLs,
                                 // and each blank line is replaced by BAAABAABA5996's markup.
-                                lRealDescription = lRealDescription.Replace("\\", "/").Replace("\n\n", BAABAABA5996);
+                                lRealDescription = lRealDescription.Replace("\\", "/").Replace("\n\n", LineBreak);
 
-                                lTempBuilder.Append(BABBBAAB5957 + lRealDescription + "<br /><br />");
+                                lTempBuilder.Append(BreakTag + lRealDescription + "<br /><br />");
                             }
 
-                            lTempBuilder.Append(BABBBAAB5957);
+                            lTempBuilder.Append(BreakTag);
                         }
                     }
 
@@ -386,18 +386,18 @@ namespace ZalveRo.Control_Related.Driver.Real
                         AABBABAB457.Add("inItemID", SqlDbType.Int);
                         AABBABAB457["inItemID"].Value = Convert.ToInt32(inStringItemID);
 
-                        ABBBBAAB6021.AABBABBB8135(BAAAAABB1915, FillTableType.DiagramTable, AABBABAB457);
+                        theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.DiagramTable, AABBABAB457);
 
                         // The zoom defaults to 1.0 when no diagram row matches the item. Otherwise
                         // the first matching row's value is used.
-                        ABABABAA6058 = 1.0f;
+                        theScale = 1.0f;
 
                         DataRow[] lFoundRows;
                         lFoundRows = BBBAABAB537.BAAAAAAB7037.Select("ItemID = " + inStringItemID);
 
                         foreach (tDiagramDataSet.BAABABBA5480 lDiagram in lFoundRows)
                         {
-                            ABABABAA6058 = (float)lDiagram.BBBAAABA2588;
+                            theScale = (float)lDiagram.BBBAAABA2588;
 
                             BBBAABAB537.theDiagramRow = lDiagram;
 
@@ -408,13 +408,13 @@ namespace ZalveRo.Control_Related.Driver.Real
                         AABBABAB457.Add("inItemID", SqlDbType.Int);
                         AABBABAB457["inItemID"].Value = Convert.ToInt32(inStringItemID);
 
-                        ABBBBAAB6021.AABBABBB8135(BAAAAABB1915, FillTableType.ProfileTable, AABBABAB457);
+                        theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.ProfileTable, AABBABAB457);
 
                         // The profile row is reset to null so that an item with no profile does
                         // not keep the previous page's row.
                         BBBAABAB537.theDiagramProfileRow = null;
 
-                        foreach (tItemDataSet.BABAAABA4188 lProfile in BBBAABAB537.BAAAAAAA7038)
+                        foreach (tItemDataSet.tItemRow lProfile in BBBAABAB537.BAAAAAAA7038)
                         {
                             BBBAABAB537.theDiagramProfileRow = lProfile;
                             break;
@@ -427,36 +427,36 @@ namespace ZalveRo.Control_Related.Driver.Real
                         AABBABAB457.Add("inItemIDofDiagram", SqlDbType.Int);
                         AABBABAB457["inItemIDofDiagram"].Value = Convert.ToInt32(inStringItemID);
 
-                        ABBBBAAB6021.AABBABBB8135(BAAAAABB1915, FillTableType.DiagramItemHelperTable, AABBABAB457);
+                        theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.DiagramItemHelperTable, AABBABAB457);
 
                         AABBABAB457.Clear();
                         AABBABAB457.Add("inItemIDofDiagram", SqlDbType.Int);
                         AABBABAB457["inItemIDofDiagram"].Value = Convert.ToInt32(inStringItemID);
 
-                        ABBBBAAB6021.AABBABBB8135(BAAAAABB1915, FillTableType.DiagramItemTable, AABBABAB457);
+                        theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.DiagramItemTable, AABBABAB457);
 
                         // In the static publish the image is named from the file stub next to the
                         // page. Otherwise it goes under DiagramImages and is named by item id.
                         if (WebPublishType.ABBAABBA2456 == inWebPublishType)
                         {
-                            ABABBAAA6054 = inFileStub + ".png";
+                            theDescription = inFileStub + ".png";
                         }else
                         {
-                            ABABBAAA6054 = "DiagramImages/" + inStringItemID + ".png";
+                            theDescription = "DiagramImages/" + inStringItemID + ".png";
                         }
 
-                        AABABBBB6095(Convert.ToInt32(inStringItemID),
+                        RenderDiagram(Convert.ToInt32(inStringItemID),
                                               true,
                                               RenderFileType.PNG,
                                               false,
                                               false,
                                               false,
-                                              ABABBAAA6054,
+                                              theDescription,
                                               true,
-                                              ABABABAA6058,
-                                              BBBAABAB2585);
+                                              theScale,
+                                              theCurrentDiagramType);
 
-                        lTempBuilder.Append(BABBBAAB5957);
+                        lTempBuilder.Append(BreakTag);
 
                         lTempBuilder.Append("<MAP NAME=\"themap\">");
 
@@ -467,23 +467,23 @@ namespace ZalveRo.Control_Related.Driver.Real
                         // descending and then by Y and X. Where areas overlap, browsers give the
                         // click to the first matching AREA in the map, so this order decides which
                         // item wins.
-                        foreach (tDiagramItemDataSet.BBBAABAB2073 lDiagramItem in BBBAABAB537.AAABAABA2540.Select("Deleted = 0", "AppearanceOrder DESC,Y,X ", DataViewRowState.CurrentRows))
+                        foreach (tDiagramItemDataSet.tDiagramItemRow lDiagramItem in BBBAABAB537.AAABAABA2540.Select("Deleted = 0", "AppearanceOrder DESC,Y,X ", DataViewRowState.CurrentRows))
                         {
-                            vDiagramItemHelperDataSet.AABBBBAB193 lHelper = FindHelperRow(lDiagramItem.AABABAAB213);
+                            vDiagramItemHelperDataSet.AABBBBAB193 lHelper = FindHelperRow(lDiagramItem.DiagramItemID);
 
                             ItemTypeIDfor lItemTypeR = (ItemTypeIDfor)lHelper.AABBBAAA198;
 
                             // lInSpecial is false when any one of the three values equals 255. The
                             // single & evaluates all three comparisons, which changes nothing here
                             // because they have no side effects.
-                            lInSpecial = (lDiagramItem.BABBBABA2116 != 255 &
-                                         lDiagramItem.BABBBAAB2117 != 255 &
-                                         lDiagramItem.BABBBAAA2118 != 255);
+                            lInSpecial = (lDiagramItem.TextColourR != 255 &
+                                         lDiagramItem.TextColourG != 255 &
+                                         lDiagramItem.TextColourB != 255);
 
-                            lDiagItemToGo = BBBBABAB2569.BAAABBBA8304(lDiagramItem,
+                            lDiagItemToGo = theDesignerHelper.BAAABBBA8304(lDiagramItem,
                                                lItemTypeR,
                                                lHelper.AABBABAB201,
-                                               ABABABAA6058,
+                                               theScale,
                                                lInSpecial);
 
                             string summaryDescription = "Click for the " + lHelper.AABBABBB199.ToString() + " page...";
@@ -506,7 +506,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                                         bool lBest = false;
 
                                         DataRow[] lFoundRows2;
-                                        lFoundRows2 = BBBAABAB537.AABBBBAB7105.Select("ItemID = " + lDiagramItem.AABBBABA196.ToString().Trim() + "");
+                                        lFoundRows2 = BBBAABAB537.AABBBBAB7105.Select("ItemID = " + lDiagramItem.ItemID.ToString().Trim() + "");
 
                                         foreach (tContentDataSet.ABABABBA6568 lDiagItem in lFoundRows2)
                                         {
@@ -520,7 +520,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                                             {
                                                 lBest = true;                                          // use the diagram link if we can...
 
-                                                lLinkRelationToGo = ABAAAAAB6077(lItem.AABBBABA196.ToString(),
+                                                lLinkRelationToGo = GetItemLink(lItem.AABBBABA196.ToString(),
                                                                             inExtra,
                                                                             true,
                                                                             inWebPublishType);
@@ -537,7 +537,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                                         // the diagram item's own page.
                                         if (!lBest)                                                       // if we don not have a diagram use a itemgo
                                         {
-                                            lLinkRelationToGo = ABAAAAAB6077(lDiagramItem.AABBBABA196.ToString(),
+                                            lLinkRelationToGo = GetItemLink(lDiagramItem.ItemID.ToString(),
                                                                         inExtra,
                                                                         true,
                                                                         inWebPublishType);
@@ -545,7 +545,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                                     }
                                 }else
                                 {
-                                    lLinkRelationToGo = ABAAAAAB6077(lDiagramItem.AABBBABA196.ToString(),
+                                    lLinkRelationToGo = GetItemLink(lDiagramItem.ItemID.ToString(),
                                                                 inExtra,
                                                                 true,
                                                                 inWebPublishType);
@@ -565,16 +565,16 @@ namespace ZalveRo.Control_Related.Driver.Real
                             }
                         }
 
-                        lTempBuilder.Append(BAABABBB5991);
+                        lTempBuilder.Append(MapOff);
 
                         if (WebPublishType.ABBAABBA2456 == inWebPublishType)
                         {
                             // In the static publish the IMG source is "<itemid>.png" relative to
                             // the page. This assumes the file stub resolves to that same name.
-                            lTempBuilder.Append("<IMG  border =\"" + ABABABAB6057 + "\" SRC=\"" + inStringItemID.Trim() + ".png\"" + " USEMAP=\"#themap\" hspace=\"15\">");
+                            lTempBuilder.Append("<IMG  border =\"" + theDiagramBorderSize + "\" SRC=\"" + inStringItemID.Trim() + ".png\"" + " USEMAP=\"#themap\" hspace=\"15\">");
                         }else
                         {
-                            lTempBuilder.Append("<IMG  border =\"" + ABABABAB6057 + "\" SRC=\"" + ABABBAAA6054.Trim() + "\" USEMAP=\"#themap\" hspace=\"15\">");
+                            lTempBuilder.Append("<IMG  border =\"" + theDiagramBorderSize + "\" SRC=\"" + theDescription.Trim() + "\" USEMAP=\"#themap\" hspace=\"15\">");
                         }
                     }else
                     {
@@ -582,7 +582,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                         AABBABAB457.Add("inParentItemID", SqlDbType.Int);
                         AABBABAB457["inParentItemID"].Value = Convert.ToInt32(inStringItemID);
 
-                        ABBBBAAB6021.AABBABBB8135(BAAAAABB1915, FillTableType.ItemListTable, AABBABAB457);
+                        theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.ItemListTable, AABBABAB457);
 
                         // The child list section appears only when the item has at least one child
                         // row.
@@ -591,14 +591,14 @@ namespace ZalveRo.Control_Related.Driver.Real
                             lTempBuilder.Append(AABBBABA6084(inExtra, inWebPublishType));
                         }
 
-                        if (BABABBAB5201)
+                        if (BABABABA596.theIncludeAppearsWithinTables)
                         {
 
                             AABBABAB457.Clear();
                             AABBABAB457.Add("inItemID", SqlDbType.Int);
                             AABBABAB457["inItemID"].Value = Convert.ToInt32(inStringItemID);
 
-                            ABBBBAAB6021.AABBABBB8135(BAAAAABB1915, FillTableType.AppearsViewTable, AABBABAB457);
+                            theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.AppearsViewTable, AABBABAB457);
 
                             if (BBBAABAB537.ABBBAAAA7054.Rows.Count > 0)
                             {
@@ -606,45 +606,45 @@ namespace ZalveRo.Control_Related.Driver.Real
                             }
                         }
 
-                        if (AAABABAA2538.AAABAAAA494(lItemType))
+                        if (theTextUtility.AAABAAAA494(lItemType))
                         {
                             AABBABAB457.Clear();
                             AABBABAB457.Add("inItemID", SqlDbType.Int);
                             AABBABAB457["inItemID"].Value = Convert.ToInt32(inStringItemID);
 
-                            ABBBBAAB6021.AABBABBB8135(BAAAAABB1915, FillTableType.LinksViewTable, AABBABAB457);
+                            theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.LinksViewTable, AABBABAB457);
 
                             // The links section for this kind of item needs exactly one link row.
                             if (BBBAABAB537.ABBABBBB7055.Rows.Count == 1)
                             {
-                                lTempBuilder.Append(AABBAAAB6093(UniqueName, inExtra, inWebPublishType));
+                                lTempBuilder.Append(LinkBothWaysTable(UniqueName, inExtra, inWebPublishType));
                             }
                         }else
                         {
                             // Incoming links are queried by inToItemID and outgoing links by
                             // inFromItemID. Each section is added only if its query returned rows.
-                            if(BABABBAA5202)
+                            if(BABABABA596.theIncludeLinksFromAnToTables)
                             {
                                 AABBABAB457.Clear();
                                 AABBABAB457.Add("inToItemID", SqlDbType.Int);
                                 AABBABAB457["inToItemID"].Value = Convert.ToInt32(inStringItemID);
 
-                                ABBBBAAB6021.AABBABBB8135(BAAAAABB1915, FillTableType.LinksViewTable, AABBABAB457);
+                                theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.LinksViewTable, AABBABAB457);
 
                                 if (BBBAABAB537.ABBABBBB7055.Rows.Count > 0)
                                 {
-                                    lTempBuilder.Append(AABBAABA6092(UniqueName + BABBBAAB5957 + ABBAABAB6041, inExtra, inWebPublishType));
+                                    lTempBuilder.Append(LinkedFromTable(UniqueName + BreakTag + theLinkedToByCaption, inExtra, inWebPublishType));
                                 }
 
                                 AABBABAB457.Clear();
                                 AABBABAB457.Add("inFromItemID", SqlDbType.Int);
                                 AABBABAB457["inFromItemID"].Value = Convert.ToInt32(inStringItemID);
 
-                                ABBBBAAB6021.AABBABBB8135(BAAAAABB1915, FillTableType.LinksViewTable, AABBABAB457);
+                                theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.LinksViewTable, AABBABAB457);
 
                                 if (BBBAABAB537.ABBABBBB7055.Rows.Count > 0)
                                 {
-                                    lTempBuilder.Append(AABBAABB6091(UniqueName + " " + ABBAABAA6042, inExtra, inWebPublishType));
+                                    lTempBuilder.Append(LinksToTable(UniqueName + " " + theLinksToCaption, inExtra, inWebPublishType));
                                 }
                             }
                         }
@@ -655,9 +655,9 @@ namespace ZalveRo.Control_Related.Driver.Real
             if (BABAAAAA5214.Trim() != "")
             {
                 lTempBuilder.Append("<br /><br />");
-                // BABBBAAB5957 is turned into spaces and "?" characters are removed, so the name
+                // BreakTag is turned into spaces and "?" characters are removed, so the name
                 // cannot start a second query part in the mailto link.
-                lTempBuilder.Append("<H1><a href=\"mailto:" + BABAAAAA5214.Trim() + "?subject=" + UniqueName.Trim().Replace(BABBBAAB5957, " ").Replace("?", "") + ", ItemID = " + inStringItemID + "\">" + ABBABBBB6031 + "</a></H1>");
+                lTempBuilder.Append("<H1><a href=\"mailto:" + BABAAAAA5214.Trim() + "?subject=" + UniqueName.Trim().Replace(BreakTag, " ").Replace("?", "") + ", ItemID = " + inStringItemID + "\">" + theCommentCaption + "</a></H1>");
             }
 
             if (WebPublishType.ABBAABBA2456 == inWebPublishType)
@@ -669,19 +669,19 @@ namespace ZalveRo.Control_Related.Driver.Real
                 }
             }
 
-            lTempBuilder.Append(BABBBAAB5957);
+            lTempBuilder.Append(BreakTag);
 
-            // A name containing a space after its first character is passed through AABBABAB6089,
+            // A name containing a space after its first character is passed through DescriptionToHtml,
             // the same processing used for the description. Other names are written as they are.
             if (UniqueName.IndexOf(" ") > 0)
             {
-                lTempBuilder.Append("<H2>[ " + AABBABAB6089(UniqueName, inStringItemID.Trim(), inExtra) + " ]</H2>");
+                lTempBuilder.Append("<H2>[ " + DescriptionToHtml(UniqueName, inStringItemID.Trim(), inExtra) + " ]</H2>");
             }else
             {
                 lTempBuilder.Append("<H2>[ " + UniqueName + " ]</H2>");
             }
 
-            lTempBuilder.Append(BABBBAAB5957);
+            lTempBuilder.Append(BreakTag);
 
             if (AABBBAAA454.BBBAAABB4891(inStringItemID))
             {
@@ -696,14 +696,14 @@ namespace ZalveRo.Control_Related.Driver.Real
                             if (inWebPublishType == WebPublishType.ABBAABBA2456)
                             {
                                 lTempBuilder.Append("<A HREF=\"../" + lParentItemID + ".HTML\">"
-                                                    + ABBAABBA6040 + BABBAABB5963);
+                                                    + theLevelUpCaption + AnchorOff);
                             }else
                             {
                                 lTempBuilder.Append("<A HREF=\"Search.aspx?ItemID=" + lParentItemID + "\">"
-                                                    + ABBAABBA6040 + BABBAABB5963);
+                                                    + theLevelUpCaption + AnchorOff);
                             }
 
-                            lTempBuilder.Append(BABBBAAB5957);
+                            lTempBuilder.Append(BreakTag);
                         }
 
                     }
@@ -713,14 +713,14 @@ namespace ZalveRo.Control_Related.Driver.Real
                                     + "</td><td>" + UniqueName + "</td></tr><tr><td>"
                                     + ABBBBABA6020 + "</td><td>" + lItemID.ToString()
                                     + "</td></tr><tr><td><br><a href=\"" + inExtra + lCreatedPage
-                                    +   "\" alt=\"" + ABABBBAB6049 + "\">"
-                                    +   ABABBBAB6049 + "</a></td><td>"
+                                    +   "\" alt=\"" + theCreatedCaption + "\">"
+                                    +   theCreatedCaption + "</a></td><td>"
                                     + lCreatedText + "</td></tr><tr><td><br><a href=\"" + inExtra
-                                    + lUpdatedPage + "\" alt=\"" + ABABBBAB6049 + "\">"
-                                    +   ABABBBAA6050 + "</a></td><td>"
-                                    + lUpdatedText + "</td></tr><tr><td>" + ABABBABB6051
+                                    + lUpdatedPage + "\" alt=\"" + theCreatedCaption + "\">"
+                                    +   theUpdatedCaption + "</a></td><td>"
+                                    + lUpdatedText + "</td></tr><tr><td>" + theAgeCaption
                                     + "</td><td>" + lCreatedAge
-                                    + "</td></tr><tr><td>" + ABABBABA6052 + "</td><td>"
+                                    + "</td></tr><tr><td>" + theSinceLastUpdateCaption + "</td><td>"
                                     + lSummaryText + "</td></tr></table></H4><br />");
             }
 
@@ -734,8 +734,8 @@ namespace ZalveRo.Control_Related.Driver.Real
             lTempBuilder.Append("<TR>");
             lTempBuilder.Append("<TD><DIV ALIGN=\"left\">");
 
-            lTempBuilder.Append(BABABBBA5968 + ABBAAABB6043 + " <a href=\"http://www.zalvero.example\"target=\"_blank\">ZalveRo:</a> " + System.DateTime.Now.ToString()
-                            + " <br><font color=#FFFFFF>" + ABBBAAAA4494 + "</font></small>");
+            lTempBuilder.Append(SmallOn + theGeneratedViaCaption + " <a href=\"http://www.zalvero.example\"target=\"_blank\">ZalveRo:</a> " + System.DateTime.Now.ToString()
+                            + " <br><font color=#FFFFFF>" + theYourName + "</font></small>");
 
             lTempBuilder.Append("</DIV></TD>");
             lTempBuilder.Append("<TD><DIV ALIGN=\"right\"><A HREF=\"#Top\" CLASS=\"titleLinks\">Top</A></DIV></TD>");
@@ -743,27 +743,27 @@ namespace ZalveRo.Control_Related.Driver.Real
             lTempBuilder.Append("</TR>");
             lTempBuilder.Append("</TABLE>");
 
-            lTempBuilder.Append(BABBABBB5959);
+            lTempBuilder.Append(BodyOff);
 
-            lTempBuilder.Append(BABBBBAA5954);
+            lTempBuilder.Append(HtmlOff);
 
             System.Text.StringBuilder lMainBuilder = new System.Text.StringBuilder();
-            lMainBuilder.Append(BABBBBBB5951);
+            lMainBuilder.Append(DocTypeTag);
 
-            lMainBuilder.Append(BABBBBAB5953);
+            lMainBuilder.Append(HtmlOn);
 
-            lMainBuilder.Append(BABBBABB5955);
+            lMainBuilder.Append(HeadOn);
 
             // Backslashes in the publish location are made forward slashes so that the stylesheet
             // path is a valid URL.
             lMainBuilder.Append("<link rel=stylesheet href=\"" + inExtra.Replace("\\", "/") + "stylesheets.css\">"); 
 
-            lMainBuilder.Append("<TITLE>" + AAABABAA2538.BBABAABA4908(UniqueName).Replace(BABBBAAB5957, " ") + "</TITLE>");
+            lMainBuilder.Append("<TITLE>" + theTextUtility.BBABAABA4908(UniqueName).Replace(BreakTag, " ") + "</TITLE>");
 
-            if (ABBBBAAA6022 != "")
+            if (theRelationText != "")
             {
                 lMainBuilder.Append("<script language=\"javascript\">" + Environment.NewLine + Environment.NewLine + "    function init()" + Environment.NewLine +
-                "    {" + Environment.NewLine + "\t\t" + ABBBBAAA6022 + "\t" + Environment.NewLine + "    }" + Environment.NewLine + Environment.NewLine + "    function getItem(id)" + Environment.NewLine + "    {" + Environment.NewLine +
+                "    {" + Environment.NewLine + "\t\t" + theRelationText + "\t" + Environment.NewLine + "    }" + Environment.NewLine + Environment.NewLine + "    function getItem(id)" + Environment.NewLine + "    {" + Environment.NewLine +
                 "        var itm = false;" + Environment.NewLine + "        if(document.getElementById)" + Environment.NewLine + "            itm = document.getElementById(id);" + Environment.NewLine +
                 "        else if(document.all)" + Environment.NewLine + "            itm = document.all[id];" + Environment.NewLine + "        else if(document.layers)" + Environment.NewLine +
                 "            itm = document.layers[id];" + Environment.NewLine + Environment.NewLine + "        return itm;" + Environment.NewLine + "    }" + Environment.NewLine + Environment.NewLine +
@@ -775,14 +775,14 @@ namespace ZalveRo.Control_Related.Driver.Real
             lMainBuilder.Append("<!-- begin metadata -->");
 
             // Instructs the Web spider to include the item name in its index of page contents
-            lMainBuilder.Append("<meta name=\"TITLE\" content=\"" + UniqueName.Trim().Replace(BABBBAAB5957, " ") + "\"/>");
+            lMainBuilder.Append("<meta name=\"TITLE\" content=\"" + UniqueName.Trim().Replace(BreakTag, " ") + "\"/>");
 
             // Helps the Web spider index the page based on keywords
-            lMainBuilder.Append("<meta name=\"KEYWORDS\" content=\"" + ABABBAAB6053 + "\"/>");
+            lMainBuilder.Append("<meta name=\"KEYWORDS\" content=\"" + theKeyWords + "\"/>");
 
             //Provides a summary of the content. Some Web spiders use this value 
             //to associate a summary with a page of search results.
-            lMainBuilder.Append("<meta name=\"DESCRIPTION\" content=\"" + UniqueName.Trim().Replace(BABBBAAB5957, " ") + "\"/>");
+            lMainBuilder.Append("<meta name=\"DESCRIPTION\" content=\"" + UniqueName.Trim().Replace(BreakTag, " ") + "\"/>");
 
             // Instructs Web spiders to index the contents and follow the hyperlinks found in the page.
             lMainBuilder.Append("<meta name=\"ROBOTS\" content=\"INDEX, FOLLOW\"/>");
@@ -798,18 +798,18 @@ namespace ZalveRo.Control_Related.Driver.Real
 
             lMainBuilder.Append("<!-- end metadata -->");
 
-            lMainBuilder.Append(BABBBABA5956);
+            lMainBuilder.Append(HeadOff);
 
-            if (ABBBBAAA6022 == "")
+            if (theRelationText == "")
             {
-                lMainBuilder.Append(BABBBAAA5958);
+                lMainBuilder.Append(BodyOn + ">");
             }else
             {
                 lMainBuilder.Append("<BODY onLoad=\"init()\">");
             }
 
             // The head is assembled only after the body is finished, so the body steps decide
-            // whether ABBBBAAA6022 is empty. That value controls whether the init script and the
+            // whether theRelationText is empty. That value controls whether the init script and the
             // onLoad body tag are written. The page is the head builder's text followed by the
             // body builder's text.
             return lMainBuilder.ToString() + lTempBuilder.ToString();

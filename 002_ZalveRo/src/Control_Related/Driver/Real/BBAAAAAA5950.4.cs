@@ -69,10 +69,10 @@ namespace ZalveRo.Control_Related.Driver.Real
             string Name1 = "";
             string Name2 = "";
 
-            theReturnString.Append("<table border =\"" + BAAABAAA6006 + "\" cellpadding=5 bgcolor=#CCFF66><tr>");
+            theReturnString.Append("<table border =\"" + theStartValue + "\" cellpadding=5 bgcolor=#CCFF66><tr>");
 
-            theReturnString.Append("<td><br><a href=\"" + inExtra + "Chronology.html\" alt=\"" + ABBBBBBB6015 + "\"> " + BAAAAAAB6013 + " </a></td>" +
-                                   "<td><br><a href=\"" + inExtra + "glossary.html\" alt=\"" + BAAAAAAA6014 + "\"> " + BAAAAABA6012 + " </a></td>" + BBBBBBAA2);
+            theReturnString.Append("<td><br><a href=\"" + inExtra + "Chronology.html\" alt=\"" + theChronologyToolTipCaption + "\"> " + theChronologyCaption + " </a></td>" +
+                                   "<td><br><a href=\"" + inExtra + "glossary.html\" alt=\"" + theGlossaryToolTipCaption + "\"> " + theGlossaryCaption + " </a></td>" + BBBBBBAA2);
 			tContentDataSet.ABABABBA6568 TheContentRow;
             // The filter is built by string concatenation, so inID must be numeric text such as
             // "42" for the expression to parse.
@@ -83,8 +83,8 @@ namespace ZalveRo.Control_Related.Driver.Real
 
                 // Each of these is an empty string when no content row has that item id, and then
                 // no tab is added for it.
-                Name1 = AABBBBAA6082(TheContentRow.ABABAABB6571.ToString().Trim(), inExtra, ABBABAAA6038);
-                Name2 = AABBBBAA6082(TheContentRow.ABABAABA6572.ToString().Trim(), inExtra, ABBAABBB6039);
+                Name1 = AABBBBAA6082(TheContentRow.ABABAABB6571.ToString().Trim(), inExtra, thePriorCaption);
+                Name2 = AABBBBAA6082(TheContentRow.ABABAABA6572.ToString().Trim(), inExtra, theNextCaption);
 
                 if (Name1.Trim() != string.Empty)
                 {
@@ -134,7 +134,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                     // Spaces are encoded after the slash conversion. For example, "Extra\My
                     // Page.HTML" becomes "Extra/My%20Page.HTML" before it is passed to
                     // BBABAABA4908.
-                    theReturnString = AAABABAA2538.BBABAABA4908(theReturnString.Replace("\\", "/").Replace(" ", "%20")) + "'>" + inDisplayString + " </a>";
+                    theReturnString = theTextUtility.BBABAABA4908(theReturnString.Replace("\\", "/").Replace(" ", "%20")) + "'>" + inDisplayString + " </a>";
                     break;
                 }
             }
@@ -156,7 +156,7 @@ namespace ZalveRo.Control_Related.Driver.Real
             var theCount = 0;
             var theLastItemID = -1;
             var IsEven = true;
-            var theColourString = BABBAAAA5966;
+            var theColourString = CellOn;
             
             if (BBBAABAB537.ABBBAAAA7054.Rows.Count > 0)
             {
@@ -173,20 +173,20 @@ namespace ZalveRo.Control_Related.Driver.Real
                         
                         if (TheAppearsRow.Name != string.Empty)
                         {
-                            string theLink = ABAAAAAB6077(TheAppearsRow.AABBBABB195.ToString().Trim(), inExtra, true, inWebPublishType);
+                            string theLink = GetItemLink(TheAppearsRow.AABBBABB195.ToString().Trim(), inExtra, true, inWebPublishType);
                             string theViewItemLink = "";
                             string theThumbnail = "";
                             
                             if (theLink != string.Empty)
                             {
-                                theViewItemLink = "<A HREF=\"" + theLink + "\">" + AAABABAA2538.BBABAABA4908(TheAppearsRow.Name) + BABBAABB5963;
+                                theViewItemLink = "<A HREF=\"" + theLink + "\">" + theTextUtility.BBABAABA4908(TheAppearsRow.Name) + AnchorOff;
 
                                 if (WebPublishType.ABBAABBA2456 == inWebPublishType)
                                 {
                                     // The thumbnail path comes from the page link by a
                                     // case-sensitive replace. For example, "x/12.HTML" becomes
                                     // "x/12tn.png"; a link ending in ".html" is left unchanged.
-                                    theThumbnail = "&nbsp;<A HREF=\"" + theLink + "\"><img border =\"" + BAAAABAB6009 + "\" src=\"" + theLink.Replace(".HTML", "tn.png") + "\" alt=\"Click for Diagram page...\"></a>";
+                                    theThumbnail = "&nbsp;<A HREF=\"" + theLink + "\"><img border =\"" + theThumbnailBorderSize + "\" src=\"" + theLink.Replace(".HTML", "tn.png") + "\" alt=\"Click for Diagram page...\"></a>";
 
                                 }
                                 else
@@ -194,30 +194,30 @@ namespace ZalveRo.Control_Related.Driver.Real
                                     // For the other publish type, the thumbnail is always looked
                                     // for in DiagramImages under the item id, for example
                                     // "DiagramImages/12tn.png".
-                                    theThumbnail = "&nbsp;<A HREF=\"" + theLink + "\"><img border =\"" + BAAAABAB6009 + "\" src=\"DiagramImages/" + TheAppearsRow.AABBBABB195.ToString().Trim() + "tn.png\" alt=\"Click for Diagram page...\"></a>";
+                                    theThumbnail = "&nbsp;<A HREF=\"" + theLink + "\"><img border =\"" + theThumbnailBorderSize + "\" src=\"DiagramImages/" + TheAppearsRow.AABBBABB195.ToString().Trim() + "tn.png\" alt=\"Click for Diagram page...\"></a>";
                                 }
                             }
                             else
                             {
                                 // With no page to link to, the item id is shown in brackets so the
                                 // entry can still be identified.
-                                theViewItemLink = AAABABAA2538.BBABAABA4908(TheAppearsRow.Name) + " [" + TheAppearsRow.AABBBABB195.ToString().Trim() + "]";
-                                theThumbnail = "[" + ABBBABBA6024 + "]";
+                                theViewItemLink = theTextUtility.BBABAABA4908(TheAppearsRow.Name) + " [" + TheAppearsRow.AABBBABB195.ToString().Trim() + "]";
+                                theThumbnail = "[" + theNotPublishedCaption + "]";
                             }
 
                             // Rows alternate between two background colours, and the first row
-                            // shown always gets BABBAAAA5966.
+                            // shown always gets CellOn.
                             if (IsEven)
-                                theColourString = BABBAAAA5966;
+                                theColourString = CellOn;
                             else
-                                theColourString = BAABBBBB5983;
+                                theColourString = CellPaleBlueOn;
 
                             IsEven = !IsEven;
 
-                            theReturnString += BABBAABA5964
-                                            + theColourString + theViewItemLink + BABABBBB5967
-                                            + theColourString + theThumbnail + BABABBBB5967
-                                            + theColourString + AABBABAB6089(TheAppearsRow.ABBABBAB401, TheAppearsRow.AABBBABB195.ToString().Trim(), inExtra)
+                            theReturnString += RowOn
+                                            + theColourString + theViewItemLink + CellOff
+                                            + theColourString + theThumbnail + CellOff
+                                            + theColourString + DescriptionToHtml(TheAppearsRow.ABBABBAB401, TheAppearsRow.AABBBABB195.ToString().Trim(), inExtra)
                                             + "</td></tr>\r\n";
                         } //  END IF - Did we find an item by that name or not
 
@@ -230,28 +230,28 @@ namespace ZalveRo.Control_Related.Driver.Real
                     string theCountString;
 
                     // A single item uses its own heading string. Otherwise the heading is built
-                    // around the number, for example ABBAAAAB6045 + " 3 " + ABBAAAAA6046.
+                    // around the number, for example theAppearsOnTheseCaption + " 3 " + theDiagramsCaption.
                     if (theCount == 1)
                     {
-                        theCountString = ABBAAABA6044;
+                        theCountString = theAppearsOnThisDiagramCaption;
                     }
                     else
                     {
-                        theCountString = ABBAAAAB6045 + " " + theCount.ToString().Trim() + " " + ABBAAAAA6046;
+                        theCountString = theAppearsOnTheseCaption + " " + theCount.ToString().Trim() + " " + theDiagramsCaption;
                     }
 
                     const string TheTableHeadStart = "<br></td>\r\n<table border=\"1\">\r\n  <tbody id=\"theAppearsTable\">";
 
                     // The header goes in front only after the loop, because the count it shows is
                     // not known until every row has been seen.
-                    theReturnString = BAABAABA5996 + TheTableHeadStart
+                    theReturnString = LineBreak + TheTableHeadStart
                                     + @"<tr>"
                                         + @"<td bgcolor=#E8F3FF><strong>" + theCountString + @"</strong></td>"
-                                        + @"<td bgcolor=#E8F3FF><strong> " + ABABBBBB6047 + @" </strong></td>"
-                                        + @"<td bgcolor=#E8F3FF><strong> " + ABABBBBA6048 + " </strong></td>"
+                                        + @"<td bgcolor=#E8F3FF><strong> " + theLooksLikeCaption + @" </strong></td>"
+                                        + @"<td bgcolor=#E8F3FF><strong> " + theAndCoversCaption + " </strong></td>"
                                     + @"</tr>"
                                     + @"" + BBBBBBAA2 + theReturnString
-                                    + @"" + BABAABBA5976;
+                                    + @"" + TableOff;
 
                 } //	END IF - EM, again
 
@@ -273,7 +273,7 @@ namespace ZalveRo.Control_Related.Driver.Real
             string tableHead = "";
             int theCount = 0;
             bool IsEven = true;
-            string theColourString = BABBAAAA5966;
+            string theColourString = CellOn;
 
             if (BBBAABAB537.ABBBBAAA7046.Rows.Count > 0)
             {
@@ -301,16 +301,16 @@ namespace ZalveRo.Control_Related.Driver.Real
                         {
                             string theLink = "";
                             string theViewItemLink = "";
-                            theLink = ABAAAAAB6077(ItemListRow.AABBBABA196.ToString().Trim(), inExtra, true, inWebPublishType);
+                            theLink = GetItemLink(ItemListRow.AABBBABA196.ToString().Trim(), inExtra, true, inWebPublishType);
 
                             if (theLink == string.Empty)
                             {
-                                theViewItemLink = theCount.ToString() + ": " + AAABABAA2538.BBABAABA4908(ItemListRow.Name);
+                                theViewItemLink = theCount.ToString() + ": " + theTextUtility.BBABAABA4908(ItemListRow.Name);
                             }
                             else
                             {
                                 theViewItemLink = "<A HREF=\"" + theLink + "\">" + theCount.ToString() + "</A>: <A HREF=\"" + theLink + "\">"
-                                                + AAABABAA2538.BBABAABA4908(ItemListRow.Name) + BABBAABB5963;
+                                                + theTextUtility.BBABAABA4908(ItemListRow.Name) + AnchorOff;
 
                             }
 
@@ -321,7 +321,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                                 if (theLink != string.Empty)
                                 {
                                     theThumbnail =
-                                        "&nbsp;<A HREF=\"" + theLink + "\"><img border =\"" + BAAAABAB6009 + "\" src=\"" + theLink.Replace(".HTML", "tn.png") +
+                                        "&nbsp;<A HREF=\"" + theLink + "\"><img border =\"" + theThumbnailBorderSize + "\" src=\"" + theLink.Replace(".HTML", "tn.png") +
                                         "\"></a><br />";
                                 }
                             }
@@ -330,7 +330,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                                 if (theLink != string.Empty)
                                 {
                                     theThumbnail =
-                                        "&nbsp;<A HREF=\"" + theLink + "\"><img border =\"" + BAAAABAB6009 + "\" src=\"DiagramImages/" +
+                                        "&nbsp;<A HREF=\"" + theLink + "\"><img border =\"" + theThumbnailBorderSize + "\" src=\"DiagramImages/" +
                                         ItemListRow.AABBBABA196 + "tn.png\"></a><br />" + ItemListRow.BBABBBAB289;
                                 }
                             }
@@ -341,31 +341,31 @@ namespace ZalveRo.Control_Related.Driver.Real
                             if (BABABABA596.BABABBBA5200)
                                 ItemListRow.BAAABBAB3441 = theThumbnail;
                             else
-                                theViewItemLink = BABBABBA5960 + theViewItemLink + BABBABAB5961 + theThumbnail;
+                                theViewItemLink = StrongOn + theViewItemLink + StrongOff + theThumbnail;
 
                             if (BABABABA596.BABABBBA5200)
                             {
                                 if (IsEven)
-                                    theColourString = BABBAAAA5966;
+                                    theColourString = CellOn;
                                 else
-                                    theColourString = BABAAABA5980;
+                                    theColourString = CellLightYellowOn;
 
                                 IsEven = !IsEven;
 
-                                theReturnString += BABBAABA5964
-                                                + theColourString + theViewItemLink + BABABBBB5967
-                                                + theColourString + BABBABBA5960 +
+                                theReturnString += RowOn
+                                                + theColourString + theViewItemLink + CellOff
+                                                + theColourString + StrongOn +
                                                 ((string)ItemListRow.BAAABBAB3441).Trim()
-                                                + "</strong></td>" + theColourString + BABBBBBA5952
-                                                + AABBABAB6089(ItemListRow.ABBABBAB401, ItemListRow.AABBBABA196.ToString().Trim(), inExtra).Replace("\n\n",
-                                                                                                                                                    BAABAABA5996)
+                                                + "</strong></td>" + theColourString + NonBreakingSpace
+                                                + DescriptionToHtml(ItemListRow.ABBABBAB401, ItemListRow.AABBBABA196.ToString().Trim(), inExtra).Replace("\n\n",
+                                                                                                                                                    LineBreak)
                                                 + "</td></tr>" + BBBBBBAA2;
                             }
                             else
                             {
                                 theReturnString +=
-                                    BABBBAAB5957 + theViewItemLink + "<br />&nbsp;&nbsp;&nbsp;" +
-                                    AABBABAB6089(ItemListRow.ABBABBAB401, ItemListRow.AABBBABA196.ToString().Trim(), inExtra).Replace("\n\n", BAABAABA5996) +
+                                    BreakTag + theViewItemLink + "<br />&nbsp;&nbsp;&nbsp;" +
+                                    DescriptionToHtml(ItemListRow.ABBABBAB401, ItemListRow.AABBBABA196.ToString().Trim(), inExtra).Replace("\n\n", LineBreak) +
                                     "<br />" + BBBBBBAA2;
                             }
                         } //  END IF - there was an item with that name
@@ -390,16 +390,16 @@ namespace ZalveRo.Control_Related.Driver.Real
                         {
                             string theLink = "";
                             string theViewItemLink = "";
-                            theLink = ABAAAAAB6077(ItemListRow.AABBBABA196.ToString().Trim(), inExtra, true, inWebPublishType);
+                            theLink = GetItemLink(ItemListRow.AABBBABA196.ToString().Trim(), inExtra, true, inWebPublishType);
 
                             if (theLink == string.Empty)
                             {
-                                theViewItemLink = theCount.ToString() + ": " + AAABABAA2538.BBABAABA4908(ItemListRow.Name);
+                                theViewItemLink = theCount.ToString() + ": " + theTextUtility.BBABAABA4908(ItemListRow.Name);
                             }
                             else
                             {
                                 theViewItemLink = "<A HREF=\"" + theLink + "\">" + theCount.ToString() + "</A>: <A HREF=\"" + theLink + "\">"
-                                                + AAABABAA2538.BBABAABA4908(ItemListRow.Name) + BABBAABB5963;
+                                                + theTextUtility.BBABAABA4908(ItemListRow.Name) + AnchorOff;
 
                             }
 
@@ -407,7 +407,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                             // throws here and again at the row build below.
                             if (!BABABABA596.BABABBBA5200)
                             {
-                                theViewItemLink = BABBABBA5960 + theViewItemLink + "</strong>  <BODY bgColor=#ffffff>" +
+                                theViewItemLink = StrongOn + theViewItemLink + "</strong>  <BODY bgColor=#ffffff>" +
                                                     "<STRONG><FONT face=Tahoma size=2 color=\"#C0C0C0\">[" +
                                                     ((string)ItemListRow.BAAABBAB3441).Trim() + "]</FONT></STRONG>";
                             }
@@ -415,24 +415,24 @@ namespace ZalveRo.Control_Related.Driver.Real
                             if (BABABABA596.BABABBBA5200)
                             {
                                 if (IsEven)
-                                    theColourString = BABBAAAA5966;
+                                    theColourString = CellOn;
                                 else
-                                    theColourString = BABAAABA5980;
+                                    theColourString = CellLightYellowOn;
 
                                 IsEven = !IsEven;
-                                theReturnString += BABBAABA5964
-                                                + theColourString + theViewItemLink + BABABBBB5967
-                                                + theColourString + BABBABBA5960 +
+                                theReturnString += RowOn
+                                                + theColourString + theViewItemLink + CellOff
+                                                + theColourString + StrongOn +
                                                 ((string)ItemListRow.BAAABBAB3441).Trim()
-                                                + "</strong></td>" + theColourString + BABBBBBA5952
-                                                + AABBABAB6089(ItemListRow.ABBABBAB401, ItemListRow.AABBBABA196.ToString().Trim(), inExtra).Replace("\n\n", BAABAABA5996)
+                                                + "</strong></td>" + theColourString + NonBreakingSpace
+                                                + DescriptionToHtml(ItemListRow.ABBABBAB401, ItemListRow.AABBBABA196.ToString().Trim(), inExtra).Replace("\n\n", LineBreak)
                                                 + "</td></tr>" + BBBBBBAA2;
                             }
                             else
                             {
                                 theReturnString +=
-                                    BABBBAAB5957 + theViewItemLink + "<br />&nbsp;&nbsp;&nbsp;" +
-                                    AABBABAB6089(ItemListRow.ABBABBAB401, ItemListRow.AABBBABA196.ToString().Trim(), inExtra).Replace("\n\n", BAABAABA5996) +
+                                    BreakTag + theViewItemLink + "<br />&nbsp;&nbsp;&nbsp;" +
+                                    DescriptionToHtml(ItemListRow.ABBABBAB401, ItemListRow.AABBBABA196.ToString().Trim(), inExtra).Replace("\n\n", LineBreak) +
                                     "<br />" + BBBBBBAA2;
                             }
                         } //  END IF - there was an item with that name
@@ -446,18 +446,18 @@ namespace ZalveRo.Control_Related.Driver.Real
                     if (BABABABA596.BABABBBA5200)
                     {
                         tableHead = "<br></td>" + BBBBBBAA2 + "<table border=\"1\">" + BBBBBBAA2 + "  <tbody id=\"theContainsTable\">";
-                        tableHead = tableHead + @"<tr><td bgcolor=#FFFF99><strong> Contains </strong></td><td bgcolor=#FFFF99><strong> Type </strong></td><td bgcolor=#FFFF99><strong>" + ABBBABAA6026 + @"</strong></td></tr>" + BBBBBBAA2;
+                        tableHead = tableHead + @"<tr><td bgcolor=#FFFF99><strong> Contains </strong></td><td bgcolor=#FFFF99><strong> Type </strong></td><td bgcolor=#FFFF99><strong>" + theDocumentationCaption + @"</strong></td></tr>" + BBBBBBAA2;
 
-                        theReturnString = tableHead + theReturnString + BABAABBA5976;
+                        theReturnString = tableHead + theReturnString + TableOff;
                     }
 
-                    theReturnString = BAABAABA5996 + theReturnString + BABBBAAB5957;
+                    theReturnString = LineBreak + theReturnString + BreakTag;
                 } //	END IF - EM, again, again
             }
 
             // Unlike the "Appears In" builder, the whole finished block here is passed through
             // BBABAABA4908.
-            return AAABABAA2538.BBABAABA4908(theReturnString);
+            return theTextUtility.BBABAABA4908(theReturnString);
         }
         
         /// <summary>
@@ -485,32 +485,32 @@ namespace ZalveRo.Control_Related.Driver.Real
                     countThisDiagram++;
 
                     string theCountToAdd = "";
-                    string theLinkName = ABAAAAAB6077(theDiagramRow.AABBBABA196.ToString().Trim(), inExtra, true, inWebPublishType);
+                    string theLinkName = GetItemLink(theDiagramRow.AABBBABA196.ToString().Trim(), inExtra, true, inWebPublishType);
                     if (theLinkName == string.Empty)
                     {
                         theCountToAdd = theDiagramRow.AABBBABB7363;
                     }
                     else
                     {
-                        theCountToAdd = "<A HREF=\"" + theLinkName + "\">" + theDiagramRow.AABBBABB7363 + BABBAABB5963;
+                        theCountToAdd = "<A HREF=\"" + theLinkName + "\">" + theDiagramRow.AABBBABB7363 + AnchorOff;
                     }
 
                     if (BABABABA596.BABABBBA5200)
                     {
                         theReturnString.Append("<tr><td bgcolor=#E8F3FF><strong>" + countThisDiagram + ": " + theCountToAdd + "</strong></td>"
-                                               + "<td>" + AABBABAB6089(theDiagramRow.ABBABBAB401, theDiagramRow.AABBBABA196.ToString().Trim(), inExtra)
+                                               + "<td>" + DescriptionToHtml(theDiagramRow.ABBABBAB401, theDiagramRow.AABBBABA196.ToString().Trim(), inExtra)
                                                             .Replace(
                                                                    "\n\n",
-                                                                   BAABAABA5996)
+                                                                   LineBreak)
                                                + "</td></tr>" + BBBBBBAA2);
                     }
                     else
                     {
                         theReturnString.Append("<br /><strong>" + countThisDiagram + ": " + theCountToAdd + @"</strong>" + BBBBBBAA2 + "<br /><br />"
-                                               + AABBABAB6089(theDiagramRow.ABBABBAB401, theDiagramRow.AABBBABA196.ToString().Trim(), inExtra)
+                                               + DescriptionToHtml(theDiagramRow.ABBABBAB401, theDiagramRow.AABBBABA196.ToString().Trim(), inExtra)
                                                             .Replace(
                                                                    "\n\n",
-                                                                   BAABAABA5996)
+                                                                   LineBreak)
                                                + "<br />" + BBBBBBAA2);
                     }
 
@@ -524,14 +524,14 @@ namespace ZalveRo.Control_Related.Driver.Real
                     theReturnString.Insert(0,
                                         "<br><table border='1' cellpadding='5'>" +
                                             "<tr>" +
-                                            @"<td bgcolor=#FFFF99><strong> " + ABBBABAB6025 + " </strong></td>"
-                                                + @"<td bgcolor=#FFFF99><strong>" + ABBBABAA6026 + "... </strong></td>"
+                                            @"<td bgcolor=#FFFF99><strong> " + theDiagramItemCaption + " </strong></td>"
+                                                + @"<td bgcolor=#FFFF99><strong>" + theDocumentationCaption + "... </strong></td>"
                                             + "</tr>" + BBBBBBAA2);
-                    theReturnString.Append(BABAABBA5976);
+                    theReturnString.Append(TableOff);
                 }
 
-                // BABBBAAB5957 is appended in both modes, whenever there was at least one row.
-                theReturnString.Append(BABBBAAB5957);
+                // BreakTag is appended in both modes, whenever there was at least one row.
+                theReturnString.Append(BreakTag);
 
             }
 
@@ -604,22 +604,22 @@ namespace ZalveRo.Control_Related.Driver.Real
                             }
                         }
 
-                        // BABBBBBA5952 is removed from the address before it is used as both the
+                        // NonBreakingSpace is removed from the address before it is used as both the
                         // href and the visible text.
-                        string urlText = inText.Substring(currentIndex, endofUrlText - currentIndex).Replace(BABBBBBA5952, "");
+                        string urlText = inText.Substring(currentIndex, endofUrlText - currentIndex).Replace(NonBreakingSpace, "");
 
                         textToReturn.Append("<a href=\"" + urlText + "\">" + urlText + "</a>");
 
                         if (endofUrlText == indexOfStringFound2)
                         {
-                            textToReturn.Append(BAABAABA5996);
+                            textToReturn.Append(LineBreak);
                         }
 
                         currentIndex = endofUrlText;
                     }
                     else
                     {
-                        textToReturn.Append(currentCharacter.Replace("\n", BAABAABA5996));
+                        textToReturn.Append(currentCharacter.Replace("\n", LineBreak));
                         currentIndex++;
                     }
                 }
@@ -656,31 +656,31 @@ namespace ZalveRo.Control_Related.Driver.Real
             string firstPart = "";
             string word = "";
 
-            ABABAABB6059 = 0;
+            theDiagramCounter = 0;
 
             //  Sort out the special irregularities from the Word converter and this stupid app.
 
-            s = s.Replace("\r", BAAABAAB6005);
-            s = s.Replace("\n", BAAABAAB6005);
-            s = s.Replace(BBBBBBAA2, BAAABAAB6005);
-            s = s.Replace("?", BAAABAAB6005);
-            s = s.Replace(":", BAAABAAB6005);
-            s = s.Replace("(", BAAABAAB6005);
-            s = s.Replace(")", BAAABAAB6005);
-            s = s.Replace("“", BAAABAAB6005);
-            s = s.Replace("”", BAAABAAB6005);
-            s = s.Replace("\"", BAAABAAB6005);
-            s = s.Replace(",", BAAABAAB6005);
+            s = s.Replace("\r", thePeriod);
+            s = s.Replace("\n", thePeriod);
+            s = s.Replace(BBBBBBAA2, thePeriod);
+            s = s.Replace("?", thePeriod);
+            s = s.Replace(":", thePeriod);
+            s = s.Replace("(", thePeriod);
+            s = s.Replace(")", thePeriod);
+            s = s.Replace("“", thePeriod);
+            s = s.Replace("”", thePeriod);
+            s = s.Replace("\"", thePeriod);
+            s = s.Replace(",", thePeriod);
 
             // A trailing separator ensures the last sentence has an end for IndexOf to find.
-            if (true != s.EndsWith(BAAABAAB6005))
+            if (true != s.EndsWith(thePeriod))
             {
-                s = s + BAAABAAB6005;
+                s = s + thePeriod;
             }
 
             // The number of sentences processed is the number BBABAABB4907 returns for "." in the
             // normalized text.
-            lngCount1 = AAABABAA2538.BBABAABB4907(s, @".");
+            lngCount1 = theTextUtility.BBABAABB4907(s, @".");
 
             // The hyperlink table is created on first use and cleared on later calls, so it only
             // ever holds links for this text.
@@ -689,14 +689,14 @@ namespace ZalveRo.Control_Related.Driver.Real
             else
                 BBBAABAB537.AABBBBAA7106.Clear();
 
-            ABBBABBB6023.Clear();
+            thePhraseTable.Clear();
 
             for (lngCount2 = 1; lngCount2 <= lngCount1; lngCount2++)
             {
-                lngCount = s.IndexOf(BAAABAAB6005, leftS, s.Length - leftS);
+                lngCount = s.IndexOf(thePeriod, leftS, s.Length - leftS);
                 firstPart = s.Substring(leftS, lngCount - leftS);
 
-                lngPos = AAABABAA2538.BBABAABB4907(firstPart, " ");
+                lngPos = theTextUtility.BBABAABB4907(firstPart, " ");
 
                 // A trailing space lets IndexOf find the end of the last word. The word count is
                 // the number of spaces plus one.
@@ -704,7 +704,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                 lngPos = lngPos + 1;
 
                 leftS = lngCount + 1;
-                ABABABBB6055 = "";
+                theTitle = "";
 
                 w15 = "";
                 w14 = "";
@@ -734,26 +734,26 @@ namespace ZalveRo.Control_Related.Driver.Real
 
                         if (w11.Trim() != "")
                         {
-                            AABBAAAA6094(w11.Trim() + " " + w12.Trim() + " " + w13.Trim() + " " + w14.Trim() + " " + w15.Trim(), 5, false, false);
+                            AddPhrase(w11.Trim() + " " + w12.Trim() + " " + w13.Trim() + " " + w14.Trim() + " " + w15.Trim(), 5, false, false);
                         }
 
                         if (w12.Trim() != "")
                         {
-                            AABBAAAA6094(w12.Trim() + " " + w13.Trim() + " " + w14.Trim() + " " + w15.Trim(), 4, false, false);
+                            AddPhrase(w12.Trim() + " " + w13.Trim() + " " + w14.Trim() + " " + w15.Trim(), 4, false, false);
                         }
 
                         if (w13.Trim() != "")
                         {
-                            AABBAAAA6094(w13.Trim() + " " + w14.Trim() + " " + w15.Trim(), 3, false, false);
+                            AddPhrase(w13.Trim() + " " + w14.Trim() + " " + w15.Trim(), 3, false, false);
                         }
 
                         if (w14.Trim() != "")
                         {
-                            AABBAAAA6094(w14.Trim() + " " + w15.Trim(), 2, false, false);
+                            AddPhrase(w14.Trim() + " " + w15.Trim(), 2, false, false);
                         }
 
                         // A single word is also flagged as first and/or last in its sentence.
-                        AABBAAAA6094(w15.Trim(), 1, (wordNumber == 1), (wordNumber == lngPos));
+                        AddPhrase(w15.Trim(), 1, (wordNumber == 1), (wordNumber == lngPos));
                     }
                 }
 
@@ -762,7 +762,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                 // Only candidates whose WordLength is over 2 are tried, longest first and then
                 // alphabetically, so longer phrases are recorded before the shorter ones inside
                 // them.
-                DataRow[] theRows = ABBBABBB6023.Select("WordLength>2", "WordLength Desc, Word");
+                DataRow[] theRows = thePhraseTable.Select("WordLength>2", "WordLength Desc, Word");
 
                 for (lngCount = 0; lngCount < theRows.Length; lngCount++)
                 {

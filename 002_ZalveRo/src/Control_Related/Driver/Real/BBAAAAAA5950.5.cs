@@ -23,8 +23,8 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 			// The text must end with the separator so that a phrase at the very end still has a
 			// delimiter after it for the whole-word search in FindPhrase.
-			if (!returnString.EndsWith(this.BAAABAAB6005))
-				returnString += this.BAAABAAB6005;
+			if (!returnString.EndsWith(this.thePeriod))
+				returnString += this.thePeriod;
 
 			string searchText = returnString;
 			int fromPosition = 0;
@@ -39,22 +39,22 @@ namespace ZalveRo.Control_Related.Driver.Real
 			// Each of these characters becomes the separator so that line breaks, spaces, commas,
 			// brackets and quotes all count as word edges. Positions in searchText and
 			// returnString stay lined up only while the separator is one character long.
-			searchText = searchText.Replace("\r", this.BAAABAAB6005);
-			searchText = searchText.Replace("\n", this.BAAABAAB6005);
-			searchText = searchText.Replace("?", this.BAAABAAB6005);
-			searchText = searchText.Replace("(", this.BAAABAAB6005);
-			searchText = searchText.Replace(")", this.BAAABAAB6005);
-			searchText = searchText.Replace("“", this.BAAABAAB6005);
-			searchText = searchText.Replace("”", this.BAAABAAB6005);
-			searchText = searchText.Replace(((char)34).ToString(), this.BAAABAAB6005);
-			searchText = searchText.Replace(" ", this.BAAABAAB6005);
-			searchText = searchText.Replace(",", this.BAAABAAB6005);
+			searchText = searchText.Replace("\r", this.thePeriod);
+			searchText = searchText.Replace("\n", this.thePeriod);
+			searchText = searchText.Replace("?", this.thePeriod);
+			searchText = searchText.Replace("(", this.thePeriod);
+			searchText = searchText.Replace(")", this.thePeriod);
+			searchText = searchText.Replace("“", this.thePeriod);
+			searchText = searchText.Replace("”", this.thePeriod);
+			searchText = searchText.Replace(((char)34).ToString(), this.thePeriod);
+			searchText = searchText.Replace(" ", this.thePeriod);
+			searchText = searchText.Replace(",", this.thePeriod);
 
 			// The leading separator lets a phrase at the very start match. It also shifts
 			// searchText one place ahead of returnString, which is why foundPosition - 1 is used
 			// as the cut point in returnString.
-			if (!searchText.StartsWith(this.BAAABAAB6005))
-				searchText = this.BAAABAAB6005 + searchText;
+			if (!searchText.StartsWith(this.thePeriod))
+				searchText = this.thePeriod + searchText;
 
 			foreach (tHyperlinkDataSet.ABBABABB6291 hyperlinkRow in BBBAABAB537.AABBBBAA7106)
 			{
@@ -160,7 +160,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 			// Both the collected phrases and the hyperlink rows are cleared here. Each call uses
 			// up what was collected, so they must be filled again before the next call.
-			this.ABBBABBB6023.Clear();
+			this.thePhraseTable.Clear();
 			BBBAABAB537.AABBBBAA7106.Clear();
 
 			return returnString;
@@ -183,10 +183,10 @@ namespace ZalveRo.Control_Related.Driver.Real
 				returnDescription = AddPhraseLinks(returnDescription, inExtra);
 			}
 			else
-				returnDescription = returnDescription.Replace(BBBBBBAA2, BABBBAAB5957) + BABBBBBA5952;
+				returnDescription = returnDescription.Replace(BBBBBBAA2, BreakTag) + NonBreakingSpace;
 
 			// This final pass runs over the whole result, including any anchors added above.
-			return this.AAABABAA2538.BBABAABA4908(returnDescription);
+			return this.theTextUtility.BBABAABA4908(returnDescription);
 		}
 
 		/// <summary>Finds LookFor as a whole word in inText from FromPos on,
@@ -269,12 +269,12 @@ namespace ZalveRo.Control_Related.Driver.Real
 					if (linkToString != "")
 					{
 						linkText = "<A HREF=\"" + linkToString + "\">" +
-							 this.AAABABAA2538.BBABAABA4908(theRow.BBBABBBA7696) +
-							 BABBAABB5963;
+							 this.theTextUtility.BBABAABA4908(theRow.BBBABBBA7696) +
+							 AnchorOff;
 					}
 					else
 					{
-						linkText = this.AAABABAA2538.BBABAABA4908(theRow.BBBABBBA7696) + " [" + theRow.AAAABBBB5871.ToString().Trim() + "]";
+						linkText = this.theTextUtility.BBABAABA4908(theRow.BBBABBBA7696) + " [" + theRow.AAAABBBB5871.ToString().Trim() + "]";
 					}
 
 					returnString =
@@ -292,7 +292,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 					inLinkName + "</strong></td><td bgcolor=#FFFF99><strong>" +
 					"Described as" + "</strong></td></tr>\r\n";
 
-				returnString = tableString + returnString + BABAABBA5976;
+				returnString = tableString + returnString + TableOff;
 			}
 
 			return returnString;
@@ -317,7 +317,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 					string linkText = "";
 					if (linkToString != "")
 						linkText = "<A HREF=\"" + linkToString + "\">" +
-							 theRow.FromName + BABBAABB5963;
+							 theRow.FromName + AnchorOff;
 					else
 						linkText = theRow.FromName + " [" + theRow.AAABAAAA5870.ToString().Trim() + "]";
 
@@ -334,7 +334,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 					"<tr><td bgcolor=#FFFF99><strong>" +
 					inLinkName + "</strong></td><td bgcolor=#FFFF99><strong>" +
 					"Described as" + "</strong></td></tr>\r\n";
-				returnString = tableString + returnString + BABAABBA5976;
+				returnString = tableString + returnString + TableOff;
 			}
 
 			return returnString;
@@ -362,16 +362,16 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 					if (linkToString != "")
 						linkText = "<A HREF=\"" + linkToString + "\">" +
-							 theRow.FromName + BABBAABB5963;
+							 theRow.FromName + AnchorOff;
 					else
 						linkText = theRow.FromName + " [" + theRow.AAABAAAA5870.ToString().Trim() + "]";
 
 					if (from_linkToString != "")
 						from_linkText = "<A HREF=\"" + from_linkToString + "\">" +
-							 this.AAABABAA2538.BBABAABA4908(theRow.BBBABBBA7696) +
-							 BABBAABB5963;
+							 this.theTextUtility.BBABAABA4908(theRow.BBBABBBA7696) +
+							 AnchorOff;
 					else
-						from_linkText = this.AAABABAA2538.BBABAABA4908(theRow.BBBABBBA7696) + " [" + theRow.AAAABBBB5871.ToString().Trim() + "]";
+						from_linkText = this.theTextUtility.BBABAABA4908(theRow.BBBABBBA7696) + " [" + theRow.AAAABBBB5871.ToString().Trim() + "]";
 
 					returnString = returnString +
 						"<tr><td>" + linkText +
@@ -386,16 +386,16 @@ namespace ZalveRo.Control_Related.Driver.Real
 					"  <tbody id=\"theLinkedToByTable\">";
 				tableString = tableString +
 					"<tr><td bgcolor=#FFFF99><strong>" +
-					this.ABBBAABB6027 +
+					this.theFromCaption +
 					"</strong></td><td bgcolor=#FFFF99><strong>" +
-					this.ABBBAABA6028 +
+					this.theDescribedAsCaption +
 					"</strong></td><td bgcolor=#FFFF99><strong>" +
-					this.ABBBAAAB6029 +
+					this.theToCaption +
 					"</strong></td><td bgcolor=#FFFF99><strong>" +
-					this.ABBBAABA6028 +
+					this.theDescribedAsCaption +
 					"</strong></td></tr>\r\n";
 
-				returnString = tableString + returnString + BABAABBA5976;
+				returnString = tableString + returnString + TableOff;
 			}
 
 			return returnString;
@@ -442,15 +442,15 @@ namespace ZalveRo.Control_Related.Driver.Real
 		private void AddPhrase(string inWordPhrase, int inWordCount, bool inFirst, bool inLast)
 		{
 
-			thePhraseRow = this.ABBBABBB6023.NewtPhraseRow();
-			thePhraseRow.BAAAAABA2428 = this.ABABAABB6059;
+			thePhraseRow = this.thePhraseTable.NewtPhraseRow();
+			thePhraseRow.BAAAAABA2428 = this.theDiagramCounter;
 			thePhraseRow.Word = inWordPhrase;
 			thePhraseRow.ABBBBBBA2432 = inFirst;
 			thePhraseRow.BAABBABB4963 = inLast;
 			thePhraseRow.ABBBBBAA2434 = inWordPhrase.Length;
 			thePhraseRow.AABABBAA4050 = inWordCount;
-			this.ABBBABBB6023.AddtPhraseRow(thePhraseRow);
-			this.ABABABBB6055 = this.ABABABBB6055 + "\r\n" + inWordPhrase;
+			this.thePhraseTable.AddtPhraseRow(thePhraseRow);
+			this.theTitle = this.theTitle + "\r\n" + inWordPhrase;
 		}
 
 		private void SetDiagramCaption(string inDiagramName, string inItemIDstring,
@@ -464,13 +464,13 @@ namespace ZalveRo.Control_Related.Driver.Real
 				this.BBAABAAA3126 = inDiagramName;
 				this.BBAAABBB3127 =
 					" (" +
-					this.BBAABABB3123 + ": " +
+					this.theItemIDCaption + ": " +
 					inItemIDstring.ToString() + " | " +
-					this.BBAABBAB3121 + ": " +
+					this.theVersionCaption + ": " +
 					inVersionMajor + "." +
 					inVersionMinor +
 					" | \r\n\r\n" +
-					this.BBAABBAA3122 + ": " +
+					this.theLastSaveCaption + ": " +
 					inLastSave + " [" +
 					inScaleFactorString + "])";
 			}
@@ -504,7 +504,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 			foreach (tDiagramDataSet.BAABABBA5480 theDiagramRow in BBBAABAB537.BAAAAAAB7037)
 			{
-				this.ABABABAA6058 = (float)theDiagramRow.BBBAAABA2588;
+				this.theScale = (float)theDiagramRow.BBBAAABA2588;
 				// These placeholder texts are cleared before the ink is loaded.
 				if (theDiagramRow.BAAABBAB5489 == "No Generated Description" || theDiagramRow.BAAABBAB5489 == "-")
 					theDiagramRow.BAAABBAB5489 = "";
@@ -519,7 +519,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 					 theDiagramRow.BAAABBAA5490.ToString().Trim(),
 					 theDiagramRow.BAAABABB5491.ToString().Trim(),
 					 theDiagramRow.BAAAABAB5497.ToString().Trim(),
-					 this.ABABABAA6058.ToString());
+					 this.theScale.ToString());
 
 				this.BBABABBB2599 = theDiagramRow.ABBBBAAB901;
 				this.BBABABBA2600 = theDiagramRow.ABBBBAAA902;
@@ -527,13 +527,13 @@ namespace ZalveRo.Control_Related.Driver.Real
 				break;
 			}
 
-			BBBABAAA3094.BABABBBB2639(BBBAABAB537.AAABAABA2540, BBBAABAB537.AAABAAAB2541, BBBAABAB537.theDiagramRow, BBBAABAB537.theDiagramProfileRow,
+			theDesigner.doRender(BBBAABAB537.AAABAABA2540, BBBAABAB537.AAABAAAB2541, BBBAABAB537.theDiagramRow, BBBAABAB537.theDiagramProfileRow,
 					flagA, flagB,
 
 					flagC, flagD,
 					RenderWithItemID, RenderWithAutoNumbering, inFileName, renderAs, flagE,
 					inWithBorder, valueA, valueB, valueC, valueD, BBABABBB2599, BBABABBA2600,
-					BBABABBB2599, BBABABBA2600, flagF, ABABABAA6058,
+					BBABABBB2599, BBABABBA2600, flagF, theScale,
 					DesignerModeType.Normal, false, 0, 0, 0, 0, 0, 0,
 					ItemTypeIDfor.Unknown, 0, 0, 0, 0, RelinkEndType.Unknown, ItemTypeIDfor.Unknown,
 					0, 0, 0, 0, 0, 0, this.BBAAABBA3128, this.BBAABAAA3126, this.BBAAABBB3127, 0, 0, 0, 0, 0, false, false, 0, 0, theStrokes, SelectedResizerType.None, -1, inCurrentDiagramType);

@@ -329,7 +329,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 			// Fill results arrive through the event handler hooked up on the next line, which
 			// stores each returned table in the matching field of BBBAABAB537.
 			theTableFiller = new ABBBBAAA7814(theConnectionString, 0, 0, 0, 0, 0, 0, theApplicationPath, this.theApplicationSetting, inDatabaseType, null);
-			theTableFiller.AAAABAAA1014 += new Utility.AAABABBB999.BBABBBBA1056(Common_SendTableSet);
+			theTableFiller.SendTableSet += new Utility.AAABABBB999.SendTableSetHandler(Common_SendTableSet);
 
 			this.theDesigner = new ZalveRo.Control_Related.Designer.ABABBABA2468(this.BBBABBAA530, this.BBBABABB531, this.theApplicationPath, inEvaluation);
 		}
@@ -743,10 +743,10 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 					this.AAAAAAAA510("ZalveRo.stylesheet.css", this.theDriverFolder + @"\stylesheets.css");
 
-					// The tree stays locked while ABAABBBA6064 and both ABAAAABA6076 passes walk
+					// The tree stays locked while AddNodeToContent and both ABAAAABA6076 passes walk
 					// it, and it is unlocked only after the second pass.
 					OnNeedTreeLocked(this, true, new System.EventArgs());
-					this.ABAABBBA6064(this.AABBBBBB5567, "", "");
+					this.AddNodeToContent(this.AABBBBBB5567, "", "");
 
 					// The shared folders are put onto the instruction before the page passes,
 					// which take it as their first argument.
@@ -803,7 +803,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 					this.ABAAABAB6073(driverFile);
 					ABAAABBB6071(driverFile);
-					ABAABBAB6065(driverFile, this.AABBBBBB5567);
+					WriteHelpContents(driverFile, this.AABBBBBB5567);
 
 					// The extra pages starting from the root tag's HTML file are written only when
 					// the instruction asks for them.
