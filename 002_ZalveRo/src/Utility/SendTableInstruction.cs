@@ -51,6 +51,11 @@ namespace ZalveRo.Utility
 		public tDiagramListDataSet.vDiagramListDataTable ABBBBABA7044;
 		public vDriverForWebItemDataSet.vItemTableForDriverForWebDataTable ABBBBAAB7045;
 		public vDiagramItemHelperDataSet.vDiagramItemHelperDataTable AAABAAAB2541;
+		/// <summary>
+		/// The diagram's items and the item-type view under the names the designer reads them by.
+		/// </summary>
+		public tDiagramItemDataSet.tDiagramItemDataTable theDiagramItemTable { get { return AAABAABA2540; } set { AAABAABA2540 = value; } }
+		public vItemTypeDataSet.vItemTypeDataTable theItemTypeViewTable { get { return BAAAABBB7031; } set { BAAAABBB7031 = value; } }
 		public tItemListDataSet.vItemListDataTable ABBBBAAA7046;
 		public vStereotypeDataSet.vStereotypeDataTable ABBBABBB7047;
 		public vStereotypeDefaultsDataSet.vStereotypeDefaultsDataTable ABBBABBA7048;

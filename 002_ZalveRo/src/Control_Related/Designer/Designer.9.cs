@@ -1060,9 +1060,9 @@ namespace ZalveRo.Control_Related.Designer
             public tDiagramItemDataSet.tDiagramItemDataTable tDiagramItem { get { return theInstruction.theDiagramItemTable; } }
             public tDiagramItemDataSet.tDiagramItemDataTable DiagramItems { get { return theInstruction.theDiagramItemTable; } }
             public tDiagramItemDataSet.tDiagramItemDataTable DiagramItemTable { get { return theInstruction.theDiagramItemTable; } }
-            public vDiagramItemHelperDataSet.vDiagramItemHelperDataTable DIAGRAMHELPER { get { return theInstruction.ABBBBAAA7046; } }
-            public vDiagramItemHelperDataSet.vDiagramItemHelperDataTable vDiagramItemHelper { get { return theInstruction.ABBBBAAA7046; } }
-            public vDiagramItemHelperDataSet.vDiagramItemHelperDataTable DiagramLinkTable { get { return theInstruction.ABBBBAAA7046; } }
+            public vDiagramItemHelperDataSet.vDiagramItemHelperDataTable DIAGRAMHELPER { get { return theInstruction.AAABAAAB2541; } }
+            public vDiagramItemHelperDataSet.vDiagramItemHelperDataTable vDiagramItemHelper { get { return theInstruction.AAABAAAB2541; } }
+            public vDiagramItemHelperDataSet.vDiagramItemHelperDataTable DiagramLinkTable { get { return theInstruction.AAABAAAB2541; } }
             public tDiagramDataSet.tDiagramDataTable TDIAGRAMDATA { get { return theInstruction.BAAAAAAB7037; } }
             public tDiagramDataSet.tDiagramDataRow theDiagramRow { get { return theInstruction.theDiagramRow; } set { theInstruction.theDiagramRow = (tDiagramDataSet.BAABABBA5480)value; } }
             public tItemDataSet.tItemRow theDiagramProfileRow { get { return theInstruction.theDiagramProfileRow; } }
