@@ -16,7 +16,7 @@ namespace ZalveRo
 	/// once. ABBBABBB1927 then loads one record into the tab fields and applies the
 	/// repeated-citation enabling rules. Each field edit is written back through its own handler.
 	/// </summary>
-	public class FootnoteStyleFieldSet : BaseFieldSet
+	public class BABBAAAA3918 : BAAABBAA1906
 	{
 		private AAAABAAB6389 theTabControl;
 		private BABBABBA6728 theTemplatesPage; //TEMPLATES
@@ -110,7 +110,7 @@ namespace ZalveRo
 		/// while the controls are built. BAAABAAA1910 gets the table name only after all fields
 		/// exist.
 		/// </summary>
-		public FootnoteStyleFieldSet(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
+		public BABBAAAA3918(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
 			BAAAABAB1913(inResourceManager, inCultureInfo);
 			InitializeComponent();
@@ -147,76 +147,76 @@ namespace ZalveRo
 			this.theTabControl = new ZalveRo.BaseControls.AAAABAAB6389();
 			this.theTemplatesPage = new ZalveRo.BaseControls.BABBABBA6728();
 			this.theRepeatedCitationsPage = new ZalveRo.BaseControls.BABBABBA6728(); //Repeated citations
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling = new ZalveRo.BaseControls.ABAABABA6324();
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ROTSTitle = new ZalveRo.BaseControls.ABAABABA6324();
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWith = new ZalveRo.BaseControls.ABAABABA6324();
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling = new ZalveRo.BaseControls.ABAABABA6324();
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData = new ZalveRo.BaseControls.ABAABABA6324();
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith = new ZalveRo.BaseControls.ABAABABA6324();
-			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncToST = new ZalveRo.BaseControls.ABAABABA6324();
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWithText = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWithText = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference = new ZalveRo.BaseControls.ABAABABA6324();
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling = new ZalveRo.ABAABABA6324();
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ROTSTitle = new ZalveRo.ABAABABA6324();
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWith = new ZalveRo.ABAABABA6324();
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling = new ZalveRo.ABAABABA6324();
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData = new ZalveRo.ABAABABA6324();
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith = new ZalveRo.ABAABABA6324();
+			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncToST = new ZalveRo.ABAABABA6324();
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWithText = new ZalveRo.BBABABAB5161();
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWithText = new ZalveRo.BBABABAB5161();
+			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference = new ZalveRo.ABAABABA6324();
 			this.theIfAReferenceRepeatsGroupBox = new ZalveRo.BaseControls.AABABABA980();
 			this.theIfSameReferenceRepeatsGroupBox = new ZalveRo.BaseControls.AABABABA980();
 			this.theIfTheSameSourceRepeatsGroupBox = new ZalveRo.BaseControls.AABABABA980();
 			
 			this.theEditorListsPage = new ZalveRo.BaseControls.BABBABBA6728();
-			this.Field_ELAELA_Type= new ZalveRo.BaseControls.BABABBAB7505();
-			this.Field_ELAELA_IfXorMore = new ZalveRo.BaseControls.BABBBABA4676();
-			this.Field_ELAELA_AbbreviateWith = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_ELAELA_AbbreviateWithItalic = new ZalveRo.BaseControls.ABAABABA6324();
+			this.Field_ELAELA_Type= new ZalveRo.BABABBAB7505();
+			this.Field_ELAELA_IfXorMore = new ZalveRo.BABBBABA4676();
+			this.Field_ELAELA_AbbreviateWith = new ZalveRo.BBABABAB5161();
+			this.Field_ELAELA_AbbreviateWithItalic = new ZalveRo.ABAABABA6324();
 			this.theAbbreviatedEditorListGroupBox = new ZalveRo.BaseControls.AABABABA980();
-			this.Field_ELAELA_ListFirstX = new ZalveRo.BaseControls.BABBBABA4676();
-			this.Field_ELESNE_FirstFromBeforeLast = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_ELESNE_SecondBetween = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_ELESNE_SecondFrom = new ZalveRo.BaseControls.BABBBABA4676();
-			this.Field_ELESNE_SecondTo = new ZalveRo.BaseControls.BABBBABA4676();
+			this.Field_ELAELA_ListFirstX = new ZalveRo.BABBBABA4676();
+			this.Field_ELESNE_FirstFromBeforeLast = new ZalveRo.BBABABAB5161();
+			this.Field_ELESNE_SecondBetween = new ZalveRo.BBABABAB5161();
+			this.Field_ELESNE_SecondFrom = new ZalveRo.BABBBABA4676();
+			this.Field_ELESNE_SecondTo = new ZalveRo.BABBBABA4676();
 			this.theEditorSeparatorsSecondRangeGroupBox = new ZalveRo.BaseControls.AABABABA980();
-			this.Field_ELESNE_FirstBeforeLast = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_ELESNE_FirstBetween = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_ELESNE_FirstFrom = new ZalveRo.BaseControls.BABBBABA4676();
-			this.Field_ELESNE_FirstTo = new ZalveRo.BaseControls.BABBBABA4676();
+			this.Field_ELESNE_FirstBeforeLast = new ZalveRo.BBABABAB5161();
+			this.Field_ELESNE_FirstBetween = new ZalveRo.BBABABAB5161();
+			this.Field_ELESNE_FirstFrom = new ZalveRo.BABBBABA4676();
+			this.Field_ELESNE_FirstTo = new ZalveRo.BABBBABA4676();
 			this.theEditorSeparatorsFirstRangeGroupBox = new ZalveRo.BaseControls.AABABABA980();
 
 			this.theAuthorListsPage = new ZalveRo.BaseControls.BABBABBA6728();
-			this.Field_ALAALS_ReplaceRepeatedAuthorsWithText = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_ALAALS_HandlingType = new ZalveRo.BaseControls.BABABBAB7505();
+			this.Field_ALAALS_ReplaceRepeatedAuthorsWithText = new ZalveRo.BBABABAB5161();
+			this.Field_ALAALS_HandlingType = new ZalveRo.BABABBAB7505();
 			this.theForSequentWorksBySameAuthorGroupBox = new ZalveRo.BaseControls.AABABABA980();
-			this.Field_ALASNA_FirstFromBeforeLast = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_ALASNA_SecondBetween = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_ALAALA_Type = new ZalveRo.BaseControls.BABABBAB7505();
-			this.Field_ALAALA_IfXorMore = new ZalveRo.BaseControls.BABBBABA4676();
-			this.Field_ALASNA_SecondFrom = new ZalveRo.BaseControls.BABBBABA4676();
-			this.Field_ALAALA_AbbreviateWith = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_ALAALA_AbbreviateWithItalic = new ZalveRo.BaseControls.ABAABABA6324();
-			this.Field_ALASNA_SecondTo = new ZalveRo.BaseControls.BABBBABA4676();
-			this.Field_ALASNA_FirstBeforeLast = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_ALASNA_FirstBetween = new ZalveRo.BaseControls.BBABABAB5161();
-			this.Field_ALASNA_FirstFrom = new ZalveRo.BaseControls.BABBBABA4676();
-			this.Field_ALASNA_FirstTo = new ZalveRo.BaseControls.BABBBABA4676();
+			this.Field_ALASNA_FirstFromBeforeLast = new ZalveRo.BBABABAB5161();
+			this.Field_ALASNA_SecondBetween = new ZalveRo.BBABABAB5161();
+			this.Field_ALAALA_Type = new ZalveRo.BABABBAB7505();
+			this.Field_ALAALA_IfXorMore = new ZalveRo.BABBBABA4676();
+			this.Field_ALASNA_SecondFrom = new ZalveRo.BABBBABA4676();
+			this.Field_ALAALA_AbbreviateWith = new ZalveRo.BBABABAB5161();
+			this.Field_ALAALA_AbbreviateWithItalic = new ZalveRo.ABAABABA6324();
+			this.Field_ALASNA_SecondTo = new ZalveRo.BABBBABA4676();
+			this.Field_ALASNA_FirstBeforeLast = new ZalveRo.BBABABAB5161();
+			this.Field_ALASNA_FirstBetween = new ZalveRo.BBABABAB5161();
+			this.Field_ALASNA_FirstFrom = new ZalveRo.BABBBABA4676();
+			this.Field_ALASNA_FirstTo = new ZalveRo.BABBBABA4676();
 			this.theAbbreviatedAuthorListGroupBox = new ZalveRo.BaseControls.AABABABA980();
-			this.Field_ALAALA_ListFirstX = new ZalveRo.BaseControls.BABBBABA4676();
+			this.Field_ALAALA_ListFirstX = new ZalveRo.BABBBABA4676();
 			this.theAuthorSeparatorsSecondRangeGroupBox = new ZalveRo.BaseControls.AABABABA980();
 			this.theAuthorSeparatorsFirstRangeGroupBox = new ZalveRo.BaseControls.AABABABA980();
 
 			this.theAuthorNamePage = new ZalveRo.BaseControls.BABBABBA6728();
-			this.Field_ANNF_FirstAuthorNameFormatType = new ZalveRo.BaseControls.BABABBAB7505();
-			this.Field_ANNF_InitialsType = new ZalveRo.BaseControls.BABABBAB7505();
-			this.Field_ANNF_CapitalisationType= new ZalveRo.BaseControls.BABABBAB7505();
-			this.Field_ANNF_OANFType = new ZalveRo.BaseControls.BABABBAB7505();
+			this.Field_ANNF_FirstAuthorNameFormatType = new ZalveRo.BABABBAB7505();
+			this.Field_ANNF_InitialsType = new ZalveRo.BABABBAB7505();
+			this.Field_ANNF_CapitalisationType= new ZalveRo.BABABBAB7505();
+			this.Field_ANNF_OANFType = new ZalveRo.BABABBAB7505();
 
 			this.theEditorNamePage = new ZalveRo.BaseControls.BABBABBA6728();
-			this.Field_ENNF_FirstEditorNameFormatType = new ZalveRo.BaseControls.BABABBAB7505();
-			this.Field_ENNF_InitialsType = new ZalveRo.BaseControls.BABABBAB7505();
-			this.Field_ENNF_CapitalisationType= new ZalveRo.BaseControls.BABABBAB7505();
-			this.Field_ENNF_OENFType = new ZalveRo.BaseControls.BABABBAB7505();
+			this.Field_ENNF_FirstEditorNameFormatType = new ZalveRo.BABABBAB7505();
+			this.Field_ENNF_InitialsType = new ZalveRo.BABABBAB7505();
+			this.Field_ENNF_CapitalisationType= new ZalveRo.BABABBAB7505();
+			this.Field_ENNF_OENFType = new ZalveRo.BABABBAB7505();
 
 
 
 			//title en fn page
 			this.theTitleCapitalisationPage = new ZalveRo.BaseControls.BABBABBA6728();
-			this.Field_TitleCapitalisationType = new ZalveRo.BaseControls.BABABBAB7505();
+			this.Field_TitleCapitalisationType = new ZalveRo.BABABBAB7505();
 			
 			this.theTabControl.SuspendLayout();
 			this.theRepeatedCitationsPage.SuspendLayout(); //Repeated citations
@@ -1097,7 +1097,7 @@ namespace ZalveRo
 			OnFillTable(this, theConsumerType, FillTableType.FootnoteStyleTable, AABBABAB457, new EventArgs());
 			// Zero rows leaves every field and every cached flag as the previous record set them.
 			// More than one row means the last row's values win.
-			foreach (tFootnoteStyleDataSet.ABBAAABB6299 row in BBBAABAB537.AABBABAB7113)
+			foreach (tFootnoteStyleDataSet.tFootnoteStyleRow row in BBBAABAB537.AABBABAB7113)
 			{
 				Field_ALASNA_FirstFrom.ABBBABBB1927(row.ALASNA_FirstFrom, inAllowEdit);
 				Field_ALASNA_FirstTo.ABBBABBB1927(row.ALASNA_FirstTo, inAllowEdit);
@@ -1146,7 +1146,7 @@ namespace ZalveRo
 				Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWithText.ABBBABBB1927(row.RSSRICF_RRDWithText, inAllowEdit);
 				Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ROTSTitle.ABBBABBB1927(row.RSSRICF_ROTSTitle, inAllowEdit);
 				Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling.ABBBABBB1927(row.RSSRICF_NoSpecialHandling, inAllowEdit);
-				Field_TitleCapitalisationType.ABBBABBB1927(row.ABBAAAAA6302, inAllowEdit);
+				Field_TitleCapitalisationType.ABBBABBB1927(row.TitleCapitalisationType, inAllowEdit);
 
 				// These cached flags drive repeatedCitationsEnableDisable_FN. They have to be
 				// copied from the row here because loading a value into a field is not relied on
@@ -1166,9 +1166,8 @@ namespace ZalveRo
 		}
 		
 		/// <summary>
-		/// Each handler forwards a field's new value to BAAAABBA1912 under a fixed column name. The
-		/// names passed here are not always the same as the row property they were loaded from, for
-		/// example "ALAALA_Type" against ALAAL_AppearanceType.
+		/// Each handler forwards a field's new value to BAAAABBA1912 under the tFootnoteStyle column
+		/// it was loaded from.
 		/// </summary>
 		private void Field_ALASNA_FirstFrom_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
@@ -1204,23 +1203,23 @@ namespace ZalveRo
 		}
 		private void Field_ALAALA_Type_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALAALA_Type", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ALAAL_AppearanceType", inMessage, null, false, false, e);
 		}
 		private void Field_ALAALA_IfXorMore_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALAALA_IfXorMore", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ALAAL_AppearanceIfXorMore", inMessage, null, false, false, e);
 		}
 		private void Field_ALAALA_ListFirstX_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALAALA_ListFirstX", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ALAAL_AppearanceListFirstX", inMessage, null, false, false, e);
 		}
 		private void Field_ALAALA_AbbreviateWith_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALAALA_AbbreviateWith", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ALAAL_AppearanceAbbreviateWith", inMessage, null, false, false, e);
 		}
 		private void Field_ALAALA_AbbreviateWithItalic_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALAALA_AbbreviateWithItalic", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ALAAL_AAWithItalic", inMessage, null, false, false, e);
 		}
 
 		/// <summary>
@@ -1229,12 +1228,12 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_ALAALS_HandlingType_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALAALS_HandlingType", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ALAAL_SubsHandlingType", inMessage, null, false, false, e);
 		}
 
 		private void Field_ALAALS_ReplaceRepeatedAuthorsWithText_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALAALS_ReplaceRepeatedAuthorsWithText", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "ALAAL_SRRAWText", inMessage, null, false, false, e);
 		}
 
 		private void Field_ANNF_FirstAuthorNameFormatType_UpdateRecord(object sender, string inMessage, EventArgs e)
@@ -1323,7 +1322,7 @@ namespace ZalveRo
 			BAAAABBA1912(sender, "ELAELA_AbbreviateWithItalic", inMessage, null, false, false, e);
 		}
 		/// <summary>
-		/// The value is loaded from row.ABBAAAAA6302 but saved under "TitleCapitalisationType".
+		/// The value is loaded from and saved under "TitleCapitalisationType".
 		/// </summary>
 		private void Field_TitleCapitalisationType_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
@@ -1332,11 +1331,11 @@ namespace ZalveRo
 
 		private void Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "RRRISF_UseShortFormOfReference", inMessage, null, false, false, e);
 		}
 		private void Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncToST_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncToST", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "RRRISF_IncToST", inMessage, null, false, false, e);
 		}
 		/// <summary>
 		/// Only the record is written here. The cached flag for this option changes in its
@@ -1344,15 +1343,15 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "RSRRICF_RRDWith", inMessage, null, false, false, e);
 		}
 		private void Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWithText_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWithText", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "RSRRICF_RRDWithText", inMessage, null, false, false, e);
 		}
 		private void Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "RSRRICF_OmitRepeatedData", inMessage, null, false, false, e);
 			// Save messages from check fields count as set only when the text is exactly "1". Any
 			// other text, including "True", clears the cached flag.
 			RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData = inMessage == "1";
@@ -1364,7 +1363,7 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "RSRRICF_NoSpecialHandling", inMessage, null, false, false, e);
 			RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling = inMessage == "1";
 			repeatedCitationsEnableDisable_FN();
 		}
@@ -1374,23 +1373,23 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWith_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWith", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "RSSRICF_RRDWith", inMessage, null, false, false, e);
 			RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWith = inMessage == "1";
 			repeatedCitationsEnableDisable_FN();
 		}
 		private void Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWithText_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWithText", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "RSSRICF_RRDWithText", inMessage, null, false, false, e);
 		}
 		private void Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ROTSTitle_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ROTSTitle", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "RSSRICF_ROTSTitle", inMessage, null, false, false, e);
 			RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ROTSTitle = inMessage == "1";
 			repeatedCitationsEnableDisable_FN();
 		}
 		private void Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling", inMessage, null, false, false, e);
+			BAAAABBA1912(sender, "RSSRICF_NoSpecialHandling", inMessage, null, false, false, e);
 			RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling = inMessage == "1";
 			repeatedCitationsEnableDisable_FN();
 		}

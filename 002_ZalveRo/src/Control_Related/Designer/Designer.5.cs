@@ -4,10 +4,9 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using Microsoft.MSDN.Samples;
 
 namespace ZalveRo.Control_Related.Designer {	
-	public partial class Designer : Rendering {
+	public partial class Designer : BAAAABBA2680 {
 
 		/// <summary>
 		/// Loads the diagram row and its image row for the current item, then resets the whiteboard
@@ -38,7 +37,7 @@ namespace ZalveRo.Control_Related.Designer {
 			theParameters.Add("inImageID",SqlDbType.Int);
 			// This lookup relies on the profile row having been refreshed just above; reading
 			// DIAGRAMIMAGEID earlier would pick up the previous diagram's image.
-			theParameters["inImageID"].Value = theGlobals.theDiagramProfileRow.DIAGRAMIMAGEID;
+			theParameters["inImageID"].Value = theGlobals.theDiagramProfileRow.ImageID;
 			OnFillTable(this,BAAAAABB1915,FillTableType.ImageTableOfID,theParameters,new System.EventArgs());
 			
 			//=====P R O F I L E=====
@@ -55,7 +54,7 @@ namespace ZalveRo.Control_Related.Designer {
 			TheItemAsText = theGlobals.theDiagramRow.DIAGRAMDESCRIPTION;
 			SetDiagramAttributes();
 			theCurrentZoom=(float)theGlobals.theDiagramRow.DIAGRAMZOOM;
-			BBAAABBA3128 = theGlobals.theDiagramRow.ISSUMMARISED;
+			BBAAABBA3128 = theGlobals.theDiagramRow.BAAAAABB5499;
 			FigureItOut(theGlobals.theDiagramProfileRow.Name,theGlobals.theDiagramRow.ISO8601DATE.ToString().Trim(),theGlobals.theDiagramRow.SAVEDPROFILEVERSION.ToString().Trim(),theGlobals.theDiagramRow.DIAGRAMHISTORICVERSION.ToString().Trim(),theGlobals.theDiagramRow.LASTUPDATE.ToString().Trim(),theCurrentZoom);
 			// The loaded zoom is kept aside here; RenderTheDiagram later restores theCurrentZoom
 			// from this copy after saving.
@@ -104,7 +103,7 @@ namespace ZalveRo.Control_Related.Designer {
 				if (!inReload) {
 					// On a reload the diagram type is kept as it was, because the browser row may
 					// no longer point at this diagram.
-					BBBAABAB2585 = theDiagramTypeHelper.GetDiagramType( (ItemTypeIDfor)(ushort)CurrentBrowserRow.ITEMTYPEID);
+					BBBAABAB2585 = AABBBAAA454.BBABAAAB4909( (ItemTypeIDfor)(ushort)CurrentBrowserRow.AABBBAAA198);
 				}
 				if ((object)theGlobals.TDIAGRAMDATA != null)  {
 				    InitialiseDataset();
@@ -138,7 +137,7 @@ namespace ZalveRo.Control_Related.Designer {
 				AppendDiagramInfo();
 				ExtractDataToDataSet();
 				
-				foreach(tDiagramItemDataSet.tDiagramItemDataRow r in theGlobals.TDIAGRAMITEMDATA) {
+				foreach(tDiagramItemDataSet.tDiagramItemRow r in theGlobals.TDIAGRAMITEMDATA) {
 					// Items saved without a font get a default, and Synced is set so the next
 					// render writes that change back.
 					if (r.Font.Trim() == string.Empty) {
@@ -151,7 +150,7 @@ namespace ZalveRo.Control_Related.Designer {
 						theHelperRow=FindHelperRow(r.ITEMID);
 						// This assumes every item row has a helper row; FindHelperRow returning
 						// null here would throw.
-						if (IsSequenceHeaderType((ItemTypeIDfor)(ushort)theHelperRow.ITEMTYPEID)) {
+						if (IsSequenceHeaderType((ItemTypeIDfor)(ushort)theHelperRow.AABBBAAA198)) {
 							if (r.Y != BABABBAA3154) {
 								r.Y = BABABBAA3154;
 								Synced=true;
@@ -365,12 +364,12 @@ namespace ZalveRo.Control_Related.Designer {
 			clksArray = new int[totalSelectedItems];
 			if (totalSelectedItems != 0) {
 				int lastX = JustBeforeLoad;
-				foreach (tDiagramItemDataSet.tDiagramItemDataRow iRow in theGlobals.TDIAGRAMITEMDATA) {
+				foreach (tDiagramItemDataSet.tDiagramItemRow iRow in theGlobals.TDIAGRAMITEMDATA) {
 					theHelperRow = FindHelperRow(iRow.ITEMID);
-					if (theHelperRow.ISSELECTED == 1) {
+					if (theHelperRow.AABABABB211 == 1) {
 						
 						iRow.X = lastX;
-                        foreach (tDiagramItemDataSet.tDiagramItemDataRow iLinkRow in theGlobals.TDIAGRAMITEMDATA) {
+                        foreach (tDiagramItemDataSet.tDiagramItemRow iLinkRow in theGlobals.TDIAGRAMITEMDATA) {
 							if (iLinkRow.LINKITEMID == iRow.ITEMID) {
 								iLinkRow.X = lastX;
 							}
@@ -388,9 +387,9 @@ namespace ZalveRo.Control_Related.Designer {
 				// items missing there are dropped from the selection.
 				totalSelectedItems = 0;
 				for (IndexNumber = 0; IndexNumber < clksArray.Length; IndexNumber++) {
-					foreach (vDiagramItemHelperDataSet.vDiagramItemHelperRow helperRow in theGlobals.DIAGRAMHELPER) {
-						if (clksArray[IndexNumber] == helperRow.ITEMID) {
-							helperRow.ISSELECTED = 1;
+					foreach (vDiagramItemHelperDataSet.AABBBBAB193 helperRow in theGlobals.DIAGRAMHELPER) {
+						if (clksArray[IndexNumber] == helperRow.DiagramItemID) {
+							helperRow.AABABABB211 = 1;
 							totalSelectedItems++;
 							break;
 						}
@@ -419,14 +418,14 @@ namespace ZalveRo.Control_Related.Designer {
 				}
 			}
 		}
-		private void UpdateToDesignerFontStrikeOut(tDiagramItemDataSet.tDiagramItemDataRow theRow) {
+		private void UpdateToDesignerFontStrikeOut(tDiagramItemDataSet.tDiagramItemRow theRow) {
 			//is there a helper row?
 			theHelperRow = FindHelperRow(theRow.ITEMID);
 			if ((object)theHelperRow != null) {
 				// Items without a bitmap get no image size, except source code, which gets a
 				// height of three text lines plus 12. For example, a text height of 10 gives 42.
 				if ((theRow.BITMAPIMAGEID == 0)) {
-					if ((ItemTypeIDfor)(ushort)theHelperRow.ITEMTYPEID == ItemTypeIDfor.SourceCode) {
+					if ((ItemTypeIDfor)(ushort)theHelperRow.AABBBAAA198 == ItemTypeIDfor.SourceCode) {
 						theRow.BITMAPRENDEREDIMAGEHEIGHT = theRow.RENDERTEXTHEIGHT * 3 + 12;
 					} else {
 						theRow.BITMAPRENDEREDIMAGEHEIGHT = 0;
@@ -435,7 +434,7 @@ namespace ZalveRo.Control_Related.Designer {
 				} else {
                     // The image size is read from the helper row's bitmap bytes, not from the item
                     // row.
-                    System.Drawing.Image theGeoimage = System.Drawing.Image.FromStream(new System.IO.MemoryStream(theHelperRow.BITMAPIMAGEDATA));
+                    System.Drawing.Image theGeoimage = System.Drawing.Image.FromStream(new System.IO.MemoryStream(theHelperRow.AABAABBB215));
 					theRow.BITMAPRENDEREDIMAGEHEIGHT = theGeoimage.Height;
 					theRow.BITMAPRENDEREDIMAGEWIDTH = theGeoimage.Width;
 				}
@@ -471,8 +470,8 @@ namespace ZalveRo.Control_Related.Designer {
 			if (totalSelectedItems != 0) {				
 				// Fill is applied before line, and only the second call passes true, which is
 				// assumed to finish the change as one step. No undo entry is recorded.
-				NoUndoItemChange(ColourFillType.Single_Colour,ColourChangeType.FillColour,theFillColor.A,theFillColor.R,theFillColor.G,theFillColor.B,0,false, false);
-				NoUndoItemChange(ColourFillType.Single_Colour,ColourChangeType.LineColour,theLineColor.A,theLineColor.R,theLineColor.G,theLineColor.B,0,true, false);
+				SetColourPickerSelected(ColourFillType.Single_Colour,ABBBABBA7560.FillColor,theFillColor.A,theFillColor.R,theFillColor.G,theFillColor.B,0,false, false);
+				SetColourPickerSelected(ColourFillType.Single_Colour,ABBBABBA7560.LineColor,theLineColor.A,theLineColor.R,theLineColor.G,theLineColor.B,0,true, false);
 			}		
 			ReadyToTransferTheItemAsText(true);
 		}
@@ -483,9 +482,9 @@ namespace ZalveRo.Control_Related.Designer {
 		/// selection, and marks a row modified even when its font is already the same.
 		/// </summary>
 		private void SetFontName(string inFontName) {
-			foreach(tDiagramItemDataSet.tDiagramItemDataRow r in theGlobals.TDIAGRAMITEMDATA) {
+			foreach(tDiagramItemDataSet.tDiagramItemRow r in theGlobals.TDIAGRAMITEMDATA) {
 				theHelperRow = FindHelperRow(r.ITEMID);
-				if (theHelperRow.ISSELECTED == 1) {
+				if (theHelperRow.AABABABB211 == 1) {
                     r.Font = inFontName;
 					RefreshItemMetrics(r);
 					r.MODIFIED = true;
@@ -498,9 +497,9 @@ namespace ZalveRo.Control_Related.Designer {
                 // One undo entry covers the whole batch and is recorded before any row changes.
                 // Rows that already have the value are skipped, so they are not marked modified.
                 NewUndo(CommandType.DesignerSetFontSize, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, BBBBABAA2570, theCurrentZoom, true, "", "", false, theRegister.GetString("FontSizeSetTo", theCulture)+ ": " + inFontSize.ToString());
-                foreach (tDiagramItemDataSet.tDiagramItemDataRow r in theGlobals.TDIAGRAMITEMDATA) {
+                foreach (tDiagramItemDataSet.tDiagramItemRow r in theGlobals.TDIAGRAMITEMDATA) {
                     theHelperRow = FindHelperRow(r.ITEMID);
-                    if ((theHelperRow.ISSELECTED == 1) && (r.FontSize != inFontSize)) {
+                    if ((theHelperRow.AABABABB211 == 1) && (r.FontSize != inFontSize)) {
                         r.FontSize = inFontSize;
                         RefreshItemMetrics(r);
                         r.MODIFIED = true;
@@ -514,9 +513,9 @@ namespace ZalveRo.Control_Related.Designer {
                 // The undo caption turns the bool into localized On/Off text by replacing the
                 // upper-cased "TRUE"/"FALSE".
                 NewUndo(CommandType.DesignerSetFontBold, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, BBBBABAA2570, theCurrentZoom, true, "", "", false, theRegister.GetString("FontBoldSetTo", theCulture) + ": " + inBold.ToString().ToUpper().Replace("TRUE", theRegister.GetString("OnText", theCulture)).Replace("FALSE", theRegister.GetString("OffText", theCulture)));
-                foreach (tDiagramItemDataSet.tDiagramItemDataRow r in theGlobals.TDIAGRAMITEMDATA) {
+                foreach (tDiagramItemDataSet.tDiagramItemRow r in theGlobals.TDIAGRAMITEMDATA) {
                     theHelperRow = FindHelperRow(r.ITEMID);
-                    if ((theHelperRow.ISSELECTED == 1) && (r.FontBold != inBold)) {
+                    if ((theHelperRow.AABABABB211 == 1) && (r.FontBold != inBold)) {
                         r.FontBold = inBold;
                         RefreshItemMetrics(r);
                         r.MODIFIED = true;
@@ -528,9 +527,9 @@ namespace ZalveRo.Control_Related.Designer {
         private void SetFontItalic(bool inItalic) {
             if (totalSelectedItems != 0) {
                 NewUndo(CommandType.DesignerSetFontItalic, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, BBBBABAA2570, theCurrentZoom, true, "", "", false, theRegister.GetString("FontItalicSetTo", theCulture) + ": " + inItalic.ToString().ToUpper().Replace("TRUE", theRegister.GetString("OnText", theCulture)).Replace("FALSE", theRegister.GetString("OffText", theCulture)));
-                foreach (tDiagramItemDataSet.tDiagramItemDataRow r in theGlobals.TDIAGRAMITEMDATA) {
+                foreach (tDiagramItemDataSet.tDiagramItemRow r in theGlobals.TDIAGRAMITEMDATA) {
                     theHelperRow = FindHelperRow(r.ITEMID);
-                    if ((theHelperRow.ISSELECTED == 1) && (r.FontItalic != inItalic)) {
+                    if ((theHelperRow.AABABABB211 == 1) && (r.FontItalic != inItalic)) {
                         r.FontItalic = inItalic;
                         RefreshItemMetrics(r);
                         r.MODIFIED = true;
@@ -542,9 +541,9 @@ namespace ZalveRo.Control_Related.Designer {
         private void SetFontUnderline(bool inUnderline) {
             if (totalSelectedItems != 0) {
                 NewUndo(CommandType.DesignerSetFontUnderline, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, BBBBABAA2570, theCurrentZoom, true, "", "", false, theRegister.GetString("FontUnderlineSetTo", theCulture) + ": " + inUnderline.ToString().ToUpper().Replace("TRUE", theRegister.GetString("OnText", theCulture)).Replace("FALSE", theRegister.GetString("OffText", theCulture)));
-                foreach (tDiagramItemDataSet.tDiagramItemDataRow r in theGlobals.TDIAGRAMITEMDATA) {
+                foreach (tDiagramItemDataSet.tDiagramItemRow r in theGlobals.TDIAGRAMITEMDATA) {
                     theHelperRow = FindHelperRow(r.ITEMID);
-                    if ((theHelperRow.ISSELECTED == 1) && (r.FontUnderline != inUnderline)) {
+                    if ((theHelperRow.AABABABB211 == 1) && (r.FontUnderline != inUnderline)) {
                         r.FontUnderline = inUnderline;
                         RefreshItemMetrics(r);
                         r.MODIFIED = true;
@@ -556,9 +555,9 @@ namespace ZalveRo.Control_Related.Designer {
         private void SetFontStrikeout(bool inStrikeout) {
             if (totalSelectedItems != 0) {
                 NewUndo(CommandType.DesignerSetFontStrikeOut, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, BBBBABAA2570, theCurrentZoom, true, "", "", false, theRegister.GetString("FontStrikeoutSetTo", theCulture) + ": " + inStrikeout.ToString().ToUpper().Replace("TRUE", theRegister.GetString("OnText", theCulture)).Replace("FALSE", theRegister.GetString("OffText", theCulture)));
-                foreach (tDiagramItemDataSet.tDiagramItemDataRow r in theGlobals.TDIAGRAMITEMDATA) {
+                foreach (tDiagramItemDataSet.tDiagramItemRow r in theGlobals.TDIAGRAMITEMDATA) {
                     theHelperRow = FindHelperRow(r.ITEMID);
-                    if ((theHelperRow.ISSELECTED == 1) && (r.FontStrikeThrough != inStrikeout)) {
+                    if ((theHelperRow.AABABABB211 == 1) && (r.FontStrikeThrough != inStrikeout)) {
                         r.FontStrikeThrough = inStrikeout;
                         RefreshItemMetrics(r);
                         r.MODIFIED = true;
