@@ -620,6 +620,14 @@ namespace ZalveRo
 		}
 
 		/// <summary>
+		/// Opens the list.
+		/// </summary>
+		public void DropDown()
+		{
+			this.BABBBAAA4678.DroppedDown = true;
+		}
+
+		/// <summary>
 		/// Returns the drop-down's current display text, untrimmed.
 		/// </summary>
 		public string BAABABBB7527()
