@@ -291,15 +291,18 @@ namespace ZalveRo.Control_Related.Designer
         /// <summary>
         /// The selected drag: start, step and the handle being pulled.
         /// </summary>
-        private int dragX = 0;
-        private int dragY = 0;
-        private int dragValue = 0;
-        private int dragStepX = 0;
-        private int dragStepY = 0;
-        private int dragStepSize = 0;
-        private bool isDragging = false;
-        private bool isResizing = false;
-        private SelectedResizerType activeResizer = SelectedResizerType.None;
+        private int dragX { get { return BBBAABBA3096; } set { BBBAABBA3096 = value; } }
+        private int dragY { get { return BBBAABAB3097; } set { BBBAABAB3097 = value; } }
+        private int dragValue { get { return BBBAABAA3098; } set { BBBAABAA3098 = value; } }
+        /// <summary>
+        /// Where a drag starts from (and, as it starts, the last point it was at).
+        /// </summary>
+        private int dragStepX { get { return ABBBBBBA3200; } set { ABBBBBBA3200 = value; BAAAAAAB3197 = value; BABABAAB3157 = false; } }
+        private int dragStepY { get { return ABBBBBAB3201; } set { ABBBBBAB3201 = value; BAAAAAAA3198 = value; } }
+        private int dragStepSize { get { return ABBBBBAA3202; } set { ABBBBBAA3202 = value; ABBBBBBB3199 = value; } }
+        private bool isDragging { get { return ABBBBABB3203; } set { ABBBBABB3203 = value; } }
+        private bool isResizing { get { return ABBBBABA3204; } set { ABBBBABA3204 = value; } }
+        private SelectedResizerType activeResizer { get { return ABBBBAAB3205; } set { ABBBBAAB3205 = value; } }
         private bool scrollingEnabled = true;
         /// <summary>
         /// The scroll offsets and the size of the drawn diagram.
@@ -437,13 +440,66 @@ namespace ZalveRo.Control_Related.Designer
         }
 
         /// <summary>
+        /// Opens the diagram the browser row stands for: it becomes the row the next load reads
+        /// its diagram type from.
+        /// </summary>
+        public void OpenDiagram(TreeNode inTreeNode, vBrowserDataSet.AABBAABA1996 inItemRow, bool inAllowEdit)
+        {
+            CurrentBrowserRow = inItemRow;
+            BBBBBBBB3071 = false;
+            this.Enabled = true;
+        }
+
+        /// <summary>
+        /// Places an item on the diagram: at X, Y turned by Z, or (all three 0) where the pointer
+        /// last was, or below the others; a link when both ends are given. ForceEdit opens its
+        /// name for editing.
+        /// </summary>
+        public void InitialiseChildWithTypeAndParent(int X, int Y, int Z, int inItemID, ItemTypeIDfor inItemTypeIDfor, int inStereotypeID, int inParentItemID, int inParentDiagramItemID, int inImageID, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, bool PleaseRender, bool ForceEdit)
+        {
+            AddDiagramItem(X, Y, Z, BBBBABAA2570, inItemID, inItemTypeIDfor, inStereotypeID, inParentItemID, inParentDiagramItemID, inImageID, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, PleaseRender, "Place", false);
+            if (ForceEdit)
+            {
+                EditItemNameWithTextBox();
+            }
+        }
+
+        /// <summary>
+        /// Places a new child of the parent on every diagram the parent is on.
+        /// </summary>
+        public void InitialiseChildWithParentDataRow(ItemTypeIDfor inItemTypeIDfor, int inItemID, int inStereotypeID, int inParentItemID, int inImageID)
+        {
+            CreateNewFromMenu(inItemTypeIDfor, inItemID, inStereotypeID, inParentItemID, inImageID);
+        }
+
+        /// <summary>
+        /// Takes the tables the host filled for the designer: each table the instruction carries
+        /// replaces the designer's own.
+        /// </summary>
+        public void ProcessTableInstruction(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction)
+        {
+            if (inSendTableInstruction.BAAAAAAB7037 != null) BBBAABAB537.BAAAAAAB7037 = inSendTableInstruction.BAAAAAAB7037;
+            if (inSendTableInstruction.theDiagramItemTable != null) BBBAABAB537.theDiagramItemTable = inSendTableInstruction.theDiagramItemTable;
+            if (inSendTableInstruction.ABBBBAAA7046 != null) BBBAABAB537.ABBBBAAA7046 = inSendTableInstruction.ABBBBAAA7046;
+            if (inSendTableInstruction.BAAAAAAA7038 != null) BBBAABAB537.BAAAAAAA7038 = inSendTableInstruction.BAAAAAAA7038;
+            if (inSendTableInstruction.ABBBBBBB7039 != null) BBBAABAB537.ABBBBBBB7039 = inSendTableInstruction.ABBBBBBB7039;
+            if (inSendTableInstruction.ABBBBBAB7041 != null) BBBAABAB537.ABBBBBAB7041 = inSendTableInstruction.ABBBBBAB7041;
+            if (inSendTableInstruction.ABBBBBAA7042 != null) BBBAABAB537.ABBBBBAA7042 = inSendTableInstruction.ABBBBBAA7042;
+            if (inSendTableInstruction.ABBBBABB7043 != null) BBBAABAB537.ABBBBABB7043 = inSendTableInstruction.ABBBBABB7043;
+            if (inSendTableInstruction.ABBBABBB7047 != null) BBBAABAB537.ABBBABBB7047 = inSendTableInstruction.ABBBABBB7047;
+            if (inSendTableInstruction.ABAABBAB7089 != null) BBBAABAB537.ABAABBAB7089 = inSendTableInstruction.ABAABBAB7089;
+            if (inSendTableInstruction.theItemTypeViewTable != null) BBBAABAB537.theItemTypeViewTable = inSendTableInstruction.theItemTypeViewTable;
+        }
+        public void BABBABAB585(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction) { ProcessTableInstruction(inSendTableInstruction); }
+
+        /// <summary>
         /// Draws the loaded diagram: the picture is made again only when something changed
         /// (BBBBAABA3084), otherwise the last one is shown.
         /// </summary>
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            if (DiagramIsLoaded && BBBAABAB537.theDiagramItemTable != null)
+            if (NumberOfLoadDiagram > 0 && CurrentRecordsExist() && BBBAABAB537.theDiagramItemTable != null)
             {
                 Save(e.Graphics, false, true, false, false, showItemIDs, false, string.Empty, RenderAs.Appears, false, false, BBBAAABA2588, RenderFileType.PNG);
             }
@@ -659,6 +715,31 @@ namespace ZalveRo.Control_Related.Designer
         #endregion
 
         #region The commands as Designer_Command.cs names them
+        /// <summary>
+        /// The commands that reach the designer under their numbers (from its own parts, the
+        /// canvas menu and the command filter) where Execute names them otherwise, or not at all.
+        /// Returns false for every other command, which Execute then handles.
+        /// </summary>
+        private bool ExecuteNumbered(CommandType inCommandType, int anItemID, int aXCoordinate, int aYCoordinate, int aSize, string aStringValue, bool inUndoTriggered)
+        {
+            switch (inCommandType)
+            {
+                case CommandType.AAABABBB3303: return Execute(CommandType.ClearSelection, ItemTypeIDfor.Unknown, anItemID, aXCoordinate, aYCoordinate, aSize, aStringValue, inUndoTriggered);
+                case CommandType.ABBAAABA3228: return Execute(CommandType.SelectDiagramItem, ItemTypeIDfor.Unknown, anItemID, aXCoordinate, aYCoordinate, aSize, aStringValue, inUndoTriggered);
+                case CommandType.ABAABAAA3254: return Execute(CommandType.RedrawDiagram, ItemTypeIDfor.Unknown, anItemID, aXCoordinate, aYCoordinate, aSize, aStringValue, inUndoTriggered);
+                case CommandType.BBBBBBBB3327: return Execute(CommandType.RenderDiagramToClipboardAppears, ItemTypeIDfor.Unknown, anItemID, aXCoordinate, aYCoordinate, aSize, aStringValue, inUndoTriggered);
+                case CommandType.AAABBAAA3302: SelectAllLines(); return true;
+                case CommandType.AAABBAAB3301: SelectItem(anItemID); return true;
+                case CommandType.ABABAABB3243: ReverseLinkDirection(); return true;
+                case CommandType.ABABAAAB3245: RenameSelectedLink(); return true;
+                case CommandType.AABAAAAA3294: AddToUndoRedoStack(inCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, BBBBABAA2570, BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue); MakeSelectedSameWidth(); return true;
+                case CommandType.AAABBBBB3295: AddToUndoRedoStack(inCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, BBBBABAA2570, BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue); MakeSelectedSameHeight(); return true;
+                case CommandType.ABABABBA3240: DrillThroughTargetItem(); return true;
+                case CommandType.AABBAAAA3278: ReloadCurrentDiagram(true); return true;
+            }
+            return false;
+        }
+
         private void SetColour(ColourFillType inColourFillType, ABBBABBA7560 inColorType, byte inAlpha, byte inRed, byte inGreen, byte inBlue, short inAngle, bool inRender, bool inTo) { SetColourPickerSelected(inColourFillType, inColorType, inAlpha, inRed, inGreen, inBlue, inAngle, inRender, inTo); }
         private void SetDisplayOption(CommandType inCommandType) { HandleShowOrHide(inCommandType); }
         private void SetPenWidth(byte inPenWidth) { SetSelectedPenWidth(inPenWidth); }

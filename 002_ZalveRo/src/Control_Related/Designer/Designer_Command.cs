@@ -41,6 +41,7 @@ namespace ZalveRo.Control_Related.Designer
             int prevY;
             int prevSiz;
 
+            if (ExecuteNumbered(incomingCommandType, anItemID, aXCoordinate, aYCoordinate, aSize, aStringValue, inUndoTriggered)) return true;
             switch (incomingCommandType)
             {
                 #region General Commands

@@ -1,0 +1,109 @@
+using Xunit;
+
+namespace ZalveRo.Tests.Designer
+{
+    /// <summary>
+    /// The designer's jobs, sent as its host and its toolbar send them; what the designer saves
+    /// reaches the host's repository rows.
+    /// </summary>
+    public class DesignerJobTests
+    {
+        readonly DesignerHost host = new DesignerHost();
+
+        [Fact]
+        public void PlacedItemsAreSavedWhereTheyWerePut()
+        {
+            tDiagramItemDataSet.tDiagramItemRow a = host.Place(ItemTypeIDfor.Class, "A", 40, 60);
+            tDiagramItemDataSet.tDiagramItemRow b = host.Place(ItemTypeIDfor.Class, "B", 300, 60);
+            Assert.Equal(40, a.X); Assert.Equal(60, a.Y);
+            Assert.Equal(300, b.X);
+            Assert.NotEqual(a.DiagramItemID, b.DiagramItemID);
+        }
+
+        [Fact]
+        public void AMovedItemIsSavedAtItsNewPosition()
+        {
+            tDiagramItemDataSet.tDiagramItemRow a = host.Place(ItemTypeIDfor.Class, "A", 40, 60);
+            host.Select(a);
+            host.Execute(CommandType.MoveSelectedRight, 15);
+            host.Execute(CommandType.MoveSelectedDown, 5);
+            host.Execute(CommandType.Save);
+            Assert.Equal(55, host.Row(a.ItemID).X);
+            Assert.Equal(65, host.Row(a.ItemID).Y);
+        }
+
+        [Fact]
+        public void DraggingMovesTheSelectionByThePointersPath()
+        {
+            tDiagramItemDataSet.tDiagramItemRow a = host.Place(ItemTypeIDfor.Class, "A", 40, 60);
+            host.Select(a);
+            host.Execute(CommandType.DesignerSelectedDrag, 30, 20);
+            host.Execute(CommandType.Save);
+            Assert.Equal(70, host.Row(a.ItemID).X);
+            Assert.Equal(80, host.Row(a.ItemID).Y);
+        }
+
+        [Fact]
+        public void ResizingGrowsTheSelectedItem()
+        {
+            tDiagramItemDataSet.tDiagramItemRow a = host.Place(ItemTypeIDfor.Class, "A", 40, 60);
+            int width = a.Width;
+            host.Select(a);
+            host.Execute(CommandType.ResizeSelectedRight, 25);
+            host.Execute(CommandType.Save);
+            Assert.Equal(width + 25, host.Row(a.ItemID).Width);
+        }
+
+        [Fact]
+        public void AligningTopsPutsTheSelectionOnTheHighestTop()
+        {
+            tDiagramItemDataSet.tDiagramItemRow a = host.Place(ItemTypeIDfor.Class, "A", 40, 60);
+            tDiagramItemDataSet.tDiagramItemRow b = host.Place(ItemTypeIDfor.Class, "B", 300, 140);
+            host.Select(a); host.Select(b);
+            host.Execute(CommandType.AlignTop);
+            host.Execute(CommandType.Save);
+            Assert.Equal(60, host.Row(b.ItemID).Y);
+            Assert.Equal(300, host.Row(b.ItemID).X);
+        }
+
+        [Fact]
+        public void BringingToFrontDrawsTheSelectionLast()
+        {
+            tDiagramItemDataSet.tDiagramItemRow a = host.Place(ItemTypeIDfor.Class, "A", 40, 60);
+            tDiagramItemDataSet.tDiagramItemRow b = host.Place(ItemTypeIDfor.Class, "B", 60, 80);
+            host.Execute(CommandType.ClearSelection);
+            host.Select(a);
+            host.Execute(CommandType.BringToFront);
+            host.Execute(CommandType.Save);
+            Assert.True(host.Row(a.ItemID).AppearanceOrder > host.Row(b.ItemID).AppearanceOrder);
+        }
+
+        [Fact]
+        public void ZoomIsSavedWithTheDiagram()
+        {
+            host.Execute(CommandType.Zoom200);
+            host.Execute(CommandType.Save);
+            Assert.Equal(2f, host.Diagrams[0].DIAGRAMZOOM);
+        }
+
+        [Fact]
+        public void UndoTakesBackALinkAndRedoPutsItBack()
+        {
+            uint selected = 0;
+            host.Designer.ABABBAAB933 += (s, count, classLike, e) => selected = count;
+            tDiagramItemDataSet.tDiagramItemRow a = host.Place(ItemTypeIDfor.Class, "A", 40, 60);
+            tDiagramItemDataSet.tDiagramItemRow b = host.Place(ItemTypeIDfor.Class, "B", 300, 60);
+            host.Execute(CommandType.ClearSelection);
+            host.Select(a); host.Select(b);
+            host.Designer.Execute(CommandType.LinkSelectedItems, ItemTypeIDfor.Association, 0, 0, 0, 0, "", false);
+            host.Execute(CommandType.SelectAll);
+            Assert.Equal(3u, selected);
+            host.Execute(CommandType.Undo);
+            host.Execute(CommandType.SelectAll);
+            Assert.Equal(2u, selected);
+            host.Execute(CommandType.Redo);
+            host.Execute(CommandType.SelectAll);
+            Assert.Equal(3u, selected);
+        }
+    }
+}
