@@ -87,6 +87,24 @@ namespace ZalveRo.Tests.Designer
         }
 
         [Fact]
+        public void ZoomStopsAtFiveTimes()
+        {
+            host.Execute(CommandType.Zoom500);
+            host.Execute(CommandType.ZoomIn);
+            host.Execute(CommandType.Save);
+            Assert.Equal(5f, host.Diagrams[0].DIAGRAMZOOM);
+        }
+
+        [Fact]
+        public void UndoTakesBackAZoom()
+        {
+            host.Execute(CommandType.Zoom200);
+            host.Execute(CommandType.Undo);
+            host.Execute(CommandType.Save);
+            Assert.Equal(1f, host.Diagrams[0].DIAGRAMZOOM);
+        }
+
+        [Fact]
         public void UndoTakesBackALinkAndRedoPutsItBack()
         {
             uint selected = 0;

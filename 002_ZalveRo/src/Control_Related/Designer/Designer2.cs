@@ -15,7 +15,7 @@ namespace ZalveRo.Control_Related.Designer
 			// The undo entry is recorded before clamping and always stores the scale being left,
 			// even when the requested scale turns out equal and nothing changes, so undo can
 			// restore the previous zoom.
-			RecordUndoAction(CommandType.ZoomTo, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, BBBBABAA2570, theCurrentZoomScale, false, string.Empty, string.Empty, inUndoTriggered, globalization.GetString("ZoomToText", globalizationCulture) + ": " + Convert.ToInt32(theCurrentZoomScale * 100f).ToString().Trim() + "%");
+			RecordUndoAction(CommandType.ZoomToValue, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, BBBBABAA2570, theCurrentZoomScale, false, string.Empty, string.Empty, inUndoTriggered, globalization.GetString("ZoomToText", globalizationCulture) + ": " + Convert.ToInt32(theCurrentZoomScale * 100f).ToString().Trim() + "%");
 			// The requested scale is clamped to the range [BBAAABAA3130, BBAAABAB3129] before it
 			// is compared with the current scale, so an out-of-range request at a limit becomes a
 			// no-op.
