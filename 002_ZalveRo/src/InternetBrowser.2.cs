@@ -20,6 +20,14 @@ namespace ZalveRo
         private ToolStripMenuItem Command_Related_Item;
 
         /// <summary>
+        /// The HTML of the page on show.
+        /// </summary>
+        public string theHTMLString()
+        {
+            return ZZwebBrowser.DocumentText;
+        }
+
+        /// <summary>
         /// Keeps an entry in the address box's list, once.
         /// </summary>
         private void ZZpopulateURLAddressBoxHistory(string inEntry)

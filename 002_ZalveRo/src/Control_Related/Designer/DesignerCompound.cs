@@ -18,13 +18,11 @@ using System.Data.OleDb;
 
 
 using ZalveRo.BaseControls;
-using ZalveRo.Dialogs;
 using ZalveRo.Utility;
-using ZalveRo.vBrowserDataSetTableAdapters;
 
 namespace ZalveRo.Control_Related.Designer
 {
-    public class DesignerCompound : Common
+    public partial class DesignerCompound : DesignerTabber
     {
 
         #region << Variables >>
@@ -40,9 +38,9 @@ namespace ZalveRo.Control_Related.Designer
 
 
         private Image theClipboardImage = new System.Drawing.Bitmap(1, 1);
-        private HorizontalScrollBar theHorizontalScrollBar = new HorizontalScrollBar();
-        private VerticalScrollBar theVerticalScrollBar = new VerticalScrollBar();
-        private ContextMenuButton theContextMenuButton = new ContextMenuButton();
+        private HScrollBar theHorizontalScrollBar = new HScrollBar();
+        private VScrollBar theVerticalScrollBar = new VScrollBar();
+        private BBAAAABB4411 theContextMenuButton = new BBAAAABB4411();
         private System.Windows.Forms.StatusBar theStatusBar = new System.Windows.Forms.StatusBar();
         private System.Windows.Forms.StatusBarPanel theStatusBarPanelCovered = new System.Windows.Forms.StatusBarPanel();
         private System.Windows.Forms.StatusBarPanel theStatusBarPanelToUse = new System.Windows.Forms.StatusBarPanel();
@@ -79,15 +77,16 @@ namespace ZalveRo.Control_Related.Designer
         #region << Constructor >>
         public DesignerCompound(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, string inGraphicLocation, string inFolderLocation, bool inDesignerIsLeft, System.IO.StreamWriter inTestLogStreamWriter, bool inDesignerLog)
         {
-            // The base appearance is set first. The base Ceating call then supplies the resource
+            // The base appearance is set first. The base initializeVEDIT call then supplies the resource
             // manager and culture used by every GetString call below.
             InitializeComponent2();
 
-            base.Ceating(new System.Configuration.AppSettingsReader(), inResourceManager, inCultureInfo, inGraphicLocation, inFolderLocation);
+            base.initializeVEDIT(new System.Configuration.AppSettingsReader(), inResourceManager, inCultureInfo, inGraphicLocation, inFolderLocation);
+            connectContextMenu();
 
             theDesignerIsLeft = inDesignerIsLeft;
 
-            theTestLogStreamWriter = inTestLogStreamWriter;
+            BBBABABA532 = inTestLogStreamWriter;
 
             mySettings = new System.Configuration.AppSettingsReader();
             _StereotypeDelimeterCharacterLeft = theResourceManager.GetString("StereotypeDelimeterCharacterLeft", theCultureInfo);
@@ -95,8 +94,8 @@ namespace ZalveRo.Control_Related.Designer
             // The settings are read with defaults, so a missing or malformed key does not stop
             // construction. The tabs default to the bottom and the tutor defaults to internet
             // mode.
-            DiagramTabsAtTop = ConvertBooleanExceptionToDefault(mySettings, "DiagramTabsAtTop", Boolean.Parse("false"));
-            TutorViaInternet = ConvertBooleanExceptionToDefault(mySettings, "TutorViaInternet", Boolean.Parse("true"));
+            DiagramTabsAtTop = AAAABBAB497(mySettings, "DiagramTabsAtTop", Boolean.Parse("false"));
+            TutorViaInternet = AAAABBAB497(mySettings, "TutorViaInternet", Boolean.Parse("true"));
             theDesignerLog = inDesignerLog;
 
             // Resource strings must be loaded before InitializeComponent, because the tab pages
@@ -111,9 +110,9 @@ namespace ZalveRo.Control_Related.Designer
 
 
             #region << Line management >>
-            theColorUsedForLinesColor = Color.Gold;
-            theColorUsedForLinesText = Color.Ivory;
-            theColorUsedForLinesTextOpacity = 0;
+            ABAAAAAB445 = Color.Gold;
+            ABAAAAAA446 = Color.Ivory;
+            AABBBBBB447 = 0;
             #endregion
 
             // A new container replaces the old one. Only the image list is added to it, so Dispose
@@ -127,9 +126,9 @@ namespace ZalveRo.Control_Related.Designer
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(DesignerCompound));
 
             theDesignerImages.TransparentColor = System.Drawing.Color.Magenta;
-            theDesignerImages.Images.Add(GetResourceImage("ZalveRo.Graphics.Images.Controls.C_Whiteboard.bmp"));
-            theDesignerImages.Images.Add(GetResourceImage("ZalveRo.Graphics.Images.Controls.C_Browser.bmp"));
-            theDesignerImages.Images.Add(GetResourceImage("ZalveRo.Graphics.Images.Controls.C_Tutor.bmp"));
+            theDesignerImages.Images.Add(AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Whiteboard.bmp"));
+            theDesignerImages.Images.Add(AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Browser.bmp"));
+            theDesignerImages.Images.Add(AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Tutor.bmp"));
 
 
 
@@ -200,7 +199,6 @@ namespace ZalveRo.Control_Related.Designer
 
             this.theHorizontalScrollBar.Dock = System.Windows.Forms.DockStyle.Bottom;
 
-            InitializetheContextMenuButton();
 
             this.theContextMenuButton.Enabled = true;
             this.theContextMenuButton.Visible = true;
@@ -208,13 +206,13 @@ namespace ZalveRo.Control_Related.Designer
             this.theContextMenuButton.Size = new System.Drawing.Size(16, 28);
             this.theContextMenuButton.TabIndex = 20;
             this.theContextMenuButton.Text = theResourceManager.GetString("DesignerContexMenuButtonText", theCultureInfo);
-            this.theContextMenuButton.BorderColour = System.Drawing.Color.DarkGoldenrod;
-            this.theContextMenuButton.HotColour = System.Drawing.Color.Gold;
-            this.theContextMenuButton.ActiveColour = System.Drawing.Color.Ivory;
+            this.theContextMenuButton.BABABBBB4431 = System.Drawing.Color.DarkGoldenrod;
+            this.theContextMenuButton.BABABBAB4433 = System.Drawing.Color.Gold;
+            this.theContextMenuButton.BBAAAAAB3901 = System.Drawing.Color.Ivory;
             this.theContextMenuButton.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.theContextMenuButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.theContextMenuButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.theContextMenuButton.Colour = System.Drawing.Color.Black;
+            this.theContextMenuButton.BABABBBA4432 = System.Drawing.Color.Black;
             
             this.contextToolTip.SetToolTip(this.theContextMenuButton, theResourceManager.GetString("DesignerContexMenuButtonTooltip", theCultureInfo));
 
@@ -294,7 +292,7 @@ namespace ZalveRo.Control_Related.Designer
             this.theHelper.TabIndex = 0;
             this.theHelper.Visible = true;
             this.theHelper.Enabled = true;
-            this.theHelper.IndicateAction += new ZalveRo.BaseControls.Garmelio.IndicateActionHandler(Common_IndicateAction);
+            this.theHelper.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(Common_IndicateAction);
 
 
             this.theHelperTabPage = new System.Windows.Forms.TabPage();
@@ -336,7 +334,7 @@ namespace ZalveRo.Control_Related.Designer
             this.theDesignerItemBar.Enabled = false;
             this.theDesignerItemBar.Visible = false;
             this.theDesignerItemBar.Dock = System.Windows.Forms.DockStyle.Left;
-            this.theDesignerItemBar.IndicateAction += new ZalveRo.BaseControls.Garmelio.IndicateActionHandler(Common_IndicateAction);
+            this.theDesignerItemBar.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(Common_IndicateAction);
 
             this.theDesignerItemBar.Cursor = Cursors.Hand;
 
@@ -344,7 +342,7 @@ namespace ZalveRo.Control_Related.Designer
             this.theDesignerTool = new DesignerTool(mySettings, theResourceManager, theCultureInfo, theChemFolderLocation, theGraphicsLocation);
             // The toolbar uses the same opacity of 90 as the diagram tab strip below, while the
             // compound itself uses 0.
-            this.theDesignerTool.theColorUsedForLinesTextOpacity = 90;
+            this.theDesignerTool.AABBBBBB447 = 90;
 
             this.theDesignerTool.Cursor = Cursors.Hand;
             this.theDesignerTool.Name = "theDesignerToolBar";
@@ -354,7 +352,7 @@ namespace ZalveRo.Control_Related.Designer
             this.theDesignerTool.Height = 40;
             this.theDesignerTool.Dock = System.Windows.Forms.DockStyle.Top;
 
-            this.theDesignerTool.IndicateAction += new ZalveRo.BaseControls.Garmelio.IndicateActionHandler(Common_IndicateAction);
+            this.theDesignerTool.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(Common_IndicateAction);
 
             // Docked controls are added in this order. Together with the SendToBack calls below,
             // the order decides which edges the toolbar, item bar, scroll bars and status bar take
@@ -390,9 +388,9 @@ namespace ZalveRo.Control_Related.Designer
                 this.theTabbedControl.Alignment = System.Windows.Forms.TabAlignment.Bottom;
             }
 
-            this.theTabbedControl.theColorUsedForLinesColor = Color.Goldenrod;
-            this.theTabbedControl.theColorUsedForLinesText = Color.Gold;
-            this.theTabbedControl.theColorUsedForLinesTextOpacity = 90;
+            this.theTabbedControl.BackColorLocationColor1 = Color.Goldenrod;
+            this.theTabbedControl.BackColorLocationColor2 = Color.Gold;
+            this.theTabbedControl.BackColorLinearGradientMode = 90;
 
             this.theTabbedControl.Cursor = Cursors.Hand;
             this.theTabbedControl.Visible = true;
@@ -467,7 +465,7 @@ namespace ZalveRo.Control_Related.Designer
             this.theDiagrammer = new Designer(mySettings, theResourceManager, theCultureInfo, theChemFolderLocation, theGraphicsLocation, this.theDesignerTabControl.Height, theDesignerLog, inDatabaseType, inEvaluation);
             // Coordinate reports update the toolbar. The drawing surface is created after the
             // toolbar for this reason.
-            this.theDiagrammer.CoordinatesTell += new Designer.CoordinatesHandler(this.theDiagrammer_InformXZY);
+            this.theDiagrammer.ABBABBAA3218 += new Designer.BBBABABA3348(this.theDiagrammer_InformXZY);
 
             this.theDiagrammer.AllowDrop = true;
             this.theDiagrammer.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -487,24 +485,24 @@ namespace ZalveRo.Control_Related.Designer
             this.theDiagrammer.Visible = true;
             this.theDiagrammer.BorderStyle = System.Windows.Forms.BorderStyle.None;
 
-            this.theDiagrammer.BubbleMessage += new ZalveRo.Utility.TabularData.BubbleMessageEventHandler(theDiagrammer_BubbleMessage);
-            this.theDiagrammer.ChangeItemName += new ZalveRo.Control_Related.Common.ChangeItemNameEventHandler(theDiagrammer_ChangeItemName);
-            this.theDiagrammer.ChangeItemStereotype += new ZalveRo.Control_Related.Common.ChangeItemStereotypeEventHandler(theDiagrammer_ChangeItemStereotype);
-            this.theDiagrammer.ChangeParent += new ZalveRo.Control_Related.Common.ChangeParentEventHandler(theDiagrammer_ChangeParent);
-            this.theDiagrammer.CreateNewLink += new ZalveRo.Control_Related.Common.CreateNewLinkEventHandler(theDiagrammer_CreateNewLink);
-            this.theDiagrammer.DiagramHasItems += new ZalveRo.Control_Related.Common.DiagramHasItemsEventHandler(theDiagrammer_DiagramHasItems);
-            this.theDiagrammer.ExtractTo += new ZalveRo.Control_Related.Common.ExtractToEventHandler(theDiagrammer_ExtractTo);
-            this.theDiagrammer.FillTable += new ZalveRo.Utility.TabularData.FillTableEventHandler(theDiagrammer_FillTable);
-            this.theDiagrammer.FormWindowState += new ZalveRo.Control_Related.Common.FormWindowStateEventHandler(theDiagrammer_FormWindowState);
-            this.theDiagrammer.JumpToChildDiagramOf += new ZalveRo.Control_Related.Common.JumpToChildDiagramOfEventHandler(theDiagrammer_JumpToChildDiagramOf);
-            this.theDiagrammer.OpenPage += new ZalveRo.BaseControls.Garmelio.OpenPageEventHandler(theDiagrammer_OpenPage);
-            this.theDiagrammer.PreviousDiagramPossible += new ZalveRo.Control_Related.Common.PreviousDiagramPossibleEventHandler(theDiagrammer_PreviousDiagramPossible);
-            this.theDiagrammer.SelectInBrowser += new ZalveRo.BaseControls.Garmelio.SelectInBrowserEventHandler(theDiagrammer_SelectInBrowser);
-            this.theDiagrammer.SomeSelected += new Designer.SomeSelectedHandler(theDiagrammer_SomeSelected);
-            this.theDiagrammer.UpdateTable += new ZalveRo.Utility.TabularData.UpdateTableEventHandler(theDiagrammer_UpdateTable);
+            this.theDiagrammer.BBABBBBA544 += new ZalveRo.Utility.BBBABBBA528.BBABAAAA558(theDiagrammer_BubbleMessage);
+            this.theDiagrammer.ChangeItemName += new AABBBAAB709.ChangeItemNameHandler(theDiagrammer_ChangeItemName);
+            this.theDiagrammer.ChangeItemStereotype += new AABBBAAB709.ChangeItemStereotypeHandler(theDiagrammer_ChangeItemStereotype);
+            this.theDiagrammer.ChangeParent += new AABBBAAB709.ChangeParentHandler(theDiagrammer_ChangeParent);
+            this.theDiagrammer.CreateNewLink += new AABBBAAB709.CreateNewLinkHandler(theDiagrammer_CreateNewLink);
+            this.theDiagrammer.DiagramHasItems += new AABBBAAB709.DiagramHasItemsHandler(theDiagrammer_DiagramHasItems);
+            this.theDiagrammer.ExtractTo += new AABBBAAB709.ExtractToHandler(theDiagrammer_ExtractTo);
+            this.theDiagrammer.BBBAABAA538 += new ZalveRo.Utility.BBBABBBA528.BBABABBA552(theDiagrammer_FillTable);
+            this.theDiagrammer.FormWindowState += new AABBBAAB709.FormWindowStateHandler(theDiagrammer_FormWindowState);
+            this.theDiagrammer.JumpToChildDiagramOf += new AABBBAAB709.JumpToChildDiagramOfHandler(theDiagrammer_JumpToChildDiagramOf);
+            this.theDiagrammer.AABBAABA460 += new ZalveRo.BaseControls.ABAABABB435.BBBBBBAA514(theDiagrammer_OpenPage);
+            this.theDiagrammer.PreviousDiagramPossible += new AABBBAAB709.PreviousDiagramPossibleHandler(theDiagrammer_PreviousDiagramPossible);
+            this.theDiagrammer.AABABBBB463 += new ZalveRo.BaseControls.ABAABABB435.BBBBBAAB517(theDiagrammer_SelectInBrowser);
+            this.theDiagrammer.ABABBAAB933 += new Designer.ABAAABBA952(theDiagrammer_SomeSelected);
+            this.theDiagrammer.BBBAAABA540 += new ZalveRo.Utility.BBBABBBA528.BBABABAA554(theDiagrammer_UpdateTable);
 
-            this.theDiagrammer.IndicateAction += new ZalveRo.BaseControls.Garmelio.IndicateActionHandler(theDiagrammer_IndicateAction);
-            this.theDiagrammer.HandleContextMenu += new ZalveRo.Control_Related.Designer.DrawingTools.HandleContextMenuHandler(theDiagrammer_HandleContextMenu);
+            this.theDiagrammer.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(theDiagrammer_IndicateAction);
+            this.theDiagrammer.ABAAABAA3002 += new BAAAABBA2680.AABBABAA3018(theDiagrammer_HandleContextMenu);
         }
 
         #endregion << Diagram Tabs >>
@@ -529,7 +527,7 @@ namespace ZalveRo.Control_Related.Designer
             theLastX = inX;
             theLastY = inY;
             theLastZ = inZ;
-            this.theDesignerTool.CoordinatesTell(inX, inY, inZ);
+            this.theDesignerTool.SetWorkingVariables(inX, inY, inZ);
             return true;
         }
 
@@ -538,7 +536,7 @@ namespace ZalveRo.Control_Related.Designer
         {
             // The toolbar switches display mode before the drawing surface does. Then the host is
             // told that a previous diagram can be reached.
-            this.theDesignerTool.ChangeToDiagramDisplayModeHandler();
+            this.theDesignerTool.ControlForm_AvailablePreviousDiagram();
             this.theDiagrammer.ChangeToDiagramDisplayModeHandler();
             OnPreviousDiagramPossible(this, e);
         }
@@ -598,13 +596,13 @@ namespace ZalveRo.Control_Related.Designer
             OnCreateNewLink(this, inItemTypeIDfor, SourceItemID, TargetItemID, SourceDiagramItemID, TargetDiagramItemID, e);
         }
 
-        public void ProcessTableInstruction(ZalveRo.Utility.ReceiveTableRow inSendTableInstruction)
+        public void BABBABAB585(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction)
         {
             theDiagrammer.ProcessTableInstruction(inSendTableInstruction);
         }
 
 
-        public void RenderDiagram(System.Drawing.Graphics gDestination, bool inSelectedOnly, bool inScreenDisplay, bool inSaveToFile, RenderFileType inRenderFileType, bool inSaveToClipboard, bool inRenderWithItemID, bool inRenderWithAutoNumbering, string inFileName, bool inWithBorder, bool inForPrint, float inPresentationRatio)
+        public void ABAABBBA944(System.Drawing.Graphics gDestination, bool inSelectedOnly, bool inScreenDisplay, bool inSaveToFile, RenderFileType inRenderFileType, bool inSaveToClipboard, bool inRenderWithItemID, bool inRenderWithAutoNumbering, string inFileName, bool inWithBorder, bool inForPrint, float inPresentationRatio)
         {
             string suffix;
 
@@ -646,7 +644,7 @@ namespace ZalveRo.Control_Related.Designer
 
 
 
-        public bool RenameDiagram(int inItemID, string inName)
+        public bool ABAABBAB945(int inItemID, string inName)
         {
             bool isCurrentPage = false;
             // The loop stops at the first tab whose Tag matches the item id. Every tab in the
@@ -656,10 +654,10 @@ namespace ZalveRo.Control_Related.Designer
                 isCurrentPage = this.theTabbedControl.TabPages[i].Tag.ToString().Trim() == inItemID.ToString().Trim();
                 if (isCurrentPage)
                 {
-                    this.theTabbedControl.SelectedTab.Text = inItemID.ToString().Trim();
+                    this.theTabbedControl.SelectedTab.Text = inName;
                 }
             }
-            return this.theDiagrammer.RenameDiagram(inItemID);
+            return this.theDiagrammer.RenameDiagram(inItemID, inName);
         }
 
         public void LoadDiagram(int inItemID, ItemTypeIDfor inItemTypeIDfor, string inDiagramName, string inDiagramFullPath, bool ForceLoad, string inLoadMessage)
@@ -674,19 +672,19 @@ namespace ZalveRo.Control_Related.Designer
             // A new tab is added only when no tab exists yet for this item. Before the tab is
             // added, the stereotype placeholder (left delimiter, "-", right delimiter) is removed
             // from the name. The cleaned name is also the one passed to the drawing surface.
-            if (!SelectDiagramTab(inItemID.ToString().Trim(), inDiagramName))
+            if (!isSelectedDesignerTab(inItemID.ToString().Trim(), inDiagramName))
             {
                 inDiagramName = inDiagramName.Replace(_StereotypeDelimeterCharacterLeft + "-" + _StereotypeDelimeterCharacterRight, "").Trim();
                 // The last thumbnail received through RefreshThumbnail is used as the tab image.
                 // Before any thumbnail arrives, it is the 1x1 bitmap set in the field initializer.
-                AddDiagramTab(inDiagramName, inDiagramName, inDiagramName, inItemID.ToString().Trim(), inItemTypeIDfor, this.theClipboardImage, inItemID);
+                setDisplayDesignerTabControl(inDiagramName, inDiagramName, inDiagramName, inItemID.ToString().Trim(), inItemTypeIDfor, this.theClipboardImage, inItemID);
             }
 
             this.theDiagrammer.LoadDiagram(inItemID, inDiagramName, ForceLoad, inLoadMessage, true, false);
         }
 
 
-        public void OpenDiagram(System.Windows.Forms.TreeNode inTreeNode, ZalveRo.Utility.vBrowserDataSet.MindShapesDBItemRow inItemRow, bool inAllowEdit, DatabaseType inDatabaseType, bool inEvaluation)
+        public void OpenDiagram(System.Windows.Forms.TreeNode inTreeNode, vBrowserDataSet.AABBAABA1996 inItemRow, bool inAllowEdit, DatabaseType inDatabaseType, bool inEvaluation)
         {
             // The toolbar, item bar, diagram tab strip and drawing surface are built lazily on the
             // first open and reused afterwards. The database type and evaluation flag therefore
@@ -699,22 +697,22 @@ namespace ZalveRo.Control_Related.Designer
             // The item bar is shown only when the opened item is a diagram. Class and mind-map
             // diagrams share the first block, business-process diagrams use the second, and every
             // other diagram type uses the third.
-            if (ItemTypeID.IsDiagram((ItemTypeIDfor)inItemRow.ItemTypeIDfor))
+            if (AAABAABB491((ItemTypeIDfor)inItemRow.AABBBAAA198))
             {
-                CurrentDiagramType tmpCurrentDiagramType = ItemTypeID.GetItemTypeIDfor((ItemTypeIDfor)inItemRow.ItemTypeIDfor);
+                CurrentDiagramType tmpCurrentDiagramType = AABBBAAA454.BBABAAAB4909((ItemTypeIDfor)inItemRow.AABBBAAA198);
 
                 if (tmpCurrentDiagramType == CurrentDiagramType.ClassDiagram || tmpCurrentDiagramType == CurrentDiagramType.MindMapDiagram)
                 {
-                    this.theDesignerItemBar.HandleItemBlockDisplay(true, false, false);
+                    this.theDesignerItemBar.ShowUMLBPMNDesignerImages(true, false, false);
                 }
                 else if (tmpCurrentDiagramType == CurrentDiagramType.BusinessProcessDiagram)
                 {
-                    this.theDesignerItemBar.HandleItemBlockDisplay(false, true, false);
+                    this.theDesignerItemBar.ShowUMLBPMNDesignerImages(false, true, false);
 
                 }
                 else
                 {
-                    this.theDesignerItemBar.HandleItemBlockDisplay(false, false, true);
+                    this.theDesignerItemBar.ShowUMLBPMNDesignerImages(false, false, true);
 
                 }
 
@@ -732,7 +730,7 @@ namespace ZalveRo.Control_Related.Designer
             this.theDiagrammer.InitialiseChildWithParentDataRow(inItemTypeIDfor, inItemID, inStereotypeID, inParentItemID, inImageID);
         }
 
-        public void InitialiseChildWithTypeAndParent(int X, int Y, int Z, int inItemID, ItemTypeIDfor inItemTypeIDfor, int inStereotypeID, int inParentItemID, int inParentDiagramItemID, int inImageID, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, bool PleaseRender, bool ForceEdit)
+        public void PlaceItem(int X, int Y, int Z, int inItemID, ItemTypeIDfor inItemTypeIDfor, int inStereotypeID, int inParentItemID, int inParentDiagramItemID, int inImageID, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, bool PleaseRender, bool ForceEdit)
         {
             this.theDiagrammer.InitialiseChildWithTypeAndParent(X, Y, Z, inItemID, inItemTypeIDfor, inStereotypeID, inParentItemID, inParentDiagramItemID, inImageID, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, PleaseRender, ForceEdit);
         }
@@ -740,22 +738,22 @@ namespace ZalveRo.Control_Related.Designer
 
 
 
-        public bool HandleCommand(CommandType inCommand, ItemTypeIDfor inItemTypeIDfor, int inItemID, int inX, int inY, int inZ, string inText, System.Drawing.Image inImage)
+        public bool BABBBBAB577(CommandType inCommand, ItemTypeIDfor inItemTypeIDfor, int inItemID, int inX, int inY, int inZ, string inText, System.Drawing.Image inImage)
         {
             // Whiteboard activation and designer selection commands go to the browser tab, help
             // commands go to the helper tab, and everything else is handled below. The result is
             // always true.
             if (inCommand == CommandType.WhiteboardIsActive)
             {
-                this.theInternetBrowser.HandleCommand(inCommand, inText, inItemID, inX, inY, inZ, inImage);
+                this.theInternetBrowser.PerformCommand(inCommand, inText, inItemID, inX, inY, inZ, inImage);
             }
-            else if (IsDesignerSelectionCommand(inCommand))
+            else if (AAABBABB483(inCommand))
             {
-                this.theInternetBrowser.HandleCommand(inCommand, inText, inItemID, inX, inY, inZ, inImage);
+                this.theInternetBrowser.PerformCommand(inCommand, inText, inItemID, inX, inY, inZ, inImage);
             }
-            else if (IsDesignerHelpCommand(inCommand))
+            else if (AAABBBAB481(inCommand))
             {
-                this.theHelper.HandleCommand(inCommand, inText);
+                this.theHelper.PerformCommand(inCommand, inText);
             }
             else
             {
@@ -855,7 +853,7 @@ namespace ZalveRo.Control_Related.Designer
                     default:
                         if (theDesignerTool != null)
                         {
-                            theDesignerTool.HandleCommand(inCommand);
+                            theDesignerTool.ControlForm_ActOnCommand(inCommand);
                         }
 
                         if (theDiagrammer != null)
@@ -874,7 +872,7 @@ namespace ZalveRo.Control_Related.Designer
             OnFillTable(this, inConsumer, inTable, inParameters, e);
         }
 
-        private void theDiagrammer_UpdateTable(object sender, ZalveRo.Utility.ReceiveTableRow inSendTableInstruction, System.EventArgs e)
+        private void theDiagrammer_UpdateTable(object sender, ZalveRo.Utility.BAAABABB7027 inSendTableInstruction, System.EventArgs e)
         {
             OnUpdateTable(this, inSendTableInstruction, e);
         }
@@ -891,7 +889,7 @@ namespace ZalveRo.Control_Related.Designer
                                 bool inDisplayedLinkLabelIsSelected,
                                 bool inAllowEdit,
                                 bool inEditMode,
-                                Control_Related.Designer.DrawingTools.EditTool inEditTool,
+                                ABAAAABA3004 inEditTool,
                                 uint inNumberOfStrokes,
                                 uint inNumberOfUndos,
                                 uint inNumberOfRedos,
@@ -899,7 +897,7 @@ namespace ZalveRo.Control_Related.Designer
                                 string inRedoText,
                                 System.EventArgs e)
         {
-            this.theDesignerTool.HandleContextMenu(inNumberSelected, inNumberOfLines, inNumberOfItems, inNumberDeleted, inNumberLinesSelected, inLastItemID, inLastSelectedItemID, inLastSelectedItemTypeID, inDisplayedLinkLabelIsSelected, inAllowEdit, inEditMode, inEditTool, inNumberOfStrokes, inNumberOfUndos, inNumberOfRedos, inUndoText, inRedoText);
+            this.theDesignerTool.UpdateToolBarState(inNumberSelected, inNumberOfLines, inNumberOfItems, inNumberDeleted, inNumberLinesSelected, inLastItemID, inLastSelectedItemID, inLastSelectedItemTypeID, inDisplayedLinkLabelIsSelected, inAllowEdit, inEditMode, inEditTool, inNumberOfStrokes, inNumberOfUndos, inNumberOfRedos, inUndoText, inRedoText);
 
         }
 
@@ -961,10 +959,10 @@ namespace ZalveRo.Control_Related.Designer
         /// This reads and writes the drawing surface directly, so it must not be used before a
         /// diagram has been opened.
         /// </summary>
-        public bool StartDrawing { get { return this.theDiagrammer.StartDrawing; } set { this.theDiagrammer.StartDrawing = value; } }
+        public bool ABABBAAA934 { get { return this.theDiagrammer.ABABBAAA934; } set { this.theDiagrammer.ABABBAAA934 = value; } }
         #endregion << Properties >>
 
-        public void SaveDiagram()
+        public void ABAABAAB949()
         {
             // The 1 passed in the Z position marks this save as one requested through SaveDiagram.
             // The save sent when the browser tab is selected passes 0 there.
@@ -990,8 +988,8 @@ namespace ZalveRo.Control_Related.Designer
         private void InitializeComponent2()
         {
             this.SuspendLayout();
-            this.BackgroundColour = System.Drawing.Color.White;
-            this.HighlightColour = System.Drawing.Color.HotPink;
+            this.ABAAAAAB445 = System.Drawing.Color.White;
+            this.ABAAAAAA446 = System.Drawing.Color.HotPink;
             this.Name = "DesignerCompound";
             this.ResumeLayout(false);
 
@@ -1013,7 +1011,7 @@ namespace ZalveRo.Control_Related.Designer
 
 
             this.theInternetBrowser.BorderStyle = BorderStyle.None;
-            this.theInternetBrowser.IndicateAction += new Garmelio.IndicateActionHandler(this.Common_IndicateAction);
+            this.theInternetBrowser.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
         }
 
         public string HTMLStringForInternetBrowserControl()

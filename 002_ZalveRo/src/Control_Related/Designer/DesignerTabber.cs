@@ -16,7 +16,7 @@ namespace ZalveRo.Control_Related.Designer
     //          <TabControl name>
     //            <tabpage name>
     //              <pictureBox name> inboundPictureBox            
-    public class DesignerTabber : ZalveRo.BaseControls.ABAABABB435
+    public class DesignerTabber : AABBBAAB709
     {
         /// <summary>
         /// This has to equal the number of TabPage and menu item fields below, because
@@ -119,6 +119,9 @@ namespace ZalveRo.Control_Related.Designer
             theResourceManager3F = inResourceManager;
             theCultureInfo2F = inCultureInfo;
             theConfigurationAppSettings2F = inConfigurationAppSettings;
+            BBBABBAB529 = inConfigurationAppSettings;
+            BBBABBAA530 = inResourceManager;
+            BBBABABB531 = inCultureInfo;
             theGraphicLocation = inGraphicLocation;
             theFolderLocation = inFolderLocation;
             // The thumbnail folder is always a fixed subfolder of the graphic location. For
