@@ -80,6 +80,13 @@ namespace ZalveRo.Tests.Designer
             Execute(CommandType.SelectDiagramItem, inRow.DiagramItemID, 0);
         }
 
+        /// <summary>The left button going down or up at a point of the designer, as the window sends it.</summary>
+        public void Mouse(string inOnEvent, int inX, int inY)
+        {
+            typeof(System.Windows.Forms.Control).GetMethod(inOnEvent, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(Designer, new object[] { new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, inX, inY, 0) });
+        }
+
         public bool Execute(CommandType inCommand, int inX = 0, int inY = 0, int inSize = 0, string inText = "")
         {
             return Designer.Execute(inCommand, ItemTypeIDfor.Unknown, 0, inX, inY, inSize, inText, false);

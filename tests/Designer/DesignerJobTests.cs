@@ -105,6 +105,26 @@ namespace ZalveRo.Tests.Designer
         }
 
         [Fact]
+        public void ALinkEndDraggedOntoAnotherItemIsRelinkedToIt()
+        {
+            tDiagramItemDataSet.tDiagramItemRow a = host.Place(ItemTypeIDfor.Class, "A", 40, 60);
+            tDiagramItemDataSet.tDiagramItemRow b = host.Place(ItemTypeIDfor.Class, "B", 300, 60);
+            tDiagramItemDataSet.tDiagramItemRow c = host.Place(ItemTypeIDfor.Class, "C", 300, 250);
+            host.Execute(CommandType.ClearSelection);
+            host.Select(a); host.Select(b);
+            host.Designer.Execute(CommandType.LinkSelectedItems, ItemTypeIDfor.Association, 0, 0, 0, 0, "", false);
+            tDiagramItemDataSet.tDiagramItemRow link = host.Saved.Select("LineOnly = 1")[0] as tDiagramItemDataSet.tDiagramItemRow;
+            host.Execute(CommandType.ClearSelection);
+            host.Select(link);
+            host.Execute(CommandType.Save);
+            host.Mouse("OnMouseDown", link.ToX, link.ToY);
+            host.Mouse("OnMouseUp", c.CentreX, c.CentreY);
+            host.Execute(CommandType.Save);
+            Assert.Equal(c.DiagramItemID, link.ToDiagramItemID);
+            Assert.Equal(a.DiagramItemID, link.FromDiagramItemID);
+        }
+
+        [Fact]
         public void UndoTakesBackALinkAndRedoPutsItBack()
         {
             uint selected = 0;

@@ -436,6 +436,9 @@ namespace ZalveRo.Control_Related.Designer
             this.Controls.Add(ABBBABAA3210);
             this.Controls.Add(ABBBAABB3211);
             this.MouseMove += new MouseEventHandler(Designer_MouseMove);
+            this.MouseDown += new MouseEventHandler(Designer_MouseDown);
+            this.MouseMove += new MouseEventHandler(Designer_MouseDrag);
+            this.MouseUp += new MouseEventHandler(Designer_MouseUp);
             this.DoubleClick += new EventHandler(Designer_DoubleClick);
         }
 
@@ -491,6 +494,115 @@ namespace ZalveRo.Control_Related.Designer
             if (inSendTableInstruction.theItemTypeViewTable != null) BBBAABAB537.theItemTypeViewTable = inSendTableInstruction.theItemTypeViewTable;
         }
         public void BABBABAB585(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction) { ProcessTableInstruction(inSendTableInstruction); }
+
+        /// <summary>
+        /// The left button goes down: on an end of a selected link the designer starts relinking
+        /// that end; on an item it selects it (Ctrl adds it to the selection) and a drag starts
+        /// here, a resize when one of its handles is under the pointer; elsewhere the selection
+        /// is cleared. The items as they are are kept for undo.
+        /// </summary>
+        private void Designer_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Left || BBBAABBA2584 != DesignerModeType.Normal || BBBAABAB537.theDiagramItemTable == null)
+            {
+                return;
+            }
+            BBBAABBA3096 = e.X;
+            BBBAABAB3097 = e.Y;
+            AAABAAAA2542 = true;
+            Execute(CommandType.DesignerMouseDown, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, false);
+            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in BBBAABAB537.theDiagramItemTable.Select("Deleted = 0", "AppearanceOrder DESC"))
+            {
+                vDiagramItemHelperDataSet.AABBBBAB193 lHelperRow = FindHelperRow(lRow.DiagramItemID);
+                if (lHelperRow == null)
+                {
+                    continue;
+                }
+                if (lRow.LineOnly && lHelperRow.AABABABB211 == 1 && IsNearLinkEnd(lRow))
+                {
+                    BBBAABBA2584 = DesignerModeType.Relinking;
+                    BAABABBB3175 = lRow.ItemID;
+                    BBABBBBA2592 = lRow.DiagramItemID;
+                    BAABABBA3176 = (ItemTypeIDfor)lHelperRow.AABBBAAA198;
+                    BAABABAB3177 = lRow.FromDiagramItemID;
+                    BAABABAA3178 = lRow.ToDiagramItemID;
+                    return;
+                }
+                if (PointerIsWithinItem(lRow))
+                {
+                    if (lHelperRow.AABABABB211 == 0)
+                    {
+                        if ((Control.ModifierKeys & Keys.Control) == 0)
+                        {
+                            ClearSelection();
+                        }
+                        SelectDiagramItem(lRow.DiagramItemID, true);
+                    }
+                    dragStepX = e.X;
+                    dragStepY = e.Y;
+                    dragStepSize = 0;
+                    activeResizer = BBBBABAB2569.BAAABABB8307(lRow, e.X, e.Y, BBBAAABA2588, BAAABAAB3189, BAAABABA3188, BBBABABA3092, lRow.CentreX - ABABABAA2474, lRow.Y + lRow.Height + ABABABAA2474, ABABABAA2474);
+                    isResizing = activeResizer != SelectedResizerType.None;
+                    isDragging = true;
+                    return;
+                }
+            }
+            ClearSelection();
+        }
+
+        /// <summary>
+        /// While a drag is on, the selection follows the pointer (Designer_MouseMove has taken
+        /// the last and the new point).
+        /// </summary>
+        private void Designer_MouseDrag(object sender, MouseEventArgs e)
+        {
+            if (AAABAAAA2542 && ABBBBABB3203 && BBBAABBA2584 == DesignerModeType.Normal && ApplySelectionDrag())
+            {
+                ABAABAAA3254();
+            }
+        }
+
+        /// <summary>
+        /// The button comes up: a relink joins the link's end to the item under the pointer (the
+        /// link's own ends and the link itself do not count); a drag ends. A change of the items
+        /// is recorded for undo.
+        /// </summary>
+        private void Designer_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (!AAABAAAA2542)
+            {
+                return;
+            }
+            BBBAABBA3096 = e.X;
+            BBBAABAB3097 = e.Y;
+            if (BBBAABBA2584 == DesignerModeType.Relinking)
+            {
+                AtSaveEventTestingForLineRelinking();
+                if (BBABBBAA2594 != 0)
+                {
+                    foreach (tDiagramItemDataSet.tDiagramItemRow lRow in BBBAABAB537.theDiagramItemTable.Select("DiagramItemID = " + BBABBBBA2592.ToString()))
+                    {
+                        if (BAABBBAA3170 == RelinkEndType.From)
+                        {
+                            lRow.FromDiagramItemID = BBABBBAA2594;
+                        }
+                        else
+                        {
+                            lRow.ToDiagramItemID = BBABBBAA2594;
+                        }
+                        lRow.ElementChanged = true;
+                        AABBAABA3020 = true;
+                    }
+                }
+                EndAcquireLink();
+            }
+            ABBBBABB3203 = false;
+            ABBBBABA3204 = false;
+            AAABAAAA2542 = false;
+            Execute(CommandType.DesignerMouseUp, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, false);
+            BBBBAABA3084 = true;
+            ABAABAAA3254();
+        }
 
         /// <summary>
         /// Draws the loaded diagram: the picture is made again only when something changed

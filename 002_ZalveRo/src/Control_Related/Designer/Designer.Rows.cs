@@ -30,8 +30,8 @@ namespace ZalveRo
             public int BITMAPRENDEREDIMAGEHEIGHT { get { return BitMapHeight; } set { BitMapHeight = value; } }
             public int BITMAPRENDEREDIMAGEWIDTH { get { return BitMapWidth; } set { BitMapWidth = value; } }
             public int RENDERTEXTHEIGHT { get { return RowHeight; } set { RowHeight = value; } }
-            /// <summary>The size the caption was last measured at; kept with the row while it is shown.</summary>
-            public int CaptionSize { get; set; }
+            /// <summary>The height of the caption's row, as the caption was last measured.</summary>
+            public int CaptionSize { get { return RowHeight; } set { RowHeight = value; } }
             /// <summary>Lines that follow their ends when they are moved; not stored.</summary>
             public bool AutoSizePosition { get; set; }
             /// <summary>Items with a lifeline that show their name under the head; not stored.</summary>
