@@ -1408,19 +1408,19 @@ namespace ZalveRo
 
         private void Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ANCCBTSA_OmitRepeatedAuthors", inMessage, null, false, false, e);
         }
 
 
         private void Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ANCCBTSA_SeparateTheseCitationsWith", inMessage, null, false, false, e);
         }
 
 
         private void Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText", inMessage, null, false, false, e);
+            BAAAABBA1912(sender, "ANCCBTSA_SeparateTheseCitationsWithText", inMessage, null, false, false, e);
         }
 
 
