@@ -11,90 +11,90 @@ namespace ZalveRo.Control_Related.Accessor
 	/// <summary>
 	/// The Accessor Class.
 	/// </summary>
-	public partial class Accessor : BaseControl
+	public partial class Accessor : ABAABABB435
 	{
 		#region General Globals
 		/// <summary>
 		/// This supplies the saved connection values. The constructor reads it straight away, so it
 		/// must be non-null when passed in.
 		/// </summary>
-		private Configurator						theConfigurator;
-		private ThemedTabControl					theMainTabControl;
-		private TabPage								theMySQLTabPage;
-		private TabPage								thePostGreSQLTabPage;
-		private TabPage								theOracleTabPage;
-		private TabPage								theMicrosoftSQLServerTabPage;
-		private BaseGroupBox						theMicrosoftSQLServerGroupBox;
+		private BAABBBBB4447						theConfigurator;
+		private AAAABAAB6389					BBAAABAA570;
+		private TabPage								BAAAAAAA4734;
+		private TabPage								ABBBBBBB4735;
+		private TabPage								ABBBBBBA4736;
+		private TabPage								ABBBBBAB4737;
+		private AABABABA980						ABBBBBAA4738;
 		private BaseGroupBox						theIntegratedSecurityGroupBox;
-		private Label								theMySQLDatabaseLabel;
-		private Label								theHostLabel;
-		private Label								thePortLabel;
-		private BaseGroupBox						theMySQLGroupBox;
-		private BaseGroupBox						thePostGreSQLGroupBox;
+		private Label								ABBABBBB4751;
+		private Label								ABBBBAAB4741;
+		private Label								ABBBAAAA4750;
+		private AABABABA980						ABBBBABB4739;
+		private AABABABA980						ABBBABBB4743;
 		/// <summary>
 		/// Despite the "TextBox" names, these MySQL host, database and port inputs are combo boxes.
 		/// </summary>
-		private System.Windows.Forms.ComboBox		theHostTextBox;
-		private System.Windows.Forms.ComboBox		theDatabaseTextBox;
-		private System.Windows.Forms.ComboBox		thePortTextBox;
+		private System.Windows.Forms.ComboBox		ABBBABAB4745;
+		private System.Windows.Forms.ComboBox		ABBBABAA4746;
+		private System.Windows.Forms.ComboBox		ABBBAABB4747;
 		private System.Windows.Forms.ComboBox		theMySQLSchemaTextBox;
 		private BaseGlassButton						theMySQLClearButton;
 		private Label								theSchemaLabel2;
-		private Label								theMySQLUserNameLabel;
-		private Label								theMySQLPasswordLabel;
-		private TextBox								theMySQLPasswordTextBox;
-		private System.Windows.Forms.ComboBox		theMySQLUserNameComboBox;
-		private TextBox								thePostGreSQLPasswordTextBox;
-		private System.Windows.Forms.ComboBox		thePostGreSQLUserNameComboBox;
-		private System.Windows.Forms.ComboBox		thePostGreSQLHostTextBox;
-		private System.Windows.Forms.ComboBox		thePostGreSQLDatabaseTextBox;
-		private System.Windows.Forms.ComboBox		thePostGreSQLPortTextBox;
-		private Label								thePostGreSQLHostLabel;
-		private Label								thePostGreSQLPortLabel;
-		private Label								thePostGreSQLUserNameLabel;
-		private Label								thePostGreSQLPasswordLabel;
-		private Label								thePostGreSQLDatabaseLabel;
-		private TextBox								theOraclePasswordTextBox;
-		private ComboBox							theOracleUserNameComboBox;
-		private System.Windows.Forms.ComboBox		theOracleServerDescriptionTextBox;
-		private System.Windows.Forms.ComboBox		theOracleSchemaTextBox;
-		private Label								theOracleUserNameLabel;
-		private Label								theOraclePasswordLabel;
-		private Label								theOracleServerDescriptionLabel;
-		private Label								theOracleSchemaLabel;
-		private TextBox								theSQLServerPasswordTextBox;
-		private System.Windows.Forms.ComboBox		theSQLServerUserNameComboBox;
-		private System.Windows.Forms.ComboBox		theSQLServerServerTextBox;
-		private System.Windows.Forms.ComboBox		theSQLServerDatabaseTextBox;
+		private Label								ABBBBABA4740;
+		private Label								ABBABBBA4752;
+		private TextBox								ABBABBAB4753;
+		private System.Windows.Forms.ComboBox		ABBABBAA4754;
+		private TextBox								ABBABABB4755;
+		private System.Windows.Forms.ComboBox		ABBABABA4756;
+		private System.Windows.Forms.ComboBox		ABBABAAB4757;
+		private System.Windows.Forms.ComboBox		ABBABAAA4758;
+		private System.Windows.Forms.ComboBox		ABBAABBB4759;
+		private Label								ABBAAABA4764;
+		private Label								ABBAABBA4760;
+		private Label								ABBAAABB4763;
+		private Label								ABBAABAA4762;
+		private Label								ABBAABAB4761;
+		private TextBox								ABBAAAAB4765;
+		private ComboBox							ABBAAAAA4766;
+		private System.Windows.Forms.ComboBox		ABABBBBB4767;
+		private System.Windows.Forms.ComboBox		ABABBBBA4768;
+		private Label								ABABBABB4771;
+		private Label								ABABBBAA4770;
+		private Label								ABABBABA4772;
+		private Label								ABABBBAB4769;
+		private TextBox								ABABBAAB4773;
+		private System.Windows.Forms.ComboBox		ABABBAAA4774;
+		private System.Windows.Forms.ComboBox		ABABABBB4775;
+		private System.Windows.Forms.ComboBox		ABABABBA4776;
 		private System.Windows.Forms.ComboBox		theSQLServerDefaultSchemaTextBox;
 		private BaseGlassButton						theSQLServerClearButton;
 		private Label								theSchemaLabel;
 		private Label								theDescriptionLabel5;
-		private Label								theSQLServerUserNameLabel;
-		private Label								theSQLServerPasswordLabel;
+		private Label								ABABAAAB4781;
+		private Label								ABABAABA4780;
 		private Label								theMicrosoftSqlServerIdentifierLabel;
-		private BaseGroupBox						theTreeLoadGroupBox;
-		private System.Windows.Forms.RadioButton	theNewTreeRadioButton;
-		private System.Windows.Forms.RadioButton	theUpdateTreeRadioButton;
-		private System.Windows.Forms.RadioButton	theReplaceTreeRadioButton;
-		private BaseGlassButton						theLoadZalveRoRepositoryGlassButton;
+		private AABABABA980						theTreeLoadGroupBox;
+		private System.Windows.Forms.RadioButton	ABAABBBA4784;
+		private System.Windows.Forms.RadioButton	ABAABBAB4785;
+		private System.Windows.Forms.RadioButton	ABAABBAA4786;
+		private BBAAAABB4411						theLoadZalveRoRepositoryGlassButton;
 		private TabPage								thePropertyStoreTabPage;
 		private TabPage								theNetStoreTabPage;
-		private TabPage								theEmbeddedSQLiteOptionsTabPage;
-		private TabPage								theMicrosoftAccessTabPage;
+		private TabPage								ABAABAAB4789;
+		private TabPage								ABAABAAA4790;
 		private TabPage								theJetOptionsTabPage;
-		private BaseGroupBox						theEmbeddedSQLiteGroupBox;
+		private AABABABA980						ABAAABBA4792;
 		/// <summary>
 		/// This holds the embedded store path. The load handler may append ".SIX" to it and writes
 		/// the corrected name back into it.
 		/// </summary>
-		private System.Windows.Forms.ComboBox		theEmbeddedSQLiteFilenameComboBox;
-		private BaseGlassButton						theEmbeddedSQLiteOpenGlassButton;
-		private Label								theEmbeddedSQLiteFilenameLabel;
-		private BaseGroupBox						theMicrosoftAccessGroupBox;
-		private ComboBox							theMicrosoftAccessFilenameComboBox;
-		private BaseGlassButton						theMicrosoftAccessOpenGlassButton;
-		private Label								theMicrosoftAccessFilenameLabel;
+		private System.Windows.Forms.ComboBox		ABAAABAB4793;
+		private BBAAAABB4411						ABAAABAA4794;
+		private Label								ABAAAABB4795;
+		private AABABABA980						ABAAAABA4796;
+		private ComboBox							ABAAAAAB4797;
+		private BBAAAABB4411						ABAAAAAA4798;
+		private Label								AABBBBBB4799;
 		private BaseGroupBox						theRemoteStoreGroupBox;
 		private TextBox								theRemoteStorePasswordTextBox;
 		private ComboBox							theRemoteStoreSchemaComboBox;
@@ -138,13 +138,13 @@ namespace ZalveRo.Control_Related.Accessor
 		/// Each rebuild checkbox sets the creation flag for its own tab. The file-based tabs also
 		/// tick theirs when the file is missing.
 		/// </summary>
-		private CheckBox							theMicrosoftSqlServerRebuildDatabaseCheckBox;
-		private CheckBox							theMicrosoftAccessRebuildDatabaseCheckBox;
-		private CheckBox							theMySQLRebuildDatabaseCheckBox;
+		private CheckBox							AAABABBB4839;
+		private CheckBox							AAABABBA4840;
+		private CheckBox							AAABABAB4841;
 		private CheckBox							theNetStoreRebuildCheckBox;
 		private CheckBox							thePropertyStoreRebuildCheckBox;
-		private CheckBox							thePostGreSQLRebuildDatabaseCheckBox;
-		private CheckBox							theOracleRebuildDatabaseCheckBox;
+		private CheckBox							AAABAABA4844;
+		private CheckBox							AAABAAAB4845;
 		private CheckBox							theSqliteConnectionRebuildCheckBox;
 		private CheckBox							theAutoDetectRebuildCheckBox;
 		private BaseGlassButton						theCreateASharedContainerGlassButton;
@@ -164,7 +164,7 @@ namespace ZalveRo.Control_Related.Accessor
 		private Label								theDoNotEncryptLabel;
 		private Label								theNetStorePortLabel;
 		private Label								thePropertyStoreFilenameLabel;
-		private CheckBox							theEmbeddedSQLiteRebuildCheckBox;
+		private CheckBox							BBBBBBBA4864;
 		private TabPage								theAutoDetectTabPage;
 		private BaseGroupBox						theAutoDetectGroupBox;
 		private CheckBox							theUseNetStoreCheckBox;
@@ -182,7 +182,95 @@ namespace ZalveRo.Control_Related.Accessor
 		/// This dialog is shared by the file pickers. Its filter, title and default name are reset
 		/// before each use.
 		/// </summary>
-		private OpenFileDialog						theOpenFileDialog;
+		private OpenFileDialog						BBBBAAAA4878;
+		/// <summary>
+		/// The designer's other controls (Ingres, Informix, Sybase and Quavono tabs among them).
+		/// </summary>
+		private Label	AAAABABA4084;
+		private Label	ABBBBAAA4742;
+		private AABABABA980	ABBBABBA4744;
+		private ComboBox	ABBBAABA4748;
+		private BBAAAABB4411	ABBBAAAB4749;
+		private ComboBox	ABABABAB4777;
+		private BBAAAABB4411	ABABABAA4778;
+		private Label	ABABAABB4779;
+		private Label	ABABAAAA4782;
+		private Label	ABAABBBB4783;
+		private TabPage	ABAABABB4787;
+		private TabPage	ABAABABA4788;
+		private TabPage	ABAAABBB4791;
+		private AABABABA980	AABBBBBA4800;
+		private TextBox	AABBBBAB4801;
+		private ComboBox	AABBBBAA4802;
+		private ComboBox	AABBBABB4803;
+		private ComboBox	AABBBABA4804;
+		private ComboBox	AABBBAAB4805;
+		private ComboBox	AABBBAAA4806;
+		private BBAAAABB4411	AABBABBB4807;
+		private Label	AABBABBA4808;
+		private Label	AABBABAB4809;
+		private Label	AABBABAA4810;
+		private Label	AABBAABB4811;
+		private Label	AABBAABA4812;
+		private Label	AABBAAAB4813;
+		private AABABABA980	AABBAAAA4814;
+		private TextBox	AABABBBB4815;
+		private ComboBox	AABABBBA4816;
+		private ComboBox	AABABBAB4817;
+		private ComboBox	AABABBAA4818;
+		private ComboBox	AABABABB4819;
+		private ComboBox	AABABABA4820;
+		private BBAAAABB4411	AABABAAB4821;
+		private Label	AABABAAA4822;
+		private Label	AABAABBB4823;
+		private Label	AABAABBA4824;
+		private Label	AABAABAB4825;
+		private Label	AABAABAA4826;
+		private Label	AABAAABB4827;
+		private AABABABA980	AABAAABA4828;
+		private TextBox	AABAAAAB4829;
+		private ComboBox	AABAAAAA4830;
+		private ComboBox	AAABBBBB4831;
+		private ComboBox	AAABBBBA4832;
+		private ComboBox	AAABBBAB4833;
+		private Label	AAABBBAA4834;
+		private Label	AAABBABB4835;
+		private Label	AAABBABA4836;
+		private Label	AAABBAAB4837;
+		private Label	AAABBAAA4838;
+		private CheckBox	AAABABAA4842;
+		private CheckBox	AAABAABB4843;
+		private CheckBox	AAABAAAA4846;
+		private CheckBox	AAAABBBB4847;
+		private BBAAAABB4411	AAAABBBA4848;
+		private BBAAAABB4411	AAAABBAB4849;
+		private BBAAAABB4411	AAAABBAA4850;
+		private BBAAAABB4411	AAAABABB4851;
+		private TextBox	AAAABABA4852;
+		private ComboBox	AAAABAAB4853;
+		private ComboBox	AAAABAAA4854;
+		private ComboBox	AAAAABBB4855;
+		private ComboBox	AAAAABBA4856;
+		private ComboBox	AAAAABAB4857;
+		private BBAAAABB4411	AAAAABAA4858;
+		private Label	AAAAAABB4859;
+		private Label	AAAAAABA4860;
+		private Label	AAAAAAAB4861;
+		private Label	AAAAAAAA4862;
+		private Label	BBBBBBBB4863;
+		private TabPage	BBBBBBAB4865;
+		private AABABABA980	BBBBBBAA4866;
+		private CheckBox	BBBBBABB4867;
+		private TextBox	BBBBBABA4868;
+		private ComboBox	BBBBBAAB4869;
+		private ComboBox	BBBBBAAA4870;
+		private ComboBox	BBBBABBB4871;
+		private ComboBox	BBBBABBA4872;
+		private Label	BBBBABAB4873;
+		private Label	BBBBABAA4874;
+		private Label	BBBBAABB4875;
+		private Label	BBBBAABA4876;
+		private Label	BBBBAAAB4877;
 		#endregion
 
 		#region General Instance Fields
@@ -233,11 +321,11 @@ namespace ZalveRo.Control_Related.Accessor
             // Clear does not empty the fields. It restores the same defaults the constructor uses
             // when settings are missing. The schema box and the rebuild checkbox are left
             // untouched.
-            this.theDatabaseTextBox.Text    = "ZalveRo";
-            this.theHostTextBox.Text        = "127.0.0.1";
-            this.thePortTextBox.Text        = "3306";
-            this.theMySQLPasswordTextBox.Text=  "thepassword";
-            this.theMySQLUserNameComboBox.Text  =   "root";
+            this.ABBBABAA4746.Text    = "ZalveRo";
+            this.ABBBABAB4745.Text        = "127.0.0.1";
+            this.ABBBAABB4747.Text        = "3306";
+            this.ABBABBAB4753.Text=  "thepassword";
+            this.ABBABBAA4754.Text  =   "root";
         }
         #endregion
 
@@ -258,31 +346,31 @@ namespace ZalveRo.Control_Related.Accessor
 
 
             //Disable the GlassTabControl to prevent the user from changing the tab.
-            this.theMainTabControl.Enabled      =   false;
+            this.BBAAABAA570.Enabled      =   false;
 
             //****************************************************************
             //Prepare the connection string and associated elements based on
             //the selected tab.
-            if(this.theMainTabControl.SelectedTab == this.theEmbeddedSQLiteOptionsTabPage)
+            if(this.BBAAABAA570.SelectedTab == this.ABAABAAB4789)
             {
                 //Ensure a file extension.
-                if(!this.theEmbeddedSQLiteFilenameComboBox.Text.ToUpper().EndsWith(".SIX"))
+                if(!this.ABAAABAB4793.Text.ToUpper().EndsWith(".SIX"))
                 {
                     // Only the file name is trimmed, and only when the extension is missing. The
                     // check is case-insensitive, so "ideas.six" is kept as it is. An empty entry
                     // becomes ".SIX". A name ending in spaces fails the check, so " a.six "
                     // becomes "a.six.SIX".
-                    this.theEmbeddedSQLiteFilenameComboBox.Text =   this.theEmbeddedSQLiteFilenameComboBox.Text.Trim()+".SIX";
+                    this.ABAAABAB4793.Text =   this.ABAAABAB4793.Text.Trim()+".SIX";
                 }
 
                 //Create the Connection String.
-                this.theConnectionString               =   "data source="+this.theEmbeddedSQLiteFilenameComboBox.Text;
+                this.theConnectionString               =   "data source="+this.ABAAABAB4793.Text;
 
                 //Get the file information to see if it is read only.
-                if(File.Exists(this.theEmbeddedSQLiteFilenameComboBox.Text))
+                if(File.Exists(this.ABAAABAB4793.Text))
                 {
                     //Get the file information
-                    FileInfo local_FileInformation  =   new FileInfo(this.theEmbeddedSQLiteFilenameComboBox.Text);
+                    FileInfo local_FileInformation  =   new FileInfo(this.ABAAABAB4793.Text);
 
                     //If the file is read only,
                     if(local_FileInformation.IsReadOnly)
@@ -290,13 +378,13 @@ namespace ZalveRo.Control_Related.Accessor
                         //Ask the user if he is sure
                         if(MessageBox.Show(
                             "Read Only, Still Use?",
-                            "The file is read only: "+this.theEmbeddedSQLiteFilenameComboBox.Text+" still use?",
+                            "The file is read only: "+this.ABAAABAB4793.Text+" still use?",
                             MessageBoxButtons.YesNo,
                             MessageBoxIcon.Question)
                             ==DialogResult.Yes)
                         {
                             //Change the file to normal from read only.
-                            File.SetAttributes(this.theEmbeddedSQLiteFilenameComboBox.Text, FileAttributes.Normal);
+                            File.SetAttributes(this.ABAAABAB4793.Text, FileAttributes.Normal);
 
                             //Update the file information.
                             local_FileInformation.Refresh();
@@ -315,33 +403,33 @@ namespace ZalveRo.Control_Related.Accessor
                 if(!local_Cancel)
                 {
                     //If the file does not exist or should be rebuilt,
-                    if(!File.Exists(this.theEmbeddedSQLiteFilenameComboBox.Text)||this.theEmbeddedSQLiteRebuildCheckBox.Checked)
+                    if(!File.Exists(this.ABAAABAB4793.Text)||this.BBBBBBBA4864.Checked)
                     {
                         //Mark the creation flag.
                         local_SetAccessWithPassword   =   1;
 
                         //Re-confirm the rebuild option.
-                        this.theEmbeddedSQLiteRebuildCheckBox.Checked  =   true;
+                        this.BBBBBBBA4864.Checked  =   true;
                     }
 
                     //Indicate that the database type is SQLite.  
                     base.OnIndicateAction(this,CommandType.SetDatabaseType,ItemTypeIDfor.Unknown, 0,0,9,0,0,"",null,new EventArgs());
 
                     //Indicate that the header text should be supplemented with the SIX name.
-                    base.OnIndicateAction(this,CommandType.AppendToMainFormText,ItemTypeIDfor.Unknown, 0,0,0,0,0,this.theEmbeddedSQLiteFilenameComboBox.Text,null,new EventArgs());
+                    base.OnIndicateAction(this,CommandType.AppendToMainFormText,ItemTypeIDfor.Unknown, 0,0,0,0,0,this.ABAAABAB4793.Text,null,new EventArgs());
                 }
             }
-            else if(this.theMainTabControl.SelectedTab == this.theMySQLTabPage)
+            else if(this.BBAAABAA570.SelectedTab == this.BAAAAAAA4734)
             {
                 //Create the Connection String.
-                this.theConnectionString  =   "Username="+this.theMySQLUserNameComboBox.Text.Trim()+
-                                ";Password="+this.theMySQLPasswordTextBox.Text.Trim()+
-                                ";Host="+this.theHostTextBox.Text.Trim()+
-                                ";pooling=false;compress=false;Allow Zero Datetime=true;Port="+this.thePortTextBox.Text.Trim()+
-                                ";Initial Catalog="+this.theDatabaseTextBox.Text.Trim();
+                this.theConnectionString  =   "Username="+this.ABBABBAA4754.Text.Trim()+
+                                ";Password="+this.ABBABBAB4753.Text.Trim()+
+                                ";Host="+this.ABBBABAB4745.Text.Trim()+
+                                ";pooling=false;compress=false;Allow Zero Datetime=true;Port="+this.ABBBAABB4747.Text.Trim()+
+                                ";Initial Catalog="+this.ABBBABAA4746.Text.Trim();
 
                 //If the rebuild option is highlighted,
-                if(this.theMySQLRebuildDatabaseCheckBox.Checked)
+                if(this.AAABABAB4841.Checked)
                 {
                     //Mark the creation flag.
                     local_SetAccessWithPassword   =   1;
@@ -352,27 +440,27 @@ namespace ZalveRo.Control_Related.Accessor
 
                 //Determine if the header text needs to be supplemented.
                 base.OnIndicateAction(this,CommandType.AppendToMainFormText,ItemTypeIDfor.Unknown, 0,0,0,0,0, 
-                    "Username ["+ this.theMySQLUserNameComboBox.Text.Trim()+ "], "+
-                    "Host: ["+ this.theHostTextBox.Text.Trim()+"], " +
-                    "Port: ["+ this.thePortTextBox.Text.Trim()+"], "+
-                    "Schema: ["+ this.theDatabaseTextBox.Text.Trim()+"]"
+                    "Username ["+ this.ABBABBAA4754.Text.Trim()+ "], "+
+                    "Host: ["+ this.ABBBABAB4745.Text.Trim()+"], " +
+                    "Port: ["+ this.ABBBAABB4747.Text.Trim()+"], "+
+                    "Schema: ["+ this.ABBBABAA4746.Text.Trim()+"]"
                     ,null,new EventArgs());
 
             }
-            else if(this.theMainTabControl.SelectedTab == this.theMicrosoftSQLServerTabPage)
+            else if(this.BBAAABAA570.SelectedTab == this.ABBBBBAB4737)
             {
 
 
                 //Create the Connection String.
-                this.theConnectionString  =   "data source="+this.theSQLServerServerTextBox.Text.Trim()+
-                        ";initial catalog="+this.theSQLServerDatabaseTextBox.Text.Trim()+
+                this.theConnectionString  =   "data source="+this.ABABABBB4775.Text.Trim()+
+                        ";initial catalog="+this.ABABABBA4776.Text.Trim()+
                         ";integrated security="+this.theIntegratedSecurity+
                         ";persist security info="+this.thePersistSecurityInfo+
                         ";workstation id="+this.theWorkstationID+
                         ";packet size="+this.thePacketSize;
 
                 //If the rebuild option is highlighted,
-                if(this.theMicrosoftSqlServerRebuildDatabaseCheckBox.Checked)
+                if(this.AAABABBB4839.Checked)
                 {
                     //Mark the creation flag.
                     local_SetAccessWithPassword   =   1;
@@ -383,35 +471,35 @@ namespace ZalveRo.Control_Related.Accessor
 
                 //Determine if the header text needs to be supplemented.
                 base.OnIndicateAction(this,CommandType.AppendToMainFormText,ItemTypeIDfor.Unknown, 0,0,0,0,0,
-                    " Username: ["+this.theSQLServerUserNameComboBox.Text+"]"+    
-                    ", Host: ["+this.theSQLServerServerTextBox.Text.Trim()+"]"
-                    +", Schema: ["+this.theSQLServerDatabaseTextBox.Text.Trim()+"]",null,new EventArgs());
+                    " Username: ["+this.ABABBAAA4774.Text+"]"+    
+                    ", Host: ["+this.ABABABBB4775.Text.Trim()+"]"
+                    +", Schema: ["+this.ABABABBA4776.Text.Trim()+"]",null,new EventArgs());
 
             }
-            else if(this.theMainTabControl.SelectedTab == this.theMicrosoftAccessTabPage)
+            else if(this.BBAAABAA570.SelectedTab == this.ABAABAAA4790)
             {
                 //Determine whether it is an accdb or mdb file.
-                if(this.theMicrosoftAccessFilenameComboBox.Text.ToLower().EndsWith(".mdb"))
+                if(this.ABAAAAAB4797.Text.ToLower().EndsWith(".mdb"))
                 {
                     // The file name is not trimmed here, unlike the server-based tabs. The
                     // extension test is case-insensitive, so ".MDB" also selects the Jet 4.0
                     // provider.
-                    this.theConnectionString  =   "Provider=Microsoft.Jet.OLEDB.4.0;Data Source="+this.theMicrosoftAccessFilenameComboBox.Text+
+                    this.theConnectionString  =   "Provider=Microsoft.Jet.OLEDB.4.0;Data Source="+this.ABAAAAAB4797.Text+
                         ";Persist Security Info=False";
                 }
                 else
                 {
                     // Every name that does not end in ".mdb" uses the ACE 12.0 provider. This
                     // includes ".accdb" names and names with no extension at all.
-                    this.theConnectionString  =   "Provider=Microsoft.ACE.OLEDB.12.0;Data Source="+this.theMicrosoftAccessFilenameComboBox.Text+
+                    this.theConnectionString  =   "Provider=Microsoft.ACE.OLEDB.12.0;Data Source="+this.ABAAAAAB4797.Text+
                         ";Persist Security Info=False";
                 }
 
                 //Get the file information to see if it is read only.
-                if(File.Exists(this.theMicrosoftAccessFilenameComboBox.Text))
+                if(File.Exists(this.ABAAAAAB4797.Text))
                 {
                     //Get the file information
-                    FileInfo local_FileInformation  =   new FileInfo(this.theMicrosoftAccessFilenameComboBox.Text);
+                    FileInfo local_FileInformation  =   new FileInfo(this.ABAAAAAB4797.Text);
 
                     //If the file is read only,
                     if(local_FileInformation.IsReadOnly)
@@ -419,13 +507,13 @@ namespace ZalveRo.Control_Related.Accessor
                         //Ask the user if he is sure
                         if(MessageBox.Show(
                             "Read Only, Still Use?",
-                            "The file is read only: "+this.theMicrosoftAccessFilenameComboBox.Text+" still use?",
+                            "The file is read only: "+this.ABAAAAAB4797.Text+" still use?",
                             MessageBoxButtons.YesNo,
                             MessageBoxIcon.Question)
                             ==DialogResult.Yes)
                         {
                             //Change the file to normal from read only.
-                            File.SetAttributes(this.theMicrosoftAccessFilenameComboBox.Text, FileAttributes.Normal);
+                            File.SetAttributes(this.ABAAAAAB4797.Text, FileAttributes.Normal);
 
                             //Update the file information.
                             local_FileInformation.Refresh();
@@ -444,31 +532,31 @@ namespace ZalveRo.Control_Related.Accessor
                 if(!local_Cancel)
                 {
                     //If the file does not exist or should be rebuilt,
-                    if(!File.Exists(this.theMicrosoftAccessFilenameComboBox.Text)||this.theMicrosoftAccessRebuildDatabaseCheckBox.Checked)
+                    if(!File.Exists(this.ABAAAAAB4797.Text)||this.AAABABBA4840.Checked)
                     {
                         //Mark the creation flag.
                         local_SetAccessWithPassword   =   1;
 
                         //Re-confirm the rebuild option.
-                        this.theMicrosoftAccessRebuildDatabaseCheckBox.Checked  =   true;
+                        this.AAABABBA4840.Checked  =   true;
                     }
 
                     //Indicate that the database type is Microsoft Access.  
                     base.OnIndicateAction(this,CommandType.SetDatabaseType,ItemTypeIDfor.Unknown, 0,0,6,0,0,"",null,new EventArgs());
 
                     //Indicate that the header text should be supplemented with the file name.
-                    base.OnIndicateAction(this,CommandType.AppendToMainFormText,ItemTypeIDfor.Unknown, 0,0,0,0,0,this.theMicrosoftAccessFilenameComboBox.Text,null,new EventArgs());
+                    base.OnIndicateAction(this,CommandType.AppendToMainFormText,ItemTypeIDfor.Unknown, 0,0,0,0,0,this.ABAAAAAB4797.Text,null,new EventArgs());
                 }
             }
-            else if(this.theMainTabControl.SelectedTab == this.theOracleTabPage)
+            else if(this.BBAAABAA570.SelectedTab == this.ABBBBBBA4736)
             {
                 //Create the Connection String.
-                this.theConnectionString  =	"User Id="+this.theOracleUserNameComboBox.Text.Trim()
-                        +";Password="+this.theOraclePasswordTextBox.Text.Trim()
-                        +";Data Source="+this.theOracleServerDescriptionTextBox.Text.Trim();
+                this.theConnectionString  =	"User Id="+this.ABBAAAAA4766.Text.Trim()
+                        +";Password="+this.ABBAAAAB4765.Text.Trim()
+                        +";Data Source="+this.ABABBBBB4767.Text.Trim();
 
                 //If the rebuild option is highlighted,
-                if(this.theOracleRebuildDatabaseCheckBox.Checked)
+                if(this.AAABAAAB4845.Checked)
                 {
                     //Mark the creation flag.
                     local_SetAccessWithPassword   =   1;
@@ -479,23 +567,23 @@ namespace ZalveRo.Control_Related.Accessor
 
                 //Determine if the header text needs to be supplemented.
                 base.OnIndicateAction(this,CommandType.AppendToMainFormText,ItemTypeIDfor.Unknown, 0,0,0,0,0,
-                    " Username: ["+this.theOracleUserNameComboBox.Text+"]"+
-                    ", Host: ["+this.theOracleServerDescriptionTextBox.Text.Trim()+"]"+
-                    ", Schema: ["+this.theOracleSchemaTextBox.Text.Trim()+"]",
+                    " Username: ["+this.ABBAAAAA4766.Text+"]"+
+                    ", Host: ["+this.ABABBBBB4767.Text.Trim()+"]"+
+                    ", Schema: ["+this.ABABBBBA4768.Text.Trim()+"]",
                     null,new EventArgs());
 
             }
-            else if(this.theMainTabControl.SelectedTab == this.thePostGreSQLTabPage)
+            else if(this.BBAAABAA570.SelectedTab == this.ABBBBBBB4735)
             {
                 //Create the Connection String.
-                this.theConnectionString  =	"Server="+this.thePostGreSQLHostTextBox.Text.Trim()
-                        +";Port="+this.thePostGreSQLPortTextBox.Text.Trim()
-                        +";User Id="+this.thePostGreSQLUserNameComboBox.Text.Trim()
-                        +";Password="+this.thePostGreSQLPasswordTextBox.Text.Trim()
-                        +";Database="+this.thePostGreSQLDatabaseTextBox.Text.Trim();
+                this.theConnectionString  =	"Server="+this.ABBABAAB4757.Text.Trim()
+                        +";Port="+this.ABBAABBB4759.Text.Trim()
+                        +";User Id="+this.ABBABABA4756.Text.Trim()
+                        +";Password="+this.ABBABABB4755.Text.Trim()
+                        +";Database="+this.ABBABAAA4758.Text.Trim();
 
                 //If the rebuild option is highlighted,
-                if(this.thePostGreSQLRebuildDatabaseCheckBox.Checked)
+                if(this.AAABAABA4844.Checked)
                 {
                     //Mark the creation flag.
                     local_SetAccessWithPassword   =   1;
@@ -506,11 +594,65 @@ namespace ZalveRo.Control_Related.Accessor
 
                 //Determine if the header text needs to be supplemented.
                 base.OnIndicateAction(this,CommandType.AppendToMainFormText,ItemTypeIDfor.Unknown,0,0,0,0,0, 
-                    " Username: ["+this.thePostGreSQLUserNameComboBox.Text+"]"+
-                    ", Host: ["+this.thePostGreSQLHostTextBox.Text.Trim()+"]"+
-                    ", Port: ["+this.thePostGreSQLPortTextBox.Text.Trim()+"]"+
-                    ", Schema: ["+this.thePostGreSQLDatabaseTextBox.Text.Trim()+"]",
+                    " Username: ["+this.ABBABABA4756.Text+"]"+
+                    ", Host: ["+this.ABBABAAB4757.Text.Trim()+"]"+
+                    ", Port: ["+this.ABBAABBB4759.Text.Trim()+"]"+
+                    ", Schema: ["+this.ABBABAAA4758.Text.Trim()+"]",
                     null,new EventArgs());
+            }
+            else if(this.BBAAABAA570.SelectedTab == this.BBBBBBAB4865)
+            {
+                //Create the Connection String in the Quavono provider's keys.
+                this.theConnectionString  =	"Database="+this.BBBBABBB4871.Text.Trim()
+                        +";User ID="+this.BBBBBAAB4869.Text.Trim()
+                        +";Password="+this.BBBBBABA4868.Text.Trim()
+                        +";Protocol=tcp;Node="+this.BBBBBAAA4870.Text.Trim()
+                        +";Service="+this.BBBBABBA4872.Text.Trim();
+
+                //If the rebuild option is highlighted,
+                if(this.BBBBBABB4867.Checked)
+                {
+                    //Mark the creation flag.
+                    local_SetAccessWithPassword   =   1;
+                }
+
+                //Indicate that the database type is Quavono.
+                base.OnIndicateAction(this,CommandType.SetDatabaseType,ItemTypeIDfor.Unknown,0,0,10,0,0,"",null,new EventArgs());
+
+                //Determine if the header text needs to be supplemented.
+                base.OnIndicateAction(this,CommandType.AppendToMainFormText,ItemTypeIDfor.Unknown,0,0,0,0,0,
+                    " Username: ["+this.BBBBBAAB4869.Text+"]"+
+                    ", Host: ["+this.BBBBBAAA4870.Text.Trim()+"]"+
+                    ", Port: ["+this.BBBBABBA4872.Text.Trim()+"]"+
+                    ", Schema: ["+this.BBBBABBB4871.Text.Trim()+"]",
+                    null,new EventArgs());
+            }
+            else if(this.BBAAABAA570.SelectedTab == this.ABAABABB4787)
+            {
+                //Create the Connection String for the Ingres client; the database type brings its own message.
+                this.theConnectionString  =	"Host="+this.AABBBABB4803.Text.Trim()+";Port="+this.AABBBAAB4805.Text.Trim()
+                        +";User ID="+this.AABBBBAA4802.Text.Trim()+";Password="+this.AABBBBAB4801.Text.Trim()
+                        +";Database="+this.AABBBABA4804.Text.Trim();
+                local_SetAccessWithPassword   =   this.AAABABAA4842.Checked ? 1 : 0;
+                base.OnIndicateAction(this,CommandType.SetDatabaseType,ItemTypeIDfor.Unknown,0,0,4,0,0,"",null,new EventArgs());
+            }
+            else if(this.BBAAABAA570.SelectedTab == this.ABAABABA4788)
+            {
+                //Create the Connection String for the Informix client.
+                this.theConnectionString  =	"Server="+this.AABABBAB4817.Text.Trim()+";Service="+this.AABABABB4819.Text.Trim()
+                        +";User ID="+this.AABABBBA4816.Text.Trim()+";Password="+this.AABABBBB4815.Text.Trim()
+                        +";Database="+this.AABABBAA4818.Text.Trim();
+                local_SetAccessWithPassword   =   this.AAABAABB4843.Checked ? 1 : 0;
+                base.OnIndicateAction(this,CommandType.SetDatabaseType,ItemTypeIDfor.Unknown,0,0,8,0,0,"",null,new EventArgs());
+            }
+            else if(this.BBAAABAA570.SelectedTab == this.ABAAABBB4791)
+            {
+                //Create the Connection String for the SQL Anywhere client.
+                this.theConnectionString  =	"ServerName="+this.AAABBBBB4831.Text.Trim()+";Host="+this.AAABBBBB4831.Text.Trim()+":"+this.AAABBBAB4833.Text.Trim()
+                        +";UserID="+this.AABAAAAA4830.Text.Trim()+";Password="+this.AABAAAAB4829.Text.Trim()
+                        +";DatabaseName="+this.AAABBBBA4832.Text.Trim();
+                local_SetAccessWithPassword   =   this.AAABAAAA4846.Checked ? 1 : 0;
+                base.OnIndicateAction(this,CommandType.SetDatabaseType,ItemTypeIDfor.Unknown,0,0,5,0,0,"",null,new EventArgs());
             }
 
             // Only the file-based tabs can set the cancel flag, and only when the file stays
@@ -521,7 +663,7 @@ namespace ZalveRo.Control_Related.Accessor
             {
                 // The tab control stays disabled after a successful request. Re-enabling it is
                 // left to whoever handles the commands sent below.
-                this.theMainTabControl.Enabled   =   true;
+                this.BBAAABAA570.Enabled   =   true;
 
             }
             else
@@ -531,7 +673,7 @@ namespace ZalveRo.Control_Related.Accessor
                     this.theConnectionString,null,new EventArgs());
 
                 //If replace is selected,
-                if(this.theReplaceTreeRadioButton.Checked)
+                if(this.ABAABBAA4786.Checked)
                 {
                     // The connection string must be sent before any of these load commands,
                     // because they carry an empty string and rely on the host already holding the
@@ -539,13 +681,13 @@ namespace ZalveRo.Control_Related.Accessor
                     // sent but nothing is loaded.
                     base.OnIndicateAction(this,CommandType.LoadAllFromConnectionString,ItemTypeIDfor.Unknown,0,0,0,0,0,"",null,new EventArgs());
                 }
-                else if(this.theUpdateTreeRadioButton.Checked)
+                else if(this.ABAABBAB4785.Checked)
                 {
                     // Refresh acts on whatever element the host currently has selected, not on
                     // anything chosen in this panel.
                     base.OnIndicateAction(this,CommandType.RefreshSelectedElementWithDataStore,ItemTypeIDfor.Unknown,0,0,0,0,0,"",null,new EventArgs());
                 }
-                else if(this.theNewTreeRadioButton.Checked)
+                else if(this.ABAABBBA4784.Checked)
                 {
                     // This adds a new top-level element backed by the store and leaves the
                     // existing tree in place.
@@ -580,32 +722,32 @@ namespace ZalveRo.Control_Related.Accessor
         private void theMicrosoftAccessOpenGlassButton_Click(object sender, System.EventArgs e)
         {
             //If no file is selected yet,
-            if(this.theMicrosoftAccessFilenameComboBox.Text=="")
+            if(this.ABAAAAAB4797.Text=="")
             {
                 //Indicate to open new.
-                this.theOpenFileDialog.FileName     =   "ZalveRoForAccess2007.accdb";
+                this.BBBBAAAA4878.FileName     =   "ZalveRoForAccess2007.accdb";
             }
             //Otherwise,
             else
             {
                 //Indicate to open the currently indicated file.
-                this.theOpenFileDialog.FileName     =   this.theMicrosoftAccessFilenameComboBox.Text;
+                this.BBBBAAAA4878.FileName     =   this.ABAAAAAB4797.Text;
             }
 
             //Set the file extension filter.
-            this.theOpenFileDialog.Filter   =   "Microsoft Access 2007 files|*.accdb|Microsoft Access 2003 files|*.mdb";
+            this.BBBBAAAA4878.Filter   =   "Microsoft Access 2007 files|*.accdb|Microsoft Access 2003 files|*.mdb";
 
             //Set the extension
-            this.theOpenFileDialog.DefaultExt=  "accdb;mdb";
+            this.BBBBAAAA4878.DefaultExt=  "accdb;mdb";
 
             //Set the file open dialog title
-            this.theOpenFileDialog.Title    =   "Microsoft Access ZalveRo File (Location and Name)";
+            this.BBBBAAAA4878.Title    =   "Microsoft Access ZalveRo File (Location and Name)";
 
             //Show the file open dialog
-            this.theOpenFileDialog.ShowDialog(this);
+            this.BBBBAAAA4878.ShowDialog(this);
 
             //Set the combo box text.
-            this.theMicrosoftAccessFilenameComboBox.Text  =   this.theOpenFileDialog.FileName;
+            this.ABAAAAAB4797.Text  =   this.BBBBAAAA4878.FileName;
 
         }
 
@@ -619,7 +761,7 @@ namespace ZalveRo.Control_Related.Accessor
 		//------------------------------------------------------------------
 		//  Accessor
 		public Accessor(	DatabaseType			inDatabaseType, 
-							Configurator			inConfigurator		,
+							BAABBBBB4447			inConfigurator		,
 							string					inSixFilePassedInString)
 		{
             //Store the configurator
@@ -631,60 +773,60 @@ namespace ZalveRo.Control_Related.Accessor
 			// The designer must create the controls before the settings below are written into
 			// them. Assigning a control's Text before this call would fail because the controls do
 			// not exist yet.
-			InitializeComponent();
+			ABAABBAB433();
 
 			//Get the values from the configurator
-			this.theSQLServerServerTextBox.Text			=	this.theConfigurator.GetSetting	("Server"			,".\\SQLExpress"	,true);
+			this.ABABABBB4775.Text			=	this.theConfigurator.BAABBBBA4448	("Server"			,".\\SQLExpress"	,true);
 			// Each setting is read with a default value. The last argument is passed through as
 			// true for every setting. Several of these keys feed only the SQL Server connection
 			// string.
-			this.theSQLServerDatabaseTextBox.Text		=	this.theConfigurator.GetSetting	("Database"		,"ZalveRo"		,true);
+			this.ABABABBA4776.Text		=	this.theConfigurator.BAABBBBA4448	("Database"		,"ZalveRo"		,true);
 			// This overwrites the field initialiser "SSPI". When the setting is absent, the
 			// default is empty, so the string gets an empty "integrated security=" value.
-			this.theIntegratedSecurity					=	this.theConfigurator.GetSetting	("IntegratedSecurity"		,""					,true);
+			this.theIntegratedSecurity					=	this.theConfigurator.BAABBBBA4448	("IntegratedSecurity"		,""					,true);
 			// This is placed into "workstation id=" without change, and an empty value gives an
 			// empty clause.
-			this.theWorkstationID						=	this.theConfigurator.GetSetting	("WorkStationID"			,""					,true);
+			this.theWorkstationID						=	this.theConfigurator.BAABBBBA4448	("WorkStationID"			,""					,true);
 			// This overwrites the field default "FALSE" in the same way. An absent setting
 			// produces an empty "persist security info=" value.
-			this.thePersistSecurityInfo					=	this.theConfigurator.GetSetting	("PersistSecurityInfo"		,""					,true);
+			this.thePersistSecurityInfo					=	this.theConfigurator.BAABBBBA4448	("PersistSecurityInfo"		,""					,true);
 			// The default here matches the field initialiser, so the packet size stays "4096"
 			// unless the setting holds another value.
-			this.thePacketSize							=	this.theConfigurator.GetSetting	("PacketSize"				,"4096"				,true);
+			this.thePacketSize							=	this.theConfigurator.BAABBBBA4448	("PacketSize"				,"4096"				,true);
 			// The generic keys "Username", "Password", "Hostname", "Port" and "Catalog" fill only
 			// the MySQL tab. The PostgreSQL and Oracle fields are not loaded from settings here.
-			this.theMySQLUserNameComboBox.Text			=	this.theConfigurator.GetSetting	("Username"		,"root"				,true);
+			this.ABBABBAA4754.Text			=	this.theConfigurator.BAABBBBA4448	("Username"		,"root"				,true);
 
 			// This is read into the MySQL password box as plain text, under the same generic key
 			// as the other MySQL values.
-			this.theMySQLPasswordTextBox.Text			=	this.theConfigurator.GetSetting	("Password"		,"thepassword"		,true);
+			this.ABBABBAB4753.Text			=	this.theConfigurator.BAABBBBA4448	("Password"		,"thepassword"		,true);
 
 			// The host default matches the one restored by the MySQL clear button.
-			this.theHostTextBox.Text					=	this.theConfigurator.GetSetting	("Hostname"		,"127.0.0.1"		,true);
+			this.ABBBABAB4745.Text					=	this.theConfigurator.BAABBBBA4448	("Hostname"		,"127.0.0.1"		,true);
 			// The port is kept as text and placed into the connection string unchanged. It is not
 			// checked to be numeric.
-			this.thePortTextBox.Text					=	this.theConfigurator.GetSetting	("Port"			,"3306"				,true);
+			this.ABBBAABB4747.Text					=	this.theConfigurator.BAABBBBA4448	("Port"			,"3306"				,true);
 			// The "Catalog" value becomes "Initial Catalog" in the MySQL connection string.
-			this.theDatabaseTextBox.Text				=	this.theConfigurator.GetSetting	("Catalog"		,"ZalveRo"		,true);
+			this.ABBBABAA4746.Text				=	this.theConfigurator.BAABBBBA4448	("Catalog"		,"ZalveRo"		,true);
 
 			//Set the connection string.
-			this.theOracleServerDescriptionTextBox.Text	= 	"//127.0.0.1:1521/XE";
+			this.ABABBBBB4767.Text	= 	"//127.0.0.1:1521/XE";
 
 			// The stored setting may hold a full connection string, so it is upper-cased, has
 			// every space removed and has its "DATA SOURCE=" prefix stripped. What is left is only
 			// the file path. For example, "Data Source=my ideas.six" becomes "MYIDEAS.SIX". Spaces
 			// inside the path are removed as well, so a path that really contains spaces will not
 			// survive this step.
-			this.theEmbeddedSQLiteFilenameComboBox.Text	= this.theConfigurator.GetSetting	("SQLiteConnectionString"				,"ZalveRo.SIX"		,true)
+			this.ABAAABAB4793.Text	= this.theConfigurator.BAABBBBA4448	("SQLiteConnectionString"				,"ZalveRo.SIX"		,true)
                     .ToUpper().Replace(" ","").Replace("DATA SOURCE=","");
 			//If there is a six file passed in,
 			if(inSixFilePassedInString.Trim()!="")
 			{
 				//Add the six file to list of files
-				this.theEmbeddedSQLiteFilenameComboBox.Items.Add(inSixFilePassedInString);
+				this.ABAAABAB4793.Items.Add(inSixFilePassedInString);
 
 				//Set the file name
-				this.theEmbeddedSQLiteFilenameComboBox.Text	=	inSixFilePassedInString;
+				this.ABAAABAB4793.Text	=	inSixFilePassedInString;
 
 				//Set the database type
 				this.theDatabaseType					=	DatabaseType.SQLite;
@@ -693,10 +835,10 @@ namespace ZalveRo.Control_Related.Accessor
 				this.Focus();
 				// Focusing the page and then the combo box makes the file name field the active
 				// input when a file was passed in.
-				this.theEmbeddedSQLiteOptionsTabPage.Focus();
+				this.ABAABAAB4789.Focus();
 
 				// This is the last focus call, so the file name box ends up holding focus.
-				this.theEmbeddedSQLiteFilenameComboBox.Focus();
+				this.ABAAABAB4793.Focus();
 
 			}
 
@@ -707,7 +849,7 @@ namespace ZalveRo.Control_Related.Accessor
 			if(this.theDatabaseType != DatabaseType.Unknown)
 			{
 				//Empty the control so that only the selected host can be configured at this time.
-				this.theMainTabControl.TabPages.Clear();
+				this.BBAAABAA570.TabPages.Clear();
 			}
 
 
@@ -715,62 +857,80 @@ namespace ZalveRo.Control_Related.Accessor
 			if(this.theDatabaseType == DatabaseType.MicrosoftAccess)
 			{
 				//Indicate that the Microsoft Access controls will be provided.
-				this.theMainTabControl.TabPages.Add(this.theMicrosoftAccessTabPage);
+				this.BBAAABAA570.TabPages.Add(this.ABAABAAA4790);
 			}
 
 			//If the database type is Microsoft SQL Server,
 			if(this.theDatabaseType == DatabaseType.MicrosoftSQLServer)
 			{
 				//Indicate that the Microsoft SQL Server controls will be provided.
-				this.theMainTabControl.TabPages.Add(this.theMicrosoftSQLServerTabPage);
+				this.BBAAABAA570.TabPages.Add(this.ABBBBBAB4737);
 			}
 
 			//If the database type is MySQL,
 			if(this.theDatabaseType == DatabaseType.MySQL)
 			{
 				//Indicate that the MySQL controls will be provided.
-				this.theMainTabControl.TabPages.Add(this.theMySQLTabPage);
+				this.BBAAABAA570.TabPages.Add(this.BAAAAAAA4734);
 			}
 
 			//If the database type is Oracle,
 			if(this.theDatabaseType == DatabaseType.Oracle)
 			{
 				//Indicate that the Oracle controls will be provided.
-				this.theMainTabControl.TabPages.Add(this.theOracleTabPage);
+				this.BBAAABAA570.TabPages.Add(this.ABBBBBBA4736);
 			}
 
 			//If the database type is PostGreSQL,
 			if(this.theDatabaseType == DatabaseType.PostGreSQL)
 			{
 				//Indicate that the PostGreSQL controls will be provided.
-				this.theMainTabControl.TabPages.Add(this.thePostGreSQLTabPage);
+				this.BBAAABAA570.TabPages.Add(this.ABBBBBBB4735);
+			}
+
+			//If the database type is Quavono, Ingres, Informix or Sybase, that tab is provided.
+			if(this.theDatabaseType == DatabaseType.Quavono)
+			{
+				this.BBAAABAA570.TabPages.Add(this.BBBBBBAB4865);
+			}
+			if(this.theDatabaseType == DatabaseType.Ingres)
+			{
+				this.BBAAABAA570.TabPages.Add(this.ABAABABB4787);
+			}
+			if(this.theDatabaseType == DatabaseType.Informix)
+			{
+				this.BBAAABAA570.TabPages.Add(this.ABAABABA4788);
+			}
+			if(this.theDatabaseType == DatabaseType.Sybase)
+			{
+				this.BBAAABAA570.TabPages.Add(this.ABAAABBB4791);
 			}
 
 			//If the database type is SQLite,
 			if(this.theDatabaseType == DatabaseType.SQLite)
 			{
 				//Indicate that the SQLite controls will be provided.
-				this.theMainTabControl.TabPages.Add(this.theEmbeddedSQLiteOptionsTabPage);
+				this.BBAAABAA570.TabPages.Add(this.ABAABAAB4789);
 			}
 
 			//Remove the Jet tab page.
-			this.theMainTabControl.TabPages.Remove(this.theJetOptionsTabPage);
+			this.BBAAABAA570.TabPages.Remove(this.theJetOptionsTabPage);
 
 			//Remove the extra tab pages
-			this.theMainTabControl.TabPages.Remove(this.theNetStoreTabPage);
+			this.BBAAABAA570.TabPages.Remove(this.theNetStoreTabPage);
 			// These pages are removed whatever the database type. They can never be selected, so
 			// the load handler has no branch for them.
-			this.theMainTabControl.TabPages.Remove(this.thePropertyStoreTabPage);
+			this.BBAAABAA570.TabPages.Remove(this.thePropertyStoreTabPage);
 			// When the type is Unknown, all remaining pages from the designer stay available,
 			// minus the ones removed here.
-			this.theMainTabControl.TabPages.Remove(this.theAutoDetectTabPage);
+			this.BBAAABAA570.TabPages.Remove(this.theAutoDetectTabPage);
 
 			//Set the color scheme.
-			this.theLightColor	=	System.Drawing.Color.Beige;
+			this.AABAABAA474	=	System.Drawing.Color.Beige;
 
 			// The light and dark colours are base-class members that are set after the tab layout
 			// changes and before layout resumes.
-			this.theDarkColor	=	System.Drawing.Color.Tan;
+			this.AABAAABB475	=	System.Drawing.Color.Tan;
 
 			//Resume the layout.
 			this.ResumeLayout(true);
