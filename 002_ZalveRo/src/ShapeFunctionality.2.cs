@@ -47,7 +47,7 @@ namespace ZalveRo
             string aString = "";
             // Nothing runs unless at least one argument was given. With no arguments, the form is
             // left exactly as it was loaded.
-            if (AAABAABA4588.Length > 0)
+            if (commandLineArguments.Length > 0)
             {
 
                 BABBBBAB577(this, CommandType.CommandLineProvided, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
@@ -56,9 +56,9 @@ namespace ZalveRo
                 this.Focus();
                 this.Show();
 
-                for (int i = 0; i < AAABAABA4588.Length; i++)
+                for (int i = 0; i < commandLineArguments.Length; i++)
                 {
-                    aString = AAABAABA4588[i].ToString();
+                    aString = commandLineArguments[i].ToString();
                     // Each argument is trimmed and upper-cased before matching, so "testabout" and
                     // " TestAbout " both count. Every argument is checked against every switch, so
                     // several switches on one command line run in the order given. An argument
@@ -181,8 +181,8 @@ namespace ZalveRo
                         // The target path is built by plain concatenation. For example, a base of
                         // "C:\\Data" and a value of 7 give "C:\\Data\\WriteLocation\\7", so the
                         // base must not end with a backslash.
-                        AAABBABA4580.AABBBABA8132(ABBABAAA662 + "\\WriteLocation\\" + BBAABAAA566.ToString());
-                        MessageBox.Show("XML Files written to...", ABBABAAA662 + "\\WriteLocation\\");
+                        controlPanel.AABBBABA8132(programPath + "\\WriteLocation\\" + databaseType.ToString());
+                        MessageBox.Show("XML Files written to...", programPath + "\\WriteLocation\\");
                         // WRITE exits straight away, so no argument after it on the command line
                         // is ever processed.
                         BABBBBAB577(this, CommandType.ExitZalveRo, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
@@ -191,7 +191,7 @@ namespace ZalveRo
                     if (aString.ToUpper().Trim() == "CREATEANDFILL")
                     {
                         ABBBBBAA4482 = true;
-                        AAABBABA4580.CreateAndFillTest();
+                        controlPanel.CreateAndFillTest();
                     }
 
                     if (aString.ToUpper().Trim() == "SNAP")
@@ -245,7 +245,7 @@ namespace ZalveRo
                 // This check runs only after all arguments have been handled. If any switch was
                 // recognised, ABBBBBAA4482 is true and the application exits. Otherwise the quit
                 // request had nothing to run, and a warning is shown instead.
-                if (ABBBBBAB4481 == true)
+                if (withQuit == true)
                 {
                     if (ABBBBBAA4482 == true)
                     {
@@ -253,8 +253,8 @@ namespace ZalveRo
                     }
                     else
                     {
-                        AABBBABA4548 = BBBABBAA530.GetString("WithQuitOnlyCalledCaption", BBBABABB531);
-                        MessageBox.Show(this, AABBBABA4548, "WITHQUIT", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        withQuitOnlyCalledCaption = resourceManager.GetString("WithQuitOnlyCalledCaption", cultureInfo);
+                        MessageBox.Show(this, withQuitOnlyCalledCaption, "WITHQUIT", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                 }
             }
@@ -263,20 +263,20 @@ namespace ZalveRo
         private void PublishStaticWeb()
         {
 
-            AABBAAAB4557 = BBBBBBAA4354.BAABBBBA4448("StaticWebPublishCommentToEmailAccount", "providename@mail.example", true);
-            AABBAABB4555 = BBBBBBAA4354.BAABBBBA4448("StaticWebPublishEveryPageAtBottom", "ZalveRo Rules :)", true);
-            AABBAABA4556 = BBBBBBAA4354.BAABBBBA4448("StaticWebPublishEveryPageAtTop", "ZalveRo - your visual imagination tool", true);
+            commentEmailAddress = settingsReader.BAABBBBA4448("StaticWebPublishCommentToEmailAccount", "providename@mail.example", true);
+            systemString1 = settingsReader.BAABBBBA4448("StaticWebPublishEveryPageAtBottom", "ZalveRo Rules :)", true);
+            systemString2 = settingsReader.BAABBBBA4448("StaticWebPublishEveryPageAtTop", "ZalveRo - your visual imagination tool", true);
             // The stored item ID is read as text, and Convert.ToInt32 below throws a
             // FormatException if the setting holds anything that is not a whole number. An empty
             // setting makes it throw as well.
-            AABBABAA4554 = BBBBBBAA4354.BAABBBBA4448("StaticWebPublishItemID", "0", true);
-            // The output folder is always under ABBABAAA662. For example, "C:\\Data" gives
+            zeroText = settingsReader.BAABBBBA4448("StaticWebPublishItemID", "0", true);
+            // The output folder is always under programPath. For example, "C:\\Data" gives
             // "C:\\Data\\StaticWebPublishLocation".
-            theStaticWebPublishSendToLaunchPoint = ABBABAAA662 + "\\StaticWebPublishLocation";
+            theStaticWebPublishSendToLaunchPoint = programPath + "\\StaticWebPublishLocation";
 
             // The tree selection has to happen before the flipper is filled and the sender page
             // opened, because the web send works on whatever item is selected at that point.
-            BABBBBAB577(this, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, Convert.ToInt32(AABBABAA4554), 0, 0, 0, "", null, new System.EventArgs());
+            BABBBBAB577(this, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, Convert.ToInt32(zeroText), 0, 0, 0, "", null, new System.EventArgs());
 
             AAAABBBA4592(CommandType.FlipperFill);
             AAAABBBA4592(CommandType.SelectedTabPageForSender);
@@ -287,9 +287,9 @@ namespace ZalveRo
             BABBBBAB577(this, CommandType.SenderControlsForWebSetTablesWithColumns, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new System.EventArgs());
             BABBBBAB577(this, CommandType.SenderControlsForWebSetIncludeOnlyItemsWithDocumentationInTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new System.EventArgs());
             BABBBBAB577(this, CommandType.SenderControlsForWebSetIncludeHyperlinksWithinDocumentation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new System.EventArgs());
-            BABBBBAB577(this, CommandType.SenderControlsForWebSetOnEveryPageAtBottom, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, AABBAABB4555, null, new System.EventArgs());
-            BABBBBAB577(this, CommandType.SenderControlsForWebSetOnEveryPageAtTop, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, AABBAABA4556, null, new System.EventArgs());
-            BABBBBAB577(this, CommandType.SenderControlsForWebSetCommentToEmailAccount, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, AABBAAAB4557, null, new System.EventArgs());
+            BABBBBAB577(this, CommandType.SenderControlsForWebSetOnEveryPageAtBottom, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, systemString1, null, new System.EventArgs());
+            BABBBBAB577(this, CommandType.SenderControlsForWebSetOnEveryPageAtTop, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, systemString2, null, new System.EventArgs());
+            BABBBBAB577(this, CommandType.SenderControlsForWebSetCommentToEmailAccount, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, commentEmailAddress, null, new System.EventArgs());
             BABBBBAB577(this, CommandType.SenderControlsForWebSetSendToLaunchPoint, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theStaticWebPublishSendToLaunchPoint, null, new System.EventArgs());
             BABBBBAB577(this, CommandType.SenderControlsForWebSetCommentToEmailAccount, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "comment@mail.example", null, new System.EventArgs());
             // The send is issued only after every sender setting above has been applied. Moving it
@@ -298,7 +298,7 @@ namespace ZalveRo
         }
 
         /// <summary>
-        /// The incoming table is copied into the matching slot of BBBAABAB537. For a browser table,
+        /// The incoming table is copied into the matching slot of randomizer. For a browser table,
         /// the last fill result is copied alongside it. Any FillTableType not listed here leaves
         /// all tables unchanged.
         /// </summary>
@@ -308,35 +308,35 @@ namespace ZalveRo
             {
                 case FillTableType.ItemTypeViewTable:
                     {
-                        BBBAABAB537.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
+                        randomizer.theItemTypeViewTable = inSendTableInstruction.theItemTypeViewTable;
                         break;
                     }
                 // The select variant writes to the same slot as the plain view table, so the later
                 // instruction replaces the earlier one.
                 case FillTableType.ItemTypeViewTableSelect:
                     {
-                        BBBAABAB537.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
+                        randomizer.theItemTypeViewTable = inSendTableInstruction.theItemTypeViewTable;
                         break;
                     }
                 case FillTableType.BrowserTable:
                     {
-                        BBBAABAB537.BAAAABBA7032 = inSendTableInstruction.BAAAABBA7032;
-                        BBBAABAB537.LastFillResultFor_theBrowserTable = inSendTableInstruction.LastFillResultFor_theBrowserTable;
+                        randomizer.BAAAABBA7032 = inSendTableInstruction.BAAAABBA7032;
+                        randomizer.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
                         break;
                     }
                 case FillTableType.StereotypeViewTable:
                     {
-                        BBBAABAB537.ABBBABBB7047 = inSendTableInstruction.ABBBABBB7047;
+                        randomizer.ABBBABBB7047 = inSendTableInstruction.ABBBABBB7047;
                         break;
                     }
                 case FillTableType.HostLookup:
                     {
-                        BBBAABAB537.AAAABABB7155 = inSendTableInstruction.AAAABABB7155;
+                        randomizer.AAAABABB7155 = inSendTableInstruction.AAAABABB7155;
                         break;
                     }
                 case FillTableType.DocumentTable:
                     {
-                        BBBAABAB537.ABABBABA7076 = inSendTableInstruction.ABABBABA7076;
+                        randomizer.ABABBABA7076 = inSendTableInstruction.ABABBABA7076;
                         break;
                     }
             }
@@ -351,19 +351,19 @@ namespace ZalveRo
             // The test name and counter are appended to the title while the test runs. The title
             // is then restored from Tag, so Tag must hold the base title; if Tag is null, the
             // restore throws a NullReferenceException.
-            this.Text = this.Text + ":Test_AboutForm() :" + ABBAABAA4506.ToString();
+            this.Text = this.Text + ":Test_AboutForm() :" + logSequence.ToString();
 
             int thisOne = 0;
             AAAABBAB4593(CommandType.LogThisMessage, "Test_AboutForm: Start");
             // The counter is captured at the start, so the finish log line shows the value from
             // when the test began.
-            thisOne = ABBAABAA4506;
+            thisOne = logSequence;
 
             // The call with 100 before the about command and 0 after it brackets the about form.
-            ABBBAABA4492.AAABABBB8167(100);
+            aboutForm.AAABABBB8167(100);
 
             AAAABBBA4592(CommandType.AboutZalveRo);
-            ABBBAABA4492.AAABABBB8167(0);
+            aboutForm.AAABABBB8167(0);
 
             AAAABBAB4593(CommandType.LogThisMessage, "Test_AboutForm: Finish [" + thisOne.ToString() + "]");
             this.Text = this.Tag.ToString();
@@ -371,18 +371,18 @@ namespace ZalveRo
 
         private void Test_OnlineDatabaseLister()
         {
-            this.Text = this.Text + ":Test_OnlineDatabaseLister() :" + ABBAABAA4506.ToString();
+            this.Text = this.Text + ":Test_OnlineDatabaseLister() :" + logSequence.ToString();
 
             int thisOne = 0;
             AAAABBAB4593(CommandType.LogThisMessage, "Test_OnlineDatabaseLister: Start");
-            thisOne = ABBAABAA4506;
+            thisOne = logSequence;
 
             AAAABBBA4592(CommandType.SelectedTabPageForLister);
             AAAABBBA4592(CommandType.SelectedTabPageForOnlineDatabaseLister);
 
             // A fresh table is assigned before the fill, so the loop below sees only rows from
             // this fill and none left from earlier ones.
-            BBBAABAB537.AAAABABB7155 = new LookupDataSet.tForFieldComboBoxDataTable();
+            randomizer.AAAABABB7155 = new LookupDataSet.tForFieldComboBoxDataTable();
             System.Data.SqlClient.SqlParameterCollection aSqlParameterCollection = null;
             System.Data.SqlClient.SqlCommand aSqlCommand = new System.Data.SqlClient.SqlCommand();
             // An empty parameter collection is passed, so the host lookup fill runs without any
@@ -397,7 +397,7 @@ namespace ZalveRo
             BABBBBAB577(this, CommandType.OnlineDatabaseListerSetUse, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Title", null, new System.EventArgs());
             // Each row's value is tried as the search field in turn. An empty lookup table makes
             // this loop do nothing.
-            foreach (LookupDataSet.ABABAABA4268 anABABAABA4268 in BBBAABAB537.AAAABABB7155)
+            foreach (LookupDataSet.ABABAABA4268 anABABAABA4268 in randomizer.AAAABABB7155)
             {
                 BABBBBAB577(this, CommandType.OnlineDatabaseListerSetUse, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, anABABAABA4268.ABABAAAA4270.ToString(), null, new System.EventArgs());
             }
@@ -442,7 +442,7 @@ namespace ZalveRo
 
         private void Test_Painter()
         {
-            this.Text = this.Text + ":Test_Painter() :" + ABBAABAA4506.ToString();
+            this.Text = this.Text + ":Test_Painter() :" + logSequence.ToString();
             AAAABBBA4592(CommandType.TestRun_Test_Model);
             AAAABBBA4592(CommandType.TestRun_Test_NewItem_UML);
 
@@ -470,7 +470,7 @@ namespace ZalveRo
 
         private void Test_PainterWithinOwner(PainterOwnerType inPainterOwnerType)
         {
-            this.Text = this.Text + ":Test_PainterWithinOwner() :" + ABBAABAA4506.ToString();
+            this.Text = this.Text + ":Test_PainterWithinOwner() :" + logSequence.ToString();
             // All three page tabs are opened once, so each page has been created. Fill is then
             // selected again, so the first colour set works on the fill page.
             BABBBBAB577(this, CommandType.SelectedTabPageForPageSetFill, ItemTypeIDfor.Unknown, 0, 0, 0, (byte)inPainterOwnerType, 0, "", null, new System.EventArgs());
@@ -495,7 +495,7 @@ namespace ZalveRo
 
         private void Test_PainterWithinOwnerSet(PainterOwnerType inPainterOwnerType, PainterColourSetterType inPainterColourSetterType)
         {
-            this.Text = this.Text + ":Test_PainterWithinOwnerSet() :" + ABBAABAA4506.ToString();
+            this.Text = this.Text + ":Test_PainterWithinOwnerSet() :" + logSequence.ToString();
 
             // Single-colour mode is switched on before the single-colour sweep, so each value goes
             // to the single setter.

@@ -33,42 +33,42 @@ namespace ZalveRo
             // undone at the end by restoring the title from Tag.
             this.Text = this.Text + ":";
 
-            DoCommandToForm(CommandType.SenderToWordStart);
+            AAAABBBA4592(CommandType.SenderToWordStart);
             // The option value goes as the string form of the bool, "True" or "False", so the
             // command must parse it from text.
-            DoCommandWithWhatParametersToForm(this, CommandType.SenderControlsForWordSetIncludeLinks, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            DoCommandToForm(CommandType.SenderToWordSendToWord);
-            DoCommandWithWhatParametersToForm(this, CommandType.SenderControlsForWordSetIncludeTable, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            DoCommandToForm(CommandType.SenderToWordSendToWord);
-            DoCommandWithWhatParametersToForm(this, CommandType.SenderControlsForWordSetIncludeGraphic, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            DoCommandToForm(CommandType.SenderToWordSendToWord);
-            DoCommandWithWhatParametersToForm(this, CommandType.SenderControlsForWordSetPageBreak, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            DoCommandToForm(CommandType.SenderToWordSendToWord);
-            DoCommandWithWhatParametersToForm(this, CommandType.SenderControlsForWordSetNumbersInImage, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            DoCommandToForm(CommandType.SenderToWordSendToWord);
-            DoCommandWithWhatParametersToForm(this, CommandType.SenderControlsForWordSetAutoNumbering, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            DoCommandToForm(CommandType.SenderToWordSendToWord);
-            DoCommandWithWhatParametersToForm(this, CommandType.SenderControlsForWordSetDisplayWordDocumentBrowser, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            DoCommandToForm(CommandType.SenderToWordSendToWord);
-            DoCommandWithWhatParametersToForm(this, CommandType.SenderControlsForWordSetIncludeDocumentation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            DoCommandToForm(CommandType.SenderToWordSendToWord);
-            DoCommandWithWhatParametersToForm(this, CommandType.SenderControlsForWordSetIncludePlaceinModel, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            DoCommandToForm(CommandType.SenderToWordSendToWord);
-            DoCommandWithWhatParametersToForm(this, CommandType.SenderControlsForWordSetIncludeParentinModel, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            DoCommandToForm(CommandType.SenderToWordSendToWord);
-            DoCommandWithWhatParametersToForm(this, CommandType.SenderControlsForWordSetIncludeStereotype, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            DoCommandToForm(CommandType.SenderToWordSendToWord);
-            DoCommandWithWhatParametersToForm(this, CommandType.SenderControlsForWordSetExtraColumn, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            DoCommandToForm(CommandType.SenderToWordSendToWord);
-            DoCommandWithWhatParametersToForm(this, CommandType.SenderControlsForWordSetItemIDAsComment, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            DoCommandToForm(CommandType.SenderToWordSendToWord);
-            DoCommandWithWhatParametersToForm(this, CommandType.SenderControlsForWordSetShading, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            DoCommandToForm(CommandType.SenderToWordSendToWord);
-            DoCommandWithWhatParametersToForm(this, CommandType.SenderControlsForWordSetPlaceDiagramHeaderInTable, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            DoCommandToForm(CommandType.SenderToWordSendToWord);
+            BABBBBAB577(this, CommandType.SenderControlsForWordSetIncludeLinks, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            BABBBBAB577(this, CommandType.SenderControlsForWordSetIncludeTable, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            BABBBBAB577(this, CommandType.SenderControlsForWordSetIncludeGraphic, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            BABBBBAB577(this, CommandType.SenderControlsForWordSetPageBreak, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            BABBBBAB577(this, CommandType.SenderControlsForWordSetNumbersInImage, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            BABBBBAB577(this, CommandType.SenderControlsForWordSetAutoNumbering, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            BABBBBAB577(this, CommandType.SenderControlsForWordSetDisplayWordDocumentBrowser, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            BABBBBAB577(this, CommandType.SenderControlsForWordSetIncludeDocumentation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            BABBBBAB577(this, CommandType.SenderControlsForWordSetIncludePlaceinModel, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            BABBBBAB577(this, CommandType.SenderControlsForWordSetIncludeParentinModel, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            BABBBBAB577(this, CommandType.SenderControlsForWordSetIncludeStereotype, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            BABBBBAB577(this, CommandType.SenderControlsForWordSetExtraColumn, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            BABBBBAB577(this, CommandType.SenderControlsForWordSetItemIDAsComment, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            BABBBBAB577(this, CommandType.SenderControlsForWordSetShading, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            BABBBBAB577(this, CommandType.SenderControlsForWordSetPlaceDiagramHeaderInTable, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            AAAABBBA4592(CommandType.SenderToWordSendToWord);
             // Finish closes the session opened by SenderToWordStart, so keep it after the last
             // send.
-            DoCommandToForm(CommandType.SenderToWordFinish);
+            AAAABBBA4592(CommandType.SenderToWordFinish);
 
             // Tag must hold a value here, or ToString throws and the title stays marked. Every
             // test method ends this way.
@@ -81,19 +81,19 @@ namespace ZalveRo
         /// </summary>
         private void Test_Designer_GraphicSnapping()
         {
-            this.Text = this.Text + ":Test_Designer_GraphicSnapping() :" + ABBAABAA4506.ToString();
+            this.Text = this.Text + ":Test_Designer_GraphicSnapping() :" + logSequence.ToString();
 
             int aRunID = 0;
 
-            DoCommandToForm(CommandType.LogThisMessage,"Test_Designer_GraphicSnapping: Start");
+            AAAABBAB4593(CommandType.LogThisMessage,"Test_Designer_GraphicSnapping: Start");
 
             // Read after the start message is logged, so the finish message reports the value in
             // force when the run began.
-            aRunID = ABBAABAA4506;
+            aRunID = logSequence;
 
             // The table is replaced with an empty one before the fill. Rows left from an earlier
             // run are therefore never rendered a second time.
-            BBBAABAB537.BrowserTable = new vBrowserDataSet.vBrowserDataTable();
+            randomizer.BAAAABBA7032 = new vBrowserDataSet.vBrowserDataTable();
             SqlParameterCollection aSelectParameters = null;
             SqlCommand aCommand = new SqlCommand();
             aSelectParameters = aCommand.Parameters;
@@ -101,9 +101,9 @@ namespace ZalveRo
             aSelectParameters.Clear();
             
             Common_FillTable(this, ConsumerType.ShapeFunctionality, FillTableType.BrowserTable, aSelectParameters, new EventArgs());
-            foreach (vBrowserDataSet.vBrowserRow aViewBrowserRow in BBBAABAB537.BrowserTable)
+            foreach (vBrowserDataSet.AABBAABA1996 aViewBrowserRow in randomizer.BAAAABBA7032)
             {
-                if (AAABABAA2538.IsDiagram((ItemTypeIDfor) aViewBrowserRow.ViewItemID))
+                if (modelingArrangement.AAABAABB491((ItemTypeIDfor) aViewBrowserRow.AABBBAAA198))
                 {
                     // Pumps pending window messages before each diagram, so the form has painted
                     // and can take focus before the tree selection and renders.
@@ -114,15 +114,15 @@ namespace ZalveRo
 
                     // The row's ViewParentID is passed as the item to select. The four renders
                     // that follow all act on that selection, so they must stay after it.
-                    DoCommandWithWhatParametersToForm(this, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, aViewBrowserRow.ViewParentID, 0, 0, 0, "", null, new EventArgs());
-                    DoCommandWithWhatParametersToForm(this, CommandType.RenderDiagramToFileEMF, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
-                    DoCommandWithWhatParametersToForm(this, CommandType.RenderDiagramToFileSVG, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
-                    DoCommandWithWhatParametersToForm(this, CommandType.RenderDiagramToFileXAML, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
-                    DoCommandWithWhatParametersToForm(this, CommandType.RenderDiagramToFileThumbnail, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+                    BABBBBAB577(this, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, aViewBrowserRow.AABBBAAB197, 0, 0, 0, "", null, new EventArgs());
+                    BABBBBAB577(this, CommandType.RenderDiagramToFileEMF, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+                    BABBBBAB577(this, CommandType.RenderDiagramToFileSVG, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+                    BABBBBAB577(this, CommandType.RenderDiagramToFileXAML, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+                    BABBBBAB577(this, CommandType.RenderDiagramToFileThumbnail, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
                 }
             }
             
-            DoCommandToForm(CommandType.LogThisMessage, "Test_Designer_GraphicSnapping: Finish [" + aRunID.ToString() + "]");
+            AAAABBAB4593(CommandType.LogThisMessage, "Test_Designer_GraphicSnapping: Finish [" + aRunID.ToString() + "]");
             
             this.Text = Tag.ToString();
         }
@@ -134,32 +134,32 @@ namespace ZalveRo
         /// </summary>
         private void Test_Whiteboard()
         {
-            this.Text = this.Text + ":Test_Whiteboard() :" + ABBAABAA4506.ToString();
+            this.Text = this.Text + ":Test_Whiteboard() :" + logSequence.ToString();
 
             int aRunID = 0;
 
-            DoCommandToForm(CommandType.LogThisMessage, "Test_Whiteboard: Start");
+            AAAABBAB4593(CommandType.LogThisMessage, "Test_Whiteboard: Start");
 
-            aRunID = ABBAABAA4506;
+            aRunID = logSequence;
 
             //  Tests with NO Diagram Created
-            DoCommandToForm(CommandType.TestRun_Test_Model);
+            AAAABBBA4592(CommandType.TestRun_Test_Model);
 
             //  Tests to Create ALL Items
-            DoCommandToForm(CommandType.TestRun_Test_NewItem_ZalveRo);
-            DoCommandToForm(CommandType.TestRun_Test_NewItem_Business);
-            DoCommandToForm(CommandType.TestRun_Test_NewItem_UML);
-            DoCommandToForm(CommandType.TestRun_Test_NewItem_BPMN);
+            AAAABBBA4592(CommandType.TestRun_Test_NewItem_ZalveRo);
+            AAAABBBA4592(CommandType.TestRun_Test_NewItem_Business);
+            AAAABBBA4592(CommandType.TestRun_Test_NewItem_UML);
+            AAAABBBA4592(CommandType.TestRun_Test_NewItem_BPMN);
             
             //  Diagram Based on Ability to Legalise Linking and how diagram looks
-            DoCommandToForm(CommandType.DesignerCompoundDiagramTabPageSelect);
+            AAAABBBA4592(CommandType.DesignerCompoundDiagramTabPageSelect);
             // LastDiagram is issued twice on purpose, once from the tab page just selected and
             // once more.
-            DoCommandToForm(CommandType.LastDiagram);
-            DoCommandToForm(CommandType.LastDiagram);
+            AAAABBBA4592(CommandType.LastDiagram);
+            AAAABBBA4592(CommandType.LastDiagram);
 
             //  Operations on Items from Whiteboard Menu
-            DoCommandToForm(CommandType.SelectAll);
+            AAAABBBA4592(CommandType.SelectAll);
             // Every installed font family is visited, so run time grows with the fonts on the
             // machine.
             InstalledFontCollection theAvailableFonts = new InstalledFontCollection();
@@ -174,34 +174,34 @@ namespace ZalveRo
             {
                 // Select all again for each family, in case the previous family's Undo/Redo or
                 // Save changed the selection.
-                DoCommandToForm(CommandType.SelectAll);
-                DoCommandWithWhatParametersToForm(this, CommandType.DesignerSetFontName, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theFontFamily.Name, null, new EventArgs());
+                AAAABBBA4592(CommandType.SelectAll);
+                BABBBBAB577(this, CommandType.DesignerSetFontName, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theFontFamily.Name, null, new EventArgs());
 
                 // Sizes 8 to 19, twelve in all. Twelve is even, so the flags return to their
                 // starting values after each family, and every family sees the same style pattern.
                 for (int i = 8; i < 20; i++)
                 {
-                    DoCommandWithWhatParametersToForm(this, CommandType.DesignerSetFontSize, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, i.ToString(), null, new EventArgs());
+                    BABBBBAB577(this, CommandType.DesignerSetFontSize, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, i.ToString(), null, new EventArgs());
 
                     theBBold = !theBBold;
                     theBItalic = !theBItalic;
                     theBStrikeout = !theBStrikeout;
                     theBUnderline = !theBUnderline;
 
-                    DoCommandWithWhatParametersToForm(this, CommandType.DesignerSetFontBold, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theBBold.ToString(), null, new EventArgs());
-                    DoCommandWithWhatParametersToForm(this, CommandType.DesignerSetFontItalic, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theBItalic.ToString(), null, new EventArgs());
-                    DoCommandWithWhatParametersToForm(this, CommandType.DesignerSetFontStrikeOut, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theBStrikeout.ToString(), null, new EventArgs());
-                    DoCommandWithWhatParametersToForm(this, CommandType.DesignerSetFontUnderline, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theBUnderline.ToString(), null, new EventArgs());
-                    DoCommandWithWhatParametersToForm(this, CommandType.DesignerRenderAsAppears, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+                    BABBBBAB577(this, CommandType.DesignerSetFontBold, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theBBold.ToString(), null, new EventArgs());
+                    BABBBBAB577(this, CommandType.DesignerSetFontItalic, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theBItalic.ToString(), null, new EventArgs());
+                    BABBBBAB577(this, CommandType.DesignerSetFontStrikeOut, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theBStrikeout.ToString(), null, new EventArgs());
+                    BABBBBAB577(this, CommandType.DesignerSetFontUnderline, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theBUnderline.ToString(), null, new EventArgs());
+                    BABBBBAB577(this, CommandType.DesignerRenderAsAppears, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
 
                     // Two Undos followed by two Redos, so the net state before Save matches the
                     // state after the render.
-                    DoCommandToForm(CommandType.Undo);
-                    DoCommandToForm(CommandType.Undo);
-                    DoCommandToForm(CommandType.Redo);
-                    DoCommandToForm(CommandType.Redo);
+                    AAAABBBA4592(CommandType.Undo);
+                    AAAABBBA4592(CommandType.Undo);
+                    AAAABBBA4592(CommandType.Redo);
+                    AAAABBBA4592(CommandType.Redo);
 
-                    DoCommandToForm(CommandType.Save);
+                    AAAABBBA4592(CommandType.Save);
                 }
                 // Keeps the window responsive between families, since the loop can run for a long
                 // time.
@@ -209,58 +209,58 @@ namespace ZalveRo
             }
 
             //  Zoom back to Normal and check stuff out after the above
-            DoCommandToForm(CommandType.ZoomToLastSave);
-            DoCommandToForm(CommandType.Zoom100);
+            AAAABBBA4592(CommandType.ZoomToLastSave);
+            AAAABBBA4592(CommandType.Zoom100);
 
             //  Colouring
-            DoCommandToForm(CommandType.SelectAll);
+            AAAABBBA4592(CommandType.SelectAll);
             // The colouring test applies to the items selected just before it.
-            DoCommandToForm(CommandType.TestRun_Test_Colouring);
+            AAAABBBA4592(CommandType.TestRun_Test_Colouring);
 
-            DoCommandToForm(CommandType.SameLineAsFill);
-            DoCommandToForm(CommandType.SameFillAsLine);
+            AAAABBBA4592(CommandType.SameLineAsFill);
+            AAAABBBA4592(CommandType.SameFillAsLine);
 
-            DoCommandToForm(CommandType.SuppressAttributes);
-            DoCommandToForm(CommandType.SuppressOperations);
-            DoCommandToForm(CommandType.ShowAllAttributes);
-            DoCommandToForm(CommandType.ShowAllOperations);
+            AAAABBBA4592(CommandType.SuppressAttributes);
+            AAAABBBA4592(CommandType.SuppressOperations);
+            AAAABBBA4592(CommandType.ShowAllAttributes);
+            AAAABBBA4592(CommandType.ShowAllOperations);
 
             //  Align
-            DoCommandToForm(CommandType.SelectAll);
-            DoCommandToForm(CommandType.AlignTop);
-            DoCommandToForm(CommandType.AlignBottom);
-            DoCommandToForm(CommandType.AlignLeft);
-            DoCommandToForm(CommandType.AlignRight);
-            DoCommandToForm(CommandType.AlignHorizontalCentres);
-            DoCommandToForm(CommandType.AlignVerticalCentres);
+            AAAABBBA4592(CommandType.SelectAll);
+            AAAABBBA4592(CommandType.AlignTop);
+            AAAABBBA4592(CommandType.AlignBottom);
+            AAAABBBA4592(CommandType.AlignLeft);
+            AAAABBBA4592(CommandType.AlignRight);
+            AAAABBBA4592(CommandType.AlignHorizontalCentres);
+            AAAABBBA4592(CommandType.AlignVerticalCentres);
 
-            DoCommandToForm(CommandType.SelectAll);
+            AAAABBBA4592(CommandType.SelectAll);
             // Positions and types are locked before the model test and item creation run again, so
             // those steps work on a locked diagram.
-            DoCommandToForm(CommandType.LockPositionsOn);
-            DoCommandToForm(CommandType.LockTypeOn);
+            AAAABBBA4592(CommandType.LockPositionsOn);
+            AAAABBBA4592(CommandType.LockTypeOn);
 
-            DoCommandToForm(CommandType.TestRun_Test_Model);
+            AAAABBBA4592(CommandType.TestRun_Test_Model);
 
             //  Tests to Create ALL Items
-            DoCommandToForm(CommandType.TestRun_Test_NewItem_ZalveRo);
-            DoCommandToForm(CommandType.TestRun_Test_NewItem_Business);
-            DoCommandToForm(CommandType.TestRun_Test_NewItem_UML);
-            DoCommandToForm(CommandType.TestRun_Test_NewItem_BPMN);
+            AAAABBBA4592(CommandType.TestRun_Test_NewItem_ZalveRo);
+            AAAABBBA4592(CommandType.TestRun_Test_NewItem_Business);
+            AAAABBBA4592(CommandType.TestRun_Test_NewItem_UML);
+            AAAABBBA4592(CommandType.TestRun_Test_NewItem_BPMN);
 
             //  Diagram Based on Ability to Legalise Linking and how diagram looks
-            DoCommandToForm(CommandType.DesignerCompoundDiagramTabPageSelect);
-            DoCommandToForm(CommandType.LastDiagram);
-            DoCommandToForm(CommandType.LastDiagram);
+            AAAABBBA4592(CommandType.DesignerCompoundDiagramTabPageSelect);
+            AAAABBBA4592(CommandType.LastDiagram);
+            AAAABBBA4592(CommandType.LastDiagram);
 
             //  Operations on Items from Diagram Menu
-            DoCommandToForm(CommandType.ZoomToFit);
+            AAAABBBA4592(CommandType.ZoomToFit);
 
             // Ends with the drag test. It creates its own diagram and also runs the colouring
             // test.
             Test_DesignerDrag();
 
-            DoCommandToForm(CommandType.LogThisMessage, "Test_Whiteboard: Finish [" + aRunID.ToString() + "]");
+            AAAABBAB4593(CommandType.LogThisMessage, "Test_Whiteboard: Finish [" + aRunID.ToString() + "]");
 
             this.Text = Tag.ToString();
         }
@@ -270,54 +270,54 @@ namespace ZalveRo
         /// </summary>
         private void Test_WebBrowser()
         {
-            this.Text = this.Text + ":Test_WebBrowser() :" + ABBAABAA4506.ToString();
+            this.Text = this.Text + ":Test_WebBrowser() :" + logSequence.ToString();
 
             int aRunID = 0;
 
-            DoCommandToForm(CommandType.LogThisMessage, "Test_WebBrowser: Start");
+            AAAABBAB4593(CommandType.LogThisMessage, "Test_WebBrowser: Start");
 
-            aRunID = ABBAABAA4506;
+            aRunID = logSequence;
 
             //  Switch to Option in Tab Pages, which should ASYNCHRONOUSLY redraw a thumbnail in the background
-            DoCommandToForm(CommandType.SelectedTabPageForInternetBrowser);
+            AAAABBBA4592(CommandType.SelectedTabPageForInternetBrowser);
 
             //  (A) Safety Net in case thumbnail did not appear
-            DoCommandWithWhatParametersToForm(this, CommandType.RefreshThumbnail, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", new Bitmap(1,1), new EventArgs());
+            BABBBBAB577(this, CommandType.RefreshThumbnail, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", new Bitmap(1,1), new EventArgs());
             
-            DoCommandWithWhatParametersToForm(this, CommandType.InternetBrowserSearchFor, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ZalveRo", null, new EventArgs());
-            DoCommandWithWhatParametersToForm(this, CommandType.InternetBrowserSearchFor, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ZalveRo Wiki", null, new EventArgs());
-            DoCommandWithWhatParametersToForm(this, CommandType.InternetBrowserSearchForDisplayRawHTML, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ZalveRo", null, new EventArgs());
+            BABBBBAB577(this, CommandType.InternetBrowserSearchFor, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ZalveRo", null, new EventArgs());
+            BABBBBAB577(this, CommandType.InternetBrowserSearchFor, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ZalveRo Wiki", null, new EventArgs());
+            BABBBBAB577(this, CommandType.InternetBrowserSearchForDisplayRawHTML, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ZalveRo", null, new EventArgs());
 
             //  (B) Special Cases
-            DoCommandWithWhatParametersToForm(this, CommandType.InternetBrowserGenericSearch, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Item", null, new EventArgs());
-            DoCommandWithWhatParametersToForm(this, CommandType.InternetBrowserSearchEbay, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ebay", null, new EventArgs());
-            DoCommandWithWhatParametersToForm(this, CommandType.InternetBrowserSearchAmazon, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Amazon", null, new EventArgs());
-            DoCommandWithWhatParametersToForm(this, CommandType.InternetBrowserSearchYahoo, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Yahoo", null, new EventArgs());
+            BABBBBAB577(this, CommandType.InternetBrowserGenericSearch, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Item", null, new EventArgs());
+            BABBBBAB577(this, CommandType.InternetBrowserSearchEbay, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ebay", null, new EventArgs());
+            BABBBBAB577(this, CommandType.InternetBrowserSearchAmazon, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Amazon", null, new EventArgs());
+            BABBBBAB577(this, CommandType.InternetBrowserSearchYahoo, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Yahoo", null, new EventArgs());
 
             //  (C) Tests with Sites which Block Web Crawlers
-            DoCommandWithWhatParametersToForm(this, CommandType.InternetBrowserMethodBlockedSearch, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Panic", null, new EventArgs());
-            DoCommandWithWhatParametersToForm(this, CommandType.InternetBrowserMethodNamedSearch, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Microsoft", null, new EventArgs());
-            DoCommandWithWhatParametersToForm(this, CommandType.InternetBrowserSearchWikiPedia, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "WikiPedia", null, new EventArgs());
-            DoCommandWithWhatParametersToForm(this, CommandType.InternetBrowserSearchMySpace, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "MySpace", null, new EventArgs());
-            DoCommandWithWhatParametersToForm(this, CommandType.InternetBrowserSearchFaceBook, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "FaceBook", null, new EventArgs());
+            BABBBBAB577(this, CommandType.InternetBrowserMethodBlockedSearch, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Panic", null, new EventArgs());
+            BABBBBAB577(this, CommandType.InternetBrowserMethodNamedSearch, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Microsoft", null, new EventArgs());
+            BABBBBAB577(this, CommandType.InternetBrowserSearchWikiPedia, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "WikiPedia", null, new EventArgs());
+            BABBBBAB577(this, CommandType.InternetBrowserSearchMySpace, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "MySpace", null, new EventArgs());
+            BABBBBAB577(this, CommandType.InternetBrowserSearchFaceBook, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "FaceBook", null, new EventArgs());
 
-            DoCommandWithWhatParametersToForm(this, CommandType.InternetBrowserRefresh, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
-            DoCommandWithWhatParametersToForm(this, CommandType.InternetBrowserHome, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
-            DoCommandWithWhatParametersToForm(this, CommandType.InternetBrowserStop, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
-            DoCommandWithWhatParametersToForm(this, CommandType.InternetBrowserURLNavigation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "http://www.microsoft.com", null, new EventArgs());
-            DoCommandWithWhatParametersToForm(this, CommandType.InternetBrowserNavigateToURL, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "http://www.microsoft.com", null, new EventArgs());
+            BABBBBAB577(this, CommandType.InternetBrowserRefresh, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+            BABBBBAB577(this, CommandType.InternetBrowserHome, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+            BABBBBAB577(this, CommandType.InternetBrowserStop, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+            BABBBBAB577(this, CommandType.InternetBrowserURLNavigation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "http://www.microsoft.com", null, new EventArgs());
+            BABBBBAB577(this, CommandType.InternetBrowserNavigateToURL, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "http://www.microsoft.com", null, new EventArgs());
             // Ten steps back and then ten forward. This can ask for more history than the
             // navigations above created.
             for (int i = 0; i < 10; i++)
             {
-                DoCommandWithWhatParametersToForm(this, CommandType.InternetBrowserGoBack, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+                BABBBBAB577(this, CommandType.InternetBrowserGoBack, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
             }
             for (int i = 0; i < 10; i++)
             {
-                DoCommandWithWhatParametersToForm(this, CommandType.InternetBrowserGoForward, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+                BABBBBAB577(this, CommandType.InternetBrowserGoForward, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
             }
 
-            DoCommandToForm(CommandType.LogThisMessage, "Test_WebBrowser: Finish [" + aRunID.ToString() + "]");
+            AAAABBAB4593(CommandType.LogThisMessage, "Test_WebBrowser: Finish [" + aRunID.ToString() + "]");
 
             this.Text = Tag.ToString();
         }
@@ -328,13 +328,13 @@ namespace ZalveRo
         /// </summary>
         private void Test_Colouring()
         {
-            this.Text = this.Text + ":Test_Colouring() :" + ABBAABAA4506.ToString();
+            this.Text = this.Text + ":Test_Colouring() :" + logSequence.ToString();
 
             int aRunID = 0;
 
-            DoCommandToForm(CommandType.LogThisMessage, "Test_Colouring: Start");
+            AAAABBAB4593(CommandType.LogThisMessage, "Test_Colouring: Start");
 
-            aRunID = ABBAABAA4506;
+            aRunID = logSequence;
 
             KnownColor[] theColours = new KnownColor[15];
             Color aColor;
@@ -347,43 +347,43 @@ namespace ZalveRo
 
                 // The colour goes as the signed decimal string of its ARGB value, so opaque
                 // colours are negative. For example, Color.Red gives -65536.
-                DoCommandWithWhatParametersToForm(this, CommandType.DesignerSetNormalColour, 0, 0, 0, 0, 0, 0, aColor.ToArgb().ToString(), null, new EventArgs());
-                DoCommandWithWhatParametersToForm(this, CommandType.DesignerRenderAsAppears, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+                BABBBBAB577(this, CommandType.DesignerSetNormalColour, 0, 0, 0, 0, 0, 0, aColor.ToArgb().ToString(), null, new EventArgs());
+                BABBBBAB577(this, CommandType.DesignerRenderAsAppears, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
             }
 
             for (KnownColor t = 0; t <= KnownColor.YellowGreen; t++)
             {
                 aColor = Color.FromKnownColor(t);
 
-                DoCommandWithWhatParametersToForm(this, CommandType.DesignerSetFillColour, 0, 0, 0, 0, 0, 0, aColor.ToArgb().ToString(), null, new EventArgs());
-                DoCommandWithWhatParametersToForm(this, CommandType.DesignerRenderAsAppears, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+                BABBBBAB577(this, CommandType.DesignerSetFillColour, 0, 0, 0, 0, 0, 0, aColor.ToArgb().ToString(), null, new EventArgs());
+                BABBBBAB577(this, CommandType.DesignerRenderAsAppears, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
             }
 
             for (KnownColor t = 0; t <= KnownColor.YellowGreen; t++)
             {
                 aColor = Color.FromKnownColor(t);
 
-                DoCommandWithWhatParametersToForm(this, CommandType.DesignerSetFontColour, 0, 0, 0, 0, 0, 0, aColor.ToArgb().ToString(), null, new EventArgs());
-                DoCommandWithWhatParametersToForm(this, CommandType.DesignerRenderAsAppears, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+                BABBBBAB577(this, CommandType.DesignerSetFontColour, 0, 0, 0, 0, 0, 0, aColor.ToArgb().ToString(), null, new EventArgs());
+                BABBBBAB577(this, CommandType.DesignerRenderAsAppears, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
             }
 
             // The preset colours run after the loops, so the last one, yellow, is what is left
             // applied.
-            DoCommandToForm(CommandType.ColorAsBlack);
-            DoCommandToForm(CommandType.ColorAsBlue);
-            DoCommandToForm(CommandType.ColorAsBrown);
-            DoCommandToForm(CommandType.ColorAsCream);
-            DoCommandToForm(CommandType.ColorAsGold);
-            DoCommandToForm(CommandType.ColorAsGreen);
-            DoCommandToForm(CommandType.ColorAsGrey);
-            DoCommandToForm(CommandType.ColorAsOrange);
-            DoCommandToForm(CommandType.ColorAsPink);
-            DoCommandToForm(CommandType.ColorAsPurple);
-            DoCommandToForm(CommandType.ColorAsRed);
-            DoCommandToForm(CommandType.ColorAsTan);
-            DoCommandToForm(CommandType.ColorAsYellow);
+            AAAABBBA4592(CommandType.ColorAsBlack);
+            AAAABBBA4592(CommandType.ColorAsBlue);
+            AAAABBBA4592(CommandType.ColorAsBrown);
+            AAAABBBA4592(CommandType.ColorAsCream);
+            AAAABBBA4592(CommandType.ColorAsGold);
+            AAAABBBA4592(CommandType.ColorAsGreen);
+            AAAABBBA4592(CommandType.ColorAsGrey);
+            AAAABBBA4592(CommandType.ColorAsOrange);
+            AAAABBBA4592(CommandType.ColorAsPink);
+            AAAABBBA4592(CommandType.ColorAsPurple);
+            AAAABBBA4592(CommandType.ColorAsRed);
+            AAAABBBA4592(CommandType.ColorAsTan);
+            AAAABBBA4592(CommandType.ColorAsYellow);
 
-            DoCommandToForm(CommandType.LogThisMessage, "Test_Colouring: Finish [" + aRunID.ToString() + "]");
+            AAAABBAB4593(CommandType.LogThisMessage, "Test_Colouring: Finish [" + aRunID.ToString() + "]");
 
             this.Text = Tag.ToString();
         }
@@ -393,29 +393,29 @@ namespace ZalveRo
         /// </summary>
         private void Test_DesignerDrag()
         {
-            this.Text = this.Text + ":Test_DesignerDrag() :" + ABBAABAA4506.ToString();
+            this.Text = this.Text + ":Test_DesignerDrag() :" + logSequence.ToString();
 
             int aRunID = 0;
 
-            DoCommandToForm(CommandType.LogThisMessage, "Test_DesignerDrag: Start");
+            AAAABBAB4593(CommandType.LogThisMessage, "Test_DesignerDrag: Start");
 
-            aRunID = ABBAABAA4506;
+            aRunID = logSequence;
 
             int aLineThatLinkFrom = 0;
             int aLineThatLinkTo = 0;
 
-            DoCommandWithWhatParametersToForm(this, CommandType.CreateDiagram, ItemTypeIDfor.CompoundDiagram, 0, 0, 0, 0, 0, "Diagram", null, new EventArgs());
+            BABBBBAB577(this, CommandType.CreateDiagram, ItemTypeIDfor.CompoundDiagram, 0, 0, 0, 0, 0, "Diagram", null, new EventArgs());
 
-            DoCommandWithWhatParametersToForm(this, CommandType.Create, ItemTypeIDfor.EllipseLine, 0, 0, 0, 0, 0, "", null, new EventArgs());
+            BABBBBAB577(this, CommandType.Create, ItemTypeIDfor.EllipseLine, 0, 0, 0, 0, 0, "", null, new EventArgs());
             // The value of ABBBBAAB4485 is read immediately after each Create. Keep these pairs
             // together, or a later command could change what is captured.
             aLineThatLinkFrom = ABBBBAAB4485;
-            DoCommandWithWhatParametersToForm(this, CommandType.Create, ItemTypeIDfor.EllipseLine, 0, 0, 0, 0, 0, "", null, new EventArgs());
+            BABBBBAB577(this, CommandType.Create, ItemTypeIDfor.EllipseLine, 0, 0, 0, 0, 0, "", null, new EventArgs());
             aLineThatLinkTo = ABBBBAAB4485;
 
             // Clears the selection first so only the "from" item is dragged in the first loop.
-            DoCommandToForm(CommandType.DesignerUnselectAll);
-            DoCommandWithWhatParametersToForm(this, CommandType.DesignerAddItemToSelection, ItemTypeIDfor.Unknown, 0, aLineThatLinkFrom, 0, 0, 0, "", null, new EventArgs());
+            AAAABBBA4592(CommandType.DesignerUnselectAll);
+            BABBBBAB577(this, CommandType.DesignerAddItemToSelection, ItemTypeIDfor.Unknown, 0, aLineThatLinkFrom, 0, 0, 0, "", null, new EventArgs());
             int aCount = 0;
             // The bound is inclusive, so this loop runs 101 times and the second runs 201. The
             // selection is never cleared between the loops, so the first item is still selected
@@ -425,20 +425,20 @@ namespace ZalveRo
             {
                 // The three ones are passed as drag offsets, per the trailing comment right and
                 // down.
-                DoCommandWithWhatParametersToForm(this, CommandType.DesignerSelectedDrag, ItemTypeIDfor.Unknown, 0, 0, 1, 1, 1, "", null, new EventArgs());			// Drag - Diagram Right and Down
+                BABBBBAB577(this, CommandType.DesignerSelectedDrag, ItemTypeIDfor.Unknown, 0, 0, 1, 1, 1, "", null, new EventArgs());			// Drag - Diagram Right and Down
                 Application.DoEvents();
             }
             // The colouring test runs between the two drag loops and acts on whatever is selected
             // at that moment.
             Test_Colouring();
-            DoCommandWithWhatParametersToForm(this, CommandType.DesignerAddItemToSelection, ItemTypeIDfor.Unknown, 0, aLineThatLinkTo, 0, 0, 0, "", null, new EventArgs());
+            BABBBBAB577(this, CommandType.DesignerAddItemToSelection, ItemTypeIDfor.Unknown, 0, aLineThatLinkTo, 0, 0, 0, "", null, new EventArgs());
             for (aCount = 0; aCount <= 200; aCount++)
             {
-                DoCommandWithWhatParametersToForm(this, CommandType.DesignerSelectedDrag, ItemTypeIDfor.Unknown, 0, 0, 1, 1, 1, "", null, new EventArgs());			// Drag - Diagram Right and Down
+                BABBBBAB577(this, CommandType.DesignerSelectedDrag, ItemTypeIDfor.Unknown, 0, 0, 1, 1, 1, "", null, new EventArgs());			// Drag - Diagram Right and Down
                 Application.DoEvents();
             }
 
-            DoCommandToForm(CommandType.LogThisMessage, "Test_DesignerDrag: Finish [" + aRunID.ToString() + "]");
+            AAAABBAB4593(CommandType.LogThisMessage, "Test_DesignerDrag: Finish [" + aRunID.ToString() + "]");
 
             this.Text = Tag.ToString();
         }
@@ -449,13 +449,13 @@ namespace ZalveRo
         /// </summary>
         private void Test_PaperType()
         {
-            this.Text = this.Text + ":Test_PaperType() :" + ABBAABAA4506.ToString();
+            this.Text = this.Text + ":Test_PaperType() :" + logSequence.ToString();
 
             int aRunID = 0;
 
-            DoCommandToForm(CommandType.LogThisMessage, "Test_PaperType: Start");
+            AAAABBAB4593(CommandType.LogThisMessage, "Test_PaperType: Start");
 
-            aRunID = ABBAABAA4506;
+            aRunID = logSequence;
 
             // Check for problems while chaging paper type
             string theItemIDForText;
@@ -469,7 +469,7 @@ namespace ZalveRo
             {
                 theItemIDForText = t;
                 theItemIDFor = (ItemTypeIDfor)Enum.Parse(typeof(ItemTypeIDfor), theItemIDForText);
-                if (AAABABAA2538.IsDiagram(theItemIDFor))
+                if (modelingArrangement.AAABAABB491(theItemIDFor))
                 {
                     string[] theDiagramPaperTypeTexts = Enum.GetNames(typeof(DiagramPaperType));
                     foreach (string t1 in theDiagramPaperTypeTexts)
@@ -479,18 +479,18 @@ namespace ZalveRo
 
                         // The diagram name joins the type and paper names, so each pair can be
                         // told apart in the model.
-                        DoCommandWithWhatParametersToForm(this, CommandType.CreateDiagram, theItemIDFor, 0, 0, 0, 0, 0, theItemIDForText + " " + theDiagramPaperTypeText, null, new EventArgs());
-                        DoCommandWithWhatParametersToForm(this, CommandType.Create, ItemTypeIDfor.EllipseLine, 0, 0, 100, 500, 0, "[Test_PaperType] " + theItemIDForText + " " + theDiagramPaperTypeText, null, new EventArgs());
+                        BABBBBAB577(this, CommandType.CreateDiagram, theItemIDFor, 0, 0, 0, 0, 0, theItemIDForText + " " + theDiagramPaperTypeText, null, new EventArgs());
+                        BABBBBAB577(this, CommandType.Create, ItemTypeIDfor.EllipseLine, 0, 0, 100, 500, 0, "[Test_PaperType] " + theItemIDForText + " " + theDiagramPaperTypeText, null, new EventArgs());
                         // The paper type is cast to byte. Values above 255 would wrap.
-                        DoCommandWithWhatParametersToForm(this, CommandType.SetDiagramPaperType, ItemTypeIDfor.Unknown, 0, 0, (byte)theDiagramPaperType, 0, 0, "", null, new EventArgs());
-                        DoCommandWithWhatParametersToForm(this, CommandType.Save, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+                        BABBBBAB577(this, CommandType.SetDiagramPaperType, ItemTypeIDfor.Unknown, 0, 0, (byte)theDiagramPaperType, 0, 0, "", null, new EventArgs());
+                        BABBBBAB577(this, CommandType.Save, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
 
                         Application.DoEvents();
                     }
                 }
             }
 
-            DoCommandToForm(CommandType.LogThisMessage, "Test_PaperType: Finish [" + aRunID.ToString() + "]");
+            AAAABBAB4593(CommandType.LogThisMessage, "Test_PaperType: Finish [" + aRunID.ToString() + "]");
 
             this.Text = Tag.ToString();
         }
@@ -501,22 +501,22 @@ namespace ZalveRo
         /// </summary>
         private void Test_Linking()
         {
-            this.Text = this.Text + ":Test_Linking() :" + ABBAABAA4506.ToString();
+            this.Text = this.Text + ":Test_Linking() :" + logSequence.ToString();
 
             int aRunID = 0;
 
-            DoCommandToForm(CommandType.LogThisMessage, "Test_Linking: Start");
+            AAAABBAB4593(CommandType.LogThisMessage, "Test_Linking: Start");
 
-            aRunID = ABBAABAA4506;
+            aRunID = logSequence;
 
-            DoCommandWithWhatParametersToForm(this, CommandType.CreateDiagram, ItemTypeIDfor.CompoundDiagram, 0, 0, 0, 0, 0, "Diagram", null, new EventArgs());
+            BABBBBAB577(this, CommandType.CreateDiagram, ItemTypeIDfor.CompoundDiagram, 0, 0, 0, 0, 0, "Diagram", null, new EventArgs());
             Test_Links_To_Diagram();
-            DoCommandWithWhatParametersToForm(this, CommandType.CreateDiagram, ItemTypeIDfor.MindMapDiagram, 0, 0, 0, 0, 0, "Diagram", null, new EventArgs());
+            BABBBBAB577(this, CommandType.CreateDiagram, ItemTypeIDfor.MindMapDiagram, 0, 0, 0, 0, 0, "Diagram", null, new EventArgs());
             Test_Links_To_Diagram();
-            DoCommandWithWhatParametersToForm(this, CommandType.CreateDiagram, ItemTypeIDfor.BusinessProcessDiagram, 0, 0, 0, 0, 0, "Diagram", null, new EventArgs());
+            BABBBBAB577(this, CommandType.CreateDiagram, ItemTypeIDfor.BusinessProcessDiagram, 0, 0, 0, 0, 0, "Diagram", null, new EventArgs());
             Test_Links_To_Diagram();
 
-            DoCommandToForm(CommandType.LogThisMessage, "Test_Linking: Finish [" + aRunID.ToString() + "]");
+            AAAABBAB4593(CommandType.LogThisMessage, "Test_Linking: Finish [" + aRunID.ToString() + "]");
 
             this.Text = Tag.ToString();
         }
@@ -540,32 +540,32 @@ namespace ZalveRo
             {
                 theItemIDForText = t;
                 theItemIDFor = (ItemTypeIDfor)Enum.Parse(typeof(ItemTypeIDfor), theItemIDForText);
-                if (AAABABAA2538.IsLine(theItemIDFor))
+                if (modelingArrangement.IsLine(theItemIDFor))
                 {
                     aLineThatLinkYPosition = aLineThatLinkYPosition + 40;
                     // The "from" item goes at x = 100 and the "to" item at x = 500 on the same
                     // row.
-                    DoCommandWithWhatParametersToForm(this, CommandType.Create, ItemTypeIDfor.EllipseLine, 0, 0, 100, aLineThatLinkYPosition, 0, "[Test_Linking() From] " + theItemIDForText, null, new EventArgs());
+                    BABBBBAB577(this, CommandType.Create, ItemTypeIDfor.EllipseLine, 0, 0, 100, aLineThatLinkYPosition, 0, "[Test_Linking() From] " + theItemIDForText, null, new EventArgs());
                     aLineThatLinkFrom = ABBBBAAB4485;
                     Application.DoEvents();
 
-                    DoCommandWithWhatParametersToForm(this, CommandType.Create, ItemTypeIDfor.EllipseLine, 0, 0, 500, aLineThatLinkYPosition, 0, "[Test_Linking() To] " + theItemIDForText, null, new EventArgs());
+                    BABBBBAB577(this, CommandType.Create, ItemTypeIDfor.EllipseLine, 0, 0, 500, aLineThatLinkYPosition, 0, "[Test_Linking() To] " + theItemIDForText, null, new EventArgs());
                     aLineThatLinkTo = ABBBBAAB4485;
                     Application.DoEvents();
                     // Clearing the selection first ensures the link joins only this row's pair and
                     // not items left selected from earlier rows.
-                    DoCommandToForm(CommandType.DesignerUnselectAll);
-                    DoCommandWithWhatParametersToForm(this, CommandType.DesignerAddItemToSelection, ItemTypeIDfor.Unknown, 0, aLineThatLinkFrom, 0, 0, 0, "", null, new EventArgs());
-                    DoCommandWithWhatParametersToForm(this, CommandType.DesignerAddItemToSelection, ItemTypeIDfor.Unknown, 0, aLineThatLinkTo, 0, 0, 0, "", null, new EventArgs());                                        
+                    AAAABBBA4592(CommandType.DesignerUnselectAll);
+                    BABBBBAB577(this, CommandType.DesignerAddItemToSelection, ItemTypeIDfor.Unknown, 0, aLineThatLinkFrom, 0, 0, 0, "", null, new EventArgs());
+                    BABBBBAB577(this, CommandType.DesignerAddItemToSelection, ItemTypeIDfor.Unknown, 0, aLineThatLinkTo, 0, 0, 0, "", null, new EventArgs());                                        
                     Application.DoEvents();                   
                     // The current enum value is passed as the item type, which picks the kind of
                     // link created.
-                    DoCommandWithWhatParametersToForm(this, CommandType.LinkSelectedItems, theItemIDFor, 0, 0, 0, 0, 0, "", null, new EventArgs());
+                    BABBBBAB577(this, CommandType.LinkSelectedItems, theItemIDFor, 0, 0, 0, 0, 0, "", null, new EventArgs());
                 }
             }
 
             // Leaves everything selected for whatever runs next.
-            DoCommandToForm(CommandType.DesignerSelectAll);
+            AAAABBBA4592(CommandType.DesignerSelectAll);
         }
 
 		#endregion

@@ -27,7 +27,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
 
     /// <summary>
     /// Self-test that fills the flipper from the tree and steps through it, then from the sheet,
-    /// then runs it in play mode until ABBAABAA4506 has moved 200 past its starting value.
+    /// then runs it in play mode until logSequence has moved 200 past its starting value.
     /// </summary>
     private void Test_Flipper()
     {
@@ -37,15 +37,15 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
     // Tag must hold the base window title, because ToString() is called on it here and at the end
     // to restore the title. A null Tag throws here.
     Text = Tag.ToString();
-    // The title shows the method name and the current ABBAABAA4506 value so a running test can be
+    // The title shows the method name and the current logSequence value so a running test can be
     // followed on screen.
-    Text = Text + ":Test_Flipper() :" + ABBAABAA4506;
+    Text = Text + ":Test_Flipper() :" + logSequence;
 
     AAAABBAB4593(CommandType.LogThisMessage, "Test_Flipper: Start");
 
-    // ABBAABAA4506 is sampled once here. It is the baseline for the wait below and the number
+    // logSequence is sampled once here. It is the baseline for the wait below and the number
     // written in the finish log entry.
-    xlatLastCommandStartCount = ABBAABAA4506;
+    xlatLastCommandStartCount = logSequence;
 
     // Select in the tree, fill the flipper and show the tree tab before stepping, so the moves
     // below walk the tree-based pages.
@@ -58,7 +58,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
     while ( variableNonSpecifiedRetrieveCount < 50 )
       {
       Text = Tag.ToString();
-      Text = Text + ":Test_Flipper() :" + ABBAABAA4506;
+      Text = Text + ":Test_Flipper() :" + logSequence;
 
       AAAABBBA4592(CommandType.FlipperMoveToNext);
       variableNonSpecifiedRetrieveCount = variableNonSpecifiedRetrieveCount + 1;
@@ -70,7 +70,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
     while ( variableNonSpecifiedRetrieveCount < 50 )
       {
       Text = Tag.ToString();
-      Text = Text + ":Test_Flipper() :" + ABBAABAA4506;
+      Text = Text + ":Test_Flipper() :" + logSequence;
 
       AAAABBBA4592(CommandType.FlipperMoveToNext);
       variableNonSpecifiedRetrieveCount = variableNonSpecifiedRetrieveCount + 1;
@@ -82,7 +82,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
     AAAABBBA4592(CommandType.SelectedTabPageForSheet);
     // Rebase the counter so the 200-step wait below counts only from this point, not from the
     // stepping above.
-    xlatLastCommandStartCount = ABBAABAA4506;
+    xlatLastCommandStartCount = logSequence;
 
     // "True" in the text argument switches play on. "False" after the loop switches it off.
     BABBBBAB577(
@@ -94,13 +94,13 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "True",
         null,
         new System.EventArgs());
-    // This loop ends only when ABBAABAA4506 reaches the rebased value plus 200. If that value
+    // This loop ends only when logSequence reaches the rebased value plus 200. If that value
     // never advances, the loop keeps running. For example, with a start of 1000 it runs until the
     // value is 1200 or more.
-    while ( ABBAABAA4506 < ( xlatLastCommandStartCount + 200 ) )
+    while ( logSequence < ( xlatLastCommandStartCount + 200 ) )
       {
       Text = Tag.ToString();
-      Text = Text + ":Test_Flipper() :" + ABBAABAA4506;
+      Text = Text + ":Test_Flipper() :" + logSequence;
       // Play on is sent again on every pass, so a pause during the wait does not leave the loop
       // stuck.
       BABBBBAB577(
@@ -116,7 +116,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
       // progress. Without it the form would not repaint or react while waiting.
       System.Windows.Forms.Application.DoEvents();
 
-      Text = Text + ":Test_Flipper(): Waiting for Flipping " + ABBAABAA4506 + "|" + xlatLastCommandStartCount;
+      Text = Text + ":Test_Flipper(): Waiting for Flipping " + logSequence + "|" + xlatLastCommandStartCount;
       }
     // Stops play mode so later tests start with the flipper paused.
     BABBBBAB577(
@@ -144,11 +144,11 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
 
     // Unlike Test_Flipper, this appends to the current title instead of resetting it first. The
     // reset happens only at the end.
-    Text = Text + ":Test_BackAndForward() :" + ABBAABAA4506;
+    Text = Text + ":Test_BackAndForward() :" + logSequence;
 
     AAAABBAB4593(CommandType.LogThisMessage, "Test_BackAndForward: Start");
 
-    xlatLastCommandStartCount = ABBAABAA4506;
+    xlatLastCommandStartCount = logSequence;
 
     variableNonSpecifiedRetrieveCount = 1;
     // Starting at 1 and stopping before 500 gives 499 calls. Back and Forward use the same count,
@@ -177,11 +177,11 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
     {
     Int32 xlatLastCommandStartCount;
 
-    Text = Text + ":Test_Model() :" + ABBAABAA4506;
+    Text = Text + ":Test_Model() :" + logSequence;
 
     AAAABBAB4593(CommandType.LogThisMessage, "Test_Model: Start");
 
-    xlatLastCommandStartCount = ABBAABAA4506;
+    xlatLastCommandStartCount = logSequence;
 
     AAAABBBA4592(CommandType.TestRun_Test_NewDiagrams);
 
@@ -212,12 +212,12 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
     }
 
     /// <summary>
-    /// Creates one diagram for every item type accepted by AAABABAA2538.AAABAABB491 in every paper
+    /// Creates one diagram for every item type accepted by modelingArrangement.AAABAABB491 in every paper
     /// type, so the count is accepted types times paper types.
     /// </summary>
     private void Test_NewDiagrams()
     {
-    Text = Text + ":Test_NewDiagrams() :" + ABBAABAA4506;
+    Text = Text + ":Test_NewDiagrams() :" + logSequence;
 
     AAAABBAB4593(CommandType.LogThisMessage, "Test_NewDiagrams: Start");
 
@@ -226,7 +226,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
     Int32 variableNonSpecifiedRetrieveCountInner;
     Int32 xlatLastCommandStartCount;
 
-    xlatLastCommandStartCount = ABBAABAA4506;
+    xlatLastCommandStartCount = logSequence;
 
     // Names come from the enum itself, so new ItemTypeIDfor members are picked up without changing
     // this test.
@@ -245,7 +245,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
       xlatCurrentCreatableDiagramTypeItemTypeIDfor = (ItemTypeIDfor)Enum.Parse(typeof(ItemTypeIDfor), variableNonSpecifiedCreateItemTypeName);
 
       // Types the check rejects are skipped and create nothing.
-      if ( AAABABAA2538.AAABAABB491(xlatCurrentCreatableDiagramTypeItemTypeIDfor) == true )
+      if ( modelingArrangement.AAABAABB491(xlatCurrentCreatableDiagramTypeItemTypeIDfor) == true )
         {
         // The paper type list does not depend on the outer loop, but it is fetched again for each
         // accepted type.
@@ -292,11 +292,11 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
     {
     Int32 xlatLastCommandStartCount;
 
-    Text = Text + ":Test_NewItem() :" + ABBAABAA4506;
+    Text = Text + ":Test_NewItem() :" + logSequence;
 
     AAAABBAB4593(CommandType.LogThisMessage, "Test_NewItem: Start");
 
-    xlatLastCommandStartCount = ABBAABAA4506;
+    xlatLastCommandStartCount = logSequence;
 
     AAAABBBA4592(CommandType.TestRun_Test_Model);
     AAAABBBA4592(CommandType.TestRun_Test_NewItem_ZalveRo);
@@ -331,14 +331,14 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
     /// </summary>
     private void Test_Designer_Zooming()
     {
-    Text = Text + ":Test_Designer_Zooming() :" + ABBAABAA4506;
+    Text = Text + ":Test_Designer_Zooming() :" + logSequence;
 
     AAAABBAB4593(CommandType.LogThisMessage, "Test_Zooming: Start");
 
     int                                         variableNonSpecifiedRetrieveCount;
     int                                         xlatLastCommandStartCount;
 
-    xlatLastCommandStartCount = ABBAABAA4506;
+    xlatLastCommandStartCount = logSequence;
 
     AAAABBBA4592(CommandType.Zoom100);
 
@@ -407,11 +407,11 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
     {
     Int32 xlatLastCommandStartCount;
 
-    Text = Text + ":Test_NewItem_ZalveRo() :" + ABBAABAA4506;
+    Text = Text + ":Test_NewItem_ZalveRo() :" + logSequence;
 
     AAAABBAB4593(CommandType.LogThisMessage, "Test_NewItem_ZalveRo: Start");
 
-    xlatLastCommandStartCount = ABBAABAA4506;
+    xlatLastCommandStartCount = logSequence;
 
     // Each item is created with zero numeric arguments and empty text, so it gets the default
     // position and name for its type.
@@ -487,11 +487,11 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
     {
     Int32 xlatLastCommandStartCount;
 
-    Text = Text + ":Test_NewItem_Business() :" + ABBAABAA4506;
+    Text = Text + ":Test_NewItem_Business() :" + logSequence;
 
     AAAABBAB4593(CommandType.LogThisMessage, "Test_NewItem_Business: Start");
 
-    xlatLastCommandStartCount = ABBAABAA4506;
+    xlatLastCommandStartCount = logSequence;
 
     // Creates one item of each business type with default arguments.
     BABBBBAB577(
@@ -532,11 +532,11 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
     {
     Int32 xlatLastCommandStartCount;
 
-    Text = Text + ":Test_NewItem_UML() :" + ABBAABAA4506;
+    Text = Text + ":Test_NewItem_UML() :" + logSequence;
 
     AAAABBAB4593(CommandType.LogThisMessage, "Test_NewItem_UML: Start");
 
-    xlatLastCommandStartCount = ABBAABAA4506;
+    xlatLastCommandStartCount = logSequence;
 
     // Creates one item of each UML type in this fixed order with default arguments.
     BABBBBAB577(
@@ -701,11 +701,11 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
     {
     Int32 xlatLastCommandStartCount;
 
-    Text = Text + ":Test_NewItem_BPMN() :" + ABBAABAA4506;
+    Text = Text + ":Test_NewItem_BPMN() :" + logSequence;
 
     AAAABBAB4593(CommandType.LogThisMessage, "Test_NewItem_BPMN: Start");
 
-    xlatLastCommandStartCount = ABBAABAA4506;
+    xlatLastCommandStartCount = logSequence;
 
     // Creates one item of each BPMN type with default arguments. The list is hand-written, so new
     // BPMN types are not added here automatically.
@@ -1067,47 +1067,47 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
     this.components = new System.ComponentModel.Container();
     System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ShapeFunctionality));
 
-    this.AAABABBB4583 = new System.Drawing.Printing.PrintDocument();
-    this.AAABABBA4584 = new System.Windows.Forms.PrintDialog();
-    this.AAABABAB4585 = new System.Windows.Forms.PrintPreviewDialog();
-    this.AAABABAA4586 = new System.Windows.Forms.PageSetupDialog();
-    this.AAABAABB4587 = new System.Windows.Forms.ToolTip(this.components);
+    this.printDocument = new System.Drawing.Printing.PrintDocument();
+    this.printDialog = new System.Windows.Forms.PrintDialog();
+    this.printPreviewDialog = new System.Windows.Forms.PrintPreviewDialog();
+    this.pageSetupDialog = new System.Windows.Forms.PageSetupDialog();
+    this.toolTip = new System.Windows.Forms.ToolTip(this.components);
     this.SuspendLayout();
     // 
-    // AAABABBB4583
+    // printDocument
     // 
-    this.AAABABBB4583.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.thePrintDocument_PrintPage);
+    this.printDocument.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.thePrintDocument_PrintPage);
     // QueryPageSettings fires before each page, and BeginPrint and EndPrint fire once per print
     // job.
-    this.AAABABBB4583.QueryPageSettings += new System.Drawing.Printing.QueryPageSettingsEventHandler(this.thePrintDocument_QueryPageSettings);
-    this.AAABABBB4583.EndPrint += new System.Drawing.Printing.PrintEventHandler(this.thePrintDocument_EndPrint);
-    this.AAABABBB4583.BeginPrint += new System.Drawing.Printing.PrintEventHandler(this.thePrintDocument_BeginPrint);
+    this.printDocument.QueryPageSettings += new System.Drawing.Printing.QueryPageSettingsEventHandler(this.thePrintDocument_QueryPageSettings);
+    this.printDocument.EndPrint += new System.Drawing.Printing.PrintEventHandler(this.thePrintDocument_EndPrint);
+    this.printDocument.BeginPrint += new System.Drawing.Printing.PrintEventHandler(this.thePrintDocument_BeginPrint);
     // 
-    // AAABABBA4584
+    // printDialog
     // 
-    this.AAABABBA4584.HelpRequest += new System.EventHandler(this.thePrintDialog_HelpRequest);
+    this.printDialog.HelpRequest += new System.EventHandler(this.thePrintDialog_HelpRequest);
     // 
-    // AAABABAB4585
+    // printPreviewDialog
     // 
-    this.AAABABAB4585.AutoScrollMargin = new System.Drawing.Size(0, 0);
-    this.AAABABAB4585.AutoScrollMinSize = new System.Drawing.Size(0, 0);
-    this.AAABABAB4585.ClientSize = new System.Drawing.Size(400, 300);
-    this.AAABABAB4585.Enabled = true;
+    this.printPreviewDialog.AutoScrollMargin = new System.Drawing.Size(0, 0);
+    this.printPreviewDialog.AutoScrollMinSize = new System.Drawing.Size(0, 0);
+    this.printPreviewDialog.ClientSize = new System.Drawing.Size(400, 300);
+    this.printPreviewDialog.Enabled = true;
     // The icon is loaded from the form's resources under this key. If the key is missing, the cast
     // gives null.
-    this.AAABABAB4585.Icon = ((System.Drawing.Icon)(resources.GetObject("thePrintPreviewDialog.Icon")));
-    this.AAABABAB4585.Name = "thePrintPreviewDialog";
-    this.AAABABAB4585.Visible = false;
+    this.printPreviewDialog.Icon = ((System.Drawing.Icon)(resources.GetObject("thePrintPreviewDialog.Icon")));
+    this.printPreviewDialog.Name = "thePrintPreviewDialog";
+    this.printPreviewDialog.Visible = false;
     // 
-    // AAABABAA4586
+    // pageSetupDialog
     // 
-    this.AAABABAA4586.HelpRequest += new System.EventHandler(this.thePageSetupDialog_HelpRequest);
+    this.pageSetupDialog.HelpRequest += new System.EventHandler(this.thePageSetupDialog_HelpRequest);
     // 
-    // AAABAABB4587
+    // toolTip
     // 
-    this.AAABAABB4587.IsBalloon = true;
-    this.AAABAABB4587.ToolTipIcon = System.Windows.Forms.ToolTipIcon.Info;
-    this.AAABAABB4587.ToolTipTitle = "ZalveRo";
+    this.toolTip.IsBalloon = true;
+    this.toolTip.ToolTipIcon = System.Windows.Forms.ToolTipIcon.Info;
+    this.toolTip.ToolTipTitle = "ZalveRo";
     // 
     // ShapeFunctionality
     // 

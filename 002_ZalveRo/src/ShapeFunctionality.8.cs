@@ -6,10 +6,7 @@ using System.Windows.Forms;
 
 using ZalveRo.BaseControls;
 using ZalveRo.Control_Related;
-using ZalveRo.Control_Related.DirectedGraphLayout;
 using ZalveRo.Control_Related.Designer;
-using ZalveRo.Engine;
-using ZalveRo.Project_Maintenance;
 using ZalveRo.Utility;
 
 namespace ZalveRo
@@ -28,13 +25,13 @@ namespace ZalveRo
 
         void theNavigator_ChangeTo(object sender, int inItemID, ItemTypeIDfor inItemTypeID, string inName, EventArgs e)
         {
-            AAABBAAB4581.ABAABBAB945(inItemID, inName);
+            designer.ABAABBAB945(inItemID, inName);
         }
    
         void theNavigator_HasElements(object sender, EventArgs e)
         {
             AABAABAB4569 = true;
-            AAABBABB4579.BBAAABAA570.Enabled = AABAABAB4569;
+            navigator.BBAAABAA570.Enabled = AABAABAB4569;
         }    
 
         void theNavigator_CreateNewItem(object sender, string inName, string inDocumentation, ItemTypeIDfor inItemTypeID, int inStereotypeID, bool inPlace, bool inForceEdit, System.EventArgs e)
@@ -46,27 +43,27 @@ namespace ZalveRo
             // instead.
             if (false == ABBBAABB4491)
             {
-                ABBAABBB4503.GK0();
-                MessageBox.Show(ABABBBAA4514, ABABBABB4515);
+                logUtility.GK0();
+                MessageBox.Show(expiredEvaluationMessage, expiredEvaluationCaption);
                 return;
             }
 
-            currentNode = AAABBABB4579.BBBABAAB4373();
-            elementContainerID = AAABBABB4579.BBBAABBB4375(inItemTypeID);
+            currentNode = navigator.BBBABAAB4373();
+            elementContainerID = navigator.BBBAABBB4375(inItemTypeID);
 
             // A blank name skips creation, but the tree selection is still restored.
             if (!("" == inName.Trim()))
             {
-                AAABBABA4580.CreateAndPlace(inItemTypeID, inStereotypeID, elementContainerID, inName, null, inDocumentation, 0, 0, 0, 0, inPlace, 0, 0, 0, inForceEdit);
+                controlPanel.CreateAndPlace(inItemTypeID, inStereotypeID, elementContainerID, inName, null, inDocumentation, 0, 0, 0, 0, inPlace, 0, 0, 0, inForceEdit);
             }
             // Restores the node captured before creation, because creating and placing may change
             // the tree selection.
-            AAABBABB4579.BBBABAAA4374(currentNode);
+            navigator.BBBABAAA4374(currentNode);
         }
 
         void theNavigator_RenderTo(object sender, bool inRenderToFile, RenderFileType inRenderFileType, bool inRenderToClipboard, bool inRenderWithItemID, bool inRenderWithAutoNumbering, string inFileName, bool inWithBorder, float inScale, System.EventArgs e)
         {
-            AAABBAAB4581.ABAABBBA944(CreateGraphics(), false, false, inRenderToFile, inRenderFileType, inRenderToClipboard, inRenderWithItemID, inRenderWithAutoNumbering, inFileName, inWithBorder, false, inScale);
+            designer.ABAABBBA944(CreateGraphics(), false, false, inRenderToFile, inRenderFileType, inRenderToClipboard, inRenderWithItemID, inRenderWithAutoNumbering, inFileName, inWithBorder, false, inScale);
         }
 
         void Common_ReloadCurrentDiagram(object sender, EventArgs e)
@@ -76,12 +73,12 @@ namespace ZalveRo
 
         void Common_ReloadCurrentTreeNode(object sender, EventArgs e)
         {
-            AAABBABB4579.ReloadCurrentTreeNode();
+            navigator.ReloadCurrentTreeNode();
         }
 
         void theNavigator_SaveSendInstruction(object sender, ABBBBABB7555 inSendInstruction, EventArgs e)
         {
-            AAABBABA4580.HandleSendInstruction(inSendInstruction);
+            controlPanel.HandleSendInstruction(inSendInstruction);
         }
 
         void theDesigner_SendTo(object sender, int inItemID, ExtractToType inExtractToType, System.EventArgs e)
@@ -142,18 +139,18 @@ namespace ZalveRo
                 {
                     // The designer is disabled while the model-level command runs and re-enabled
                     // afterwards. An exception in between would leave it disabled.
-                    AAABBAAB4581.Enabled = false;
+                    designer.Enabled = false;
                     BABBBBAB577(this, CommandType.AAAAABBA4600, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
-                    AAABBAAB4581.Enabled = true;
+                    designer.Enabled = true;
                 }
                 else
                 {
-                    containerID = AAABBABB4579.BBBAABBB4375(inItemTypeID);
+                    containerID = navigator.BBBAABBB4375(inItemTypeID);
                     // Types matched by this predicate always get a generated name, and any name
                     // passed in is ignored.
-                    if (AAABABAA2538.AAABAABB491(inItemTypeID))
+                    if (modelingArrangement.AAABAABB491(inItemTypeID))
                     {
-                        inName = AABBBAAB4549 + " " + AAABBABB4579.BBBAABAB4377();
+                        inName = diagramFor + " " + navigator.BBBAABAB4377();
                     }
                     else
                     {
@@ -161,32 +158,32 @@ namespace ZalveRo
                         // which keep an empty name.
                         if (("" == inName.Trim()) & (ItemTypeIDfor.Document != inItemTypeID))
                         {
-                            inName = AAABBABB4579.BBBAAABB4379(inItemTypeID, 0, 0);
+                            inName = navigator.BBBAAABB4379(inItemTypeID, 0, 0);
                         }
                     }
 
                     // Documents are created without the final flag that other types pass as true.
                     if (ItemTypeIDfor.Document == inItemTypeID)
                     {
-                        result = AAABBABA4580.CreateAndPlace(inItemTypeID, 0, containerID, inName, inByteArray, "", 0, 0, 0, 0, true, x, y, inParameter, false);
+                        result = controlPanel.CreateAndPlace(inItemTypeID, 0, containerID, inName, inByteArray, "", 0, 0, 0, 0, true, x, y, inParameter, false);
                     }
                     else
                     {
-                        result = AAABBABA4580.CreateAndPlace(inItemTypeID, 0, containerID, inName, inByteArray, "", 0, 0, 0, 0, true, x, y, inParameter, true);
+                        result = controlPanel.CreateAndPlace(inItemTypeID, 0, containerID, inName, inByteArray, "", 0, 0, 0, 0, true, x, y, inParameter, true);
                     }
                     // Activity and state chart diagrams get End and Start states at fixed
                     // positions. The result is overwritten, so the caller receives the Start
                     // state's id, not the diagram's.
                     if ((ItemTypeIDfor.ActivityDiagram == inItemTypeID) | (ItemTypeIDfor.StateChartDiagram == inItemTypeID))
                     {
-                        result = AAABBABA4580.CreateAndPlace(ItemTypeIDfor.State, 0, containerID, "End", inByteArray, "", 0, 0, 0, 0, true, 300, 200, 0, false);
-                        result = AAABBABA4580.CreateAndPlace(ItemTypeIDfor.State, 0, containerID, "Start", inByteArray, "", 0, 0, 0, 0, true, 100, 200, 0, false);
+                        result = controlPanel.CreateAndPlace(ItemTypeIDfor.State, 0, containerID, "End", inByteArray, "", 0, 0, 0, 0, true, 300, 200, 0, false);
+                        result = controlPanel.CreateAndPlace(ItemTypeIDfor.State, 0, containerID, "Start", inByteArray, "", 0, 0, 0, 0, true, 100, 200, 0, false);
                     }
                 }
             }
             else
             {
-                AAAAABAA4602();
+                ShowExpiredEvaluation();
             }
             return result;
         }
@@ -195,20 +192,20 @@ namespace ZalveRo
 
         void Common_FillTable(object sender, ConsumerType inConsumer, FillTableType inTable, System.Data.SqlClient.SqlParameterCollection inParameters, EventArgs e)
         {
-            AAABBABA4580.AABBABBB8135(inConsumer, inTable, inParameters);
+            controlPanel.AABBABBB8135(inConsumer, inTable, inParameters);
         }
 
         void Common_RunCommand(object sender, ZalveRo.Utility.AAAAABBA7160 inRunCommandInstruction, EventArgs e)
         {
-            AAABBABA4580.AABBBBBA8128(inRunCommandInstruction);
+            controlPanel.AABBBBBA8128(inRunCommandInstruction);
         }
 
         void Common_UpdateTable(object sender, BAAABABB7027 inSendTableInstruction, EventArgs e)
         {
             // May be called before the controller exists, so a null controller is skipped.
-            if (AAABBABA4580 != null)
+            if (controlPanel != null)
             {
-                AAABBABA4580.AABBABAA8138(inSendTableInstruction);
+                controlPanel.AABBABAA8138(inSendTableInstruction);
             }
         }
 
@@ -217,11 +214,11 @@ namespace ZalveRo
             // PostgreSQL needs an explicit cast for checkbox values stored as bit. The check uses
             // the sender's type name, so renaming that control class stops the cast from being
             // added.
-            if ((BBAABAAA566 == DatabaseType.PostGreSQL) & (sender.ToString() == "ZalveRo.FieldCheckBox"))
+            if ((databaseType == DatabaseType.PostGreSQL) & (sender.ToString() == "ZalveRo.FieldCheckBox"))
             {
                 inFieldUpdateInstruction.BABBAABB4683 = inFieldUpdateInstruction.BABBAABB4683 + "::bit";
             }
-            AAABBABA4580.AABBBBAA8130(inFieldUpdateInstruction, inReloadCurrentDiagram, inReloadCurrentTreeNode);
+            controlPanel.AABBBBAA8130(inFieldUpdateInstruction, inReloadCurrentDiagram, inReloadCurrentTreeNode);
         }
 
         bool Common_ForceMouseUp(object sender, EventArgs e)
@@ -240,39 +237,39 @@ namespace ZalveRo
             // the navigator, then the switch.
             if (ConsumerType.ShapeFunctionality == inSendTableInstruction.BAAABABA7028)
             {
-                BABBABAB585(inSendTableInstruction);
+                ReceiveSendTableInstruction(inSendTableInstruction);
                 return;
             }
-            if (AAABABAA2538.BBBAAABA4892(inSendTableInstruction.BAAABABA7028))
+            if (modelingArrangement.BBBAAABA4892(inSendTableInstruction.BAAABABA7028))
             {
-                AAABBABB4579.BABBABAB585(inSendTableInstruction, true);
+                navigator.ReceiveSendTableInstruction(inSendTableInstruction, true);
                 return;
             }
       
             switch (inSendTableInstruction.BAAABABA7028)
             {
                 case ConsumerType.Unknown:
-                    MessageBox.Show(ABAAABAB4537);
+                    MessageBox.Show(warningControllerUnknownConsumer);
                     break;
                 case ConsumerType.ABBBBAAA7814:
-                    AAABBABA4580.BABBABAB585(inSendTableInstruction);
+                    controlPanel.ReceiveSendTableInstruction(inSendTableInstruction);
                     break;
                 case ConsumerType.AAABBAAB4581:
-                    AAABBAAB4581.BABBABAB585(inSendTableInstruction);
+                    designer.ReceiveSendTableInstruction(inSendTableInstruction);
                     // Diagram item tables also go to the navigator under the web-sender consumer.
                     // The consumer is restored afterwards because the same instruction object is
                     // shared with the caller.
                     if (FillTableType.DiagramItemTable == inSendTableInstruction.BAAABAAB7029)
                     {
                         inSendTableInstruction.BAAABABA7028 = ConsumerType.theSenderForWeb;
-                        AAABBABB4579.BABBABAB585(inSendTableInstruction, false);
+                        navigator.ReceiveSendTableInstruction(inSendTableInstruction, false);
                         inSendTableInstruction.BAAABABA7028 = ConsumerType.AAABBAAB4581;
                     }
                     break;
                 // Test and any unlisted consumer fall through to the navigator.
                 case ConsumerType.Test:
                 default:
-                    AAABBABB4579.BABBABAB585(inSendTableInstruction, false);
+                    navigator.ReceiveSendTableInstruction(inSendTableInstruction, false);
                     break;
             }
         }
@@ -283,46 +280,46 @@ namespace ZalveRo
         /// Redocks the panels for the new splitter orientation. The previous orientation is saved
         /// first and the current one is updated last.
         /// </summary>
-        private void BBBBBBBB4607(SplitterOrientation inSplitterOrientation)
+        private void theChangeOrientation(SplitterOrientation inSplitterOrientation)
         {
-            BAAAABAB4473 = BAAAABAA4474;
+            tutorialSplitterOrientation = liveSplitterOrientation;
 
             if (inSplitterOrientation == SplitterOrientation.Horizontal)
             {
                 // In horizontal mode the saved size is the navigator's width; in vertical mode it
                 // is its height.
-                AAABBAAA4582 = AAABBABB4579.Width;
+                AAABBAAA4582 = navigator.Width;
       
-                BAAABAAA4470.Dock = System.Windows.Forms.DockStyle.Bottom;
-                AAABBABB4579.Dock = System.Windows.Forms.DockStyle.Fill;
-                AAABBAAB4581.Dock = System.Windows.Forms.DockStyle.Bottom;
+                theSplitter.Dock = System.Windows.Forms.DockStyle.Bottom;
+                navigator.Dock = System.Windows.Forms.DockStyle.Fill;
+                designer.Dock = System.Windows.Forms.DockStyle.Bottom;
                 // Z-order matters for docking: the Fill control must be brought to front so it
                 // takes only the space left by the docked controls.
-                AAABBABB4579.BringToFront();
-                AAABBAAB4581.SendToBack();
+                navigator.BringToFront();
+                designer.SendToBack();
             }
             else
             {
                 if (inSplitterOrientation == SplitterOrientation.Vertical)
                 {
-                    AAABBAAA4582 = AAABBABB4579.Height;
+                    AAABBAAA4582 = navigator.Height;
         
-                    BAAABAAA4470.Dock = System.Windows.Forms.DockStyle.Left;
-                    AAABBABB4579.Dock = System.Windows.Forms.DockStyle.Left;
-                    AAABBAAB4581.Dock = System.Windows.Forms.DockStyle.Fill;
-                    AAABBAAB4581.BringToFront();
-                    AAABBABB4579.SendToBack();
+                    theSplitter.Dock = System.Windows.Forms.DockStyle.Left;
+                    navigator.Dock = System.Windows.Forms.DockStyle.Left;
+                    designer.Dock = System.Windows.Forms.DockStyle.Fill;
+                    designer.BringToFront();
+                    navigator.SendToBack();
                 }
             }
 
-            BAAAABAA4474 = inSplitterOrientation;
+            liveSplitterOrientation = inSplitterOrientation;
         }
 
         #region Command Handling
 
         private void CreateDiagram(ItemTypeIDfor inItemTypeID, int inStereotypeID, int inParentItemID, string inName)
         {
-            ABBBBABB4483 = AAABBABA4580.CreateAndPlace(inItemTypeID, inStereotypeID, inParentItemID, inName, null, "", 0, 0, 0, 0, false, 0, 0, 0, false);
+            ABBBBABB4483 = controlPanel.CreateAndPlace(inItemTypeID, inStereotypeID, inParentItemID, inName, null, "", 0, 0, 0, 0, false, 0, 0, 0, false);
         }
 
         private void CreateItem(ItemTypeIDfor inItemTypeID, string inName, int inX, int inY, int inParameter)
@@ -347,50 +344,50 @@ namespace ZalveRo
         /// </summary>
         public bool BABBBBAB577(object sender, CommandType inCommandType, ItemTypeIDfor inItemTypeID, int inStereotypeID, int inItemID, int inX, int inY, int inParameter, string inMessage, System.Drawing.Image inImage, System.EventArgs e)
         {
-            ABBAAAAB4509 = inCommandType;
+            lastCommandType = inCommandType;
       
-            ABBAABAA4506++;
+            logSequence++;
             // Right-aligned to 10 characters so log lines sort and align by sequence, e.g. 42
             // becomes "        42".
-            BAAAABBA4472 = ABBAABAA4506.ToString().Trim().PadLeft(10, ' ');
+            workingString = logSequence.ToString().Trim().PadLeft(10, ' ');
 
             // Timing runs only when file logging is on and a log writer exists. The first command
             // gets a gap of zero; later ones measure the gap since the previous log line was
             // written.
-            if (ABABBBBB4511)
+            if (logCommandsToFile)
             {
-                if (ABBAABBA4504 != null)
+                if (commandLogWriter != null)
                 {
-                    if (AABBBBAA450 == 0)
+                    if (logTicks1 == 0)
                     {
-                        AABBBBAA450 = System.DateTime.Now.Ticks;
-                        AABBBABA452 = 0;
+                        logTicks1 = System.DateTime.Now.Ticks;
+                        logTicks3 = 0;
                     }
                     else {
-                        AABBBBAA450 = System.DateTime.Now.Ticks;
-                        AABBBABA452 = AABBBBAA450 - AABBBAAB453;
+                        logTicks1 = System.DateTime.Now.Ticks;
+                        logTicks3 = logTicks1 - logTicks4;
                     }
                 }
             }
 
-            if (ABBBBAAA4486)
+            if (logToConsole)
             {
-                System.Console.WriteLine(BAAAABBA4472 + "-START-" + inCommandType.ToString());
+                System.Console.WriteLine(workingString + "-START-" + inCommandType.ToString());
             }
 
-            BBBBBBBA4608(sender, inCommandType,  inItemTypeID,  inStereotypeID,  inItemID,  inX,  inY,  inParameter,  inMessage, inImage);
+            CommandHandlerAdd(sender, inCommandType,  inItemTypeID,  inStereotypeID,  inItemID,  inX,  inY,  inParameter,  inMessage, inImage);
 
             // Elapsed ticks for this command. If timing never ran, the start time stays at its
             // initial value and this figure means nothing.
-            AABBBABB451 = System.DateTime.Now.Ticks - AABBBBAA450;
+            logTicks2 = System.DateTime.Now.Ticks - logTicks1;
 
-            if (ABABBBBB4511 | ABBBBAAA4486)
+            if (logCommandsToFile | logToConsole)
             {
                 try
                 {
                     // One comma-separated log line. Padding the sender and command to 60
                     // characters and the numbers to 10 keeps the columns lined up.
-                    ABBBABAA4490 = BAAAABBA4472 + ","
+                    ABBBABAA4490 = workingString + ","
                         + sender.ToString().PadRight(60, ' ')
                         + "," + inCommandType.ToString().PadRight(60, ' ')
                         + "," + inItemTypeID.ToString().PadLeft(10, ' ')
@@ -399,30 +396,30 @@ namespace ZalveRo
                         + "," + inY.ToString().PadLeft(10, ' ')
                         + "," + inParameter.ToString().PadLeft(10, ' ')
                         + "," + System.DateTime.Now.ToString()
-                        + "," + AABBBABA452.ToString()
-                        + "," + AABBBABB451.ToString()
+                        + "," + logTicks3.ToString()
+                        + "," + logTicks2.ToString()
                         + "," + inMessage;
                     
-                    if (ABABBBBB4511)
+                    if (logCommandsToFile)
                     {
-                        if (ABBAABBA4504 != null)
+                        if (commandLogWriter != null)
                         {
-                            ABBAABBA4504.WriteLine(ABBBABAA4490);
+                            commandLogWriter.WriteLine(ABBBABAA4490);
                         }
                     }
 
-                    if (ABBBBAAA4486)
+                    if (logToConsole)
                     {
                         System.Console.WriteLine(ABBBABAA4490);
                     }
 
                     // Stamped after the log line is written, so the next command's gap excludes
                     // this command's own logging time.
-                    AABBBAAB453 = System.DateTime.Now.Ticks;
+                    logTicks4 = System.DateTime.Now.Ticks;
                 }   
                 catch (Exception ex)
                 {
-                    System.Console.WriteLine("ShapeFuctionality.PerformCommand: " + ex.Message);
+                    System.Console.WriteLine("ShapeFuctionality.BABBBBAB577: " + ex.Message);
                 }
             }
 
@@ -430,10 +427,10 @@ namespace ZalveRo
             // recorded before the log writers are closed and the process ends.
             if (ABBABBAA4498)
             {
-                if (ABABBBBB4511)
+                if (logCommandsToFile)
                 {
-                    ABBAABBA4504.Close();
-                    ABBAABAB4505.Close();
+                    commandLogWriter.Close();
+                    testLogWriter.Close();
                 }
 
                 System.Environment.Exit(0);

@@ -5,41 +5,29 @@ using System.IO;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using DotNetAdmin;
 using System.Security;
 using System.Security.Permissions;
 
-using BusinessProcess;
-using Utility_Class;
-using Utility_General;
-using FunctionsToDataTable;
 
 using ZalveRo;
-using ShapeDatabaseFunctionLibrary;
-using PostgreSQL_Admin;
-using PRIBEVAN_Utilities;
-using Utility_FileReadWrite;
-using tDocumentDataSetTableAdapters;
-using CommandHandler;
-using ShapeOwnerAttributes;
 
 namespace ZalveRo
 {
 	public partial class ShapeFunctionality : System.Windows.Forms.Form
 	{
-		private void CommandHandlerAdd(System.Object sender, CommandHandler.CommandType frm, ItemTypeIDfor frm2, int inStereotypeID, int inItemID, int inVarID, int inVitalStatusID, int inPageID, string inValue, Image inImage)
+		private void CommandHandlerAdd(System.Object sender, CommandType frm, ItemTypeIDfor frm2, int inStereotypeID, int inItemID, int inVarID, int inVitalStatusID, int inPageID, string inValue, Image inImage)
 		{
 			string sourcer = "";
 			// Routing order matters. Form-control commands go first, then WhiteboardIsActive, then
 			// the second and third control sets, and only the remainder reaches the switch below.
 			// A command caught by an earlier test never reaches a later branch.
-			if (AAABABAA2538.IsCommandForFormControl(frm))
+			if (modelingArrangement.IsCommandForFormControl(frm))
 			{
 				// Status 2 goes to the navigator, and the colour-setter commands also go to the
 				// designer. Status 1 goes to the navigator only. Any other status is dropped.
 				if (inVitalStatusID == 2)
 				{
-					AAABBABB4579.CommandHandlerAdd(frm, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
+					navigator.BABBBBAB577(frm, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
 					switch (frm)
 					{
 						case CommandType.ColourSetterSetColourTypeSingleColourSet:
@@ -49,7 +37,7 @@ namespace ZalveRo
 						case CommandType.ColourSetterSetTextureZoomSet:
 						case CommandType.ColourSetterSetTextureWrapTypeSet:
 						case CommandType.ColourSetterSetTextureImageSet:
-							AAABBAAB4581.CommandHandlerAdd(frm, frm2, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
+							designer.BABBBBAB577(frm, frm2, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
 							break;
 						default:
 							break;
@@ -57,7 +45,7 @@ namespace ZalveRo
 				}
 				if (inVitalStatusID == 1)
 				{
-					AAABBABB4579.CommandHandlerAdd(frm, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
+					navigator.BABBBBAB577(frm, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
 				}
 			}
 			else
@@ -65,14 +53,14 @@ namespace ZalveRo
 				// The whiteboard state is sent to both the designer and the navigator.
 				if (frm == CommandType.WhiteboardIsActive)
 				{
-					AAABBAAB4581.CommandHandlerAdd(frm, frm2, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
-					AAABBABB4579.CommandHandlerAdd(frm, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
+					designer.BABBBBAB577(frm, frm2, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
+					navigator.BABBBBAB577(frm, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
 				}
 				else
 				{
-					if (AAABABAA2538.IsCommandForFormControl_Second(frm))
+					if (modelingArrangement.IsCommandForFormControl_Second(frm))
 					{
-						AAABBABB4579.CommandHandlerAdd(frm, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
+						navigator.BABBBBAB577(frm, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
 						// theLoadDone is set once, by the first of the three form-load text
 						// variations to arrive after the navigator has been told. It is never
 						// cleared here.
@@ -88,9 +76,9 @@ namespace ZalveRo
 					}
 					else
 					{
-						if (AAABABAA2538.IsCommandForFormControl_Third(frm))
+						if (modelingArrangement.IsCommandForFormControl_Third(frm))
 						{
-							AAABBAAB4581.CommandHandlerAdd(frm, frm2, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
+							designer.BABBBBAB577(frm, frm2, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
 						}
 						else
 						{
@@ -106,27 +94,27 @@ namespace ZalveRo
 									// inVarID is cast straight to DatabaseType; the title gets the
 									// type name, or the fixed tag for SQLite. Both navigator and
 									// designer are then told the type.
-									BBAABAAA566 = (DatabaseType)inVarID;
-									if (BBAABAAA566 == DatabaseType.SQLite)
+									databaseType = (DatabaseType)inVarID;
+									if (databaseType == DatabaseType.SQLite)
 									{
-										this.CommandHandlerAdd(this, CommandType.AppendToMainFormText, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "[.SIX]", null, new System.EventArgs());
+										this.BABBBBAB577(this, CommandType.AppendToMainFormText, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "[.SIX]", null, new System.EventArgs());
 									}
 									else
 									{
-										this.CommandHandlerAdd(this, CommandType.AppendToMainFormText, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "[" + BBAABAAA566.ToString().Trim() + "]", null, new System.EventArgs());
+										this.BABBBBAB577(this, CommandType.AppendToMainFormText, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "[" + databaseType.ToString().Trim() + "]", null, new System.EventArgs());
 									}
-									AAABBABB4579.CommandHandlerAdd(CommandType.SetDatabaseType, 0, inVarID, 0, 0, "", null);
-									AAABBAAB4581.CommandHandlerAdd(CommandType.SetDatabaseType, ItemTypeIDfor.Unknown, 0, inVarID, 0, 0, "", null);
+									navigator.BABBBBAB577(CommandType.SetDatabaseType, 0, inVarID, 0, 0, "", null);
+									designer.BABBBBAB577(CommandType.SetDatabaseType, ItemTypeIDfor.Unknown, 0, inVarID, 0, 0, "", null);
 									break;
 								case CommandType.ProvideConnectionString:
 									BBAAABAB569 = inValue;
-									AAABBABB4579.CommandHandlerAdd(CommandType.ProvideConnectionString, 0, 0, 0, 0, BBAAABAB569, null);
+									navigator.BABBBBAB577(CommandType.ProvideConnectionString, 0, 0, 0, 0, BBAAABAB569, null);
 									SetStatus();
 									// inVarID 1 also creates and fills test data before the
 									// new-item check.
 									if (inVarID == 1)
 									{
-										AAABBABA4580.CreateAndFillTest();
+										controlPanel.CreateAndFillTest();
 									}
 									dbADONewItemCheck();
 									break;
@@ -145,7 +133,7 @@ namespace ZalveRo
 										else
 										{
 											sourcer = "";
-											sourcer = AAABBAAB4581.ItemSourcerName();
+											sourcer = designer.ItemSourcerName();
 											CreateItem(frm2, sourcer, inVarID, inVitalStatusID, inVitalStatusID);
 										}
 									}
@@ -158,7 +146,7 @@ namespace ZalveRo
 									CreateLink(frm2);
 									break;
 								case CommandType.CreateExtraRecord:
-									AAABBABA4580.CreateExtraRecord(frm2, inItemID);
+									controlPanel.CreateExtraRecord(frm2, inItemID);
 									break;
 								case CommandType.CreateDiagram:
 									CreateDiagram(frm2, inStereotypeID, inItemID, inValue);
@@ -166,9 +154,9 @@ namespace ZalveRo
 								case CommandType.ExitZalveRo:
 									// The navigator is told first, then a save and a browser
 									// shutdown are sent, before the exit flag is set.
-									AAABBABB4579.ExitZalveRoSend();
-									this.CommandHandlerAdd(this, CommandType.Save, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
-									this.CommandHandlerAdd(this, CommandType.InternetBrowserShut, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+									navigator.ExitZalveRoSend();
+									this.BABBBBAB577(this, CommandType.Save, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+									this.BABBBBAB577(this, CommandType.InternetBrowserShut, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
 									ABBABBAA4498 = true;
 									break;
 								case CommandType.LogThisMessage:
@@ -180,7 +168,7 @@ namespace ZalveRo
 									break;
 								case CommandType.SplitterReorient:
 									theActionMessage(inValue);
-									if (BAAAABAA4474 == SplitterOrientation.Horizontal)
+									if (liveSplitterOrientation == SplitterOrientation.Horizontal)
 									{
 										theChangeOrientation(SplitterOrientation.Vertical);
 									}
@@ -207,7 +195,7 @@ namespace ZalveRo
 									break;
 								case CommandType.PageBreaks:
 									theActionMessage(inValue);
-									thePageBreaks();
+									PageSetupScroll();
 									break;
 								case CommandType.TestRun_Test_AboutForm:
 									Test_AboutForm();
@@ -320,26 +308,26 @@ namespace ZalveRo
 									break;
 								case CommandType.PrintPreview:
 									theActionMessage(inValue);
-									thePrintPreview();
+									PrintPreview();
 									break;
 								case CommandType.CheckinDocument:
-									documentCheckin(inValue, inItemID);
+									PerformCheckIn(inValue, inItemID);
 									break;
 								case CommandType.ClearFileFromDocument:
 									documentCheckinRemove(inItemID);
 									break;
 								case CommandType.PreviewDocument:
-									// Preview writes to the folder held in AABABBAB4561 and shows
+									// Preview writes to the folder held in previewPath and shows
 									// the result; a write to a location takes the folder from
 									// inValue and shows nothing.
-									documentCheckinWrite(inItemID, AABABBAB4561, true);
+									documentCheckinWrite(inItemID, previewPath, true);
 									break;
 								case CommandType.WriteDocumentToLocation:
 									documentCheckinWrite(inItemID, inValue, false);
 									break;
 								case CommandType.ContactingTechnicalSupport:
 									theActionMessage(inValue);
-									ShowHelp(ABAAAAAB4541);
+									ShowHelp(technicalSupportText);
 									break;
 								case CommandType.ContentsandIndex:
 									theActionMessage(inValue);
@@ -347,48 +335,48 @@ namespace ZalveRo
 									break;
 								case CommandType.ExtendedHelp:
 									theActionMessage(inValue);
-									ShowHelp(AABBBBBB4543);
+									ShowHelp(helpSeekExtendedHelp);
 									break;
 								case CommandType.SearchforHelpOn:
 									theActionMessage(inValue);
-									ShowHelp(ABAAABAA4538);
+									ShowHelp(helpSeekSearchForHelpOn);
 									break;
 								case CommandType.UsingHelp:
 									theActionMessage(inValue);
-									ShowHelp(ABAAAABB4539);
+									ShowHelp(helpSeekUsingHelp);
 									break;
 								case CommandType.ZalveRoonTheWeb:
 									theActionMessage(inValue);
-									SelectTabPage(CommandType.SelectedTabPageForInternetBrowser);
-									this.CommandHandlerAdd(this, CommandType.InternetBrowserNavigateToURL, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, AABBABBB4551, null, new System.EventArgs());
+									AAAABBBA4592(CommandType.SelectedTabPageForInternetBrowser);
+									this.BABBBBAB577(this, CommandType.InternetBrowserNavigateToURL, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, webAddress, null, new System.EventArgs());
 									break;
 								case CommandType.AboutZalveRo:
 									theActionMessage(inValue);
 									PrepareAboutForm();
 									// Once the modal About dialog closes, control positions are
 									// recorded again.
-									ABBBAABA4492.ShowDialog(this);
-									this.CommandHandlerAdd(this, CommandType.Common_CurrentPositionsOfControls, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+									aboutForm.ShowDialog(this);
+									this.BABBBBAB577(this, CommandType.Common_CurrentPositionsOfControls, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
 									break;
 								case CommandType.NewItemThis:
-									this.CommandHandlerAdd(this, CommandType.ItemSourcerSetName, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, inValue, null, new System.EventArgs());
-									this.CommandHandlerAdd(this, CommandType.SelectedTabPageForItemSourcer, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
-									this.CommandHandlerAdd(this, CommandType.OpenSourcer, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
-									this.CommandHandlerAdd(this, CommandType.SetFocusToSourcerName, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+									this.BABBBBAB577(this, CommandType.ItemSourcerSetName, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, inValue, null, new System.EventArgs());
+									this.BABBBBAB577(this, CommandType.SelectedTabPageForItemSourcer, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+									this.BABBBBAB577(this, CommandType.OpenSourcer, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+									this.BABBBBAB577(this, CommandType.SetFocusToSourcerName, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
 									break;
 								case CommandType.NewImageThis:
-									this.CommandHandlerAdd(this, CommandType.SelectedTabPageForImageSourcer, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
-									this.CommandHandlerAdd(this, CommandType.OpenSourcer, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+									this.BABBBBAB577(this, CommandType.SelectedTabPageForImageSourcer, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+									this.BABBBBAB577(this, CommandType.OpenSourcer, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
 									break;
 								case CommandType.SnapAllControlBitmaps:
-									wvSnapshotsReadyToActOn(this, "");
+									AAAABABB4595(this, "");
 									break;
 								case CommandType.Close:
-									theActionMessage(ABAABAAA4534);
+									theActionMessage(leaveZalveRoQuestionMessage);
 									// Exit happens only on Yes; No leaves the application open.
-									if (MessageBox.Show(ABAABAAA4534, ABAABAAB4533, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+									if (MessageBox.Show(leaveZalveRoQuestionMessage, leaveZalveRoQuestionCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 									{
-										this.CommandHandlerAdd(this, CommandType.ExitZalveRo, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+										this.BABBBBAB577(this, CommandType.ExitZalveRo, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
 									}
 									break;
 								default:
@@ -410,88 +398,88 @@ namespace ZalveRo
 		{
 			base.SuspendLayout();
 			// Set to true only when SplitterMiddle actually changes the size.
-			ABBABBBA4496 = false;
+			splitterMoved = false;
 			int theCurrentSize = 0;
 			switch (inCommand)
 			{
 				case CommandType.SplitterFarLeft:
-					if (BAAAABAA4474 == SplitterOrientation.Horizontal)
+					if (liveSplitterOrientation == SplitterOrientation.Horizontal)
 					{
-						AAABBAAA4582 = AAABBABB4579.Height - BAAABAAA4470.MinSize;
+						AAABBAAA4582 = navigator.Height - theSplitter.MinSize;
 					}
 					else
 					{
-						AAABBAAA4582 = AAABBABB4579.Width - BAAABAAA4470.MinSize;
+						AAABBAAA4582 = navigator.Width - theSplitter.MinSize;
 					}
-					AAABBABB4579.Width = 0;
-					if (BAAAABAA4474 == SplitterOrientation.Horizontal)
+					navigator.Width = 0;
+					if (liveSplitterOrientation == SplitterOrientation.Horizontal)
 					{
 						// The far-edge positions are set through Width, so a horizontal layout is
 						// first turned vertical.
-						this.CommandHandlerAdd(this, CommandType.SplitterReorient, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+						this.BABBBBAB577(this, CommandType.SplitterReorient, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
 					}
 					break;
 				case CommandType.SplitterMiddle:
-					if (BAAAABAA4474 == SplitterOrientation.Vertical)
+					if (liveSplitterOrientation == SplitterOrientation.Vertical)
 					{
 						// Half the form less the splitter width; for a form 1000 wide and a
 						// splitter 4 wide the target is 496. If the panel is already there,
 						// nothing is saved, so the last size is kept.
-						if (AAABBABB4579.Width != ((this.Width / 2) - BAAABAAA4470.Width))
+						if (navigator.Width != ((this.Width / 2) - theSplitter.Width))
 						{
-							AAABBAAA4582 = AAABBABB4579.Width;
-							AAABBABB4579.Width = (this.Width / 2) - BAAABAAA4470.Width;
-							ABBABBBA4496 = true;
+							AAABBAAA4582 = navigator.Width;
+							navigator.Width = (this.Width / 2) - theSplitter.Width;
+							splitterMoved = true;
 						}
 					}
 					else
 					{
-						if (BAAAABAA4474 == SplitterOrientation.Horizontal)
+						if (liveSplitterOrientation == SplitterOrientation.Horizontal)
 						{
-							if (AAABBABB4579.Height != ((this.Height / 2) - BAAABAAA4470.Width))
+							if (navigator.Height != ((this.Height / 2) - theSplitter.Width))
 							{
-								AAABBAAA4582 = AAABBABB4579.Height;
-								AAABBABB4579.Height = (this.Height / 2) - BAAABAAA4470.Width;
-								ABBABBBA4496 = true;
+								AAABBAAA4582 = navigator.Height;
+								navigator.Height = (this.Height / 2) - theSplitter.Width;
+								splitterMoved = true;
 							}
 						}
 					}
 					break;
 				case CommandType.SplitterFarRight:
-					if (BAAAABAA4474 == SplitterOrientation.Horizontal)
+					if (liveSplitterOrientation == SplitterOrientation.Horizontal)
 					{
-						AAABBAAA4582 = AAABBABB4579.Height - BAAABAAA4470.MinSize;
+						AAABBAAA4582 = navigator.Height - theSplitter.MinSize;
 					}
 					else
 					{
-						AAABBAAA4582 = AAABBABB4579.Width - BAAABAAA4470.MinSize;
+						AAABBAAA4582 = navigator.Width - theSplitter.MinSize;
 					}
 					// Leaves room for two splitter widths; for a form 1000 wide and a splitter 4
 					// wide that is 992.
-					AAABBABB4579.Width = this.Width - (BAAABAAA4470.Width * 2);
-					if (BAAAABAA4474 == SplitterOrientation.Horizontal)
+					navigator.Width = this.Width - (theSplitter.Width * 2);
+					if (liveSplitterOrientation == SplitterOrientation.Horizontal)
 					{
-						this.CommandHandlerAdd(this, CommandType.SplitterReorient, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+						this.BABBBBAB577(this, CommandType.SplitterReorient, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
 					}
 					break;
 				case CommandType.SplitterAsLast:
 					theCurrentSize = 0;
-					if (BAAAABAB4473 == SplitterOrientation.Horizontal)
+					if (tutorialSplitterOrientation == SplitterOrientation.Horizontal)
 					{
-						theCurrentSize = AAABBABB4579.Height;
+						theCurrentSize = navigator.Height;
 					}
 					else
 					{
-						if (BAAAABAB4473 == SplitterOrientation.Vertical)
+						if (tutorialSplitterOrientation == SplitterOrientation.Vertical)
 						{
-							theCurrentSize = AAABBABB4579.Width;
+							theCurrentSize = navigator.Width;
 						}
 					}
 					// The assignment can throw; if it does, the stored size is still replaced by
 					// the current one below.
 					try
 					{
-						AAABBABB4579.Width = AAABBAAA4582;
+						navigator.Width = AAABBAAA4582;
 					}
 					catch
 					{
@@ -501,9 +489,9 @@ namespace ZalveRo
 					AAABBAAA4582 = theCurrentSize;
 					// The orientation is flipped back only when it differs from the one noted with
 					// the saved size.
-					if (BAAAABAA4474 != BAAAABAB4473)
+					if (liveSplitterOrientation != tutorialSplitterOrientation)
 					{
-						this.CommandHandlerAdd(this, CommandType.SplitterReorient, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+						this.BABBBBAB577(this, CommandType.SplitterReorient, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
 					}
 					break;
 			}
@@ -519,8 +507,8 @@ namespace ZalveRo
 		{
 			string sourceFile = "";
 			tDocumentDataSet.documentRow theSQLRow;
-			documentCheckinGet(inItemID);
-			IEnumerator it = BBBAABAB537.document.GetEnumerator();
+			LoadDocumentTable(inItemID);
+			IEnumerator it = randomizer.ABABBABA7076.GetEnumerator();
 			while (it.MoveNext())
 			{
 				theSQLRow = (tDocumentDataSet.documentRow)it.Current;
@@ -531,8 +519,8 @@ namespace ZalveRo
 				theSQLRow.LastModifiedDate = System.DateTime.Now;
 				theSQLRow.FileContentsOfDocument = new byte[0];
 				// FillnesAAB is set to 500 before each table update.
-				BBBAABAB537.FillnesAAB = 500;
-				this.Common_UpdateTable(this, BBBAABAB537, new System.EventArgs());
+				randomizer.BAAABAAA7030 = 500;
+				this.Common_UpdateTable(this, randomizer, new System.EventArgs());
 				MessageBox.Show(sourceFile, "Document Cleared");
 			}
 		}
@@ -548,13 +536,13 @@ namespace ZalveRo
 			System.IO.FileStream fileStream;
 			if (inShow)
 			{
-				AAABBABB4579.Navigator_ShowStatusAndProgress(this, true, new System.EventArgs());
-				AAABBABB4579.Navigator_SendStatusAndProgress(this, "Previewing Document for ItemID: " + inItemID.ToString(), 0, 0, 1, new System.EventArgs());
+				navigator.Navigator_ShowStatusAndProgress(this, true, new System.EventArgs());
+				navigator.Navigator_SendStatusAndProgress(this, "Previewing Document for ItemID: " + inItemID.ToString(), 0, 0, 1, new System.EventArgs());
 			}
 			// Lets the status bar paint before the blocking fetch and write.
 			Application.DoEvents();
-			documentCheckinGet(inItemID);
-			IEnumerator it = BBBAABAB537.document.GetEnumerator();
+			LoadDocumentTable(inItemID);
+			IEnumerator it = randomizer.ABABBABA7076.GetEnumerator();
 			while (it.MoveNext())
 			{
 				theSQLRow = (tDocumentDataSet.documentRow)it.Current;
@@ -587,14 +575,14 @@ namespace ZalveRo
 						fileStream = new System.IO.FileStream(inLocation + "\\" + theSQLRow.DescriptionOfDocument, System.IO.FileMode.CreateNew);
 						if (inShow)
 						{
-							AAABBABB4579.Navigator_SendStatusAndProgress(this, "Writing:" + theSQLRow.DescriptionOfDocument, 0, 0, 1, new System.EventArgs());
+							navigator.Navigator_SendStatusAndProgress(this, "Writing:" + theSQLRow.DescriptionOfDocument, 0, 0, 1, new System.EventArgs());
 						}
 						fileStream.Write(theSQLRow.FileContentsOfDocument, 0, theSQLRow.FileContentsOfDocument.Length);
 						fileStream.Flush();
 						fileStream.Close();
 						if (inShow)
 						{
-							AAABBABB4579.Navigator_SendStatusAndProgress(this, "Writing:" + theSQLRow.DescriptionOfDocument, 1, 0, 1, new System.EventArgs());
+							navigator.Navigator_SendStatusAndProgress(this, "Writing:" + theSQLRow.DescriptionOfDocument, 1, 0, 1, new System.EventArgs());
 						}
 					}
 					if (inShow)
@@ -609,18 +597,18 @@ namespace ZalveRo
 						   (theSQLRow.DescriptionOfDocument.ToUpper().EndsWith(".M4A")) ||
 						   (theSQLRow.DescriptionOfDocument.ToUpper().EndsWith(".MOV")))
 						{
-							this.CommandHandlerAdd(this, CommandType.InternetBrowserNavigateToURL, ItemTypeIDfor.Unknown, 0, 0, 1, 0, 0, (inLocation + "\\" + theSQLRow.DescriptionOfDocument), null, new System.EventArgs());
+							this.BABBBBAB577(this, CommandType.InternetBrowserNavigateToURL, ItemTypeIDfor.Unknown, 0, 0, 1, 0, 0, (inLocation + "\\" + theSQLRow.DescriptionOfDocument), null, new System.EventArgs());
 						}
 						else
 						{
-							this.CommandHandlerAdd(this, CommandType.InternetBrowserNavigateToURL, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, (inLocation + "\\" + theSQLRow.DescriptionOfDocument), null, new System.EventArgs());
+							this.BABBBBAB577(this, CommandType.InternetBrowserNavigateToURL, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, (inLocation + "\\" + theSQLRow.DescriptionOfDocument), null, new System.EventArgs());
 						}
 					}
 				}
 			}
 			if (inShow)
 			{
-				AAABBABB4579.Navigator_ShowStatusAndProgress(this, false, new System.EventArgs());
+				navigator.Navigator_ShowStatusAndProgress(this, false, new System.EventArgs());
 			}
 		}
 

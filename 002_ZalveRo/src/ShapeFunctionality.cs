@@ -27,7 +27,7 @@ namespace ZalveRo
 
         protected Navigator navigator;
         protected ABBBBAAA7814 controlPanel;
-        protected ZalveRo.Control_Related.Designer.ABBBBABB899 designer;
+        protected ZalveRo.Control_Related.Designer.DesignerCompound designer;
         private System.Drawing.Printing.PrintDocument printDocument;
         private System.Windows.Forms.PrintDialog printDialog;
         private System.Windows.Forms.PrintPreviewDialog printPreviewDialog;
@@ -54,7 +54,7 @@ namespace ZalveRo
         private string inboundSixFile = "";
 
         // Form State
-        private FormState formState = new FormState();
+        private FormWindowState formState = new FormWindowState();
 
         // Strings
         private string workingString = "";
@@ -283,6 +283,47 @@ namespace ZalveRo
         //! Loading button
         private int loadingButton = 0;
 
+        // Evaluation run, passed on to the navigator
+        private bool BBAABABA564 = false;
+        // Connection string provided by the accessor
+        private string BBAAABAB569 = "";
+        // A mouse button is held on the form
+        private bool BAAAAABB2683 = false;
+        // A command-line job was recognised
+        private bool ABBBBBAA4482 = false;
+        // Last created diagram and item
+        private int ABBBBABB4483 = 0;
+        private int ABBBBAAB4485 = 0;
+        // New model: confirm it, ask for the UML views, create the UML views always
+        private bool ABBBABBB4487 = true;
+        private bool ABBBABBA4488 = true;
+        private bool ABBBABAB4489 = false;
+        // Last command log line
+        private string ABBBABAA4490 = "";
+        // Licensed: set by the registration check at load
+        private bool ABBBAABB4491 = false;
+        // Registration: key computed from the name, name, key
+        private string ABBBAAAB4493 = "";
+        private string ABBBAAAA4494 = "";
+        private string ABBABBBB4495 = "";
+        // Exit after the current command
+        private bool ABBABBAA4498 = false;
+        // Resized while a mouse button was held
+        private bool ABBABABA4500 = false;
+        // Last height and width sent
+        private int ABBABAAB4501 = 0;
+        private int ABBABAAA4502 = 0;
+        // The navigator has elements
+        private bool AABAABAB4569 = false;
+        // Navigator size before the last splitter move
+        private int AAABBAAA4582 = 0;
+        // Tree item the lister test starts from
+        private int currentTreeNodeIndex = 0;
+        // Model changed since the last save
+        private bool isDirty = false;
+        // Scroll paging (page breaks) in the designer
+        private bool scrollPages = false;
+
 
         #region ! Constructors
         //! Standard
@@ -292,7 +333,7 @@ namespace ZalveRo
 			// The form stays hidden while components are built and arranged. It is shown
 			// explicitly further down, once layout has resumed.
 			this.Visible = false;
-            InitializeComponent();
+            ABAABBAB433();
 
 			this.StartPosition = FormStartPosition.CenterScreen;
             this.FormBorderStyle = FormBorderStyle.Sizable;
@@ -464,7 +505,7 @@ namespace ZalveRo
             // Configuration access path.
             appSettingsReader = new System.Configuration.AppSettingsReader();
             // Locals
-            GetKeys();
+            SetMessages();
 			
 			// Settings access class.
 			settingsReader = new ZalveRo.Utility.BAABBBBB4447();
@@ -474,9 +515,9 @@ namespace ZalveRo
 			this.Text = captionText;
 
             // Speech
-            speechPossible = AAAABBAB497(appSettingsReader ,"SpeechPossible", false);
+            speechPossible = GetBooleanConfigurationValue(appSettingsReader ,"SpeechPossible", false);
             // Global path stuff
-            if (AAAAAAAB509())
+            if (IsVistaOrLater())
             {
                 // When this check holds, the common application data path is moved from the
                 // ProgramData root to the Users\Public root. Every working folder below is built
@@ -610,7 +651,7 @@ namespace ZalveRo
             }
 
             // Sizing
-            BBBBBBBB4607(SplitterOrientation.Vertical);
+            theChangeOrientation(SplitterOrientation.Vertical);
             this.AAAABBBA4592(CommandType.SplitterMiddle);
             
             // Events

@@ -23,7 +23,7 @@ namespace ZalveRo
 
             // The start command number is added to the title so a watcher can see which test is
             // running and where it began.
-            this.Text = this.Text + ":Test_ItemSourcerTop() :" + CommandNumber.ToString();
+            this.Text = this.Text + ":Test_ItemSourcerTop() :" + logSequence.ToString();
             int saveCommandNumber = 0;
 
 
@@ -32,7 +32,7 @@ namespace ZalveRo
             Log_This_Message(CommandType.LogThisMessage, "Test_ItemSourcerTop: Start");
             // The number is read after the start message is logged, so the finish message reports
             // the command count as it stood once logging began.
-            saveCommandNumber = CommandNumber;
+            saveCommandNumber = logSequence;
 
 
             // Intialliase
@@ -43,10 +43,10 @@ namespace ZalveRo
 
             // The fresh tables replace whatever the form held, so each run builds from what
             // Common_FillTable loads now rather than from rows kept by an earlier test.
-            commonTables.vItemTypeTable = new
+            randomizer.theItemTypeViewTable = new
                 vItemTypeDataSet.vItemTypeDataTable();
 
-            commonTables.vStereotypeTable = new
+            randomizer.ABBBABBB7047 = new
                 vStereotypeDataSet.vStereotypeDataTable();
 
             System.Data.SqlClient.SqlParameterCollection sqlParms = null;
@@ -68,31 +68,31 @@ namespace ZalveRo
 
             bool soota = false;
 
-            vItemTypeDataSet.vItemTypeRow lclDataRow;
+            vItemTypeDataSet.AAAAABAA3834 lclDataRow;
             // An empty filter with the sort "ItemTypeID" returns all rows in ascending ID order,
             // so items are created in the same order on every run.
-            DataRow[] dataRows = commonTables.vItemTypeTable.Select("", "ItemTypeID");
+            DataRow[] dataRows = randomizer.theItemTypeViewTable.Select("", "ItemTypeID");
 
             for (int i=0; i < dataRows.Length; i ++)
             {
 
-                lclDataRow = (vItemTypeDataSet.vItemTypeRow)dataRows[i];
+                lclDataRow = (vItemTypeDataSet.AAAAABAA3834)dataRows[i];
                
 
                 // Skipping these
 
                 bool DBB =
                     (lclDataRow.BoxCountSkip == 3) ||
-                    (lclDataRow.ItemTypeID == System.Convert.ToInt32(ItemTypeIDfor.Unknown)) ||
-                    (lclDataRow.ItemTypeID == System.Convert.ToInt32(ItemTypeIDfor.Attribute)) ||
-                    (lclDataRow.ItemTypeID == System.Convert.ToInt32(ItemTypeIDfor.Operation)) ||
-                    (lclDataRow.ItemTypeID == System.Convert.ToInt32(ItemTypeIDfor.Review)) ||
-                    (lclDataRow.ItemTypeID == System.Convert.ToInt32(ItemTypeIDfor.LookHow)) ||
-                    (lclDataRow.ItemTypeID == System.Convert.ToInt32(ItemTypeIDfor.LookIn)) ||
-                    (lclDataRow.ItemTypeID == System.Convert.ToInt32(ItemTypeIDfor.SearchAttribute)) ||
-                    (lclDataRow.ItemTypeID == System.Convert.ToInt32(ItemTypeIDfor.Send)) ||
-                    (lclDataRow.ItemTypeID == System.Convert.ToInt32(ItemTypeIDfor.Unknown)) ||
-                    (lclDataRow.ItemTypeID == System.Convert.ToInt32(ItemTypeIDfor.ReferenceAttribute));
+                    (lclDataRow.AABBBAAA198 == System.Convert.ToInt32(ItemTypeIDfor.Unknown)) ||
+                    (lclDataRow.AABBBAAA198 == System.Convert.ToInt32(ItemTypeIDfor.Attribute)) ||
+                    (lclDataRow.AABBBAAA198 == System.Convert.ToInt32(ItemTypeIDfor.Operation)) ||
+                    (lclDataRow.AABBBAAA198 == System.Convert.ToInt32(ItemTypeIDfor.Review)) ||
+                    (lclDataRow.AABBBAAA198 == System.Convert.ToInt32(ItemTypeIDfor.LookHow)) ||
+                    (lclDataRow.AABBBAAA198 == System.Convert.ToInt32(ItemTypeIDfor.LookIn)) ||
+                    (lclDataRow.AABBBAAA198 == System.Convert.ToInt32(ItemTypeIDfor.SearchAttribute)) ||
+                    (lclDataRow.AABBBAAA198 == System.Convert.ToInt32(ItemTypeIDfor.Send)) ||
+                    (lclDataRow.AABBBAAA198 == System.Convert.ToInt32(ItemTypeIDfor.Unknown)) ||
+                    (lclDataRow.AABBBAAA198 == System.Convert.ToInt32(ItemTypeIDfor.ReferenceAttribute));
 
                 // Rows with BoxCountSkip of 3 and the listed item types are passed over and get no
                 // item. Unknown appears twice in the condition; dropping one copy changes nothing.
@@ -114,14 +114,14 @@ namespace ZalveRo
 
                 // Set values
 
-                Command_Invoke(this, CommandType.ItemSourcerSelectItemTypeFromText,
-                   (ItemTypeIDfor)lclDataRow.ItemTypeID, 0, 0, 0, 0, 0,
-                   lclDataRow.ItemTypeID.ToString().Trim(), null, new System.EventArgs());
+                BABBBBAB577(this, CommandType.ItemSourcerSelectItemTypeFromText,
+                   (ItemTypeIDfor)lclDataRow.AABBBAAA198, 0, 0, 0, 0, 0,
+                   lclDataRow.AABBBAAA198.ToString().Trim(), null, new System.EventArgs());
 
                 // The name comes from the row so each created item can be matched to its item
                 // type. The item type itself is set from the ID text in the call above.
-                Command_Invoke(this, CommandType.ItemSourcerSetName,
-                   ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, lclDataRow.ItemTypeName, null,
+                BABBBBAB577(this, CommandType.ItemSourcerSetName,
+                   ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, lclDataRow.AABBABBB199, null,
                    new System.EventArgs());
                 
                 // Set whiteboard lister place flag
@@ -130,7 +130,7 @@ namespace ZalveRo
                 
                 // soota starts false and is flipped before use, so the first item gets "True", the
                 // second "False", and so on. Both place settings are exercised in turn.
-                Command_Invoke(this, CommandType.ItemSourcerSetPlace,
+                BABBBBAB577(this, CommandType.ItemSourcerSetPlace,
                    ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, soota.ToString(), null,
                    new System.EventArgs());
                 
@@ -162,19 +162,19 @@ namespace ZalveRo
         {
 
             this.Text = this.Tag.ToString();
-            this.Text = this.Text + ":Test_ZalveRoLister() :" + CommandNumber.ToString();
+            this.Text = this.Text + ":Test_ZalveRoLister() :" + logSequence.ToString();
             int saveCommandNumber = 0;
 
 
             // Log        
 
             Log_This_Message(CommandType.LogThisMessage, "Test_ZalveRoLister: Start");
-            saveCommandNumber = CommandNumber;
+            saveCommandNumber = logSequence;
 
 
             // Intialliase
 
-            Command_Invoke(this, CommandType.TreeViewSelect,
+            BABBBBAB577(this, CommandType.TreeViewSelect,
                 ItemTypeIDfor.Unknown, 0, currentTreeNodeIndex, 0, 0, 0, "",
                 null, new System.EventArgs());
 
@@ -215,10 +215,10 @@ namespace ZalveRo
             Run_Command(CommandType.ListerResetPerform);
 
 
-            commonTables.vItemTypeTable = new
+            randomizer.theItemTypeViewTable = new
                 vItemTypeDataSet.vItemTypeDataTable();
 
-            commonTables.vStereotypeTable = new
+            randomizer.ABBBABBB7047 = new
                 vStereotypeDataSet.vStereotypeDataTable();
 
             System.Data.SqlClient.SqlParameterCollection sqlParms = null;
@@ -238,22 +238,22 @@ namespace ZalveRo
 
             int ctr = 1;
 
-            vItemTypeDataSet.vItemTypeRow lclVItemTypeDataRow;
-            vStereotypeDataSet.vStereotypeRow lclVStereotypeDataRow;
+            vItemTypeDataSet.AAAAABAA3834 lclVItemTypeDataRow;
+            vStereotypeDataSet.BBBBABBA7688 lclVStereotypeDataRow;
 
             // Unlike the item sourcer test, no item types are skipped here and rows go in table
             // order, not sorted by ID.
-            foreach (vItemTypeDataSet.vItemTypeRow lclRow in commonTables.vItemTypeTable.Rows)
+            foreach (vItemTypeDataSet.AAAAABAA3834 lclRow in randomizer.theItemTypeViewTable.Rows)
             {
 
-                lclVItemTypeDataRow = (vItemTypeDataSet.vItemTypeRow)lclRow;
+                lclVItemTypeDataRow = (vItemTypeDataSet.AAAAABAA3834)lclRow;
 
                 // Capture form
                 
                 this.Text = this.Tag.ToString();
                 // The title is rebuilt from Tag every time, so it does not grow the way it does in
                 // Test_ItemSourcerTop.
-                this.Text = this.Text + ":Test_ZalveRoLister() :" + CommandNumber.ToString();
+                this.Text = this.Text + ":Test_ZalveRoLister() :" + logSequence.ToString();
                 
                 System.Windows.Forms.Application.DoEvents();
                 this.Show();
@@ -261,36 +261,36 @@ namespace ZalveRo
 
                 // Set ItemType 
                 
-                Command_Invoke(this, CommandType.ZalveRoListerSelectItemTypeFromText,
-                       ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, lclVItemTypeDataRow.ItemTypeID.ToString().Trim(),
+                BABBBBAB577(this, CommandType.ZalveRoListerSelectItemTypeFromText,
+                       ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, lclVItemTypeDataRow.AABBBAAA198.ToString().Trim(),
                        null, new System.EventArgs());
                 
 
                 // Set Stereotype for ItemType
 
-                foreach (vStereotypeDataSet.vStereotypeRow lclStereotypeRow in commonTables.vStereotypeTable.Rows)
+                foreach (vStereotypeDataSet.BBBBABBA7688 lclStereotypeRow in randomizer.ABBBABBB7047.Rows)
                 {
 
-                    lclVStereotypeDataRow = (vStereotypeDataSet.vStereotypeRow)lclStereotypeRow;
+                    lclVStereotypeDataRow = (vStereotypeDataSet.BBBBABBA7688)lclStereotypeRow;
                     
                     // if Stereotype = selected itemtype 
 
-                    if (lclVStereotypeDataRow.ItemTypeID == lclVItemTypeDataRow.ItemTypeID)
+                    if (lclVStereotypeDataRow.AABBBAAA198 == lclVItemTypeDataRow.AABBBAAA198)
                     {
                         
                         this.Text = this.Tag.ToString();
-                        this.Text = this.Text + ":Test_ZalveRoLister() :" + CommandNumber.ToString();
+                        this.Text = this.Text + ":Test_ZalveRoLister() :" + logSequence.ToString();
 
-                        Command_Invoke(this,
+                        BABBBBAB577(this,
 
                            CommandType.ZalveRoListerSelectStereotypeFromText, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0,
 
-                           lclVStereotypeDataRow.StereotypeText.ToString().Trim(), null,
+                           lclVStereotypeDataRow.AABBABAB201.ToString().Trim(), null,
 
                            new System.EventArgs());
 
                         // Every search uses the same one-letter look-for text "c".
-                        Command_Invoke(this, CommandType.ListerSetLookFor,
+                        BABBBBAB577(this, CommandType.ListerSetLookFor,
                            ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "c", null,
                            new System.EventArgs());
 
@@ -318,9 +318,9 @@ namespace ZalveRo
                 // lookInItemTypes ..     
 
                 this.Text = this.Tag.ToString();
-                this.Text = this.Text + ":Test_ZalveRoLister() :" + CommandNumber.ToString();
+                this.Text = this.Text + ":Test_ZalveRoLister() :" + logSequence.ToString();
                 
-                Command_Invoke(this, CommandType.ListerSetIn,
+                BABBBBAB577(this, CommandType.ListerSetIn,
                    ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "++", null,
                    new System.EventArgs());
 
@@ -336,9 +336,9 @@ namespace ZalveRo
                 // lookHowStereotypes ..
 
                 this.Text = this.Tag.ToString();
-                this.Text = this.Text + ":Test_ZalveRoLister() :" + CommandNumber.ToString();
+                this.Text = this.Text + ":Test_ZalveRoLister() :" + logSequence.ToString();
                 
-                Command_Invoke(this, CommandType.ListerSetWhere,
+                BABBBBAB577(this, CommandType.ListerSetWhere,
                    ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "++", null,
                    new System.EventArgs());
 
@@ -369,14 +369,14 @@ namespace ZalveRo
         private void Test_ItemSourcerBottom() //@@Test
         {
 
-            this.Text = this.Text + ":Test_ItemSourcerBottom() :" + CommandNumber.ToString();
+            this.Text = this.Text + ":Test_ItemSourcerBottom() :" + logSequence.ToString();
             int saveCommandNumber = 0;
 
 
             // Log        
 
             Log_This_Message(CommandType.LogThisMessage, "Test_ItemSourcerBottom: Start");
-            saveCommandNumber = CommandNumber;
+            saveCommandNumber = logSequence;
 
 
             // Intialliase
@@ -452,14 +452,14 @@ namespace ZalveRo
         private void Test_ImageSourcer() //@@Test
         {
 
-            this.Text = this.Text + ":Test_ImageSourcer() :" + CommandNumber.ToString();
+            this.Text = this.Text + ":Test_ImageSourcer() :" + logSequence.ToString();
             int saveCommandNumber = 0;
 
 
             // Log        
 
             Log_This_Message(CommandType.LogThisMessage, "Test_ImageSourcer: Start");
-            saveCommandNumber = CommandNumber;
+            saveCommandNumber = logSequence;
 
 
             Run_Command(CommandType.SelectedTabPageForImageSourcer);
@@ -506,119 +506,119 @@ namespace ZalveRo
         {
 
             this.Text = this.Tag.ToString();
-            this.Text = this.Text + ":Test_Helper() :" + CommandNumber.ToString();
+            this.Text = this.Text + ":Test_Helper() :" + logSequence.ToString();
             int saveCommandNumber = 0;
 
 
             // Log        
 
             Log_This_Message(CommandType.LogThisMessage, "Test_Helper: Start");
-            saveCommandNumber = CommandNumber;
+            saveCommandNumber = logSequence;
 
             Run_Command(CommandType.SelectedTabPageForHelper);
 
 
             // Pages are opened from the help file named in each link. The order builds the
             // browsing history that the back and forward loops below move through.
-            Command_Invoke(this, CommandType.HelperNavigateToURL,
+            BABBBBAB577(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/44620/44621.HTML",
                 null, new System.EventArgs());
             
-            Command_Invoke(this, CommandType.HelperNavigateToURL,
+            BABBBBAB577(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/44620/44628.HTML",
                 null, new System.EventArgs());
             
-            Command_Invoke(this, CommandType.HelperNavigateToURL,
+            BABBBBAB577(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/44620/44627.HTML",
                 null, new System.EventArgs());
             
-            Command_Invoke(this, CommandType.HelperNavigateToURL,
+            BABBBBAB577(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/44620/44629.HTML",
                 null, new System.EventArgs());
             
-            Command_Invoke(this, CommandType.HelperNavigateToURL,
+            BABBBBAB577(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/44620/44630.HTML",
                 null, new System.EventArgs());
 
-            Command_Invoke(this, CommandType.HelperNavigateToURL,
+            BABBBBAB577(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/44620/44637.HTML",
                 null, new System.EventArgs());
 
-            Command_Invoke(this, CommandType.HelperNavigateToURL,
+            BABBBBAB577(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/44620/44636.HTML",
                 null, new System.EventArgs());
 
-            Command_Invoke(this, CommandType.HelperNavigateToURL,
+            BABBBBAB577(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/44620/44640.HTML",
                 null, new System.EventArgs());
 
-            Command_Invoke(this, CommandType.HelperNavigateToURL,
+            BABBBBAB577(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/44620/44638.HTML",
                 null, new System.EventArgs());
 
-            Command_Invoke(this, CommandType.HelperNavigateToURL,
+            BABBBBAB577(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/44620/44639.HTML",
                 null, new System.EventArgs());
             
-            Command_Invoke(this, CommandType.HelperNavigateToURL,
+            BABBBBAB577(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257.HTML",
                 null, new System.EventArgs());
             
-            Command_Invoke(this, CommandType.HelperNavigateToURL,
+            BABBBBAB577(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16258.HTML",
                 null, new System.EventArgs());
             
-            Command_Invoke(this, CommandType.HelperNavigateToURL,
+            BABBBBAB577(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16259.HTML",
                 null, new System.EventArgs());
             
             // This page is opened twice in a row, so the history holds two entries for one page.
-            Command_Invoke(this, CommandType.HelperNavigateToURL,
+            BABBBBAB577(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16259.HTML",
                 null, new System.EventArgs());
             
-            Command_Invoke(this, CommandType.HelperNavigateToURL,
+            BABBBBAB577(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16259/16260.HTML",
                 null, new System.EventArgs());
             
-            Command_Invoke(this, CommandType.HelperNavigateToURL,
+            BABBBBAB577(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16259/16263.HTML",
                 null, new System.EventArgs());
             
-            Command_Invoke(this, CommandType.HelperNavigateToURL,
+            BABBBBAB577(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16259/16265.HTML",
                 null, new System.EventArgs());
             
-            Command_Invoke(this, CommandType.HelperNavigateToURL,
+            BABBBBAB577(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16259/16262.HTML",
                 null, new System.EventArgs());
             
-            Command_Invoke(this, CommandType.HelperNavigateToURL,
+            BABBBBAB577(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16259/16261.HTML",
                 null, new System.EventArgs());
             
-            Command_Invoke(this, CommandType.HelperNavigateToURL,
+            BABBBBAB577(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16259/16264.HTML",
                 null, new System.EventArgs());
             
-            Command_Invoke(this, CommandType.HelperNavigateToURL,
+            BABBBBAB577(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16259/16266.HTML",
                 null, new System.EventArgs());
 
             
-            Command_Invoke(this, CommandType.HelperNavigateToURL,
+            BABBBBAB577(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16259/22846.HTML",
                 null, new System.EventArgs());
 
-            Command_Invoke(this, CommandType.HelperNavigateToURL,
+            BABBBBAB577(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16259/16267.HTML",
                 null, new System.EventArgs());
 
-            Command_Invoke(this, CommandType.HelperNavigateToURL,
+            BABBBBAB577(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16259/16268.HTML",
                 null, new System.EventArgs());
             
-            Command_Invoke(this, CommandType.HelperNavigateToURL,
+            BABBBBAB577(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16316.HTML",
                 null, new System.EventArgs());
 
@@ -631,7 +631,7 @@ namespace ZalveRo
             {
                 
                 this.Text = this.Tag.ToString();
-                this.Text = this.Text + ":Test_Helper() :" + CommandNumber.ToString();
+                this.Text = this.Text + ":Test_Helper() :" + logSequence.ToString();
                 
                 Run_Command(CommandType.HelperGoBack);
 
@@ -645,7 +645,7 @@ namespace ZalveRo
             {
                
                 this.Text = this.Tag.ToString();
-                this.Text = this.Text + ":Test_Helper() :" + CommandNumber.ToString();
+                this.Text = this.Text + ":Test_Helper() :" + logSequence.ToString();
                 
                 Run_Command(CommandType.HelperGoForward);
 
@@ -660,7 +660,7 @@ namespace ZalveRo
             {
 
                 this.Text = this.Tag.ToString();
-                this.Text = this.Text + ":Test_Helper() :" + CommandNumber.ToString();
+                this.Text = this.Text + ":Test_Helper() :" + logSequence.ToString();
                 
                 Run_Command(CommandType.HelperGoBack);
 
@@ -682,7 +682,7 @@ namespace ZalveRo
             {
 
                 this.Text = this.Tag.ToString();
-                this.Text = this.Text + ":Test_Helper() :" + CommandNumber.ToString();
+                this.Text = this.Text + ":Test_Helper() :" + logSequence.ToString();
                 
                 Run_Command(CommandType.ButValidateHotLinks);
 
@@ -726,7 +726,7 @@ namespace ZalveRo
 
             System.Windows.Forms.Application.DoEvents();
 
-            Command_Invoke(this, inCommand,
+            BABBBBAB577(this, inCommand,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "",
                 null, new System.EventArgs());
 
@@ -740,7 +740,7 @@ namespace ZalveRo
 
             System.Windows.Forms.Application.DoEvents();
 
-            Command_Invoke(this, inCommand,
+            BABBBBAB577(this, inCommand,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, inMessage,
                 null, new System.EventArgs());
 
@@ -752,14 +752,14 @@ namespace ZalveRo
         private void Test_Navigator_PageSelect() //@@Test
         {
             
-            this.Text = this.Text + ":Test_Navigator_PageSelect() :" + CommandNumber.ToString();
+            this.Text = this.Text + ":Test_Navigator_PageSelect() :" + logSequence.ToString();
             int saveCommandNumber = 0;
 
 
             // Log        
 
             Log_This_Message(CommandType.LogThisMessage, "Test_Navigator_PageSelect: Start");
-            saveCommandNumber = CommandNumber;
+            saveCommandNumber = logSequence;
 
 
             Run_Command(CommandType.SelectedTabPageForTree);
@@ -816,14 +816,14 @@ namespace ZalveRo
         private void Test_Lister_Pages() //@@Test
         {
 
-            this.Text = this.Text + ":Test_Lister_Pages() :" + CommandNumber.ToString();
+            this.Text = this.Text + ":Test_Lister_Pages() :" + logSequence.ToString();
             int saveCommandNumber = 0;
 
 
             // Log        
 
             Log_This_Message(CommandType.LogThisMessage, "Test_Lister_Pages: Start");
-            saveCommandNumber = CommandNumber;
+            saveCommandNumber = logSequence;
 
 
             // Switches between the two lister pages three times, ending on the online database
@@ -856,14 +856,14 @@ namespace ZalveRo
         {
 
             this.Text = this.Tag.ToString();
-            this.Text = this.Text + ":Test_Splitter() :" + CommandNumber.ToString();
+            this.Text = this.Text + ":Test_Splitter() :" + logSequence.ToString();
             int saveCommandNumber = 0;
 
 
             // Log        
 
             Log_This_Message(CommandType.LogThisMessage, "Test_Splitter: Start");
-            saveCommandNumber = CommandNumber;
+            saveCommandNumber = logSequence;
 
 
             // SplitterAsLast runs after every move, so each position becomes the one kept as the
@@ -898,11 +898,11 @@ namespace ZalveRo
             {
                 
                 this.Text = this.Tag.ToString();
-                this.Text = this.Text + ":Test_Splitter() :" + CommandNumber.ToString();
+                this.Text = this.Text + ":Test_Splitter() :" + logSequence.ToString();
                 
                 // ctr, 1 to 19, is passed as the fourth number value, so the splitter is moved 19
                 // times with the value going up by one each time.
-                Command_Invoke(this, CommandType.SplitterMove,
+                BABBBBAB577(this, CommandType.SplitterMove,
                     ItemTypeIDfor.Unknown, 0, 0, ctr, 0, 0, "",
                     null, new System.EventArgs());
 
@@ -933,9 +933,9 @@ namespace ZalveRo
             {
                 
                 this.Text = this.Tag.ToString();
-                this.Text = this.Text + ":Test_Splitter() :" + CommandNumber.ToString();
+                this.Text = this.Text + ":Test_Splitter() :" + logSequence.ToString();
                 
-                Command_Invoke(this, CommandType.SplitterMove,
+                BABBBBAB577(this, CommandType.SplitterMove,
                     ItemTypeIDfor.Unknown, 0, 0, ctr, 0, 0, "",
                     null, new System.EventArgs());
 

@@ -1,6 +1,6 @@
 namespace ZalveRo
 {
-	public sealed class BlankFieldSet : FieldSetBase
+	public sealed class BlankFieldSet : BAAABBAA1906
 	{
 		/// <summary> 
 		/// Required designer variable.
@@ -9,7 +9,7 @@ namespace ZalveRo
 		
 		public BlankFieldSet(global::System.Resources.ResourceManager inResourceManager, global::System.Globalization.CultureInfo inCultureInfo)
 		{
-			InitializeResources(inResourceManager, inCultureInfo);
+			BAAAABAB1913(inResourceManager, inCultureInfo);
 			InitializeComponent();
 		}
 
@@ -41,7 +41,7 @@ namespace ZalveRo
 		#endregion
 	}
 
-	public class EditingForFieldFieldSet : FieldSetBase
+	public class ABABBAAA5542 : BAAABBAA1906
 	{
 		/// <summary>
 		/// Sent with each fill request to name this panel as the requester.
@@ -49,12 +49,12 @@ namespace ZalveRo
 		private ConsumerType consumerType = ConsumerType.EditingForFieldFieldSet;
 		private global::System.ComponentModel.IContainer components = null;
 
-		public EditingForFieldFieldSet(global::System.Resources.ResourceManager inResourceManager, global::System.Globalization.CultureInfo inCultureInfo)
+		public ABABBAAA5542(global::System.Resources.ResourceManager inResourceManager, global::System.Globalization.CultureInfo inCultureInfo)
 		{
-			InitializeResources(inResourceManager, inCultureInfo);
+			BAAAABAB1913(inResourceManager, inCultureInfo);
 			InitializeComponent();
 
-			SetTableName(@"tEditingForField");
+			BAAABAAA1910(@"tEditingForField");
 		}
 
 		/// <summary> 
@@ -86,15 +86,15 @@ namespace ZalveRo
 		}
 		#endregion
 
-		public void ReceiveTable(global::ZalveRo.Utility.SendTableInstruction inSendTableInstruction)
+		public void BABBABAB585(global::ZalveRo.Utility.BAAABABB7027 inSendTableInstruction)
 		{
 			// Load ticks are recorded for every table type, even ones the switch below ignores.
-			RecordLoadTicks(inSendTableInstruction.LoadTicks, inSendTableInstruction.TableType);
+			RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 
-			switch (inSendTableInstruction.TableType)
+			switch (inSendTableInstruction.BAAABAAB7029)
 			{
 				case FillTableType.EditingForFieldTable:
-					DataCache.EditingForFieldTable = inSendTableInstruction.EditingForFieldTable;
+					BBBAABAB537.AABBBAAA7110 = inSendTableInstruction.AABBBAAA7110;
 					break;
 				// Any other table type is dropped without being cached.
 				default:
@@ -108,25 +108,25 @@ namespace ZalveRo
 			FilledAndLoadedOnce = true;
 		}
 
-		public bool LoadItem(int inItemID, bool inAllowEdit)
+		public bool ABBBABBB1927(int inItemID, bool inAllowEdit)
 		{
 			if (FilledAndLoadedOnce == false)
 			{
 				FillAndLoad();
 			}
 
-			CurrentItemID = inItemID;
+			BAAABABA1908 = inItemID;
 
 			// Cleared first so only this item's ID is sent, not parameters left from an earlier
 			// call.
-			FillParameters.Clear();
+			AABBABAB457.Clear();
 
-			FillParameters.Add(@"inItemID", global::System.Data.SqlDbType.Int);
-			FillParameters[@"inItemID"].Value = CurrentItemID;
+			AABBABAB457.Add(@"inItemID", global::System.Data.SqlDbType.Int);
+			AABBABAB457[@"inItemID"].Value = BAAABABA1908;
 			
 			// The table is not here yet when this returns true; it arrives later through
 			// ReceiveTable, which stores it in DataCache.
-			OnFillTable(this, consumerType, FillTableType.EditingForFieldTable, FillParameters, new global::System.EventArgs());
+			OnFillTable(this, consumerType, FillTableType.EditingForFieldTable, AABBABAB457, new global::System.EventArgs());
 
 			return true;
 		}

@@ -74,8 +74,8 @@ namespace ZalveRo
             if ((processIsSuccessful == true) && (System.IO.File.Exists(inFileName) == true))
             {
                 System.IO.FileInfo inFileInfo = new System.IO.FileInfo(inFileName);
-                AAABBABB4579.Navigator_ShowStatusAndProgress(this, true, EventArgs.Empty);
-                AAABBABB4579.Navigator_SendStatusAndProgress(this, "Size: " + inFileInfo.Length.ToString() + ", Checking in:" + inFileName, 0, 0, 2, EventArgs.Empty);
+                navigator.Navigator_ShowStatusAndProgress(this, true, EventArgs.Empty);
+                navigator.Navigator_SendStatusAndProgress(this, "Size: " + inFileInfo.Length.ToString() + ", Checking in:" + inFileName, 0, 0, 2, EventArgs.Empty);
                 //
                 // Get the bytes from the inFileName so we store the document.
                 //   Store the bytes on the record to be updated
@@ -98,34 +98,34 @@ namespace ZalveRo
                 // Convert.ToInt32 throws OverflowException for files larger than int.MaxValue
                 // bytes, so this path only handles files under 2 GB.
                 int theFileSize = System.Convert.ToInt32(inFileInfo.Length);
-                AAABBABB4579.Navigator_SendStatusAndProgress(this, "Size: " + inFileInfo.Length.ToString() + ", Checking in:" + inFileName, 1, 0, 2, EventArgs.Empty);
+                navigator.Navigator_SendStatusAndProgress(this, "Size: " + inFileInfo.Length.ToString() + ", Checking in:" + inFileName, 1, 0, 2, EventArgs.Empty);
                 byte[] theBytes = new byte[theFileSize];
-                this.BBBBBABA4612(theFile, theBytes);
+                this.ReadFully(theFile, theBytes);
                 theFile.Close();
                 // Load the document table
                 this.LoadDocumentTable(inItemID);
 
                 // The break means only the first row loaded for the item is updated. If the item
                 // has no rows, the bytes are never stored, but the tree is still updated below.
-                foreach (tDocumentDataSet.BABBBBBB1855 theRow in BBBAABAB537.ABABBABA7076)
+                foreach (tDocumentDataSet.BABBBBBB1855 theRow in randomizer.ABABBABA7076)
                 {
                     // Stores the bare file name with its folder removed, so C:\Docs\a.txt is
                     // stored as a.txt. Names and folders go through the quote-doubling helper
                     // first.
-                    theRow.BABBABBA1864 = BAAABABA4468.BABABABB6739(inFileName.Replace(inFileInfo.Directory.FullName + "\\", ""));
-                    theRow.BABBABBB1863 = BAAABABA4468.BABABABB6739(inFileInfo.Directory.FullName);
+                    theRow.BABBABBA1864 = utility.BABABABB6739(inFileName.Replace(inFileInfo.Directory.FullName + "\\", ""));
+                    theRow.BABBABBB1863 = utility.BABABABB6739(inFileInfo.Directory.FullName);
                     theRow.BABBAABB1867    = theFileSize;
                     theRow.BABBABAA1866 = inFileInfo.CreationTime;
                     theRow.BABABBAB1873    = theBytes;
                     // Drops this method's reference to the buffer once the row holds it.
                     theBytes               = null;
-                    BBBAABAB537.BAAABAAA7030 = 500; // Additional rows for update to speed-up
-                    this.Common_UpdateTable(this, BBBAABAB537, EventArgs.Empty);
+                    randomizer.BAAABAAA7030 = 500; // Additional rows for update to speed-up
+                    this.Common_UpdateTable(this, randomizer, EventArgs.Empty);
                     break;
                 }
-                AAABBABB4579.Navigator_ShowStatusAndProgress(this, false, EventArgs.Empty);
+                navigator.Navigator_ShowStatusAndProgress(this, false, EventArgs.Empty);
                 // Update the tree
-                AAABBABB4579.AABBABAB713(this, ItemTypeIDfor.Document, inItemID, BAAABABA4468.BABABABB6739(inFileName.Replace(inFileInfo.Directory.FullName + "\\", "")), EventArgs.Empty);
+                navigator.AABBABAB713(this, ItemTypeIDfor.Document, inItemID, utility.BABABABB6739(inFileName.Replace(inFileInfo.Directory.FullName + "\\", "")), EventArgs.Empty);
             }
             }
 
@@ -133,22 +133,22 @@ namespace ZalveRo
             {
                 for (int i = 1; i < theOpenFileDialog.FileNames.Length; i++)
                 {
-                    AAABBABB4579.Navigator_ShowStatusAndProgress(this, true, EventArgs.Empty);
+                    navigator.Navigator_ShowStatusAndProgress(this, true, EventArgs.Empty);
                     // Lets the window repaint and show progress between files.
                     Application.DoEvents();
                     // Go thru the other files.
                     inFileName = theOpenFileDialog.FileNames[i];
                     this.BABBBBAB577(this, CommandType.Create, ItemTypeIDfor.Document, 0, 0, 0, 0, 0, inFileName, null, EventArgs.Empty);
                     // update status
-                    AAABBABB4579.Navigator_SendStatusAndProgress(this, "Checking in:" + inFileName, i, 0, theOpenFileDialog.FileNames.Length, EventArgs.Empty);
-                    AAABBABB4579.Navigator_ShowStatusAndProgress(this, false, EventArgs.Empty);
+                    navigator.Navigator_SendStatusAndProgress(this, "Checking in:" + inFileName, i, 0, theOpenFileDialog.FileNames.Length, EventArgs.Empty);
+                    navigator.Navigator_ShowStatusAndProgress(this, false, EventArgs.Empty);
                 }
             }
         }
 
         private void LoadDocumentTable(int inItemID)
         {
-            BBBAABAB537.ABABBABA7076 = new tDocumentDataSet.tDocumentDataTable();
+            randomizer.ABABBABA7076 = new tDocumentDataSet.tDocumentDataTable();
             SqlParameterCollection theQueryParameters = null;
             SqlCommand theQueryCommand = new SqlCommand();
             theQueryParameters = theQueryCommand.Parameters;
@@ -164,10 +164,10 @@ namespace ZalveRo
         /// </summary>
         private bool SetNavigatorWidth(object sender, int inWidth, EventArgs e)
         {
-            if (AAABBABB4579.Width != inWidth)
+            if (navigator.Width != inWidth)
             {
-                int theCurrentWidth = AAABBABB4579.Width;
-                AAABBABB4579.Width = inWidth;
+                int theCurrentWidth = navigator.Width;
+                navigator.Width = inWidth;
                 AAABBAAA4582 = theCurrentWidth;
             }
             return true;
@@ -176,17 +176,17 @@ namespace ZalveRo
         private void Navigator_MoveNode(object sender, int inItemID, int inToParentOfItemID, EventArgs e)
         {
             // Request from Navigator to Move a Node
-            AAABBABB4579.AABBAABA716(inItemID, inToParentOfItemID);
+            navigator.AABBAABA716(inItemID, inToParentOfItemID);
         }
 
         private void theNavigator_AutoSendToExcel(object sender, bool inSetting, EventArgs e)
         {
-            AAABBAAB4581.HandleAutoSendToExcel(inSetting);
+            designer.HandleAutoSendToExcel(inSetting);
         }
 
         private void theNavigator_AutoSendToWord(object sender, bool inSetting, EventArgs e)
         {
-            AAABBAAB4581.HandleAutoSendToWord(inSetting);
+            designer.HandleAutoSendToWord(inSetting);
         }
 
         /// <summary>
@@ -198,11 +198,11 @@ namespace ZalveRo
             {
                 if (inKeyWordText.Trim() == "")
                 {
-                    System.Windows.Forms.Help.ShowHelp(this, BAAABBAA4466, HelpNavigator.TableOfContents);
+                    System.Windows.Forms.Help.ShowHelp(this, HelpFileName, HelpNavigator.TableOfContents);
                 }
                 else
                 {
-                    System.Windows.Forms.Help.ShowHelp(this, BAAABBAA4466, HelpNavigator.TableOfContents, inKeyWordText.ToString().Trim());
+                    System.Windows.Forms.Help.ShowHelp(this, HelpFileName, HelpNavigator.TableOfContents, inKeyWordText.ToString().Trim());
                 }
             }
         }
@@ -210,15 +210,15 @@ namespace ZalveRo
         private bool Common_PreventDiagramSave(object sender, EventArgs e)
         {
             // Clearing the flag stops the diagram from being saved until it is set again.
-            AAABBAAB4581.ABABBAAA934 = false;
+            designer.ABABBAAA934 = false;
             return true;
         }
 
         private bool Common_ForceDiagramSave(object sender, EventArgs e)
         {
             // Sets the flag before calling the save, so the save runs with saving enabled.
-            AAABBAAB4581.ABABBAAA934 = true;
-            AAABBAAB4581.ABAABAAB949();
+            designer.ABABBAAA934 = true;
+            designer.ABAABAAB949();
             return true;
         }
 
@@ -284,7 +284,7 @@ namespace ZalveRo
 
         private void ShapeFunctionality_Load(object sender, System.EventArgs e)
         {
-            Environment.CurrentDirectory = ABBABAAA662;
+            Environment.CurrentDirectory = programPath;
             theFormIsLoaded = true;
 
             // Requires a major version above 4 and a minor version above 0, and a .manifest file
@@ -311,18 +311,18 @@ namespace ZalveRo
             }
 
             LoadRegistration();
-            ABBBAABA4492 = new AboutForm(AABBABBB4551, AABBBAAA4550, BBAABBAB3121, AABBABBA4552, ABBBAAAA4494, ABBABBBB4495);
+            aboutForm = new AboutForm(webAddress, aboutText, captionText, versionText, ABBBAAAA4494, ABBABBBB4495);
             // An empty stored key skips the name and key comparison, and the flag stays false.
             if (ABBABBBB4495.Trim() == "")
             {
-                ABBAABBB4503.GK0();
+                logUtility.GK0();
                 ABBBAABB4491 = false;
             }
             else
             {
-                ABBAABBB4503.BABABBBA6736 = ABBBAAAA4494;
-                ABBAABBB4503.GK0();
-                ABBBAAAB4493 = ABBAABBB4503.BABABBBA6736;
+                logUtility.BABABBBA6736 = ABBBAAAA4494;
+                logUtility.GK0();
+                ABBBAAAB4493 = logUtility.BABABBBA6736;
 
                 ABBBAABB4491 = false;
                 // The value computed from the stored name must equal the stored key. On a mismatch
@@ -340,10 +340,10 @@ namespace ZalveRo
                             if (System.DateTime.Now.Subtract(theExpiryDate).TotalDays > 31)
                             {
                                 ABBBAABB4491 = true;
-                                System.Windows.Forms.MessageBox.Show(ABABBBAA4514, ABABBABB4515 + " " + theExpiryDate.ToString() + " - " + System.DateTime.Now.ToString());
-                                ABBAABBB4503.GK0();
-                                ABBBAABA4492 = new AboutForm(AABBABBB4551, AABBBAAA4550, BBAABBAB3121 + " [" + ABBBAAAA4494 + "]", AABBABBA4552, ABBBAAAA4494, ABBABBBB4495);
-                                ABBBAABA4492.ShowDialog();
+                                System.Windows.Forms.MessageBox.Show(expiredEvaluationMessage, expiredEvaluationCaption + " " + theExpiryDate.ToString() + " - " + System.DateTime.Now.ToString());
+                                logUtility.GK0();
+                                aboutForm = new AboutForm(webAddress, aboutText, captionText + " [" + ABBBAAAA4494 + "]", versionText, ABBBAAAA4494, ABBABBBB4495);
+                                aboutForm.ShowDialog();
                             }
                             else
                             {
@@ -357,7 +357,7 @@ namespace ZalveRo
                         {
                             System.Windows.Forms.MessageBox.Show(inException.Message, ABBBAAAA4494);
                             ABBBAABB4491 = false;
-                            ABBAABBB4503.GK0();
+                            logUtility.GK0();
                         }
                         BBAABABA564 = true;
                     }
@@ -369,24 +369,24 @@ namespace ZalveRo
                 }
                 else
                 {
-                    ABBAABBB4503.GK0();
-                    MessageBox.Show(ABABBBBA4512, ABABBBAB4513);
-                    ABBAABBB4503.GK0();
-                    ABBBAABA4492.ShowDialog();
+                    logUtility.GK0();
+                    MessageBox.Show(keyNameMismatchMessage, keyNameMismatchCaption);
+                    logUtility.GK0();
+                    aboutForm.ShowDialog();
                     BABBBBAB577(this, CommandType.ExitZalveRo, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
                 }
             }
             // Passes on whether this is an evaluation run. This is only true for the evaluation
             // name with a matching key.
-            AAABBABB4579.BBBBAABB4363(BBAABABA564);
+            navigator.BBBBAABB4363(BBAABABA564);
         }
 
         private void LoadRegistration()
         {
             // Reads the name and key from settings. The second argument is the value used when a
             // setting is absent.
-            ABBBAAAA4494 = BBBBBBAA4354.BAABBBBA4448("YourName", "ZalveRo Evaluation", true);
-            ABBABBBB4495 = BBBBBBAA4354.BAABBBBA4448("YourKey", "TDZzMYwlskigS4VhfKItPnKf92I=", true);
+            ABBBAAAA4494 = settingsReader.BAABBBBA4448("YourName", "ZalveRo Evaluation", true);
+            ABBABBBB4495 = settingsReader.BAABBBBA4448("YourKey", "TDZzMYwlskigS4VhfKItPnKf92I=", true);
         }
 
         private void thePrintDialog_HelpRequest(object sender, EventArgs e)
@@ -417,9 +417,9 @@ namespace ZalveRo
         {
             // The double-click does something only when the flag is set. It restores the stored
             // splitter position.
-            if (ABBABBBA4496)
+            if (splitterMoved)
             {
-                AAABBAAA4582 = ABBABBAB4497;
+                AAABBAAA4582 = splitterMovement;
                 BABBBBAB577(this, CommandType.SplitterAsLast, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
             }
             else
