@@ -517,7 +517,13 @@ namespace ZalveRo
             // Speech
             speechPossible = GetBooleanConfigurationValue(appSettingsReader ,"SpeechPossible", false);
             // Global path stuff
-            if (IsVistaOrLater())
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                // Under Mono the common data folder is /usr/share, which is not the user's to
+                // write; the working folders go under the user's own data folder instead.
+                programPath = Application.UserAppDataPath;
+            }
+            else if (IsVistaOrLater())
             {
                 // When this check holds, the common application data path is moved from the
                 // ProgramData root to the Users\Public root. Every working folder below is built
@@ -598,9 +604,8 @@ namespace ZalveRo
                 // row names the eleven comma-separated columns that later log lines must follow.
                 commandLogWriter = new System.IO.StreamWriter(commandLogFilePath);
                 commandLogWriter.WriteLine("Sequence,CommandName,CommandKey,ItemTypeID,ItemID,X,Y,Z,TimeOfAction,ElapsedTicks,DurationTicks");
-                // If the setting is absent, the test log goes to a fixed folder on drive C. The
-                // StreamWriter below needs that folder to exist.
-                testLogFilePath = settingsReader.BAABBBBA4448("TestLogFile", "c:\\test\\ZalveRo_TestLogFile.TXT", true);
+                // If the setting is absent, the test log goes beside the command log.
+                testLogFilePath = settingsReader.BAABBBBA4448("TestLogFile", programPath + "\\ZalveRo_TestLogFile.TXT", true);
                 // This uses the same insertion as the command log, so the configured path must end
                 // in a four-character extension such as ".TXT". A path shorter than four
                 // characters makes Substring throw.
