@@ -52,6 +52,28 @@ namespace ZalveRo
         }
 
         /// <summary>
+        /// The controller works on the connection string and database type it was made with, so a
+        /// newly provided connection string gets a new controller in place of the old one.
+        /// </summary>
+        private void SetStatus()
+        {
+            this.Controls.Remove(controlPanel);
+            InitializeController();
+            this.Controls.Add(controlPanel);
+        }
+
+        /// <summary>
+        /// Checks the newly connected repository through the controller: the item types that new
+        /// items take are read into the form's tables (they come back through
+        /// ReceiveSendTableInstruction).
+        /// </summary>
+        private void dbADONewItemCheck()
+        {
+            System.Data.SqlClient.SqlParameterCollection theParameters = new System.Data.SqlClient.SqlCommand().Parameters;
+            Common_FillTable(this, ConsumerType.ShapeFunctionality, FillTableType.ItemTypeViewTable, theParameters, new System.EventArgs());
+        }
+
+        /// <summary>
         /// Creates the About box for the current registration unless it exists already, so a test
         /// hook set on it stays in force.
         /// </summary>

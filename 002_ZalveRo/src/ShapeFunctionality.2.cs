@@ -308,20 +308,20 @@ namespace ZalveRo
             {
                 case FillTableType.ItemTypeViewTable:
                     {
-                        randomizer.theItemTypeViewTable = inSendTableInstruction.theItemTypeViewTable;
+                        randomizer.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
                         break;
                     }
                 // The select variant writes to the same slot as the plain view table, so the later
                 // instruction replaces the earlier one.
                 case FillTableType.ItemTypeViewTableSelect:
                     {
-                        randomizer.theItemTypeViewTable = inSendTableInstruction.theItemTypeViewTable;
+                        randomizer.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
                         break;
                     }
                 case FillTableType.BrowserTable:
                     {
                         randomizer.BAAAABBA7032 = inSendTableInstruction.BAAAABBA7032;
-                        randomizer.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
+                        randomizer.LastFillResultFor_theBrowserTable = inSendTableInstruction.LastFillResultFor_theBrowserTable;
                         break;
                     }
                 case FillTableType.StereotypeViewTable:

@@ -21,37 +21,33 @@ namespace ZalveRo
 		private void InitializeController()
 		{
 			//Controller
-			DefaultSendItemID=Convert.ToInt32(theSettings.GetSetting("DefaultSendItemID","14",true));
-			UnknownUseCaseActorID=Convert.ToInt32(theSettings.GetSetting("UnknownUseCaseActorID","11",true));
-			DiagramThumbnailsFolderItemID=Convert.ToInt32(theSettings.GetSetting("DiagramThumbnailsFolderItemID","12",true));
-			DefaultAuthorItemID=Convert.ToInt32(theSettings.GetSetting("DefaultAuthorItemID","0",true));
-			DefaultOwnerItemID=Convert.ToInt32(theSettings.GetSetting("DefaultOwnerItemID","0",true));
-			DefaultReviewerItemID=Convert.ToInt32(theSettings.GetSetting("DefaultReviewerItemID","0",true));
+			DefaultSendItemID=Convert.ToInt32(settingsReader.BAABBBBA4448("DefaultSendItemID","14",true));
+			UnknownUseCaseActorID=Convert.ToInt32(settingsReader.BAABBBBA4448("UnknownUseCaseActorID","11",true));
+			DiagramThumbnailsFolderItemID=Convert.ToInt32(settingsReader.BAABBBBA4448("DiagramThumbnailsFolderItemID","12",true));
+			DefaultAuthorItemID=Convert.ToInt32(settingsReader.BAABBBBA4448("DefaultAuthorItemID","0",true));
+			DefaultOwnerItemID=Convert.ToInt32(settingsReader.BAABBBBA4448("DefaultOwnerItemID","0",true));
+			DefaultReviewerItemID=Convert.ToInt32(settingsReader.BAABBBBA4448("DefaultReviewerItemID","0",true));
 
 			// The controller is created only after all IDs are read, because the constructor
-			// receives them.
-			controlPanel = new Controller(theDataProvider, DefaultSendItemID, UnknownUseCaseActorID, DiagramThumbnailsFolderItemID, DefaultAuthorItemID, 0, DefaultReviewerItemID, theDataSet, applicationFolder, this.theConnection, theUserInfo);
+			// receives them. It works on the connection string and database type it is given.
+			controlPanel = new ABBBBAAA7814(BBAAABAB569, DefaultSendItemID, UnknownUseCaseActorID, DiagramThumbnailsFolderItemID, DefaultAuthorItemID, 0, DefaultReviewerItemID, graphicsPath, dictionaryPath, databaseType, testLogWriter);
 			this.controlPanel.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(192)), ((System.Byte)(128)));
 			this.controlPanel.Location = new System.Drawing.Point(816, 16);
-			this.controlPanel.Name = "controlPanel";
+			this.controlPanel.Name = "theController";
 			this.controlPanel.Size = new System.Drawing.Size(64, 40);
 			this.controlPanel.TabIndex = 7;
 			// The controller is hidden. It sits on the form only to carry events between the
 			// controller and the form.
 			this.controlPanel.Visible = false;
-			this.controlPanel.SendTableSet += new ZalveRo.Utility.Creator.SendTableSetHandler(this.theController_SendTableSet);
-			this.controlPanel.FillTable += new ZalveRo.Utility.Creator.FillTableHandler(this.Common_FillTable);
-			this.controlPanel.ReloadCurrentDiagram += new Controller.ReloadCurrentDiagramHandler(this.Common_ReloadCurrentDiagram);
-			this.controlPanel.ReloadCurrentTreeNode += new Controller.ReloadCurrentTreeNodeHandler(this.Common_ReloadCurrentTreeNode);
-			this.controlPanel.InsertNode += new Controller.InsertNodeHandler(this.theCreator_InsertNode);
-			this.controlPanel.ForceImageRefresh += new Controller.ForceImageRefreshHandler(this.theCreator_ForceImageRefresh);
-			this.controlPanel.ShowStatusAndProgress += new ZalveRo.BaseControls.Common.ShowStatusAndProgressHandler(this.theController_ShowStatusAndProgress);
-			this.controlPanel.SendStatusAndProgress += new ZalveRo.BaseControls.Common.SendStatusAndProgressHandler(this.theController_SendStatusAndProgress);
-			this.controlPanel.IndicateAction += new ZalveRo.BaseControls.Common.IndicateActionHandler(this.theController_IndicateAction);
-
-			// InitializeSettings runs last, after every handler is attached, so events raised
-			// during it reach the form.
-			this.controlPanel.InitializeSettings();
+			this.controlPanel.SendTableSet += new ZalveRo.Utility.AAABABBB999.SendTableSetHandler(this.theController_SendTableSet);
+			this.controlPanel.FillTable += new ZalveRo.Utility.AAABABBB999.FillTableHandler(this.Common_FillTable);
+			this.controlPanel.ReloadCurrentDiagram += new ABBBBAAA7814.BBAABABB4403(this.Common_ReloadCurrentDiagram);
+			this.controlPanel.ReloadCurrentTreeNode += new ABBBBAAA7814.BABABBBB7503(this.Common_ReloadCurrentTreeNode);
+			this.controlPanel.ABAABBAA8114 += new ABBBBAAA7814.AABABBAA8146(this.theCreator_InsertNode);
+			this.controlPanel.ABABABAB937 += new ABBBBAAA7814.AABABBBB8143(this.theCreator_ForceImageRefresh);
+			this.controlPanel.AABBABAA458 += new ZalveRo.BaseControls.ABAABABB435.BBBBBBBA512(this.theController_ShowStatusAndProgress);
+			this.controlPanel.AABBAABB459 += new ZalveRo.BaseControls.ABAABABB435.BBBBBBAB513(this.theController_SendStatusAndProgress);
+			this.controlPanel.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.theController_IndicateAction);
 		}
 
 		private bool theController_IndicateAction(Object sender, CommandType inCommandType, ItemTypeIDfor inItemTypeID, int inStereotypeID, int inItemID, int inX, int inY, int inDiagramItemID, string inName, Image inImage, System.EventArgs e)
@@ -73,47 +69,45 @@ namespace ZalveRo
 		private void InitializeNavigator()
 		{
 			//Navigator
-			navigator = new Navigator(theConnection, ResourceManager, cultureInfo, theDataSet, theDataAdapter, theDataProvider, theUserInfo, theImages, theSettings, thePlugins);
-			this.navigator.Name = "navigator";
+			navigator = new Navigator(databaseType, resourceManager, cultureInfo, graphicsPath, dataPath, BBAAABAB569, testLogWriter, displayCompleteMessage, settingsReader, inboundSixFile);
+			this.navigator.Name = "theNavigator";
 			this.navigator.TabIndex = 1;
-			// The navigator's initial width is recorded both on the form and as the navigator's
-			// own default, for later resizing.
+			// The navigator's initial width is recorded on the form for later resizing.
 			this.AAABBAAA4582 = this.navigator.Width;
-			navigator.NavigatorDefaultWidth=this.navigator.Width;
-			this.navigator.AskForCreateAndPlaceImage += new ZalveRo.Utility.BaseComponent.AskForCreateAndPlaceImageHandler(this.theNavigator_AskForCreateAndPlaceImage);
-			this.navigator.AskForCreateAndPlace += new Navigator.AskForCreateAndPlaceHandler(Common_AskForCreateAndPlace);
-			this.navigator.AskForPlace += new ZalveRo.Utility.BaseComponent.AskForPlaceHandler(this.theNavigator_AskForPlace);
-			this.navigator.AutoSendToWord += new Navigator.AutoSendToWordHandler(this.theNavigator_AutoSendToWord);
-			this.navigator.AutoSendToExcel += new Navigator.AutoSendToExcelHandler(this.theNavigator_AutoSendToExcel);
-			this.navigator.ChangeTo += new Navigator.ChangeToHandler(this.theNavigator_ChangeTo);
-			this.navigator.CreateNewItem += new ZalveRo.Utility.BaseComponent.CreateNewItemHandler(this.theNavigator_CreateNewItem);
-			this.navigator.EmptyUniverse += new Navigator.EmptyUniverseHandler(this.theNavigator_EmptyUniverse);
-			this.navigator.FillTable += new ZalveRo.Utility.BaseComponent.FillTableHandler(this.Common_FillTable);
-			this.navigator.ForceMouseUp += new ZalveRo.BaseControls.Common.ForceMouseUpHandler(this.Common_ForceMouseUp);
-			this.navigator.ForceDiagramSave += new ZalveRo.BaseControls.Common.ForceDiagramSaveHandler(this.Common_ForceDiagramSave);
-			this.navigator.HasElements += new Navigator.HasElementsHandler(this.theNavigator_HasElements);
-			this.navigator.NewbieNode += new Navigator.NewbieNodeHandler(this.theNavigator_NewbieNode);
-			this.navigator.ChangePage += new ZalveRo.BaseControls.Common.ChangePageHandler(this.Common_ChangePage);
-			this.navigator.PreventDiagramSave += new ZalveRo.BaseControls.Common.PreventDiagramSaveHandler(this.Common_PreventDiagramSave);
-			this.navigator.ReloadCurrentDiagram += new Navigator.ReloadCurrentDiagramHandler(this.Common_ReloadCurrentDiagram);
-			this.navigator.RenderTo += new ZalveRo.Utility.BaseComponent.RenderToHandler(this.theNavigator_RenderTo);
-			this.navigator.RunCommand += new ZalveRo.Utility.BaseComponent.RunCommandHandler(this.Common_RunCommand);
-			this.navigator.SaveSendInstruction += new Navigator.SaveSendInstructionHandler(this.theNavigator_SaveSendInstruction);
-			this.navigator.ShowMouseIcon += new ZalveRo.BaseControls.Common.ShowMouseIconHandler(this.Common_ShowMouseIcon);
-			this.navigator.UpdateTable += new ZalveRo.Utility.BaseComponent.UpdateTableHandler(this.Common_UpdateTable);
-			this.navigator.UpdateField += new ZalveRo.Utility.BaseComponent.UpdateFieldHandler(this.Common_UpdateField);
-			this.navigator.CommonSendReferenceRecord += new ZalveRo.BaseControls.Common.CommonSendReferenceRecordHandler(this.Navigator_CommonSendReferenceRecord);
-			this.navigator.CommonSendURLRecord += new ZalveRo.BaseControls.Common.CommonSendURLRecordHandler(this.Navigator_CommonSendURLRecord);
+			this.navigator.BBABBABA548 += new ZalveRo.Utility.BBBABBBA528.BBAABABB563(this.theNavigator_AskForCreateAndPlaceImage);
+			this.navigator.BBBBABBA4360 += new Navigator.BBAABBAB4401(Common_AskForCreateAndPlace);
+			this.navigator.BBABBBAB545 += new ZalveRo.Utility.BBBABBBA528.BBAABBBB559(this.theNavigator_AskForPlace);
+			this.navigator.AutoSendToWord += new Navigator.BBAABABA4404(this.theNavigator_AutoSendToWord);
+			this.navigator.AutoSendToExcel += new Navigator.BBAABAAB4405(this.theNavigator_AutoSendToExcel);
+			this.navigator.BBBBABAA4362 += new Navigator.BBAAABBA4408(this.theNavigator_ChangeTo);
+			this.navigator.CreateNewItem += new ZalveRo.Utility.BBBABBBA528.BBAABBAA562(this.theNavigator_CreateNewItem);
+			this.navigator.BBBBABBB4359 += new Navigator.BBAABBBA4400(this.theNavigator_EmptyUniverse);
+			this.navigator.BBBAABAA538 += new ZalveRo.Utility.BBBABBBA528.BBABABBA552(this.Common_FillTable);
+			this.navigator.AABABAAA470 += new ZalveRo.BaseControls.ABAABABB435.BBBBAABA524(this.Common_ForceMouseUp);
+			this.navigator.AABABAAB469 += new ZalveRo.BaseControls.ABAABABB435.BBBBAABB523(this.Common_ForceDiagramSave);
+			this.navigator.BBBBABAB4361 += new Navigator.BBAABBAA4402(this.theNavigator_HasElements);
+			this.navigator.BBBBBABB4355 += new Navigator.BBABAABA4396(this.theNavigator_NewbieNode);
+			this.navigator.AABBAABA460 += new ZalveRo.BaseControls.ABAABABB435.BBBBBBAA514(this.Common_ChangePage);
+			this.navigator.AABABABA468 += new ZalveRo.BaseControls.ABAABABB435.BBBBABAA522(this.Common_PreventDiagramSave);
+			this.navigator.ReloadCurrentDiagram += new Navigator.BBAABABB4403(this.Common_ReloadCurrentDiagram);
+			this.navigator.BBABBBBB543 += new ZalveRo.Utility.BBBABBBA528.BBABAAAB557(this.theNavigator_RenderTo);
+			this.navigator.BBBAAABB539 += new ZalveRo.Utility.BBBABBBA528.BBABABAB553(this.Common_RunCommand);
+			this.navigator.SaveSendInstruction += new Navigator.BABABBAA594(this.theNavigator_SaveSendInstruction);
+			this.navigator.AABABABB467 += new ZalveRo.BaseControls.ABAABABB435.BBBBABAB521(this.SetNavigatorWidth);
+			this.navigator.BBBAAABA540 += new ZalveRo.Utility.BBBABBBA528.BBABABAA554(this.Common_UpdateTable);
+			this.navigator.BBBAAAAB541 += new ZalveRo.Utility.BBBABBBA528.BBABAABB555(this.Common_UpdateField);
+			this.navigator.AABAABBA472 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAA526(this.Navigator_CommonSendReferenceRecord);
+			this.navigator.AABAABAB473 += new ZalveRo.BaseControls.ABAABABB435.BBBABBBB527(this.Navigator_CommonSendURLRecord);
 			// Navigator actions go straight to BABBBBAB577. Controller actions pass through
 			// theController_IndicateAction, which always reports true.
-			this.navigator.IndicateAction += new ZalveRo.BaseControls.Common.IndicateActionHandler(this.BABBBBAB577);
+			this.navigator.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.BABBBBAB577);
 		}
 
 		#region Controller & Navigator Events, Methods, and Delegates
 
 		protected bool Navigator_CommonSendReferenceRecord(Object sender, bool inAttachment, string inAuthor, string inYear, string inTitle, String inURL, System.EventArgs e)
 		{
-			navigator.AddReferenceRecord(inAttachment, inAuthor, inYear, inTitle, inURL);
+			navigator.AABBAABB4299(inAttachment, inAuthor, inYear, inTitle, inURL);
 			return true;
 		}
 
@@ -136,7 +130,7 @@ namespace ZalveRo
 			this.designer.CausesValidation=false;
 			this.designer.Cursor=Cursors.Hand;
 			this.designer.Location = new System.Drawing.Point(0, 64);
-			this.designer.Name = "designer";
+			this.designer.Name = "theDesigner";
 			this.designer.Size = new System.Drawing.Size(976, 584);
 			this.designer.TabIndex = 5;
 			this.designer.Visible=true;
@@ -181,7 +175,7 @@ namespace ZalveRo
 		{
 			// Both the navigator and the designer switch pages through the navigator, so it
 			// remains the one owner of the current page.
-			return navigator.SelectPage(inPage);
+			return navigator.BBBABABA4372(inPage);
 		}
 		#endregion
 		#region			Common using AskForCreateAndPlace event
@@ -202,7 +196,7 @@ namespace ZalveRo
 			// The selection count is forwarded to the navigator, while the class-like flag is kept
 			// on the form for later command decisions.
 			this.someClassLikeSelected = SomeClassLikeSelected;
-			this.navigator.SetNumberSelected(inNumberSelected);
+			this.navigator.BBBBAABA4364(inNumberSelected);
 		}
 		#endregion
 		#region			Common using Controller.ForceImageRefreshHandler event
@@ -210,14 +204,14 @@ namespace ZalveRo
 		{
 			// Both views refresh so that a changed image appears in the tree and on the diagram at
 			// the same time.
-			navigator.RefreshImages();
+			navigator.ABABABAB937();
 			designer.RefreshImages();
 		}
 		#endregion
 		#region			Common using Controller.InsertNodeHandler event
 		private void theCreator_InsertNode(Object sender, int inItemID, ItemTypeIDfor inItemTypeID, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID, bool inPlaceMe, int x, int y, int inDiagramItemID, bool ForceEdit, System.EventArgs e)
 		{
-			this.navigator.InsertTreeNode(inItemID, inItemTypeID, inStereotypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID);
+			this.navigator.BBBAABAA4378(inItemID, inItemTypeID, inStereotypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID);
 			// The tree node is always inserted. The item is drawn on the diagram only when the
 			// sender asks for placement.
 			if(inPlaceMe)
@@ -248,8 +242,8 @@ namespace ZalveRo
 			{
 				// The new ID and the generated link name are obtained before CreateAndPlace, which
 				// receives both. FinishLinking then runs only after the link exists.
-				int newItemID=this.navigator.NewItemID(inItemTypeID);
-				string linkName=this.navigator.LinkName(inItemTypeID,SourceItemID,TargetItemID);
+				int newItemID=this.navigator.BBBAABBB4375(inItemTypeID);
+				string linkName=this.navigator.BBBAAABB4379(inItemTypeID,SourceItemID,TargetItemID);
 				this.controlPanel.CreateAndPlace(inItemTypeID,0,newItemID,linkName,null,"",SourceItemID,TargetItemID,SourceDiagramItemID,TargetDiagramItemID,true,0,0,0,false);
 				this.BABBBBAB577(this,CommandType.FinishLinking,ItemTypeIDfor.Unknown,0,0,0,0,0,"",null, new System.EventArgs());
 			}
@@ -276,39 +270,39 @@ namespace ZalveRo
 
 		private void theDesigner_ChangeItemName(Object sender, ItemTypeIDfor inItemTypeID, int inItemID, string inName, System.EventArgs e)
 		{
-			this.navigator.ChangeItemName(this, inItemTypeID, inItemID, inName, e);
+			this.navigator.AABBABAB713(this, inItemTypeID, inItemID, inName, e);
 		}
 
 		private void theDesigner_ChangeItemStereotype(Object sender, ItemTypeIDfor inItemTypeID, int inItemID, int inStereotypeID, string inName, System.EventArgs e)
 		{
-			this.navigator.ChangeItemStereotype(this, inItemTypeID, inItemID, inStereotypeID, inName, e);
+			this.navigator.AABBABBA712(this, inItemTypeID, inItemID, inStereotypeID, inName, e);
 		}
 
 		private void theDesigner_JumpToChildDiagramOf(Object sender, int inItemID, System.EventArgs e)
 		{
-			this.navigator.JumpToChildDiagramOf(this, inItemID, e);
+			this.navigator.AABBAABB715(this, inItemID, e);
 		}
 
-		private void theNavigator_NewbieNode(Object inSender, TreeNode inTreeNode, vBrowserDataSet.vBrowserRow invBrowserRow, bool inAllowEdit, System.EventArgs e)
+		private void theNavigator_NewbieNode(Object inSender, TreeNode inTreeNode, vBrowserDataSet.AABBAABA1996 invBrowserRow, bool inAllowEdit, System.EventArgs e)
 		{
 			this.designer.ShowNode(inTreeNode, invBrowserRow, inAllowEdit,theConnection,theConnectionType);
 			// Diagram loading and the diagramTypeIs flags apply only to diagram item types. For
 			// other nodes the flags keep the values from the last diagram shown.
-			if(this.theItemTypes.IsDiagramType((ItemTypeIDfor)invBrowserRow.ItemTypeID))
+			if(this.modelingArrangement.AAABAABB491((ItemTypeIDfor)invBrowserRow.AABBBAAA198))
 			{
 				this.designer.LoadDiagram(
-					invBrowserRow.ItemID, 
-					(ItemTypeIDfor)invBrowserRow.ItemTypeID, 
+					invBrowserRow.AABBBABA196, 
+					(ItemTypeIDfor)invBrowserRow.AABBBAAA198, 
 					inTreeNode.Text.ToString().Trim(),
 					inTreeNode.FullPath.Trim().Replace("\\","] ["),
 					false,"");
 				// Exactly one of these flags is true when the item type ID is 4 to 8. For any
 				// other diagram type all of them are false.
-				this.diagramTypeIs5=(5==invBrowserRow.ItemTypeID);
-				this.diagramTypeIs4=(4==invBrowserRow.ItemTypeID);
-				this.diagramTypeIs7=(7==invBrowserRow.ItemTypeID);
-				this.diagramTypeIs8=(8==invBrowserRow.ItemTypeID);
-				this.diagramTypeIs6=(6==invBrowserRow.ItemTypeID);
+				this.diagramTypeIs5=(5==invBrowserRow.AABBBAAA198);
+				this.diagramTypeIs4=(4==invBrowserRow.AABBBAAA198);
+				this.diagramTypeIs7=(7==invBrowserRow.AABBBAAA198);
+				this.diagramTypeIs8=(8==invBrowserRow.AABBBAAA198);
+				this.diagramTypeIs6=(6==invBrowserRow.AABBBAAA198);
 			}
 		}
 		#endregion
@@ -417,20 +411,20 @@ namespace ZalveRo
 				if(this.ABBBAABB4491)
 				{
 					this.designer.Visible=true;
-					int newItemID=this.navigator.NewItemID(ItemTypeIDfor.Model);
+					int newItemID=this.navigator.BBBAABBB4375(ItemTypeIDfor.Model);
 					// Passing true as the eleventh argument places the model. The view packages
 					// below pass false, which only inserts them into the tree.
 					this.controlPanel.CreateAndPlace(ItemTypeIDfor.Model,0,newItemID,itemTypeModelName,null,"",0,0,0,0,true,0,0,0,false);
-					TreeNode modelNode=this.navigator.GetSelectedNode();
+					TreeNode modelNode=this.navigator.BBBABAAB4373();
 					TreeNode firstModelNode=modelNode;
 					// The model node is captured right after the model is created and selected,
 					// because every later SelectNode call returns to it. Its Tag hash is used as
 					// the parent item ID for each UML view package created below.
 					int modelItemID=modelNode.Tag.GetHashCode();
-					newItemID=this.navigator.NewItemID(ItemTypeIDfor.ModelDiagram);
+					newItemID=this.navigator.BBBAABBB4375(ItemTypeIDfor.ModelDiagram);
 					this.BABBBBAB577(this,CommandType.CreateDiagram,ItemTypeIDfor.ModelDiagram,0,newItemID,0,0,0,modelDiagramNameDefault,null, new System.EventArgs());
 					this.designer.BABBBBAB577(CommandType.Save,ItemTypeIDfor.Unknown,0,0,0,0,"",null);
-					this.navigator.SelectNode(modelNode);
+					this.navigator.BBBABAAA4374(modelNode);
 
 					// Views are created without a prompt when ABBBABAB4489 is set or
 					// ABBBABBA4488 is off. The question box appears only when neither applies,
@@ -439,35 +433,35 @@ namespace ZalveRo
 					{
 						//Use case view
 						this.controlPanel.CreateAndPlace(ItemTypeIDfor.Package,0,modelItemID,umlUseCaseViewName,null,"",0,0,0,0,false,0,0,0,false);
-						newItemID=this.navigator.NewItemID(ItemTypeIDfor.UseCaseDiagram);
+						newItemID=this.navigator.BBBAABBB4375(ItemTypeIDfor.UseCaseDiagram);
 						this.BABBBBAB577(this,CommandType.CreateDiagram,ItemTypeIDfor.UseCaseDiagram,0,newItemID,0,0,0,umlUseCaseDiagramNameDefault,null, new System.EventArgs());
 						this.designer.BABBBBAB577(CommandType.Save,ItemTypeIDfor.Unknown,0,0,0,0,"",null);
-						this.navigator.SelectNode(modelNode);
+						this.navigator.BBBABAAA4374(modelNode);
 
 						//Class view
-						newItemID=this.navigator.NewItemID(ItemTypeIDfor.Package);
+						newItemID=this.navigator.BBBAABBB4375(ItemTypeIDfor.Package);
 						this.controlPanel.CreateAndPlace(ItemTypeIDfor.Package,0,modelItemID,umlClassViewName,null,"",0,0,0,0,false,0,0,0,false);
-						newItemID=this.navigator.NewItemID(ItemTypeIDfor.ClassDiagram);
+						newItemID=this.navigator.BBBAABBB4375(ItemTypeIDfor.ClassDiagram);
 						this.BABBBBAB577(this,CommandType.CreateDiagram,ItemTypeIDfor.ClassDiagram,0,newItemID,0,0,0,umlClassDiagramNameDefault,null, new System.EventArgs());
 						this.designer.BABBBBAB577(CommandType.Save,ItemTypeIDfor.Unknown,0,0,0,0,"",null);
-						this.navigator.SelectNode(modelNode);
+						this.navigator.BBBABAAA4374(modelNode);
 
 						//Component view
-						newItemID=this.navigator.NewItemID(ItemTypeIDfor.Package);
+						newItemID=this.navigator.BBBAABBB4375(ItemTypeIDfor.Package);
 						this.controlPanel.CreateAndPlace(ItemTypeIDfor.Package,0,modelItemID,umlComponentViewName,null,"",0,0,0,0,false,0,0,0,false);
-						newItemID=this.navigator.NewItemID(ItemTypeIDfor.ComponentDiagram);
+						newItemID=this.navigator.BBBAABBB4375(ItemTypeIDfor.ComponentDiagram);
 						this.BABBBBAB577(this,CommandType.CreateDiagram,ItemTypeIDfor.ComponentDiagram,0,newItemID,0,0,0,umlComponentDiagramNameDefault,null, new System.EventArgs());
 						this.designer.BABBBBAB577(CommandType.Save,ItemTypeIDfor.Unknown,0,0,0,0,"",null);
-						this.navigator.SelectNode(firstModelNode);
+						this.navigator.BBBABAAA4374(firstModelNode);
 
 						//Deployment view
-						newItemID=this.navigator.NewItemID(ItemTypeIDfor.Package);
+						newItemID=this.navigator.BBBAABBB4375(ItemTypeIDfor.Package);
 						this.controlPanel.CreateAndPlace(ItemTypeIDfor.Package,0,modelItemID,umlDeploymentViewName,null,"",0,0,0,0,false,0,0,0,false);
-						newItemID=this.navigator.NewItemID(ItemTypeIDfor.DeploymentDiagram);
+						newItemID=this.navigator.BBBAABBB4375(ItemTypeIDfor.DeploymentDiagram);
 						// This diagram is not followed by a designer Save, unlike the three views
 						// above it.
 						this.BABBBBAB577(this,CommandType.CreateDiagram,ItemTypeIDfor.DeploymentDiagram,0,newItemID,0,0,0,umlDeploymentDiagramNameDefault,null, new System.EventArgs());
-						this.navigator.SelectNode(modelNode);
+						this.navigator.BBBABAAA4374(modelNode);
 					}
 				}
 				else

@@ -242,7 +242,7 @@ namespace ZalveRo
             }
             if (modelingArrangement.BBBAAABA4892(inSendTableInstruction.BAAABABA7028))
             {
-                navigator.ReceiveSendTableInstruction(inSendTableInstruction, true);
+                navigator.BABBABAB585(inSendTableInstruction, true);
                 return;
             }
       
@@ -252,24 +252,24 @@ namespace ZalveRo
                     MessageBox.Show(warningControllerUnknownConsumer);
                     break;
                 case ConsumerType.ABBBBAAA7814:
-                    controlPanel.ReceiveSendTableInstruction(inSendTableInstruction);
+                    controlPanel.BABBABAB585(inSendTableInstruction);
                     break;
                 case ConsumerType.AAABBAAB4581:
-                    designer.ReceiveSendTableInstruction(inSendTableInstruction);
+                    designer.BABBABAB585(inSendTableInstruction);
                     // Diagram item tables also go to the navigator under the web-sender consumer.
                     // The consumer is restored afterwards because the same instruction object is
                     // shared with the caller.
                     if (FillTableType.DiagramItemTable == inSendTableInstruction.BAAABAAB7029)
                     {
                         inSendTableInstruction.BAAABABA7028 = ConsumerType.theSenderForWeb;
-                        navigator.ReceiveSendTableInstruction(inSendTableInstruction, false);
+                        navigator.BABBABAB585(inSendTableInstruction, false);
                         inSendTableInstruction.BAAABABA7028 = ConsumerType.AAABBAAB4581;
                     }
                     break;
                 // Test and any unlisted consumer fall through to the navigator.
                 case ConsumerType.Test:
                 default:
-                    navigator.ReceiveSendTableInstruction(inSendTableInstruction, false);
+                    navigator.BABBABAB585(inSendTableInstruction, false);
                     break;
             }
         }
@@ -419,7 +419,7 @@ namespace ZalveRo
                 }   
                 catch (Exception ex)
                 {
-                    System.Console.WriteLine("ShapeFuctionality.BABBBBAB577: " + ex.Message);
+                    System.Console.WriteLine("ShapeFuctionality.PerformCommand: " + ex.Message);
                 }
             }
 

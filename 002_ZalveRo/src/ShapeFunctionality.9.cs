@@ -146,7 +146,7 @@ namespace ZalveRo
 									CreateLink(frm2);
 									break;
 								case CommandType.CreateExtraRecord:
-									controlPanel.CreateExtraRecord(frm2, inItemID);
+									controlPanel.PerformCreateExtraRecord(frm2, inItemID);
 									break;
 								case CommandType.CreateDiagram:
 									CreateDiagram(frm2, inStereotypeID, inItemID, inValue);
@@ -154,7 +154,7 @@ namespace ZalveRo
 								case CommandType.ExitZalveRo:
 									// The navigator is told first, then a save and a browser
 									// shutdown are sent, before the exit flag is set.
-									navigator.ExitZalveRoSend();
+									navigator.BBABBBAA4386();
 									this.BABBBBAB577(this, CommandType.Save, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
 									this.BABBBBAB577(this, CommandType.InternetBrowserShut, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
 									ABBABBAA4498 = true;

@@ -77,6 +77,12 @@ namespace ZalveRo
         // Display a completion indicator
         private bool displayCompleteMessage = true;
         private int DefaultSendItemID = 0;
+        // Default items the controller is given
+        private int UnknownUseCaseActorID = 0;
+        private int DiagramThumbnailsFolderItemID = 0;
+        private int DefaultAuthorItemID = 0;
+        private int DefaultOwnerItemID = 0;
+        private int DefaultReviewerItemID = 0;
 
         // downs
         private int downCount1 = 0;
@@ -323,6 +329,12 @@ namespace ZalveRo
         private bool isDirty = false;
         // Scroll paging (page breaks) in the designer
         private bool scrollPages = false;
+        // What the designer last reported: selection, items, previous diagram, diagram type
+        private bool someClassLikeSelected = false;
+        private bool someClassLike = false;
+        private bool diagramHasItems = false;
+        private bool previousDiagramPossible = false;
+        private bool diagramTypeIs4 = false, diagramTypeIs5 = false, diagramTypeIs6 = false, diagramTypeIs7 = false, diagramTypeIs8 = false;
 
 
         #region ! Constructors
@@ -621,10 +633,11 @@ namespace ZalveRo
             this.Text = captionText;
 
             // Create and arrange the panel functionality
-            AAAABAAA4598();
+            InitializeController();
 			// The navigator and designer are used directly below, so these two calls must assign
 			// them before the docking lines run.
-			AAAAABBB4599();
+			InitializeNavigator();
+			InitializeDesigner();
 
             // Add panels
             this.Controls.AddRange(new Control[]{controlPanel});

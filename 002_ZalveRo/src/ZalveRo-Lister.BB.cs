@@ -43,7 +43,7 @@ namespace ZalveRo
 
             // The fresh tables replace whatever the form held, so each run builds from what
             // Common_FillTable loads now rather than from rows kept by an earlier test.
-            randomizer.theItemTypeViewTable = new
+            randomizer.BAAAABBB7031 = new
                 vItemTypeDataSet.vItemTypeDataTable();
 
             randomizer.ABBBABBB7047 = new
@@ -71,7 +71,7 @@ namespace ZalveRo
             vItemTypeDataSet.AAAAABAA3834 lclDataRow;
             // An empty filter with the sort "ItemTypeID" returns all rows in ascending ID order,
             // so items are created in the same order on every run.
-            DataRow[] dataRows = randomizer.theItemTypeViewTable.Select("", "ItemTypeID");
+            DataRow[] dataRows = randomizer.BAAAABBB7031.Select("", "ItemTypeID");
 
             for (int i=0; i < dataRows.Length; i ++)
             {
@@ -215,7 +215,7 @@ namespace ZalveRo
             Run_Command(CommandType.ListerResetPerform);
 
 
-            randomizer.theItemTypeViewTable = new
+            randomizer.BAAAABBB7031 = new
                 vItemTypeDataSet.vItemTypeDataTable();
 
             randomizer.ABBBABBB7047 = new
@@ -243,7 +243,7 @@ namespace ZalveRo
 
             // Unlike the item sourcer test, no item types are skipped here and rows go in table
             // order, not sorted by ID.
-            foreach (vItemTypeDataSet.AAAAABAA3834 lclRow in randomizer.theItemTypeViewTable.Rows)
+            foreach (vItemTypeDataSet.AAAAABAA3834 lclRow in randomizer.BAAAABBB7031.Rows)
             {
 
                 lclVItemTypeDataRow = (vItemTypeDataSet.AAAAABAA3834)lclRow;
