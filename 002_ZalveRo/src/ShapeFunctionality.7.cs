@@ -125,7 +125,7 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeDesigner()
 		{
-			designer = new ZalveRo.Control_Related.Designer.DiagramDesigner(ResourceManager, cultureInfo, theDataSet, theStereotypes, theShapeLibrary, theUserInfo, theDiagramOptions);
+			designer = new ZalveRo.Control_Related.Designer.DesignerCompound(resourceManager, cultureInfo, graphicsPath, programPath, designerToLeft, testLogWriter, logDesignerActions);
 			this.designer.AllowDrop=true;
 			this.designer.CausesValidation=false;
 			this.designer.Cursor=Cursors.Hand;
@@ -135,22 +135,21 @@ namespace ZalveRo
 			this.designer.TabIndex = 5;
 			this.designer.Visible=true;
 			this.designer.Enabled=true;
-			this.designer.ChangeItemName += new ZalveRo.Control_Related.Designer.DesignerBase.ChangeItemNameHandler(this.theDesigner_ChangeItemName);
-			this.designer.ChangeItemStereotype += new ZalveRo.Control_Related.Designer.DesignerBase.ChangeItemStereotypeHandler(this.theDesigner_ChangeItemStereotype);
-			this.designer.DesignerIsBusy += new ZalveRo.Control_Related.Designer.DesignerBase.DesignerBusyHandler(this.theDesigner_DesignerIsBusy);
-			this.designer.CreateNewLink += new ZalveRo.Control_Related.Designer.DesignerBase.CreateNewLinkHandler(this.theDesigner_CreateNewLink);
-			this.designer.DiagramHasItems += new ZalveRo.Control_Related.Designer.DesignerBase.DiagramHasItemsHandler(this.theDesigner_DiagramHasItems);
-			this.designer.SendTo += new ZalveRo.Control_Related.Designer.DesignerBase.SendToHandler(this.theDesigner_SendTo);
-			this.designer.FillTable += new ZalveRo.Utility.BaseComponent.FillTableHandler(this.Common_FillTable);
-			this.designer.FormWindowState += new ZalveRo.Control_Related.Designer.DesignerBase.FormWindowStateHandler(this.theDesigner_FormWindowState);
-			this.designer.JumpToChildDiagramOf += new ZalveRo.Control_Related.Designer.DesignerBase.JumpToChildDiagramOfHandler(this.theDesigner_JumpToChildDiagramOf);
-			this.designer.ChangePage += new ZalveRo.BaseControls.Common.ChangePageHandler(this.Common_ChangePage);
-			this.designer.PreviousDiagramPossible += new ZalveRo.Control_Related.Designer.DesignerBase.PreviousDiagramPossibleHandler(this.theDesigner_PreviousDiagramPossible);
-			this.designer.RunCommand += new ZalveRo.Utility.BaseComponent.RunCommandHandler(this.Common_RunCommand);
-			this.designer.ItemClicked += new ZalveRo.BaseControls.Common.ItemClickedHandler(this.Common_ItemClicked);
-			this.designer.IndicateAction += new ZalveRo.BaseControls.Common.IndicateActionHandler(this.BABBBBAB577);
-			this.designer.SomeSelected += new ZalveRo.Control_Related.Designer.DiagramDesigner.SomeSelectedHandler(this.theDesigner_SomeSelected);
-			this.designer.UpdateTable += new ZalveRo.Utility.BaseComponent.UpdateTableHandler(this.Common_UpdateTable);
+			this.designer.ChangeItemName += new ZalveRo.Control_Related.Designer.DesignerCompound.ChangeItemNameHandler(this.theDesigner_ChangeItemName);
+			this.designer.ChangeItemStereotype += new ZalveRo.Control_Related.Designer.DesignerCompound.ChangeItemStereotypeHandler(this.theDesigner_ChangeItemStereotype);
+			this.designer.CreateNewLink += new ZalveRo.Control_Related.Designer.DesignerCompound.CreateNewLinkHandler(this.theDesigner_CreateNewLink);
+			this.designer.DiagramHasItems += new ZalveRo.Control_Related.Designer.DesignerCompound.DiagramHasItemsHandler(this.theDesigner_DiagramHasItems);
+			this.designer.SendTo += new ZalveRo.Control_Related.Designer.DesignerCompound.SendToHandler(this.theDesigner_SendTo);
+			this.designer.BBBAABAA538 += new ZalveRo.Utility.BBBABBBA528.BBABABBA552(this.Common_FillTable);
+			this.designer.FormWindowState += new ZalveRo.Control_Related.Designer.DesignerCompound.FormWindowStateHandler(this.AAAAAAAB4605);
+			this.designer.JumpToChildDiagramOf += new ZalveRo.Control_Related.Designer.DesignerCompound.JumpToChildDiagramOfHandler(this.theDesigner_JumpToChildDiagramOf);
+			this.designer.AABBAABA460 += new ZalveRo.BaseControls.ABAABABB435.BBBBBBAA514(this.Common_ChangePage);
+			this.designer.PreviousDiagramPossible += new ZalveRo.Control_Related.Designer.DesignerCompound.PreviousDiagramPossibleHandler(this.theDesigner_PreviousDiagramPossible);
+			this.designer.BBBAAABB539 += new ZalveRo.Utility.BBBABBBA528.BBABABAB553(this.Common_RunCommand);
+			this.designer.AABABBBB463 += new ZalveRo.BaseControls.ABAABABB435.BBBBBAAB517(this.Common_ItemClicked);
+			this.designer.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.BABBBBAB577);
+			this.designer.SomeSelected += new ZalveRo.Control_Related.Designer.DesignerCompound.SomeSelectedHandler(this.theDesigner_SomeSelected);
+			this.designer.BBBAAABA540 += new ZalveRo.Utility.BBBABBBA528.BBABABAA554(this.Common_UpdateTable);
 
 			this.designer.Resize += new System.EventHandler(this.theDesigner_Resize);
 		}
@@ -205,7 +204,7 @@ namespace ZalveRo
 			// Both views refresh so that a changed image appears in the tree and on the diagram at
 			// the same time.
 			navigator.ABABABAB937();
-			designer.RefreshImages();
+			designer.ABABABAB937();
 		}
 		#endregion
 		#region			Common using Controller.InsertNodeHandler event
@@ -285,7 +284,7 @@ namespace ZalveRo
 
 		private void theNavigator_NewbieNode(Object inSender, TreeNode inTreeNode, vBrowserDataSet.AABBAABA1996 invBrowserRow, bool inAllowEdit, System.EventArgs e)
 		{
-			this.designer.ShowNode(inTreeNode, invBrowserRow, inAllowEdit,theConnection,theConnectionType);
+			this.designer.OpenDiagram(inTreeNode, invBrowserRow, inAllowEdit,databaseType,BBAABABA564);
 			// Diagram loading and the diagramTypeIs flags apply only to diagram item types. For
 			// other nodes the flags keep the values from the last diagram shown.
 			if(this.modelingArrangement.AAABAABB491((ItemTypeIDfor)invBrowserRow.AABBBAAA198))
@@ -547,7 +546,7 @@ namespace ZalveRo
 				// then reopened and drawn at (100, 100) in page units, so the render must complete
 				// and write the file before the Metafile constructor runs. The path is built by
 				// plain concatenation, so printedGraphicsPath is expected not to end in a backslash.
-				this.designer.Render(e.Graphics,false,false,false,RenderFileType.MetaFile,false,false,false,this.printedGraphicsPath +"\\ToPrint.emf",false,true,1);
+				this.designer.ABAABBBA944(e.Graphics,false,false,false,RenderFileType.MetaFile,false,false,false,this.printedGraphicsPath +"\\ToPrint.emf",false,true,1);
 
 				Metafile MyFile=new Metafile(this.printedGraphicsPath +"\\ToPrint.emf");
 				e.Graphics.DrawImage(MyFile,100, 100);

@@ -151,6 +151,10 @@ namespace ZalveRo
 								case CommandType.CreateDiagram:
 									CreateDiagram(frm2, inStereotypeID, inItemID, inValue);
 									break;
+								case CommandType.AAAAABBA4600:
+									// New model: what an empty universe, a created Model and the model test send.
+									NewModel();
+									break;
 								case CommandType.ExitZalveRo:
 									// The navigator is told first, then a save and a browser
 									// shutdown are sent, before the exit flag is set.
