@@ -705,6 +705,9 @@ namespace ZalveRo
                 // command-line-not-provided handling has run.
                 navigator.BABBBBAB577(CommandType.StartShaping, 0, 0, 0, 0, "", null);
             }
+
+            // The jobs and self-tests the arguments name run last, on the started repository.
+            ProcessCommandLineArguments();
 		}
         private void theSplitter_DoubleClick(object sender, System.EventArgs e)
         {
