@@ -27,7 +27,7 @@ namespace ZalveRo
 
         protected Navigator navigator;
         protected ABBBBAAA7814 controlPanel;
-        protected ZalveRo.Control_Related.Designer.ABBBBABB899 designer;
+        protected ZalveRo.Control_Related.Designer.DesignerCompound designer;
         private System.Drawing.Printing.PrintDocument printDocument;
         private System.Windows.Forms.PrintDialog printDialog;
         private System.Windows.Forms.PrintPreviewDialog printPreviewDialog;
@@ -54,7 +54,7 @@ namespace ZalveRo
         private string inboundSixFile = "";
 
         // Form State
-        private FormState formState = new FormState();
+        private FormWindowState formState = new FormWindowState();
 
         // Strings
         private string workingString = "";
@@ -77,6 +77,12 @@ namespace ZalveRo
         // Display a completion indicator
         private bool displayCompleteMessage = true;
         private int DefaultSendItemID = 0;
+        // Default items the controller is given
+        private int UnknownUseCaseActorID = 0;
+        private int DiagramThumbnailsFolderItemID = 0;
+        private int DefaultAuthorItemID = 0;
+        private int DefaultOwnerItemID = 0;
+        private int DefaultReviewerItemID = 0;
 
         // downs
         private int downCount1 = 0;
@@ -283,6 +289,53 @@ namespace ZalveRo
         //! Loading button
         private int loadingButton = 0;
 
+        // Evaluation run, passed on to the navigator
+        private bool BBAABABA564 = false;
+        // Connection string provided by the accessor
+        private string BBAAABAB569 = "";
+        // A mouse button is held on the form
+        private bool BAAAAABB2683 = false;
+        // A command-line job was recognised
+        private bool ABBBBBAA4482 = false;
+        // Last created diagram and item
+        private int ABBBBABB4483 = 0;
+        private int ABBBBAAB4485 = 0;
+        // New model: confirm it, ask for the UML views, create the UML views always
+        private bool ABBBABBB4487 = true;
+        private bool ABBBABBA4488 = true;
+        private bool ABBBABAB4489 = false;
+        // Last command log line
+        private string ABBBABAA4490 = "";
+        // Licensed: set by the registration check at load
+        private bool ABBBAABB4491 = false;
+        // Registration: key computed from the name, name, key
+        private string ABBBAAAB4493 = "";
+        private string ABBBAAAA4494 = "";
+        private string ABBABBBB4495 = "";
+        // Exit after the current command
+        private bool ABBABBAA4498 = false;
+        // Resized while a mouse button was held
+        private bool ABBABABA4500 = false;
+        // Last height and width sent
+        private int ABBABAAB4501 = 0;
+        private int ABBABAAA4502 = 0;
+        // The navigator has elements
+        private bool AABAABAB4569 = false;
+        // Navigator size before the last splitter move
+        private int AAABBAAA4582 = 0;
+        // Tree item the lister test starts from
+        private int currentTreeNodeIndex = 0;
+        // Model changed since the last save
+        private bool isDirty = false;
+        // Scroll paging (page breaks) in the designer
+        private bool scrollPages = false;
+        // What the designer last reported: selection, items, previous diagram, diagram type
+        private bool someClassLikeSelected = false;
+        private bool someClassLike = false;
+        private bool diagramHasItems = false;
+        private bool previousDiagramPossible = false;
+        private bool diagramTypeIs4 = false, diagramTypeIs5 = false, diagramTypeIs6 = false, diagramTypeIs7 = false, diagramTypeIs8 = false;
+
 
         #region ! Constructors
         //! Standard
@@ -292,7 +345,7 @@ namespace ZalveRo
 			// The form stays hidden while components are built and arranged. It is shown
 			// explicitly further down, once layout has resumed.
 			this.Visible = false;
-            InitializeComponent();
+            ABAABBAB433();
 
 			this.StartPosition = FormStartPosition.CenterScreen;
             this.FormBorderStyle = FormBorderStyle.Sizable;
@@ -464,7 +517,7 @@ namespace ZalveRo
             // Configuration access path.
             appSettingsReader = new System.Configuration.AppSettingsReader();
             // Locals
-            GetKeys();
+            SetMessages();
 			
 			// Settings access class.
 			settingsReader = new ZalveRo.Utility.BAABBBBB4447();
@@ -474,9 +527,15 @@ namespace ZalveRo
 			this.Text = captionText;
 
             // Speech
-            speechPossible = AAAABBAB497(appSettingsReader ,"SpeechPossible", false);
+            speechPossible = GetBooleanConfigurationValue(appSettingsReader ,"SpeechPossible", false);
             // Global path stuff
-            if (AAAAAAAB509())
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                // Under Mono the common data folder is /usr/share, which is not the user's to
+                // write; the working folders go under the user's own data folder instead.
+                programPath = Application.UserAppDataPath;
+            }
+            else if (IsVistaOrLater())
             {
                 // When this check holds, the common application data path is moved from the
                 // ProgramData root to the Users\Public root. Every working folder below is built
@@ -557,9 +616,8 @@ namespace ZalveRo
                 // row names the eleven comma-separated columns that later log lines must follow.
                 commandLogWriter = new System.IO.StreamWriter(commandLogFilePath);
                 commandLogWriter.WriteLine("Sequence,CommandName,CommandKey,ItemTypeID,ItemID,X,Y,Z,TimeOfAction,ElapsedTicks,DurationTicks");
-                // If the setting is absent, the test log goes to a fixed folder on drive C. The
-                // StreamWriter below needs that folder to exist.
-                testLogFilePath = settingsReader.BAABBBBA4448("TestLogFile", "c:\\test\\ZalveRo_TestLogFile.TXT", true);
+                // If the setting is absent, the test log goes beside the command log.
+                testLogFilePath = settingsReader.BAABBBBA4448("TestLogFile", programPath + "\\ZalveRo_TestLogFile.TXT", true);
                 // This uses the same insertion as the command log, so the configured path must end
                 // in a four-character extension such as ".TXT". A path shorter than four
                 // characters makes Substring throw.
@@ -575,10 +633,11 @@ namespace ZalveRo
             this.Text = captionText;
 
             // Create and arrange the panel functionality
-            AAAABAAA4598();
+            InitializeController();
 			// The navigator and designer are used directly below, so these two calls must assign
 			// them before the docking lines run.
-			AAAAABBB4599();
+			InitializeNavigator();
+			InitializeDesigner();
 
             // Add panels
             this.Controls.AddRange(new Control[]{controlPanel});
@@ -610,7 +669,7 @@ namespace ZalveRo
             }
 
             // Sizing
-            BBBBBBBB4607(SplitterOrientation.Vertical);
+            theChangeOrientation(SplitterOrientation.Vertical);
             this.AAAABBBA4592(CommandType.SplitterMiddle);
             
             // Events
@@ -646,6 +705,9 @@ namespace ZalveRo
                 // command-line-not-provided handling has run.
                 navigator.BABBBBAB577(CommandType.StartShaping, 0, 0, 0, 0, "", null);
             }
+
+            // The jobs and self-tests the arguments name run last, on the started repository.
+            ProcessCommandLineArguments();
 		}
         private void theSplitter_DoubleClick(object sender, System.EventArgs e)
         {
