@@ -483,7 +483,7 @@ namespace ZalveRo.Control_Related.Designer
         {
             if (inSendTableInstruction.BAAAAAAB7037 != null) BBBAABAB537.BAAAAAAB7037 = inSendTableInstruction.BAAAAAAB7037;
             if (inSendTableInstruction.theDiagramItemTable != null) BBBAABAB537.theDiagramItemTable = inSendTableInstruction.theDiagramItemTable;
-            if (inSendTableInstruction.ABBBBAAA7046 != null) BBBAABAB537.ABBBBAAA7046 = inSendTableInstruction.ABBBBAAA7046;
+            if (inSendTableInstruction.AAABAAAB2541 != null) BBBAABAB537.AAABAAAB2541 = inSendTableInstruction.AAABAAAB2541;
             if (inSendTableInstruction.BAAAAAAA7038 != null) BBBAABAB537.BAAAAAAA7038 = inSendTableInstruction.BAAAAAAA7038;
             if (inSendTableInstruction.ABBBBBBB7039 != null) BBBAABAB537.ABBBBBBB7039 = inSendTableInstruction.ABBBBBBB7039;
             if (inSendTableInstruction.ABBBBBAB7041 != null) BBBAABAB537.ABBBBBAB7041 = inSendTableInstruction.ABBBBBAB7041;

@@ -237,7 +237,7 @@ namespace ZalveRo.Control_Related.Designer
 		{
 			vDiagramItemHelperDataSet.AABBBBAB193	helperRow	= null;
 			/// This looks horrid, but there is only one row returned
-			foreach (vDiagramItemHelperDataSet.AABBBBAB193 row in BBBAABAB537.ABBBBAAA7046.Select("DiagramItemID =" + inDiagramItemID.ToString()))
+			foreach (vDiagramItemHelperDataSet.AABBBBAB193 row in BBBAABAB537.AAABAAAB2541.Select("DiagramItemID =" + inDiagramItemID.ToString()))
 			{
 				helperRow	= row;
 				// Only the first match is kept; with no match the method returns null, and callers
@@ -258,7 +258,7 @@ namespace ZalveRo.Control_Related.Designer
 			// Both conditions must hold in the filter: a row for another item, or an unselected
 			// row for this one, leaves the result false.
 			foreach ( vDiagramItemHelperDataSet.AABBBBAB193	row in 
-				BBBAABAB537.ABBBBAAA7046.Select( "CurrentlySelected = 1 AND DiagramItemID = " 
+				BBBAABAB537.AAABAAAB2541.Select( "CurrentlySelected = 1 AND DiagramItemID = " 
 				+ inDiagramItemID.ToString() ) )
 			{
 				// Any match makes the result true, so duplicate rows for one item give the same
