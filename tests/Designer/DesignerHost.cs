@@ -112,7 +112,7 @@ namespace ZalveRo.Tests.Designer
                 case FillTableType.MiniItemTable: reply.ABBBBBBB7039 = Only(Items, "ItemID = -1"); break;
                 case FillTableType.ImageTableOfID: reply.ABAABBAB7089 = new tImageDataSet.tImageDataTable(); break;
                 case FillTableType.DiagramItemTable: reply.theDiagramItemTable = (tDiagramItemDataSet.tDiagramItemDataTable)Saved.Copy(); break;
-                case FillTableType.DiagramItemHelperTable: reply.ABBBBAAA7046 = Helpers(); break;
+                case FillTableType.DiagramItemHelperTable: reply.AAABAAAB2541 = Helpers(); break;
             }
             Designer.ProcessTableInstruction(reply);
         }

@@ -39,7 +39,7 @@ namespace ZalveRo.Control_Related.Designer
 						row.PreviousItems = currentStateXML.ToString();
 						// A new writer keeps the items XML out of the links snapshot.
 						currentStateXML = new StringWriter();
-						this.BBBAABAB537.ABBBBAAA7046.WriteXml(currentStateXML);
+						this.BBBAABAB537.AAABAAAB2541.WriteXml(currentStateXML);
 						row.PreviousLinks = currentStateXML.ToString();
 					}
 					else
@@ -73,7 +73,7 @@ namespace ZalveRo.Control_Related.Designer
 					this.BBBAABAB537.theDiagramItemTable.WriteXml(currentStateXML);
 					row.PreviousItems = currentStateXML.ToString();
 					currentStateXML = new StringWriter();
-					this.BBBAABAB537.ABBBBAAA7046.WriteXml(currentStateXML);
+					this.BBBAABAB537.AAABAAAB2541.WriteXml(currentStateXML);
 					row.PreviousLinks = currentStateXML.ToString();
 				}
 				else

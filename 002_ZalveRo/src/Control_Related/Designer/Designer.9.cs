@@ -483,7 +483,7 @@ namespace ZalveRo.Control_Related.Designer
         {
             if (inSendTableInstruction.BAAAAAAB7037 != null) BBBAABAB537.BAAAAAAB7037 = inSendTableInstruction.BAAAAAAB7037;
             if (inSendTableInstruction.theDiagramItemTable != null) BBBAABAB537.theDiagramItemTable = inSendTableInstruction.theDiagramItemTable;
-            if (inSendTableInstruction.ABBBBAAA7046 != null) BBBAABAB537.ABBBBAAA7046 = inSendTableInstruction.ABBBBAAA7046;
+            if (inSendTableInstruction.AAABAAAB2541 != null) BBBAABAB537.AAABAAAB2541 = inSendTableInstruction.AAABAAAB2541;
             if (inSendTableInstruction.BAAAAAAA7038 != null) BBBAABAB537.BAAAAAAA7038 = inSendTableInstruction.BAAAAAAA7038;
             if (inSendTableInstruction.ABBBBBBB7039 != null) BBBAABAB537.ABBBBBBB7039 = inSendTableInstruction.ABBBBBBB7039;
             if (inSendTableInstruction.ABBBBBAB7041 != null) BBBAABAB537.ABBBBBAB7041 = inSendTableInstruction.ABBBBBAB7041;
@@ -494,6 +494,28 @@ namespace ZalveRo.Control_Related.Designer
             if (inSendTableInstruction.theItemTypeViewTable != null) BBBAABAB537.theItemTypeViewTable = inSendTableInstruction.theItemTypeViewTable;
         }
         public void BABBABAB585(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction) { ProcessTableInstruction(inSendTableInstruction); }
+
+        /// <summary>
+        /// The helper row of a diagram item, from the helper table (AAABAAAB2541). These stand for
+        /// DesignerBubbler's FindHelperRow and AABBAAAA718, which still look in ABBBBAAA7046, the
+        /// instruction's item list since the helper table took its engine name.
+        /// </summary>
+        protected new vDiagramItemHelperDataSet.AABBBBAB193 FindHelperRow(int inDiagramItemID)
+        {
+            foreach (vDiagramItemHelperDataSet.AABBBBAB193 row in BBBAABAB537.AAABAAAB2541.Select("DiagramItemID =" + inDiagramItemID.ToString()))
+            {
+                return row;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Whether the diagram item is selected.
+        /// </summary>
+        protected new bool AABBAAAA718(int inDiagramItemID)
+        {
+            return BBBAABAB537.AAABAAAB2541.Select("CurrentlySelected = 1 AND DiagramItemID = " + inDiagramItemID.ToString()).Length > 0;
+        }
 
         /// <summary>
         /// The left button goes down: on an end of a selected link the designer starts relinking

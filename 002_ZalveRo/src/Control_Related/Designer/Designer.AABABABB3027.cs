@@ -446,7 +446,7 @@ namespace ZalveRo.Control_Related.Designer
 			ABBBAABB2699 = inItemType;
 			// Each helper row for this diagram item that is still marked unselected adds one more
 			// to the selection count.
-			System.Data.DataRow[] rows = BBBAABAB537.ABBBBAAA7046.Select("CurrentlySelected = 0 AND DiagramItemID = " + inDiagramItemID.ToString().Trim());
+			System.Data.DataRow[] rows = BBBAABAB537.AAABAAAB2541.Select("CurrentlySelected = 0 AND DiagramItemID = " + inDiagramItemID.ToString().Trim());
 			for (int index = 0; index < rows.Length; index++)
 			{
 				ABBBAABA2700++;
@@ -528,7 +528,7 @@ namespace ZalveRo.Control_Related.Designer
 		private bool ClearSelection()
 		{
 			bool anyCleared = false;
-			System.Data.DataRow[] rows = BBBAABAB537.ABBBBAAA7046.Select("CurrentlySelected = 1");
+			System.Data.DataRow[] rows = BBBAABAB537.AAABAAAB2541.Select("CurrentlySelected = 1");
 			vDiagramItemHelperDataSet.AABBBBAB193 helperRow;
 			for (int index = 0; index < rows.Length; index++)
 			{
