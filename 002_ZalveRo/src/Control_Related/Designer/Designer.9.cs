@@ -496,6 +496,28 @@ namespace ZalveRo.Control_Related.Designer
         public void BABBABAB585(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction) { ProcessTableInstruction(inSendTableInstruction); }
 
         /// <summary>
+        /// The helper row of a diagram item, from the helper table (AAABAAAB2541). These stand for
+        /// DesignerBubbler's FindHelperRow and AABBAAAA718, which still look in ABBBBAAA7046, the
+        /// instruction's item list since the helper table took its engine name.
+        /// </summary>
+        protected new vDiagramItemHelperDataSet.AABBBBAB193 FindHelperRow(int inDiagramItemID)
+        {
+            foreach (vDiagramItemHelperDataSet.AABBBBAB193 row in BBBAABAB537.AAABAAAB2541.Select("DiagramItemID =" + inDiagramItemID.ToString()))
+            {
+                return row;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Whether the diagram item is selected.
+        /// </summary>
+        protected new bool AABBAAAA718(int inDiagramItemID)
+        {
+            return BBBAABAB537.AAABAAAB2541.Select("CurrentlySelected = 1 AND DiagramItemID = " + inDiagramItemID.ToString()).Length > 0;
+        }
+
+        /// <summary>
         /// The left button goes down: on an end of a selected link the designer starts relinking
         /// that end; on an item it selects it (Ctrl adds it to the selection) and a drag starts
         /// here, a resize when one of its handles is under the pointer; elsewhere the selection
