@@ -49,5 +49,23 @@ namespace ZalveRo.Tests.DataLayer
                 Assert.Equal("Repository", top.Rows.Cast<DataRow>().Single()["Name"]);
             }
         }
+        [Fact]
+        public void ATableIsCreatedWithItsDataSetsKeyAndForeignKeyColumns()
+        {
+            string folder;
+            string connectionString = newRepository(out folder);
+            using (var connection = new System.Data.SQLite.SQLiteConnection(connectionString))
+            {
+                connection.Open();
+                var columns = new System.Collections.Generic.Dictionary<string, bool>();
+                using (var command = new System.Data.SQLite.SQLiteCommand("PRAGMA table_info(tUseCase)", connection))
+                using (var reader = command.ExecuteReader())
+                    while (reader.Read())
+                        columns[(string)reader["name"]] = Convert.ToInt32(reader["pk"]) == 1;
+                Assert.Equal(new tUseCaseDataSet().tUseCase.Columns.Count, columns.Count);
+                Assert.True(columns["UseCaseID"]);
+                Assert.False(columns["MainActorItemID"]);
+            }
+        }
     }
 }
