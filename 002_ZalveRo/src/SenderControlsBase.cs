@@ -17,5 +17,18 @@ namespace ZalveRo
 		{
 			return Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major >= 6;
 		}
+
+		/// <summary>
+		/// The common application data folder where the panels keep their sends; under Mono on
+		/// Unix that folder is /usr/share, which users cannot write, so there it is the user's own
+		/// application data folder.
+		/// </summary>
+		protected string CommonAppDataPath
+		{
+			get
+			{
+				return (Environment.OSVersion.Platform == PlatformID.Unix) ? System.Windows.Forms.Application.LocalUserAppDataPath : System.Windows.Forms.Application.CommonAppDataPath;
+			}
+		}
 	}
 }

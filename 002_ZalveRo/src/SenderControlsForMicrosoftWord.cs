@@ -108,7 +108,7 @@ namespace ZalveRo
             }
             else
             {
-                theDirectoryName = Application.CommonAppDataPath;
+                theDirectoryName = CommonAppDataPath;
             }
             // Every exported document is written into this subfolder. PathAndDocumentName and the
             // browser URL both join it with theDocumentName.

@@ -612,7 +612,7 @@ namespace ZalveRo
 				}
 			else
 				{
-				theString = Application.CommonAppDataPath + @"\WebSendToLaunchPoint";
+				theString = CommonAppDataPath + @"\WebSendToLaunchPoint";
 				}
 			// The handler is attached before Text is set, so the starting folder is reported
 			// through OnIndicateAction like a user edit.

@@ -40,7 +40,7 @@ namespace ZalveRo
             }
             else
             {
-                theDirectoryName = Application.CommonAppDataPath;
+                theDirectoryName = CommonAppDataPath;
             }
             theDirectoryName = theDirectoryName + "\\Microsoft Excel Sends";
             if (!Directory.Exists(theDirectoryName))

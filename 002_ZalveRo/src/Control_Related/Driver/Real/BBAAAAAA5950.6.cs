@@ -82,21 +82,21 @@ namespace ZalveRo.Control_Related.Driver.Real
 			string lItemID = inTreeNode.Tag.ToString().Trim();
 			string lPage = (inParentDirectory == "") ? lItemID : inParentDirectory + "\\" + lItemID;
 
+			// The file stub is the page's path without ".HTML", in the system's own separators,
+			// since the renderer saves a diagram's picture beside the page under the same stub.
+			theCurrentFileName = Path.Combine(inLaunchPath, lPage.Replace('\\', Path.DirectorySeparatorChar));
+
 			if (inPass == (int)RecursiveCreateType.CreateFolders)
 			{
-				if (inTreeNode.Nodes.Count > 0 && !Directory.Exists(inLaunchPath + "\\" + lPage))
+				if (inTreeNode.Nodes.Count > 0 && !Directory.Exists(theCurrentFileName))
 				{
-					Directory.CreateDirectory(inLaunchPath + "\\" + lPage);
+					Directory.CreateDirectory(theCurrentFileName);
 				}
 			}
 			else
 			{
 				thePageCounter = thePageCounter + 1;
 				OnSendStatusAndProgress(this, inTreeNode.Text, thePageCounter, 0, PageNumber, new EventArgs());
-
-				// The file stub is the page's path without ".HTML"; a diagram's picture is
-				// rendered beside the page under the same stub.
-				theCurrentFileName = inLaunchPath + "\\" + lPage;
 
 				StreamWriter lWriter = File.CreateText(theCurrentFileName + ".HTML");
 				lWriter.Write(AABBBBBA6080(inTangoInstruction, lItemID, inDeep, theCurrentFileName, theRootItemID, WebPublishType.ABBAABBA2456, inIncludeLevelUp, inTreeNode.Text));
