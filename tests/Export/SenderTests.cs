@@ -178,6 +178,11 @@ namespace ZalveRo.Tests.Export
             Assert.True(File.Exists(Path.Combine(site, "4.HTML")));
             Assert.True(File.Exists(Path.Combine(site, "4", "2.HTML")));
             Assert.True(File.Exists(Path.Combine(site, "4", "3.HTML")));
+            // A page one folder down reaches the site's shared files one folder up, and carries the
+            // evaluation mark in white in its footer.
+            string page = File.ReadAllText(Path.Combine(site, "4", "2.HTML"));
+            Assert.Contains("<link rel=stylesheet href=\"../stylesheets.css\">", page);
+            Assert.Contains("<font color=#FFFFFF>ZalveRo Evaluation</font>", page);
             string index = File.ReadAllText(Path.Combine(site, "glossary.html"));
             Assert.Contains("<A HREF=\"4/2.HTML\">Customer</A>", index);
             Assert.Contains("<A HREF=\"4/3.HTML\">Place order</A>", index);
