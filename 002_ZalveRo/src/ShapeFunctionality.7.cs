@@ -139,7 +139,7 @@ namespace ZalveRo
 			this.designer.ChangeItemStereotype += new ZalveRo.Control_Related.Designer.DesignerCompound.ChangeItemStereotypeHandler(this.theDesigner_ChangeItemStereotype);
 			this.designer.CreateNewLink += new ZalveRo.Control_Related.Designer.DesignerCompound.CreateNewLinkHandler(this.theDesigner_CreateNewLink);
 			this.designer.DiagramHasItems += new ZalveRo.Control_Related.Designer.DesignerCompound.DiagramHasItemsHandler(this.theDesigner_DiagramHasItems);
-			this.designer.SendTo += new ZalveRo.Control_Related.Designer.DesignerCompound.SendToHandler(this.theDesigner_SendTo);
+			this.designer.ExtractTo += new ZalveRo.Control_Related.Designer.DesignerCompound.ExtractToHandler(this.theDesigner_SendTo);
 			this.designer.BBBAABAA538 += new ZalveRo.Utility.BBBABBBA528.BBABABBA552(this.Common_FillTable);
 			this.designer.FormWindowState += new ZalveRo.Control_Related.Designer.DesignerCompound.FormWindowStateHandler(this.AAAAAAAB4605);
 			this.designer.JumpToChildDiagramOf += new ZalveRo.Control_Related.Designer.DesignerCompound.JumpToChildDiagramOfHandler(this.theDesigner_JumpToChildDiagramOf);
