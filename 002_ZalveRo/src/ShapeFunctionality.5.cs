@@ -540,7 +540,7 @@ namespace ZalveRo
             {
                 theItemIDForText = t;
                 theItemIDFor = (ItemTypeIDfor)Enum.Parse(typeof(ItemTypeIDfor), theItemIDForText);
-                if (modelingArrangement.IsLine(theItemIDFor))
+                if (modelingArrangement.AAABAAAA494(theItemIDFor))
                 {
                     aLineThatLinkYPosition = aLineThatLinkYPosition + 40;
                     // The "from" item goes at x = 100 and the "to" item at x = 500 on the same

@@ -21,7 +21,7 @@ namespace ZalveRo
 			// Routing order matters. Form-control commands go first, then WhiteboardIsActive, then
 			// the second and third control sets, and only the remainder reaches the switch below.
 			// A command caught by an earlier test never reaches a later branch.
-			if (modelingArrangement.IsCommandForFormControl(frm))
+			if (modelingArrangement.AAABABAA490(frm))
 			{
 				// Status 2 goes to the navigator, and the colour-setter commands also go to the
 				// designer. Status 1 goes to the navigator only. Any other status is dropped.
@@ -58,7 +58,7 @@ namespace ZalveRo
 				}
 				else
 				{
-					if (modelingArrangement.IsCommandForFormControl_Second(frm))
+					if (modelingArrangement.IsNavigatorCommand(frm))
 					{
 						navigator.BABBBBAB577(frm, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
 						// theLoadDone is set once, by the first of the three form-load text
@@ -76,7 +76,7 @@ namespace ZalveRo
 					}
 					else
 					{
-						if (modelingArrangement.IsCommandForFormControl_Third(frm))
+						if (modelingArrangement.IsDesignerCommand(frm))
 						{
 							designer.BABBBBAB577(frm, frm2, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
 						}
