@@ -38,8 +38,11 @@ namespace ZalveRo.Tests.DataLayer
             Controller.AABAABBB471 += (sender, command, itemType, stereotype, item, x, y, diagramItem, name, image, e) => { Commands.Add(command); return true; };
             _answer.Tick += delegate
             {
+                // A message box is modal; forms left open by other tests stay.
                 foreach (Form box in Application.OpenForms)
                 {
+                    if (!box.Modal)
+                        continue;
                     Messages.Add(box.Text);
                     OnMessage(box.Text);
                     box.Close();

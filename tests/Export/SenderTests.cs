@@ -77,7 +77,7 @@ namespace ZalveRo.Tests.Export
                 Insert(connection, item, "ItemID", 2, "ItemTypeID", (int)ItemTypeIDfor.Actor, "Name", "Customer", "Documentation", "Who orders");
                 Insert(connection, item, "ItemID", 3, "ItemTypeID", (int)ItemTypeIDfor.UseCase, "Name", "Place order", "Documentation", "Order and pay");
                 Insert(connection, item, "ItemID", 4, "ItemTypeID", (int)ItemTypeIDfor.UseCaseDiagram, "Name", "Ordering", "Documentation", "How an order goes");
-                Insert(connection, new tDiagramDataSet().tDiagram, "ItemID", 4);
+                Insert(connection, new tDiagramDataSet().tDiagram, "ItemID", 4, "BBBAAABA2588", 1.0);
                 DataTable placed = new tDiagramItemDataSet().tDiagramItem;
                 Insert(connection, placed, "DiagramItemID", 1, "ItemIDofDiagram", 4, "ItemID", 2, "X", 20, "Y", 20, "Width", 60, "Height", 80);
                 Insert(connection, placed, "DiagramItemID", 2, "ItemIDofDiagram", 4, "ItemID", 3, "X", 150, "Y", 40, "Width", 120, "Height", 50);

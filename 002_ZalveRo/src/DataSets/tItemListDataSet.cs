@@ -25,7 +25,7 @@ namespace ZalveRo {
                 this.TableName = "vItemList";
                 base.Columns.Add("ItemID", typeof(int));
                 base.Columns.Add("Name", typeof(string));
-                base.Columns.Add("ItemClassificationName", typeof(string));
+                base.Columns.Add("ThingType", typeof(string));
                 base.Columns.Add("Documentation", typeof(string));
                 base.Columns.Add("Thumbnail", typeof(string));
             }
@@ -53,7 +53,7 @@ namespace ZalveRo {
             
             public string Name { get { return ((string)(this["Name"])); } set { this["Name"] = value; } }
             
-            public string BBABBBAB289 { get { return ((string)(this["ItemClassificationName"])); } set { this["ItemClassificationName"] = value; } }
+            public string BBABBBAB289 { get { return ((string)(this["ThingType"])); } set { this["ThingType"] = value; } }
             
             public string ABBABBAB401 { get { return ((string)(this["Documentation"])); } set { this["Documentation"] = value; } }
             

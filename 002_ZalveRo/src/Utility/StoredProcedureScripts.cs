@@ -28,8 +28,8 @@ namespace ZalveRo.Utility
             { StoredProcedureType.spBrowserTableWithSingleUpd, new[] { "inItemID:int", Browser + " WHERE i.ItemID = @inItemID" } },
             { StoredProcedureType.spForceAcceptanceTable, new[] { "", "SELECT t.ItemTypeID, " + ForceAcceptance + " AS ForceAcceptance FROM tItemType t ORDER BY t.ItemTypeID" } },
             { StoredProcedureType.spNumberOfItemTable, new[] { "", "SELECT COUNT(*) AS NumberOfItems FROM tItem i WHERE " + Live } },
-            { StoredProcedureType.spItemListTable, new[] { "inParentItemID:int", "SELECT i.ItemID, i.Name, c.Name AS ItemClassificationName, i.Documentation, '' AS Thumbnail FROM tItem i LEFT JOIN tItemType t ON t.ItemTypeID = i.ItemTypeID LEFT JOIN tItemTypeClassification c ON c.ItemTypeClassificationID = t.ItemTypeClassificationID WHERE i.ParentItemID = @inParentItemID AND i.ItemID <> i.ParentItemID AND " + Live + " ORDER BY i.Name" } },
-            { StoredProcedureType.spItemTableForDriverForWeb, new[] { "inItemID:int", "SELECT i.ItemID, i.ParentItemID, i.ItemTypeID, t.Name AS ItemTypeName, i.StereotypeID, si.Name AS StereotypeName, i.ImageID, i.Name, i.Documentation, i.Created, i.Updated FROM tItem i LEFT JOIN tItemType t ON t.ItemTypeID = i.ItemTypeID" + StereotypeJoin + " WHERE i.ParentItemID = @inItemID AND i.ItemID <> i.ParentItemID AND " + Live + " ORDER BY i.Name" } },
+            { StoredProcedureType.spItemListTable, new[] { "inParentItemID:int", "SELECT i.ItemID, i.Name, c.Name AS ThingType, i.Documentation, '' AS Thumbnail FROM tItem i LEFT JOIN tItemType t ON t.ItemTypeID = i.ItemTypeID LEFT JOIN tItemTypeClassification c ON c.ItemTypeClassificationID = t.ItemTypeClassificationID WHERE i.ParentItemID = @inParentItemID AND i.ItemID <> i.ParentItemID AND " + Live + " ORDER BY i.Name" } },
+            { StoredProcedureType.spItemTableForDriverForWeb, new[] { "inItemID:int", "SELECT i.ItemID, i.ParentItemID, i.ItemTypeID, t.Name AS ItemTypeName, i.StereotypeID, si.Name AS StereotypeName, i.ImageID, i.Name, i.Documentation, i.Created, i.Updated FROM tItem i LEFT JOIN tItemType t ON t.ItemTypeID = i.ItemTypeID" + StereotypeJoin + " WHERE i.ItemID = @inItemID AND " + Live + " ORDER BY i.Name" } },
             { StoredProcedureType.spMiniItemTable, new[] { "inParentItemID:int", "SELECT i.* FROM tItem i WHERE i.ParentItemID = @inParentItemID AND i.ItemID <> i.ParentItemID AND " + Live + " ORDER BY i.Name" } },
             { StoredProcedureType.spParentTable, new[] { "inItemID:int", "SELECT p.ItemID AS ParentItemID, p.Name AS ParentName FROM tItem p, tItem i WHERE i.ItemID = @inItemID AND p.ItemID = i.ParentItemID" } },
             { StoredProcedureType.spParentsTable, new[] { "inItemID:int", "SELECT di.ItemIDofDiagram AS DiagramID, di.DiagramItemID FROM tDiagramItem di WHERE di.ItemID = @inItemID AND COALESCE(di.Deleted, FALSE) = FALSE ORDER BY di.ItemIDofDiagram" } },
@@ -206,6 +206,8 @@ namespace ZalveRo.Utility
             {
                 // SQLite has no INFORMATION_SCHEMA: its catalog gives the same columns.
                 query = query.Replace("information_schema.columns", "(SELECT m.name AS TABLE_NAME, c.name AS COLUMN_NAME, c.cid + 1 AS ORDINAL_POSITION, c.type AS DATA_TYPE, NULL AS CHARACTER_MAXIMUM_LENGTH, CASE c.\"notnull\" WHEN 0 THEN 'YES' ELSE 'NO' END AS IS_NULLABLE FROM sqlite_master m, pragma_table_info(m.name) c WHERE m.type = 'table')");
+                // A NULL column has no type that System.Data.SQLite can put into a byte[] column.
+                query = query.Replace("NULL AS RasterImage, NULL AS VectorImage", "X'' AS RasterImage, X'' AS VectorImage");
                 return Regex.Replace(query, @"LIKE (@\w+)", "LIKE '%' || $1 || '%'");
             }
             if (inDatabaseType == DatabaseType.Quavono)
