@@ -1,0 +1,99 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ZalveRo.Tests.DesignerCompound
+{
+    /// <summary>
+    /// The designer as the main form builds it, on a repository the controller made.
+    /// </summary>
+    public class DesignerCompoundTests
+    {
+        /// <summary>A class diagram "Orders" (item 10) showing the class "Product" (12), beside the class "Customer" (11), opened in the designer.</summary>
+        static int OrdersDiagram(CompoundHost inHost)
+        {
+            inHost.WriteItem(10, ItemTypeIDfor.ClassDiagram, "Orders");
+            inHost.Write("tDiagram", "ItemID", 10, "DIAGRAMZOOM", 1.0, "DIAGRAMWIDTH", 800, "DIAGRAMHEIGHT", 600);
+            inHost.WriteItem(11, ItemTypeIDfor.Class, "Customer");
+            inHost.WriteItem(12, ItemTypeIDfor.Class, "Product");
+            inHost.Write("tDiagramItem", "DiagramItemID", 1, "ItemIDofDiagram", 10, "ItemID", 12, "VisibilityID", 1, "X", 300, "Y", 200, "Width", 120, "Height", 60, "Font", "Arial", "FontSize", 10,
+                "PenWidth", 1, "DisplayLabel", 1, "FillColourA", 255, "FillColourR", 255, "FillColourG", 255, "FillColourB", 255, "LineColourA", 255, "TextColourA", 255);
+            inHost.OpenDiagram(10, ItemTypeIDfor.ClassDiagram, "Orders");
+            return 10;
+        }
+
+        [Fact]
+        public void TheHostsCommandsBringTheBrowserTutorAndWhiteboardTabsForward()
+        {
+            using (CompoundHost host = new CompoundHost())
+            {
+                TabControl tabs = (TabControl)host.Designer.Controls.Find("theDesignerTabControl", false).Single();
+
+                host.Designer.BABBBBAB577(CommandType.SelectedTabPageForInternetBrowser, ItemTypeIDfor.Unknown, 0, 0, 0, 0, "", null);
+                Assert.Equal("theWebBrowserTabPage", tabs.SelectedTab.Name);
+                host.Designer.BABBBBAB577(CommandType.SelectedTabPageForHelper, ItemTypeIDfor.Unknown, 0, 0, 0, 0, "", null);
+                Assert.Equal("theHelperTabPage", tabs.SelectedTab.Name);
+                host.Designer.BABBBBAB577(CommandType.SelectedTabPageForWhiteboard, ItemTypeIDfor.Unknown, 0, 0, 0, 0, "", null);
+                Assert.Equal("theDiagramTabPage", tabs.SelectedTab.Name);
+
+                // Each change of tab is told to the host, which routes it back as above.
+                Assert.Equal(new[] { CommandType.SelectedTabPageForInternetBrowser, CommandType.SelectedTabPageForHelper, CommandType.SelectedTabPageForWhiteboard },
+                    host.Actions.Where(a => a.ToString().StartsWith("SelectedTabPageFor")).ToArray());
+            }
+        }
+
+        [Fact]
+        public void TheHostsHelpCommandsReachTheTutor()
+        {
+            using (CompoundHost host = new CompoundHost())
+            {
+                host.Designer.BABBBBAB577(CommandType.HelperURLNavigation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, "file:///tmp/help/page.html", null);
+
+                Helper tutor = (Helper)host.Designer.Controls.Find("theHelper", true).Single();
+                TabControl pages = (TabControl)tutor.Controls.Find("theTabbedControl", false).Single();
+                Assert.Equal(new[] { "page.html" }, pages.TabPages.Cast<TabPage>().Select(t => t.Text));
+            }
+        }
+
+        /// <summary>
+        /// Why the diagram jobs below cannot run yet on a repository: the helper rows of a diagram
+        /// don't come back from SQLite, and the designer reads helper rows its items lack.
+        /// </summary>
+        const string HelperRowsMissing = "Outside DesignerCompound: spDiagramItemHelperTable's NULL AS RasterImage/VectorImage (StoredProcedureScripts.cs:52) "
+            + "fails the typed fill on SQLite ('Unable to Fill: vDiagramItemHelper'), then Designer.CalculateSelectionBounds reads FindHelperRow's null";
+
+        [Fact(Skip = HelperRowsMissing)]
+        public void AnItemPlacedOnARepositoryDiagramIsSavedToIt()
+        {
+            using (CompoundHost host = new CompoundHost())
+            {
+                int diagram = OrdersDiagram(host);
+                int item = 11;
+                // As the controller's InsertNode has the main form place a new item (.7.cs:217).
+                host.Designer.PlaceItem(120, 80, 0, item, ItemTypeIDfor.Class, 0, 0, 0, 0, 0, 0, 0, 0, true, false);
+
+                host.Designer.ABAABAAB949();
+
+                System.Data.DataRow saved = host.SavedItems(diagram).Single(row => System.Convert.ToInt32(row["ItemID"]) == item);
+                Assert.Equal(120, System.Convert.ToInt32(saved["X"]));
+                Assert.Equal(80, System.Convert.ToInt32(saved["Y"]));
+            }
+        }
+
+        [Fact(Skip = HelperRowsMissing)]
+        public void TheOpenDiagramRendersToAnSvgFile()
+        {
+            using (CompoundHost host = new CompoundHost())
+            {
+                OrdersDiagram(host);
+                string file = Path.Combine(Path.GetTempPath(), "zalvero-" + System.Guid.NewGuid().ToString("N") + ".png");
+
+                using (System.Drawing.Graphics graphics = host.Designer.CreateGraphics())
+                    host.Designer.ABAABBBA944(graphics, false, false, true, RenderFileType.SVG, false, false, false, file, false, false, 1);
+
+                Assert.Contains("Product", File.ReadAllText(Path.ChangeExtension(file, "svg")));
+            }
+        }
+    }
+}
