@@ -34,7 +34,7 @@ namespace ZalveRo.Tests.DesignerCompound
             _answer.Tick += delegate
             {
                 foreach (Form box in Application.OpenForms)
-                    if (box != Form) { Messages.Add(box.Text); box.Close(); break; }
+                    if (box != Form && box.Modal) { Messages.Add(box.Text); box.Close(); break; }
             };
             _answer.Start();
             using (ABBBBAAA7814 creator = new ABBBBAAA7814("data source=" + File, 0, 0, 0, 0, 0, 0, Path.GetTempPath(), Path.GetTempPath(), DatabaseType.SQLite, null))

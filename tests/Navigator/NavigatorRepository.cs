@@ -36,7 +36,7 @@ namespace ZalveRo.Tests.Navigator
             {
                 foreach (Form box in Application.OpenForms)
                 {
-                    if (box != inForm)
+                    if (box != inForm && box.Modal)
                     {
                         Messages.Add(box.Text + ": " + string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text)));
                         box.Close();
