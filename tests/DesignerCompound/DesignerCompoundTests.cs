@@ -56,14 +56,7 @@ namespace ZalveRo.Tests.DesignerCompound
             }
         }
 
-        /// <summary>
-        /// Why the diagram jobs below cannot run yet on a repository: the helper rows of a diagram
-        /// don't come back from SQLite, and the designer reads helper rows its items lack.
-        /// </summary>
-        const string HelperRowsMissing = "Outside DesignerCompound: spDiagramItemHelperTable's NULL AS RasterImage/VectorImage (StoredProcedureScripts.cs:52) "
-            + "fails the typed fill on SQLite ('Unable to Fill: vDiagramItemHelper'), then Designer.CalculateSelectionBounds reads FindHelperRow's null";
-
-        [Fact(Skip = HelperRowsMissing)]
+        [Fact]
         public void AnItemPlacedOnARepositoryDiagramIsSavedToIt()
         {
             using (CompoundHost host = new CompoundHost())
@@ -81,7 +74,7 @@ namespace ZalveRo.Tests.DesignerCompound
             }
         }
 
-        [Fact(Skip = HelperRowsMissing)]
+        [Fact]
         public void TheOpenDiagramRendersToAnSvgFile()
         {
             using (CompoundHost host = new CompoundHost())
