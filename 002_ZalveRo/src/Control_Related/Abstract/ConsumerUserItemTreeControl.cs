@@ -8,7 +8,7 @@ namespace ZalveRo.Control_Related.Abstract
   /// <summary>
   /// Summary description for consumerUserItemTreeControl.
   /// </summary>
-  public class ABAAABAB953 : ZalveRo.Utility.BBBABBBA528
+  public class ABAAABAB953 : ZalveRo.Control_Related.Designer.DesignerTabber
   {
     protected Font theTreeFontBold;
     protected Font theTreeFontItalic;

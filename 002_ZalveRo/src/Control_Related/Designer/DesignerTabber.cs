@@ -35,9 +35,9 @@ namespace ZalveRo.Control_Related.Designer
         protected string theFolderLocation = "";
         protected string theDesignerThumbnailFolderLocation = "";
         private System.ComponentModel.IContainer components = null;
-        private global::System.Resources.ResourceManager theResourceManager3F;
-        private global::System.Globalization.CultureInfo theCultureInfo2F;
-        private AppSettingsReader theConfigurationAppSettings2F;
+        private global::System.Resources.ResourceManager theResourceManager3F { get { return BBBABBAA530; } set { BBBABBAA530 = value; } }
+        private global::System.Globalization.CultureInfo theCultureInfo2F { get { return BBBABABB531; } set { BBBABABB531 = value; } }
+        private AppSettingsReader theConfigurationAppSettings2F { get { return BBBABBAB529; } set { BBBABBAB529 = value; } }
         private System.Windows.Forms.ToolStripMenuItem theDisplayContextMenuItem = new ToolStripMenuItem();
         private System.Windows.Forms.TabPage theTab01Page = new TabPage();
         private System.Windows.Forms.TabPage theTab02Page = new TabPage();
