@@ -32,6 +32,8 @@ namespace ZalveRo.Tests.DataLayer
                 Assert.Equal(Enum.GetValues(typeof(ItemTypeIDfor)).Cast<ItemTypeIDfor>().Distinct().Count(), itemTypes.Rows.Count);
                 Assert.Equal("Class", itemTypes.Select("ItemTypeID = " + (int)ItemTypeIDfor.Class).Single()["ItemTypeName"]);
                 Assert.Equal("Repository", repository.Fill(FillTableType.BrowserTableTopNode, i => i.BAAAABBA7032).Rows.Cast<DataRow>().Single()["Name"]);
+                Assert.NotNull(repository.Fill(FillTableType.StereotypeTableFortheComboBoxTable, i => i.ABBBBBAA7042, "inItemTypeID", (int)ItemTypeIDfor.Class));
+                Assert.Equal(0, repository.Fill(FillTableType.ItemTable, i => i.ABBBAAAB7053, "inItemID", 99999).Rows.Count);
 
                 repository.UpdateField("tItem", 0, "Name", "'Our Model'");
                 DataTable item = repository.Fill(FillTableType.ItemTable, i => i.ABBBAAAB7053, "inItemID", 0);
