@@ -82,7 +82,7 @@ namespace ZalveRo
                 // Skipping these
 
                 bool DBB =
-                    (lclDataRow.BoxCountSkip == 3) ||
+                    (System.Convert.ToInt32(lclDataRow["BoxCountSkip"]) == 3) ||
                     (lclDataRow.AABBBAAA198 == System.Convert.ToInt32(ItemTypeIDfor.Unknown)) ||
                     (lclDataRow.AABBBAAA198 == System.Convert.ToInt32(ItemTypeIDfor.Attribute)) ||
                     (lclDataRow.AABBBAAA198 == System.Convert.ToInt32(ItemTypeIDfor.Operation)) ||
@@ -275,7 +275,7 @@ namespace ZalveRo
                     
                     // if Stereotype = selected itemtype 
 
-                    if (lclVStereotypeDataRow.AABBBAAA198 == lclVItemTypeDataRow.AABBBAAA198)
+                    if (System.Convert.ToInt32(lclVStereotypeDataRow["ItemTypeID"]) == lclVItemTypeDataRow.AABBBAAA198)
                     {
                         
                         this.Text = this.Tag.ToString();
