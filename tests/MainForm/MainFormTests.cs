@@ -1,0 +1,92 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ZalveRo.Tests.MainForm
+{
+    /// <summary>
+    /// The main form as Main creates it, its settings in a fresh folder (XDG_CONFIG_HOME) with an
+    /// empty key, which the registration check leaves unlicensed without a message. Dialogs the
+    /// form shows are answered by a timer (Yes or OK) and their texts kept.
+    /// </summary>
+    public class MainFormTests : IDisposable
+    {
+        private readonly string theFolder = Path.Combine(Path.GetTempPath(), "mainform-" + Path.GetRandomFileName());
+        private readonly string theOldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+        private readonly List<string> theShown = new List<string>();
+        private readonly Timer theAnswerer = new Timer();
+
+        public MainFormTests()
+        {
+            Directory.CreateDirectory(Path.Combine(theFolder, "ZalveRo"));
+            File.WriteAllLines(Path.Combine(theFolder, "ZalveRo", "Settings.txt"), new[] { "YourKey=" });
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", theFolder);
+            theAnswerer.Interval = 300;
+            theAnswerer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                {
+                    theShown.Add(f.Text + ": " + string.Join("|", f.Controls.Cast<Control>().Select(c => c.Text)));
+                    Button yes = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
+                    if (yes != null) yes.PerformClick(); else f.Close();
+                }
+            };
+            theAnswerer.Start();
+        }
+
+        public void Dispose()
+        {
+            theAnswerer.Stop();
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", theOldConfig);
+        }
+
+        /// <summary>What the Accessor sends for a .SIX file that does not exist yet.</summary>
+        private static void Connect(ShapeFunctionality inForm, string inFile)
+        {
+            inForm.BABBBBAB577(inForm, CommandType.SetDatabaseType, ItemTypeIDfor.Unknown, 0, 0, 9, 0, 0, "", null, EventArgs.Empty);
+            inForm.BABBBBAB577(inForm, CommandType.ProvideConnectionString, ItemTypeIDfor.Unknown, 0, 0, 1, 0, 0, "data source=" + inFile, null, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void TheWindowOpensWithItsPanesDockedAndANewSixFileBecomesARepository()
+        {
+            string file = Path.Combine(theFolder, "Repository.SIX");
+            using (ShapeFunctionality form = new ShapeFunctionality(new string[0]))
+            {
+                Control[] docked = form.Controls.Cast<Control>().Where(c => c.Visible).ToArray();
+                Assert.Contains(docked, c => c is ZalveRo.Navigator && c.Dock == DockStyle.Left);
+                Assert.Contains(docked, c => c is ZalveRo.BaseControls.BABBABAB6729 && c.Dock == DockStyle.Left);
+                Assert.Contains(docked, c => c is ZalveRo.Control_Related.Designer.DesignerCompound && c.Dock == DockStyle.Fill);
+
+                Connect(form, file);
+
+                Assert.EndsWith(": [.SIX]", form.Text);
+                using (SQLiteConnection repository = new SQLiteConnection("data source=" + file))
+                {
+                    repository.Open();
+                    Assert.Equal(1L, new SQLiteCommand("SELECT COUNT(*) FROM sqlite_master WHERE name = 'tItem'", repository).ExecuteScalar());
+                }
+            }
+        }
+
+        [Fact]
+        public void WithNoKeyANewModelIsRefusedWithTheEvaluationMessage()
+        {
+            using (ShapeFunctionality form = new ShapeFunctionality(new string[0]))
+            {
+                Connect(form, Path.Combine(theFolder, "Repository.SIX"));
+                theShown.Clear();
+
+                // The command an empty universe sends; its question is answered Yes.
+                form.BABBBBAB577(form, CommandType.AAAAABBA4600, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+
+                // The question, then the evaluation message (its caption) and the About box.
+                Assert.Equal(new[] { "Create new model", "Evaluation expired", "About ZalveRo" }, theShown.Select(t => t.Substring(0, t.IndexOf(':'))));
+            }
+        }
+    }
+}
