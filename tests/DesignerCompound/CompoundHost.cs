@@ -17,7 +17,7 @@ namespace ZalveRo.Tests.DesignerCompound
     /// CreateAndFillTest: fills go to the controller and its replies back to the designer, saves
     /// to the controller's SendTable, inserted items are placed on the diagram, and the
     /// designer's own commands come back to it as the form's dispatcher sends them. Message
-    /// boxes are answered with OK and their captions kept.
+    /// boxes (the modal forms) are answered with OK and their captions kept.
     /// </summary>
     sealed class CompoundHost : IDisposable
     {
@@ -34,7 +34,7 @@ namespace ZalveRo.Tests.DesignerCompound
             _answer.Tick += delegate
             {
                 foreach (Form box in Application.OpenForms)
-                    if (box != Form) { Messages.Add(box.Text); box.Close(); break; }
+                    if (box.Modal) { Messages.Add(box.Text); box.Close(); break; }
             };
             _answer.Start();
             using (ABBBBAAA7814 creator = new ABBBBAAA7814("data source=" + File, 0, 0, 0, 0, 0, 0, Path.GetTempPath(), Path.GetTempPath(), DatabaseType.SQLite, null))
