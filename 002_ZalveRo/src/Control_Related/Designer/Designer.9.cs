@@ -58,7 +58,7 @@ namespace ZalveRo.Control_Related.Designer
         /// <summary>
         /// The consumer the designer names when it asks its host for tables.
         /// </summary>
-        private ConsumerType BAAAAABB1915 = ConsumerType.DiagramViewer;
+        private ConsumerType BAAAAABB1915 = ConsumerType.AAABBAAB4581;
         /// <summary>
         /// The item type whose stereotypes the combo box holds.
         /// </summary>
