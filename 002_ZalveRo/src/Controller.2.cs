@@ -55,7 +55,8 @@ namespace ZalveRo
         private Quavono.Data.Client.QuavonoDataAdapter quavonoSendAdapter;
         private Quavono.Data.Client.QuavonoDataAdapter quavonoImageAdapter;
 
-        private int maxThumbnailSize;
+        // The longer side of an image's thumbnail, as the image field set scales the same column (STHUMB).
+        private int maxThumbnailSize = 100;
         private int imageHeight;
         private int imageWidth;
 

@@ -61,14 +61,14 @@ namespace ZalveRo
 					if (modelingArrangement.IsNavigatorCommand(frm))
 					{
 						navigator.BABBBBAB577(frm, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
-						// theLoadDone is set once, by the first of the three form-load text
-						// variations to arrive after the navigator has been told. It is never
-						// cleared here.
+						// theLoadDone is set once, by the first of the three load commands (the
+						// form-load text variations the navigator sends with its button text) to
+						// arrive after the navigator has been told. It is never cleared here.
 						if (!theLoadDone)
 						{
-							if ((frm == CommandType.FromOutsideButMakeFirstFormLoadTextVariation1) ||
-							   (frm == CommandType.FromOutsideButMakeSecondFormLoadTextVariation2) ||
-							   (frm == CommandType.FromOutsideButMakeThirdFormLoadTextVariation3))
+							if ((frm == CommandType.BBABBAAA4390) ||
+							   (frm == CommandType.BBABABBB4391) ||
+							   (frm == CommandType.BBABABBA4392))
 							{
 								theLoadDone = true;
 							}

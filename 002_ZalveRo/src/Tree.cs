@@ -1370,7 +1370,8 @@ namespace ZalveRo
         public void BBBAAAAA4382()
         {   //Return to the first diagram and mark the spot
             OnShowStatusAndProgress(this, false, new EventArgs());
-            ABABBBBA5024.SelectedNode = theFirstDiagramNode;
+            // With no diagram loaded the first diagram node is in no tree, and the selection stays (as .NET ignores such a node).
+            if (theFirstDiagramNode.TreeView == ABABBBBA5024) ABABBBBA5024.SelectedNode = theFirstDiagramNode;
             OnIndicateAction(this, CommandType.MarkSpotinTree, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "[]", null, new EventArgs());
         }//BBBAAAAA4382
         //___________________________________________________________________ AAAABBBA5104
