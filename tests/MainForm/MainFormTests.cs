@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -87,6 +88,61 @@ namespace ZalveRo.Tests.MainForm
                 // The question, then the evaluation message (its caption) and the About box.
                 Assert.Equal(new[] { "Create new model", "Evaluation expired", "About ZalveRo" }, theShown.Select(t => t.Substring(0, t.IndexOf(':'))));
             }
+        }
+        [Fact]
+        public void StartOpensTheNamedSixFileAndCreateAndFillThenUsesTheRepositoryItFinds()
+        {
+            string file = Path.Combine(theFolder, "Started.SIX");
+            using (ShapeFunctionality form = new ShapeFunctionality(new[] { "SIXFILE=" + file, "START", "CREATEANDFILL" }))
+            {
+                // START: the Accessor made the missing file a repository and the tree shows its top
+                // (no diagram in it, so the selection stays there).
+                TreeView tree = Descendants(form).OfType<TreeView>().First(t => t.Nodes.Count > 0);
+                Assert.Equal("Repository", tree.SelectedNode.Text);
+                using (SQLiteConnection repository = new SQLiteConnection("data source=" + file))
+                {
+                    repository.Open();
+                    Assert.NotEqual(0L, new SQLiteCommand("SELECT COUNT(*) FROM tItemType", repository).ExecuteScalar());
+                }
+                // CREATEANDFILL: the file exists, so it is used as it is.
+                Assert.Contains(theShown, t => t.StartsWith(".SIX exists and will be used: "));
+            }
+        }
+
+        [Fact]
+        public void WriteExportsEveryTableOfTheStartedRepositoryToXmlAndCompressedFiles()
+        {
+            // WRITE ends the program (Environment.Exit), so ZalveRo.exe runs in a process of its own.
+            string file = Path.Combine(theFolder, "Written.SIX");
+            ProcessStartInfo start = new ProcessStartInfo("mono", "ZalveRo.exe \"SIXFILE=" + file + "\" START WRITE");
+            start.WorkingDirectory = Path.GetDirectoryName(typeof(ShapeFunctionality).Assembly.Location);
+            start.UseShellExecute = false;
+            start.EnvironmentVariables["XDG_CONFIG_HOME"] = theFolder;
+            start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            using (Process program = Process.Start(start))
+            {
+                // The export is done when its message names the folder: <program path>\WriteLocation\.
+                string windows = "";
+                for (int i = 0; i < 240 && !windows.Contains("WriteLocation"); i++)
+                {
+                    System.Threading.Thread.Sleep(500);
+                    Process list = Process.Start(new ProcessStartInfo("xwininfo", "-root -tree") { UseShellExecute = false, RedirectStandardOutput = true });
+                    windows = list.StandardOutput.ReadToEnd();
+                    list.WaitForExit();
+                }
+                if (!program.HasExited) program.Kill();
+
+                string folder = Directory.GetDirectories(theFolder, "SQLite", SearchOption.AllDirectories).Single();
+                Assert.Equal("WriteLocation", Path.GetFileName(Path.GetDirectoryName(folder)));
+                Assert.Contains("<Name>Repository</Name>", File.ReadAllText(Path.Combine(folder, "tItem.XML")));
+                Assert.Contains("<Name>Package</Name>", File.ReadAllText(Path.Combine(folder, "tItemType.XML")));
+                Assert.True(new FileInfo(Path.Combine(folder, "Compressed", "tItem.dat")).Length > 0);
+            }
+        }
+
+        private static IEnumerable<Control> Descendants(Control inControl)
+        {
+            return inControl.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
         }
     }
 }
