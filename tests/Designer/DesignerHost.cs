@@ -142,7 +142,7 @@ namespace ZalveRo.Tests.Designer
         void Update(object sender, BAAABABB7027 inInstruction, EventArgs e)
         {
             if (inInstruction.BAAABAAA7030 == 200)
-                foreach (tDiagramDataSet.tDiagramRow row in inInstruction.BAAAAAAB7037) Diagrams[0].DIAGRAMZOOM = row.DIAGRAMZOOM;
+                foreach (tDiagramDataSet.tDiagramRow row in inInstruction.BAAAAAAB7037) { Diagrams[0].DIAGRAMZOOM = row.DIAGRAMZOOM; Diagrams[0].DIAGRAMDESCRIPTION = row.DIAGRAMDESCRIPTION; }
             if (inInstruction.BAAABAAA7030 != 300) return;
             foreach (tDiagramItemDataSet.tDiagramItemRow row in inInstruction.theDiagramItemTable)
             {

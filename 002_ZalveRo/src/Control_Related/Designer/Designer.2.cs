@@ -2,7 +2,7 @@ namespace ZalveRo.Control_Related.Designer
 {
 	using System.IO;
 
-	public partial class Designer : BAAAABBA2680
+	public partial class Designer : InkOverlayControl
 	{
 		/// <summary>
 		/// Adds to the stack that is used by the undo/redo functionality

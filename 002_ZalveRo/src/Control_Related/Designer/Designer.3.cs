@@ -6,7 +6,7 @@ using System.Diagnostics;
 using System.Windows.Forms;
 
 namespace ZalveRo.Control_Related.Designer {
-		public partial class Designer: BAAAABBA2680 {
+		public partial class Designer: InkOverlayControl {
 
 		#region Method: ChangeTextHighlightLineHighlightAndFill
 		private void ChangeTextHighlightLineHighlightAndFill (System.Drawing.Color inTextColour, 

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace ZalveRo.Control_Related.Designer
 {
-    public partial class Designer : BAAAABBA2680
+    public partial class Designer : InkOverlayControl
     {
         #region Functions
         //

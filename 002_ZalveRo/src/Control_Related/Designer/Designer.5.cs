@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 
 namespace ZalveRo.Control_Related.Designer {	
-	public partial class Designer : BAAAABBA2680 {
+	public partial class Designer : InkOverlayControl {
 
 		/// <summary>
 		/// Loads the diagram row and its image row for the current item, then resets the whiteboard
@@ -52,6 +52,7 @@ namespace ZalveRo.Control_Related.Designer {
 			// strokes from the previous diagram never survive a load.
 			whiteBoard.Ink.DeleteStrokes();
 			TheItemAsText = theGlobals.theDiagramRow.DIAGRAMDESCRIPTION;
+			whiteBoard.Ink.Load(System.Text.Encoding.UTF8.GetBytes(TheItemAsText));
 			SetDiagramAttributes();
 			theCurrentZoom=(float)theGlobals.theDiagramRow.DIAGRAMZOOM;
 			BBAAABBA3128 = theGlobals.theDiagramRow.BAAAAABB5499;

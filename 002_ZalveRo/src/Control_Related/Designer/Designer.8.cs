@@ -12,7 +12,7 @@ namespace ZalveRo.Control_Related.Designer
     /// This is the designer control that is used to
     /// display the notation we are using.
     /// </summary>
-    public partial class Designer : BAAAABBA2680
+    public partial class Designer : InkOverlayControl
     {
         #region Static Variables
         static bool designerFlag = false;

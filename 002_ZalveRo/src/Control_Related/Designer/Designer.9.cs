@@ -11,7 +11,7 @@ namespace ZalveRo.Control_Related.Designer
     /// a name that the rendering engine ABABBABA2468 declares too is the same value there (the
     /// designer hands them to the engine when it draws), and keeps the engine's type and start.
     /// </summary>
-    public partial class Designer : BAAAABBA2680
+    public partial class Designer : InkOverlayControl
     {
         #region Fields shared with the rendering engine
         private bool AAABAAAA2542 = false;
@@ -337,7 +337,6 @@ namespace ZalveRo.Control_Related.Designer
         private InkOverlay InkTest { get { return ABBBBBAB2689; } }
         private InkOverlay whiteBoard { get { return ABBBBBAB2689; } }
         private Control whiteBoardHost { get { return this; } }
-        private Renderer Renderer { get { return ABBBBBAB2689.Renderer; } }
         /// <summary>
         /// The zoom, under the names the older parts give it.
         /// </summary>
@@ -809,11 +808,13 @@ namespace ZalveRo.Control_Related.Designer
         }
         private Bitmap writeThis { get { return diagramImageInBytes; } }
         /// <summary>
-        /// The ink of the diagram is kept with its diagram row.
+        /// The ink of the diagram is kept with its diagram row, as base64 ink serialized format in
+        /// the description column (the web driver loads it from there as BAAABBAB5489).
         /// </summary>
         private void ReadyToTransferModInk() { replaceInkFile(); }
         private void replaceInkFile()
         {
+            TheItemAsText = System.Text.Encoding.ASCII.GetString(ABBBBBAB2689.Ink.Save(PersistenceFormat.Base64InkSerializedFormat));
             if (BBBAABAB537.theDiagramRow != null)
             {
                 BBBAABAB537.theDiagramRow.DIAGRAMDESCRIPTION = TheItemAsText;
@@ -897,7 +898,7 @@ namespace ZalveRo.Control_Related.Designer
         private void AlignSelectedHorizontalCentres() { AlignSelectedCentre(); }
         private void AlignSelectedVerticalCentres() { AlignSelectedMiddle(); }
         private void FitInWindow() { ZoomDrawingSurface(); }
-        private void SaveDiagram(bool inReload) { RenderTheDiagram(inReload); }
+        private void SaveDiagram(bool inReload) { ReadyToTransferModInk(); RenderTheDiagram(inReload); }
         private void OpenLastDiagram() { LoadPreviousDiagram(); }
         private void EditSelected() { EditItemNameWithTextBox(); }
         private void RenameSelected() { EditItemNameWithTextBox(); }

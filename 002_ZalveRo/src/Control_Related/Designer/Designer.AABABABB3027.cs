@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 namespace ZalveRo.Control_Related.Designer
 {
-	public partial class Designer : BAAAABBA2680
+	public partial class Designer : InkOverlayControl
 	{
 		/// <summary>
 		/// Brings up the Font Dialog for the editor.

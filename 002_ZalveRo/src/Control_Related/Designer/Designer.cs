@@ -7,7 +7,7 @@ using System.ComponentModel;
 
 namespace ZalveRo.Control_Related.Designer
 {
-    public partial class Designer : BAAAABBA2680
+    public partial class Designer : InkOverlayControl
     {
         /// <summary>
         /// Handle the mouse movement

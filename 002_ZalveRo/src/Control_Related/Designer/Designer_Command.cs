@@ -4,7 +4,7 @@ namespace ZalveRo.Control_Related.Designer
     using System;
     using ColourTarget = ZalveRo.ABBBABBA7560;
 
-    public partial class Designer : BAAAABBA2680
+    public partial class Designer : InkOverlayControl
     {
 
         /// <summary>
