@@ -159,5 +159,15 @@ namespace ZalveRo.Tests.Designer
                 .GetField("ABBBBBAB2689", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(host.Designer);
             Assert.Equal(1, overlay.Ink.Strokes.Count);
         }
+    
+        [Fact]
+        public void AnEmptyDiagramWithoutItsPlateSaves()
+        {
+            host.Diagrams[0].BAAAAABB5499 = false;
+            host.Designer.LoadDiagram(DesignerHost.DiagramItemID, "Diagram", true, "", true, false);
+            host.Execute(CommandType.Zoom200);
+            host.Execute(CommandType.Save);
+            Assert.Equal(2f, host.Diagrams[0].DIAGRAMZOOM);
+        }
     }
 }

@@ -188,9 +188,11 @@ namespace ZalveRo.Control_Related.Designer
                         OnIndicateAction(this, CommandType.InternetBrowserNavigateToURL, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, svgFileWasContributedAs, null, new EventArgs());
                 } else { // save as PNG
                     // An empty diagram still needs a canvas. The dimensions are taken from the
-                    // stored defaults, with the height tripled.
+                    // caption plate it shows, with the height tripled; the plate is measured once
+                    // it is on (a diagram loaded without its plate has it measured as zero).
                     if (SharedCachePreceedingObject.tDiagramItem.Rows.Count == 0) {
                         BBAAABBA3128 = true;
+                        FigureItOut(SharedCachePreceedingObject.theDiagramProfileRow.Name, SharedCachePreceedingObject.theDiagramRow.ISO8601DATE.ToString().Trim(), SharedCachePreceedingObject.theDiagramRow.SAVEDPROFILEVERSION.ToString().Trim(), SharedCachePreceedingObject.theDiagramRow.DIAGRAMHISTORICVERSION.ToString().Trim(), SharedCachePreceedingObject.theDiagramRow.LASTUPDATE.ToString().Trim(), theCurrentZoom);
                         BBABABBB2599 = BBBBAAAA3086;
                         BBABABBA2600 = BBBABBBB3087 * 3;
                     }
