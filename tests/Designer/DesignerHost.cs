@@ -20,11 +20,16 @@ namespace ZalveRo.Tests.Designer
         public readonly tDiagramItemDataSet.tDiagramItemDataTable Saved = new tDiagramItemDataSet.tDiagramItemDataTable();
         public readonly DesignerControl Designer;
         public readonly System.Windows.Forms.Form Form;
+        /// <summary>The designer's graphics folder, where its renders to file land.</summary>
+        public readonly string Graphics = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
         int nextItemID = DiagramItemID + 1;
 
         public DesignerHost()
         {
-            Designer = new DesignerControl(new System.Configuration.AppSettingsReader(), new ResourceManager("ZalveRo.Resource", typeof(DesignerControl).Assembly), CultureInfo.InvariantCulture, Path.GetTempPath(), Path.GetTempPath(), 400, false, DatabaseType.SQLite, false);
+            // The render folders under the graphics folder, as an installation lays them out.
+            foreach (string folder in new[] { "DiagramPNGFiles", "DiagramSVGFiles", "DiagramXAMLFiles", "DiagramEnhancedMetaFiles" })
+                Directory.CreateDirectory(Path.Combine(Graphics, folder));
+            Designer = new DesignerControl(new System.Configuration.AppSettingsReader(), new ResourceManager("ZalveRo.Resource", typeof(DesignerControl).Assembly), CultureInfo.InvariantCulture, Path.GetTempPath(), Graphics, 400, false, DatabaseType.SQLite, false);
             Designer.Dock = System.Windows.Forms.DockStyle.Fill;
             Form = new System.Windows.Forms.Form { Width = 640, Height = 480, ShowInTaskbar = false };
             Form.Controls.Add(Designer);
@@ -85,6 +90,19 @@ namespace ZalveRo.Tests.Designer
         {
             typeof(System.Windows.Forms.Control).GetMethod(inOnEvent, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                 .Invoke(Designer, new object[] { new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, inX, inY, 0) });
+        }
+
+        /// <summary>Runs the action, answering No to any question box it raises, as a user would.</summary>
+        public static void AnsweringNo(Action inAction)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (System.Windows.Forms.Form form in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                    if (form.Modal) form.DialogResult = System.Windows.Forms.DialogResult.No;
+            };
+            timer.Start();
+            try { inAction(); } finally { timer.Dispose(); }
         }
 
         public bool Execute(CommandType inCommand, int inX = 0, int inY = 0, int inSize = 0, string inText = "")

@@ -169,5 +169,21 @@ namespace ZalveRo.Tests.Designer
             host.Execute(CommandType.Save);
             Assert.Equal(2f, host.Diagrams[0].DIAGRAMZOOM);
         }
+    
+        [Fact]
+        public void RenderingToSvgAndXamlNamesThePlacedItems()
+        {
+            host.Place(ItemTypeIDfor.Class, "Alpha", 40, 60);
+            host.Place(ItemTypeIDfor.Class, "Beta", 300, 60);
+            host.Execute(CommandType.ClearSelection);
+            DesignerHost.AnsweringNo(() => host.Execute(CommandType.RenderDiagramToFileSVG));
+            DesignerHost.AnsweringNo(() => host.Execute(CommandType.RenderDiagramToFileXAML));
+            foreach (string file in new[] { "DiagramSVGFiles/100.svg", "DiagramXAMLFiles/100.xaml" })
+            {
+                string text = System.IO.File.ReadAllText(System.IO.Path.Combine(host.Graphics, file));
+                Assert.Contains("Alpha", text);
+                Assert.Contains("Beta", text);
+            }
+        }
     }
 }
