@@ -126,5 +126,17 @@ namespace ZalveRo.Tests.Designer
                 Assert.Equal(Color.White.ToArgb(), screen.GetPixel(60, 90).ToArgb());
             }
         }
+
+        [Fact]
+        public void AnItemsNameIsDrawnInItsTextColour()
+        {
+            items[0].TextColourA = 255; items[0].TextColourG = 255; items[0].DisplayLabel = true;
+            int green = 0;
+            using (Bitmap screen = RenderToScreen())
+                for (int x = 50; x < 170; x++)
+                    for (int y = 50; y < 130; y++)
+                        if (screen.GetPixel(x, y).G > 200 && screen.GetPixel(x, y).R < 60) green++;
+            Assert.True(green > 0);
+        }
     }
 }

@@ -11,7 +11,7 @@ namespace ZalveRo.Control_Related.Designer
     public partial class ABABBABA2468
     {
         /// <summary>
-        /// Draws one diagram item: its fill-coloured label text, compartments for classifiers, a
+        /// Draws one diagram item: its label text in the text colour, compartments for classifiers, a
         /// lifeline on sequence diagrams, and optional number and item id to the left of the item.
         /// Also grows the running extent fields so they cover this item's right and bottom edges.
         /// </summary>
@@ -32,8 +32,8 @@ namespace ZalveRo.Control_Related.Designer
                 PaintBrush = new System.Drawing.Drawing2D.LinearGradientBrush(theRectangle, System.Drawing.Color.FromArgb(theRow.FillColourA, theRow.FillColourR, theRow.FillColourG, theRow.FillColourB), System.Drawing.Color.FromArgb(theRow.FillColourAto, theRow.FillColourRto, theRow.FillColourGto, theRow.FillColourBto), (float)theRow.FillColourGradientAngle);
             }
 
-            // The text of the item is drawn with PaintBrush, so labels take the fill colour, not a
-            // separate text colour.
+            // The text of the item is drawn in its text colour (GetTextBrush).
+            System.Drawing.Brush TextBrush = GetTextBrush(theRow.TextColourA, theRow.TextColourR, theRow.TextColourG, theRow.TextColourB);
             System.Drawing.Font ItemFont = new System.Drawing.Font(theRow.Font, (float)theRow.FontSize, GetFontStyle(theRow.FontBold, theRow.FontItalic, theRow.FontStrikeThrough, theRow.FontUnderline));
             // Running maximum of right and bottom edges across all rendered items; for example X
             // 40 and Width 120 raise the width extent to at least 160.
@@ -49,7 +49,7 @@ namespace ZalveRo.Control_Related.Designer
             // instead of its name and stereotype.
             if (BBABBBBB2591)
             {
-                AAABABAB2537.DrawString(BBBBABAA2570.ToString().Trim() + " | " + theRow.DiagramItemID.ToString().Trim(), ItemFont, PaintBrush, theRow.X, theRow.Y + theRow.RowHeight);
+                AAABABAB2537.DrawString(BBBBABAA2570.ToString().Trim() + " | " + theRow.DiagramItemID.ToString().Trim(), ItemFont, TextBrush, theRow.X, theRow.Y + theRow.RowHeight);
             }
             else
             {
@@ -61,14 +61,14 @@ namespace ZalveRo.Control_Related.Designer
                     // types use the plain overload. The name goes one row below the stereotype.
                     if (((ItemTypeIDfor)theHelperRow.AABBBAAA198) == ItemTypeIDfor.Attribute || ((ItemTypeIDfor)theHelperRow.AABBBAAA198) == ItemTypeIDfor.Operation)
                     {
-                        AAABABAB2537.DrawString("« " + theHelperRow.AABBABAB201.Trim() + " »", ItemFont, PaintBrush, theRow.X + BBABBABB2595, theRow.Y + theRow.RowHeight / 2, AABAABAB2521);
-                        AAABABAB2537.DrawString(theHelperRow.Name, ItemFont, PaintBrush, theRow.X + BBABBABB2595, theRow.Y + (theRow.RowHeight + theRow.RowHeight / 2), AABAABAB2521);
+                        AAABABAB2537.DrawString("« " + theHelperRow.AABBABAB201.Trim() + " »", ItemFont, TextBrush, theRow.X + BBABBABB2595, theRow.Y + theRow.RowHeight / 2, AABAABAB2521);
+                        AAABABAB2537.DrawString(theHelperRow.Name, ItemFont, TextBrush, theRow.X + BBABBABB2595, theRow.Y + (theRow.RowHeight + theRow.RowHeight / 2), AABAABAB2521);
 
                     }
                     else
                     {
-                        AAABABAB2537.DrawString("« " + theHelperRow.AABBABAB201.Trim() + " »", ItemFont, PaintBrush, theRow.X + BBABBABB2595, theRow.Y + theRow.RowHeight / 2);
-                        AAABABAB2537.DrawString(theHelperRow.Name, ItemFont, PaintBrush, theRow.X + BBABBABB2595, theRow.Y + (theRow.RowHeight + theRow.RowHeight / 2));
+                        AAABABAB2537.DrawString("« " + theHelperRow.AABBABAB201.Trim() + " »", ItemFont, TextBrush, theRow.X + BBABBABB2595, theRow.Y + theRow.RowHeight / 2);
+                        AAABABAB2537.DrawString(theHelperRow.Name, ItemFont, TextBrush, theRow.X + BBABBABB2595, theRow.Y + (theRow.RowHeight + theRow.RowHeight / 2));
                     }
                 }
                 else
@@ -78,17 +78,17 @@ namespace ZalveRo.Control_Related.Designer
                     // flat, half a row down.
                     if (((ItemTypeIDfor)theHelperRow.AABBBAAA198) == ItemTypeIDfor.Attribute)
                     {
-                        DrawStringWithOrientation(theHelperRow.Name, ItemFont, PaintBrush, theRow.X + ItemFont.Height, theRow.Y, Direction.None, Orientation.Rotate, -90.0);
+                        DrawStringWithOrientation(theHelperRow.Name, ItemFont, TextBrush, theRow.X + ItemFont.Height, theRow.Y, Direction.None, Orientation.Rotate, -90.0);
                     }
                     else
                     {
                         if (((ItemTypeIDfor)theHelperRow.AABBBAAA198) == ItemTypeIDfor.Operation)
                         {
-                            DrawStringWithOrientation(theHelperRow.Name, ItemFont, PaintBrush, theRow.X + ItemFont.Height, theRow.Y, Direction.None, Orientation.Rotate, -90.0);
+                            DrawStringWithOrientation(theHelperRow.Name, ItemFont, TextBrush, theRow.X + ItemFont.Height, theRow.Y, Direction.None, Orientation.Rotate, -90.0);
                         }
                         else
                         {
-                            AAABABAB2537.DrawString(theHelperRow.Name, ItemFont, PaintBrush, theRow.X + BBABBABB2595, theRow.Y + theRow.RowHeight / 2);
+                            AAABABAB2537.DrawString(theHelperRow.Name, ItemFont, TextBrush, theRow.X + BBABBABB2595, theRow.Y + theRow.RowHeight / 2);
                         }
                     }
                 }
@@ -162,7 +162,7 @@ namespace ZalveRo.Control_Related.Designer
         /// the rotate must be undone before the translate so the later calls stay in the same
         /// space.
         /// </summary>
-        private void DrawStringWithOrientation(string inText, System.Drawing.Font inFont, System.Drawing.Drawing2D.LinearGradientBrush inTextBrush, int inX, int inY, Direction inDirection, Orientation inOrientation, double inRotationAngle)
+        private void DrawStringWithOrientation(string inText, System.Drawing.Font inFont, System.Drawing.Brush inTextBrush, int inX, int inY, Direction inDirection, Orientation inOrientation, double inRotationAngle)
         {
             //Draw a string the hard way :) 
             float TextWidth = AAABABAB2537.MeasureString(inText, inFont).Width;

@@ -672,6 +672,149 @@ namespace ZalveRo.Control_Related.Designer
                                   "", null, e);
         }
 
+		/// <summary>
+		/// The context menu's own entries (DiagramDesignerControl.cs), as the other version of the
+		/// canvas (DesignerX.cs) raises them. A parent entry with a drop-down only logs its caption.
+		/// </summary>
+		private void theAlignMenuItem_Click(object sender, System.EventArgs e)
+		{
+			AAAABABB499(ABABABBB2727.Text.Replace("&", string.Empty));
+		}
+
+		private void theOrderMenuItem_Click(object sender, System.EventArgs e)
+		{
+			AAAABABB499(ABAABBAB2993.Text.Replace("&", string.Empty));
+		}
+
+		private void theExtractToMenuItem_Click(object sender, System.EventArgs e)
+		{
+			AAAABABB499(ABAABABB2739.Text.Replace("&", string.Empty));
+		}
+
+		private void theFileAsMenuItem_Click(object sender, System.EventArgs e)
+		{
+			AAAABABB499(ABAABAAA2742.Text.Replace("&", string.Empty));
+		}
+
+		private void theClipboardAsMenuItem_Click(object sender, System.EventArgs e)
+		{
+			AAAABABB499(ABAAAABA2748.Text.Replace("&", string.Empty));
+		}
+
+		private void theOpenMenuItem_Click(object sender, System.EventArgs e)
+		{
+			AAAABABB499(ABBABAAA2710.Text.Replace("&", string.Empty));
+		}
+
+		private void theSearchForUsingMenuItem_Click(object sender, System.EventArgs e)
+		{
+			AAAABABB499(AABBBABA2756.Text.Replace("&", string.Empty));
+		}
+
+		/// <summary>
+		/// The canvas holds no address for the selected item (DesignerX.cs browses to its
+		/// LastItemsURL), so browsing only logs the caption.
+		/// </summary>
+		private void theBrowseNowMenuItem_Click(object sender, System.EventArgs e)
+		{
+			AAAABABB499(AABBBABB2755.Text.Replace("&", string.Empty));
+		}
+
+		private void theStartInkingMenuItem_Click(object sender, System.EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.StartInking, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0
+								  , ABBABABB2707.Text.Replace("&", string.Empty), null, e);
+		}
+
+		private void theCloseInkToolsMenuItem_Click(object sender, System.EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.CloseInkTools, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0
+								  , ABBABABA2708.Text.Replace("&", string.Empty), null, e);
+		}
+
+		private void theLastDiagramMenuItem_Click(object sender, System.EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.LastDiagram, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0
+								  , ABBABAAB2709.Text.Replace("&", string.Empty), null, e);
+		}
+
+		private void theMoveToLastMenuItem_Click(object sender, System.EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.MoveToLastDiagramZ, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0
+								  , ABABBBAB2721.Text.Replace("&", string.Empty), null, e);
+		}
+
+		private void theOpenTreeMenuItem_Click(object sender, System.EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.OpenTree, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0
+								  , ABBAABBB2711.Text.Replace("&", string.Empty), null, e);
+		}
+
+		private void theOpenListerMenuItem_Click(object sender, System.EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.OpenLister, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0
+								  , ABBAABBA2712.Text.Replace("&", string.Empty), null, e);
+		}
+
+		private void theOpenItemSourcerMenuItem_Click(object sender, System.EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.OpenSourcer, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0
+								  , ABBAABAB2713.Text.Replace("&", string.Empty), null, e);
+		}
+
+		private void theOpenItemSheetMenuItem_Click(object sender, System.EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.OpenSheet, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0
+								  , ABBAABAA2714.Text.Replace("&", string.Empty), null, e);
+		}
+
+		private void theOpenSenderMenuItem_Click(object sender, System.EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.OpenSender, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0
+								  , theOpenSenderMenuItem.Text.Replace("&", string.Empty), null, e);
+		}
+
+		private void theOpenPainterMenuItem_Click(object sender, System.EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.OpenPainter, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0
+								  , ABBAAABB2715.Text.Replace("&", string.Empty), null, e);
+		}
+
+		private void theRenameMenuItem_Click(object sender, System.EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.Rename, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0
+								  , ABBAAAAB2717.Text.Replace("&", string.Empty), null, e);
+		}
+
+		private void theChangeStereotypeMenuItem_Click(object sender, System.EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.ChangeStereotype, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0
+								  , ABBAAAAA2718.Text.Replace("&", string.Empty), null, e);
+		}
+
+		private void theRelocateToHereMenuItem_Click(object sender, System.EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.Relocate, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0
+								  , ABABBBBB2719.Text.Replace("&", string.Empty), null, e);
+		}
+
+		/// <summary>
+		/// The command is raised before the caption is logged, and carries an empty text.
+		/// </summary>
+		private void theMarkSpotToolStripMenuItem_Click(object sender, System.EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.MarkSpotinTree, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+			AAAABABB499(ABABBBBA2720.Text.Replace("&", string.Empty));
+		}
+
+		/// <summary>
+		/// F9: the same command as the menu opening, with a size of 0 so the designer shows the menu.
+		/// </summary>
+		private void theDisplayContextMenuItem_Click(object sender, System.EventArgs e)
+		{
+			OnIndicateAction(this, CommandType.DisplayDesignerContextMenu, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, e);
+		}
+
 		// Methods
 		public void AABBBAAB3013()
 		{

@@ -419,9 +419,9 @@ namespace ZalveRo.Control_Related.Designer
             BBBABABB531 = inCultureInfo;
             BBAABAAA566 = inDatabaseType;
             BBBABAAA3094 = new ABABBABA2468(inResourceManager, inCultureInfo, inGraphicLocation, inEvaluation);
-            BBBBBAAA2566 = inGraphicLocation + "\\DiagramEnhancedMetaFiles";
+            BBBBBAAA2566 = System.IO.Path.Combine(inGraphicLocation, "DiagramEnhancedMetaFiles");
             BBBBABBA2568 = inGraphicLocation + "\\DiagramSVGFiles";
-            BBBBABBB2567 = inGraphicLocation + "\\DiagramPNGFiles";
+            BBBBABBB2567 = System.IO.Path.Combine(inGraphicLocation, "DiagramPNGFiles");
             BBAAAAAB3133 = inGraphicLocation + "\\DiagramXAMLFiles";
             this.Height = inHeight;
             this.SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.OptimizedDoubleBuffer, true);

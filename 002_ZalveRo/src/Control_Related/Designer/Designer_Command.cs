@@ -817,8 +817,9 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.RenderDiagramToFileThumbnail:
+                    // The thumbnail is written as the PNG file is, in its thumbnail size.
                     this.AAAABABB499(aStringValue);
-                    this.RenderDiagramToFile(RenderAs.Thumbnail, incomingCommandType);
+                    this.RenderDiagramToFile(RenderAs.Thumbnail, CommandType.RenderDiagramToFilePNG);
 
                     break;
 

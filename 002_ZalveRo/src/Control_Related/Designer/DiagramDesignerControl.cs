@@ -1,6 +1,6 @@
 namespace ZalveRo.Control_Related.Designer
 {
-    partial class DiagramDesignerControl
+    public partial class BAAAABBA2680
     {
         /// <summary>
         /// This allows the context menu elements of the control to be initialised.
@@ -498,13 +498,12 @@ namespace ZalveRo.Control_Related.Designer
             this.theRegenerateLinkNameMenuItem.Text = theResourceManager.GetString("DCM_theRegenateLinkName", theCultureInfo);
             this.theRegenerateLinkNameMenuItem.Click += new System.EventHandler(this.theRegenerateLinkNameMenuItem_Click);
             this.theExtractToMenuItem.Click += new System.EventHandler(this.theExtractToMenuItem_Click);
-            // The extract drop-down lists file, clipboard, Word and web. The Excel and XAML items
-            // below are given captions and handlers, but they are not in this list or in the
-            // file-as list.
+            // The extract drop-down lists file, clipboard, Word, Excel and web.
             this.theExtractToMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.theFileAsMenuItem,
             this.theClipboardAsMenuItem,
             this.theExtractToMicrosoftWordMenuItem,
+            this.theExtractToMicrosoftExcelMenuItem,
             this.theSendToWebMenuItem});
             this.theExtractToMenuItem.Text = theResourceManager.GetString("DCM_theExtractToMenuItemText", theCultureInfo);
             // The extract entry reuses the sender tool's icon.
@@ -523,11 +522,12 @@ namespace ZalveRo.Control_Related.Designer
             this.theSendToWebMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Browser.bmp")));
             this.theSendToWebMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theFileAsMenuItem.Click += new System.EventHandler(this.theFileAsMenuItem_Click);
-            // The export formats are listed in this order: EMF, PNG, SVG, then thumbnail.
+            // The export formats are listed in this order: EMF, PNG, SVG, XAML, then thumbnail.
             this.theFileAsMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.theRenderDiagramToEMFFileMenuItem,
             this.theRenderDiagramToPNGFileMenuItem,
             this.theRenderDiagramToSVGFileMenuItem,
+            this.theRenderDiagramToXAMLFileMenuItem,
             this.theRenderDiagramToFileThumbnailMenuItem});
             this.theFileAsMenuItem.Text = theResourceManager.GetString("DCM_theFileAsMenuItem", theCultureInfo);
             this.theRenderDiagramToPNGFileMenuItem.Text = theResourceManager.GetString("DCM_theRenderDiagramToPNGFileMenuItem", theCultureInfo);
@@ -713,5 +713,100 @@ namespace ZalveRo.Control_Related.Designer
             // reach the control through it.
             this.ContextMenuStrip = this.theContextMenu;
         }
+    }
+
+    /// <summary>
+    /// The readable names this builder uses, standing for the canvas's numbered menu items (their
+    /// handlers in BAAAABBA2680.Events.cs read the same numbers; DesignerX.cs, Tree.cs and
+    /// Navigator.cs give the same numbers to the browse, search and context menu entries). The
+    /// look, colour, pen width, transparency, same, show and hide entries and their handlers come
+    /// from the canvas's base C_ContextMenu. The four helpers are the canvas's menu builders.
+    /// </summary>
+    public partial class BAAAABBA2680
+    {
+		protected System.Windows.Forms.ContextMenuStrip theContextMenu { get { return BAABBBBB607; } set { BAABBBBB607 = value; } }
+		protected System.Windows.Forms.ToolStripMenuItem theSelectAllMenuItem { get { return ABABBABA2724; } }
+		protected System.Windows.Forms.ToolStripMenuItem theSameHeightsMenuItem { get { return ABABBAAB2725; } }
+		protected System.Windows.Forms.ToolStripMenuItem theSameWidthsMenuItem { get { return ABABBAAA2726; } }
+		protected System.Windows.Forms.ToolStripMenuItem theAlignMenuItem { get { return ABABABBB2727; } }
+		protected System.Windows.Forms.ToolStripMenuItem theAlignTopsMenuItem { get { return ABABABBA2728; } }
+		protected System.Windows.Forms.ToolStripMenuItem theAlignBottomsMenuItem { get { return ABABABAB2729; } }
+		protected System.Windows.Forms.ToolStripMenuItem theAlignLeftsMenuItem { get { return ABABABAA2730; } }
+		protected System.Windows.Forms.ToolStripMenuItem theAlignRightsMenuItem { get { return ABABAABB2731; } }
+		protected System.Windows.Forms.ToolStripMenuItem theHorizontalCentreMenuItem { get { return ABABAABA2732; } }
+		protected System.Windows.Forms.ToolStripMenuItem theVerticalCentresMenuItem { get { return ABABAAAB2733; } }
+		protected System.Windows.Forms.ToolStripSeparator toolStripSeparator46 { get { return ABABAAAA2734; } }
+		protected System.Windows.Forms.ToolStripMenuItem theLinkSelectMenuItem { get { return ABAABBBB2735; } }
+		protected System.Windows.Forms.ToolStripMenuItem theSwapLinkEndsMenuItem { get { return ABAABBBA2736; } }
+		protected System.Windows.Forms.ToolStripMenuItem theRegenerateLinkNameMenuItem { get { return ABAABBAB2737; } }
+		protected System.Windows.Forms.ToolStripSeparator toolStripSeparator8 { get { return ABAABBAA2738; } }
+		protected System.Windows.Forms.ToolStripMenuItem theExtractToMenuItem { get { return ABAABABB2739; } }
+		protected System.Windows.Forms.ToolStripMenuItem theExtractToMicrosoftWordMenuItem { get { return ABAABABA2740; } }
+		protected System.Windows.Forms.ToolStripMenuItem theExtractToMicrosoftExcelMenuItem { get { return ABAABAAB2741; } }
+		protected System.Windows.Forms.ToolStripMenuItem theFileAsMenuItem { get { return ABAABAAA2742; } }
+		protected System.Windows.Forms.ToolStripMenuItem theRenderDiagramToPNGFileMenuItem { get { return ABAAABBB2743; } }
+		protected System.Windows.Forms.ToolStripMenuItem theRenderDiagramToEMFFileMenuItem { get { return ABAAABBA2744; } }
+		protected System.Windows.Forms.ToolStripMenuItem theRenderDiagramToSVGFileMenuItem { get { return ABAAABAB2745; } }
+		protected System.Windows.Forms.ToolStripMenuItem theRenderDiagramToXAMLFileMenuItem { get { return ABAAABAA2746; } }
+		protected System.Windows.Forms.ToolStripMenuItem theRenderDiagramToFileThumbnailMenuItem { get { return ABAAAABB2747; } }
+		protected System.Windows.Forms.ToolStripMenuItem theClipboardAsMenuItem { get { return ABAAAABA2748; } }
+		protected System.Windows.Forms.ToolStripMenuItem theRenderDiagramToClipboardMenuItem { get { return ABAAAAAB2749; } }
+		protected System.Windows.Forms.ToolStripMenuItem theRenderDiagramToClipboardThumbnailMenuItem { get { return ABAAAAAA2750; } }
+		protected System.Windows.Forms.ToolStripMenuItem theDeleteMenuItem { get { return AABBBBBB2751; } }
+		protected System.Windows.Forms.ToolStripMenuItem theRestoreDeletesMenuItem { get { return AABBBBBA2752; } }
+		protected System.Windows.Forms.ToolStripSeparator toolStripSeparator39 { get { return AABBBBAB2753; } }
+		protected System.Windows.Forms.ToolStripSeparator toolStripSeparator54 { get { return AABBBBAA2754; } }
+		protected System.Windows.Forms.ToolStripMenuItem theBrowseNowMenuItem { get { return AABBBABB2755; } }
+		protected System.Windows.Forms.ToolStripMenuItem thesearchForUsingMenuItem { get { return AABBBABA2756; } }
+		protected System.Windows.Forms.ToolStripMenuItem theZalveRoThisMenuItem { get { return AABBBAAB2757; } }
+		protected System.Windows.Forms.ToolStripMenuItem theZalveRoWikiThisMenuItem { get { return AABBBAAA2758; } }
+		protected System.Windows.Forms.ToolStripMenuItem theZalveRoSiteThisMenuItem { get { return AABBABBB2759; } }
+		protected System.Windows.Forms.ToolStripMenuItem theGoogleThisMenuItem { get { return AABBABBA2760; } }
+		protected System.Windows.Forms.ToolStripMenuItem theYahooThisMenuItem { get { return AABBABAB2761; } }
+		protected System.Windows.Forms.ToolStripMenuItem theEbayThisMenuItem { get { return AABBABAA2762; } }
+		protected System.Windows.Forms.ToolStripMenuItem theAmazonThisMenuItem { get { return AABBAABB2763; } }
+		protected System.Windows.Forms.ToolStripMenuItem theWikiPediaThisMenuItem { get { return AABBAABA2764; } }
+		protected System.Windows.Forms.ToolStripMenuItem theMSNThisMenuItem { get { return AABBAAAB2765; } }
+		protected System.Windows.Forms.ToolStripMenuItem theYouTubeThisMenuItem { get { return AABBAAAA2766; } }
+		protected System.Windows.Forms.ToolStripMenuItem theMySpaceThisMenuItem { get { return AABABBBB2767; } }
+		protected System.Windows.Forms.ToolStripMenuItem theFaceBookThisMenuItem { get { return AABABBBA2768; } }
+		protected System.Windows.Forms.ToolStripMenuItem theSaveMenuItem { get { return AABABBAB2769; } }
+		protected System.Windows.Forms.ToolStripMenuItem theBringToFrontMenuItem { get { return ABAABBAA2994; } }
+		protected System.Windows.Forms.ToolStripMenuItem theBringForwardOneMenuItem { get { return ABAABABB2995; } }
+		protected System.Windows.Forms.ToolStripMenuItem theUndoMenuItem { get { return ABAABAAA2998; } }
+		protected System.Windows.Forms.ToolStripMenuItem theRedoMenuItem { get { return ABAAABBB2999; } }
+		protected System.Windows.Forms.ToolStripMenuItem theRedoMenuItem2 { get { return ABAAABBA3000; } }
+		protected System.Windows.Forms.ToolStripMenuItem theStartInkingMenuItem { get { return ABBABABB2707; } }
+		protected System.Windows.Forms.ToolStripMenuItem theCloseInkToolsMenuItem { get { return ABBABABA2708; } }
+		protected System.Windows.Forms.ToolStripMenuItem theLastDiagramMenuItem { get { return ABBABAAB2709; } }
+		protected System.Windows.Forms.ToolStripMenuItem theOpenMenuItem { get { return ABBABAAA2710; } }
+		protected System.Windows.Forms.ToolStripMenuItem theOpenTreeMenuItem { get { return ABBAABBB2711; } }
+		protected System.Windows.Forms.ToolStripMenuItem theOpenListerMenuItem { get { return ABBAABBA2712; } }
+		protected System.Windows.Forms.ToolStripMenuItem theOpenItemSourcerMenuItem { get { return ABBAABAB2713; } }
+		protected System.Windows.Forms.ToolStripMenuItem theOpenItemSheetMenuItem { get { return ABBAABAA2714; } }
+		protected System.Windows.Forms.ToolStripMenuItem theOpenPainterMenuItem { get { return ABBAAABB2715; } }
+		protected System.Windows.Forms.ToolStripMenuItem theOpenWizardMenuItem { get { return ABBAAABA2716; } }
+		protected System.Windows.Forms.ToolStripMenuItem theRenameMenuItem { get { return ABBAAAAB2717; } }
+		protected System.Windows.Forms.ToolStripMenuItem theChangeStereotypeMenuItem { get { return ABBAAAAA2718; } }
+		protected System.Windows.Forms.ToolStripMenuItem theRelocateToHereMenuItem { get { return ABABBBBB2719; } }
+		protected System.Windows.Forms.ToolStripMenuItem theMarkSpotToolStripMenuItem { get { return ABABBBBA2720; } }
+		protected System.Windows.Forms.ToolStripMenuItem theMoveToLastMenuItem { get { return ABABBBAB2721; } }
+		protected System.Windows.Forms.ToolStripSeparator toolStripSeparator42 { get { return ABABBBAA2722; } }
+		protected System.Windows.Forms.ToolStripSeparator toolStripSeparator19 { get { return ABABBABB2723; } }
+		protected System.Windows.Forms.ToolStripMenuItem theDisplayMenuItem { get { return ABABAABA2988; } }
+		protected System.Windows.Forms.ToolStripMenuItem theRenderDiagramToFileMenuItem { get { return ABABAAAB2989; } }
+		protected System.Windows.Forms.ToolStripMenuItem theDisplayContextMenuItem { get { return ABABAAAA2990; } }
+		protected System.Windows.Forms.ToolStripMenuItem theOrderMenuItem { get { return ABAABBAB2993; } }
+		protected System.Windows.Forms.ToolStripMenuItem theDiagramMenuItem { get { return ABAABAAB2997; } }
+		protected System.Windows.Forms.ToolStripSeparator toolStripSeparator51 { get { return ABAABABA2996; } }
+		protected System.Windows.Forms.ToolStripSeparator toolStripSeparator52 { get { return ABBBABAA2954; } }
+		protected System.Windows.Forms.ToolStripSeparator toolStripSeparator53 { get { return ABBBABBB2951; } }
+		protected System.Windows.Forms.ToolStripSeparator toolStripSeparator48 { get { return toolStripSeparator3; } }
+
+		private System.Drawing.Image GetEmbeddedImage(string inResourceName) { return AAAAABAB505(inResourceName); }
+		private void InitialiseContextMenuItems1() { BuildNewDiagramMenu(); }
+		private void InitialiseContextMenuItems2() { AABBBBBA3008(); }
+		private void InitialiseContextMenuItems3() { AABBBBBB3007(); }
+		private void InitialiseContextMenuItems4() { BPMNLinkContextMenuStrip(); }
     }
 }
