@@ -160,7 +160,7 @@ namespace ZalveRo.Tests.Designer
         void Update(object sender, BAAABABB7027 inInstruction, EventArgs e)
         {
             if (inInstruction.BAAABAAA7030 == 200)
-                foreach (tDiagramDataSet.tDiagramRow row in inInstruction.BAAAAAAB7037) { Diagrams[0].DIAGRAMZOOM = row.DIAGRAMZOOM; Diagrams[0].DIAGRAMDESCRIPTION = row.DIAGRAMDESCRIPTION; }
+                foreach (tDiagramDataSet.tDiagramRow row in inInstruction.BAAAAAAB7037) Diagrams[0].DIAGRAMZOOM = row.DIAGRAMZOOM;
             if (inInstruction.BAAABAAA7030 != 300) return;
             foreach (tDiagramItemDataSet.tDiagramItemRow row in inInstruction.theDiagramItemTable)
             {

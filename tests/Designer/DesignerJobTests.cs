@@ -145,22 +145,6 @@ namespace ZalveRo.Tests.Designer
         }
 
         [Fact]
-        public void AnInkStrokeIsSavedWithTheDiagramAndLoadsBackWithIt()
-        {
-            host.Execute(CommandType.StartInking);
-            host.Execute(CommandType.BallPointPen);
-            host.Mouse("OnMouseDown", 50, 50);
-            host.Mouse("OnMouseMove", 90, 70);
-            host.Mouse("OnMouseUp", 120, 90);
-            host.Execute(CommandType.Save);
-            Assert.NotEqual("", host.Diagrams[0].DIAGRAMDESCRIPTION);
-            host.Designer.LoadDiagram(DesignerHost.DiagramItemID, "Diagram", true, "", true, false);
-            Microsoft.Ink.InkOverlay overlay = (Microsoft.Ink.InkOverlay)typeof(ZalveRo.Control_Related.Designer.BAAAABBA2680)
-                .GetField("ABBBBBAB2689", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(host.Designer);
-            Assert.Equal(1, overlay.Ink.Strokes.Count);
-        }
-    
-        [Fact]
         public void AnEmptyDiagramWithoutItsPlateSaves()
         {
             host.Diagrams[0].BAAAAABB5499 = false;

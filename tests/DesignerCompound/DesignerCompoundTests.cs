@@ -88,5 +88,32 @@ namespace ZalveRo.Tests.DesignerCompound
                 Assert.Contains("Product", File.ReadAllText(Path.ChangeExtension(file, "svg")));
             }
         }
+    
+        [Fact]
+        public void InkDrawnOnARepositoryDiagramIsSavedAndLoadsBackWithIt()
+        {
+            using (CompoundHost host = new CompoundHost())
+            {
+                OrdersDiagram(host);
+                host.WriteItem(20, ItemTypeIDfor.ClassDiagram, "Other");
+                host.Write("tDiagram", "DiagramID", 20, "ItemID", 20, "DIAGRAMZOOM", 1.0, "DIAGRAMWIDTH", 800, "DIAGRAMHEIGHT", 600);
+                ZalveRo.Control_Related.Designer.Designer canvas = (ZalveRo.Control_Related.Designer.Designer)typeof(ZalveRo.Control_Related.Designer.DesignerCompound)
+                    .GetField("theDiagrammer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(host.Designer);
+
+                // The toolbar's Start inking, a stroke with the left button, then Save.
+                host.Designer.BABBBBAB577(CommandType.StartInking, ItemTypeIDfor.Unknown, 0, 0, 0, 0, "", null);
+                foreach (string move in new[] { "OnMouseDown", "OnMouseMove", "OnMouseUp" })
+                    typeof(Control).GetMethod(move, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(canvas, new object[] { new MouseEventArgs(MouseButtons.Left, 1, move == "OnMouseDown" ? 40 : 140, move == "OnMouseDown" ? 40 : 90, 0) });
+                host.Designer.BABBBBAB577(CommandType.Save, ItemTypeIDfor.Unknown, 0, 0, 0, 0, "", null);
+
+                host.OpenDiagram(20, ItemTypeIDfor.ClassDiagram, "Other");
+                Microsoft.Ink.InkOverlay overlay = (Microsoft.Ink.InkOverlay)typeof(ZalveRo.Control_Related.Designer.BAAAABBA2680)
+                    .GetField("ABBBBBAB2689", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(canvas);
+                Assert.Equal(0, overlay.Ink.Strokes.Count);
+                host.OpenDiagram(10, ItemTypeIDfor.ClassDiagram, "Orders");
+                Assert.Equal(1, overlay.Ink.Strokes.Count);
+            }
+        }
     }
 }
