@@ -102,6 +102,10 @@ namespace ZalveRo.Tests.DesignerCompound
 
                 // The toolbar's Start inking, a stroke with the left button, then Save.
                 host.Designer.BABBBBAB577(CommandType.StartInking, ItemTypeIDfor.Unknown, 0, 0, 0, 0, "", null);
+                // The toolbar now offers its ink tools: Close ink tools is enabled.
+                Control toolbar = host.Designer.Controls.Find("theDesignerToolBar", true).Single();
+                ToolStripItem close = (ToolStripItem)toolbar.GetType().GetField("theCloseInkToolsButton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(toolbar);
+                Assert.True(close.Enabled);
                 foreach (string move in new[] { "OnMouseDown", "OnMouseMove", "OnMouseUp" })
                     typeof(Control).GetMethod(move, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                         .Invoke(canvas, new object[] { new MouseEventArgs(MouseButtons.Left, 1, move == "OnMouseDown" ? 40 : 140, move == "OnMouseDown" ? 40 : 90, 0) });
