@@ -169,5 +169,35 @@ namespace ZalveRo.Tests.Designer
                 Assert.Contains("Beta", text);
             }
         }
+
+        [Fact]
+        public void TheCanvasMenusSvgAndPngEntriesWriteTheDiagram()
+        {
+            host.Place(ItemTypeIDfor.Class, "Alpha", 40, 60);
+            host.Place(ItemTypeIDfor.Class, "Beta", 300, 60);
+            host.Execute(CommandType.ClearSelection);
+            // The program's command filter hands the menu's render commands back to the designer.
+            host.Designer.AABAABBB471 += (s, command, type, stereotype, id, x, y, z, text, image, e) =>
+                (command.ToString().StartsWith("RenderDiagramTo") || command == CommandType.BBBBBBBB3327) && host.Designer.HandleCommand(command, type, id, x, y, z, text, false);
+            DesignerHost.AnsweringNo(() => MenuEntry(host.Designer.ContextMenuStrip.Items, "Render diagram to SVG file").PerformClick());
+            DesignerHost.AnsweringNo(() => MenuEntry(host.Designer.ContextMenuStrip.Items, "Render diagram to PNG file").PerformClick());
+            string svg = System.IO.File.ReadAllText(System.IO.Path.Combine(host.Graphics, "DiagramSVGFiles/100.svg"));
+            Assert.Contains("Alpha", svg);
+            Assert.Contains("Beta", svg);
+            using (System.Drawing.Image png = System.Drawing.Image.FromFile(System.IO.Path.Combine(host.Graphics, "DiagramPNGFiles/100.png")))
+                Assert.True(png.Width > 300);
+        }
+
+        static System.Windows.Forms.ToolStripItem MenuEntry(System.Windows.Forms.ToolStripItemCollection inItems, string inText)
+        {
+            foreach (System.Windows.Forms.ToolStripItem item in inItems)
+            {
+                if (item.Text == inText) return item;
+                System.Windows.Forms.ToolStripMenuItem menu = item as System.Windows.Forms.ToolStripMenuItem;
+                System.Windows.Forms.ToolStripItem found = menu == null ? null : MenuEntry(menu.DropDownItems, inText);
+                if (found != null) return found;
+            }
+            return null;
+        }
     }
 }

@@ -417,6 +417,7 @@ namespace ZalveRo.Control_Related.Designer
             BBBABBAB529 = inSettings;
             BBBABBAA530 = inResourceManager;
             BBBABABB531 = inCultureInfo;
+            InitialiseContextMenu();
             BBAABAAA566 = inDatabaseType;
             BBBABAAA3094 = new ABABBABA2468(inResourceManager, inCultureInfo, inGraphicLocation, inEvaluation);
             BBBBBAAA2566 = System.IO.Path.Combine(inGraphicLocation, "DiagramEnhancedMetaFiles");

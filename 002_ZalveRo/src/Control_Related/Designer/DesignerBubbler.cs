@@ -8,7 +8,7 @@ namespace ZalveRo.Control_Related.Designer
 	/// <summary>
 	/// Summary description for DesignerBubbler.
 	/// </summary>
-	public class AABBBAAB709: ZalveRo.Utility.BBBABBBA528
+	public class AABBBAAB709: ZalveRo.BaseControls.C_ContextMenu
 	{
 		public delegate void ExtractToHandler(object sender
                                             , int inDiagramItemID
