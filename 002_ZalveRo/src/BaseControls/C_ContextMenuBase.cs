@@ -3,13 +3,13 @@ using System.Drawing;
 namespace ZalveRo.BaseControls
 {
 	/// <summary>
-	/// Base of the context menu C_ContextMenu: the base control ABAABABB435 with the resource
+	/// Base of the context menu C_ContextMenu: the consumer control BBBABBBA528 with the resource
 	/// manager and culture the menu texts are read with, under the names the menu uses.
 	/// </summary>
-	public class C_ContextMenuBase : ABAABABB435
+	public class C_ContextMenuBase : ZalveRo.Utility.BBBABBBA528
 	{
-		protected System.Resources.ResourceManager theResourceManager;
-		protected System.Globalization.CultureInfo theCultureInfo;
+		protected System.Resources.ResourceManager theResourceManager { get { return BBBABBAA530; } set { BBBABBAA530 = value; } }
+		protected System.Globalization.CultureInfo theCultureInfo { get { return BBBABABB531; } set { BBBABABB531 = value; } }
 
 		/// <summary>
 		/// An embedded image by its resource name; a 1x1 blank bitmap where there is none.

@@ -361,6 +361,8 @@ namespace ZalveRo.Control_Related.Designer
             this.theNewLinkRequiresMenu.Image = AAAAABBA504(ItemTypeIDfor.Requires);
             this.theNewLinkRequiresMenu.ImageTransparentColor = Color.Magenta;
 
+            // BAABBBBB607 starts out disabled. Nothing in this method enables it again.
+            this.BAABBBBB607.Enabled = false;
         }
     }
 }
