@@ -573,6 +573,11 @@ namespace ZalveRo
             {
                 Directory.CreateDirectory(cursorsPath);
             }
+            // The renderer writes each diagram's pictures to these folders under Graphics.
+            foreach (string renderFolder in new string[] { "DiagramPNGFiles", "DiagramSVGFiles", "DiagramXAMLFiles", "DiagramEnhancedMetaFiles" })
+            {
+                Directory.CreateDirectory(graphicsPath + "\\" + renderFolder);
+            }
 
             printedGraphicsPath = programPath + "\\PrintedGraphics";
             if (!Directory.Exists(printedGraphicsPath))
