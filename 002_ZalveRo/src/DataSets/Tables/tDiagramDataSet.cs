@@ -208,35 +208,35 @@ namespace ZalveRo {
             /// <summary>Column I_VerticalScrollBar.</summary>
             public int I_VerticalScrollBar { get { return (int)this["I_VerticalScrollBar"]; } set { this["I_VerticalScrollBar"] = value; } }
 
-            /// <summary>Column DIAGRAMPAPERTYPE.</summary>
-            public byte DIAGRAMPAPERTYPE { get { return (byte)this["DIAGRAMPAPERTYPE"]; } set { this["DIAGRAMPAPERTYPE"] = value; } }
+            /// <summary>The designer's name for column DiagramType.</summary>
+            public byte DIAGRAMPAPERTYPE { get { return System.Convert.ToByte(this["DiagramType"]); } set { this["DiagramType"] = (int)value; } }
 
-            /// <summary>Column DIAGRAMWIDTH.</summary>
-            public int DIAGRAMWIDTH { get { return (int)this["DIAGRAMWIDTH"]; } set { this["DIAGRAMWIDTH"] = value; } }
+            /// <summary>The designer's name for column ABBBBAAB901.</summary>
+            public int DIAGRAMWIDTH { get { return (int)this["ABBBBAAB901"]; } set { this["ABBBBAAB901"] = value; } }
 
-            /// <summary>Column DIAGRAMHEIGHT.</summary>
-            public int DIAGRAMHEIGHT { get { return (int)this["DIAGRAMHEIGHT"]; } set { this["DIAGRAMHEIGHT"] = value; } }
+            /// <summary>The designer's name for column ABBBBAAA902.</summary>
+            public int DIAGRAMHEIGHT { get { return (int)this["ABBBBAAA902"]; } set { this["ABBBBAAA902"] = value; } }
 
-            /// <summary>Column DIAGRAMZOOM.</summary>
-            public double DIAGRAMZOOM { get { return (double)this["DIAGRAMZOOM"]; } set { this["DIAGRAMZOOM"] = value; } }
+            /// <summary>The designer's name for column BBBAAABA2588.</summary>
+            public double DIAGRAMZOOM { get { return (double)this["BBBAAABA2588"]; } set { this["BBBAAABA2588"] = value; } }
 
-            /// <summary>Column DIAGRAMDESCRIPTION.</summary>
-            public string DIAGRAMDESCRIPTION { get { return (string)this["DIAGRAMDESCRIPTION"]; } set { this["DIAGRAMDESCRIPTION"] = value; } }
+            /// <summary>The designer's name for column BAAABBAB5489.</summary>
+            public string DIAGRAMDESCRIPTION { get { return (string)this["BAAABBAB5489"]; } set { this["BAAABBAB5489"] = value; } }
 
-            /// <summary>Column LASTUPDATE.</summary>
-            public global::System.DateTime LASTUPDATE { get { return (global::System.DateTime)this["LASTUPDATE"]; } set { this["LASTUPDATE"] = value; } }
+            /// <summary>The designer's name for column BAAAABAB5497.</summary>
+            public global::System.DateTime LASTUPDATE { get { return (global::System.DateTime)this["BAAAABAB5497"]; } set { this["BAAAABAB5497"] = value; } }
 
-            /// <summary>Column MODIFIED.</summary>
-            public bool MODIFIED { get { return (bool)this["MODIFIED"]; } set { this["MODIFIED"] = value; } }
+            /// <summary>The designer's name for column BAAABBBB5487.</summary>
+            public bool MODIFIED { get { return (bool)this["BAAABBBB5487"]; } set { this["BAAABBBB5487"] = value; } }
 
-            /// <summary>Column DIAGRAMHISTORICVERSION.</summary>
-            public int DIAGRAMHISTORICVERSION { get { return (int)this["DIAGRAMHISTORICVERSION"]; } set { this["DIAGRAMHISTORICVERSION"] = value; } }
+            /// <summary>The designer's name for column BAAAABAA5498.</summary>
+            public int DIAGRAMHISTORICVERSION { get { return (int)this["BAAAABAA5498"]; } set { this["BAAAABAA5498"] = value; } }
 
-            /// <summary>Column ISO8601DATE.</summary>
-            public string ISO8601DATE { get { return (string)this["ISO8601DATE"]; } set { this["ISO8601DATE"] = value; } }
+            /// <summary>The designer's name for column BAAAABBB5495.</summary>
+            public string ISO8601DATE { get { return (string)this["BAAAABBB5495"]; } set { this["BAAAABBB5495"] = value; } }
 
-            /// <summary>Column SAVEDPROFILEVERSION.</summary>
-            public string SAVEDPROFILEVERSION { get { return (string)this["SAVEDPROFILEVERSION"]; } set { this["SAVEDPROFILEVERSION"] = value; } }
+            /// <summary>The designer's name for column BAAAABBA5496.</summary>
+            public string SAVEDPROFILEVERSION { get { return (string)this["BAAAABBA5496"]; } set { this["BAAAABBA5496"] = value; } }
 
             /// <summary>Column DiagramTypeID.</summary>
             public int DiagramTypeID { get { return (int)this["DiagramTypeID"]; } set { this["DiagramTypeID"] = value; } }
