@@ -2368,6 +2368,8 @@ namespace ZalveRo.Utility
             System.Data.SQLite.SQLiteDataAdapter returnAdapter = new System.Data.SQLite.SQLiteDataAdapter();
             System.Data.DbType myEnumDataType = DbType.String;
             returnAdapter.InsertCommand = new System.Data.SQLite.SQLiteCommand("", AAAABBBA1008);
+            // The row the insert's SELECT returns carries the new key back into the DataRow.
+            returnAdapter.InsertCommand.UpdatedRowSource = UpdateRowSource.FirstReturnedRecord;
             returnAdapter.UpdateCommand = new System.Data.SQLite.SQLiteCommand("", AAAABBBA1008);
             returnAdapter.SelectCommand = new System.Data.SQLite.SQLiteCommand("", AAAABBBA1008);
 
