@@ -1028,26 +1028,28 @@ namespace ZalveRo
                     OnFillTable(this, ConsumerType.DiagramViewer, FillTableType.ItemTypeViewTable, AABBABAB457, new EventArgs());
                 }
 
+                // The pages the item type shows are kept in their Enabled flag: Mono ignores a
+                // TabPage's Visible, so it could not be read back.
                 foreach (vItemTypeDataSet.AAAAABAA3834 theRow in BBBAABAB537.BAAAABBB7031)
                 {
                     if ((ItemTypeIDfor)theRow.AABBBAAA198 == inItemType)
                     {
-                        PageGeneral.Visible = theRow.ABBAABBB3479;
-                        PageAttributes.Visible = theRow.ABBAABBA3480;
-                        PageOperations.Visible = theRow.ABBAABAA3482;
-                        PageFormalArguments.Visible = theRow.ABBAAABB3483;
-                        PageNested.Visible = theRow.ABBAAAAA3486;
-                        PageComponents.Visible = theRow.ABABBBBB3487;
-                        PageAppears.Visible = theRow.ABABBBBA3488;
-                        PageLinkedTo.Visible = theRow.ABABBBAB3489;
-                        PageColours.Visible = theRow.AAAAAABA3836;
+                        PageGeneral.Enabled = theRow.ABBAABBB3479;
+                        PageAttributes.Enabled = theRow.ABBAABBA3480;
+                        PageOperations.Enabled = theRow.ABBAABAA3482;
+                        PageFormalArguments.Enabled = theRow.ABBAAABB3483;
+                        PageNested.Enabled = theRow.ABBAAAAA3486;
+                        PageComponents.Enabled = theRow.ABABBBBB3487;
+                        PageAppears.Enabled = theRow.ABABBBBA3488;
+                        PageLinkedTo.Enabled = theRow.ABABBBAB3489;
+                        PageColours.Enabled = theRow.AAAAAABA3836;
                         theItemTypeNameUC = theRow.AABBABBB199.ToString().Trim();
                         break;
                     }
                 }
                 // The image-usage page depends only on the item being an image type, not on the
                 // type view row.
-                PageImageUsed.Visible = (ItemTypeIDfor.Image == inItemType);
+                PageImageUsed.Enabled = (ItemTypeIDfor.Image == inItemType);
                 #endregion
 
                 // Remembers the selected tab before pages are removed. If that page disappears,
@@ -1064,7 +1066,7 @@ namespace ZalveRo
                 LinkToLoaded = false;
 
                 #region Colour settings
-                if (PageColours.Visible)
+                if (PageColours.Enabled)
                 {
                     AddTabPageIfMissing(PageColours);
                     LoadColours(inItemID);
@@ -1080,7 +1082,7 @@ namespace ZalveRo
                 #endregion
 
                 #region Appears details
-                if (PageAppears.Visible)
+                if (PageAppears.Enabled)
                 {
                     AddTabPageIfMissing(PageAppears);
                     #region Check to see if we need to fetch the Lister details
@@ -1101,7 +1103,7 @@ namespace ZalveRo
                 #endregion
 
                 #region LinkedTo details
-                if (PageLinkedTo.Visible)
+                if (PageLinkedTo.Enabled)
                 {
                     AddTabPageIfMissing(PageLinkedTo);
                     #region Check to see if we need to fetch the Lister details
@@ -1122,7 +1124,7 @@ namespace ZalveRo
                 #endregion
 
                 #region Image Used By details
-                if (PageImageUsed.Visible)
+                if (PageImageUsed.Enabled)
                 {
                     AddTabPageIfMissing(PageImageUsed);
                     #region Check to see if we need to fetch the Lister details
@@ -1142,7 +1144,7 @@ namespace ZalveRo
                 }
                 #endregion
 
-                if (PageAttributes.Visible)
+                if (PageAttributes.Enabled)
                 {
                     AddTabPageIfMissing(PageAttributes);
                 }
@@ -1155,7 +1157,7 @@ namespace ZalveRo
                     theTabControl.Controls.Remove(PageAttributes);
                 }
 
-                if (PageOperations.Visible)
+                if (PageOperations.Enabled)
                 {
                     AddTabPageIfMissing(PageOperations);
                 }
@@ -1168,7 +1170,7 @@ namespace ZalveRo
                     theTabControl.Controls.Remove(PageOperations);
                 }
 
-                if (PageFormalArguments.Visible)
+                if (PageFormalArguments.Enabled)
                 {
                     AddTabPageIfMissing(PageFormalArguments);
                 }
@@ -1181,7 +1183,7 @@ namespace ZalveRo
                     theTabControl.Controls.Remove(PageFormalArguments);
                 }
 
-                if (PageNested.Visible)
+                if (PageNested.Enabled)
                 {
                     AddTabPageIfMissing(PageNested);
                 }
@@ -1194,7 +1196,7 @@ namespace ZalveRo
                     theTabControl.Controls.Remove(PageNested);
                 }
 
-                if (PageComponents.Visible)
+                if (PageComponents.Enabled)
                 {
                     AddTabPageIfMissing(PageComponents);
                 }

@@ -24,8 +24,6 @@ namespace ZalveRo.Tests.Navigator
             inForm.Controls.Add(new TextBox { Name = "next" });
             inForm.Show();
             inRepository.Item(7, ItemTypeIDfor.Requirement, 0, "Fast start", "tRequirement", "ReasonFor", "Customers ask");
-            // The item type's row says which of the sheet's tabs its items show.
-            inRepository.Run("UPDATE tItemType SET ShowGeneralTabPage = 1, ShowAttributesTabPage = 0, ShowOperationsTabPage = 0, ShowFormalArgumentsTabPage = 0, ShowNestedTabPage = 0, ShowComponentsTabPage = 0, ShowAppearsTabPage = 0, ShowLinkedToTabPage = 0, ShowColoursTabPage = 0");
             return sheet;
         }
 

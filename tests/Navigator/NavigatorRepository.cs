@@ -46,13 +46,6 @@ namespace ZalveRo.Tests.Navigator
             };
             _answer.Start();
             Controller.CreateAndFillTest();
-            // The images' thumbnails, which the item sheet's image list shows.
-            using (System.Drawing.Bitmap thumbnail = new System.Drawing.Bitmap(4, 4))
-            using (MemoryStream png = new MemoryStream())
-            {
-                thumbnail.Save(png, System.Drawing.Imaging.ImageFormat.Png);
-                Run("UPDATE tImage SET STHUMB = @png", new SQLiteParameter("@png", png.ToArray()));
-            }
         }
 
         public void Dispose()

@@ -24,7 +24,6 @@ namespace ZalveRo.Tests.Navigator
                 repository.Item(11, ItemTypeIDfor.Requirement, 10, "Fast start", "tRequirement", "ReasonFor", "Customers ask");
                 repository.Item(12, ItemTypeIDfor.Actor, 10, "Customer", "tActor");
                 repository.Item(13, ItemTypeIDfor.UseCaseDiagram, 10, "Use cases", "tDiagram");
-                repository.Run("UPDATE tItemType SET ShowGeneralTabPage = 1, ShowAttributesTabPage = 0, ShowOperationsTabPage = 0, ShowFormalArgumentsTabPage = 0, ShowNestedTabPage = 0, ShowComponentsTabPage = 0, ShowAppearsTabPage = 0, ShowLinkedToTabPage = 0, ShowColoursTabPage = 0");
                 ZalveRo.Navigator navigator = new ZalveRo.Navigator(DatabaseType.SQLite, new ResourceManager("ZalveRo.Resource", typeof(ZalveRo.Navigator).Assembly), CultureInfo.InvariantCulture,
                     System.IO.Path.GetTempPath(), "", "data source=" + repository.File, null, false, new Utility.BAABBBBB4447(), repository.File);
                 navigator.BBBAABAA538 += (sender, consumer, table, parameters, e) => repository.Controller.AABBABBB8135(consumer, table, parameters);
