@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Resources;
@@ -78,6 +80,113 @@ namespace ZalveRo.Tests.Navigator
 
                 Assert.Equal(new string('x', 100), repository.Query("SELECT Name FROM tItem WHERE ItemID = 7"));
                 Assert.Single(repository.Messages);
+            }
+        }
+
+        /// <summary>The field sets of the General tab's host that show.</summary>
+        static string ShownFieldSets(ItemSheet inSheet)
+        {
+            return string.Join(",", inSheet.Controls.Find("theItemFieldSet", true).Single().Controls.Cast<Control>().Where(c => c.Name.EndsWith("FieldSet") && c.Visible).Select(c => c.Name));
+        }
+
+        [Fact]
+        public void EachItemTypeOpensItsFieldSetOnAnItemOfItsType()
+        {
+            using (Form form = new Form())
+            using (NavigatorRepository repository = new NavigatorRepository(form))
+            {
+                ItemSheet sheet = Sheet(form, repository);
+                // Each type with the table of its own columns and the field set that shows it (the
+                // requirement's is above).
+                Tuple<ItemTypeIDfor, string, string>[] types = {
+                    Tuple.Create(ItemTypeIDfor.UseCase, "tUseCase", "theUseCaseFieldSet"),
+                    Tuple.Create(ItemTypeIDfor.Actor, "tActor", "theActorFieldSet"), Tuple.Create(ItemTypeIDfor.Class, "tClass", "theClassFieldSet"),
+                    Tuple.Create(ItemTypeIDfor.Package, "tPackage", "thePackageFieldSet"), Tuple.Create(ItemTypeIDfor.Operation, "tOperation", "theOperationFieldSet"),
+                    Tuple.Create(ItemTypeIDfor.ABBAABBA6296, (string)null, "theReferenceFieldSet"), Tuple.Create(ItemTypeIDfor.SearchAttribute, "tSearchAttribute", "theSearchAttributeFieldSet"),
+                    Tuple.Create(ItemTypeIDfor.Host, "tHost", "theHostFieldSet"), Tuple.Create(ItemTypeIDfor.ImportFilter, "tImportFilter", "theImportFilterFieldSet"),
+                    Tuple.Create(ItemTypeIDfor.BibliographyStyle, "tBibliographyStyle", "theBibliographyStyleFieldSet"), Tuple.Create(ItemTypeIDfor.CitationStyle, "tCitationStyle", "theCitationStyleFieldSet"),
+                    Tuple.Create(ItemTypeIDfor.FootnoteStyle, "tFootnoteStyle", "theFootnoteStyleFieldSet"), Tuple.Create(ItemTypeIDfor.FigureAndTableStyle, "tFigureAndTableStyle", "theFigureAndTableStyleFieldSet") };
+                int itemID = 100;
+                foreach (Tuple<ItemTypeIDfor, string, string> type in types)
+                {
+                    repository.Item(++itemID, type.Item1, 0, type.Item3, type.Item2);
+                    sheet.BABBABBA7496(itemID, type.Item1, true);
+                    Assert.Equal(type.Item3, ShownFieldSets(sheet));
+                }
+
+                // An image with no picture of its own yet shows image 0's placeholder.
+                repository.Item(120, ItemTypeIDfor.Image, 0, "Logo", null);
+                sheet.BABBABBA7496(120, ItemTypeIDfor.Image, true);
+                Assert.Equal("theImageFieldSet", ShownFieldSets(sheet));
+                Assert.NotNull(sheet.Controls.Find("thePictureBox", true).OfType<ZalveRo.BaseControls.ImageBox>().Single().DisplayImage);
+
+                // An item-type item shows the tItemType row of its ID: here the package type, a container.
+                repository.Item(1, ItemTypeIDfor.ABAABBAB6577, 0, "Package", null);
+                sheet.BABBABBA7496(1, ItemTypeIDfor.ABAABBAB6577, true);
+                Assert.Equal("theItemTypeFieldSet", ShownFieldSets(sheet));
+                Control itemType = sheet.Controls.Find("theItemTypeFieldSet", true).Single();
+                Assert.Equal("Package", itemType.Controls.Find("Field_Name", true).Single().Controls.OfType<RichTextBox>().Single().Text);
+                Assert.True(itemType.Controls.Find("Field_Container", true).Single().Controls.OfType<CheckBox>().Single().Checked);
+                Assert.Empty(repository.Messages);
+            }
+        }
+
+        [Fact]
+        public void TheColoursTabShowsTheItemsColours()
+        {
+            using (Form form = new Form())
+            using (NavigatorRepository repository = new NavigatorRepository(form))
+            {
+                ItemSheet sheet = Sheet(form, repository);
+                repository.Run("UPDATE tItem SET FillColourFillType = 1, FillColourA = 255, FillColourR = 220, FillColourG = 20, FillColourB = 60 WHERE ItemID = 7");
+
+                sheet.BABBABBA7496(7, ItemTypeIDfor.Requirement, true);
+
+                Control fill = sheet.Controls.Find("theFillColourSetter", true).Single();
+                Assert.Equal("Crimson", fill.Controls.Find("theSingleColourComboBox", true).OfType<ComboBox>().Single().Text);
+                Assert.Empty(repository.Messages);
+            }
+        }
+
+        /// <summary>Brings the sheet's tab up and gives its list's entries as "group: entry".</summary>
+        static string[] Listed(ItemSheet inSheet, string inPage)
+        {
+            TabControl tabs = inSheet.Controls.Find("theTabControl", true).OfType<TabControl>().First();
+            TabPage page = tabs.TabPages.Cast<TabPage>().Single(p => p.Name == inPage);
+            tabs.SelectedTab = page;
+            Application.DoEvents();
+            Func<TreeNodeCollection, IEnumerable<TreeNode>> all = null;
+            all = nodes => nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(all(n.Nodes)));
+            int id;
+            return all(page.Controls.Find("theTreeView", true).OfType<TreeView>().Single().Nodes)
+                .Where(n => int.TryParse(n.Tag.ToString(), out id)).Select(n => n.Parent.Text + ": " + n.Text).ToArray();
+        }
+
+        [Fact(Skip = "The lists read each row's name after a prefix (DIAG:/NAME:/DOCO:, From:/To:, Item:) that the SQLite procedures spAppearsOnDiagramsViewTable, spLinkedToViewTable and spImageUsedViewTable do not give")]
+        public void TheAppearsLinkedToAndImageUsedTabsListTheirRows()
+        {
+            using (Form form = new Form())
+            using (NavigatorRepository repository = new NavigatorRepository(form))
+            {
+                ItemSheet sheet = Sheet(form, repository);
+                // Requirement 7 appears on diagram 8 and links to requirement 9; image item 10
+                // shows picture 5, which actor 11 shows too.
+                repository.Item(8, ItemTypeIDfor.UseCaseDiagram, 0, "Use cases", "tDiagram");
+                repository.Insert("tDiagramItem", "DiagramItemID", 1, "ItemIDofDiagram", 8, "ItemID", 7);
+                repository.Item(9, ItemTypeIDfor.Requirement, 0, "Law", "tRequirement", "RequirementID", 9);
+                repository.Insert("tLink", "LinkID", 1, "FromItemID", 7, "ToItemID", 9);
+                repository.Insert("tImage", "ImageID", 5, "PictureOfImage", repository.Query("SELECT PictureOfImage FROM tImage WHERE ImageID = 0"), "STHUMB", repository.Query("SELECT STHUMB FROM tImage WHERE ImageID = 0"));
+                repository.Item(10, ItemTypeIDfor.Image, 0, "Logo", null);
+                repository.Item(11, ItemTypeIDfor.Actor, 0, "Customer", "tActor");
+                repository.Run("UPDATE tItem SET ImageID = 5 WHERE ItemID IN (10, 11)");
+
+                sheet.BABBABBA7496(7, ItemTypeIDfor.Requirement, true);
+                Assert.Equal(new[] { "Diagram (1): Use cases [8]" }, Listed(sheet, "PageAppears"));
+                Assert.Equal(new[] { "To (1): Law [9]" }, Listed(sheet, "PageLinkedTo"));
+
+                sheet.BABBABBA7496(10, ItemTypeIDfor.Image, true);
+                Assert.Equal(new[] { "Used by (2): Customer [11]", "Used by (2): Logo [10]" }, Listed(sheet, "PageImageUsed"));
+                Assert.Empty(repository.Messages);
             }
         }
     }
