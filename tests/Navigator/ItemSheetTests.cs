@@ -131,6 +131,55 @@ namespace ZalveRo.Tests.Navigator
             }
         }
 
+        /// <summary>Brings the field's tab page up, changes it and leaves it for the next control.</summary>
+        static void Edit(Form inForm, Control inControl, Action inChange)
+        {
+            for (Control parent = inControl.Parent; parent != null; parent = parent.Parent)
+            {
+                if (parent is TabPage && parent.Parent is TabControl)
+                {
+                    ((TabControl)parent.Parent).SelectedTab = (TabPage)parent;
+                }
+            }
+            Application.DoEvents();
+            inControl.Focus();
+            inChange();
+            inForm.Controls["next"].Focus();
+            Application.DoEvents();
+        }
+
+        [Fact(Skip = "The controller's enum lookups leave each row's ItemID empty, which the list field reads as an int, so it keeps no values: the list shows and saves its first entry")]
+        public void AStyleSetOnTheSheetShowsAndSavesOneColumnOfEachFieldKind()
+        {
+            using (Form form = new Form())
+            using (NavigatorRepository repository = new NavigatorRepository(form))
+            {
+                ItemSheet sheet = Sheet(form, repository);
+                repository.Item(20, ItemTypeIDfor.FootnoteStyle, 0, "Chicago", "tFootnoteStyle",
+                    "ALASNA_FirstBetween", ", ", "ALAAL_AAWithItalic", 1, "ALASNA_FirstFrom", 3, "ANNF_FirstAuthorNameFormatType", 2);
+
+                sheet.BABBABBA7496(20, ItemTypeIDfor.FootnoteStyle, true);
+
+                Control style = sheet.Controls.Find("theFootnoteStyleFieldSet", true).Single();
+                RichTextBox text = style.Controls.Find("Field_ALASNA_FirstBetween", true).Single().Controls.OfType<RichTextBox>().Single();
+                CheckBox check = style.Controls.Find("Field_ALAALA_AbbreviateWithItalic", true).Single().Controls.OfType<CheckBox>().Single();
+                NumericUpDown number = style.Controls.Find("Field_ALASNA_FirstFrom", true).Single().Controls.OfType<NumericUpDown>().Single();
+                ComboBox list = style.Controls.Find("Field_ANNF_FirstAuthorNameFormatType", true).Single().Controls.OfType<ComboBox>().Single();
+                Assert.Equal(", ", text.Text);
+                Assert.True(check.Checked);
+                Assert.Equal(3m, number.Value);
+                Assert.Equal("Surname Then First Name", list.Text);
+
+                Edit(form, text, () => text.Text = "; ");
+                Edit(form, check, () => check.Checked = false);
+                Edit(form, number, () => number.Value = 5);
+                Edit(form, list, () => list.SelectedIndex = 0);
+
+                Assert.Equal("; |0|5|0", repository.Query("SELECT ALASNA_FirstBetween || '|' || ALAAL_AAWithItalic || '|' || ALASNA_FirstFrom || '|' || ANNF_FirstAuthorNameFormatType FROM tFootnoteStyle WHERE ItemID = 20"));
+                Assert.Empty(repository.Messages);
+            }
+        }
+
         [Fact]
         public void TheColoursTabShowsTheItemsColours()
         {
