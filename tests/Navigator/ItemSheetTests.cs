@@ -148,7 +148,7 @@ namespace ZalveRo.Tests.Navigator
             Application.DoEvents();
         }
 
-        [Fact(Skip = "The controller's enum lookups leave each row's ItemID empty, which the list field reads as an int, so it keeps no values: the list shows and saves its first entry")]
+        [Fact]
         public void AStyleSetOnTheSheetShowsAndSavesOneColumnOfEachFieldKind()
         {
             using (Form form = new Form())

@@ -36,7 +36,7 @@ namespace ZalveRo {
                 this.TableName = "tForFieldComboBox";
                 base.Columns.Add("ID", typeof(int));
                 base.Columns.Add("Name", typeof(string));
-                base.Columns.Add("ItemID", typeof(int));
+                base.Columns.Add("ItemID", typeof(int)).DefaultValue = 0;
             }
             
             public int Count { get { return this.Rows.Count; } }

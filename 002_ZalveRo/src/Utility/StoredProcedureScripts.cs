@@ -118,7 +118,7 @@ namespace ZalveRo.Utility
             { StoredProcedureType.spReleaseLookup, new[] { "", ItemLookup("76") } },
             { StoredProcedureType.spHeaderLookup, new[] { "", "SELECT i.ItemID AS ID, i.Name, i.ItemID FROM tItem i WHERE i.ItemID IN (SELECT HeaderItemID FROM tDiagram) ORDER BY i.Name" } },
             { StoredProcedureType.spFooterLookup, new[] { "", "SELECT i.ItemID AS ID, i.Name, i.ItemID FROM tItem i WHERE i.ItemID IN (SELECT FooterItemID FROM tDiagram) ORDER BY i.Name" } },
-            { StoredProcedureType.spItemTypeLookup, new[] { "", "SELECT x.ItemTypeID AS ID, x.Name, NULL AS ItemID FROM tItemType x ORDER BY x.Name" } },
+            { StoredProcedureType.spItemTypeLookup, new[] { "", "SELECT x.ItemTypeID AS ID, x.Name, 0 AS ItemID FROM tItemType x ORDER BY x.Name" } },
             { StoredProcedureType.spItemTypeClassificationLookup, new[] { "", TableLookup("tItemTypeClassification", "ItemTypeClassificationID") } },
             { StoredProcedureType.spLookupClassType, new[] { "", TableLookup("tClassType", "ClassTypeID") } },
             { StoredProcedureType.spLookupConcurrency, new[] { "", TableLookup("tConcurrency", "ConcurrencyID") } },
@@ -169,7 +169,7 @@ namespace ZalveRo.Utility
         /// <summary>The rows of a lookup table as a combo box list.</summary>
         static string TableLookup(string inTable, string inKey)
         {
-            return "SELECT x." + inKey + " AS ID, x.Name, NULL AS ItemID FROM " + inTable + " x ORDER BY x.Name";
+            return "SELECT x." + inKey + " AS ID, x.Name, 0 AS ItemID FROM " + inTable + " x ORDER BY x.Name";
         }
 
         /// <summary>
