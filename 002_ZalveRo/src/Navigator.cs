@@ -934,6 +934,10 @@ namespace ZalveRo
 						theSender.BABBABAB585(inSendTableInstruction);
 						break;
 					case ConsumerType.HTMLPageGenerator:
+					case ConsumerType.BBBBAAAB5645:
+					case ConsumerType.SenderForMicrosoftWord:
+					case ConsumerType.SenderForMicrosoftExcel:
+					case ConsumerType.SenderForMicrosoftPowerPoint:
 						theSender.BABBABAB585(inSendTableInstruction);
 						break;
 					case ConsumerType.BBBABABB5907:

@@ -141,13 +141,13 @@ namespace ZalveRo.Control_Related.Driver.Real
 				AAABABAA5610.Append("<o:lock v:ext=\"edit\" aspectratio=\"t\" />\r\n");
 				AAABABAA5610.Append("</v:shapetype>\r\n");
 				// The binData name and the imagedata src further down must be the same string so
-				// the shape finds its embedded data, e.g. counter 7 gives "00000007.emz".
-				AAABABAA5610.Append("<w:binData w:name=\"wordml://" + AAABABBA5608.ToString().Trim().PadLeft(8, '0') + ".emz\">");
+				// the shape finds its embedded data, e.g. counter 7 gives "00000007.png".
+				AAABABAA5610.Append("<w:binData w:name=\"wordml://" + AAABABBA5608.ToString().Trim().PadLeft(8, '0') + ".png\">");
 				
 				// The render target path must match the file name read back just below.
-				OnRenderTo(this, true, RenderFileType.MetaFile, false, false, BABABABA596.BBAAAAAB6973, Path.Combine(AABABBBB4559, "ToPrint.emf"), true, 1f, new EventArgs());
+				OnRenderTo(this, true, RenderFileType.PNG, false, false, BABABABA596.BBAAAAAB6973, Path.Combine(AABABBBB4559, "ToPrint.png"), true, 1f, new EventArgs());
 				
-				string enhMetaFilename = Path.Combine(AABABBBB4559, "ToPrint.emf");
+				string enhMetaFilename = Path.Combine(AABABBBB4559, "ToPrint.png");
 
 				// The file is loaded into the encoder only when the render actually produced it.
 				if (System.IO.File.Exists(enhMetaFilename))
@@ -170,7 +170,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 				// 400pt by 200pt.
 				AAABABAA5610.Append("<v:shape id=\"_x0000_i1025\" type=\"#_x0000_t75\" style=\"width:" + (im.Width / 1.75).ToString().Trim() + "pt;height:" + (im.Height / 1.75).ToString().Trim() + "pt\">\r\n");
 				im = null;
-				AAABABAA5610.Append("<v:imagedata src=\"wordml://" + AAABABBA5608.ToString().Trim().PadLeft(8, '0') + ".emz\" o:title=\"15895\" />\r\n");
+				AAABABAA5610.Append("<v:imagedata src=\"wordml://" + AAABABBA5608.ToString().Trim().PadLeft(8, '0') + ".png\" o:title=\"15895\" />\r\n");
 				// The counter is advanced only after both references use it, so the next picture
 				// gets a new data name.
 				AAABABBA5608++;
