@@ -67,8 +67,8 @@ namespace ZalveRo.Tests.MainForm
 
         /// <summary>
         /// The form connected to a new .SIX file, which its controller creates and fills; then the
-        /// package Ordering with the actor Customer and the use case Place order on the use case diagram Orders, and the model
-        /// loaded as the command-line jobs load it.
+        /// package Ordering with the actor Customer, the use case Place order and the use case diagram
+        /// Orders that shows both, and the Accessor's "load the entire model".
         /// </summary>
         private ShapeFunctionality Start()
         {
