@@ -49,6 +49,7 @@ namespace ZalveRo.Tests.MainForm
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", theOldConfig);
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", theOldData);
             SQLiteConnection.ClearAllPools();
+            Directory.Delete(theFolder, true);
         }
 
         /// <summary>A row with each column at 0, "" or a date, then the given columns' values.</summary>
@@ -119,6 +120,8 @@ namespace ZalveRo.Tests.MainForm
             // A page per item, each item's page one folder down in its package's folder.
             foreach (string page in new[] { "20.HTML", "20/21.HTML", "20/22.HTML", "20/23.HTML" })
                 Assert.True(File.Exists(Path.Combine(site, page)), page);
+            // The item types' icons that the pages show, in the site's shared images.
+            Assert.True(File.Exists(Path.Combine(site, "SharedImages", "_" + (int)ItemTypeIDfor.Actor + ".png")));
             string index = File.ReadAllText(Path.Combine(site, "glossary.html"));
             Assert.Contains("<A HREF=\"20/21.HTML\">[Repository] Customer</A>", index);
             Assert.Contains("<A HREF=\"20/22.HTML\">[Repository] Place order</A>", index);

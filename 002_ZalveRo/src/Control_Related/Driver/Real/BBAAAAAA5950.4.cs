@@ -33,7 +33,7 @@ namespace ZalveRo.Control_Related.Driver.Real
             encoderParams.Param[0] = qualityParam;
             // Saves with a single quality parameter, using whatever encoder the lookup returned
             // for "image/png".
-            inImage.Save(inPath, jpegCodec, encoderParams);
+            inImage.Save(inPath.Replace('\\', System.IO.Path.DirectorySeparatorChar), jpegCodec, encoderParams);
         }
 
         #endregion

@@ -726,7 +726,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 				// Magenta in the embedded bitmaps is converted to WhiteSmoke by AAAAABAA506 before
 				// the image is saved.
 				aImage = (System.Drawing.Bitmap) this.AAAAABAB505("ZalveRo.Graphics.Images.SI_Strip.bmp");
-				this.AAAAABAA506(aImage, System.Drawing.Color.Magenta, System.Drawing.Color.WhiteSmoke).Save(target, System.Drawing.Imaging.ImageFormat.Bmp);
+				this.AAAAABAA506(aImage, System.Drawing.Color.Magenta, System.Drawing.Color.WhiteSmoke).Save(target.Replace('\\', Path.DirectorySeparatorChar), System.Drawing.Imaging.ImageFormat.Bmp);
 
 				foreach (vItemTypeDataSet.AAAAABAA3834 entry in this.BBBAABAB537.BAAAABBB7031)
 				{
@@ -736,7 +736,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 					if (File.Exists(target) == false)
 					{
 						aImage = (System.Drawing.Bitmap) this.AAAAABBA504((ItemTypeIDfor) entry.AABBBAAA198);
-						this.AAAAABAA506(aImage, System.Drawing.Color.Magenta, System.Drawing.Color.WhiteSmoke).Save(target, System.Drawing.Imaging.ImageFormat.Png);
+						this.AAAAABAA506(aImage, System.Drawing.Color.Magenta, System.Drawing.Color.WhiteSmoke).Save(target.Replace('\\', Path.DirectorySeparatorChar), System.Drawing.Imaging.ImageFormat.Png);
 					}
 				}
 					Application.DoEvents();
