@@ -22,6 +22,7 @@ namespace ZalveRo.Tests.MainForm
         private readonly string theFolder = Path.Combine(Path.GetTempPath(), "exportstart-" + Path.GetRandomFileName());
         private readonly string theOldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
         private readonly string theOldData = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+        private readonly string theOldDirectory = Environment.CurrentDirectory;
         private readonly List<string> theShown = new List<string>();
         private readonly Timer theAnswerer = new Timer();
 
@@ -48,6 +49,8 @@ namespace ZalveRo.Tests.MainForm
             theAnswerer.Stop();
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", theOldConfig);
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", theOldData);
+            // A send can leave the current folder inside the test's folder.
+            Environment.CurrentDirectory = theOldDirectory;
             SQLiteConnection.ClearAllPools();
             Directory.Delete(theFolder, true);
         }
