@@ -1,31 +1,39 @@
 using System.Collections.Generic;
-using System.Globalization;
-using System.Resources;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using ZalveRo.Tests.Sourcers;
 
 namespace ZalveRo.Tests.Navigator
 {
     public class FlipperTests
     {
         [Fact]
-        public void FilledFlipperStepsThroughTheTreeAndWrapsAround()
+        public void FlipperFilledFromTheTreeStepsThroughItsItemsInOrderAndWrapsAround()
         {
-            // As the navigator makes it: the flipper is filled with a tree node whose Tag is an item ID.
-            Flipper flipper = new Flipper(new ResourceManager("ZalveRo.Resource", typeof(Flipper).Assembly), CultureInfo.InvariantCulture);
-            List<int> selected = new List<int>();
-            flipper.AABABBBB463 += (sender, itemID, name, e) => { selected.Add(itemID); return true; };
-            TreeNode package = new TreeNode("Package") { Tag = 10 };
-            package.Nodes.Add(new TreeNode("Actor") { Tag = 11 });
-            package.Nodes.Add(new TreeNode("Use case") { Tag = 12 });
-
-            flipper.LoadFlipTree(package);
-            for (int step = 0; step < 3; step++)
+            using (Form form = new Form { Width = 700, Height = 700 })
+            using (NavigatorRepository repository = new NavigatorRepository(form))
             {
-                flipper.PerformCommand(CommandType.FlipperMoveToNext, 0, 0, 0, "");
-            }
+                List<int> shown = new List<int>();
+                ZalveRo.Navigator navigator = NavigatorPages.Open(form, repository, shown);
+                TreeView tree = NavigatorPages.All(navigator).OfType<Tree>().Single().ABABBBBA5024;
+                TreeNode package = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => (int)n.Tag == 10);
+                navigator.BBBABAAA4374(package);
+                // The tree menu's "fill flipper" with the package selected, then the Next button's
+                // command five times and Prior's once; each step selects its item in the tree.
+                navigator.BABBBBAB577(CommandType.FlipperFill, 0, 0, 0, 0, "", null);
+                shown.Clear();
+                for (int step = 0; step < 5; step++)
+                {
+                    navigator.BABBBBAB577(CommandType.FlipperMoveToNext, 0, 0, 0, 0, "", null);
+                }
+                navigator.BABBBBAB577(CommandType.FlipperMoveToPrevious, 0, 0, 0, 0, "", null);
 
-            Assert.Equal(new List<int> { 10, 11, 12, 10 }, selected);
+                // The package's three items in the tree's order (diagram, actor, requirement), back
+                // to the package, then the first again; Prior goes back to the package.
+                Assert.Equal(new List<int> { 13, 12, 11 }, package.Nodes.Cast<TreeNode>().Select(n => (int)n.Tag).ToList());
+                Assert.Equal(new List<int> { 13, 12, 11, 10, 13, 10 }, shown);
+            }
         }
     }
 }
