@@ -52,6 +52,7 @@ namespace ZalveRo
 		/// </summary>
 		private void InitializeComponent()
 		{
+			this.components = new System.ComponentModel.Container();
 			this.theControl = new ZalveRo.BaseControls.ExtendedRichTextBox();
 			this.SuspendLayout();
 			// 
@@ -157,7 +158,13 @@ namespace ZalveRo
 				spelling.EndOfText += new SpellChecker.EndOfTextEventHandler(spelling_EndOfText);
 				spelling.DeletedWord += new SpellChecker.DeletedWordEventHandler(spelling_DeletedWord);
 
-                if (AAAAAAAB509())
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                {
+                    // The main form's dictionary folder: under Mono the common data folder is
+                    // /usr/share, so the working folders are under the user's own data folder.
+                    dictionary.WordDictionaryFolder = Application.UserAppDataPath + "\\Dictionary";
+                }
+                else if (AAAAAAAB509())
                 {
                     // When AAAAAAAB509 is true, the dictionary folder moves from the
                     // ProgramData tree to the matching Users\Public path.
