@@ -8,18 +8,19 @@ using Xunit;
 namespace ZalveRo.Tests.Sourcers
 {
     /// <summary>
-    /// The item sourcer's top half as the navigator builds it inside the main form (as Main creates
-    /// it, settings with an empty key: unlicensed), on a new repository. Dialogs are closed by a
-    /// timer and their texts kept.
+    /// The sourcer's pages as the navigator builds them inside the main form (as Main creates it,
+    /// settings with an empty key: unlicensed), on a new repository. Dialogs are closed by a timer
+    /// and their texts kept; an open-file dialog is given theFileToOpen.
     /// </summary>
-    public class ItemSourcerTests : IDisposable
+    public class SourcerMainFormTests : IDisposable
     {
         private readonly string theFolder = Path.Combine(Path.GetTempPath(), "itemsourcer-" + Path.GetRandomFileName());
         private readonly string theOldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
         private readonly List<string> theShown = new List<string>();
         private readonly Timer theAnswerer = new Timer { Interval = 300 };
+        private string theFileToOpen = "";
 
-        public ItemSourcerTests()
+        public SourcerMainFormTests()
         {
             Directory.CreateDirectory(Path.Combine(theFolder, "ZalveRo"));
             File.WriteAllLines(Path.Combine(theFolder, "ZalveRo", "Settings.txt"), new[] { "YourKey=" });
@@ -29,7 +30,14 @@ namespace ZalveRo.Tests.Sourcers
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
                 {
                     theShown.Add(f.Text);
-                    f.Close();
+                    ComboBox name = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (name != null)
+                    {
+                        name.Text = theFileToOpen;
+                        f.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+                    }
+                    else
+                        f.Close();
                 }
             };
             theAnswerer.Start();
@@ -102,6 +110,39 @@ namespace ZalveRo.Tests.Sourcers
 
                 Assert.False(top.Controls.Find("theCreateItemButton", true).Single().Enabled);
                 Assert.Equal(CommandType.ItemSourcerSetName, Assert.Single(sent));
+            }
+        }
+    
+        [Fact]
+        public void ImageFromAFileGoesToTheNavigatorsCreateImageRequestWhichTheUnlicensedMainFormRefuses()
+        {
+            string file = Path.Combine(theFolder, "Repository.SIX");
+            theFileToOpen = Path.Combine(theFolder, "pump.png");
+            using (System.Drawing.Bitmap picture = new System.Drawing.Bitmap(40, 30))
+                picture.Save(theFileToOpen, System.Drawing.Imaging.ImageFormat.Png);
+            List<System.Drawing.Size> asked = new List<System.Drawing.Size>();
+            using (ShapeFunctionality form = new ShapeFunctionality(new string[0]))
+            {
+                Connect(form, file);
+                form.Controls.OfType<ZalveRo.Navigator>().Single().BBABBABA548 += (sender, name, bytes, x, y, extra, e) =>
+                {
+                    using (System.Drawing.Image image = System.Drawing.Image.FromStream(new MemoryStream(bytes)))
+                        asked.Add(image.Size);
+                };
+                // The image sourcer's "from file" (its open dialog given the file) and its Create, as
+                // they come through the main form; the repository made has no image item before.
+                form.BABBBBAB577(form, CommandType.ImageSourcerSourceNowFromFile, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                Assert.Equal("Open", theShown.Last());
+                theShown.Clear();
+                form.BABBBBAB577(form, CommandType.ImageSourcerNewImage, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+
+                Assert.Equal(new[] { new System.Drawing.Size(40, 30) }, asked);
+                Assert.Equal(new[] { "Evaluation expired", "About ZalveRo" }, theShown);
+            }
+            using (System.Data.SQLite.SQLiteConnection repository = new System.Data.SQLite.SQLiteConnection("data source=" + file))
+            {
+                repository.Open();
+                Assert.Equal(0L, new System.Data.SQLite.SQLiteCommand("SELECT COUNT(*) FROM tItem WHERE ItemTypeID = " + (int)ItemTypeIDfor.Image, repository).ExecuteScalar());
             }
         }
     }
