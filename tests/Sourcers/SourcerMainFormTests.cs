@@ -14,7 +14,7 @@ namespace ZalveRo.Tests.Sourcers
     /// </summary>
     public class SourcerMainFormTests : IDisposable
     {
-        private readonly string theFolder = Path.Combine(Path.GetTempPath(), "itemsourcer-" + Path.GetRandomFileName());
+        private readonly string theFolder = Path.Combine(Path.GetTempPath(), "sourcer-" + Path.GetRandomFileName());
         private readonly string theOldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
         private readonly List<string> theShown = new List<string>();
         private readonly Timer theAnswerer = new Timer { Interval = 300 };
@@ -90,7 +90,7 @@ namespace ZalveRo.Tests.Sourcers
                 Assert.NotEqual(0L, new System.Data.SQLite.SQLiteCommand("SELECT COUNT(*) FROM tItem", repository).ExecuteScalar());
             }
         }
-    
+
         [Fact]
         public void ABlankNameLeavesCreateDisabledAndEnterAsksForNothing()
         {
@@ -112,7 +112,7 @@ namespace ZalveRo.Tests.Sourcers
                 Assert.Equal(CommandType.ItemSourcerSetName, Assert.Single(sent));
             }
         }
-    
+
         [Fact]
         public void ImageFromAFileGoesToTheNavigatorsCreateImageRequestWhichTheUnlicensedMainFormRefuses()
         {
@@ -130,7 +130,7 @@ namespace ZalveRo.Tests.Sourcers
                         asked.Add(image.Size);
                 };
                 // The image sourcer's "from file" (its open dialog given the file) and its Create, as
-                // they come through the main form; the repository made has no image item before.
+                // they come through the main form.
                 form.BABBBBAB577(form, CommandType.ImageSourcerSourceNowFromFile, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
                 Assert.Equal("Open", theShown.Last());
                 theShown.Clear();
