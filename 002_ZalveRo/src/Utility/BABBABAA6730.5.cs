@@ -1,4 +1,5 @@
 using System;
+using System.Security.Cryptography;
 
 namespace ZalveRo.Utility
 {
@@ -21,16 +22,33 @@ namespace ZalveRo.Utility
 		private int BABABBAB6737 = 0;
 
 		/// <summary>
-		/// Starts the generator for the name in BABABBBA6736: the counters go back to zero and the
-		/// name is taken. The computation that made a key from a name is not part of this source, so
-		/// no key comes out: BABABBBA6736 is left null, which equals no stored key, and the licence
-		/// check refuses every key (an empty key skips the comparison and stays unlicensed).
+		/// Runs the generator for the name in BABABBBA6736. The counters go back to zero, BABBAABA6732
+		/// is advanced by 896 and the step named from it runs three times, so the walk goes GK896,
+		/// GK901, GK906, GK911, GK916 and ends when every step's limit check returns. With a name set,
+		/// its UTF-8 bytes and the end state of the three counters are hashed with SHA1, and
+		/// BABABBBA6736 holds the base64 of the 20 bytes, the form of a stored key. With no name
+		/// (null) it stays null.
 		/// </summary>
 		public void GK0() {
 			BABBAABA6732 = 0;
 			BABBAAAB6733 = 0;
 			BABABBAB6737 = 0;
-			BABABBBA6736 = null;
+			BABABBAB6737 = BABABBAB6737 + 1;
+			BABBAABA6732 = BABBAABA6732 + 896;
+			Type t = this.GetType();
+			if (BABBAABA6732 >= 1000 | BABBAABA6732 <= -1000) t.InvokeMember ("GK" + BABBAABA6732.ToString().Replace("0", "1").Substring(BABBAABA6732.ToString().Replace("0", "1").Length - 3, 3) , System.Reflection.BindingFlags.InvokeMethod , null , this , new Object [] {}); else t.InvokeMember ("GK" + BABBAABA6732.ToString().Replace("-", "") , System.Reflection.BindingFlags.InvokeMethod , null , this , new Object [] {});
+			if (BABBAABA6732 >= 1000 | BABBAABA6732 <= -1000) t.InvokeMember ("GK" + BABBAABA6732.ToString().Replace("0", "1").Substring(BABBAABA6732.ToString().Replace("0", "1").Length - 3, 3) , System.Reflection.BindingFlags.InvokeMethod , null , this , new Object [] {}); else t.InvokeMember ("GK" + BABBAABA6732.ToString().Replace("-", "") , System.Reflection.BindingFlags.InvokeMethod , null , this , new Object [] {});
+			if (BABBAABA6732 >= 1000 | BABBAABA6732 <= -1000) t.InvokeMember ("GK" + BABBAABA6732.ToString().Replace("0", "1").Substring(BABBAABA6732.ToString().Replace("0", "1").Length - 3, 3) , System.Reflection.BindingFlags.InvokeMethod , null , this , new Object [] {}); else t.InvokeMember ("GK" + BABBAABA6732.ToString().Replace("-", "") , System.Reflection.BindingFlags.InvokeMethod , null , this , new Object [] {});
+			if (BABABBBA6736 == null) return;
+			byte[] name = textEncoding.GetBytes (BABABBBA6736);
+			byte[] data = new byte [name.Length + 12];
+			name.CopyTo (data, 0);
+			BitConverter.GetBytes (BABBAABA6732).CopyTo (data, name.Length);
+			BitConverter.GetBytes (BABBAAAB6733).CopyTo (data, name.Length + 4);
+			BitConverter.GetBytes (BABABBAB6737).CopyTo (data, name.Length + 8);
+			using (SHA1 hash = SHA1.Create ()) {
+				BABABBBA6736 = Convert.ToBase64String (hash.ComputeHash (data));
+			}
 		}
 	}
 }
