@@ -21,8 +21,9 @@
 //   NUMERIC(p,s), REAL, FLOAT/DOUBLE, CHAR(n), VARCHAR(n), NCHAR(n), NVARCHAR(n), TEXT, BLOB,
 //   BINARY(n), VARBINARY(n), BOOLEAN, DATE, TIME, TIMESTAMP/DATETIME); an expression takes the
 //   type of its value in the first row; TEXT and unknown types are NVARCHAR(1000), BLOB is
-//   VARBINARY(4000); every parameter is NVARCHAR, as wide as the column it stands for or
-//   1000, and is bound as text;
+//   VARBINARY(4000); a parameter that stands for a DATE, TIME or TIMESTAMP column has its type,
+//   every other parameter is NVARCHAR, as wide as the column it stands for or 1000; all are
+//   bound as text;
 // - return codes: -10000 minus the SQLite result code for an SQL error, -10100 for a value that
 //   does not convert, -10200 for a request it does not serve, -16229 for a cancelled statement,
 //   -18508 for an unknown database (at the handshake) and 90 for a wrong user name or password;
@@ -710,14 +711,14 @@ namespace QuavonoServer
                 string name = assignment.Groups[1].Value;
                 st.Parameters.Add(new Col { Type = value.Type, Precision = value.Precision, Scale = value.Scale, Name = name == "?" ? name : name.Substring(1), Unnamed = (int)Defs.UnnamedMode.ParamOutput });
             }
-            Dictionary<string, int> widths = parameterWidths(text);
+            Dictionary<string, Col> widths = parameterWidths(text);
             for (int i = 1; i <= raw.sqlite3_bind_parameter_count(handle); i++)
             {
                 string name = raw.sqlite3_bind_parameter_name(handle, i).utf8_to_string();
-                int width;
+                Col width;
                 if (!widths.TryGetValue(name ?? "?" + i, out width))
-                    width = ParameterLength;
-                st.Parameters.Add(new Col { Type = DT.NcharVarying, Precision = width, Name = name == null ? "?" : name.Substring(1) });
+                    width = new Col { Type = DT.NcharVarying, Precision = ParameterLength };
+                st.Parameters.Add(new Col { Type = width.Type, Precision = width.Precision, Scale = width.Scale, Name = name == null ? "?" : name.Substring(1) });
             }
 
             int offset = 0;
@@ -745,12 +746,13 @@ namespace QuavonoServer
         static readonly Regex TableOf = new Regex(@"^\s*(?:UPDATE\s+(\w+)|.*?\bFROM\s+(\w+))", RegexOptions.IgnoreCase | RegexOptions.Singleline);
 
         /// <summary>
-        /// The text width of the parameters that stand for a column (a value of an INSERT's column
-        /// list, or "column = parameter"), by the parameter's name, or "?" and its place for an
-        /// unnamed one: a text column's length, 20 for a number, 30 for a date; a value of any
-        /// other parameter is up to ParameterLength characters long.
+        /// The parameters that stand for a column (a value of an INSERT's column list, or "column =
+        /// parameter"), by the parameter's name, or "?" and its place for an unnamed one: a date,
+        /// time or timestamp column's parameter has the column's type, the others are text as
+        /// wide as a text column's length, 20 for a number; a value of any other parameter is
+        /// text up to ParameterLength characters long.
         /// </summary>
-        Dictionary<string, int> parameterWidths(string sql)
+        Dictionary<string, Col> parameterWidths(string sql)
         {
             Dictionary<string, string> columns = new Dictionary<string, string>();
             List<string> markers = new List<string>();
@@ -772,7 +774,7 @@ namespace QuavonoServer
                 foreach (Match m in ColumnIs.Matches(sql))
                     columns[m.Groups[2].Value] = m.Groups[1].Value;
             }
-            Dictionary<string, int> widths = new Dictionary<string, int>();
+            Dictionary<string, Col> widths = new Dictionary<string, Col>();
             for (int i = 0; i < markers.Count; i++)
             {
                 string column;
@@ -783,9 +785,9 @@ namespace QuavonoServer
                     continue;
                 Col c = new Col();
                 declaredType(c, (string)declared[0][0] ?? "");
-                widths[markers[i]] = c.Type == DT.CharacterVarying || c.Type == DT.NcharVarying || c.Type == DT.Character || c.Type == DT.Nchar ? c.Precision
-                    : c.Type == DT.T_Integer || c.Type == DT.T_Smallint || c.Type == DT.T_Bigint || c.Type == DT.Boolean || c.Type == DT.Float ? 20
-                    : c.Type == DT.Date || c.Type == DT.Time || c.Type == DT.Timestamp ? 30 : ParameterLength;
+                widths[markers[i]] = c.Type == DT.Date || c.Type == DT.Time || c.Type == DT.Timestamp ? c : new Col { Type = DT.NcharVarying,
+                    Precision = c.Type == DT.CharacterVarying || c.Type == DT.NcharVarying || c.Type == DT.Character || c.Type == DT.Nchar ? c.Precision
+                    : c.Type == DT.T_Integer || c.Type == DT.T_Smallint || c.Type == DT.T_Bigint || c.Type == DT.Boolean || c.Type == DT.Float ? 20 : ParameterLength };
             }
             return widths;
         }
@@ -981,7 +983,8 @@ namespace QuavonoServer
                 index++;
                 int at = record + p.Offset;
                 check(_np.IsNull(at) ? raw.sqlite3_bind_null(st.Handle, index)
-                    : raw.sqlite3_bind_text(st.Handle, index, _np.GetStringFromNvarchar(at, p.Precision)));
+                    : raw.sqlite3_bind_text(st.Handle, index, p.Type == DT.NcharVarying ? _np.GetStringFromNvarchar(at, p.Precision)
+                        : _np.GetStringFromQuavonoDatetime(at, p.Precision, p.Scale, p.Type)));
             }
         }
 
