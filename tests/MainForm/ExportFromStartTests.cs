@@ -84,10 +84,6 @@ namespace ZalveRo.Tests.MainForm
             using (SQLiteConnection connection = new SQLiteConnection("data source=" + file))
             {
                 connection.Open();
-                // The item types' classification, which the repository's initial data would give.
-                Insert(connection, "tItemTypeClassification", "ItemTypeClassificationID", 1, "Name", "Diagram");
-                Insert(connection, "tItemTypeClassification", "ItemTypeClassificationID", 2, "Name", "Element");
-                new SQLiteCommand("UPDATE tItemType SET ItemTypeClassificationID = CASE WHEN Name LIKE '%Diagram' THEN 1 ELSE 2 END", connection).ExecuteNonQuery();
                 Insert(connection, "tItem", "ItemID", 20, "ItemTypeID", (int)ItemTypeIDfor.Package, "Name", "Ordering", "Documentation", "How an order goes", "AllowLoading", 1);
                 Insert(connection, "tPackage", "ItemID", 20);
                 Insert(connection, "tItem", "ItemID", 21, "ItemTypeID", (int)ItemTypeIDfor.Actor, "ParentItemID", 20, "Name", "Customer", "Documentation", "Who orders", "AllowLoading", 1);
