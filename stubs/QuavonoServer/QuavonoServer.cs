@@ -21,9 +21,9 @@
 //   NUMERIC(p,s), REAL, FLOAT/DOUBLE, CHAR(n), VARCHAR(n), NCHAR(n), NVARCHAR(n), TEXT, BLOB,
 //   BINARY(n), VARBINARY(n), BOOLEAN, DATE, TIME, TIMESTAMP/DATETIME); an expression takes the
 //   type of its value in the first row; TEXT and unknown types are NVARCHAR(1000), BLOB is
-//   VARBINARY(4000); a parameter that stands for a DATE, TIME or TIMESTAMP column has its type,
-//   every other parameter is NVARCHAR, as wide as the column it stands for or 1000; all are
-//   bound as text;
+//   VARBINARY(4000); a parameter that stands for a DATE, TIME, TIMESTAMP or BOOLEAN column has
+//   its type, every other parameter is NVARCHAR, as wide as the column it stands for or 1000;
+//   a boolean is bound as 1 or 0, the others as text;
 // - return codes: -10000 minus the SQLite result code for an SQL error, -10100 for a value that
 //   does not convert, -10200 for a request it does not serve, -16229 for a cancelled statement,
 //   -18508 for an unknown database (at the handshake) and 90 for a wrong user name or password;
@@ -748,7 +748,7 @@ namespace QuavonoServer
         /// <summary>
         /// The parameters that stand for a column (a value of an INSERT's column list, or "column =
         /// parameter"), by the parameter's name, or "?" and its place for an unnamed one: a date,
-        /// time or timestamp column's parameter has the column's type, the others are text as
+        /// time, timestamp or boolean column's parameter has the column's type, the others are text as
         /// wide as a text column's length, 20 for a number; a value of any other parameter is
         /// text up to ParameterLength characters long.
         /// </summary>
@@ -785,9 +785,9 @@ namespace QuavonoServer
                     continue;
                 Col c = new Col();
                 declaredType(c, (string)declared[0][0] ?? "");
-                widths[markers[i]] = c.Type == DT.Date || c.Type == DT.Time || c.Type == DT.Timestamp ? c : new Col { Type = DT.NcharVarying,
+                widths[markers[i]] = c.Type == DT.Date || c.Type == DT.Time || c.Type == DT.Timestamp || c.Type == DT.Boolean ? c : new Col { Type = DT.NcharVarying,
                     Precision = c.Type == DT.CharacterVarying || c.Type == DT.NcharVarying || c.Type == DT.Character || c.Type == DT.Nchar ? c.Precision
-                    : c.Type == DT.T_Integer || c.Type == DT.T_Smallint || c.Type == DT.T_Bigint || c.Type == DT.Boolean || c.Type == DT.Float ? 20 : ParameterLength };
+                    : c.Type == DT.T_Integer || c.Type == DT.T_Smallint || c.Type == DT.T_Bigint || c.Type == DT.Float ? 20 : ParameterLength };
             }
             return widths;
         }
@@ -983,6 +983,7 @@ namespace QuavonoServer
                 index++;
                 int at = record + p.Offset;
                 check(_np.IsNull(at) ? raw.sqlite3_bind_null(st.Handle, index)
+                    : p.Type == DT.Boolean ? raw.sqlite3_bind_int(st.Handle, index, _np.GetBoolean(at) ? 1 : 0)
                     : raw.sqlite3_bind_text(st.Handle, index, p.Type == DT.NcharVarying ? _np.GetStringFromNvarchar(at, p.Precision)
                         : _np.GetStringFromQuavonoDatetime(at, p.Precision, p.Scale, p.Type)));
             }

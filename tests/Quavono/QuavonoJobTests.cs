@@ -94,17 +94,18 @@ namespace ZalveRo.Tests.Quavono
         }
 
         [Fact]
-        public void ADateParameterOfATimestampColumnReadsBackWhole()
+        public void DateAndBooleanParametersOfTheirColumnsReadBackAsStored()
         {
             using (QuavonoConnection c = _server.Open())
             {
-                execute(c, "CREATE TABLE dated (id INTEGER, Created TIMESTAMP)");
-                // Typed and sized as the repository's inserts declare a datetime column (size 8).
-                QuavonoCommand insert = new QuavonoCommand("INSERT INTO dated (id, Created) VALUES (?, ?)", c);
+                execute(c, "CREATE TABLE dated (id INTEGER, Created TIMESTAMP, Deleted BOOLEAN)");
+                // Typed and sized as the repository's inserts declare a datetime (size 8) and a bit column.
+                QuavonoCommand insert = new QuavonoCommand("INSERT INTO dated (id, Created, Deleted) VALUES (?, ?, ?)", c);
                 insert.Parameters.Add(new QuavonoParameter("?inid", QuavonoDbType.Int, 4, "id")).Value = 1;
                 insert.Parameters.Add(new QuavonoParameter("?inCreated", QuavonoDbType.Timestamp, 8, "Created")).Value = new DateTime(2024, 1, 15, 10, 30, 5);
+                insert.Parameters.Add(new QuavonoParameter("?inDeleted", QuavonoDbType.Boolean, 0, "Deleted")).Value = false;
                 Assert.Equal(1, insert.ExecuteNonQuery());
-                Assert.Equal(new DateTime(2024, 1, 15, 10, 30, 5), scalar(c, "SELECT Created FROM dated WHERE id = 1"));
+                Assert.Equal(new DateTime(2024, 1, 15, 10, 30, 5), scalar(c, "SELECT Created FROM dated WHERE COALESCE(Deleted, TRUE) = FALSE"));
             }
         }
 
