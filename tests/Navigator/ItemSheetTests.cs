@@ -211,7 +211,7 @@ namespace ZalveRo.Tests.Navigator
                 .Where(n => int.TryParse(n.Tag.ToString(), out id)).Select(n => n.Parent.Text + ": " + n.Text).ToArray();
         }
 
-        [Fact(Skip = "The lists read each row's name after a prefix (DIAG:/NAME:/DOCO:, From:/To:, Item:) that the SQLite procedures spAppearsOnDiagramsViewTable, spLinkedToViewTable and spImageUsedViewTable do not give")]
+        [Fact]
         public void TheAppearsLinkedToAndImageUsedTabsListTheirRows()
         {
             using (Form form = new Form())
@@ -233,6 +233,10 @@ namespace ZalveRo.Tests.Navigator
                 Assert.Equal(new[] { "Diagram (1): Use cases [8]" }, Listed(sheet, "PageAppears"));
                 Assert.Equal(new[] { "To (1): Law [9]" }, Listed(sheet, "PageLinkedTo"));
 
+                // The image is selected from the General page: the sheet loads the Image Used
+                // list only while no Linked To list is loaded for the item.
+                TabControl tabs = sheet.Controls.Find("theTabControl", true).OfType<TabControl>().First();
+                tabs.SelectedTab = tabs.TabPages["PageGeneral"];
                 sheet.BABBABBA7496(10, ItemTypeIDfor.Image, true);
                 Assert.Equal(new[] { "Used by (2): Customer [11]", "Used by (2): Logo [10]" }, Listed(sheet, "PageImageUsed"));
                 Assert.Empty(repository.Messages);

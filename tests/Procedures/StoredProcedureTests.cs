@@ -82,6 +82,8 @@ namespace ZalveRo.Tests.Procedures
             Assert.Equal("Entity", fill(StoredProcedureType.spStereotypeTableFortheCB, new vStereotypeDataSet.vStereotypeDataTable(), "inItemTypeID", 2).Rows[0]["StereotypeName"]);
             Assert.Equal(1, fill(StoredProcedureType.spClassTable, new tClassDataSet.tClassDataTable(), "inItemID", 2).Rows[0]["ClassID"]);
             Assert.Equal(3, fill(StoredProcedureType.spParentsTable, new DesignerDataSet.spWhereDoIAppearDataTable(), "inItemID", 2).Rows[0]["DiagramID"]);
+            Assert.Equal("Customer", fill(StoredProcedureType.spDiagramItemHelperTable, new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable(), "inItemIDofDiagram", 3).Rows[0]["Name"]);
+            Assert.Empty(fill(StoredProcedureType.spDiagramItemHelperTable, new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable(), "inItemIDofDiagram", 0).Rows);
             // An unknown item gives no rows, not an error.
             Assert.Equal(0, fill(StoredProcedureType.spItemTable, new tItemDataSet.tItemDataTable(), "inItemID", 999).Rows.Count);
         }

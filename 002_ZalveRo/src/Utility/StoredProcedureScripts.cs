@@ -49,15 +49,15 @@ namespace ZalveRo.Utility
             { StoredProcedureType.spDiagramTable, new[] { "inItemID:int", PerItem("tDiagram") } },
             { StoredProcedureType.spDiagramItemTable, new[] { "inItemIDofDiagram:int", "SELECT di.* FROM tDiagramItem di WHERE di.ItemIDofDiagram = @inItemIDofDiagram AND COALESCE(di.Deleted, FALSE) = FALSE ORDER BY di.AppearanceOrder, di.DiagramItemID" } },
             { StoredProcedureType.spDiagramItemForOneTable, new[] { "inItemID:int", "SELECT di.* FROM tDiagramItem di WHERE di.DiagramItemID = @inItemID" } },
-            { StoredProcedureType.spDiagramItemHelperTable, new[] { "inItemIDofDiagram:int", "SELECT di.DiagramItemID, i.ItemTypeID, i.Name, t.Name AS ItemTypeName, si.Name AS StereotypeName, 0 AS LastFromX, 0 AS LastFromY, 0 AS LastToX, 0 AS LastToY, 0 AS CurrentlySelected, 0 AS BeingDragged, NULL AS RasterImage, NULL AS VectorImage, di.ItemID, i.ParentItemID FROM tDiagramItem di LEFT JOIN tItem i ON i.ItemID = di.ItemID LEFT JOIN tItemType t ON t.ItemTypeID = i.ItemTypeID" + StereotypeJoin + " WHERE di.ItemIDofDiagram = @inItemIDofDiagram AND COALESCE(di.Deleted, FALSE) = FALSE ORDER BY di.DiagramItemID" } },
+            { StoredProcedureType.spDiagramItemHelperTable, new[] { "inItemIDofDiagram:int", "SELECT di.DiagramItemID, i.ItemTypeID, i.Name, t.Name AS ItemTypeName, si.Name AS StereotypeName, 0 AS LastFromX, 0 AS LastFromY, 0 AS LastToX, 0 AS LastToY, 0 AS CurrentlySelected, 0 AS BeingDragged, m.PictureOfImage AS RasterImage, m.STHUMB AS VectorImage, di.ItemID, i.ParentItemID FROM tDiagramItem di LEFT JOIN tItem i ON i.ItemID = di.ItemID LEFT JOIN tItemType t ON t.ItemTypeID = i.ItemTypeID LEFT JOIN tImage m ON m.ImageID = di.ImageID" + StereotypeJoin + " WHERE di.ItemIDofDiagram = @inItemIDofDiagram AND COALESCE(di.Deleted, FALSE) = FALSE ORDER BY di.DiagramItemID" } },
             { StoredProcedureType.spDiagramsOfItemTable, new[] { "inParentItemID:int", "SELECT i.ParentItemID, i.Name, i.ItemID FROM tItem i WHERE i.ParentItemID = @inParentItemID AND i.ItemID <> i.ParentItemID AND i.ItemTypeID IN (" + DiagramTypes + ") AND " + Live + " ORDER BY i.Name" } },
             { StoredProcedureType.spDiagramHeaderTable, new[] { "inItemID:int", "SELECT d.ItemID, d.ParentItemID, d.Name AS DiagramName, d.Documentation, p.Name AS ParentName FROM tItem d LEFT JOIN tItem p ON p.ItemID = d.ParentItemID WHERE d.ItemID = @inItemID" } },
             { StoredProcedureType.spDiagramItemForWordTable, new[] { "inItemID:int", "SELECT i.ItemID, i.ItemTypeID, i.Name, si.Name AS StereotypeName, i.Documentation FROM tDiagramItem di, tItem i" + StereotypeJoin + " WHERE di.ItemIDofDiagram = @inItemID AND i.ItemID = di.ItemID AND COALESCE(di.Deleted, FALSE) = FALSE ORDER BY i.Name" } },
             { StoredProcedureType.spAppearsViewTable, new[] { "inItemID:int", "SELECT DISTINCT d.ItemID AS ItemIDofDiagram, d.Name, d.Documentation FROM tDiagramItem di, tItem d WHERE di.ItemID = @inItemID AND d.ItemID = di.ItemIDofDiagram AND COALESCE(di.Deleted, FALSE) = FALSE ORDER BY d.Name" } },
             // The lists of the item sheet: the diagrams the item (or a namesake of its type) stands on, the items linked to it, the items using its image.
-            { StoredProcedureType.spAppearsOnDiagramsViewTable, new[] { "inItemID:int inItemName:text", Lister + " WHERE i.ItemID IN (SELECT ItemIDofDiagram FROM tDiagramItem WHERE ItemID = @inItemID) OR i.ItemID IN (SELECT di.ItemIDofDiagram FROM tDiagramItem di, tItem x WHERE x.ItemID = di.ItemID AND x.ItemID <> @inItemID AND x.Name = @inItemName AND x.ItemTypeID = (SELECT ItemTypeID FROM tItem WHERE ItemID = @inItemID) AND @inItemName <> '') ORDER BY i.Name" } },
-            { StoredProcedureType.spLinkedToViewTable, new[] { "inItemID:int", Lister + " WHERE i.ItemID IN (SELECT ToItemID FROM tLink WHERE FromItemID = @inItemID) OR i.ItemID IN (SELECT FromItemID FROM tLink WHERE ToItemID = @inItemID) ORDER BY i.Name" } },
-            { StoredProcedureType.spImageUsedViewTable, new[] { "inItemID:int", Lister + " WHERE i.ImageID = (SELECT ImageID FROM tItem WHERE ItemID = @inItemID) AND i.ItemID <> 0 AND " + Live + " ORDER BY i.Name" } },
+            { StoredProcedureType.spAppearsOnDiagramsViewTable, new[] { "inItemID:int inItemName:text", Prefixed("DIAG:") + " WHERE i.ItemID IN (SELECT ItemIDofDiagram FROM tDiagramItem WHERE ItemID = @inItemID) UNION " + Prefixed("NAME:") + " WHERE i.ItemID IN (SELECT di.ItemIDofDiagram FROM tDiagramItem di, tItem x WHERE x.ItemID = di.ItemID AND x.ItemID <> @inItemID AND x.Name = @inItemName AND x.ItemTypeID = (SELECT ItemTypeID FROM tItem WHERE ItemID = @inItemID) AND @inItemName <> '') ORDER BY Name" } },
+            { StoredProcedureType.spLinkedToViewTable, new[] { "inItemID:int", Prefixed("To:") + " WHERE i.ItemID IN (SELECT ToItemID FROM tLink WHERE FromItemID = @inItemID) UNION " + Prefixed("From:") + " WHERE i.ItemID IN (SELECT FromItemID FROM tLink WHERE ToItemID = @inItemID) ORDER BY Name" } },
+            { StoredProcedureType.spImageUsedViewTable, new[] { "inItemID:int", Prefixed("Item:") + " WHERE i.ImageID = (SELECT ImageID FROM tItem WHERE ItemID = @inItemID) AND i.ItemID <> 0 AND " + Live + " ORDER BY i.Name" } },
             { StoredProcedureType.spLinksViewTable, new[] { "inItemID:int", LinkView + " WHERE @inItemID IN (l.FromItemID, l.ToItemID) ORDER BY f.Name, t.Name" } },
             { StoredProcedureType.spLinksViewTableFrom, new[] { "inFromItemID:int", LinkView + " WHERE l.FromItemID = @inFromItemID ORDER BY t.Name" } },
             { StoredProcedureType.spLinksViewTableTo, new[] { "inToItemID:int", LinkView + " WHERE l.ToItemID = @inToItemID ORDER BY f.Name" } },
@@ -154,6 +154,15 @@ namespace ZalveRo.Utility
         /// <summary>The lister's search in the name and in the documentation.</summary>
         const string ListerName = "LOWER(COALESCE(i.Name, '')) LIKE @inSearchString", ListerDocumentation = "LOWER(COALESCE(i.Documentation, '')) LIKE @inSearchString";
 
+        /// <summary>
+        /// The rows of ListerDataSet.tItemForLister for the item sheet's lists, whose names carry
+        /// the group of the row as a five-character prefix and a space (ListerTree cuts six).
+        /// </summary>
+        static string Prefixed(string inPrefix)
+        {
+            return "SELECT i.ItemID, i.ItemTypeID, '" + inPrefix.PadRight(6) + "' || i.Name AS Name FROM tItem i";
+        }
+
         /// <summary>The rows of a per-item table that belong to item @inItemID.</summary>
         static string PerItem(string inTable)
         {
@@ -206,8 +215,6 @@ namespace ZalveRo.Utility
             {
                 // SQLite has no INFORMATION_SCHEMA: its catalog gives the same columns.
                 query = query.Replace("information_schema.columns", "(SELECT m.name AS TABLE_NAME, c.name AS COLUMN_NAME, c.cid + 1 AS ORDINAL_POSITION, c.type AS DATA_TYPE, NULL AS CHARACTER_MAXIMUM_LENGTH, CASE c.\"notnull\" WHEN 0 THEN 'YES' ELSE 'NO' END AS IS_NULLABLE FROM sqlite_master m, pragma_table_info(m.name) c WHERE m.type = 'table')");
-                // A NULL column has no type that System.Data.SQLite can put into a byte[] column.
-                query = query.Replace("NULL AS RasterImage, NULL AS VectorImage", "X'' AS RasterImage, X'' AS VectorImage");
                 return Regex.Replace(query, @"LIKE (@\w+)", "LIKE '%' || $1 || '%'");
             }
             if (inDatabaseType == DatabaseType.Quavono)
@@ -258,7 +265,9 @@ namespace ZalveRo.Utility
             if (inDatabaseType == DatabaseType.MySQL)
             {
                 // Parameters go by their bare names, which the 4.x path swaps for values; names
-                // are quoted, and the body holds no other "BEGIN" or "END".
+                // are quoted, and the body holds no other "BEGIN" or "END". MySQL reads || as OR:
+                // a prefix joins a name with CONCAT.
+                query = Regex.Replace(query, @"('[^']*') \|\| ([\w.]+)", "CONCAT($1, $2)");
                 string text = Regex.Replace(query, @"'[^']*'|@\w+|\b\w*[a-z]\w*\b|(?<=\.)\w+", delegate(Match m)
                 {
                     string token = m.Value;
