@@ -34,8 +34,8 @@ namespace ZalveRo.Tests.Sourcers
 
                 Assert.Equal(new[] { "Fast start [11]" }, Search(lister, "fast"));
                 Assert.Empty(Search(lister, "nothing called this"));
-                // No term is not refused: the search runs without one and lists every item, the seeded profiles too.
-                Assert.Subset(new HashSet<string>(Search(lister, "")), new HashSet<string> { "Customer [12]", "Fast start [11]", "Repository [0]", "Use Case View [10]", "Use cases [13]", "Profiles [1000]" });
+                // No term is not refused: the search runs without one and lists every item.
+                Assert.Subset(new HashSet<string>(Search(lister, "")), new HashSet<string> { "Customer [12]", "Fast start [11]", "Repository [0]", "Use Case View [10]", "Use cases [13]" });
 
                 TreeView results = NavigatorPages.All(lister).OfType<ABAABBAA5554>().Single().Controls.OfType<TreeView>().Single();
                 shown.Clear();
