@@ -71,6 +71,7 @@ namespace ZalveRo
 		private bool theAppearanceBeingLoaded = false;
 		private bool AppearsLoaded = false;
 		private bool LinkToLoaded = false;
+		private bool ImageUsedLoaded = false;
 		private LookupDataSet.tForFieldComboBoxDataTable ItemIDComboItems = new LookupDataSet.tForFieldComboBoxDataTable();
 		private bool ItemIDComboBeingLoaded = false;
 
@@ -843,6 +844,7 @@ namespace ZalveRo
                 theImageUsedListerTree.ABAAAAAB5565(theRootTreeNode, ListerSourceType.ImageUsed, BBBAABAB537.ABBBAABA7052);
             }
             #endregion
+            ImageUsedLoaded = true;
         }
 
         /// <summary>
@@ -1060,10 +1062,11 @@ namespace ZalveRo
 
                 BABBBBAA7490(inAllowEdit);
 
-                // Appears and LinkedTo lists are marked stale for the new item. They are reloaded
+                // Appears, LinkedTo and Image Used lists are marked stale for the new item. They are reloaded
                 // now only if their tab is selected, and otherwise lazily on the next tab switch.
                 AppearsLoaded = false;
                 LinkToLoaded = false;
+                ImageUsedLoaded = false;
 
                 #region Colour settings
                 if (PageColours.Enabled)
@@ -1392,9 +1395,7 @@ namespace ZalveRo
                 LoadLinkedTo(BAAABABA1908);
             }
 
-            // The image-usage page is gated on LinkToLoaded, and LoadImageUsed never sets a loaded
-            // flag of its own.
-            if (theTabControl.SelectedTab == PageImageUsed && !LinkToLoaded)
+            if (theTabControl.SelectedTab == PageImageUsed && !ImageUsedLoaded)
             {
                 LoadImageUsed(BAAABABA1908);
             }
