@@ -1175,8 +1175,9 @@ namespace ZalveRo
                             ZZLowerLevelValueNavigating = true;
                             // The box shows the browser's current Url, not aThisString. After a
                             // redirect, the displayed address and the recorded address can
-                            // therefore differ.
-                            ZZurlAddressComboBox.Text = ZZwebBrowser.Url.ToString();
+                            // therefore differ. A browser that holds no page (Mono without a
+                            // browser engine never loads one) leaves the box empty.
+                            ZZurlAddressComboBox.Text = Convert.ToString(ZZwebBrowser.Url);
                            
                             // An address ending in "#" is an in-page anchor jump. It is neither
                             // recorded nor checked for duplicates; only the box text is updated.
