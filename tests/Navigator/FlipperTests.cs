@@ -35,5 +35,43 @@ namespace ZalveRo.Tests.Navigator
                 Assert.Equal(new List<int> { 13, 12, 11, 10, 13, 10 }, shown);
             }
         }
+
+        [Fact]
+        public void PlayStepsThroughTheItemsOnTheTimerAndStopHaltsIt()
+        {
+            using (Form form = new Form { Width = 700, Height = 700 })
+            using (NavigatorRepository repository = new NavigatorRepository(form))
+            {
+                List<int> shown = new List<int>();
+                ZalveRo.Navigator navigator = NavigatorPages.Open(form, repository, shown);
+                TreeView tree = NavigatorPages.All(navigator).OfType<Tree>().Single().ABABBBBA5024;
+                navigator.BBBABAAA4374(tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => (int)n.Tag == 10));
+                navigator.BABBBBAB577(CommandType.FlipperFill, 0, 0, 0, 0, "", null);
+                // The context menu's half-second interval, then the Play button; each tick steps as Next does.
+                navigator.BABBBBAB577(CommandType.FlipperDelayHalfSecond, 0, 0, 0, 0, "", null);
+                Button play = (Button)NavigatorPages.All(navigator).OfType<Flipper>().Single().Controls.Find("thePlayPauseButton", true).Single();
+                shown.Clear();
+                play.PerformClick();
+                Pump(() => shown.Count >= 2, 5000);
+                Assert.Equal(new List<int> { 13, 12 }, shown.Take(2));
+
+                // The same button stops it: no further steps.
+                play.PerformClick();
+                int steps = shown.Count;
+                Pump(() => false, 1500);
+                Assert.Equal(steps, shown.Count);
+            }
+        }
+
+        /// <summary>Runs the message loop until the condition holds or the time is up.</summary>
+        private static void Pump(System.Func<bool> inDone, int inMilliseconds)
+        {
+            System.DateTime end = System.DateTime.Now.AddMilliseconds(inMilliseconds);
+            while (!inDone() && System.DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
     }
 }
