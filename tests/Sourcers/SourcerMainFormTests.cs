@@ -145,5 +145,24 @@ namespace ZalveRo.Tests.Sourcers
                 Assert.Equal(0L, new System.Data.SQLite.SQLiteCommand("SELECT COUNT(*) FROM tItem WHERE ItemTypeID = " + (int)ItemTypeIDfor.Image, repository).ExecuteScalar());
             }
         }
+
+        [Fact]
+        public void ABitmapOnTheClipboardDoesNotReadBackUnderMonoSoTheSourcerSaysTheClipboardHoldsNoGraphic()
+        {
+            using (ShapeFunctionality form = new ShapeFunctionality(new string[0]))
+            using (System.Drawing.Bitmap picture = new System.Drawing.Bitmap(40, 30))
+            {
+                Connect(form, Path.Combine(theFolder, "Repository.SIX"));
+                // Mono's X11 clipboard keeps the bitmap (ContainsImage) but gives no image back
+                // (its selection transfer converts no images), so the sourcer's read finds no Bitmap.
+                Clipboard.SetImage(picture);
+                Assert.True(Clipboard.ContainsImage());
+                theShown.Clear();
+                // The image sourcer's "from clipboard" (Ctrl+V) as it comes through the main form.
+                form.BABBBBAB577(form, CommandType.ImageSourcerSourceNowFromClipboard, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+
+                Assert.Equal(new[] { "From clipboard" }, theShown);
+            }
+        }
     }
 }
