@@ -36,11 +36,11 @@ namespace ZalveRo.Tests.DataLayer
                 Assert.Equal(0, repository.Fill(FillTableType.ItemTable, i => i.ABBBAAAB7053, "inItemID", 99999).Rows.Count);
 
                 // The item sheet's Image Used list names each row after its group's prefix; the
-                // web driver's list of contained items gives each its classification.
+                // web driver's list of contained items (the seeded profiles) gives each its classification.
                 DataTable imageUsed = repository.Fill(FillTableType.ImageUsedViewTable, i => i.ABBBAABA7052, "inItemID", 0);
                 Assert.NotEmpty(imageUsed.Rows);
                 Assert.All(imageUsed.Rows.Cast<DataRow>(), r => Assert.StartsWith("Item: ", (string)r["Name"]));
-                Assert.Equal("Element", repository.Fill(FillTableType.ItemListTable, i => i.ABBBBAAA7046, "inParentItemID", 0).Rows[0]["ThingType"]);
+                Assert.Equal("Element", repository.Fill(FillTableType.ItemListTable, i => i.ABBBBAAA7046, "inParentItemID", 1000).Rows[0]["ThingType"]);
                 Assert.Empty(repository.Fill(FillTableType.DiagramItemHelperTable, i => i.AAABAAAB2541, "inItemIDofDiagram", 0).Rows);
 
                 repository.UpdateField("tItem", 0, "Name", "'Our Model'");
