@@ -140,6 +140,39 @@ namespace ZalveRo.Tests.MainForm
             }
         }
 
+        [Fact]
+        public void ADiagramCreatedAsTheDesignersToolbarAsksIsSavedAndOpensWithItsZoomOnTheNextStart()
+        {
+            string file = Path.Combine(theFolder, "Diagram.SIX");
+            using (ShapeFunctionality form = new ShapeFunctionality(new[] { "SIXFILE=" + file, "START" }))
+            {
+                // The toolbar's new class diagram under the selected Repository (DesignerTool.2.cs),
+                // then its zoom 200% and Save, as the form's dispatcher passes them on.
+                form.BABBBBAB577(form, CommandType.CreateDiagram, ItemTypeIDfor.ClassDiagram, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.BABBBBAB577(form, CommandType.Zoom200, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.BABBBBAB577(form, CommandType.Save, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+            }
+            using (SQLiteConnection repository = new SQLiteConnection("data source=" + file))
+            {
+                repository.Open();
+                // The diagram row: zoom (BBBAAABA2588) 2 and an unzoomed size.
+                using (SQLiteDataReader row = new SQLiteCommand("SELECT BBBAAABA2588, ABBBBAAB901, ABBBBAAA902 FROM tDiagram", repository).ExecuteReader())
+                {
+                    Assert.True(row.Read());
+                    Assert.Equal(2.0, row.GetDouble(0));
+                    Assert.True(row.GetInt32(1) > 0 && row.GetInt32(2) > 0);
+                }
+            }
+            using (ShapeFunctionality form = new ShapeFunctionality(new[] { "SIXFILE=" + file, "START" }))
+            {
+                // START selects the first diagram in the tree and the designer opens it at its zoom.
+                TreeView tree = Descendants(form).OfType<TreeView>().First(t => t.Nodes.Count > 0);
+                Assert.EndsWith(" Please name this diagram", tree.SelectedNode.Text);
+                Control canvas = Descendants(form).Single(c => c is ZalveRo.Control_Related.Designer.Designer);
+                Assert.Equal(2f, canvas.GetType().GetField("BBBAAABA2588", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(canvas));
+            }
+        }
+
         private static IEnumerable<Control> Descendants(Control inControl)
         {
             return inControl.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
