@@ -173,6 +173,23 @@ namespace ZalveRo.Tests.MainForm
             }
         }
 
+        [Fact]
+        public void ThePartialLoadShowsTheFirstLevelAndSelectingAPackageLoadsItsChildren()
+        {
+            using (ShapeFunctionality form = new ShapeFunctionality(new string[0]))
+            {
+                Connect(form, Path.Combine(theFolder, "Partial.SIX"));
+                // The load the WEBSENDJUSTWEB, MAKE and TEST* switches send when nothing is loaded.
+                form.BABBBBAB577(form, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+
+                TreeView tree = Descendants(form).OfType<TreeView>().First(t => t.Nodes.Count > 0);
+                TreeNode profiles = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text.EndsWith(" Profiles"));
+                Assert.Equal(0, profiles.Nodes.Count);
+                tree.SelectedNode = profiles;
+                Assert.NotEqual(0, profiles.Nodes.Count);
+            }
+        }
+
         private static IEnumerable<Control> Descendants(Control inControl)
         {
             return inControl.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
