@@ -417,6 +417,10 @@ namespace ZalveRo.Control_Related.Designer
             BBBABBAB529 = inSettings;
             BBBABBAA530 = inResourceManager;
             BBBABABB531 = inCultureInfo;
+            // The diagram caption's labels, as the web driver labels the same caption.
+            BBAABABB3123 = BBBABBAA530.GetString("ItemIDCaption", BBBABABB531);
+            BBAABBAB3121 = BBBABBAA530.GetString("VersionCaption", BBBABABB531);
+            BBAABBAA3122 = BBBABBAA530.GetString("LastSaveCaption", BBBABABB531);
             InitialiseContextMenu();
             BBAABAAA566 = inDatabaseType;
             BBBABAAA3094 = new ABABBABA2468(inResourceManager, inCultureInfo, inGraphicLocation, inEvaluation);
