@@ -164,7 +164,7 @@ namespace ZalveRo.Control_Related.Designer {
 			lencoderParams.Param[0] = lqualityParam;
 
 			// Save the image as pngBinary on the local file system.
-			inImage.Save(inPath, pngCodec, lencoderParams);
+			inImage.Save(inPath.Replace('\\', System.IO.Path.DirectorySeparatorChar), pngCodec, lencoderParams);
 		}
 
 		/// <summary>

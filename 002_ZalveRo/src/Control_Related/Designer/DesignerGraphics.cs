@@ -454,7 +454,7 @@ namespace ZalveRo.Control_Related.Designer
                         {
                             // The thumbnail name replaces ".png" with "tn.png". A name without
                             // that text keeps its form unchanged.
-                            RenderAsThumb.Save(DrawingName.Replace(".png", "tn.png"), System.Drawing.Imaging.ImageFormat.Png);
+                            RenderAsThumb.Save(DrawingName.Replace(".png", "tn.png").Replace('\\', System.IO.Path.DirectorySeparatorChar), System.Drawing.Imaging.ImageFormat.Png);
                         }
                         catch (System.Exception exx)
                         {
