@@ -178,15 +178,22 @@ namespace ZalveRo.Tests.MainForm
         {
             using (ShapeFunctionality form = new ShapeFunctionality(new string[0]))
             {
-                Connect(form, Path.Combine(theFolder, "Partial.SIX"));
+                string file = Path.Combine(theFolder, "Partial.SIX");
+                Connect(form, file);
+                // A package with one actor in it, written beside the seed.
+                using (SQLiteConnection connection = new SQLiteConnection("data source=" + file))
+                {
+                    connection.Open();
+                    new SQLiteCommand("INSERT INTO tItem (ItemID, ItemTypeID, ParentItemID, StereotypeID, ImageID, Name, Documentation) SELECT 20, 1, 0, 0, 0, 'Ordering', '' UNION SELECT 21, 37, 20, 0, 0, 'Customer', ''", connection).ExecuteNonQuery();
+                }
                 // The load the WEBSENDJUSTWEB, MAKE and TEST* switches send when nothing is loaded.
                 form.BABBBBAB577(form, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
 
                 TreeView tree = Descendants(form).OfType<TreeView>().First(t => t.Nodes.Count > 0);
-                TreeNode profiles = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text.EndsWith(" Profiles"));
-                Assert.Equal(0, profiles.Nodes.Count);
-                tree.SelectedNode = profiles;
-                Assert.NotEqual(0, profiles.Nodes.Count);
+                TreeNode package = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text.EndsWith(" Ordering"));
+                Assert.Equal(0, package.Nodes.Count);
+                tree.SelectedNode = package;
+                Assert.NotEqual(0, package.Nodes.Count);
             }
         }
 
