@@ -122,9 +122,9 @@ namespace ZalveRo.Tests.MainForm
             // The item types' icons that the pages show, in the site's shared images.
             Assert.True(File.Exists(Path.Combine(site, "SharedImages", "_" + (int)ItemTypeIDfor.Actor + ".png")));
             string index = File.ReadAllText(Path.Combine(site, "glossary.html"));
-            Assert.Contains("<A HREF=\"20/21.HTML\">[Repository] Customer</A>", index);
-            Assert.Contains("<A HREF=\"20/22.HTML\">[Repository] Place order</A>", index);
-            Assert.Contains("<A HREF=\"20/23.HTML\">[Repository] Orders</A>", index);
+            Assert.Contains("<A HREF=\"20/21.HTML\">Customer</A>", index);
+            Assert.Contains("<A HREF=\"20/22.HTML\">Place order</A>", index);
+            Assert.Contains("<A HREF=\"20/23.HTML\">Orders</A>", index);
             // A sitemap per item type, listing its items' pages.
             XNamespace map = "http://www.google.com/schemas/sitemap/0.84";
             Assert.Equal("http://www.glossarysite.example/ZalveRo/20/21.HTML", XDocument.Load(Path.Combine(site, "gsm_Actor.xml")).Descendants(map + "loc").Single().Value);

@@ -167,7 +167,7 @@ namespace ZalveRo.Tests.MainForm
             {
                 // START selects the first diagram in the tree and the designer opens it at its zoom.
                 TreeView tree = Descendants(form).OfType<TreeView>().First(t => t.Nodes.Count > 0);
-                Assert.EndsWith(" Please name this diagram", tree.SelectedNode.Text);
+                Assert.Equal("Please name this diagram", tree.SelectedNode.Text);
                 Control canvas = Descendants(form).Single(c => c is ZalveRo.Control_Related.Designer.Designer);
                 Assert.Equal(2f, canvas.GetType().GetField("BBBAAABA2588", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(canvas));
             }
@@ -190,7 +190,7 @@ namespace ZalveRo.Tests.MainForm
                 form.BABBBBAB577(form, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
 
                 TreeView tree = Descendants(form).OfType<TreeView>().First(t => t.Nodes.Count > 0);
-                TreeNode package = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text.EndsWith(" Ordering"));
+                TreeNode package = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "Ordering");
                 Assert.Equal(0, package.Nodes.Count);
                 tree.SelectedNode = package;
                 Assert.NotEqual(0, package.Nodes.Count);

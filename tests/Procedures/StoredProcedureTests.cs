@@ -85,7 +85,7 @@ namespace ZalveRo.Tests.Procedures
             Assert.Equal("Customer", fill(StoredProcedureType.spDiagramItemHelperTable, new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable(), "inItemIDofDiagram", 3).Rows[0]["Name"]);
             Assert.Empty(fill(StoredProcedureType.spDiagramItemHelperTable, new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable(), "inItemIDofDiagram", 0).Rows);
             // An unknown item gives no rows, not an error.
-            Assert.Equal(0, fill(StoredProcedureType.spItemTable, new tItemDataSet.tItemDataTable(), "inItemID", 999).Rows.Count);
+            Assert.Equal(0, fill(StoredProcedureType.spItemTable, new tItemDataSet.tItemDataTable(), "inItemID", 99999).Rows.Count);
         }
     }
 }
