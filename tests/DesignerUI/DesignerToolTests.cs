@@ -49,6 +49,18 @@ namespace ZalveRo.Tests.DesignerUI
         }
 
         [Fact]
+        public void TheEditButtonsRaiseTheirActions()
+        {
+            DesignerTool tool = NewTool();
+
+            foreach (string caption in new[] { "Cut", "Copy", "Paste", "Select all", "Present", "Locate here", "Undo fit in window", "Line as fill", "Fill as line" })
+                Click(Item(tool, caption));
+
+            Assert.Equal(new[] { CommandType.Cut, CommandType.Copy, CommandType.Paste, CommandType.SelectAll, CommandType.SplitterFarLeft,
+                CommandType.Relocate, CommandType.UndoFitInWindow, CommandType.SameLineAsFill, CommandType.SameFillAsLine }, Commands.ToArray());
+        }
+
+        [Fact]
         public void SelectionButtonsFollowTheSelectionAndInkButtonsTheInkMode()
         {
             DesignerTool tool = NewTool();

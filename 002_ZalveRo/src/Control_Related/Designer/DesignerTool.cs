@@ -302,18 +302,30 @@ namespace ZalveRo.Control_Related.Designer
                                                                  m_CultureInfo);
             this.theCutToolBarButton.ToolTipText = m_ResourceManager.GetString("DT_theCutToolBarButtonToolTipText",
                                                                  m_CultureInfo);
+            this.theCutToolBarButton.Text = m_ResourceManager.GetString("DT_theCutToolBarButtonToolTipText",
+                                                          m_CultureInfo);
             this.theCopyToolBarButton.ToolTipText = m_ResourceManager.GetString("DT_theCopyToolBarButtonToolTipText",
                                                                  m_CultureInfo);
+            this.theCopyToolBarButton.Text = m_ResourceManager.GetString("DT_theCopyToolBarButtonToolTipText",
+                                                          m_CultureInfo);
             this.thePasteToolBarButton.ToolTipText = m_ResourceManager.GetString("DT_thePasteToolBarButtonToolTipText",
                                                                  m_CultureInfo);
+            this.thePasteToolBarButton.Text = m_ResourceManager.GetString("DT_thePasteToolBarButtonToolTipText",
+                                                          m_CultureInfo);
             // This key spells "toolBar" with a lowercase t. ResourceManager matches names
             // case-sensitively by default, so the resource entry must use the same spelling.
             this.theSelectAllToolBarButton.ToolTipText = m_ResourceManager.GetString("DT_theSelectAlltoolBarButtonToolTipText",
                                                                  m_CultureInfo);
+            this.theSelectAllToolBarButton.Text = m_ResourceManager.GetString("DT_theSelectAlltoolBarButtonToolTipText",
+                                                          m_CultureInfo);
             this.thePresentToolBarButton.ToolTipText = m_ResourceManager.GetString("DT_thePresentToolBarButtonToolTipText",
                                                                  m_CultureInfo);
+            this.thePresentToolBarButton.Text = m_ResourceManager.GetString("DT_thePresentToolBarButtonToolTipText",
+                                                          m_CultureInfo);
             this.theLocateHereToolBarButton.ToolTipText = m_ResourceManager.GetString("DT_theLocateHereToolBarButtonToolTipText",
                                                                  m_CultureInfo);
+            this.theLocateHereToolBarButton.Text = m_ResourceManager.GetString("DT_theLocateHereToolBarButtonToolTipText",
+                                                          m_CultureInfo);
 
             this.theGridToolBarButton.ToolTipText = m_ResourceManager.GetString("DT_theGridToolBarButtonToolTipText",
                                                                  m_CultureInfo);
@@ -548,6 +560,8 @@ namespace ZalveRo.Control_Related.Designer
                                                                  m_CultureInfo);
             this.theUndoFitInWindowToolBarButton.ToolTipText = m_ResourceManager.GetString("DT_theUndoFitInWindowToolBarButtonToolTipText",
                                                                  m_CultureInfo);
+            this.theUndoFitInWindowToolBarButton.Text = m_ResourceManager.GetString("DT_theUndoFitInWindowToolBarButtonToolTipText",
+                                                          m_CultureInfo);
 
             this.theFontToolBarButton.Text = m_ResourceManager.GetString("DT_theFontToolBarButtonText",
                                                                    m_CultureInfo);
@@ -565,6 +579,8 @@ namespace ZalveRo.Control_Related.Designer
                                                                  m_CultureInfo);
             this.theLineAsFillToolBarButton.ToolTipText = m_ResourceManager.GetString("DT_theLineAsFillToolBarButtonToolTipText",
                                                                  m_CultureInfo);
+            this.theLineAsFillToolBarButton.Text = m_ResourceManager.GetString("DT_theLineAsFillToolBarButtonToolTipText",
+                                                          m_CultureInfo);
 
             this.theFillToolBarButton.Text = m_ResourceManager.GetString("DT_theFillToolBarButtonText",
                                                           m_CultureInfo);
@@ -572,6 +588,8 @@ namespace ZalveRo.Control_Related.Designer
                                                                  m_CultureInfo);
             this.theFillAsLineToolBarButton.ToolTipText = m_ResourceManager.GetString("DT_theFillAsLineToolBarButtonToolTipText",
                                                                  m_CultureInfo);
+            this.theFillAsLineToolBarButton.Text = m_ResourceManager.GetString("DT_theFillAsLineToolBarButtonToolTipText",
+                                                          m_CultureInfo);
 
             this.theSuppressAttributesToolBarButton.ToolTipText = m_ResourceManager.GetString("DT_theSuppressAttributesToolBarButtonToolTipText",
                                                                  m_CultureInfo);
