@@ -361,7 +361,8 @@ namespace ZalveRo.Control_Related.Designer
             this.theNewLinkRequiresMenu.Image = AAAAABBA504(ItemTypeIDfor.Requires);
             this.theNewLinkRequiresMenu.ImageTransparentColor = Color.Magenta;
 
-            // BAABBBBB607 starts out disabled. Nothing in this method enables it again.
+            // BAABBBBB607 starts out disabled; the designer enables it as the menu opens, while
+            // no inline edit is open.
             this.BAABBBBB607.Enabled = false;
         }
     }

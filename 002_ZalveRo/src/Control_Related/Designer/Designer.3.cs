@@ -572,7 +572,7 @@ namespace ZalveRo.Control_Related.Designer {
 		{
 			// While either inline editor is active, the context menu is disabled so it cannot act
 			// on the item being edited.
-			if((ABBBABAA3210.Enabled) | (ABBBAABB3211.Enabled))	
+			if((ABBBABAA3210.Visible) | (ABBBAABB3211.Visible))	
 			{
 				ContextMenuStrip.Enabled = false;
 			}

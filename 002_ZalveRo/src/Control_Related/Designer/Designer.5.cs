@@ -107,6 +107,11 @@ namespace ZalveRo.Control_Related.Designer {
 					BBBAABAB2585 = AABBBAAA454.BBABAAAB4909( (ItemTypeIDfor)(ushort)CurrentBrowserRow.AABBBAAA198);
 				}
 				if ((object)theGlobals.TDIAGRAMDATA != null)  {
+					// The diagram on show keeps its unsaved changes: it is saved before another
+					// is loaded over it (a reload reads the same diagram again).
+					if (!inReload) {
+						SaveDiagramIfModified();
+					}
 				    InitialiseDataset();
 				} 
 				ShowStatusMessage(_LoadingDiagramString+" "+BBBABBAB3089);
@@ -447,7 +452,7 @@ namespace ZalveRo.Control_Related.Designer {
 		private void LineColourFromLine() {
 			if (totalSelectedItems != 0){
 				if (BAAAABAA3194.ShowDialog()==System.Windows.Forms.DialogResult.OK){
-				    OnIndicateAction(this,CommandType.DesignerChangeLineColourFromColorPicker,ItemTypeIDfor.Unknown,0,0,0,0,0,BAAAABAA3194.Color.ToArgb().ToString(),null,new System.EventArgs());
+				    OnIndicateAction(this,CommandType.DesignerSetColourLine,ItemTypeIDfor.Unknown,0,0,0,0,0,BAAAABAA3194.Color.ToArgb().ToString(),null,new System.EventArgs());
 				}
 			}
 		}
@@ -462,7 +467,7 @@ namespace ZalveRo.Control_Related.Designer {
 		private void FillColourFromLine() {
 			if (totalSelectedItems != 0){
 				if (BAAAABBA3192.ShowDialog()==System.Windows.Forms.DialogResult.OK){
-				    OnIndicateAction(this,CommandType.DesignerChangeFillColourFromLine,ItemTypeIDfor.Unknown,0,0,0,0,0,BAAAABBA3192.Color.ToArgb().ToString(),null,new System.EventArgs());
+				    OnIndicateAction(this,CommandType.DesignerSetColourFill,ItemTypeIDfor.Unknown,0,0,0,0,0,BAAAABBA3192.Color.ToArgb().ToString(),null,new System.EventArgs());
 				}
 			}
 		}

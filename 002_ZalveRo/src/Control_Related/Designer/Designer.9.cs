@@ -876,6 +876,7 @@ namespace ZalveRo.Control_Related.Designer
                 case CommandType.AAABBBBB3295: AddToUndoRedoStack(inCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, BBBBABAA2570, BBBAAABA2588, true, string.Empty, string.Empty, false, aStringValue); MakeSelectedSameHeight(); return true;
                 case CommandType.ABABABBA3240: DrillThroughTargetItem(); return true;
                 case CommandType.AABBAAAA3278: ReloadCurrentDiagram(true); return true;
+                case CommandType.ABAAAABA3260: PlaceCurrentBrowserRow(false); return true;
             }
             return false;
         }

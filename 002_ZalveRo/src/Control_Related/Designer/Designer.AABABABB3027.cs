@@ -11,7 +11,7 @@ namespace ZalveRo.Control_Related.Designer
 		{
 			// The dialog only opens when something is selected. Each font property goes out as its
 			// own command, followed by a render command.
-			if (ABBBAABA2700 == 0)
+			if (ABBBAABA2700 != 0)
 			{
 				if (((System.Windows.Forms.CommonDialog) theFontDialog).ShowDialog() == System.Windows.Forms.DialogResult.OK)
 				{
@@ -21,7 +21,7 @@ namespace ZalveRo.Control_Related.Designer
 					OnIndicateAction(this, CommandType.DesignerSetFontSize, ItemTypeIDfor.None, 0, 0, 0, 0, 0, System.Convert.ToInt16(theFontDialog.Font.Size).ToString(), null, new EventArgs());
 					OnIndicateAction(this, CommandType.DesignerSetFontBold, ItemTypeIDfor.None, 0, 0, 0, 0, 0, theFontDialog.Font.Bold.ToString(), null, new EventArgs());
 					OnIndicateAction(this, CommandType.DesignerSetFontItalic, ItemTypeIDfor.None, 0, 0, 0, 0, 0, theFontDialog.Font.Italic.ToString(), null, new EventArgs());
-					OnIndicateAction(this, CommandType.DesignerSetFontStrikeout, ItemTypeIDfor.None, 0, 0, 0, 0, 0, theFontDialog.Font.Strikeout.ToString(), null, new EventArgs());
+					OnIndicateAction(this, CommandType.DesignerSetFontStrikeOut, ItemTypeIDfor.None, 0, 0, 0, 0, 0, theFontDialog.Font.Strikeout.ToString(), null, new EventArgs());
 					OnIndicateAction(this, CommandType.DesignerSetFontUnderline, ItemTypeIDfor.None, 0, 0, 0, 0, 0, theFontDialog.Font.Underline.ToString(), null, new EventArgs());
 					OnIndicateAction(this, CommandType.DesignerRenderAsAppears, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
 				}

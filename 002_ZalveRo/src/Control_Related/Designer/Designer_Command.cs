@@ -372,6 +372,9 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.DisplayDesignerContextMenu:
+                    // The menu's entries are enabled unless an inline edit is open; the menu's own
+                    // Opening sends this command with a nonzero size.
+                    this.UpdateContextMenuState();
                     // The context menu opens only when aSize is 0, so callers can pass a nonzero
                     // size to suppress it.
                     if (aSize == 0)
