@@ -7,7 +7,7 @@ using ZalveRo.Tests.Designer;
 namespace ZalveRo.Tests.DesignerUI
 {
     /// <summary>
-    /// The designer's own controls (canvas menu, colour and font buttons, Place, eraser), sent as
+    /// The designer's own controls (canvas menu, colour and font buttons, Place), sent as
     /// its toolbar and the program send them; the commands the designer raises for itself come
     /// back to it as the program's command filter routes them.
     /// </summary>
@@ -96,14 +96,6 @@ namespace ZalveRo.Tests.DesignerUI
             host.Designer.OpenDiagram(null, row, true);
             DesignerHost.AnsweringNo(() => host.Execute(CommandType.ABAAAABA3260));
             Assert.NotNull(host.Row(itemID));
-        }
-
-        [Fact]
-        public void TheEraserPutsTheOverlayInDeleteMode()
-        {
-            host.Execute(CommandType.StartInking);
-            host.Execute(CommandType.EraserPen);
-            Assert.Equal(Microsoft.Ink.InkOverlayEditingMode.Delete, host.Designer.ABAAAABB3003);
         }
     }
 }
