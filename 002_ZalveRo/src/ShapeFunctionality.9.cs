@@ -329,6 +329,11 @@ namespace ZalveRo
 								case CommandType.WriteDocumentToLocation:
 									documentCheckinWrite(inItemID, inValue, false);
 									break;
+								case CommandType.TangoMicrosoftWordSaveDocumentAs:
+									// The Word panel's name for its document goes back to it as the
+									// name to save under.
+									this.BABBBBAB577(this, CommandType.SenderToWordSaveWordDocument, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, inValue, null, new System.EventArgs());
+									break;
 								case CommandType.ContactingTechnicalSupport:
 									theActionMessage(inValue);
 									ShowHelp(technicalSupportText);

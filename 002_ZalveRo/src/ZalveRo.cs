@@ -112,7 +112,7 @@ namespace ZalveRo
                     // Stores the bare file name with its folder removed, so C:\Docs\a.txt is
                     // stored as a.txt. Names and folders go through the quote-doubling helper
                     // first.
-                    theRow.BABBABBA1864 = utility.BABABABB6739(inFileName.Replace(inFileInfo.Directory.FullName + "\\", ""));
+                    theRow.BABBABBA1864 = utility.BABABABB6739(inFileName.Replace(inFileInfo.Directory.FullName + Path.DirectorySeparatorChar, ""));
                     theRow.BABBABBB1863 = utility.BABABABB6739(inFileInfo.Directory.FullName);
                     theRow.BABBAABB1867    = theFileSize;
                     theRow.BABBABAA1866 = inFileInfo.CreationTime;
@@ -125,7 +125,7 @@ namespace ZalveRo
                 }
                 navigator.Navigator_ShowStatusAndProgress(this, false, EventArgs.Empty);
                 // Update the tree
-                navigator.AABBABAB713(this, ItemTypeIDfor.Document, inItemID, utility.BABABABB6739(inFileName.Replace(inFileInfo.Directory.FullName + "\\", "")), EventArgs.Empty);
+                navigator.AABBABAB713(this, ItemTypeIDfor.Document, inItemID, utility.BABABABB6739(inFileName.Replace(inFileInfo.Directory.FullName + Path.DirectorySeparatorChar, "")), EventArgs.Empty);
             }
             }
 

@@ -116,6 +116,22 @@ namespace ZalveRo.Tests.Export
         }
 
         [Fact]
+        public void TheTableOfContentsIsFollowedByARealPageBreak()
+        {
+            BBBBAAAB5645 driver = new BBBBAAAB5645();
+            ABBBBABB7555 instruction = new ABBBBABB7555();
+            instruction.ABAAAABB7611 = Path.Combine(folder, "contents.xml");
+            instruction.ABAABBAA7602 = true;
+
+            driver.BBBABABA5652(instruction);
+            driver.BBBABAAB5653(instruction);
+
+            XDocument document = XDocument.Load(instruction.ABAAAABB7611);
+            Assert.Equal("page", (string)document.Descendants(w + "br").Single().Attribute(w + "type"));
+            Assert.DoesNotContain(document.Descendants(w + "t"), t => t.Value.Contains("w:br"));
+        }
+
+        [Fact]
         public void ExcelDriverWritesTheDiagramItemsAsASpreadsheet()
         {
             Tango_DriverForExcel driver = new Tango_DriverForExcel();

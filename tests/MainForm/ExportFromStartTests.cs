@@ -155,5 +155,70 @@ namespace ZalveRo.Tests.MainForm
             using (System.Drawing.Bitmap loaded = new System.Drawing.Bitmap(new MemoryStream(picture)))
                 Assert.True(loaded.Width > 0);
         }
+
+        [Fact]
+        public void TheWebSendWithItsDefaultSnapshotWritesTheSiteAndReportsTheMissingHelpCompiler()
+        {
+            string site = Path.Combine(theFolder, "site");
+            Directory.CreateDirectory(site);
+            using (ShapeFunctionality form = Start())
+            {
+                form.BABBBBAB577(form, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, 20, 0, 0, 0, "", null, EventArgs.Empty);
+                form.BABBBBAB577(form, CommandType.FlipperFill, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.BABBBBAB577(form, CommandType.SelectedTabPageForSender, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.BABBBBAB577(form, CommandType.SenderControlsForWebSetSendToLaunchPoint, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, site, null, EventArgs.Empty);
+                form.BABBBBAB577(form, CommandType.SenderToWebSendToWeb, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+            }
+            Assert.True(File.Exists(Path.Combine(site, "20.HTML")));
+            Assert.Contains(theShown, s => s.StartsWith("Unable to make Snapshot, is the Microsoft Help Compiler mising?"));
+        }
+
+        [Fact]
+        public void TheWordPanelsStartNamesTheDocumentItWrites()
+        {
+            using (ShapeFunctionality form = Start())
+            {
+                form.BABBBBAB577(form, CommandType.SelectedTabPageForSender, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.BABBBBAB577(form, CommandType.SenderToWordStart, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.BABBBBAB577(form, CommandType.SenderToWordFinish, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+            }
+            Assert.Single(Directory.GetFiles(theFolder, "*_WebSend.xml", SearchOption.AllDirectories));
+        }
+
+        /// <summary>Item 24, a document, whose tDocument row the program creates as its Document panel asks.</summary>
+        private ShapeFunctionality StartWithDocument()
+        {
+            ShapeFunctionality form = Start();
+            using (SQLiteConnection connection = new SQLiteConnection("data source=" + Path.Combine(theFolder, "Repository.SIX")))
+            {
+                connection.Open();
+                Insert(connection, "tItem", "ItemID", 24, "ItemTypeID", (int)ItemTypeIDfor.Document, "ParentItemID", 20, "Name", "Notes", "AllowLoading", 1);
+            }
+            form.BABBBBAB577(form, CommandType.CreateExtraRecord, ItemTypeIDfor.Document, 0, 24, 0, 0, 0, "", null, EventArgs.Empty);
+            return form;
+        }
+
+        [Fact]
+        public void ACheckedInDocumentIsWrittenWithItsContents()
+        {
+            string file = Path.Combine(theFolder, "notes.txt");
+            File.WriteAllText(file, "Orders are paid first.");
+            string shared = Path.Combine(theFolder, "shared");
+            Directory.CreateDirectory(shared);
+            using (ShapeFunctionality form = StartWithDocument())
+            {
+                form.BABBBBAB577(form, CommandType.CheckinDocument, ItemTypeIDfor.Document, 0, 24, 0, 0, 0, file, null, EventArgs.Empty);
+                form.BABBBBAB577(form, CommandType.WriteDocumentToLocation, ItemTypeIDfor.Document, 0, 24, 0, 0, 0, shared, null, EventArgs.Empty);
+            }
+            Assert.Equal("Orders are paid first.", File.ReadAllText(Path.Combine(shared, "notes.txt")));
+        }
+
+        [Fact]
+        public void ClearingTheDocumentsFileClearsTheRowTheProgramCreated()
+        {
+            using (ShapeFunctionality form = StartWithDocument())
+                form.BABBBBAB577(form, CommandType.ClearFileFromDocument, ItemTypeIDfor.Document, 0, 24, 0, 0, 0, "", null, EventArgs.Empty);
+            Assert.Contains(theShown, s => s.StartsWith("Document Cleared"));
+        }
     }
 }

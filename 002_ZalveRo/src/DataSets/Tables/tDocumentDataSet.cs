@@ -106,8 +106,8 @@ namespace ZalveRo {
             /// <summary>Column FileDateTime.</summary>
             public global::System.DateTime FileDateTime { get { return (global::System.DateTime)this["FileDateTime"]; } set { this["FileDateTime"] = value; } }
 
-            /// <summary>Column BABABBAB1873.</summary>
-            public byte[] BABABBAB1873 { get { return (byte[])this["BABABBAB1873"]; } set { this["BABABBAB1873"] = value; } }
+            /// <summary>Column FileContentsOfDocument.</summary>
+            public byte[] BABABBAB1873 { get { return (byte[])this["FileContentsOfDocument"]; } set { this["FileContentsOfDocument"] = value; } }
 
             /// <summary>Column ItemID.</summary>
             public int ItemID { get { return (int)this["ItemID"]; } set { this["ItemID"] = value; } }
@@ -169,8 +169,8 @@ namespace ZalveRo {
             /// <summary>Column BABABBBB1871.</summary>
             public bool BABABBBB1871 { get { return (bool)this["BABABBBB1871"]; } set { this["BABABBBB1871"] = value; } }
 
-            /// <summary>Column DescriptionOfDocument.</summary>
-            public string DescriptionOfDocument { get { return (string)this["DescriptionOfDocument"]; } set { this["DescriptionOfDocument"] = value; } }
+            /// <summary>Column FileName.</summary>
+            public string DescriptionOfDocument { get { return (string)this["FileName"]; } set { this["FileName"] = value; } }
 
             /// <summary>Column DocumentTable.</summary>
             public string DocumentTable { get { return (string)this["DocumentTable"]; } set { this["DocumentTable"] = value; } }

@@ -145,7 +145,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 		}
 		private void BBBABAAA5654() // AdddPageBreak
 		{
-			BBABBAAB5669("<w:br w:type=\"page\"/>", "", false, "");
+			AAABABAA5610.Append(AAABBBBB5599 + AABAAABB5595 + "<w:br w:type=\"page\"/>" + AABAAABA5596 + AAABBBBA5600);
 		}
 		private void BBBAABBB5655()
 		{
