@@ -20,10 +20,12 @@
 // - column types come from the declared SQLite type (INTEGER, BIGINT, SMALLINT, DECIMAL(p,s),
 //   NUMERIC(p,s), REAL, FLOAT/DOUBLE, CHAR(n), VARCHAR(n), NCHAR(n), NVARCHAR(n), TEXT, BLOB,
 //   BINARY(n), VARBINARY(n), BOOLEAN, DATE, TIME, TIMESTAMP/DATETIME); an expression takes the
-//   type of its value in the first row; TEXT and unknown types are NVARCHAR(1000), BLOB is
-//   VARBINARY(4000); a parameter that stands for a DATE, TIME, TIMESTAMP or BOOLEAN column has
-//   its type, every other parameter is NVARCHAR, as wide as the column it stands for or 1000;
-//   a boolean is bound as 1 or 0, the others as text;
+//   type of its value in the first row read with the parameters unbound or, where that is
+//   NULL, of the expression evaluated alone with the columns it names as NULL; TEXT and
+//   unknown types are NVARCHAR(1000), BLOB is VARBINARY(4000); a parameter that stands for a
+//   column (INSERT's values, "column = ?") has the column's type, but a text column's is
+//   NVARCHAR as wide as the column; every other parameter is NVARCHAR(1000); a boolean is
+//   bound as 1 or 0, a binary value as a blob, the others as text;
 // - return codes: -10000 minus the SQLite result code for an SQL error, -10100 for a value that
 //   does not convert, -10200 for a request it does not serve, -16229 for a cancelled statement,
 //   -18508 for an unknown database (at the handshake) and 90 for a wrong user name or password;
@@ -688,6 +690,7 @@ namespace QuavonoServer
                 : columns > 0 ? Kind.Select : 0;
 
             int[] peeked = null;
+            List<string> expressions = null;
             for (int i = 0; i < columns; i++)
             {
                 Col c = new Col { Name = raw.sqlite3_column_name(handle, i).utf8_to_string(), Unnamed = (int)Defs.UnnamedMode.ColumnReadonly };
@@ -697,8 +700,11 @@ namespace QuavonoServer
                 else
                 {
                     if (peeked == null)
+                    {
                         peeked = peek(st, columns);
-                    valueType(c, peeked[i]);
+                        expressions = selectList(text, columns);
+                    }
+                    valueType(c, peeked[i] != raw.SQLITE_NULL || expressions == null ? peeked[i] : expressionType(expressions[i]));
                 }
                 string origin = raw.sqlite3_column_origin_name(handle, i).utf8_to_string();
                 if (origin != null && !assignment.Success)
@@ -741,24 +747,27 @@ namespace QuavonoServer
         }
 
         static readonly Regex Marker = new Regex(@"'[^']*'|[:@$]\w+|\?\d*");
-        static readonly Regex InsertColumns = new Regex(@"^\s*INSERT\s+INTO\s+(\w+)\s*\(([^)]*)\)\s*VALUES\s*\(([^)]*)\)", RegexOptions.IgnoreCase);
+        static readonly Regex InsertColumns = new Regex(@"^\s*INSERT\s+INTO\s+(?:\w+\.)?(\w+)\s*\(([^)]*)\)\s*VALUES\s*\(([^)]*)\)", RegexOptions.IgnoreCase);
         static readonly Regex ColumnIs = new Regex(@"(\w+)\s*=\s*([:@$]\w+|\?\d*)");
-        static readonly Regex TableOf = new Regex(@"^\s*(?:UPDATE\s+(\w+)|.*?\bFROM\s+(\w+))", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+        static readonly Regex TableOf = new Regex(@"^\s*(?:UPDATE\s+(?:\w+\.)?(\w+)|.*?\bFROM\s+(?:\w+\.)?(\w+))", RegexOptions.IgnoreCase | RegexOptions.Singleline);
 
         /// <summary>
         /// The parameters that stand for a column (a value of an INSERT's column list, or "column =
-        /// parameter"), by the parameter's name, or "?" and its place for an unnamed one: a date,
-        /// time, timestamp or boolean column's parameter has the column's type, the others are text as
-        /// wide as a text column's length, 20 for a number; a value of any other parameter is
-        /// text up to ParameterLength characters long.
+        /// parameter"), by the parameter's name, or "?" and its place for an unnamed one: a text
+        /// column's parameter is national text as wide as the column, any other has the column's
+        /// type; a value of any other parameter is text up to ParameterLength characters long.
         /// </summary>
         Dictionary<string, Col> parameterWidths(string sql)
         {
             Dictionary<string, string> columns = new Dictionary<string, string>();
             List<string> markers = new List<string>();
+            Dictionary<int, string> markerAt = new Dictionary<int, string>();
             foreach (Match m in Marker.Matches(sql))
                 if (!m.Value.StartsWith("'"))
+                {
                     markers.Add(m.Value == "?" ? "?" + (markers.Count + 1) : m.Value);
+                    markerAt[m.Index] = markers[markers.Count - 1];
+                }
             Match insert = InsertColumns.Match(sql);
             string table = insert.Success ? insert.Groups[1].Value : null;
             if (insert.Success)
@@ -772,7 +781,8 @@ namespace QuavonoServer
                 Match from = TableOf.Match(sql);
                 table = from.Groups[1].Success ? from.Groups[1].Value : from.Groups[2].Value;
                 foreach (Match m in ColumnIs.Matches(sql))
-                    columns[m.Groups[2].Value] = m.Groups[1].Value;
+                    if (markerAt.ContainsKey(m.Groups[2].Index))
+                        columns[markerAt[m.Groups[2].Index]] = m.Groups[1].Value;
             }
             Dictionary<string, Col> widths = new Dictionary<string, Col>();
             for (int i = 0; i < markers.Count; i++)
@@ -785,9 +795,8 @@ namespace QuavonoServer
                     continue;
                 Col c = new Col();
                 declaredType(c, (string)declared[0][0] ?? "");
-                widths[markers[i]] = c.Type == DT.Date || c.Type == DT.Time || c.Type == DT.Timestamp || c.Type == DT.Boolean ? c : new Col { Type = DT.NcharVarying,
-                    Precision = c.Type == DT.CharacterVarying || c.Type == DT.NcharVarying || c.Type == DT.Character || c.Type == DT.Nchar ? c.Precision
-                    : c.Type == DT.T_Integer || c.Type == DT.T_Smallint || c.Type == DT.T_Bigint || c.Type == DT.Float ? 20 : ParameterLength };
+                widths[markers[i]] = c.Type == DT.CharacterVarying || c.Type == DT.NcharVarying || c.Type == DT.Character || c.Type == DT.Nchar
+                    ? new Col { Type = DT.NcharVarying, Precision = c.Precision } : c;
             }
             return widths;
         }
@@ -812,6 +821,58 @@ namespace QuavonoServer
                 throw f;
             }
             return types;
+        }
+
+        static readonly Regex SelectHead = new Regex(@"^\s*SELECT\s+(?:DISTINCT\s+|ALL\s+)?", RegexOptions.IgnoreCase);
+        static readonly Regex ListToken = new Regex(@"'[^']*'|""[^""]*""|[(),]|\bFROM\b", RegexOptions.IgnoreCase);
+        static readonly Regex ColumnReference = new Regex(@"'[^']*'|\b[A-Za-z_]\w*\.\w+\b");
+
+        /// <summary>
+        /// The expressions of a select's result columns without their aliases (its first select
+        /// list, split at the commas outside parentheses and quotes), or null where they are not
+        /// one a column (as where a "*" stands for several).
+        /// </summary>
+        static List<string> selectList(string sql, int columns)
+        {
+            Match head = SelectHead.Match(sql);
+            if (!head.Success)
+                return null;
+            List<string> items = new List<string>();
+            int depth = 0, start = head.Length, end = sql.Length;
+            for (Match m = ListToken.Match(sql, start); m.Success; m = m.NextMatch())
+            {
+                if (m.Value == "(" || m.Value == ")")
+                    depth += m.Value == "(" ? 1 : -1;
+                else if (depth == 0 && m.Value == ",")
+                {
+                    items.Add(sql.Substring(start, m.Index - start));
+                    start = m.Index + 1;
+                }
+                else if (depth == 0 && m.Value.Equals("FROM", StringComparison.OrdinalIgnoreCase))
+                {
+                    end = m.Index;
+                    break;
+                }
+            }
+            items.Add(sql.Substring(start, end - start));
+            return items.Count == columns ? items.ConvertAll(e => Regex.Replace(e, @"\s+AS\s+\w+\s*$", "", RegexOptions.IgnoreCase)) : null;
+        }
+
+        /// <summary>
+        /// The SQLite storage class of a result column's expression as SQLite evaluates it alone,
+        /// whatever rows the statement's parameters select: the columns it names (table.column)
+        /// are NULL, its parameters unbound. SQLITE_NULL where it gives NULL or needs its tables.
+        /// </summary>
+        int expressionType(string expression)
+        {
+            sqlite3_stmt handle;
+            int type = raw.SQLITE_NULL;
+            if (raw.sqlite3_prepare_v2(_db, "SELECT " + ColumnReference.Replace(expression, m => m.Value.StartsWith("'") ? m.Value : "NULL"), out handle) == raw.SQLITE_OK
+                && raw.sqlite3_step(handle) == raw.SQLITE_ROW)
+                type = raw.sqlite3_column_type(handle, 0);
+            if (handle != null)
+                raw.sqlite3_finalize(handle);
+            return type;
         }
 
         static void declaredType(Col c, string declared)
@@ -984,8 +1045,11 @@ namespace QuavonoServer
                 int at = record + p.Offset;
                 check(_np.IsNull(at) ? raw.sqlite3_bind_null(st.Handle, index)
                     : p.Type == DT.Boolean ? raw.sqlite3_bind_int(st.Handle, index, _np.GetBoolean(at) ? 1 : 0)
+                    : p.Type == DT.Binary ? raw.sqlite3_bind_blob(st.Handle, index, _np.GetBytesFromBinary(at, p.Precision))
+                    : p.Type == DT.BinaryVarying ? raw.sqlite3_bind_blob(st.Handle, index, _np.GetBytesFromVarbinary(at, p.Precision))
                     : raw.sqlite3_bind_text(st.Handle, index, p.Type == DT.NcharVarying ? _np.GetStringFromNvarchar(at, p.Precision)
-                        : _np.GetStringFromQuavonoDatetime(at, p.Precision, p.Scale, p.Type)));
+                        : p.Type == DT.Date || p.Type == DT.Time || p.Type == DT.Timestamp ? _np.GetStringFromQuavonoDatetime(at, p.Precision, p.Scale, p.Type)
+                        : _np.GetStringFromNumeric(at, p.Precision, p.Scale)));
             }
         }
 
