@@ -33,6 +33,8 @@ namespace ZalveRo.Tests.Quavono
                     DataTable children = repository.Fill(FillTableType.BrowserTable, i => i.BAAAABBA7032, "inParentItemID", 0);
                     Assert.Empty(repository.Messages);
                     Assert.False((bool)children.Select("ItemID = 1").Single()["ForceAcceptance"]);
+                    // The controller closes its Quavono connection after a field is written, before the server stops.
+                    repository.UpdateField("tItem", 1, "Name", "'Customer'");
                 }
             }
         }
