@@ -829,8 +829,8 @@ namespace QuavonoServer
 
         /// <summary>
         /// The expressions of a select's result columns without their aliases (its first select
-        /// list, split at the commas outside parentheses and quotes), or null where they are not
-        /// one a column (as where a "*" stands for several).
+        /// list, split at the commas outside parentheses and quotes), or null where there is not
+        /// one for each column (as where a "*" stands for several).
         /// </summary>
         static List<string> selectList(string sql, int columns)
         {
