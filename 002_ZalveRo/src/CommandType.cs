@@ -966,6 +966,6 @@ namespace ZalveRo {
 		ShowPlate = BAAAAABB5499,
 		FitInWindow = ABBAAAAA3230,
 		DesignerSetFontStrikeout = DesignerSetFontStrikeOut,
-		LoadAllFromConnectionString = BBABBAAA4390
+		LoadAllFromConnectionString = BBABABBB4391
 	}
 }

@@ -1078,7 +1078,7 @@ namespace ZalveRo
 			theMoving = true;
 
 			int tBrowserCurrentItemID = 0;
-			int tCounter = 1;
+			int tCounter = 0;
 			bool tFlag = false;
 
 			// Back and forward are both checked on their own. AddToHistory clears them only when a
@@ -1093,9 +1093,8 @@ namespace ZalveRo
 				theMovePosition++;
 			}
 
-			// The counter starts at 1 and is raised before each compare, so the first row matches
-			// position 2 and row k matches position k+1. Position 1 never matches, and from
-			// position 0 or 1 nothing is selected and only the position moves.
+			// The counter is raised before each compare, so row k matches position k (the first
+			// row is position 1, as AddToHistory counts them).
 			foreach (tMoveDataSet.ABABAAAB6829 SametMoveRow in BBBAABAB537.BAAAAABA7036)
 			{
 				tCounter++;
@@ -1115,11 +1114,11 @@ namespace ZalveRo
 			theMoving = false;
 		}
 		/// <summary>
-		/// Back does nothing at position 0.
+		/// Back does nothing at the first row (position 1): there is no row before it.
 		/// </summary>
 		public void BBABBBBA4384()
 		{
-			if (theMovePosition > 0)
+			if (theMovePosition > 1)
 			{
 				theMoveBack = true;
 				this.MoveInHistory();

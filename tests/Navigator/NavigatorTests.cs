@@ -17,7 +17,7 @@ namespace ZalveRo.Tests.Navigator
         /// <summary>
         /// The navigator on the form over the repository, its model loaded as the Accessor loads it.
         /// </summary>
-        static ZalveRo.Navigator Navigator(Form inForm, NavigatorRepository inRepository)
+        internal static ZalveRo.Navigator Navigator(Form inForm, NavigatorRepository inRepository, bool inLoad = true)
         {
             ZalveRo.Navigator navigator = new ZalveRo.Navigator(DatabaseType.SQLite, new ResourceManager("ZalveRo.Resource", typeof(ZalveRo.Navigator).Assembly), CultureInfo.InvariantCulture,
                 System.IO.Path.GetTempPath(), "", "data source=" + inRepository.File, null, false, new Utility.BAABBBBB4447(), inRepository.File);
@@ -33,6 +33,8 @@ namespace ZalveRo.Tests.Navigator
             inForm.Controls.Add(new TextBox { Name = "next" });
             inForm.Show();
 
+            if (!inLoad)
+                return navigator;
             // The Accessor's connection, then its "load the entire model".
             navigator.BABBBBAB577(CommandType.ProvideConnectionString, 0, 0, 0, 0, "data source=" + inRepository.File, null);
             navigator.BABBBBAB577(CommandType.BBABBAAA4390, 0, 0, 0, 0, "", null);
@@ -40,7 +42,7 @@ namespace ZalveRo.Tests.Navigator
         }
 
         /// <summary>Selects the item's node in the tree and brings up the item sheet, as the main form passes the request back.</summary>
-        static TreeNode Select(ZalveRo.Navigator inNavigator, int inItemID)
+        internal static TreeNode Select(ZalveRo.Navigator inNavigator, int inItemID)
         {
             TreeView tree = inNavigator.Controls.Find("theTreeControl", true).OfType<Tree>().Single().ABABBBBA5024;
             TreeNode node = tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(n.Nodes.Cast<TreeNode>())).Single(n => (int)n.Tag == inItemID);

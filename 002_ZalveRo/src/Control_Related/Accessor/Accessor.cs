@@ -683,15 +683,13 @@ namespace ZalveRo.Control_Related.Accessor
                 }
                 else if(this.ABAABBAB4785.Checked)
                 {
-                    // Refresh acts on whatever element the host currently has selected, not on
-                    // anything chosen in this panel.
-                    base.OnIndicateAction(this,CommandType.RefreshSelectedElementWithDataStore,ItemTypeIDfor.Unknown,0,0,0,0,0,"",null,new EventArgs());
+                    // Quick: the navigator's Partial Q, the tree loads its nodes on demand.
+                    base.OnIndicateAction(this,CommandType.BBABABBA4392,ItemTypeIDfor.Unknown,0,0,0,0,0,"",null,new EventArgs());
                 }
                 else if(this.ABAABBBA4784.Checked)
                 {
-                    // This adds a new top-level element backed by the store and leaves the
-                    // existing tree in place.
-                    base.OnIndicateAction(this,CommandType.CreateTopLevelElementWithDataStore,ItemTypeIDfor.Unknown,0,0,0,0,0,"",null,new EventArgs());
+                    // Complete (slower): the navigator's Global Map, the tree loads everything.
+                    base.OnIndicateAction(this,CommandType.BBABBAAA4390,ItemTypeIDfor.Unknown,0,0,0,0,0,"",null,new EventArgs());
                 }
             }
         }
