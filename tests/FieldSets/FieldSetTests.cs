@@ -42,7 +42,7 @@ namespace ZalveRo.Tests.FieldSets
             inTable.Rows.Add(row);
         }
 
-        private static T Inner<T>(Control inFieldSet, string inField) where T : Control
+        internal static T Inner<T>(Control inFieldSet, string inField) where T : Control
         {
             return inFieldSet.Controls.Find(inField, true).Single().Controls.OfType<T>().Single();
         }
@@ -123,7 +123,7 @@ namespace ZalveRo.Tests.FieldSets
         /// A requirement field set answered with its record, as the host routes the
         /// RequirementTable to it.
         /// </summary>
-        private static BAABAAAA7534 Requirement(Form inForm)
+        internal static BAABAAAA7534 Requirement(Form inForm)
         {
             BAABAAAA7534 fieldSet = new BAABAAAA7534(null, null);
             fieldSet.BBBAABAA538 += (sender, inConsumer, inTable, inParameters, e) =>

@@ -56,6 +56,19 @@ namespace ZalveRo
 		}
 
 		/// <summary>
+		/// The field set gives each field its caption in its Tag; the caption shows it once the
+		/// field loads, before the Load handlers (the check box's takes it as its text).
+		/// </summary>
+		protected override void OnLoad(EventArgs e)
+		{
+			if (Tag is string)
+			{
+				BBAAAAAA4670.Text = (string)Tag;
+			}
+			base.OnLoad(e);
+		}
+
+		/// <summary>
 		/// The width of the caption.
 		/// </summary>
 		public int LabelWidth
