@@ -416,6 +416,7 @@ namespace ZalveRo {
             this.Field_Layout_EndEachReferenceWith.Size = new System.Drawing.Size(376, 109);
             this.Field_Layout_EndEachReferenceWith.TabIndex = 1;
             this.Field_Layout_EndEachReferenceWith.Tag = "End each reference with";
+            this.Field_Layout_EndEachReferenceWith.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Layout_EndEachReferenceWith_UpdateRecord);
             // 
             // Field_Layout_HangingIndentType
             // 
@@ -425,6 +426,7 @@ namespace ZalveRo {
             this.Field_Layout_HangingIndentType.Size = new System.Drawing.Size(376, 45);
             this.Field_Layout_HangingIndentType.TabIndex = 2;
             this.Field_Layout_HangingIndentType.Tag = "Hanging Indent";
+            this.Field_Layout_HangingIndentType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Layout_HangingIndentType_UpdateRecord);
             // 
             // Field_Layout_StartEachReferenceWith
             // 
@@ -436,6 +438,7 @@ namespace ZalveRo {
             this.Field_Layout_StartEachReferenceWith.Size = new System.Drawing.Size(376, 109);
             this.Field_Layout_StartEachReferenceWith.TabIndex = 0;
             this.Field_Layout_StartEachReferenceWith.Tag = "Start each reference with";
+            this.Field_Layout_StartEachReferenceWith.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Layout_StartEachReferenceWith_UpdateRecord);
             // 
             // theEditorListsPage
             // 
@@ -1788,6 +1791,49 @@ namespace ZalveRo {
             this.BAAAABBA1912(
                 sender,
                 "ELAELApp_AbbreviateWithItalic",
+                inMessage,
+                null,
+                false, false,
+                e);
+        }
+
+        #endregion
+
+        #region Layout
+
+        /// <summary>
+        /// Writes the Layout page's Layout_StartEachReferenceWith column.
+        /// </summary>
+        private void Field_Layout_StartEachReferenceWith_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
+            this.BAAAABBA1912(
+                sender,
+                "Layout_StartEachReferenceWith",
+                inMessage,
+                null,
+                false, false,
+                e);
+        }
+
+        /// <summary>
+        /// Writes the Layout page's Layout_EndEachReferenceWith column.
+        /// </summary>
+        private void Field_Layout_EndEachReferenceWith_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
+            this.BAAAABBA1912(
+                sender,
+                "Layout_EndEachReferenceWith",
+                inMessage,
+                null,
+                false, false,
+                e);
+        }
+
+        /// <summary>
+        /// Writes the Layout page's Layout_HangingIndentType column.
+        /// </summary>
+        private void Field_Layout_HangingIndentType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
+            this.BAAAABBA1912(
+                sender,
+                "Layout_HangingIndentType",
                 inMessage,
                 null,
                 false, false,

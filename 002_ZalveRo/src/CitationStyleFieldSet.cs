@@ -850,7 +850,7 @@ namespace ZalveRo
             this.Field_NARUNRFCCitations.Size = new System.Drawing.Size(360, 56);
             this.Field_NARUNRFCCitations.TabIndex = 29;
             this.Field_NARUNRFCCitations.Tag = "Use Numbered ranges for consecutive citations";
-            // The numbering fields here have no Field_UpdateRecord subscription.
+            this.Field_NARUNRFCCitations.BABBBBBB4671 += new Field.BABBBBAA4674(Field_NARUNRFCCitations_UpdateRecord);
             this.AABBABBA456.SetToolTip(this.Field_NARUNRFCCitations, "For example: 1-3");
             //
             // theAllReferencesGroupBox
@@ -872,6 +872,7 @@ namespace ZalveRo
             this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText.Size = new System.Drawing.Size(364, 29);
             this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText.TabIndex = 25;
             this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText.Tag = "Separate in Bibliography with";
+            this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText.BABBBBBB4671 += new Field.BABBBBAA4674(Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText_UpdateRecord);
             //
             // Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether
             //
@@ -881,6 +882,7 @@ namespace ZalveRo
             this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether.Size = new System.Drawing.Size(360, 56);
             this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether.TabIndex = 26;
             this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether.Tag = "Use one number for references always cited together";
+            this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether.BABBBBBB4671 += new Field.BABBBBAA4674(Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether_UpdateRecord);
             //
             // theGroupedReferencesGroupBox
             //
@@ -1427,6 +1429,33 @@ namespace ZalveRo
         private void Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
             BAAAABBA1912(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes", inMessage, null, false, false, e);
+        }
+
+
+        /// <summary>
+        /// Writes the Numbering page's Numbering_ReferencesAsNumberedRangesWhereRelatedForCitations column.
+        /// </summary>
+        private void Field_NARUNRFCCitations_UpdateRecord(object sender, string inMessage, EventArgs e)
+        {
+            BAAAABBA1912(sender, "Numbering_ReferencesAsNumberedRangesWhereRelatedForCitations", inMessage, null, false, false, e);
+        }
+
+
+        /// <summary>
+        /// Writes the Numbering page's NGRUONFRAC_Together column.
+        /// </summary>
+        private void Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether_UpdateRecord(object sender, string inMessage, EventArgs e)
+        {
+            BAAAABBA1912(sender, "NGRUONFRAC_Together", inMessage, null, false, false, e);
+        }
+
+
+        /// <summary>
+        /// Writes the Numbering page's NGRUONFRAC_TogetherSep column.
+        /// </summary>
+        private void Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText_UpdateRecord(object sender, string inMessage, EventArgs e)
+        {
+            BAAAABBA1912(sender, "NGRUONFRAC_TogetherSep", inMessage, null, false, false, e);
         }
 
 

@@ -15,7 +15,7 @@ namespace ZalveRo.Tests.Navigator
     public class ItemSheetTests
     {
         /// <summary>The sheet on a form, wired to the repository's controller, with a requirement 7 "Fast start".</summary>
-        static ItemSheet Sheet(Form inForm, NavigatorRepository inRepository)
+        internal static ItemSheet Sheet(Form inForm, NavigatorRepository inRepository)
         {
             ItemSheet sheet = new ItemSheet(new ResourceManager("ZalveRo.Resource", typeof(ItemSheet).Assembly), CultureInfo.InvariantCulture, "data source=" + inRepository.File, System.IO.Path.GetTempPath(), DatabaseType.SQLite);
             inRepository.Receiver = sheet.BABBABAB585;
@@ -132,7 +132,7 @@ namespace ZalveRo.Tests.Navigator
         }
 
         /// <summary>Brings the field's tab page up, changes it and leaves it for the next control.</summary>
-        static void Edit(Form inForm, Control inControl, Action inChange)
+        internal static void Edit(Form inForm, Control inControl, Action inChange)
         {
             for (Control parent = inControl.Parent; parent != null; parent = parent.Parent)
             {
