@@ -21,7 +21,7 @@ namespace ZalveRo.Control_Related.Designer
 					OnIndicateAction(this, CommandType.DesignerSetFontSize, ItemTypeIDfor.None, 0, 0, 0, 0, 0, System.Convert.ToInt16(theFontDialog.Font.Size).ToString(), null, new EventArgs());
 					OnIndicateAction(this, CommandType.DesignerSetFontBold, ItemTypeIDfor.None, 0, 0, 0, 0, 0, theFontDialog.Font.Bold.ToString(), null, new EventArgs());
 					OnIndicateAction(this, CommandType.DesignerSetFontItalic, ItemTypeIDfor.None, 0, 0, 0, 0, 0, theFontDialog.Font.Italic.ToString(), null, new EventArgs());
-					OnIndicateAction(this, CommandType.DesignerSetFontStrikeOut, ItemTypeIDfor.None, 0, 0, 0, 0, 0, theFontDialog.Font.Strikeout.ToString(), null, new EventArgs());
+					OnIndicateAction(this, CommandType.DesignerSetFontStrikeout, ItemTypeIDfor.None, 0, 0, 0, 0, 0, theFontDialog.Font.Strikeout.ToString(), null, new EventArgs());
 					OnIndicateAction(this, CommandType.DesignerSetFontUnderline, ItemTypeIDfor.None, 0, 0, 0, 0, 0, theFontDialog.Font.Underline.ToString(), null, new EventArgs());
 					OnIndicateAction(this, CommandType.DesignerRenderAsAppears, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
 				}
