@@ -109,7 +109,7 @@ namespace ZalveRo.Utility
             { StoredProcedureType.spFigureAndTableStyleLookup, new[] { "", ItemLookup("91") } },
             { StoredProcedureType.spFootnoteStyleLookup, new[] { "", ItemLookup("92") } },
             { StoredProcedureType.spGoConditionLookup, new[] { "", ItemLookup("60") } },
-            { StoredProcedureType.spHostLookup, new[] { "", ItemLookup("80") } },
+            { StoredProcedureType.spHostLookup, new[] { "", "SELECT x.HostID AS ID, i.Name, i.ItemID FROM tHost x, tItem i WHERE i.ItemID = x.ItemID AND i.ItemTypeID = 80 AND " + Live + " ORDER BY i.Name" } },
             { StoredProcedureType.spImageLookup, new[] { "", ItemLookup("74") } },
             { StoredProcedureType.spImportFilterLookup, new[] { "", ItemLookup("81") } },
             { StoredProcedureType.spProjectLookup, new[] { "", ItemLookup("207") } },
