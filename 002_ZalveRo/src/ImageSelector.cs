@@ -420,11 +420,11 @@ namespace ZalveRo
 			}
 			set
 			{
-				// A new source is drawn immediately through a fresh Graphics; the previous bitmap
-				// is not disposed here. No bitmap (a resource that holds none) is the 1 by 1
-				// placeholder the selector starts with.
+				// A new source is drawn by the next paint, so setting it makes no window for a
+				// selector not yet on a shown page; the previous bitmap is not disposed here. No bitmap
+				// (a resource that holds none) is the 1 by 1 placeholder the selector starts with.
 				mySourceBitmap = value ?? new Bitmap(1,1);
-				ReDrawSelection(this.CreateGraphics());
+				Invalidate();
 			}
 		}
 
