@@ -222,7 +222,7 @@ namespace ZalveRo.Utility
                 // Quavono marks parameters by position and its callers add them in their own
                 // order: a parameter used once gets the number of its place in that order, and
                 // where one is used several times the callers add it once for each use, in the
-                // order of the text. The stand-in binds every value as text.
+                // order of the text. The stand-in binds a value that stands for no column as text.
                 bool usedOnce = true;
                 foreach (string[] parameter in parameters)
                 {
