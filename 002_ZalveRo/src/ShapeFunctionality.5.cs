@@ -97,8 +97,10 @@ namespace ZalveRo
             SqlParameterCollection aSelectParameters = null;
             SqlCommand aCommand = new SqlCommand();
             aSelectParameters = aCommand.Parameters;
-            // An empty parameter collection is handed to the fill.
+            // The fill lists the children of the repository's top item (ItemID 0), as
+            // Test_StoredProcedures fills the browser table.
             aSelectParameters.Clear();
+            aSelectParameters.AddWithValue("inParentItemID", 0);
             
             Common_FillTable(this, ConsumerType.ShapeFunctionality, FillTableType.BrowserTable, aSelectParameters, new EventArgs());
             foreach (vBrowserDataSet.AABBAABA1996 aViewBrowserRow in randomizer.BAAAABBA7032)
@@ -112,9 +114,9 @@ namespace ZalveRo
 
                     this.Focus();
 
-                    // The row's ViewParentID is passed as the item to select. The four renders
-                    // that follow all act on that selection, so they must stay after it.
-                    BABBBBAB577(this, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, aViewBrowserRow.AABBBAAB197, 0, 0, 0, "", null, new EventArgs());
+                    // The row's diagram is selected, which opens it in the designer. The four
+                    // renders that follow all act on that selection, so they must stay after it.
+                    BABBBBAB577(this, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, aViewBrowserRow.AABBBABA196, 0, 0, 0, "", null, new EventArgs());
                     BABBBBAB577(this, CommandType.RenderDiagramToFileEMF, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
                     BABBBBAB577(this, CommandType.RenderDiagramToFileSVG, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
                     BABBBBAB577(this, CommandType.RenderDiagramToFileXAML, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());

@@ -489,8 +489,10 @@ namespace ZalveRo.Control_Related.Designer
 			// only once the metafile is disposed after rendering.
 			AAABABAB2537 = new ZalveRo.GdiGraphics (AABAABBA2520, true);
 			RenderDiagram (inDiagramItemTable, inDiagramItemHelperTable, inDiagramRow, inDiagramProfileRow, inSelectedOnly, ScreenDisplay, SaveToFile, SaveToClipboard, RenderWithItemID, RenderWithAutoNumbering, inFileName, inRenderAs, AskForFileName, inWithBorder, inWidth, inHeight, inTargetItemID, inTargetDiagramItemID, inAdjustedX, inAdjustedY, inMaxX, inMaxY, inDefaultBackgroundToBlack, BBBBBBBB7423, inDesignerMode, inMouseButtonIsDown, inSelectionStartingX, inSelectionStartingY, inSelectionWidth, inSelectionHeight, inFromAcquiredItemID, inToAcquiredItemID, inAcquireForItemTypeID, inLinkStartingSelectX, inLinkStartingSelectY, inAcquiringDestinationX, inAcquiringDestinationY, inRelinkEnd, inRelinkedItemTypeID, inthisX, inthisY, inthisZ, inCalleeItemID, inCallX, inCallY, inShowPlate, inPlateStringTop, inPlateStringBottom, inhOffset, invOffset, inPageWidth, inPageHeight, 0, inFromAcquiredDiagramItemID, inToAcquiredDiagramItemID, inStrokes, SelectedResizerType.None, AAAAAAAA7422, inCurrentDiagramType);
-			// Disposing the metafile flushes and closes the file on disk; the returned name is the
-			// one actually used, which may be the substituted default.
+			// The surface recording into the metafile is released first; disposing the metafile
+			// then flushes and closes the file on disk. The returned name is the one actually
+			// used, which may be the substituted default.
+			AAABABAB2537.Dispose ();
 			AABAABBA2520.Dispose ();
 			return inFileName;
 		}

@@ -424,7 +424,7 @@ namespace ZalveRo.Control_Related.Designer
                 BBBAAAAA2590++;
                 System.String DrawingName;
 
-                DrawingName = inFileName;
+                DrawingName = inFileName.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
                 if (AskForFileName == true)
                 {

@@ -1,0 +1,51 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ZalveRo.Tests.Designer
+{
+    /// <summary>
+    /// Ink drawn with the designer's pen, and the SNAP job of the command line. The main form runs
+    /// with its settings in a fresh folder (empty key); its dialogs are closed by a timer.
+    /// </summary>
+    public class InkAndSnapTests : IDisposable
+    {
+        readonly string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "inksnap-" + Path.GetRandomFileName())).FullName;
+        readonly string oldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+        readonly Timer closer = new Timer { Interval = 300 };
+
+        public InkAndSnapTests()
+        {
+            Directory.CreateDirectory(Path.Combine(folder, "ZalveRo"));
+            File.WriteAllLines(Path.Combine(folder, "ZalveRo", "Settings.txt"), new[] { "YourKey=" });
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", folder);
+            closer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) f.Close(); };
+            closer.Start();
+        }
+
+        public void Dispose()
+        {
+            closer.Stop();
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", oldConfig);
+        }
+
+        [Fact]
+        public void SnapRendersEachDiagramOfTheRepositoryIntoTheGraphicsFolders()
+        {
+            string file = Path.Combine(folder, "Snap.SIX");
+            using (ShapeFunctionality form = new ShapeFunctionality(new[] { "SIXFILE=" + file, "START" }))
+                foreach (ItemTypeIDfor type in new[] { ItemTypeIDfor.ClassDiagram, ItemTypeIDfor.UseCaseDiagram })
+                {
+                    // A new diagram under the Repository, as the designer's toolbar asks for it.
+                    form.BABBBBAB577(form, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                    form.BABBBBAB577(form, CommandType.CreateDiagram, type, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                }
+            using (new ShapeFunctionality(new[] { "SIXFILE=" + file, "START", "SNAP" })) { }
+            string graphics = Directory.GetDirectories(folder, "Graphics", SearchOption.AllDirectories).Single();
+            Assert.Equal(2, Directory.GetFiles(Path.Combine(graphics, "DiagramSVGFiles")).Length);
+            Assert.Equal(2, Directory.GetFiles(Path.Combine(graphics, "DiagramPNGFiles")).Length);
+        }
+    }
+}
