@@ -1,9 +1,10 @@
 // Stand-in for Microsoft.Ink.Renderer (Tablet PC ink library, Windows only): draws strokes with
 // GDI+ and converts between ink space (HIMETRIC, 0.01 mm) and pixels. A point goes through the view
 // transform (SetViewTransform, Move) and then from HIMETRIC to pixels at the Graphics' resolution.
-// A stroke is drawn as a line of its pen colour (alpha 255 - Transparency) as thick as its pen tip:
-// Width for a ball tip, the larger of Width and Height for a rectangle tip; RasterOperation
-// NoOperation draws nothing, every other raster operation paints the pen colour.
+// A stroke is drawn as a line of its pen colour as thick as its pen tip: Width for a ball tip, the
+// larger of Width and Height for a rectangle tip; RasterOperation NoOperation draws nothing, every
+// other raster operation paints the pen colour. Transparency (alpha 255 - Transparency) applies to
+// CopyPen only; the other raster operations ignore it, as the ink library's do.
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -56,7 +57,7 @@ namespace Microsoft.Ink
             float thickness = Math.Max(1f, (a.PenTip == PenTip.Ball ? a.Width : Math.Max(a.Width, a.Height)) * scale);
             SmoothingMode smoothing = g.SmoothingMode;
             g.SmoothingMode = a.AntiAliased ? SmoothingMode.AntiAlias : SmoothingMode.None;
-            Color colour = Color.FromArgb(255 - a.Transparency, a.Color);
+            Color colour = Color.FromArgb(a.RasterOperation == RasterOperation.CopyPen ? 255 - a.Transparency : 255, a.Color);
             using (Pen pen = new Pen(colour, thickness))
             {
                 pen.StartCap = pen.EndCap = a.PenTip == PenTip.Ball ? LineCap.Round : LineCap.Square;

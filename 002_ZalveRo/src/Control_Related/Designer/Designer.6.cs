@@ -241,11 +241,13 @@ namespace ZalveRo.Control_Related.Designer
                         gDestination.FillRectangle(BBAABBBA2608, new Rectangle(0, BABBAAAB3149, this.Width, this.Height - BABBAAAB3149));
 
                         // The ink file is refreshed only when there are strokes. An empty stroke
-                        // set leaves it untouched.
+                        // set leaves it untouched. The strokes are drawn over the picture, where
+                        // the overlay collected them.
                         if (!DesignerToPrint) {
                             if (InkTest.Ink.Strokes.Count > 0)
                                 replaceInkFile();
                             gDestination.DrawImageUnscaled(diagramImageInBytes, BABBABAA3146, BABBAABB3147, BAAABBAA3186 + 1, BAAABABB3187 + 1);
+                            Renderer.Draw(gDestination, this.InkTest.Ink.Strokes);
                         }
                         else {
                             gDestination.DrawImageUnscaled(diagramImageInBytes, BABBABAA3146, BABBAABB3147, BAAABBAA3186 + 1, BAAABABB3187 + 1);
