@@ -46,6 +46,18 @@ namespace ZalveRo.Tests.DesignerUI
         }
 
         [Fact]
+        public void ThePngRenderWritesUnderTheProgramsGraphicsLocation()
+        {
+            // The graphics location as the program gives it, joined with backslashes.
+            typeof(ZalveRo.Control_Related.Designer.Designer).GetField("BBBBABBB2567", BindingFlags.NonPublic | BindingFlags.Instance)
+                .SetValue(host.Designer, System.IO.Path.GetDirectoryName(host.Graphics) + "\\" + System.IO.Path.GetFileName(host.Graphics) + "\\DiagramPNGFiles");
+            host.Place(ItemTypeIDfor.Class, "A", 40, 60);
+            host.Execute(CommandType.ClearSelection);
+            DesignerHost.AnsweringNo(() => host.Execute(CommandType.RenderDiagramToFilePNG));
+            Assert.True(System.IO.File.Exists(System.IO.Path.Combine(host.Graphics, "DiagramPNGFiles", "100.png")));
+        }
+
+        [Fact]
         public void TheToolbarsLineAndFillColoursAreStoredOnTheSelection()
         {
             tDiagramItemDataSet.tDiagramItemRow a = host.Place(ItemTypeIDfor.Class, "A", 40, 60);
