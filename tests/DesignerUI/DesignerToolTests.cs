@@ -61,6 +61,19 @@ namespace ZalveRo.Tests.DesignerUI
         }
 
         [Fact]
+        public void AButtonInTheOverflowRaisesItsAction()
+        {
+            DesignerTool tool = NewTool();
+            ToolStripItem line = Item(tool, "Line");
+
+            // Mono raises the click on a button shown in the overflow on the overflow drop-down.
+            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(((ToolStrip)line.Owner).OverflowButton.DropDown, new object[] { new ToolStripItemClickedEventArgs(line) });
+
+            Assert.Equal(new[] { CommandType.LineColour }, Commands.ToArray());
+        }
+
+        [Fact]
         public void SelectionButtonsFollowTheSelectionAndInkButtonsTheInkMode()
         {
             DesignerTool tool = NewTool();

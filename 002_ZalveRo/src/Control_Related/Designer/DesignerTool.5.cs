@@ -96,6 +96,9 @@ namespace ZalveRo.Control_Related.Designer
             this.theToolStrip.Dock = DockStyle.Fill;
             this.theToolStrip.ShowItemToolTips = true;
             this.theToolStrip.ItemClicked += new ToolStripItemClickedEventHandler(this.theToolBox_ButtonClick);
+            // Mono raises ItemClicked for a button shown in the overflow on the overflow only. The
+            // overflow closes first: a button's dialog would otherwise leave it on the screen.
+            this.theToolStrip.OverflowButton.DropDown.ItemClicked += (sender, e) => { this.theToolStrip.OverflowButton.DropDown.Close(); this.theToolBox_ButtonClick(sender, e); };
 
             this.theNewDiagramToolBarButton.DropDownItems.AddRange(new ToolStripItem[] {
                 this.theMenuItem01, this.theMenuItem02, this.theMenuItem03, new ToolStripSeparator(),
