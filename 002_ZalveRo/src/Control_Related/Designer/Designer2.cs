@@ -115,9 +115,7 @@ namespace ZalveRo.Control_Related.Designer
 			float savedZoomScale = theCurrentZoomScale; BBBBAABA3084 = true; Paint_Screen(this.CreateGraphics(), shouldAll, true, false, false, false, false, "", RenderAs.Appears, false, false, 1f, RenderFileType.PNG);
 			// Each format writes to its own folder, and the file name is the diagram ID plus the
 			// format extension; a command outside these four writes no file.
-			// The PNG is written by GDI+ itself, which does not take the backslash in the graphics
-			// location as a separator.
-			if (inCommandType == CommandType.RenderDiagramToFilePNG) { BBBBAABA3084 = true; Paint_Screen(this.CreateGraphics(), shouldAll, true, true, false, false, false, System.IO.Path.Combine(BBBBABBB2567, BBBBABAA2570.ToString() + ".png").Replace('\\', System.IO.Path.DirectorySeparatorChar), inRenderAs, true, false, 1f, RenderFileType.PNG); }
+			if (inCommandType == CommandType.RenderDiagramToFilePNG) { BBBBAABA3084 = true; Paint_Screen(this.CreateGraphics(), shouldAll, true, true, false, false, false, System.IO.Path.Combine(BBBBABBB2567, BBBBABAA2570.ToString() + ".png"), inRenderAs, true, false, 1f, RenderFileType.PNG); }
 			else if (inCommandType == CommandType.RenderDiagramToFileEMF) { BBBBAABA3084 = true; Paint_Screen(this.CreateGraphics(), shouldAll, true, true, false, false, false, System.IO.Path.Combine(BBBBBAAA2566, BBBBABAA2570.ToString() + ".emf"), inRenderAs, true, false, 1f, RenderFileType.MetaFile); }
 			else if (inCommandType == CommandType.RenderDiagramToFileXAML) { BBBBAABA3084 = true; Paint_Screen(this.CreateGraphics(), shouldAll, true, true, false, false, false, BBAAAAAB3133 + "\\" + BBBBABAA2570.ToString() + ".xaml", inRenderAs, true, false, 1f, RenderFileType.XAML); }
 			else if (inCommandType == CommandType.RenderDiagramToFileSVG) { BBBBAABA3084 = true; Paint_Screen(this.CreateGraphics(), shouldAll, true, true, false, false, false, BBBBABBA2568 + "\\" + BBBBABAA2570.ToString() + ".svg", inRenderAs, true, false, 1f, RenderFileType.SVG); }
