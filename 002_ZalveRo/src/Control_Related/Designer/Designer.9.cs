@@ -1092,10 +1092,12 @@ namespace ZalveRo.Control_Related.Designer
 
         /// <summary>
         /// Colours the selected items from a scheme: text, line, and a fill running from the fill
-        /// colour to the second fill colour at the given angle.
+        /// colour to the second fill colour at the given angle. While inking, the scheme's fill
+        /// colour becomes the active pen's colour instead.
         /// </summary>
         private void ApplyColourScheme(Color inTextColour, Color inLineColour, Color inFillColour, Color inFillColourTo, short inAngle)
         {
+            if (InkingEnabled) { SetColourPickerSelected(ColourFillType.Single_Colour, ABBBABBA7560.FillColor, inFillColour.A, inFillColour.R, inFillColour.G, inFillColour.B, 0, false, false); return; }
             SetColourPickerSelected(ColourFillType.Single_Colour, ABBBABBA7560.TextColor, inTextColour.A, inTextColour.R, inTextColour.G, inTextColour.B, 0, false, false);
             SetColourPickerSelected(ColourFillType.Single_Colour, ABBBABBA7560.LineColor, inLineColour.A, inLineColour.R, inLineColour.G, inLineColour.B, 0, false, false);
             SetColourPickerSelected(ColourFillType.Dual_Colour_Gradient, ABBBABBA7560.FillColor, inFillColour.A, inFillColour.R, inFillColour.G, inFillColour.B, inAngle, false, false);
