@@ -659,12 +659,12 @@ namespace Quavono.Data.Client
 	protected override void SetRowUpdatingHandler(DbDataAdapter adapter) 
 	{
 		// Follows the base class pattern: when the given adapter is the one currently attached,
-		// the handler is removed; otherwise it is added. A new delegate to the same method still
-		// removes the earlier subscription.
+		// the handler is removed; otherwise it is added. Both go through the typed DataAdapter
+		// property, so an adapter set through the base class is the one the builder reads.
 		if (adapter == base.DataAdapter) 
-			((QuavonoDataAdapter) adapter).RowUpdating -= new QuavonoRowUpdatingEventHandler (rowUpdating);
+			DataAdapter = null;
 		else 
-			((QuavonoDataAdapter) adapter).RowUpdating += new QuavonoRowUpdatingEventHandler (rowUpdating);
+			DataAdapter = (QuavonoDataAdapter) adapter;
 	}
   
 #endregion
