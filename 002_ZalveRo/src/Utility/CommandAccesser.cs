@@ -440,7 +440,7 @@ namespace ZalveRo.Utility {
             // SaveReferenceFile. That last member of the set lives in the default rather than in a
             // case of its own.
             switch (inCommand) {
-                case (CommandType.ABAAAAAB4285):
+                case (CommandType.ClearAllReferences):
                     break;
                 case (CommandType.AutoSizeReferenceGrid):
                     break;

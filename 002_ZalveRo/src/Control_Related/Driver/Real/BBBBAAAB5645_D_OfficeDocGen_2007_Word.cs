@@ -47,6 +47,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 		private BAABBBBB4447 BBBBBBAA4354;
 		private string AABABBBB4559=Path.GetTempPath();
 		private bool AAABABAB5609=false;
+		private bool theDiagramSent=false;
 		private StringBuilder AAABABAA5610=new StringBuilder();
 		private string ABBBAAAA4494="";
 		public BBBBAAAB5645()
@@ -81,6 +82,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 			// A new document is begun here: the counter is reset and a fresh builder is made, so
 			// nothing from an earlier document is carried over.
 			AAABABBB5607=0;
+			theDiagramSent=false;
 			AAABABAA5610=new StringBuilder();
 			BBABBBBB5663();
 			BBABBBAB5665("the version", "the title", "the subject", "the author", "the keywords", "the comments");

@@ -22,7 +22,13 @@ namespace ZalveRo.Control_Related.Driver.Real
 			// The instruction must be stored before the body is built, because every option flag
 			// read below comes from it.
 			BABABABA596 = inInstruction;
-			BuildDocumentBody();
+			// With Page break ticked, a diagram sent after another one of the document begins on a
+			// new page.
+			if (BABABABA596.thePageBreak && theDiagramSent)
+			{
+				BBBABAAA5654(); // AdddPageBreak
+			}
+			theDiagramSent = BuildDocumentBody() || theDiagramSent;
 			return true;
 		}
 
