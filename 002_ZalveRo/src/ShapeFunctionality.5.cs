@@ -91,8 +91,9 @@ namespace ZalveRo
             // force when the run began.
             aRunID = logSequence;
 
-            // The table is replaced with an empty one before the fill. Rows left from an earlier
-            // run are therefore never rendered a second time.
+            // The table is replaced with an empty one before the fill, but the fill comes back in
+            // the table the tree fills too, after the rows the tree has placed (InTreeView = 1).
+            // Only the rows of this fill are rendered, so no diagram is rendered a second time.
             randomizer.BAAAABBA7032 = new vBrowserDataSet.vBrowserDataTable();
             SqlParameterCollection aSelectParameters = null;
             SqlCommand aCommand = new SqlCommand();
@@ -103,7 +104,7 @@ namespace ZalveRo
             aSelectParameters.AddWithValue("inParentItemID", 0);
             
             Common_FillTable(this, ConsumerType.ShapeFunctionality, FillTableType.BrowserTable, aSelectParameters, new EventArgs());
-            foreach (vBrowserDataSet.AABBAABA1996 aViewBrowserRow in randomizer.BAAAABBA7032)
+            foreach (vBrowserDataSet.AABBAABA1996 aViewBrowserRow in randomizer.BAAAABBA7032.Select("InTreeView = 0"))
             {
                 if (modelingArrangement.AAABAABB491((ItemTypeIDfor) aViewBrowserRow.AABBBAAA198))
                 {

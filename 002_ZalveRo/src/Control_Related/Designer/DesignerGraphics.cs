@@ -430,7 +430,9 @@ namespace ZalveRo.Control_Related.Designer
                 {
                     if (inRenderAs == RenderAs.Thumbnail)
                     {
-                        AAABAABB2539.SaveImage(BBBABBAA530, BBBABABB531, false, DrawingName, RenderAsThumb, BBBBBAAB2565, ABBAABBB663);
+                        // The thumbnail goes to the thumbnail folder under the file's own name, so
+                        // the PNG of that name keeps the diagram.
+                        AAABAABB2539.SaveImage(BBBABBAA530, BBBABABB531, false, System.IO.Path.Combine(ABBAABBB663, System.IO.Path.GetFileName(DrawingName)).Replace('\\', System.IO.Path.DirectorySeparatorChar), RenderAsThumb, BBBBBAAB2565, ABBAABBB663);
                     }
                     else if (inRenderAs == RenderAs.Appears)
                     {

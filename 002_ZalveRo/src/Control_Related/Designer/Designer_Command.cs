@@ -252,6 +252,11 @@ namespace ZalveRo.Control_Related.Designer
                     // compares against an empty string and always records a change.
                     this.itemSnapshotBeforeMouseDown = string.Empty;
                     this.linkSnapshotBeforeMouseDown = string.Empty;
+                    // The drag or resize has ended: no row stays marked as being dragged.
+                    foreach (vDiagramItemHelperDataSet.AABBBBAB193 lHelperRow in this.BBBAABAB537.AAABAAAB2541.Select("BeingDragged = 1"))
+                    {
+                        lHelperRow.AABABABA212 = 0;
+                    }
 
                     break;
 
@@ -820,7 +825,8 @@ namespace ZalveRo.Control_Related.Designer
                     break;
 
                 case CommandType.RenderDiagramToFileThumbnail:
-                    // The thumbnail is written as the PNG file is, in its thumbnail size.
+                    // The thumbnail is rendered as the PNG file is, in its thumbnail size; the render
+                    // saves it in its thumbnail folder under the PNG's name.
                     this.AAAABABB499(aStringValue);
                     this.RenderDiagramToFile(RenderAs.Thumbnail, CommandType.RenderDiagramToFilePNG);
 
