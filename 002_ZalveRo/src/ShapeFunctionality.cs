@@ -574,7 +574,7 @@ namespace ZalveRo
                 Directory.CreateDirectory(cursorsPath);
             }
             // The renderer writes each diagram's pictures to these folders under Graphics.
-            foreach (string renderFolder in new string[] { "DiagramPNGFiles", "DiagramSVGFiles", "DiagramXAMLFiles", "DiagramEnhancedMetaFiles" })
+            foreach (string renderFolder in new string[] { "DiagramPNGFiles", "DiagramSVGFiles", "DiagramXAMLFiles", "DiagramEnhancedMetaFiles", "DiagramThumbnails" })
             {
                 Directory.CreateDirectory(graphicsPath + "\\" + renderFolder);
             }

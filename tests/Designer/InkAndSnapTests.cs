@@ -71,7 +71,7 @@ namespace ZalveRo.Tests.Designer
             using (new ShapeFunctionality(new[] { "SIXFILE=" + file, "START", "SNAP" })) { }
             string graphics = Directory.GetDirectories(folder, "Graphics", SearchOption.AllDirectories).Single();
             Assert.Equal(2, Directory.GetFiles(Path.Combine(graphics, "DiagramSVGFiles")).Length);
-            Assert.Equal(2, Directory.GetFiles(Path.Combine(graphics, "DiagramPNGFiles")).Length);
+            Assert.Equal(2, Directory.GetFiles(Path.Combine(graphics, "DiagramThumbnails")).Length);
         }
     }
 }
