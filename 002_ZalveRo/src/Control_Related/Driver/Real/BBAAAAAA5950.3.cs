@@ -126,9 +126,10 @@ namespace ZalveRo.Control_Related.Driver.Real
                                     lSpanUpdate.Minutes + "m  " +
                                     lSpanUpdate.Seconds + "s");
 
-                    // Year, month and day are concatenated without padding. For example, year Y,
-                    // month 3, day 7 becomes "C" + Y + "37.HTML".
-                    lCreatedPage = "C" + lRow.Created.Year + lRow.Created.Month + lRow.Created.Day + ".HTML";
+                    // Year, month and day are concatenated with month and day padded to two
+                    // digits, as the day pages are named. For example, 2007, 3, 7 becomes
+                    // "C20070307.HTML".
+                    lCreatedPage = "C" + lRow.Created.Year + lRow.Created.Month.ToString().PadLeft(2, '0') + lRow.Created.Day.ToString().PadLeft(2, '0') + ".HTML";
 
                     // When the item was never updated after creation, the updated link points at
                     // the created-date page.
@@ -137,7 +138,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                         lUpdatedPage = lCreatedPage;
                     }else
                     {
-                        lUpdatedPage = "U" + lRow.Updated.Year + lRow.Updated.Month + lRow.Updated.Day + ".HTML";
+                        lUpdatedPage = "U" + lRow.Updated.Year + lRow.Updated.Month.ToString().PadLeft(2, '0') + lRow.Updated.Day.ToString().PadLeft(2, '0') + ".HTML";
                     }
                 }
 

@@ -527,6 +527,14 @@ namespace ZalveRo.Control_Related.Driver.Real
 				break;
 			}
 
+			// The render sizes its picture from these before it draws, so they grow here to the
+			// items' right and bottom edges, as the render's own extents grow while it draws them.
+			foreach (tDiagramItemDataSet.tDiagramItemRow theItemRow in BBBAABAB537.AAABAABA2540.Select("Deleted = 0 AND LineOnly = 0"))
+			{
+				this.BBABABBB2599 = Math.Max(this.BBABABBB2599, theItemRow.X + theItemRow.Width);
+				this.BBABABBA2600 = Math.Max(this.BBABABBA2600, theItemRow.Y + theItemRow.Height);
+			}
+
 			theDesigner.doRender(BBBAABAB537.AAABAABA2540, BBBAABAB537.AAABAAAB2541, BBBAABAB537.theDiagramRow, BBBAABAB537.theDiagramProfileRow,
 					flagA, flagB,
 

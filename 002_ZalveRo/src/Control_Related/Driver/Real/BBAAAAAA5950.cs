@@ -687,6 +687,11 @@ namespace ZalveRo.Control_Related.Driver.Real
 			if (driverFile.Trim() == "")
 				driverFile = "C:\\Inetpub\\wwwroot\\ZalveRo"; 
 			
+			// The folder is taken with its root, so that one given without it (MAKE's
+			// d:\ZalveRo\App\Help off Windows) names the same place for the shared folders, the
+			// pages and the pictures saved with the platform's separator.
+			driverFile = Path.GetFullPath(driverFile);
+
 			this.theDriverFolder = driverFile;
 
 			OnShowStatusAndProgress(this, true, new System.EventArgs());
