@@ -1094,9 +1094,14 @@ namespace ZalveRo
 			}
 
 			// The counter is raised before each compare, so row k matches position k (the first
-			// row is position 1, as AddToHistory counts them).
+			// row is position 1, as AddToHistory counts them). Rows AddToHistory has flagged are
+			// passed over and not counted.
 			foreach (tMoveDataSet.ABABAAAB6829 SametMoveRow in BBBAABAB537.BAAAAABA7036)
 			{
+				if (SametMoveRow.AAABAABA1772)
+				{
+					continue;
+				}
 				tCounter++;
 				if (tCounter == theMovePosition)
 				{
@@ -1126,9 +1131,9 @@ namespace ZalveRo
 		}
 		public void BBABBBAB4385()
 		{
-			// Forward is allowed only while the position is below the row count. With 4 rows and
-			// position 4, Forward does nothing.
-			if (theMovePosition < BBBAABAB537.BAAAAABA7036.Count)
+			// Forward is allowed only while the position is below the count of unflagged rows.
+			// With 4 such rows and position 4, Forward does nothing.
+			if (theMovePosition < BBBAABAB537.BAAAAABA7036.Select("AAABAABA1772 = false").Length)
 			{
 				theMoveForward = true;
 				this.MoveInHistory();
@@ -1154,14 +1159,18 @@ namespace ZalveRo
 			}
 			else
 			{ // delete the remaining sheets
-				// A fresh selection made while stepped back marks every row after the current
-				// position with the first flag field set to true and links it to the current move
-				// ID. The rows are kept and only flagged.
+				// A fresh selection made while stepped back marks every unflagged row after the
+				// current position with the first flag field set to true and links it to the current
+				// move ID. The rows are kept and only flagged.
 				if (theMovePosition < BBBAABAB537.BAAAAABA7036.Count)
 				{
 					tCounter = 0;
 					foreach (tMoveDataSet.ABABAAAB6829 SametMoveRow in BBBAABAB537.BAAAAABA7036)
 					{
+						if (SametMoveRow.AAABAABA1772)
+						{
+							continue;
+						}
 						tCounter++;
 						if (tCounter > theMovePosition)
 						{
@@ -1190,9 +1199,9 @@ namespace ZalveRo
 					OnUpdateTable(this, BBBAABBA536, new System.EventArgs());
 				}
 
-				// The position is raised last, so a new row sits at position Count after it is
-				// added. For example, with 3 rows and position 3, a new selection makes 4 rows and
-				// position 4.
+				// The position is raised last, so a new row sits at the last unflagged position
+				// after it is added. For example, with 3 rows and position 3, a new selection makes
+				// 4 rows and position 4.
 				theMovePosition++;
 			}
 		}

@@ -350,6 +350,11 @@ namespace ZalveRo.Control_Related.Designer {
 		
 		private void ReloadCurrentDiagram(bool inRenderPlease) {
 				
+				// With no diagram loaded yet (no diagram table, as LoadDiagram tells it) there is
+				// nothing to read again.
+				if ((object)theGlobals.TDIAGRAMDATA == null) {
+					return;
+				}
 				OnBubbleMessage(this,_ReloadingDiagramString,new System.EventArgs());
 				LoadDiagram(BBBBABAA2570,BBBABBAB3089,true, _ReloadingDiagramString, inRenderPlease, true);
 			
