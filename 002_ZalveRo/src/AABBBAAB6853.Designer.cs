@@ -1389,6 +1389,14 @@ namespace ZalveRo {
             Field_StereotypeID.ABBBABBB1927(inStereotypeID, inAllowEdit);
             Field_AllowLoading.ABBBABBB1927(inAllowLoading, inAllowEdit);
             HideUnrelatedFieldSets(inItemTypeID);
+            // A field set hidden while the sheet took its size keeps its old place under Mono; each
+            // takes the place its bottom anchor gives it (its top as far above the sheet's bottom as
+            // in the 536 high sheet it was put in) before Documentation's height is taken from it.
+            foreach (System.Windows.Forms.Control aFieldSet in Controls) {
+                if (aFieldSet is BAAABBAA1906) {
+                    aFieldSet.Top = DisplayRectangle.Bottom - 536 + (aFieldSet == _theReferenceFieldSet ? theLocation2 : theLocation).Y;
+                }
+            }
             if (AAABAAAB493(inItemTypeID)) {
                 _theClassFieldSet.ABBBABBB1927(inThisItemID, inAllowEdit);
                 _theClassFieldSet.Visible = true;
@@ -1598,9 +1606,12 @@ namespace ZalveRo {
             BAAAABBA1912(sender, "ImageID", inMessage, null, true, true, e);
         }
         private void Field_Documentation_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            if (inMessage.Length > 3000) {
+            if (inMessage.Length > 3000 + 2) {
                 System.Windows.Forms.MessageBox.Show("Documentation field may only be up to 3000 characters.", "Number of Characters is: " + inMessage.Length.ToString());
-                inMessage = inMessage.Substring(0, 3000);
+                inMessage = inMessage.Substring(0, 3000 + 1);
+                if (!inMessage.EndsWith("'")) {
+                    inMessage += "'";
+                }
             }
             BAAAABBA1912(sender, "Documentation", inMessage, null, true, true, e);
         }
