@@ -421,6 +421,27 @@ namespace ZalveRo.Control_Related.Designer
             BBAABABB3123 = BBBABBAA530.GetString("ItemIDCaption", BBBABABB531);
             BBAABBAB3121 = BBBABBAA530.GetString("VersionCaption", BBBABABB531);
             BBAABBAA3122 = BBBABBAA530.GetString("LastSaveCaption", BBBABABB531);
+            // The designer's questions and messages, under the names of their resources.
+            BBBAAABA3100 = BBBABBAA530.GetString("DiagramsMayNotBePlacedString", BBBABABB531);
+            BBBAAAAB3101 = BBBABBAA530.GetString("RestoreDeletedItemMessage", BBBABABB531);
+            BBBAAAAA3102 = BBBABBAA530.GetString("RestoreDeletedItemMessageCaption", BBBABABB531);
+            BBABBBBB3103 = BBBABBAA530.GetString("RegenerateLinkNameMessage", BBBABABB531);
+            BBABBBBA3104 = BBBABBAA530.GetString("RegenerateLinkNameMessageCaption", BBBABABB531);
+            BBABBBAA3106 = BBBABBAA530.GetString("SavingDiagramString", BBBABABB531);
+            BBABBABA3108 = BBBABBAA530.GetString("DiagramNotChangedString", BBBABABB531);
+            BBABABBB3111 = BBBABBAA530.GetString("PreviousString", BBBABABB531);
+            BBABABBA3112 = BBBABBAA530.GetString("CallingString", BBBABABB531);
+            BBABABAA3114 = BBBABBAA530.GetString("RotatingString", BBBABABB531);
+            BBABAABB3115 = BBBABBAA530.GetString("AcquiringString", BBBABABB531);
+            BBABAAAA3118 = BBBABBAA530.GetString("AppearsOnTheseString", BBBABABB531);
+            BBAABBBB3119 = BBBABBAA530.GetString("OnlySelectedString", BBBABABB531);
+            BBAABBBA3120 = BBBABBAA530.GetString("OnlySelectedMessage", BBBABABB531);
+            BBAABABA3124 = BBBABBAA530.GetString("DiagramItemsSavedString_", BBBABABB531);
+            BBAABAAB3125 = BBBABBAA530.GetString("InsertDiagramItemChildrenString", BBBABABB531);
+            _LoadingDiagramString = BBBABBAA530.GetString("LoadingDiagramString", BBBABABB531);
+            _ReloadingDiagramString = BBBABBAA530.GetString("ReloadingDiagramString", BBBABABB531);
+            _LoadingPreviousDiagramString = BBBABBAA530.GetString("LoadingPreviousDiagramString", BBBABABB531);
+            _FontNotSupported = BBBABBAA530.GetString("FontNotSupported", BBBABABB531);
             InitialiseContextMenu();
             BBAABAAA566 = inDatabaseType;
             BBBABAAA3094 = new ABABBABA2468(inResourceManager, inCultureInfo, inGraphicLocation, inEvaluation);
@@ -1253,9 +1274,9 @@ namespace ZalveRo.Control_Related.Designer
         private static class ItemTypeRules
         {
             /// <summary>
-            /// An item of no known type cannot be placed.
+            /// An item of no known type, or a diagram (as the tree refuses it), cannot be placed.
             /// </summary>
-            public static bool CannotBePlacedOnDesigner(ItemTypeIDfor inItemTypeIDfor) { return inItemTypeIDfor == ItemTypeIDfor.Unknown; }
+            public static bool CannotBePlacedOnDesigner(ItemTypeIDfor inItemTypeIDfor) { return inItemTypeIDfor == ItemTypeIDfor.Unknown || new ZalveRo.Utility.BBBAABBB4887().AAABAABB491(inItemTypeIDfor); }
         }
 
         /// <summary>
