@@ -176,8 +176,8 @@ namespace ZalveRo.Control_Related.Designer {
 				OnIndicateAction(this,CommandType.DisableButtonsForSelectedFromWhiteBoard,ItemTypeIDfor.Unknown,0,0,0,0,0,"",null,new System.EventArgs());
 
 				if (inRenderPlease) {
-					this.Refresh();
 					BBBBAABA3084=true;
+					this.Refresh();
 					RenderTheDiagram();
 				}
 			}
