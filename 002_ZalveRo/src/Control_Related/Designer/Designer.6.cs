@@ -219,6 +219,8 @@ namespace ZalveRo.Control_Related.Designer
                         ABBBBAAB3205, BBBBABAA2570, BBBAABAB2585);
                     }
                     if (AskForFileName) {
+                        // A thumbnail is written under the PNG's name to the thumbnail folder beside the PNG folder.
+                        if (inRenderAs == RenderAs.Thumbnail) inFileName = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(BBBBABBB2567), "DiagramThumbnails", System.IO.Path.GetFileName(inFileName));
                         MessageBox.Show("PNG Created:" + inFileName, "Switching to Web Browser");
                         if (inRenderAs == RenderAs.Appears || inRenderAs == RenderAs.Both)
                             OnIndicateAction(this, CommandType.InternetBrowserNavigateToURL, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, inFileName, null, new EventArgs());
