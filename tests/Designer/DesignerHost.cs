@@ -93,13 +93,13 @@ namespace ZalveRo.Tests.Designer
         }
 
         /// <summary>Runs the action, answering No to any question box it raises, as a user would.</summary>
-        public static void AnsweringNo(Action inAction)
+        public static void AnsweringNo(Action inAction, System.Collections.Generic.List<string> inCaptions = null)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
                 foreach (System.Windows.Forms.Form form in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
-                    if (form.Modal) form.DialogResult = System.Windows.Forms.DialogResult.No;
+                    if (form.Modal) { inCaptions?.Add(form.Text); form.DialogResult = System.Windows.Forms.DialogResult.No; }
             };
             timer.Start();
             try { inAction(); } finally { timer.Dispose(); }

@@ -1,7 +1,5 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Windows.Forms;
 using Xunit;
 
 namespace ZalveRo.Tests.Designer
@@ -10,35 +8,16 @@ namespace ZalveRo.Tests.Designer
     /// The designer's questions carry their resource texts, and Place (F2, as the program sends
     /// it) refuses a diagram. Boxes are answered No, as a user would; their captions are kept.
     /// </summary>
-    public class DesignerMessageTests : IDisposable
+    public class DesignerMessageTests
     {
         readonly DesignerHost host = new DesignerHost();
         readonly List<string> captions = new List<string>();
-        readonly Timer answer = new Timer { Interval = 200 };
-
-        public DesignerMessageTests()
-        {
-            answer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
-                {
-                    captions.Add(box.Text);
-                    box.DialogResult = DialogResult.No;
-                }
-            };
-            answer.Start();
-        }
-
-        public void Dispose()
-        {
-            answer.Dispose();
-        }
 
         [Fact]
         public void ThePngRenderOfASelectionAsksItsQuestionUnderItsTitle()
         {
             host.Select(host.Place(ItemTypeIDfor.Class, "Valve", 40, 60));
-            host.Execute(CommandType.RenderDiagramToFilePNG);
+            DesignerHost.AnsweringNo(() => host.Execute(CommandType.RenderDiagramToFilePNG), captions);
             Assert.Equal("Only selected", captions.First());
         }
 
@@ -51,7 +30,7 @@ namespace ZalveRo.Tests.Designer
             row.AABBBABA196 = diagram; row.AABBBAAA198 = (int)ItemTypeIDfor.UseCaseDiagram; row.AABBABBA200 = 0; row.AABBBAAB197 = 0; row.Name = "Use cases";
             browser.Rows.Add(row);
             host.Designer.OpenDiagram(null, row, true);
-            host.Execute(CommandType.ABAAAABA3260);
+            DesignerHost.AnsweringNo(() => host.Execute(CommandType.ABAAAABA3260));
             Assert.Null(host.Row(diagram));
         }
     }
