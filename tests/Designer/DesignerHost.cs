@@ -12,7 +12,7 @@ namespace ZalveRo.Tests.Designer
     /// The designer as DesignerCompound builds it, with the part of its host that answers its
     /// table requests and takes its saves, over a repository of one diagram kept in tables.
     /// </summary>
-    public class DesignerHost
+    public class DesignerHost : IDisposable
     {
         public const int DiagramItemID = 100;
         public readonly tDiagramDataSet.tDiagramDataTable Diagrams = new tDiagramDataSet.tDiagramDataTable();
@@ -108,6 +108,11 @@ namespace ZalveRo.Tests.Designer
         public bool Execute(CommandType inCommand, int inX = 0, int inY = 0, int inSize = 0, string inText = "")
         {
             return Designer.Execute(inCommand, ItemTypeIDfor.Unknown, 0, inX, inY, inSize, inText, false);
+        }
+
+        public void Dispose()
+        {
+            Form.Dispose();
         }
 
         static DataRow Filled(DataTable inTable)

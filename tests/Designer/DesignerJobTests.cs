@@ -6,9 +6,14 @@ namespace ZalveRo.Tests.Designer
     /// The designer's jobs, sent as its host and its toolbar send them; what the designer saves
     /// reaches the host's repository rows.
     /// </summary>
-    public class DesignerJobTests
+    public class DesignerJobTests : System.IDisposable
     {
         readonly DesignerHost host = new DesignerHost();
+
+        public void Dispose()
+        {
+            host.Dispose();
+        }
 
         [Fact]
         public void PlacedItemsAreSavedWhereTheyWerePut()

@@ -8,9 +8,14 @@ namespace ZalveRo.Tests.Designer
     /// The designer's questions carry their resource texts, and Place (F2, as the program sends
     /// it) refuses a diagram. Boxes are answered No, as a user would; their captions are kept.
     /// </summary>
-    public class DesignerMessageTests
+    public class DesignerMessageTests : System.IDisposable
     {
         readonly DesignerHost host = new DesignerHost();
+
+        public void Dispose()
+        {
+            host.Dispose();
+        }
         readonly List<string> captions = new List<string>();
 
         [Fact]

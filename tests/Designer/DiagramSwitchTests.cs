@@ -7,9 +7,14 @@ namespace ZalveRo.Tests.Designer
     /// <summary>
     /// What the canvas shows on the screen when the host loads another diagram into the designer.
     /// </summary>
-    public class DiagramSwitchTests
+    public class DiagramSwitchTests : System.IDisposable
     {
         readonly DesignerHost host = new DesignerHost();
+
+        public void Dispose()
+        {
+            host.Dispose();
+        }
 
         /// <summary>The designer's area as it stands on the screen.</summary>
         Bitmap Screen()

@@ -34,26 +34,28 @@ namespace ZalveRo.Tests.Designer
         [Fact]
         public void AStrokeOfTheToolbarsPenIsDrawnOnTheCanvas()
         {
-            DesignerHost host = new DesignerHost();
-            // The pen colour StartInking asks for comes back to the designer, as the program's
-            // command filter routes it.
-            host.Designer.AABAABBB471 += (s, command, type, stereotype, id, x, y, z, text, image, e) =>
-                command != CommandType.ColorAsBlack || host.Designer.HandleCommand(command, type, id, x, y, z, text, false);
-            tItemDataSet.tItemRow profile = (tItemDataSet.tItemRow)host.Items.Select("ItemID = " + DesignerHost.DiagramItemID)[0];
-            profile.FillColourA = 255; profile.FillColourR = profile.FillColourG = profile.FillColourB = 128;
-            host.Designer.LoadDiagram(DesignerHost.DiagramItemID, "Diagram", true, "", true, false);
-            host.Place(ItemTypeIDfor.Class, "A", 40, 60);
-            host.Execute(CommandType.StartInking);
-            host.Execute(CommandType.BallPointPen);
-            host.Mouse("OnMouseDown", 200, 200);
-            host.Mouse("OnMouseMove", 250, 220);
-            host.Mouse("OnMouseMove", 300, 240);
-            host.Mouse("OnMouseUp", 300, 240);
-            using (System.Drawing.Bitmap canvas = new System.Drawing.Bitmap(host.Designer.Width, host.Designer.Height))
+            using (DesignerHost host = new DesignerHost())
             {
-                host.Designer.DrawToBitmap(canvas, new System.Drawing.Rectangle(System.Drawing.Point.Empty, canvas.Size));
-                Assert.Equal(System.Drawing.Color.Black.ToArgb(), canvas.GetPixel(250, 220).ToArgb());
-                Assert.Equal(System.Drawing.Color.FromArgb(128, 128, 128).ToArgb(), canvas.GetPixel(250, 260).ToArgb());
+                // The pen colour StartInking asks for comes back to the designer, as the program's
+                // command filter routes it.
+                host.Designer.AABAABBB471 += (s, command, type, stereotype, id, x, y, z, text, image, e) =>
+                    command != CommandType.ColorAsBlack || host.Designer.HandleCommand(command, type, id, x, y, z, text, false);
+                tItemDataSet.tItemRow profile = (tItemDataSet.tItemRow)host.Items.Select("ItemID = " + DesignerHost.DiagramItemID)[0];
+                profile.FillColourA = 255; profile.FillColourR = profile.FillColourG = profile.FillColourB = 128;
+                host.Designer.LoadDiagram(DesignerHost.DiagramItemID, "Diagram", true, "", true, false);
+                host.Place(ItemTypeIDfor.Class, "A", 40, 60);
+                host.Execute(CommandType.StartInking);
+                host.Execute(CommandType.BallPointPen);
+                host.Mouse("OnMouseDown", 200, 200);
+                host.Mouse("OnMouseMove", 250, 220);
+                host.Mouse("OnMouseMove", 300, 240);
+                host.Mouse("OnMouseUp", 300, 240);
+                using (System.Drawing.Bitmap canvas = new System.Drawing.Bitmap(host.Designer.Width, host.Designer.Height))
+                {
+                    host.Designer.DrawToBitmap(canvas, new System.Drawing.Rectangle(System.Drawing.Point.Empty, canvas.Size));
+                    Assert.Equal(System.Drawing.Color.Black.ToArgb(), canvas.GetPixel(250, 220).ToArgb());
+                    Assert.Equal(System.Drawing.Color.FromArgb(128, 128, 128).ToArgb(), canvas.GetPixel(250, 260).ToArgb());
+                }
             }
         }
 

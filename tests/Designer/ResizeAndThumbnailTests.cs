@@ -50,28 +50,32 @@ namespace ZalveRo.Tests.Designer
         [Fact]
         public void ResizingAnItemLeavesTheItemResizedBeforeAsItWas()
         {
-            DesignerHost host = new DesignerHost();
-            tDiagramItemDataSet.tDiagramItemRow limit = host.Place(ItemTypeIDfor.Class, "Pressure limit", 40, 60);
-            tDiagramItemDataSet.tDiagramItemRow valve = host.Place(ItemTypeIDfor.Class, "Valve", 300, 60);
-            host.Execute(CommandType.Save);
-            WidenByTheRightBar(host, host.Row(limit.ItemID));
-            int width = host.Row(limit.ItemID).Width;
-            WidenByTheRightBar(host, host.Row(valve.ItemID));
-            Assert.Equal(width, host.Row(limit.ItemID).Width);
+            using (DesignerHost host = new DesignerHost())
+            {
+                tDiagramItemDataSet.tDiagramItemRow limit = host.Place(ItemTypeIDfor.Class, "Pressure limit", 40, 60);
+                tDiagramItemDataSet.tDiagramItemRow valve = host.Place(ItemTypeIDfor.Class, "Valve", 300, 60);
+                host.Execute(CommandType.Save);
+                WidenByTheRightBar(host, host.Row(limit.ItemID));
+                int width = host.Row(limit.ItemID).Width;
+                WidenByTheRightBar(host, host.Row(valve.ItemID));
+                Assert.Equal(width, host.Row(limit.ItemID).Width);
+            }
         }
 
         [Fact]
         public void TheThumbnailGoesToTheThumbnailFolderAndThePngKeepsTheDiagram()
         {
-            DesignerHost host = new DesignerHost();
-            Directory.CreateDirectory(Path.Combine(host.Graphics, "DiagramThumbnails"));
-            host.Place(ItemTypeIDfor.Class, "Valve", 300, 60);
-            string png = Path.Combine(host.Graphics, "DiagramPNGFiles", DesignerHost.DiagramItemID + ".png");
-            host.Execute(CommandType.RenderDiagramToFilePNG);
-            byte[] diagram = File.ReadAllBytes(png);
-            host.Execute(CommandType.RenderDiagramToFileThumbnail);
-            Assert.Equal(diagram, File.ReadAllBytes(png));
-            Assert.True(File.Exists(Path.Combine(host.Graphics, "DiagramThumbnails", DesignerHost.DiagramItemID + ".png")));
+            using (DesignerHost host = new DesignerHost())
+            {
+                Directory.CreateDirectory(Path.Combine(host.Graphics, "DiagramThumbnails"));
+                host.Place(ItemTypeIDfor.Class, "Valve", 300, 60);
+                string png = Path.Combine(host.Graphics, "DiagramPNGFiles", DesignerHost.DiagramItemID + ".png");
+                host.Execute(CommandType.RenderDiagramToFilePNG);
+                byte[] diagram = File.ReadAllBytes(png);
+                host.Execute(CommandType.RenderDiagramToFileThumbnail);
+                Assert.Equal(diagram, File.ReadAllBytes(png));
+                Assert.True(File.Exists(Path.Combine(host.Graphics, "DiagramThumbnails", DesignerHost.DiagramItemID + ".png")));
+            }
         }
 
         [Fact]

@@ -11,18 +11,20 @@ namespace ZalveRo.Tests.Designer
         [Fact]
         public void TheThumbnailSendsTheBrowserToTheThumbnailFile()
         {
-            DesignerHost host = new DesignerHost();
-            Directory.CreateDirectory(Path.Combine(host.Graphics, "DiagramThumbnails"));
-            host.Place(ItemTypeIDfor.Class, "Valve", 300, 60);
-            string named = null;
-            host.Designer.AABAABBB471 += (s, command, type, stereotype, id, x, y, z, text, image, e) =>
+            using (DesignerHost host = new DesignerHost())
             {
-                if (command == CommandType.InternetBrowserNavigateToURL) named = text;
-                return true;
-            };
-            DesignerHost.AnsweringNo(() => host.Execute(CommandType.RenderDiagramToFileThumbnail));
-            Assert.Equal(Path.Combine(host.Graphics, "DiagramThumbnails", DesignerHost.DiagramItemID + ".png"), named);
-            Assert.True(File.Exists(named));
+                Directory.CreateDirectory(Path.Combine(host.Graphics, "DiagramThumbnails"));
+                host.Place(ItemTypeIDfor.Class, "Valve", 300, 60);
+                string named = null;
+                host.Designer.AABAABBB471 += (s, command, type, stereotype, id, x, y, z, text, image, e) =>
+                {
+                    if (command == CommandType.InternetBrowserNavigateToURL) named = text;
+                    return true;
+                };
+                DesignerHost.AnsweringNo(() => host.Execute(CommandType.RenderDiagramToFileThumbnail));
+                Assert.Equal(Path.Combine(host.Graphics, "DiagramThumbnails", DesignerHost.DiagramItemID + ".png"), named);
+                Assert.True(File.Exists(named));
+            }
         }
     }
 }

@@ -11,9 +11,14 @@ namespace ZalveRo.Tests.DesignerUI
     /// its toolbar and the program send them; the commands the designer raises for itself come
     /// back to it as the program's command filter routes them.
     /// </summary>
-    public class DesignerControlsTests
+    public class DesignerControlsTests : System.IDisposable
     {
         readonly DesignerHost host = new DesignerHost();
+
+        public void Dispose()
+        {
+            host.Dispose();
+        }
 
         void RoutedBack(params CommandType[] inCommands)
         {

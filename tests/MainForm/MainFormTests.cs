@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -114,23 +113,10 @@ namespace ZalveRo.Tests.MainForm
         {
             // WRITE ends the program (Environment.Exit), so ZalveRo.exe runs in a process of its own.
             string file = Path.Combine(theFolder, "Written.SIX");
-            ProcessStartInfo start = new ProcessStartInfo("mono", "ZalveRo.exe \"SIXFILE=" + file + "\" START WRITE");
-            start.WorkingDirectory = Path.GetDirectoryName(typeof(ShapeFunctionality).Assembly.Location);
-            start.UseShellExecute = false;
-            start.EnvironmentVariables["XDG_CONFIG_HOME"] = theFolder;
-            start.EnvironmentVariables["MONO_IOMAP"] = "all";
-            using (Process program = Process.Start(start))
+            using (ProgramOnItsOwnDisplay program = new ProgramOnItsOwnDisplay("\"SIXFILE=" + file + "\" START WRITE", theFolder))
             {
                 // The export is done when its message names the folder: <program path>\WriteLocation\.
-                string windows = "";
-                for (int i = 0; i < 240 && !windows.Contains("WriteLocation"); i++)
-                {
-                    System.Threading.Thread.Sleep(500);
-                    Process list = Process.Start(new ProcessStartInfo("xwininfo", "-root -tree") { UseShellExecute = false, RedirectStandardOutput = true });
-                    windows = list.StandardOutput.ReadToEnd();
-                    list.WaitForExit();
-                }
-                if (!program.HasExited) program.Kill();
+                program.WaitForWindow("WriteLocation", 120);
 
                 string folder = Directory.GetDirectories(theFolder, "SQLite", SearchOption.AllDirectories).Single();
                 Assert.Equal("WriteLocation", Path.GetFileName(Path.GetDirectoryName(folder)));
