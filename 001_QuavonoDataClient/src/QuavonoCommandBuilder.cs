@@ -38,7 +38,7 @@ namespace Quavono.Data.Client
 		private bool				_disposed;
 		/// <summary>
 		/// Cached result of the schema-only query. It is filled on first use and cleared by
-		/// RefreshSchema and Dispose, so later changes to the select text are not seen until a
+		/// RefreshSchema, Dispose and setting DataAdapter, so later changes to the select text are not seen until a
 		/// refresh.
 		/// </summary>
 		private DataTable			_schemaInfo;
@@ -124,6 +124,7 @@ namespace Quavono.Data.Client
 					_fixupCommandHandler = null;
 				}
 				_dataAdapter = value;
+				_schemaInfo = null;
 				if (_dataAdapter != null) {
 					_fixupCommandHandler = new QuavonoRowUpdatingEventHandler(rowUpdating);
 					_dataAdapter.RowUpdating += _fixupCommandHandler;
