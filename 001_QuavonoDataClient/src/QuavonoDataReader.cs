@@ -398,7 +398,8 @@ namespace Quavono.Data.Client
 			}
 			// The server has already said no more rows, so nothing more is fetched.
 			if (_scanComplete) {
-				_hasRows = hasRowsStatus.HasNoRows;
+				if (_hasRows == hasRowsStatus.Unknown)
+					_hasRows = hasRowsStatus.HasNoRows;
 				return false;
 			}
 
@@ -421,7 +422,8 @@ namespace Quavono.Data.Client
 				return true;
 			}
 
-			_hasRows = hasRowsStatus.HasNoRows;
+			if (_hasRows == hasRowsStatus.Unknown)
+				_hasRows = hasRowsStatus.HasNoRows;
 			return false;
 		}
 
