@@ -44,6 +44,7 @@ namespace Quavono.Data.Client
                             if (key)
                                 continue;
 
+                            keyLength = index - prevIndex2;
                             continueChar = connectionString[index + 1];
                             if ((continueChar == '"') || (continueChar == '\''))
                             {
@@ -72,10 +73,12 @@ namespace Quavono.Data.Client
                                 // for example, 'a=\"x\"y' throws.
                                 if ((valueIndex + 1 < length) && (connectionString[valueIndex] != ';'))
                                     throw QuavonoBaseException.InvalidContinuationChar(connectionString[valueIndex], valueIndex + removed);
+
+                                // Resume the main scan at the character after the quoted value.
+                                index = valueIndex - 1;
                             }
 
                             key = true;
-                            keyLength = index - prevIndex2;
                             break;
                         }
                         else
