@@ -299,8 +299,8 @@ namespace Quavono.Data.Client {
             }
 
             // Unspecified becomes ReadCommitted. The server is contacted only when the requested
-            // level differs from the level last set. That cached level starts at RepeatableRead,
-            // so the first transaction may send an extra request.
+            // level differs from the level last set. Open sets that cached level to ReadCommitted,
+            // the level it sends (a Micro server is sent none).
             if (isoLevel == IsolationLevel.Unspecified) {
                 isoLevel = IsolationLevel.ReadCommitted;
             }
@@ -499,6 +499,7 @@ namespace Quavono.Data.Client {
                 if (_serverType != QuavonoServerType.Micro) {
                     _serverComm.Dsstr3(QuavonoServerDefs.TransactionIsolation.ReadCommitted,
                         QuavonoServerDefs.AutoCommitOption.OnUnlessExplicit);
+                    _serverIsolationLevel = IsolationLevel.ReadCommitted;
                 }
 
                 if (username == "") {
@@ -618,18 +619,17 @@ namespace Quavono.Data.Client {
                         quavonoCommand = null;
                     }
                     if (quavonoCommand == null || quavonoCommand == command) {
-                        // The slot just filled has not been checked yet, because the loop moves on
-                        // to i+1. An entry moved down from the end is therefore skipped in this
-                        // pass.
+                        // The slot just filled has not been checked yet, so after a dead entry is
+                        // removed the same index is checked again.
                         if (i < _highCommandIndex) {
                             _commandsUsingConnection[i] = _commandsUsingConnection[_highCommandIndex];
-                        } else {
-                            _commandsUsingConnection[_highCommandIndex] = null;
                         }
+                        _commandsUsingConnection[_highCommandIndex] = null;
                         _highCommandIndex--;
                         if (quavonoCommand != null) {
                             break;
                         }
+                        i--;
                     }
                 }
             }
@@ -710,18 +710,28 @@ namespace Quavono.Data.Client {
             try {
                 hostEntry = System.Net.Dns.GetHostEntry(node);
                 // The addresses are tried in the order DNS returns them, and the first one that
-                // connects is kept. A SocketException from any address aborts the whole loop
-                // instead of moving on to the next address. If no attempt throws and none
-                // connects, _socket stays null.
+                // connects is kept. An address that fails is closed and the next one is tried;
+                // if all fail, the last SocketException is reported. If no attempt throws and
+                // none connects, _socket stays null.
+                System.Net.Sockets.SocketException lastError = null;
                 foreach (System.Net.IPAddress address in hostEntry.AddressList) {
                     System.Net.IPEndPoint remoteEp = new System.Net.IPEndPoint(address, portNumber);
                     System.Net.Sockets.Socket s = new System.Net.Sockets.Socket(remoteEp.AddressFamily,
                         System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
-                    s.Connect(remoteEp);
+                    try {
+                        s.Connect(remoteEp);
+                    } catch (System.Net.Sockets.SocketException ex) {
+                        s.Close();
+                        lastError = ex;
+                        continue;
+                    }
                     if (s.Connected) {
                         _socket = s;
                         break;
                     }
+                }
+                if (_socket == null && lastError != null) {
+                    throw lastError;
                 }
             } catch (System.Net.Sockets.SocketException e) {
                 throw QuavonoBaseException.DatabaseConnectionFailed(database, node, protocol, service, e);
