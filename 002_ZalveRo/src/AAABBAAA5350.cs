@@ -783,7 +783,7 @@ namespace ZalveRo
             }
 
             RelationAttributeType inRelationAttribute = (RelationAttributeType)theRelationComboBox.SelectedItem;
-            if (inUseAttribute != UseAttributeType._None)
+            if (inRelationAttribute != RelationAttributeType.None_)
             {
                 r.Append("@attr 2=" + ((int)inRelationAttribute).ToString() + " ");
             }
