@@ -187,7 +187,11 @@ namespace ZalveRo
 
 					break;
 				case CommandType.ItemSourcerMultiSelectSelectFromHereUp:
-					// FocusedItem must not be null here. Nothing in this branch checks it.
+					// With no focused row this branch does nothing.
+					if (this.theLineListView.FocusedItem == null)
+					{
+						break;
+					}
 					this.theFocusedIndex = this.theLineListView.FocusedItem.Index;
 					// The range is inclusive on both ends, from index 0 to the focused row. For
 					// example, focused index 2 checks rows 0, 1 and 2.
@@ -198,6 +202,10 @@ namespace ZalveRo
 
 					break;
 				case CommandType.ItemSourcerMultiSelectSelectFromHereDown:
+					if (this.theLineListView.FocusedItem == null)
+					{
+						break;
+					}
 					this.theFocusedIndex = this.theLineListView.FocusedItem.Index;
 					// The range runs from the focused row to the last row, and the focused row is
 					// checked too.
