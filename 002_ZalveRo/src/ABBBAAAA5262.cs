@@ -32,7 +32,7 @@ namespace ZalveRo
 		private ABABABBA5544 theAngleSelector;
 		string graphicLocation = "";
 		int selectedImageId = 0;
-		int lastImageIndex = 0;
+		int lastImageIndex = -1;
 		bool imageTableRequested = false;
         private System.ComponentModel.IContainer components = null;
 
@@ -485,7 +485,7 @@ namespace ZalveRo
 				case CommandType.ColourSetterSetColourTypeTextureSet:
 					if (theZalveRoImageAsTextureRadioButton.Visible)
 					{
-						if (inValue.ToString().Trim() != theZalveRoImageAsTextureRadioButton.Checked.ToString().Trim())
+						if (inValue.ToString().Trim() != Convert.ToInt32(theZalveRoImageAsTextureRadioButton.Checked).ToString().Trim())
 						{
 							theZalveRoImageAsTextureRadioButton.Checked = !theZalveRoImageAsTextureRadioButton.Checked;
 							SetControlStates();
