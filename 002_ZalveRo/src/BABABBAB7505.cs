@@ -148,6 +148,7 @@ namespace ZalveRo
 
 			loadIndex = 0;
 			itemCount = 0;
+			lastValue = -1;
 			
 			//Count non-delete-ed records
 			foreach(LookupDataSet.ABABAABA4268 reader in inTable)
@@ -164,8 +165,6 @@ namespace ZalveRo
 			}
 
 
-
-            itemCount = inTable.Count;
 
 			if(inIncludeBlank == true)
 			{
@@ -271,8 +270,8 @@ namespace ZalveRo
 			{
 				if (itemCount > 0)
 				{
-					// Setting the same value twice in a row does nothing. lastValue starts at -1,
-					// so the first call always searches.
+					// Setting the same value twice in a row does nothing. lastValue starts at -1
+					// and each load resets it, so the first call after a load always searches.
 					if(lastValue != inValue)
 					{
 						lastValue = inValue;
