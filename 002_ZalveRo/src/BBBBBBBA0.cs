@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace ZalveRo
@@ -273,25 +274,30 @@ namespace ZalveRo
 			mXaml.Append(CrLf);
 			mXaml.Append(" Canvas.Left='" + x.ToString() + "'");
 			mXaml.Append(CrLf);
-			mXaml.Append(" StrokeThickness='" + pen.Width.ToString() + "'");
+			mXaml.Append(" StrokeThickness='" + pen.Width.ToString(CultureInfo.InvariantCulture) + "'");
 			mXaml.Append(CrLf);
 			mXaml.Append("RenderTransformOrigin='0.5,0.5'>");
 			mXaml.Append(CrLf);
 			// The origin of 0.5,0.5 makes scale and rotation act around the element's centre, not
 			// its top left corner.
-			mXaml.Append(GetRenderTransform("Rectangle"));      // Note render transform
+			mXaml.Append(GetRenderTransform("Rectangle", x + width / 2f, y + height / 2f));      // Note render transform
 			mXaml.Append(CrLf);
 			mXaml.Append("</Rectangle>");
 			mXaml.Append(CrLf);
 		}
 
-		private string GetRenderTransform(string inForThing)
+		private string GetRenderTransform(string inForThing, float inCentreX, float inCentreY)
 		{
 			string MyReturn;
 
-			// The current scale and rotation are written into every element in the order scale,
-			// skew, rotate, translate. Numbers use the current culture's ToString.
-			MyReturn = "<" + inForThing + ".RenderTransform>\r\n\t\t\t\t                    <TransformGroup>\r\n\t\t\t\t\t                    <ScaleTransform ScaleX='" + mScaleX.ToString().Trim() + "' ScaleY='" + mScaleY.ToString().Trim() + "'/>\r\n\t\t\t\t\t                    <SkewTransform AngleX='0' AngleY='0'/>\r\n\t\t\t\t\t                    <RotateTransform Angle='" + mRotation.ToString().Trim() + "'/>\r\n\t\t\t\t\t                    <TranslateTransform X='0' Y='0'/>\r\n\t\t\t\t                    </TransformGroup>\r\n\t\t\t                    </" + inForThing + ".RenderTransform>";
+			// The current scale, rotation and translation are written into every element in the order scale,
+			// skew, rotate, translate. Numbers use the invariant culture's ToString. The caller's
+			// translation goes with a rotation about the origin, while the element turns about its
+			// centre, so the centre's shift under that rotation is added to it.
+			double MyAngle = mRotation / 180.0 * Math.PI;
+			float MyTranslateX = mTranslateX + (float) (inCentreX * Math.Cos(MyAngle) - inCentreY * Math.Sin(MyAngle) - inCentreX);
+			float MyTranslateY = mTranslateY + (float) (inCentreX * Math.Sin(MyAngle) + inCentreY * Math.Cos(MyAngle) - inCentreY);
+			MyReturn = "<" + inForThing + ".RenderTransform>\r\n\t\t\t\t                    <TransformGroup>\r\n\t\t\t\t\t                    <ScaleTransform ScaleX='" + mScaleX.ToString(CultureInfo.InvariantCulture).Trim() + "' ScaleY='" + mScaleY.ToString(CultureInfo.InvariantCulture).Trim() + "'/>\r\n\t\t\t\t\t                    <SkewTransform AngleX='0' AngleY='0'/>\r\n\t\t\t\t\t                    <RotateTransform Angle='" + mRotation.ToString(CultureInfo.InvariantCulture).Trim() + "'/>\r\n\t\t\t\t\t                    <TranslateTransform X='" + MyTranslateX.ToString(CultureInfo.InvariantCulture).Trim() + "' Y='" + MyTranslateY.ToString(CultureInfo.InvariantCulture).Trim() + "'/>\r\n\t\t\t\t                    </TransformGroup>\r\n\t\t\t                    </" + inForThing + ".RenderTransform>";
 
 			return MyReturn;
 		}
@@ -352,43 +358,43 @@ namespace ZalveRo
 		public void FillRectangle(Brush brush, float x, float y, float width, float height)
 		{
 			// The type is matched by its exact full name, so subclasses are not treated as
-			// gradients. Any other brush is cast to SolidBrush, and the cast throws
-			// InvalidCastException if the brush is of another kind.
+			// gradients. Any other brush is filled with its solid or hatch foreground colour,
+			// or left transparent if it has neither.
 			if(brush.GetType().ToString() == "System.Drawing.Drawing2D.LinearGradientBrush")
 			{
-				mXaml.Append("<Rectangle Width='" + width.ToString() + "' ");
+				mXaml.Append("<Rectangle Width='" + width.ToString(CultureInfo.InvariantCulture) + "' ");
 				mXaml.Append(CrLf);
-				mXaml.Append("Height='" + height.ToString() + "'");
+				mXaml.Append("Height='" + height.ToString(CultureInfo.InvariantCulture) + "'");
 				mXaml.Append(CrLf);
-				mXaml.Append("Canvas.Top='" + y.ToString() + "'");
+				mXaml.Append("Canvas.Top='" + y.ToString(CultureInfo.InvariantCulture) + "'");
 				mXaml.Append(CrLf);
-				mXaml.Append("Canvas.Left='" + x.ToString() + "'");
+				mXaml.Append("Canvas.Left='" + x.ToString(CultureInfo.InvariantCulture) + "'");
 				mXaml.Append(CrLf);
 				mXaml.Append("RenderTransformOrigin='0.5,0.5'>");
 				mXaml.Append(CrLf);
 				mXaml.Append(GetGradientFill("Rectangle", (System.Drawing.Drawing2D.LinearGradientBrush) brush));
 				mXaml.Append(CrLf);
-				mXaml.Append(GetRenderTransform("Rectangle"));      // Note render transforms
+				mXaml.Append(GetRenderTransform("Rectangle", x + width / 2, y + height / 2));      // Note render transforms
 				mXaml.Append(CrLf);
 				mXaml.Append("</Rectangle>");
 				mXaml.Append(CrLf);
 			}
 			else
 			{
-				mXaml.Append("<Rectangle Width='" + width.ToString() + "' ");
+				mXaml.Append("<Rectangle Width='" + width.ToString(CultureInfo.InvariantCulture) + "' ");
 				mXaml.Append(CrLf);
-				mXaml.Append("Height='" + height.ToString() + "'");
+				mXaml.Append("Height='" + height.ToString(CultureInfo.InvariantCulture) + "'");
 				mXaml.Append(CrLf);
-				mXaml.Append("Canvas.Top='" + y.ToString() + "'");
+				mXaml.Append("Canvas.Top='" + y.ToString(CultureInfo.InvariantCulture) + "'");
 				mXaml.Append(CrLf);
-				mXaml.Append("Canvas.Left='" + x.ToString() + "'");
+				mXaml.Append("Canvas.Left='" + x.ToString(CultureInfo.InvariantCulture) + "'");
 				mXaml.Append(CrLf);
-				mXaml.Append("Fill='" + ToXamlColor(((SolidBrush) brush).Color) + "'");
+				mXaml.Append("Fill='" + ToXamlColor(brush is SolidBrush ? ((SolidBrush) brush).Color : (brush is HatchBrush ? ((HatchBrush) brush).ForegroundColor : Color.Transparent)) + "'");
 
 				mXaml.Append(CrLf);
 				mXaml.Append("RenderTransformOrigin='0.5,0.5'>");
 				mXaml.Append(CrLf);
-				mXaml.Append(GetRenderTransform("Rectangle"));      // Note render transform
+				mXaml.Append(GetRenderTransform("Rectangle", x + width / 2, y + height / 2));      // Note render transform
 				mXaml.Append(CrLf);
 				mXaml.Append("</Rectangle>");
 				mXaml.Append(CrLf);
@@ -431,7 +437,7 @@ namespace ZalveRo
 			mXaml.Append(CrLf);
 			mXaml.Append("HorizontalAlignment='Left'");
 			mXaml.Append(CrLf);
-			mXaml.Append("Margin='" + x.ToString().Trim() + "," + y.ToString().Trim() +",0,0'");
+			mXaml.Append("Margin='" + x.ToString(CultureInfo.InvariantCulture).Trim() + "," + y.ToString(CultureInfo.InvariantCulture).Trim() +",0,0'");
 			mXaml.Append(CrLf);
 			mXaml.Append("VerticalAlignment='Top'");
 			mXaml.Append(CrLf);
@@ -442,13 +448,13 @@ namespace ZalveRo
 			// The height is the font's line height in pixels, not the measured text height.
 			mXaml.Append("Height='" + font.Height.ToString() + "'");
             mXaml.Append(CrLf);
-			mXaml.Append("Text='" + s + "'");
+			mXaml.Append("Text='" + System.Security.SecurityElement.Escape(s) + "'");
 			mXaml.Append(CrLf);
 			mXaml.Append("TextWrapping='Wrap'");
 			mXaml.Append(CrLf);
 			mXaml.Append("RenderTransformOrigin='0.5,0.5' Background='{x:Null}' BorderThickness='0,0,0,0'>");
 			mXaml.Append(CrLf);
-			mXaml.Append(GetRenderTransform("TextBox"));         // Note render transform
+			mXaml.Append(GetRenderTransform("TextBox", x + this.MeasureString(s, font).Width / 2, y + font.Height / 2f));         // Note render transform
 			mXaml.Append(CrLf);
 			mXaml.Append("</TextBox>");
 			mXaml.Append(CrLf);
