@@ -271,12 +271,15 @@ namespace ZalveRo.BaseControls
                     {
                         string theValue = (string)inConfigurationAppSettings.GetValue(inValueToCheck, typeof(string));
 
-                        // Only the exact text "1", after trimming, gives true. Any other value,
-                        // such as "true", leaves the default in place. So a default of true can
-                        // never be turned false from settings.
+                        // Only the exact text "1", after trimming, gives true, and "0" gives false.
+                        // Any other value, such as "true", leaves the default in place.
                         if (theValue.Trim() == "1")
                         {
                             theResult = true;
+                        }
+                        else if (theValue.Trim() == "0")
+                        {
+                            theResult = false;
                         }
                     }
                 }
