@@ -125,6 +125,9 @@ namespace ZalveRo.BaseControls
         {
             Graphics g = pevent.Graphics;
 
+            if (this.Width <= 0 || this.Height <= 0)
+                return;
+
             Rectangle iRectangle = new Rectangle(0, 0, this.Width, this.Height);
 
             // The angle is in degrees, measured clockwise from the x axis. The brush fills the
