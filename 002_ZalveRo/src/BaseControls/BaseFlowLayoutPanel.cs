@@ -16,6 +16,7 @@ namespace ZalveRo.BaseControls
         public BaseFlowLayoutPanel()
         {
             InitializeComponent();
+            WeirdSettings();
         }
 
         private void InitializeComponent()
