@@ -76,8 +76,11 @@ namespace ZalveRo.BaseControls
 		{
 			try
 			{
-				Graphics g = this.TextBox.CreateGraphics();
-				SizeF szf = g.MeasureString(s,TextBox.Font);
+				SizeF szf;
+				using (Graphics g = this.TextBox.CreateGraphics())
+				{
+					szf = g.MeasureString(s,TextBox.Font);
+				}
 				// Four pixels are added to the measured text height; for example a 13.6 pixel line
 				// becomes 13 + 4 = 17.
 				return (int) szf.Height+4;
