@@ -103,8 +103,10 @@ namespace ZalveRo.Control_Related.Designer
 					// If the texture file is absent, the solid fill built above is kept.
 					if (File.Exists(this.BBAAABBB567 + "\\" + referenceLibraryFileName))
 					{
-						Image img = System.Drawing.Image.FromFile(this.BBAAABBB567 + "\\" + referenceLibraryFileName.ToString().Trim());
-						brushBack = new TextureBrush(img, System.Drawing.Drawing2D.WrapMode.Tile);
+						using (Image img = System.Drawing.Image.FromFile(this.BBAAABBB567 + "\\" + referenceLibraryFileName.ToString().Trim()))
+						{
+							brushBack = new TextureBrush(img, System.Drawing.Drawing2D.WrapMode.Tile);
+						}
 					}
 				}
 				// Each case that supports metafile downsizing sets the flag again. Cases that
