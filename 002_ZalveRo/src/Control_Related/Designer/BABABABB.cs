@@ -411,7 +411,8 @@ namespace ZalveRo.Control_Related.Designer
     #region Image functions
     private System.Drawing.Image imageLoader(string absolutePath)
     {
-        System.Drawing.Image loadedImage = System.Drawing.Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream(absolutePath));
+        System.IO.Stream resourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(absolutePath);
+        System.Drawing.Image loadedImage = resourceStream == null ? null : System.Drawing.Image.FromStream(resourceStream);
         if (loadedImage == null)
         {
             //Default to a place holder
