@@ -466,7 +466,7 @@ namespace ZalveRo.Control_Related.Designer
                         // values.
                         ABBBAABB3211.Left = (int)(ABBBAABB3211.Left * DrawingSurfaceScale - BAAABAAB3189);
                         ABBBAABB3211.Top = (int)(ABBBAABB3211.Top * DrawingSurfaceScale - BAAABABA3188);
-                        ABBBAABB3211.BackColor = Color.FromArgb((int)ItemOnDesignerRow.BackColorAlpha, (int)ItemOnDesignerRow.BackColorRed, (int)ItemOnDesignerRow.BackColorGreen, (int)ItemOnDesignerRow.BackColorBlue);
+                        ABBBAABB3211.BackColor = Color.FromArgb(255, (int)ItemOnDesignerRow.BackColorRed, (int)ItemOnDesignerRow.BackColorGreen, (int)ItemOnDesignerRow.BackColorBlue);
                         ABBBAABB3211.ForeColor = Color.FromArgb((int)ItemOnDesignerRow.ForeColorAlpha, (int)ItemOnDesignerRow.ForeColorRed, (int)ItemOnDesignerRow.ForeColorGreen, (int)ItemOnDesignerRow.ForeColorBlue);
 
                         if (DrawingSurfaceScale > 1f)
