@@ -384,7 +384,7 @@ namespace ZalveRo.Control_Related.Designer
                 }
                 else
                 {
-                    ABABABBA2472 = (int)(((float)AABABABA2516) / ((float)AABABAAB2517) * ABABBAAA2470);
+                    ABABABBA2472 = AABABAAB2517 == 0 ? ABABBAAA2470 : (int)(((float)AABABABA2516) / ((float)AABABAAB2517) * ABABBAAA2470);
                     ABABABBB2471 = ABABBAAA2470;
                 }
 
