@@ -223,7 +223,7 @@ namespace ZalveRo.Control_Related.Designer
 
         private void theToolStripMenuItem_MouseMove(object sender, MouseEventArgs e)
         {
-            if (canDrag && !haveBeenDragged)
+            if (canDrag && e.Button != MouseButtons.None && !haveBeenDragged)
             {
                 // The drag starts once the pointer moves more than 5 pixels on either axis from
                 // the MouseDown point. Example: a press at (10,10) then a move to (16,10) gives 6
@@ -275,7 +275,7 @@ namespace ZalveRo.Control_Related.Designer
 
         private void theToolStripButton_MouseMove(object sender, MouseEventArgs e)
         {
-            if (canDrag && !haveBeenDragged)
+            if (canDrag && e.Button != MouseButtons.None && !haveBeenDragged)
             {
                 if (Math.Abs(startDragCoordX - e.X) > 5 || Math.Abs(startDragCoordY - e.Y) > 5)
                 {
