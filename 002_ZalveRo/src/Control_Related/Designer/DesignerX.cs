@@ -429,9 +429,8 @@ namespace ZalveRo.Control_Related.Designer
             // counters are set by that call, the menu state reflects the values it left.
             bool hasSelectedItem = NumberSelected != 0;
             bool hasLines = NumberOfLines != 0;
-            // The flag for a selected line is taken from NumberDeleted, not from
-            // NumberLinesSelected.
-            bool hasSelectedLine = NumberDeleted != 0;
+            // The flag for a selected line is taken from NumberLinesSelected.
+            bool hasSelectedLine = NumberLinesSelected != 0;
             // A zero LastSelectedItemID counts as having no displayed link, which disables Open
             // Sheet.
             bool hasDisplayedLink = !LastSelectedItemID.Equals(0);
