@@ -60,9 +60,8 @@ namespace ZalveRo.Control_Related.Designer
 	        // build a Cursor.
 	        magnifyCursor = new System.Windows.Forms.Cursor(this.GetType().Assembly.GetManifestResourceStream("ZalveRo.Cursors.Magnify.cur"));
 
-			// NoOperation leaves the pixels unchanged, so default strokes do not alter the picture
-			// until the raster operation is changed.
-			ABBBBBAB2689.DefaultDrawingAttributes.RasterOperation = RasterOperation.NoOperation;
+			// CopyPen draws default strokes in the pen colour over the picture.
+			ABBBBBAB2689.DefaultDrawingAttributes.RasterOperation = RasterOperation.CopyPen;
 		}
 
         protected override void OnMouseEnter(EventArgs e)
@@ -196,11 +195,12 @@ namespace ZalveRo.Control_Related.Designer
 				// Null or empty clears the image, which OnPaint then treats as no picture.
 				if (value != null && value!="")
 				{
-					// The stream is disposed right after FromStream, while GDI+ may still read
-					// lazily from the stream behind a Bitmap.
+					// The decoded image is copied into a new Bitmap, so it does not depend on the
+					// stream after the stream is disposed.
 					using (MemoryStream stream = new MemoryStream(Convert.FromBase64String(value)))
 					{
-						srcimg = (Bitmap)Image.FromStream(stream);
+						using (Image loaded = Image.FromStream(stream))
+							srcimg = new Bitmap(loaded);
 					}
 				}
 
