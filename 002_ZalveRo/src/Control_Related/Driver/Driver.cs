@@ -134,7 +134,7 @@ namespace ZalveRo.Control_Related.Driver
 				// Cleared first, so a failure after this point leaves no binary from an earlier
 				// load.
 				ABBBABAA3722 = null;
-				memoryStream = new FileStream(fileName,FileMode.Open);
+				memoryStream = new FileStream(fileName,FileMode.Open,FileAccess.Read);
 				FileInfo finfo = new FileInfo(fileName);
 				Int64 aBigNumber = finfo.Length ;
 				// Files over Int32.MaxValue bytes make this throw, and the catch returns -1.
