@@ -684,8 +684,10 @@ namespace ZalveRo.Control_Related.Driver.Real
 
       schemaWriter.Close();
 
-      // selectedRows still holds the Updated selection, so this export covers only rows whose
-      // Updated differs from Created.
+      // selectedRows is selected again here, so this export covers every current content row.
+      selectedRows = BBBAABAB537.AABBBBAB7105.Select(null, "Created",
+        DataViewRowState.ModifiedCurrent |
+        DataViewRowState.Added | DataViewRowState.Unchanged);
       this.ABAABABA6068(helpBasePath + "Content.xml",
         "Contents for Send ", "Content",
         BBBAABAB537.AABBBBAB7105.Columns.Count,
