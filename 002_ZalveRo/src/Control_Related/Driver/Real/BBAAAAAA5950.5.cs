@@ -118,7 +118,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 								{
 									linkLength = foundPosition - 1;
 
-									if ((endPosition + hyperlinkRow.Phrase.Length) == returnString.Length)
+									if (endPosition == returnString.Length)
 									{
 										returnString = returnString.Substring(0, linkLength) + linkText;
 
