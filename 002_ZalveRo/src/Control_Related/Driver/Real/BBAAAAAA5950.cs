@@ -488,8 +488,8 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 		public void RunTheWebSite()
 		{
-			// Opens whatever path BBBABAAB533 last held. After WriteSiteMapFiles that is the last
-			// per-stereotype sitemap file, not the index.
+			// Opens whatever path BBBABAAB533 holds. WriteSiteMapFiles leaves it at the site's start
+			// page, the root item's page that the help project also opens on.
 			System.Diagnostics.Process.Start(BBBABAAB533);
 		}
 
@@ -506,9 +506,9 @@ namespace ZalveRo.Control_Related.Driver.Real
 			if (driverFile.Trim() == "")
 				driverFile = "C:\\Inetpub\\wwwroot\\ZalveRo"; 
 
-			// AABBBBBB5567 is expected to be set by the OnNeedTreeNode handler; when it stays null
-			// no sitemap is written.
-			if (this.AABBBBBB5567 != null)
+			// AABBBBBB5567 is expected to be set by the OnNeedTreeNode handler; when it stays null,
+			// or the content table has been released, no sitemap is written.
+			if (this.AABBBBBB5567 != null && this.BBBAABAB537.AABBBBAB7105 != null)
 			{
 				this.theRootItemID = Convert.ToInt32(this.AABBBBBB5567.Tag.ToString().Trim());
 				this.WriteSiteMapFiles(driverFile, this.AABBBBBB5567, "http://www.glossarysite.example/ZalveRo");
@@ -543,8 +543,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 			{
 				tContentDataSet.ABABABBA6568 aRow = (tContentDataSet.ABABABBA6568)entry;
 
-				// A stereotype gets a second index entry if it reappears after a different one,
-				// since the rows are grouped by ItemType first.
+				// StereotypeName holds the item type, so each item type gets one index entry.
 				if (StereotypeName != aRow.ABAABBAB6577.Trim())
 				{
 					StereotypeName = aRow.ABAABBAB6577.Trim();
@@ -599,8 +598,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 					if (File.Exists(BBBABAAB533))
 						System.IO.File.Delete(BBBABAAB533);
 
-					// If the same stereotype name recurs in a later group, its file is deleted and
-					// recreated, and the earlier entries are lost.
+					// Each item type forms one group, so its file is created once per run.
 					aSI_Stream = System.IO.File.CreateText(BBBABAAB533);
 
 					aSI_Stream.WriteLine("<?xml version=\"1.0\" encoding=\"UTF-8\"?>");
@@ -632,6 +630,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 			aSI_Stream.Close();
 			// Closing again is harmless when stream and aSI_Stream are the same object.
 			stream.Close();
+			this.BBBABAAB533 = inLaunchPath + "\\" + theStartingTreeNode.Tag.ToString().Trim() + ".HTML";
 		}
 
 		private void FillDocumentTable(int inItemID)
@@ -822,8 +821,8 @@ namespace ZalveRo.Control_Related.Driver.Real
 			}
 
 			OnShowStatusAndProgress(this, false, new System.EventArgs());
-			// The content table is released after the build. SendSiteMap run afterwards would then
-			// find AABBBBAB7105 null.
+			// The content table is released after the build. SendSiteMap run afterwards finds
+			// AABBBBAB7105 null and writes nothing.
 			this.BBBAABAB537.AABBBBAB7105 = null;
 		}
 		#endregion Methods 
