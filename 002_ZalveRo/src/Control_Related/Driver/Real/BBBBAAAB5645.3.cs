@@ -161,9 +161,9 @@ namespace ZalveRo.Control_Related.Driver.Real
                     AAABABAA5610.Append(AABAAABB5595 /* <w:r>\r\n" */);
                     {
                         AAABABAA5610.Append("<w:t>");
-                        // The title result comes from ABBBAAAA4494 and, unlike the comment text
-                        // below, is not escaped.
-                        AAABABAA5610.Append(ABBBAAAA4494);
+                        // The title result comes from ABBBAAAA4494 and, like the comment text
+                        // below, is escaped.
+                        AAABABAA5610.Append(ABBBAAAA4494.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;"));
                         AAABABAA5610.Append(AAABBBAA5602 /* </w:t>\r\n */);
                     }                    
                     AAABABAA5610.Append(AABAAABA5596 /* </w:r>\r\n */);
@@ -411,6 +411,14 @@ namespace ZalveRo.Control_Related.Driver.Real
             {         
                 AAABABAA5610.Append("<w:p>\r\n\r\n");
                 {
+                    // The style goes inside w:pPr as a w:pStyle. inStyle is not escaped.
+                    if (inStyle.Trim() != "")
+                    {
+                        AAABABAA5610.Append("\t<w:pPr>\r\n\r\n");
+                        AAABABAA5610.Append("\t\t<w:pStyle w:val=\"" + inStyle + "\" />\r\n");
+                        AAABABAA5610.Append("\t</w:pPr>\r\n\r\n");
+                    }
+
                     if (inWithComment == true)
                     {
                         // The Start marker, the End marker and the annotation itself must carry
@@ -421,13 +429,6 @@ namespace ZalveRo.Control_Related.Driver.Real
 
                     AAABABAA5610.Append("\t<w:r>\r\n\r\n");
                     {
-                        // The style goes inside w:rPr as a w:pStyle. inStyle is not escaped.
-                        if (inStyle.Trim() != "")
-                        {
-                            AAABABAA5610.Append("\t<w:rPr>\r\n\r\n");
-                            AAABABAA5610.Append("\t\t<w:pStyle w:val=\"" + inStyle + "\" />\r\n");
-                            AAABABAA5610.Append("\t</w:rPr>\r\n\r\n");                    
-                        }
                         // '&' is replaced first. Doing it after '<' and '>' would turn the "&lt;"
                         // produced there into "&amp;lt;".
                         AAABABAA5610.Append("\t\t<w:t>\r\n" + inText.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;") + "</w:t>\r\n\r\n");
