@@ -430,12 +430,12 @@ namespace ZalveRo.Control_Related.Driver.Real
             this.AAABABAA5610.Append("<wx:font wx:val=\"Arial\" />\r\n");
             this.AAABABAA5610.Append(this.AABAABBA5592);
             this.AAABABAA5610.Append("</w:style>\r\n");
-            this.AAABABAA5610.Append("<w:style w:type=\"paragraph\" w:styleId=\"Footer\">\r\n");
+            this.AAABABAA5610.Append("<w:style w:type=\"paragraph\" w:styleId=\"Footer1stPage\">\r\n");
             this.AAABABAA5610.Append("<w:name w:val=\"Footer 1st Page\" />\r\n");
             this.AAABABAA5610.Append("<w:basedOn w:val=\"Footer\" />\r\n");
             this.AAABABAA5610.Append("<w:rsid w:val=\"001D2F65\" />\r\n");
             this.AAABABAA5610.Append(this.AABAAAAB5597);
-            this.AAABABAA5610.Append("<w:pStyle w:val=\"Footer\" />\r\n");
+            this.AAABABAA5610.Append("<w:pStyle w:val=\"Footer1stPage\" />\r\n");
             this.AAABABAA5610.Append("<w:pBdr>\r\n");
             // Turns off the top rule inherited from Footer, so the first-page footer has no border
             // at all.
