@@ -175,6 +175,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 				// The bitmap size is divided by 1.75 to get points, e.g. 700 by 350 pixels becomes
 				// 400pt by 200pt.
 				AAABABAA5610.Append("<v:shape id=\"_x0000_i1025\" type=\"#_x0000_t75\" style=\"width:" + (im.Width / 1.75).ToString().Trim() + "pt;height:" + (im.Height / 1.75).ToString().Trim() + "pt\">\r\n");
+				im.Dispose();
 				im = null;
 				AAABABAA5610.Append("<v:imagedata src=\"wordml://" + AAABABBA5608.ToString().Trim().PadLeft(8, '0') + ".png\" o:title=\"15895\" />\r\n");
 				// The counter is advanced only after both references use it, so the next picture
