@@ -77,10 +77,9 @@ namespace ZalveRo
 						}
 						else
 						{
-							// Other values are written into the text with ToString(), which uses
-							// the current culture. For example, a decimal 1.5 may come out as
-							// "1,5" under some locales.
-							selectCommand = selectCommand.Replace(parameterName, selectCommandParameter.Value.ToString());
+							// Other values also stay bound, so the driver formats numbers, dates
+							// and database nulls itself, independent of the current culture.
+							selectCommand = selectCommand.Replace(parameterName, "?" + parameterName);
 						}
 					}
 
