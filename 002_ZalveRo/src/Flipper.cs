@@ -343,7 +343,7 @@ namespace ZalveRo
         {
             //when not playing
             thePlayMode = false;
-            OnIndicateAction(this, CommandType.FlipperPlayOrPause, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, thePlayMode.ToString(), null, new System.EventArgs());
+            OnIndicateAction(this, CommandType.FlipperPlayOrPause, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, bool.TrueString, null, new System.EventArgs());
         }
 
         private void thePlayPauseButton_CheckedChanged(object sender, System.EventArgs e)

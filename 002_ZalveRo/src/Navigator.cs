@@ -1638,7 +1638,7 @@ namespace ZalveRo
 			}
 
 			base.ResumeLayout(true);
-			// In play mode the flipper is refreshed after a tab change, except for the tree and
+			// In play mode the flipper stops playing after a tab change, except for the tree and
 			// sheet tabs.
 			if (thePlayMode && tPaintFlipper)
 			{
