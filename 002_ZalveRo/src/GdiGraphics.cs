@@ -172,12 +172,12 @@ namespace ZalveRo {
 		public void DrawImage(System.Drawing.Image image, System.Drawing.RectangleF destRect, System.Drawing.RectangleF srcRect, System.Drawing.GraphicsUnit srcUnit) { graphicsObject.DrawImage(image, destRect, srcRect, srcUnit); }
 		public void DrawImage(System.Drawing.Image image, System.Drawing.Rectangle destRect, System.Drawing.Rectangle srcRect, System.Drawing.GraphicsUnit srcUnit) { graphicsObject.DrawImage(image, destRect, srcRect, srcUnit); }
 		public void DrawImage(System.Drawing.Image image, System.Drawing.PointF[] destPoints, System.Drawing.RectangleF srcRect, System.Drawing.GraphicsUnit srcUnit) { graphicsObject.DrawImage(image, destPoints, srcRect, srcUnit); }
-		public void DrawImage(System.Drawing.Image image, System.Drawing.PointF[] destPoints, System.Drawing.RectangleF srcRect, System.Drawing.GraphicsUnit srcUnit, System.Drawing.Imaging.ImageAttributes imageAttr) { graphicsObject.DrawImage(image, destPoints, srcRect, srcUnit); }
-		public void DrawImage(System.Drawing.Image image, System.Drawing.PointF[] destPoints, System.Drawing.RectangleF srcRect, System.Drawing.GraphicsUnit srcUnit, System.Drawing.Imaging.ImageAttributes imageAttr, System.Drawing.Graphics.DrawImageAbort callback) { graphicsObject.DrawImage(image, destPoints, srcRect, srcUnit); }
+		public void DrawImage(System.Drawing.Image image, System.Drawing.PointF[] destPoints, System.Drawing.RectangleF srcRect, System.Drawing.GraphicsUnit srcUnit, System.Drawing.Imaging.ImageAttributes imageAttr) { graphicsObject.DrawImage(image, destPoints, srcRect, srcUnit, imageAttr); }
+		public void DrawImage(System.Drawing.Image image, System.Drawing.PointF[] destPoints, System.Drawing.RectangleF srcRect, System.Drawing.GraphicsUnit srcUnit, System.Drawing.Imaging.ImageAttributes imageAttr, System.Drawing.Graphics.DrawImageAbort callback) { graphicsObject.DrawImage(image, destPoints, srcRect, srcUnit, imageAttr, callback); }
 		public void DrawImage(System.Drawing.Image image, System.Drawing.Point[] destPoints, System.Drawing.Rectangle srcRect, System.Drawing.GraphicsUnit srcUnit) { graphicsObject.DrawImage(image, destPoints, srcRect, srcUnit); }
-		public void DrawImage(System.Drawing.Image image, System.Drawing.Point[] destPoints, System.Drawing.Rectangle srcRect, System.Drawing.GraphicsUnit srcUnit, System.Drawing.Imaging.ImageAttributes imageAttr) { graphicsObject.DrawImage(image, destPoints, srcRect, srcUnit); }
+		public void DrawImage(System.Drawing.Image image, System.Drawing.Point[] destPoints, System.Drawing.Rectangle srcRect, System.Drawing.GraphicsUnit srcUnit, System.Drawing.Imaging.ImageAttributes imageAttr) { graphicsObject.DrawImage(image, destPoints, srcRect, srcUnit, imageAttr); }
 		public void DrawImage(System.Drawing.Image image, System.Drawing.Rectangle destRect, float srcX, float srcY, float srcWidth, float srcHeight, System.Drawing.GraphicsUnit srcUnit) { graphicsObject.DrawImage(image, destRect, srcX, srcY, srcWidth, srcHeight, srcUnit); }
-		public void DrawImage(System.Drawing.Image image, System.Drawing.Rectangle destRect, float srcX, float srcY, float srcWidth, float srcHeight, System.Drawing.GraphicsUnit srcUnit, System.Drawing.Imaging.ImageAttributes imageAttrs) { graphicsObject.DrawImage(image, destRect, srcX, srcY, srcWidth, srcHeight, srcUnit); }
+		public void DrawImage(System.Drawing.Image image, System.Drawing.Rectangle destRect, float srcX, float srcY, float srcWidth, float srcHeight, System.Drawing.GraphicsUnit srcUnit, System.Drawing.Imaging.ImageAttributes imageAttrs) { graphicsObject.DrawImage(image, destRect, srcX, srcY, srcWidth, srcHeight, srcUnit, imageAttrs); }
 		public void DrawImage(System.Drawing.Image image, System.Drawing.Rectangle destRect, int srcX, int srcY, int srcWidth, int srcHeight, System.Drawing.GraphicsUnit srcUnit) { graphicsObject.DrawImage(image, destRect, srcX, srcY, srcWidth, srcHeight, srcUnit); }
 		
 		/// <summary>
@@ -324,7 +324,7 @@ namespace ZalveRo {
 			this.isStatic = isStatic; 
 
 			if(isStatic==false) {
-			  transientImage = new System.Drawing.Bitmap(0, 0);
+			  transientImage = new System.Drawing.Bitmap(1, 1);
 			  transientGraphicsObject = System.Drawing.Graphics.FromImage(transientImage);
 			  transientGraphicsObject.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor;
 			  transientGraphicsObject.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.None;
