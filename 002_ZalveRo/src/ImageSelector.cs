@@ -114,7 +114,7 @@ namespace ZalveRo
 			oldDownY = newDownY;
 			selectionMade = true;
 
-			ReDrawSelection(this.CreateGraphics());
+			using (System.Drawing.Graphics theGraphics = this.CreateGraphics()) ReDrawSelection(theGraphics);
 
 		}
   
@@ -125,13 +125,13 @@ namespace ZalveRo
 		public void topScrollChanged( int inTop)
 		{
 			toY = inTop;
-			ReDrawSelection(this.CreateGraphics());
+			using (System.Drawing.Graphics theGraphics = this.CreateGraphics()) ReDrawSelection(theGraphics);
 		}
 
 		public void leftScrollChanged( int inLeft)
 		{
 			toX = inLeft;
-			ReDrawSelection(this.CreateGraphics());
+			using (System.Drawing.Graphics theGraphics = this.CreateGraphics()) ReDrawSelection(theGraphics);
 		}
 
 		/// <summary>
@@ -161,6 +161,16 @@ namespace ZalveRo
 				return new Bitmap(1,1);
 			}
 			
+		}
+
+		void DrawTheRightBitmap(System.Drawing.Graphics inGraphics)
+		{
+			Bitmap theBitmap = GetTheRightBitmap();
+			inGraphics.DrawImage(theBitmap ,0,0);
+			if(theBitmap != mySourceBitmap)
+			{
+				theBitmap.Dispose();
+			}
 		}
 
 		/// <summary>
@@ -200,7 +210,7 @@ namespace ZalveRo
 						inFromY =aselYT;
 					}
 
-					inGraphics.DrawImage(GetTheRightBitmap() ,0,0);
+					DrawTheRightBitmap(inGraphics);
 
 					selectionX = inFromX;
 					selectionY = inFromY;
@@ -211,7 +221,7 @@ namespace ZalveRo
 			}
 			else
 			{
-				inGraphics.DrawImage(GetTheRightBitmap() ,0,0);
+				DrawTheRightBitmap(inGraphics);
 			}
 			inGraphics.DrawRectangle(myPen,inFromX,inFromY,inWidth,inHeight);				
 		}
@@ -257,7 +267,7 @@ namespace ZalveRo
 				{
 					aselYT =0;
 				}
-				ReDrawSelection(this.CreateGraphics());
+				using (System.Drawing.Graphics theGraphics = this.CreateGraphics()) ReDrawSelection(theGraphics);
 			}
 			theImageSelectorController.Focus();
 		}
@@ -565,7 +575,7 @@ namespace ZalveRo
 			#endregion
 
 				// Redraws before Enter is handled so the outline matches what is cut out.
-				ReDrawSelection(this.CreateGraphics());
+				using (System.Drawing.Graphics theGraphics = this.CreateGraphics()) ReDrawSelection(theGraphics);
 
 				if(e.KeyCode == System.Windows.Forms.Keys.Enter)
 				{
