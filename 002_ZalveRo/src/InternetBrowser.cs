@@ -2069,7 +2069,15 @@ namespace ZalveRo
                         // local first.
                         object j = i;
                         IHTMLWindow2 ifr1 = (IHTMLWindow2)((IHTMLFramesCollection2)doc.frames).item(ref j);
-                        IHTMLDocument2 doc1 = ifr1.document;
+                        IHTMLDocument2 doc1;
+                        try
+                        {
+                            doc1 = ifr1.document;
+                        }
+                        catch (Exception)
+                        {
+                            continue;
+                        }
                         // Only one further level of frames is searched. Frames nested deeper than
                         // two levels are not examined.
                         if (((IHTMLFramesCollection2)doc1.frames).length > 0)
@@ -2080,7 +2088,15 @@ namespace ZalveRo
                                 object j1 = i1;
 
                                 IHTMLWindow2 ifr1_c1 = (IHTMLWindow2)((IHTMLFramesCollection2)doc1.frames).item(ref j1);
-                                IHTMLDocument2 doc1_c1 = ifr1_c1.document;
+                                IHTMLDocument2 doc1_c1;
+                                try
+                                {
+                                    doc1_c1 = ifr1_c1.document;
+                                }
+                                catch (Exception)
+                                {
+                                    continue;
+                                }
                                 IHTMLSelectionObject currentSelection_1_1 = doc1_c1.selection;
                                 IHTMLTxtRange firstRange1_c1 = (IHTMLTxtRange)currentSelection_1_1.createRange();
 
