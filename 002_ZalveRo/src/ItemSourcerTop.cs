@@ -320,9 +320,10 @@ namespace ZalveRo
 			theNameTextBox.Text = "";
 			theDocumentationTextBox.Text = "";
 
-			// Falls back to the selector only when no type has been set through
-			// ItemSourcerSetItemType.
+			// Falls back to the selector for the type only when no type has been set through
+			// ItemSourcerSetItemType; the stereotype is always read from the selector.
 			if (theItemType == ItemTypeIDfor.Unknown) ReadSelectionFromCommonSelector();
+			else theStereotypeID = theCommonSelector.GetCurrentStereotypeIDInt();
 
 			OnSetValues(this, theItemType, theStereotypeID, new EventArgs());
 			OnCreateNewItem(this, theName, theDocumentation, theItemType, theStereotypeID, thePlaceCheckBox.Checked, false, new EventArgs());
