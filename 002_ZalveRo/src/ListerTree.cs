@@ -421,22 +421,21 @@ namespace ZalveRo {
 		} // FillTree
 
 		/// <summary>
-		/// Walks the tree depth first, but only descends through nodes whose tag passes the numeric
-		/// check, so a non-numeric header tag hides its whole subtree. The tree to compare
-		/// therefore has to be rooted at an item node.
+		/// Walks the tree depth first, comparing only nodes whose tag passes the numeric check;
+		/// nodes with non-numeric header tags are not compared but their subtrees are still
+		/// searched.
 		/// </summary>
 		private bool IsInTree(TreeNode treeNode, int LookFor) {
 			bool isFound = false;
-			if (treeNode.Tag != null && AABBBAAA454.BBBAAABB4891(treeNode.Tag.ToString())) {
-				if (LookFor == Convert.ToInt32(treeNode.Tag)) {
-					isFound = true;
-				} else {
-					foreach (TreeNode theChildNode in treeNode.Nodes) {
-						// Once a match is found the remaining siblings are still iterated, but
-						// they are no longer searched.
-						if (!isFound) {
-							isFound = IsInTree(theChildNode, LookFor);
-						}
+			if (treeNode.Tag != null && AABBBAAA454.BBBAAABB4891(treeNode.Tag.ToString())
+			  && LookFor == Convert.ToInt32(treeNode.Tag)) {
+				isFound = true;
+			} else {
+				foreach (TreeNode theChildNode in treeNode.Nodes) {
+					// Once a match is found the remaining siblings are still iterated, but
+					// they are no longer searched.
+					if (!isFound) {
+						isFound = IsInTree(theChildNode, LookFor);
 					}
 				}
 			}
@@ -514,10 +513,8 @@ namespace ZalveRo {
 				OnIndicateAction(this, CommandType.ListerTreeClearAll, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, e);
 			}
 			private void theDisplayContextMenuMenuItem_Click(object sender, EventArgs e) {
-				// Checks the classic ContextMenu property, not the ContextMenuStrip assigned in
-				// the constructor.
-				if (this.ContextMenu != null && theTreeView.Nodes.Count > 0) {
-					ContextMenu.Show(this, new Point(5, 5));
+				if (theTreeView.Nodes.Count > 0) {
+					BAABBBBB607.Show(this, new Point(5, 5));
 				}
 			} // theDisplayContextMenuMenuItem_Click event
 
