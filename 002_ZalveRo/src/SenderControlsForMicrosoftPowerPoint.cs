@@ -589,7 +589,7 @@ namespace ZalveRo
 		{
 			// If the key is missing, the fallback passed here is true.
 			theIncludeDocumentation.Checked = AAAABBAB497(appSettingsReader, "MSPowerPointSendtheIncludeDocumentation", true) ;
-			theIncludeDocumentation.CheckState = CheckState.Checked ;
+			theIncludeDocumentation.CheckState = theIncludeDocumentation.Checked ? CheckState.Checked : CheckState.Unchecked ;
 			theIncludeDocumentation.Name = "theIncludeDocumentation";
 			theIncludeDocumentation.Size = theCheckBoxSize ;
 			theIncludeDocumentation.TabIndex = 1;
@@ -600,7 +600,7 @@ namespace ZalveRo
 		private void HandletheIncludeGraphic()
 		{
 			theIncludeGraphic.Checked = AAAABBAB497(appSettingsReader, "MSPowerPointSendtheIncludeGraphic", true) ;
-			theIncludeGraphic.CheckState = CheckState.Checked ;
+			theIncludeGraphic.CheckState = theIncludeGraphic.Checked ? CheckState.Checked : CheckState.Unchecked ;
 			theIncludeGraphic.Name = "theIncludeGraphic";
 			theIncludeGraphic.Size = theCheckBoxSize ;
 			theIncludeGraphic.TabIndex = 3;
@@ -651,7 +651,7 @@ namespace ZalveRo
 		private void HandletheIncludeTable()
 		{
 			theIncludeTable.Checked = AAAABBAB497(appSettingsReader, "MSPowerPointSendtheIncludeTable", true) ;
-			theIncludeTable.CheckState = CheckState.Checked ;
+			theIncludeTable.CheckState = theIncludeTable.Checked ? CheckState.Checked : CheckState.Unchecked ;
 			theIncludeTable.Name = "theIncludeTable";
 			theIncludeTable.Size = theCheckBoxSize ;
 			theIncludeTable.TabIndex = 2;
@@ -661,7 +661,7 @@ namespace ZalveRo
 		private void HandletheItemIDAsComment()
 		{
 			theItemIDAsComment.Checked = AAAABBAB497(appSettingsReader, "MSPowerPointSendtheItemIDAsComment", false) ;
-			theItemIDAsComment.CheckState = CheckState.Checked ;
+			theItemIDAsComment.CheckState = theItemIDAsComment.Checked ? CheckState.Checked : CheckState.Unchecked ;
 			theItemIDAsComment.Name = "theItemIDAsComment";
 			theItemIDAsComment.Size = theCheckBoxSize ;
 			theItemIDAsComment.TabIndex = 6;
@@ -680,7 +680,7 @@ namespace ZalveRo
 		private void HandlethePageBreak()
 		{
 			thePageBreak.Checked = AAAABBAB497(appSettingsReader, "MSPowerPointSendthePageBreak", true) ;
-			thePageBreak.CheckState = CheckState.Checked ;
+			thePageBreak.CheckState = thePageBreak.Checked ? CheckState.Checked : CheckState.Unchecked ;
 			thePageBreak.Name = "thePageBreak";
 			thePageBreak.Size = theCheckBoxSize ;
 			thePageBreak.TabIndex = 4;
@@ -693,7 +693,7 @@ namespace ZalveRo
 			// Apart from the fallback value, the configured value decides the initial state read
 			// here.
 			thePlaceDiagramHeaderInTable.Checked = AAAABBAB497(appSettingsReader, "MSPowerPointSendthePlaceDiagramHeaderInTable", true) ;
-			thePlaceDiagramHeaderInTable.CheckState = CheckState.Checked ;
+			thePlaceDiagramHeaderInTable.CheckState = thePlaceDiagramHeaderInTable.Checked ? CheckState.Checked : CheckState.Unchecked ;
 			thePlaceDiagramHeaderInTable.Name = "thePlaceDiagramHeaderInTable";
 			thePlaceDiagramHeaderInTable.Size = theCheckBoxSize ;
 			thePlaceDiagramHeaderInTable.TabIndex = 10;
