@@ -291,7 +291,6 @@ namespace ZalveRo
             BABBBBAB577(this, CommandType.SenderControlsForWebSetOnEveryPageAtTop, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, systemString2, null, new System.EventArgs());
             BABBBBAB577(this, CommandType.SenderControlsForWebSetCommentToEmailAccount, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, commentEmailAddress, null, new System.EventArgs());
             BABBBBAB577(this, CommandType.SenderControlsForWebSetSendToLaunchPoint, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theStaticWebPublishSendToLaunchPoint, null, new System.EventArgs());
-            BABBBBAB577(this, CommandType.SenderControlsForWebSetCommentToEmailAccount, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "comment@mail.example", null, new System.EventArgs());
             // The send is issued only after every sender setting above has been applied. Moving it
             // earlier would publish with the previous settings.
             AAAABBBA4592(CommandType.SenderToWebSendToWeb);
