@@ -185,7 +185,7 @@ namespace ZalveRo.Utility
                     }
                 case "double":
                     {
-                        myDataType = MySqlDbType.Int64;
+                        myDataType = MySqlDbType.Double;
                         break;
                     }
                 case "enum":
@@ -291,7 +291,7 @@ namespace ZalveRo.Utility
                     }
                 case "datetime":
                     {
-                        myDataType = OleDbType.DBDate;
+                        myDataType = OleDbType.Date;
                         break;
                     }
                 case "double":
@@ -1709,6 +1709,8 @@ namespace ZalveRo.Utility
                     (myRow.IS_NULLABLE == "YES"), 0, 0, myColumnName, System.Data.DataRowVersion.Original, null));
                 returnAdapter.UpdateCommand.Parameters.Add(new OleDbParameter("@" + myColumnName, myEnumDataType, myColumnSize, System.Data.ParameterDirection.Input,
                     (myRow.IS_NULLABLE == "YES"), 0, 0, myColumnName, System.Data.DataRowVersion.Original, null));
+                returnAdapter.DeleteCommand.Parameters.Add(new OleDbParameter("@" + myColumnName, myEnumDataType, myColumnSize, System.Data.ParameterDirection.Input,
+                    (myRow.IS_NULLABLE == "YES"), 0, 0, myColumnName, System.Data.DataRowVersion.Original, null));
             }
 
             // CommandType is set to Text explicitly on each Access command.
@@ -1721,8 +1723,8 @@ namespace ZalveRo.Utility
             returnAdapter.UpdateCommand.CommandText = "UPDATE [" + inTableName.Trim() + "] SET " + myMasterUpdateValueList + " WHERE " + myMasterUpdateWhereCondition + ";";
             returnAdapter.UpdateCommand.CommandType = System.Data.CommandType.Text;
 
-            // The delete command holds a SELECT that matches the key against @key.
-            returnAdapter.DeleteCommand.CommandText = "SELECT " + myMasterInsertFieldList + " FROM [" + inTableName.Trim() + "] WHERE (" + myMasterSelectWhereValue + ");";
+            // The delete command removes the row whose key matches @key.
+            returnAdapter.DeleteCommand.CommandText = "DELETE FROM [" + inTableName.Trim() + "] WHERE (" + myMasterSelectWhereValue + ");";
 
             return returnAdapter;
 
@@ -2665,6 +2667,9 @@ namespace ZalveRo.Utility
                 case MySqlDbType.Float:
                     mySize = 8;
                     break;
+                case MySqlDbType.Double:
+                    mySize = 8;
+                    break;
                 case MySqlDbType.Int16:
                     mySize = 2;
                     break;
@@ -2711,8 +2716,8 @@ namespace ZalveRo.Utility
             return mySize;
         }
         /// <summary>
-        /// OLE DB sizes are fixed per type and never read the row. For example, VarChar gets
-        /// int.MaxValue and Char gets 1.
+        /// OLE DB sizes are fixed per type and, except for Char, never read the row. For example,
+        /// VarChar gets int.MaxValue.
         /// </summary>
         private int GetOleDbSize(OleDbType theDataType, vTableFieldsDataSet.GetTableFieldsRow theRow)
         {
@@ -2720,7 +2725,7 @@ namespace ZalveRo.Utility
             switch (theDataType)
             {
                 case OleDbType.LongVarWChar:
-                    mySize = 64;
+                    mySize = int.MaxValue;
                     break;
                 case OleDbType.LongVarBinary:
                     mySize = int.MaxValue;
@@ -2777,7 +2782,7 @@ namespace ZalveRo.Utility
                     mySize = 2;
                     break;
                 case OleDbType.Char:
-                    mySize = 1;
+                    mySize = System.Convert.ToInt32(theRow.CHARACTER_MAXIMUM_LENGTH);
                     break;
                 default:
                     MessageBox.Show("Size Not Handled");
@@ -2912,8 +2917,8 @@ namespace ZalveRo.Utility
             return mySize;
         }
         /// <summary>
-        /// Oracle string types always get 4000 whatever the column length. Only Blob reads
-        /// CHARACTER_MAXIMUM_LENGTH.
+        /// Oracle Varchar2 and NVarchar2 always get 4000 whatever the column length. Only Char and
+        /// Blob read CHARACTER_MAXIMUM_LENGTH.
         /// </summary>
         private int GetOracleSize(OracleDbType theDataType, vTableFieldsDataSet.GetTableFieldsRow theRow)
         {
@@ -2921,7 +2926,7 @@ namespace ZalveRo.Utility
             switch (theDataType)
             {
                 case OracleDbType.Char:
-                    mySize = 1;
+                    mySize = System.Convert.ToInt32(theRow.CHARACTER_MAXIMUM_LENGTH);
                     break;
                 case OracleDbType.TimeStamp:
                     mySize = 8;
