@@ -83,9 +83,10 @@ namespace ZalveRo.Utility
                     lclStringBuilder.Append(lclNullString);
 
                     // DataColumn.DefaultValue is DBNull when no default is set, and DBNull
-                    // converts to an empty string, so that means "no default". Only Byte defaults
+                    // converts to an empty string, so that means "no default". Only Byte and Boolean defaults
                     // keep their real value; Int32 always becomes 0 and String an empty string.
-                    // Any other type reuses lclInsert from an earlier column.
+                    // Any other type gets no DEFAULT clause.
+                    lclInsert = "";
                     if (lclDataColumn.DefaultValue.ToString() != "")
                     {
                         if (lclDataColumn.DataType.Name == "Byte")
@@ -100,8 +101,15 @@ namespace ZalveRo.Utility
                         {
                             lclInsert = "''";
                         }
+                        else if (lclDataColumn.DataType.Name == "Boolean")
+                        {
+                            lclInsert = Convert.ToBoolean(lclDataColumn.DefaultValue) ? "(1)" : "(0)";
+                        }
 
-                        lclStringBuilder.Append(" CONSTRAINT [DF_" + inDataTable.TableName.Trim() + "_" + lclDataColumn.ColumnName.Trim() + "]  DEFAULT (" + lclInsert + ")");
+                        if (lclInsert != "")
+                        {
+                            lclStringBuilder.Append(" CONSTRAINT [DF_" + inDataTable.TableName.Trim() + "_" + lclDataColumn.ColumnName.Trim() + "]  DEFAULT (" + lclInsert + ")");
+                        }
                     }
 
                     // Column 0 gets no separator and is never given an index. Every later column
@@ -175,8 +183,7 @@ namespace ZalveRo.Utility
                         lclComment = "ALTER TABLE `" + inDataTable.TableName.Trim() + "`  AUTO_INCREMENT = 0;";
                     }
 
-                    // Reset for each column so an earlier column's default does not carry over,
-                    // unlike in the other branches.
+                    // Reset for each column so an earlier column's default does not carry over.
                     lclInsert = "";
                     if (lclDataColumn.DataType.Name == "Boolean")
                     {
@@ -236,7 +243,10 @@ namespace ZalveRo.Utility
                 //End table statement
                 if (lclKey == "")
                 {
-                    lclKey = ")";
+                    if (lclIndex != "")
+                    {
+                        lclKey = ",";
+                    }
                 }
                 else
                 {
@@ -250,7 +260,7 @@ namespace ZalveRo.Utility
                 }
 
                 // The index list goes after the key, inside the closing bracket of the table. With
-                // no key, lclKey is ")", so that bracket comes before any indexes.
+                // no key, lclKey is only the comma that separates the columns from any indexes.
                 lclStringBuilder.Append(lclKey + LineBreak + lclIndex + LineBreak + ") ENGINE=MYISAM DEFAULT CHARSET=latin1;" + LineBreak + lclComment + LineBreak + LineBreak);
             }
             else if (inDatabaseType == DatabaseType.MicrosoftAccess)
@@ -372,6 +382,7 @@ namespace ZalveRo.Utility
 
                     lclStringBuilder.Append(lclNullString);
 
+                    lclInsert = "";
                     if (lclDataColumn.DefaultValue.ToString() != "")
                     {
                         if (lclDataColumn.DataType.Name == "Byte")
@@ -387,7 +398,10 @@ namespace ZalveRo.Utility
                             lclInsert = "''";
                         }
 
-                        lclStringBuilder.Append(" DEFAULT " + lclInsert);
+                        if (lclInsert != "")
+                        {
+                            lclStringBuilder.Append(" DEFAULT " + lclInsert);
+                        }
                     }
 
                     if (i == 0)
@@ -479,6 +493,7 @@ namespace ZalveRo.Utility
                         BBAABAAA1078();
                     }
 
+                    lclInsert = "";
                     if (lclDataColumn.DefaultValue.ToString() != "")
                     {
                         if (lclDataColumn.DataType.Name == "Byte")
@@ -494,7 +509,10 @@ namespace ZalveRo.Utility
                             lclInsert = "''";
                         }
 
-                        lclStringBuilder.Append(" DEFAULT " + lclInsert);
+                        if (lclInsert != "")
+                        {
+                            lclStringBuilder.Append(" DEFAULT " + lclInsert);
+                        }
                     }
 
                     if (lclDataColumn.AllowDBNull == true)
@@ -626,6 +644,7 @@ namespace ZalveRo.Utility
 
                     lclStringBuilder.Append(lclNullString);
 
+                    lclInsert = "";
                     if (lclDataColumn.DefaultValue.ToString() != "")
                     {
                         if (lclDataColumn.DataType.Name == "Byte")
@@ -641,7 +660,10 @@ namespace ZalveRo.Utility
                             lclInsert = "''";
                         }
 
-                        lclStringBuilder.Append(" DEFAULT " + lclInsert);
+                        if (lclInsert != "")
+                        {
+                            lclStringBuilder.Append(" DEFAULT " + lclInsert);
+                        }
                     }
 
                     if (i == 0)
