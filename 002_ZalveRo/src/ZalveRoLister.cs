@@ -413,7 +413,7 @@ namespace ZalveRo
           }
           break;
         case CommandType.DisplayListerContextMenu:
-          ContextMenu.Show(this, new Point(5, 5));
+          theListerContextMenuStrip.Show(this, new Point(5, 5));
           break;
         case CommandType.ZalveRoListerFocusOnSource:
           theSourceComboBox.Focus();
