@@ -415,10 +415,9 @@ namespace ZalveRo
 
         private void TheIncludeDocumentation()
         {
-            // The saved value is read first; the CheckState assignment on the next line then
-            // decides the state the box starts with.
+            // The saved value is read first and decides the state the box starts with.
             theIncludeDocumentation.Checked = AAAABBAB497(appSettingsReader, "MSWordSendtheIncludeDocumentation", true);
-            theIncludeDocumentation.CheckState = CheckState.Checked;
+            theIncludeDocumentation.CheckState = theIncludeDocumentation.Checked ? CheckState.Checked : CheckState.Unchecked;
             theIncludeDocumentation.Name = "theIncludeDocumentation";
             theIncludeDocumentation.Size = theControlSizeBig;
             theIncludeDocumentation.TabIndex = 1;
@@ -432,7 +431,7 @@ namespace ZalveRo
         private void TheIncludeGraphic()
         {
             theIncludeGraphic.Checked = AAAABBAB497(appSettingsReader, "MSWordSendtheIncludeGraphic", true);
-            theIncludeGraphic.CheckState = CheckState.Checked;
+            theIncludeGraphic.CheckState = theIncludeGraphic.Checked ? CheckState.Checked : CheckState.Unchecked;
             theIncludeGraphic.Name = "theIncludeGraphic";
             theIncludeGraphic.Size = theControlSizeBig;
             theIncludeGraphic.TabIndex = 3;
@@ -501,7 +500,7 @@ namespace ZalveRo
         private void TheIncludeTable()
         {
             theIncludeTable.Checked = AAAABBAB497(appSettingsReader, "MSWordSendtheIncludeTable", true);
-            theIncludeTable.CheckState = CheckState.Checked;
+            theIncludeTable.CheckState = theIncludeTable.Checked ? CheckState.Checked : CheckState.Unchecked;
             theIncludeTable.Name = "theIncludeTable";
             theIncludeTable.Size = theControlSizeBig;
             theIncludeTable.TabIndex = 2;
@@ -515,7 +514,7 @@ namespace ZalveRo
         private void TheItemIDAsComment()
         {
             theItemIDAsComment.Checked = AAAABBAB497(appSettingsReader, "MSWordSendtheItemIDAsComment", false);
-            theItemIDAsComment.CheckState = CheckState.Checked;
+            theItemIDAsComment.CheckState = theItemIDAsComment.Checked ? CheckState.Checked : CheckState.Unchecked;
             theItemIDAsComment.Name = "theItemIDAsComment";
             theItemIDAsComment.Size = theControlSizeBig;
             theItemIDAsComment.TabIndex = 6;
@@ -542,7 +541,7 @@ namespace ZalveRo
         private void TheThePageBreak()
         {
             thePageBreak.Checked = AAAABBAB497(appSettingsReader, "MSWordSendthePageBreak", true);
-            thePageBreak.CheckState = CheckState.Checked;
+            thePageBreak.CheckState = thePageBreak.Checked ? CheckState.Checked : CheckState.Unchecked;
             thePageBreak.Name = "thePageBreak";
             thePageBreak.Size = theControlSizeBig;
             thePageBreak.TabIndex = 4;
@@ -559,7 +558,7 @@ namespace ZalveRo
             // before the handler is attached.
             thePlaceDiagramHeaderInTable.Checked = false;
             thePlaceDiagramHeaderInTable.Checked = AAAABBAB497(appSettingsReader, "MSWordSendthePlaceDiagramHeaderInTable", true);
-            thePlaceDiagramHeaderInTable.CheckState = CheckState.Checked;
+            thePlaceDiagramHeaderInTable.CheckState = thePlaceDiagramHeaderInTable.Checked ? CheckState.Checked : CheckState.Unchecked;
             thePlaceDiagramHeaderInTable.Name = "thePlaceDiagramHeaderInTable";
             thePlaceDiagramHeaderInTable.Size = theControlSizeBig;
             thePlaceDiagramHeaderInTable.TabIndex = 10;
