@@ -176,6 +176,49 @@ namespace ZalveRo.Tests.Quavono
         }
 
         [Fact]
+        public void CommandBuilderGivenAnotherAdapterWritesItsTable()
+        {
+            using (QuavonoConnection c = _server.Open())
+            {
+                execute(c, "CREATE TABLE cats (id INTEGER PRIMARY KEY, name NVARCHAR(20))");
+                execute(c, "CREATE TABLE dogs (id INTEGER PRIMARY KEY, name NVARCHAR(20))");
+                QuavonoCommandBuilder builder = new QuavonoCommandBuilder(new QuavonoDataAdapter(new QuavonoCommand("SELECT id, name FROM cats", c)));
+                builder.GetInsertCommand();
+                builder.DataAdapter = new QuavonoDataAdapter(new QuavonoCommand("SELECT id, name FROM dogs", c));
+                Assert.Contains("dogs", builder.GetInsertCommand().CommandText);
+            }
+        }
+
+        [Fact]
+        public void HasRowsStaysTrueAfterTheLastRow()
+        {
+            using (QuavonoConnection c = _server.Open())
+            using (QuavonoDataReader r = new QuavonoCommand("SELECT 1", c).ExecuteReader())
+            {
+                Assert.True(r.Read());
+                Assert.False(r.Read());
+                Assert.True(r.HasRows);
+            }
+        }
+
+        [Fact]
+        public void CommandMovedToAnotherConnectionKeepsItsReaderWhenTheFirstCloses()
+        {
+            using (QuavonoConnection a = _server.Open())
+            using (QuavonoConnection b = _server.Open())
+            {
+                QuavonoCommand x = new QuavonoCommand("SELECT 1", a), y = new QuavonoCommand("SELECT 2", a);
+                x.Connection = b;
+                y.Connection = b;
+                using (QuavonoDataReader r = y.ExecuteReader())
+                {
+                    a.Close();
+                    Assert.True(r.Read());
+                }
+            }
+        }
+
+        [Fact]
         public void GetSchemaListsCollectionsTablesAndColumns()
         {
             using (QuavonoConnection c = _server.Open())

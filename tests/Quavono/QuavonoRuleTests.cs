@@ -38,6 +38,14 @@ namespace ZalveRo.Tests.Quavono
         }
 
         [Fact]
+        public void QuotedValueMayHoldASemicolon()
+        {
+            QuavonoConnectionStringObject o = new QuavonoConnectionStringObject("Database=demo;Password=\"a;b\";User ID='u;v'");
+            Assert.Equal("a;b", o.Password);
+            Assert.Equal("u;v", o["User ID"]);
+        }
+
+        [Fact]
         public void NumbersRoundTripAsDecimalExponentAndDigits()
         {
             QuavonoCommBuffer np = new QuavonoCommBuffer(false);
