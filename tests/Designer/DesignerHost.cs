@@ -136,6 +136,7 @@ namespace ZalveRo.Tests.Designer
                 case FillTableType.ImageTableOfID: reply.ABAABBAB7089 = new tImageDataSet.tImageDataTable(); break;
                 case FillTableType.DiagramItemTable: reply.theDiagramItemTable = (tDiagramItemDataSet.tDiagramItemDataTable)Saved.Copy(); break;
                 case FillTableType.DiagramItemHelperTable: reply.AAABAAAB2541 = Helpers(); break;
+                case FillTableType.StereotypeTableFortheComboBoxTable: reply.ABBBBBAA7042 = new vStereotypeDataSet.vStereotypeDataTable(); break;
             }
             Designer.ProcessTableInstruction(reply);
         }

@@ -28,6 +28,62 @@ namespace ZalveRo.Tests.Graphics
         }
 
         [Fact]
+        public void XamlSurfaceKeepsAnAmpersandInAName()
+        {
+            IGraphics graphics = new BBBBBBBA0();
+            graphics.EndGroup();
+            graphics.DrawString("R&D <Lab>", SystemFonts.DefaultFont, Brushes.Black, 10, 20);
+            graphics.Flush();
+
+            XmlDocument document = new XmlDocument();
+            document.LoadXml(graphics.GetContent());
+            Assert.Equal("R&D <Lab>", ((XmlElement)document.DocumentElement.FirstChild).GetAttribute("Text"));
+        }
+
+        static float Number(XmlElement inElement, string inName)
+        {
+            return float.Parse(inElement.GetAttribute(inName), System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>Asserts that the element's centre (its place, half its size and its translation) lands where the screen's transform puts it.</summary>
+        static void AssertCentredAsOnScreen(XmlElement inElement, float inLeft, float inTop, float inMoveX, float inMoveY, float inAngle)
+        {
+            XmlElement move = (XmlElement)inElement.GetElementsByTagName("TranslateTransform")[0];
+            PointF[] centre = { new PointF(inLeft + Number(inElement, "Width") / 2, inTop + Number(inElement, "Height") / 2) };
+            using (System.Drawing.Drawing2D.Matrix screen = new System.Drawing.Drawing2D.Matrix())
+            {
+                screen.Translate(inMoveX, inMoveY);
+                screen.Rotate(inAngle);
+                screen.TransformPoints(centre);
+            }
+            Assert.InRange(inLeft + Number(inElement, "Width") / 2 + Number(move, "X") - centre[0].X, -1, 1);
+            Assert.InRange(inTop + Number(inElement, "Height") / 2 + Number(move, "Y") - centre[0].Y, -1, 1);
+        }
+
+        [Fact]
+        public void XamlSurfacePutsTurnedShapesAndNamesWhereTheScreenDoes()
+        {
+            IGraphics graphics = new BBBBBBBA0();
+            graphics.EndGroup();
+            // A shape turned 90 degrees about its centre (100,50), as the engine turns one.
+            graphics.TranslateTransform(150, -50);
+            graphics.RotateTransform(90);
+            graphics.FillRectangle(Brushes.Red, 80, 40, 40, 20);
+            graphics.RotateTransform(-90);
+            graphics.TranslateTransform(-150, 50);
+            // A name written upwards from (60,200): drawn at the origin of a turned surface.
+            graphics.TranslateTransform(60, 200);
+            graphics.RotateTransform(-90);
+            graphics.DrawString("Name", SystemFonts.DefaultFont, Brushes.Black, 0, 0);
+            graphics.Flush();
+
+            XmlDocument document = new XmlDocument();
+            document.LoadXml(graphics.GetContent());
+            AssertCentredAsOnScreen((XmlElement)document.DocumentElement.ChildNodes[0], 80, 40, 150, -50, 90);
+            AssertCentredAsOnScreen((XmlElement)document.DocumentElement.ChildNodes[1], 0, 0, 60, 200, -90);
+        }
+
+        [Fact]
         public void XamlSurfaceMadeAfterAnotherWasDisposedStillMeasuresText()
         {
             // The engine disposes the current surface before an EMF render; a later XAML render makes a new one.
