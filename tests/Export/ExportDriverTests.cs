@@ -132,6 +132,42 @@ namespace ZalveRo.Tests.Export
         }
 
         [Fact]
+        public void TheItemsParagraphCarriesItsStyleInItsParagraphProperties()
+        {
+            BBBBAAAB5645 driver = new BBBBAAAB5645();
+            Host(driver, driver.BABBABAB585);
+            ABBBBABB7555 instruction = new ABBBBABB7555();
+            instruction.ABAAAABB7611 = Path.Combine(folder, "styled.xml");
+            instruction.BBAAAABB6971 = true;
+
+            driver.BBBABABA5652(instruction);
+            driver.CreatePowerPointData(instruction);
+            driver.BBBABAAB5653(instruction);
+
+            XElement customer = XDocument.Load(instruction.ABAAAABB7611).Descendants(w + "t").First(t => t.Value.Trim() == "Customer").Ancestors(w + "p").First();
+            Assert.Equal("Heading3", (string)customer.Element(w + "pPr").Element(w + "pStyle").Attribute(w + "val"));
+        }
+
+        [Fact]
+        public void AYourNameWithAnAmpersandStandsInTheHeaderOfAReadableDocument()
+        {
+            string config = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+            Directory.CreateDirectory(Path.Combine(folder, "ZalveRo"));
+            File.WriteAllLines(Path.Combine(folder, "ZalveRo", "Settings.txt"), new[] { "YourName=Smith & Jones" });
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", folder);
+            BBBBAAAB5645 driver = new BBBBAAAB5645();
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config);
+            ABBBBABB7555 instruction = new ABBBBABB7555();
+            instruction.ABAAAABB7611 = Path.Combine(folder, "named.xml");
+            instruction.ABAABBBA7600 = true;
+
+            driver.BBBABABA5652(instruction);
+            driver.BBBABAAB5653(instruction);
+
+            Assert.Contains("Smith & Jones", XDocument.Load(instruction.ABAAAABB7611).Descendants(w + "t").Select(t => t.Value.Trim()));
+        }
+
+        [Fact]
         public void ExcelDriverWritesTheDiagramItemsAsASpreadsheet()
         {
             Tango_DriverForExcel driver = new Tango_DriverForExcel();
