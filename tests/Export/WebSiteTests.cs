@@ -9,6 +9,7 @@ using System.Linq;
 using System.Resources;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Xunit;
 
 namespace ZalveRo.Tests.Export
@@ -128,6 +129,29 @@ namespace ZalveRo.Tests.Export
 
             Assert.Contains("<a href=\"..\\C20240307.HTML\" alt=\"Created\">Created</a>", File.ReadAllText(Path.Combine(site, "4", "2.HTML")));
             Assert.True(File.Exists(Path.Combine(site, "C20240307.HTML")));
+        }
+
+        [Fact]
+        public void TheContentExportHoldsAnItemNeverUpdatedSinceItWasCreated()
+        {
+            SendToWeb(site);
+
+            Assert.Contains("Customer", XDocument.Load(Path.Combine(site, "ShapeHelpContent.xml")).Descendants("Thing").Select(t => t.Value));
+        }
+
+        [Fact]
+        public void TheTextAfterALinkedNameStaysInTheDescription()
+        {
+            using (SQLiteConnection connection = new SQLiteConnection("Data Source=" + Path.Combine(folder, "repository.six")))
+            {
+                connection.Open();
+                SQLiteCommand command = new SQLiteCommand("UPDATE tItem SET Documentation = @Documentation WHERE ItemID = 3", connection);
+                command.Parameters.AddWithValue("@Documentation", "The Customer orders");
+                command.ExecuteNonQuery();
+            }
+            SendToWeb(site);
+
+            Assert.Contains("Customer</a> orders", File.ReadAllText(Path.Combine(site, "4", "3.HTML")));
         }
 
         [Fact]
