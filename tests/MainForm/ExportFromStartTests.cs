@@ -132,6 +132,15 @@ namespace ZalveRo.Tests.MainForm
         }
 
         [Fact]
+        public void TheCommandLinesWebSendMailsCommentsToTheConfiguredAccount()
+        {
+            using (Start()) { }
+            File.AppendAllLines(Path.Combine(theFolder, "ZalveRo", "Settings.txt"), new[] { "StaticWebPublishItemID=20", "StaticWebPublishCommentToEmailAccount=orders@shop.example" });
+            using (new ShapeFunctionality(new[] { "SIXFILE=" + Path.Combine(theFolder, "Repository.SIX"), "START", "WEBSENDJUSTWEB" })) { }
+            Assert.Contains("mailto:orders@shop.example?", File.ReadAllText(Directory.GetFiles(theFolder, "21.HTML", SearchOption.AllDirectories).Single()));
+        }
+
+        [Fact]
         public void TheWordSendThroughTheFormsCommandsWritesTheDiagramWithItsItems()
         {
             using (ShapeFunctionality form = Start())
