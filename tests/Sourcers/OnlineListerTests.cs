@@ -15,7 +15,7 @@ namespace ZalveRo.Tests.Sourcers
         /// repository, the references it sends passed back to the navigator's sourcer as the main
         /// form passes them; the rows of the reference sourcer's grid.
         /// </summary>
-        private static List<string[]> Search(string inUse, string inTerm)
+        private static List<string[]> Search(string inUse, string inTerm, string inRelation = null)
         {
             Environment.SetEnvironmentVariable("ZOOM_CATALOGUE_FILE", MarcCatalogue.Write(new[] {
                 MarcCatalogue.Book("Smith, John", "Knowledge bases", "1999"),
@@ -29,6 +29,8 @@ namespace ZalveRo.Tests.Sourcers
                 navigator.BABBBBAB577(CommandType.OnlineDatabaseListerSetHost, 0, 0, 0, 0, "1", null);
                 navigator.BABBBBAB577(CommandType.OnlineDatabaseListerSetUse, 0, 0, 0, 0, inUse, null);
                 navigator.BABBBBAB577(CommandType.OnlineDatabaseListerSetSearchTerm, 0, 0, 0, 0, inTerm, null);
+                if (inRelation != null)
+                    navigator.BABBBBAB577(CommandType.OnlineDatabaseListerSetRelation, 0, 0, 0, 0, inRelation, null);
                 navigator.BABBBBAB577(CommandType.OnlineDatabaseListerSearch, 0, 0, 0, 0, "", null);
                 DataTable grid = (DataTable)NavigatorPages.All(navigator).OfType<ReferenceSourcer>().Single().Controls.OfType<DataGrid>().Single().DataSource;
                 return grid.Rows.Cast<DataRow>().Select(r => new[] { (string)r["AuthorName"], (string)r["Year"], (string)r["Title"] }).ToList();
@@ -39,6 +41,13 @@ namespace ZalveRo.Tests.Sourcers
         public void SearchByTitleTurnsTheCatalogueRecordIntoAReferenceInTheGrid()
         {
             Assert.Equal(new[] { "Smith, John", "1999", "Knowledge bases " }, Assert.Single(Search("_Title", "knowledge")));
+        }
+
+        [Fact]
+        public void ARelationIsSentWhenNoUseAttributeIsChosen()
+        {
+            // Relation Less than with no Use attribute: of all the fields only the title "Gardening" sorts before "h".
+            Assert.Equal("Gardening ", Assert.Single(Search("_None", "h", "Less_Than"))[2]);
         }
     }
 }
