@@ -45,5 +45,26 @@ namespace ZalveRo.Tests.Sourcers
             names.Sort();
             Assert.Equal(new[] { "Name=Pump", "Name=Tank", "Name=Valve" }, names);
         }
+
+        [Fact]
+        public void SelectFromHereUpWithNoFocusedLineChecksNothing()
+        {
+            using (Form form = new Form())
+            {
+                ABABBBAA5282 pad = new ABABBBAA5282(new ResourceManager("ZalveRo.Resource", typeof(ABABBBAA5282).Assembly), CultureInfo.InvariantCulture);
+                form.Controls.Add(pad);
+                form.Show();
+                Clipboard.SetText("Pump\r\nValve");
+                pad.BABBBBAB577(CommandType.ItemSourcerFillFromClipboard, 0, 0, 0, "");
+                pad.BABBBBAB577(CommandType.ItemSourcerMultiSelectToggle, 0, 0, 0, "");
+                ListView lines = (ListView)pad.Controls.Find("theLineListView", true)[0];
+                Assert.Null(lines.FocusedItem);
+
+                pad.BABBBBAB577(CommandType.ItemSourcerMultiSelectSelectFromHereUp, 0, 0, 0, "");
+                pad.BABBBBAB577(CommandType.ItemSourcerMultiSelectSelectFromHereDown, 0, 0, 0, "");
+
+                Assert.Equal(0, lines.CheckedItems.Count);
+            }
+        }
     }
 }
