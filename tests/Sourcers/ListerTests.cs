@@ -43,5 +43,39 @@ namespace ZalveRo.Tests.Sourcers
                 Assert.Equal(11, shown.Last());
             }
         }
+
+        [Fact]
+        public void SearchWithinSearchResultsFindsTheItemsOfTheEarlierSearch()
+        {
+            using (Form form = new Form { Width = 700, Height = 700 })
+            using (NavigatorRepository repository = new NavigatorRepository(form))
+            {
+                ZalveRo.Navigator navigator = NavigatorPages.Open(form, repository, new List<int>());
+                navigator.BABBBBAB577(CommandType.OpenLister, 0, 0, 0, 0, "", null);
+                BBBABABB5907 lister = NavigatorPages.All(navigator).OfType<BBBABABB5907>().Single();
+                Assert.Equal(new[] { "Fast start [11]" }, Search(lister, "fast"));
+
+                // Source "Search Results": every item, kept where the earlier results hold it.
+                ((ComboBox)lister.Controls.Find("theSourceComboBox", true).Single()).SelectedIndex = 3;
+                Assert.Equal(new[] { "Fast start [11]" }, Search(lister, ""));
+            }
+        }
+
+        [Fact]
+        public void DisplayListerContextMenuOpensTheListersMenu()
+        {
+            using (Form form = new Form { Width = 700, Height = 700 })
+            using (NavigatorRepository repository = new NavigatorRepository(form))
+            {
+                ZalveRo.Navigator navigator = NavigatorPages.Open(form, repository, new List<int>());
+                navigator.BABBBBAB577(CommandType.OpenLister, 0, 0, 0, 0, "", null);
+                BBBABABB5907 lister = NavigatorPages.All(navigator).OfType<BBBABABB5907>().Single();
+
+                navigator.BABBBBAB577(CommandType.DisplayListerContextMenu, 0, 0, 0, 0, "", null);
+
+                Assert.True(lister.ContextMenuStrip.Visible);
+                lister.ContextMenuStrip.Close();
+            }
+        }
     }
 }
