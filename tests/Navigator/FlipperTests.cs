@@ -63,6 +63,29 @@ namespace ZalveRo.Tests.Navigator
             }
         }
 
+        [Fact]
+        public void PlayStopsWhenAnotherTabThanTreeOrSheetIsOpened()
+        {
+            using (Form form = new Form { Width = 700, Height = 700 })
+            using (NavigatorRepository repository = new NavigatorRepository(form))
+            {
+                List<int> shown = new List<int>();
+                ZalveRo.Navigator navigator = NavigatorPages.Open(form, repository, shown);
+                TreeView tree = NavigatorPages.All(navigator).OfType<Tree>().Single().ABABBBBA5024;
+                navigator.BBBABAAA4374(tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => (int)n.Tag == 10));
+                navigator.BABBBBAB577(CommandType.FlipperFill, 0, 0, 0, 0, "", null);
+                navigator.BABBBBAB577(CommandType.FlipperDelayHalfSecond, 0, 0, 0, 0, "", null);
+                ((Button)NavigatorPages.All(navigator).OfType<Flipper>().Single().Controls.Find("thePlayPauseButton", true).Single()).PerformClick();
+                Pump(() => shown.Count >= 1, 5000);
+
+                // The Painter tab stops the play (Flipper.StopPlaying): no further steps.
+                navigator.BBAAABAA570.SelectedTab = navigator.BBAAABAA570.TabPages.Cast<TabPage>().Single(p => p.Name == "PainterTabPage");
+                int steps = shown.Count;
+                Pump(() => false, 1500);
+                Assert.Equal(steps, shown.Count);
+            }
+        }
+
         /// <summary>Runs the message loop until the condition holds or the time is up.</summary>
         private static void Pump(System.Func<bool> inDone, int inMilliseconds)
         {
