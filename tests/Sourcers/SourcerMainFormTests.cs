@@ -92,6 +92,34 @@ namespace ZalveRo.Tests.Sourcers
         }
 
         [Fact]
+        public void ItemTakesTheStereotypePickedAfterItsType()
+        {
+            string file = Path.Combine(theFolder, "Repository.SIX");
+            List<int> asked = new List<int>();
+            using (ShapeFunctionality form = new ShapeFunctionality(new string[0]))
+            {
+                ItemSourcerTop top = Connect(form, file);
+                form.Controls.OfType<ZalveRo.Navigator>().Single().CreateNewItem += (sender, name, documentation, type, stereotype, place, forceEdit, e) => asked.Add(stereotype);
+                string requirement = ((int)ItemTypeIDfor.Requirement).ToString();
+                using (System.Data.SQLite.SQLiteConnection repository = new System.Data.SQLite.SQLiteConnection("data source=" + file))
+                {
+                    repository.Open();
+                    // Two stereotypes of the requirement, named after the items Class (8) and Package (7).
+                    new System.Data.SQLite.SQLiteCommand("INSERT INTO tStereotype (StereotypeID, ItemID, ItemTypeID, DefaultStereotype) VALUES (7, 1001, " + requirement + ", 0), (8, 1002, " + requirement + ", 0)", repository).ExecuteNonQuery();
+                }
+
+                // The type as the type picker sends it through the main form, then Package picked
+                // in the stereotype box.
+                form.BABBBBAB577(top, CommandType.ItemSourcerSetItemType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, requirement, null, EventArgs.Empty);
+                top.Controls.Find("theStereotypeComboBox", true).Single().Controls.OfType<ComboBox>().Single().SelectedIndex = 1;
+                top.Controls.Find("theNameTextBox", true).Single().Text = "Fast start";
+                form.BABBBBAB577(top, CommandType.ItemSourcerCreateUsingNameAndDocumentation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+
+                Assert.Equal(new[] { 7 }, asked);
+            }
+        }
+
+        [Fact]
         public void ABlankNameLeavesCreateDisabledAndEnterAsksForNothing()
         {
             List<CommandType> sent = new List<CommandType>();
