@@ -10,7 +10,7 @@ namespace ZalveRo.Tests.DataLayer
 {
     /// <summary>
     /// The controller as the program creates it (BBAAAAAA5950.cs:331), wired as the main form
-    /// wires it (ShapeFunctionality.8.cs): its fill requests go to its own FillTable, the tables
+    /// wires it (ShapeFunctionality.CommandDispatch.cs): its fill requests go to its own FillTable, the tables
     /// for the controller back to it, the others to the caller of Fill. Message boxes are
     /// answered with OK and their captions kept; indicated commands are kept.
     /// </summary>

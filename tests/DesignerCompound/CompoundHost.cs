@@ -12,7 +12,7 @@ using Compound = ZalveRo.Control_Related.Designer.DesignerCompound;
 namespace ZalveRo.Tests.DesignerCompound
 {
     /// <summary>
-    /// The designer as the main form builds and wires it (ShapeFunctionality.7.cs:128-154,
+    /// The designer as the main form builds and wires it (ShapeFunctionality.ControlWiring.cs:128-154,
     /// .8.cs:196-266) over a new SQLite repository that the controller made with
     /// CreateAndFillTest: fills go to the controller and its replies back to the designer, saves
     /// to the controller's SendTable, inserted items are placed on the diagram, and the

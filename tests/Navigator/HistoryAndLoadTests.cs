@@ -7,7 +7,7 @@ namespace ZalveRo.Tests.Navigator
 {
     /// <summary>
     /// The navigator's Back / Forward and the Accessor's Tree Load choices, with the navigator's
-    /// commands passed back to it as the main form passes them (ShapeFunctionality.9).
+    /// commands passed back to it as the main form passes them (ShapeFunctionality.CommandHandler).
     /// </summary>
     public class HistoryAndLoadTests
     {
