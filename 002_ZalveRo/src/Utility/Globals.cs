@@ -2,7 +2,7 @@ namespace ZalveRo
 {
 	/// <summary>
 	/// What the controller asks of the program as a whole before it places a new item
-	/// (Controller.2.cs CreateAndPlace).
+	/// (Controller.CreateAndPlace.cs CreateAndPlace).
 	/// </summary>
 	public static class Globals
 	{
