@@ -51,7 +51,7 @@ namespace ZalveRo.Tests.DesignerCompound
 
             Controller.FillTable += (sender, consumer, table, parameters, e) => Controller.AABBABBB8135(consumer, table, parameters);
             // The form sends the designer the replies for ConsumerType.AAABBAAB4581 (.8.cs:260); the
-            // designer asks as DiagramViewer (Designer.9.cs:61), so here every reply that is not
+            // designer asks as DiagramViewer (Designer.FieldsAndCommands.cs:61), so here every reply that is not
             // the controller's own goes to it.
             Controller.SendTableSet += (sender, instruction, e) =>
             {

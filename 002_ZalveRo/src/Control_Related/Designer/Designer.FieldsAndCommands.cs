@@ -312,7 +312,7 @@ namespace ZalveRo.Control_Related.Designer
         private int diagramWidth { get { return BBABABBB2599; } }
         private int diagramHeight { get { return BBABABBA2600; } }
         /// <summary>
-        /// The colours of the selected items as they were before a change (Designer.5.cs empties them).
+        /// The colours of the selected items as they were before a change (Designer.LoadSave.cs empties them).
         /// </summary>
         private System.Collections.ArrayList FillColourSelected_BackInternal = new System.Collections.ArrayList();
         private System.Collections.ArrayList LineColourSelected_BackInternal = new System.Collections.ArrayList();
@@ -399,7 +399,7 @@ namespace ZalveRo.Control_Related.Designer
 
         #region Construction
         /// <summary>
-        /// Backing delegates of the selection and pointer events (Designer.8.cs).
+        /// Backing delegates of the selection and pointer events (Designer.Events.cs).
         /// </summary>
         private ABAAABBA952 ex;
         private BBBABABA3348 ey;
