@@ -132,7 +132,7 @@ namespace ZalveRo.Tests.MainForm
             string file = Path.Combine(theFolder, "Diagram.SIX");
             using (ShapeFunctionality form = new ShapeFunctionality(new[] { "SIXFILE=" + file, "START" }))
             {
-                // The toolbar's new class diagram under the selected Repository (DesignerTool.2.cs),
+                // The toolbar's new class diagram under the selected Repository (DesignerTool.MenuHandlers.cs),
                 // then its zoom 200% and Save, as the form's dispatcher passes them on.
                 form.BABBBBAB577(form, CommandType.CreateDiagram, ItemTypeIDfor.ClassDiagram, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
                 form.BABBBBAB577(form, CommandType.Zoom200, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
