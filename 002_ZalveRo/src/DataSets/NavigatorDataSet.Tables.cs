@@ -132,7 +132,7 @@ namespace ZalveRo {
         }
         
         /// <summary>
-        /// What AttributeSheetDataTable (NavigatorDataSet.3.cs) lacks: its columns, constructor,
+        /// What AttributeSheetDataTable (NavigatorDataSet.AttributeSheet.cs) lacks: its columns, constructor,
         /// enumerator and the events its OnRow... overrides raise.
         /// </summary>
         public partial class AttributeSheetDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
@@ -322,7 +322,7 @@ namespace ZalveRo {
         }
         
         /// <summary>
-        /// Row event argument class of TableRowChangeEventHandler1 (NavigatorDataSet.3.cs); which
+        /// Row event argument class of TableRowChangeEventHandler1 (NavigatorDataSet.AttributeSheet.cs); which
         /// table raised it the files do not say, so its row is untyped.
         /// </summary>
         public class ABABBBAB2465 : global::System.EventArgs {
@@ -342,7 +342,7 @@ namespace ZalveRo {
         }
         
         /// <summary>
-        /// Row event argument class of TableRowChangeEventHandler2 (NavigatorDataSet.3.cs), row
+        /// Row event argument class of TableRowChangeEventHandler2 (NavigatorDataSet.AttributeSheet.cs), row
         /// untyped like ABABBBAB2465.
         /// </summary>
         public class ABABBBBA2464 : global::System.EventArgs {
@@ -362,7 +362,7 @@ namespace ZalveRo {
         }
         
         /// <summary>
-        /// Row event argument class of TableRowChangeEventHandler3 (NavigatorDataSet.3.cs), row
+        /// Row event argument class of TableRowChangeEventHandler3 (NavigatorDataSet.AttributeSheet.cs), row
         /// untyped like ABABBBAB2465.
         /// </summary>
         public class ABABBBBB2463 : global::System.EventArgs {
@@ -382,7 +382,7 @@ namespace ZalveRo {
         }
         
         /// <summary>
-        /// Row event argument class of TableRowChangeEventHandler4 (NavigatorDataSet.3.cs), row
+        /// Row event argument class of TableRowChangeEventHandler4 (NavigatorDataSet.AttributeSheet.cs), row
         /// untyped like ABABBBAB2465.
         /// </summary>
         public class ABBAAAAA2462 : global::System.EventArgs {
@@ -402,7 +402,7 @@ namespace ZalveRo {
         }
         
         /// <summary>
-        /// Row event argument class of TableRowChangeEventHandler5 (NavigatorDataSet.3.cs), row
+        /// Row event argument class of TableRowChangeEventHandler5 (NavigatorDataSet.AttributeSheet.cs), row
         /// untyped like ABABBBAB2465.
         /// </summary>
         public class ABBAAAAB2461 : global::System.EventArgs {
@@ -422,7 +422,7 @@ namespace ZalveRo {
         }
         
         /// <summary>
-        /// Row event argument class of TableRowChangeEventHandler6 (NavigatorDataSet.3.cs), row
+        /// Row event argument class of TableRowChangeEventHandler6 (NavigatorDataSet.AttributeSheet.cs), row
         /// untyped like ABABBBAB2465.
         /// </summary>
         public class ABBAAABA2460 : global::System.EventArgs {
