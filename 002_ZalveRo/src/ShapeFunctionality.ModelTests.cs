@@ -1060,7 +1060,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
 	/// Required method for Designer support - do not modify
 	/// the contents of this method with the code editor.
 	/// </summary>
-	private void ABAABBAB433()
+	private void InitializeComponent()
     {
     // The components container owns the tooltip, so disposing the form through the base class also
     // disposes it.

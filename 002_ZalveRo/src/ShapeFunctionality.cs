@@ -345,7 +345,7 @@ namespace ZalveRo
 			// The form stays hidden while components are built and arranged. It is shown
 			// explicitly further down, once layout has resumed.
 			this.Visible = false;
-            ABAABBAB433();
+            InitializeComponent();
 
 			this.StartPosition = FormStartPosition.CenterScreen;
             this.FormBorderStyle = FormBorderStyle.Sizable;

@@ -3,7 +3,7 @@ namespace ZalveRo.Control_Related.Accessor
     public partial class Accessor : ZalveRo.BaseControls.ABAABABB435
     {
 
-        private void ABAABBAB433()
+        private void InitializeComponent()
         {
             this.BBAAABAA570 = new ZalveRo.BaseControls.AAAABAAB6389();
             this.ABAABAAB4789 = new System.Windows.Forms.TabPage();

@@ -771,7 +771,7 @@ namespace ZalveRo.Control_Related.Accessor
 			// The designer must create the controls before the settings below are written into
 			// them. Assigning a control's Text before this call would fail because the controls do
 			// not exist yet.
-			ABAABBAB433();
+			InitializeComponent();
 
 			//Get the values from the configurator
 			this.ABABABBB4775.Text			=	this.theConfigurator.BAABBBBA4448	("Server"			,".\\SQLExpress"	,true);
