@@ -463,7 +463,7 @@ namespace ZalveRo
         /// <summary>
         /// Performs a command sent to this control
         /// </summary>			
-        public bool BABBBBAB577(CommandType inCommand,
+        public bool PerformCommand(CommandType inCommand,
             int inItemID,
             int inSecondItemID,
             int inThirdItemID,
@@ -643,7 +643,7 @@ namespace ZalveRo
         private void theSearchButton_Click(object sender, System.EventArgs e)
         {
             // The click does not search directly. It raises the command, which comes back through
-            // BABBBBAB577 to SearchAndShow.
+            // PerformCommand to SearchAndShow.
             OnIndicateAction(this, CommandType.OnlineDatabaseListerSearch, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, e);
         }
 
@@ -828,7 +828,7 @@ namespace ZalveRo
         private void Field_HostSelector_ChangedValue(object sender, string inMessage, EventArgs e)
         {
             // A host change is raised as a command rather than applied here, so it comes back
-            // through BABBBBAB577 to SetHost with the chosen ID as text.
+            // through PerformCommand to SetHost with the chosen ID as text.
             this.OnIndicateAction(this, CommandType.OnlineDatabaseListerSetHost, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, inMessage, null, e);
         }
 
@@ -860,7 +860,7 @@ namespace ZalveRo
 
         private void theSearchTermTextBox_TextChanged(object sender, EventArgs e)
         {
-            // Each change in the search term is raised as a command. The guard in BABBBBAB577
+            // Each change in the search term is raised as a command. The guard in PerformCommand
             // keeps it from looping back into the text box.
             this.OnIndicateAction(this, CommandType.OnlineDatabaseListerSetSearchTerm, ItemTypeIDfor.Unknown,
                 0, 0, 0, 0, 0, this.theSearchTermTextBox.Text, null, e);

@@ -217,7 +217,7 @@ namespace ZalveRo {
             OnSelectInBrowser(this, theParentItemID, "", new System.EventArgs());
         }
 
-        public bool BABBBBAB577(CommandType inCommand, string inParameter) {
+        public bool PerformCommand(CommandType inCommand, string inParameter) {
             switch (inCommand) {
                 case CommandType.RefreshSheetName:
                     Field_Name.BBABAABA5164(inParameter);

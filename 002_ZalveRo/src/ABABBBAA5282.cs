@@ -15,7 +15,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Docked panel that loads clipboard text into a scratch pad and a list of unique lines, and
 	/// turns selected text or checked lines into new items. Every menu click is routed out through
-	/// OnIndicateAction and comes back in as a command to BABBBBAB577, which does the actual work.
+	/// OnIndicateAction and comes back in as a command to PerformCommand, which does the actual work.
 	/// </summary>
 	public class ABABBBAA5282 : ABAABABB435
 	{
@@ -132,7 +132,7 @@ namespace ZalveRo
 		/// returns true, even for unhandled commands. An unknown command shows a message box and
 		/// does not throw.
 		/// </summary>
-		public bool BABBBBAB577(CommandType inCommand, int inFirstValue, int inSecondValue, int inThirdValue, string inText)
+		public bool PerformCommand(CommandType inCommand, int inFirstValue, int inSecondValue, int inThirdValue, string inText)
 		{
 			switch (inCommand)
 			{

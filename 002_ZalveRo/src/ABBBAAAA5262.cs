@@ -67,9 +67,9 @@ namespace ZalveRo
 
 			// Default colours are applied through the same command path used for incoming
 			// commands. Gray is the single colour, and DodgerBlue to LightSkyBlue is the gradient.
-			BABBBBAB577(CommandType.ColourSetterSetColourTypeSingleColourSet, 0, 0, System.Drawing.Color.Gray.ToArgb(), "");
-			BABBBBAB577(CommandType.ColourSetterSetColourTypeDualFromColourSet, 0, 0, System.Drawing.Color.DodgerBlue.ToArgb(), "");
-			BABBBBAB577(CommandType.ColourSetterSetColourTypeDualToColourSet, 0, 0, System.Drawing.Color.LightSkyBlue.ToArgb(), "");
+			PerformCommand(CommandType.ColourSetterSetColourTypeSingleColourSet, 0, 0, System.Drawing.Color.Gray.ToArgb(), "");
+			PerformCommand(CommandType.ColourSetterSetColourTypeDualFromColourSet, 0, 0, System.Drawing.Color.DodgerBlue.ToArgb(), "");
+			PerformCommand(CommandType.ColourSetterSetColourTypeDualToColourSet, 0, 0, System.Drawing.Color.LightSkyBlue.ToArgb(), "");
 			// The angle dial starts at the spinner's value so that the two agree before any user
 			// input.
 			theAngleSelector.ABAABBBB5551 = Convert.ToInt32(theAngleNumericUpDown.Value);
@@ -457,7 +457,7 @@ namespace ZalveRo
 		/// </param>
 		/// <param name="inText">the id of a texture image</param>
 		/// <returns></returns>
-		public bool BABBBBAB577(CommandType inCommand, int inXMotion, int inYMotion, int inValue, string inText)
+		public bool PerformCommand(CommandType inCommand, int inXMotion, int inYMotion, int inValue, string inText)
 		{
 			int angle;
 			int zoom;

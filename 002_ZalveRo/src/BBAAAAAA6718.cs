@@ -111,13 +111,13 @@ namespace ZalveRo
         /// Routes a command to the local lister, the online lister, or handles tab selection
         /// itself; the result is always true, whether or not anything acted.
         /// </summary>
-        public bool BABBBBAB577(CommandType inCommand, int inFirstValue, int inSecondValue, int inThirdValue, string inText)
+        public bool PerformCommand(CommandType inCommand, int inFirstValue, int inSecondValue, int inThirdValue, string inText)
         {
             // Determine the object type we are going to be indicating an action, then act on it.
             if (AAABABBA488(inCommand))
             {
                 // The local lister is created in the constructor, so no null check is made for it.
-                this.theZalveRoLister.BABBBBAB577( inCommand,  inFirstValue,  inSecondValue,  
+                this.theZalveRoLister.PerformCommand( inCommand,  inFirstValue,  inSecondValue,  
                                            inThirdValue,  inText);
             }
             else if (AAABABAB489(inCommand))
@@ -126,7 +126,7 @@ namespace ZalveRo
                 // exist.
                 if (null != theOnlineDatabaseLister)
                 {
-                    this.theOnlineDatabaseLister.BABBBBAB577( inCommand,  inFirstValue,  inSecondValue, 
+                    this.theOnlineDatabaseLister.PerformCommand( inCommand,  inFirstValue,  inSecondValue, 
                                             inThirdValue,  inText);
                 }
             }

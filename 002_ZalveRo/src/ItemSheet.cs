@@ -583,12 +583,12 @@ namespace ZalveRo
 		/// forwarded whole. Others select a tab or pass text to the field set or a list tree. This
 		/// always returns true, even for commands it reports as unhandled.
 		/// </summary>
-		public bool BABBBBAB577(CommandType inCommand, int inColourTarget, int inSecondValue, int inValue, 
+		public bool PerformCommand(CommandType inCommand, int inColourTarget, int inSecondValue, int inValue, 
                                         string inText)
 		{
 			if (AABBBAAA454.AAABABAA490(inCommand))
 			{
-				thePainter.BABBBBAB577( inCommand,
+				thePainter.PerformCommand( inCommand,
 										inColourTarget, inSecondValue, inValue, 
 										inText);
 			}
@@ -653,24 +653,24 @@ namespace ZalveRo
 						}
 						break;
                     case CommandType.RefreshSheetName:
-                        theAttributeFieldSet.BABBBBAB577(inCommand, inText);
+                        theAttributeFieldSet.PerformCommand(inCommand, inText);
                         break;
 					case CommandType.SelectedTextToSheetName:
-                        theAttributeFieldSet.BABBBBAB577(inCommand, inText);
+                        theAttributeFieldSet.PerformCommand(inCommand, inText);
                         break;
 					case CommandType.SelectedTextToSheetDocumentation:
-                        theAttributeFieldSet.BABBBBAB577(inCommand, inText);
+                        theAttributeFieldSet.PerformCommand(inCommand, inText);
 						break;
 					// Each list tree is told to fill with the generic command rather than its own
 					// specific one.
 					case CommandType.AppearsListerTreeFillFlipper:
-						theAppearsListerTree.BABBBBAB577(CommandType.ListerTreeFillFlipper, "");
+						theAppearsListerTree.PerformCommand(CommandType.ListerTreeFillFlipper, "");
 						break;
 					case CommandType.LinkedToListerTreeFillFlipper:
-						theLinkedToListerTree.BABBBBAB577(CommandType.ListerTreeFillFlipper, "");
+						theLinkedToListerTree.PerformCommand(CommandType.ListerTreeFillFlipper, "");
 						break;
 					case CommandType.ImageUsedListerTreeFillFlipper:
-						theImageUsedListerTree.BABBBBAB577(CommandType.ListerTreeFillFlipper, "");
+						theImageUsedListerTree.PerformCommand(CommandType.ListerTreeFillFlipper, "");
 						break;
 					default:
 						MessageBox.Show(inCommand + " unhandled command type passed into PerformCommand of ItemSheet");
@@ -756,11 +756,11 @@ namespace ZalveRo
                                     inAllowEdit);
                 if( AAABAABB491( (ItemTypeIDfor)CurrentItemRow.ItemTypeID))
                 {
-                    thePainter.BABBBBAB577( CommandType.DiagramOn, 0, 0, 0, "");
+                    thePainter.PerformCommand( CommandType.DiagramOn, 0, 0, 0, "");
                 }
                 else
                 {
-                    thePainter.BABBBBAB577( CommandType.DiagramOff, 0, 0, 0, "");
+                    thePainter.PerformCommand( CommandType.DiagramOff, 0, 0, 0, "");
                 }
             }
         }
@@ -865,40 +865,40 @@ namespace ZalveRo
                 theItemRow = (tItemDataSet.tItemRow)theItemRows[RowNo];
 				// Each target's stored fill type (1 single, 2 dual gradient, 3 texture) becomes
 				// three on/off flags. Exactly one of them is 1 for a valid type.
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeSingleSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetColourTypeSingleSet, 
 				                        1, 0, Convert.ToInt32(theItemRow.LineColourFillType == 1), "");
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeSingleSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetColourTypeSingleSet, 
 				                        2, 0, Convert.ToInt32(theItemRow.FillColourFillType == 1), "");
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeSingleSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetColourTypeSingleSet, 
 				                        3, 0, Convert.ToInt32(theItemRow.TextColourFillType == 1), "");
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeDualSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetColourTypeDualSet, 
 				                        1, 0, Convert.ToInt32(theItemRow.LineColourFillType == 2), "");
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeDualSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetColourTypeDualSet, 
 				                        2, 0, Convert.ToInt32(theItemRow.FillColourFillType == 2), "");
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeDualSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetColourTypeDualSet, 
 				                        3, 0, Convert.ToInt32(theItemRow.TextColourFillType == 2), "");
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeTextureSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetColourTypeTextureSet, 
 				                        1, 0, Convert.ToInt32(theItemRow.LineColourFillType == 3), "");
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeTextureSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetColourTypeTextureSet, 
 				                        2, 0, Convert.ToInt32(theItemRow.FillColourFillType == 3), "");
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeTextureSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetColourTypeTextureSet, 
 				                        3, 0, Convert.ToInt32(theItemRow.TextColourFillType == 3), "");
 
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeSingleColourSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetColourTypeSingleColourSet, 
 				                        1, 0, Color.FromArgb(
 				                                                        theItemRow.LineColourA
 				                                                ,		theItemRow.LineColourR
 				                                                ,		theItemRow.LineColourG
 				                                                ,		theItemRow.LineColourB
 				                                                ).ToArgb(), "");
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeSingleColourSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetColourTypeSingleColourSet, 
 				                        2, 0, Color.FromArgb(
 				                                                        theItemRow.FillColourA
 				                                                ,		theItemRow.FillColourR
 				                                                ,		theItemRow.FillColourG
 				                                                ,		theItemRow.FillColourB
 				                                                ).ToArgb(), "");
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeSingleColourSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetColourTypeSingleColourSet, 
 				                        3, 0, Color.FromArgb(
 				                                                        theItemRow.TextColourA
 				                                                ,		theItemRow.TextColourR
@@ -907,69 +907,69 @@ namespace ZalveRo
 				                                                ).ToArgb(), "");
 				// The gradient "from" colour is the same stored colour as the single colour. Only
 				// the "to" colour has its own columns.
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeDualFromColourSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetColourTypeDualFromColourSet, 
 				                        1, 0, Color.FromArgb( theItemRow.LineColourA
 				                                                ,		theItemRow.LineColourR
 				                                                ,		theItemRow.LineColourG
 				                                                ,		theItemRow.LineColourB
 				                                                ).ToArgb(), "");
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeDualFromColourSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetColourTypeDualFromColourSet, 
 				                        2, 0, Color.FromArgb( theItemRow.FillColourA
 				                                                ,		theItemRow.FillColourR
 				                                                ,		theItemRow.FillColourG
 				                                                ,		theItemRow.FillColourB
 				                                                ).ToArgb(), "");
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeDualFromColourSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetColourTypeDualFromColourSet, 
 				                        3, 0, Color.FromArgb( theItemRow.TextColourA
 				                                                ,		theItemRow.TextColourR
 				                                                ,		theItemRow.TextColourG
 				                                                ,		theItemRow.TextColourB
 				                                                ).ToArgb(), "");
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeDualToColourSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetColourTypeDualToColourSet, 
 				                        1, 0, Color.FromArgb( theItemRow.LineColourAto
 				                                                ,		theItemRow.LineColourRto
 				                                                ,		theItemRow.LineColourGto
 				                                                ,		theItemRow.LineColourBto
 				                                                ).ToArgb(), "");
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeDualToColourSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetColourTypeDualToColourSet, 
 				                        2, 0, Color.FromArgb( theItemRow.FillColourAto
 				                                                ,		theItemRow.FillColourRto
 				                                                ,		theItemRow.FillColourGto
 				                                                ,		theItemRow.FillColourBto
 				                                                ).ToArgb(), "");
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetColourTypeDualToColourSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetColourTypeDualToColourSet, 
 				                        3, 0, Color.FromArgb(theItemRow.TextColourAto
 				                                                ,		theItemRow.TextColourRto
 				                                                ,		theItemRow.TextColourGto
 				                                                ,		theItemRow.TextColourBto
 				                                                ).ToArgb(), "");
 
-				thePainter.BABBBBAB577(CommandType.ColourSetterSetDualAngleSet, 
+				thePainter.PerformCommand(CommandType.ColourSetterSetDualAngleSet, 
 				                        1, 0, theItemRow.LineColourGradientAngle, "");
-				thePainter.BABBBBAB577(CommandType.ColourSetterSetDualAngleSet, 
+				thePainter.PerformCommand(CommandType.ColourSetterSetDualAngleSet, 
 				                        2, 0, theItemRow.FillColourGradientAngle, "");
-				thePainter.BABBBBAB577(CommandType.ColourSetterSetDualAngleSet, 
+				thePainter.PerformCommand(CommandType.ColourSetterSetDualAngleSet, 
 				                        3, 0, theItemRow.TextColourGradientAngle, "");
 
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetTextureZoomSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetTextureZoomSet, 
 				                        1, 0, theItemRow.LineColourTextureZoomFactor, "");
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetTextureZoomSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetTextureZoomSet, 
 				                        2, 0, theItemRow.FillColourTextureZoomFactor, "");
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetTextureZoomSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetTextureZoomSet, 
 				                        3, 0, theItemRow.TextColourTextureZoomFactor, "");
 
-				thePainter.BABBBBAB577(CommandType.ColourSetterSetTextureWrapTypeSet, 
+				thePainter.PerformCommand(CommandType.ColourSetterSetTextureWrapTypeSet, 
 				                        1, 0, theItemRow.LineColourTextureWrapType, "");
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetTextureWrapTypeSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetTextureWrapTypeSet, 
 				                        2, 0, theItemRow.FillColourTextureWrapType, "");
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetTextureWrapTypeSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetTextureWrapTypeSet, 
 				                        3, 0, theItemRow.TextColourTextureWrapType, "");
 
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetTextureImageSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetTextureImageSet, 
 				                        1, 0, theItemRow.LineColourTextureImageID, "");
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetTextureImageSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetTextureImageSet, 
 				                        2, 0, theItemRow.FillColourTextureImageID, "");
-				thePainter.BABBBBAB577( CommandType.ColourSetterSetTextureImageSet, 
+				thePainter.PerformCommand( CommandType.ColourSetterSetTextureImageSet, 
 				                        3, 0, theItemRow.TextColourTextureImageID, "");
                 break;
             }
@@ -1729,7 +1729,7 @@ namespace ZalveRo
 
             // The command is first replayed into the painter so its controls show the new value,
             // and only then turned into a database update.
-            thePainter.BABBBBAB577(inCommand, inColourTarget, inSecondValue, inValue, inText);
+            thePainter.PerformCommand(inCommand, inColourTarget, inSecondValue, inValue, inText);
             // Switching between the line, fill and text sub-pages only changes the painter's view.
             // Nothing is persisted and nothing is carried forward.
             if (inCommand == CommandType.SelectedTabPageForPageSetLine || inCommand == CommandType.SelectedTabPageForPageSetFill

@@ -115,7 +115,7 @@ namespace ZalveRo
                 case CommandType.DisplayItemSourcerBottomLinesContextMenu:
                 case CommandType.DisplayItemSourcerBottomScratchPadContextMenu:
                 case CommandType.SelectedTextToItemSourcerScratchPad:
-                    theItemSourcerBottom.BABBBBAB577(inCommand, inFillTableID, inIdentityIDOf, inNumTypeID, inToolTipText);
+                    theItemSourcerBottom.PerformCommand(inCommand, inFillTableID, inIdentityIDOf, inNumTypeID, inToolTipText);
                     break;
                 default:
                     MessageBox.Show(inCommand.ToString() + " unhandled command type passed into PerformCommand of ItemSourcer");

@@ -150,7 +150,7 @@ namespace ZalveRo {
 		/// Always returns true, even for commands it cannot handle, which only produce a message
 		/// box.
 		/// </summary>
-		public bool BABBBBAB577(CommandType inCommand, string inParameter) {
+		public bool PerformCommand(CommandType inCommand, string inParameter) {
 			switch (inCommand) {
 				case CommandType.ListerTreePlace:
 					OnAskForPlace(this, new EventArgs());

@@ -421,7 +421,7 @@ namespace ZalveRo
 		/// filter goes to the first that matches. A missing tab drops the command without any
 		/// notice. Anything no filter claims falls to the switch. This method always returns true.
 		/// </summary>
-		public bool BABBBBAB577(CommandType inCommand, int inItemID, int inValue, int inTarget, int inOption, string inText, System.Drawing.Image inImage)
+		public bool PerformCommand(CommandType inCommand, int inItemID, int inValue, int inTarget, int inOption, string inText, System.Drawing.Image inImage)
 		{
 			if (AABBBAAA454.AAABABAA490(inCommand))
 			{
@@ -429,14 +429,14 @@ namespace ZalveRo
 				{
 					if (thePainter != null)
 					{
-						thePainter.BABBBBAB577(inCommand, inValue, inTarget, inOption, inText);
+						thePainter.PerformCommand(inCommand, inValue, inTarget, inOption, inText);
 					}
 				}
 				else if (inTarget == 1) // ItemSheet
 				{
 					if (theItemSheet != null)
 					{
-						theItemSheet.BABBBBAB577(inCommand, inValue, inTarget, inOption, inText);
+						theItemSheet.PerformCommand(inCommand, inValue, inTarget, inOption, inText);
 					}
 				}
 			}
@@ -446,7 +446,7 @@ namespace ZalveRo
 				{
 					if (theTreeControl != null)
 					{
-						theTreeControl.BABBBBAB577(inCommand, inItemID, inValue, inTarget, inOption, inText);
+						theTreeControl.PerformCommand(inCommand, inItemID, inValue, inTarget, inOption, inText);
 					}
 				}
 				else if (theCommandFilter.AABAAAAB477(inCommand))
@@ -460,28 +460,28 @@ namespace ZalveRo
 				{
 					if (theLister != null)
 					{
-						theLister.BABBBBAB577(inCommand, inValue, inTarget, inOption, inText);
+						theLister.PerformCommand(inCommand, inValue, inTarget, inOption, inText);
 					}
 				}
 				else if (theCommandFilter.IsSenderCommand(inCommand))
 				{
 					if (theSender != null)
 					{
-						theSender.BABBBBAB577(inCommand, inText);
+						theSender.PerformCommand(inCommand, inText);
 					}
 				}
 				else if (theCommandFilter.AAABBBAA482(inCommand))
 				{
 					if (theItemSheet != null)
 					{
-						theItemSheet.BABBBBAB577(inCommand, inValue, inTarget, inOption, inText);
+						theItemSheet.PerformCommand(inCommand, inValue, inTarget, inOption, inText);
 					}
 				}
 				else if (theCommandFilter.BBBAABAB4889(inCommand))
 				{
 					if (theSourcer != null)
 					{
-						theSourcer.BABBBBAB577(inCommand, ItemTypeIDfor.Unknown, inItemID, inValue, inTarget, inOption, inText);
+						theSourcer.PerformCommand(inCommand, ItemTypeIDfor.Unknown, inItemID, inValue, inTarget, inOption, inText);
 					}
 				}
 				else if (theCommandFilter.AAABBBBA480(inCommand))
@@ -1044,7 +1044,7 @@ namespace ZalveRo
 
 			if (theItemSheet != null)
 			{
-				theItemSheet.BABBBBAB577(CommandType.RefreshSheetName, 0, 0, 0, inName);
+				theItemSheet.PerformCommand(CommandType.RefreshSheetName, 0, 0, 0, inName);
 			}
 		}
 		public void AABBABBA712(object sender, ItemTypeIDfor inItemTypeID, int inItemID, int inStereotypeID, string inName, System.EventArgs e)
@@ -1803,12 +1803,12 @@ namespace ZalveRo
 		private bool thePainter_IndicateAction(object sender, CommandType inCommand, ItemTypeIDfor inItemTypeID, int inStereotypeID, int inItemID, int inValue, int inTarget, int inOption, string inText, System.Drawing.Image inImage, System.EventArgs e)
 		{
 			// Colour commands are announced through SayText and sent back to the painter. Every
-			// other painter command goes up with its target set to 2, so BABBBBAB577 routes it
+			// other painter command goes up with its target set to 2, so PerformCommand routes it
 			// back to the painter.
 			if (inCommand == CommandType.FillColour || inCommand == CommandType.LineColour || inCommand == CommandType.TextColour)
 			{
 				OnIndicateAction(this, CommandType.SayText, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, inText, null, new System.EventArgs());
-				thePainter.BABBBBAB577(inCommand, inValue, inTarget, inOption, inText);
+				thePainter.PerformCommand(inCommand, inValue, inTarget, inOption, inText);
 			}
 			else
 			{

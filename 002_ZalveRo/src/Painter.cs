@@ -323,18 +323,18 @@ namespace ZalveRo
 
 			OnIndicateAction(this, CommandType.LockRenderingOn, ItemTypeIDfor.Unknown, 0,0,0,0,0, "", null, new System.EventArgs());
 
-			theTextColourSetter.BABBBBAB577(CommandType.ColourSetterSetColourTypeSingleSet, 0, 0, 1, "");
-			theTextColourSetter.BABBBBAB577(CommandType.ColourSetterSetColourTypeSingleColourSet, 0, 0, inTextColour.ToArgb(), "");
+			theTextColourSetter.PerformCommand(CommandType.ColourSetterSetColourTypeSingleSet, 0, 0, 1, "");
+			theTextColourSetter.PerformCommand(CommandType.ColourSetterSetColourTypeSingleColourSet, 0, 0, inTextColour.ToArgb(), "");
 
-			theLineColourSetter.BABBBBAB577(CommandType.ColourSetterSetColourTypeSingleSet, 0, 0, 1, "");
-			theLineColourSetter.BABBBBAB577(CommandType.ColourSetterSetColourTypeSingleColourSet, 0, 0, inLineColour.ToArgb(), "");
+			theLineColourSetter.PerformCommand(CommandType.ColourSetterSetColourTypeSingleSet, 0, 0, 1, "");
+			theLineColourSetter.PerformCommand(CommandType.ColourSetterSetColourTypeSingleColourSet, 0, 0, inLineColour.ToArgb(), "");
 
-			theFillColourSetter.BABBBBAB577(CommandType.ColourSetterSetColourTypeSingleSet, 0, 0, 1, "");
-			theFillColourSetter.BABBBBAB577(CommandType.ColourSetterSetColourTypeSingleColourSet, 0, 0, inFillFromColour.ToArgb(), "");
-			theFillColourSetter.BABBBBAB577(CommandType.ColourSetterSetColourTypeDualSet, 0, 0, 1, "");
-			theFillColourSetter.BABBBBAB577(CommandType.ColourSetterSetColourTypeDualFromColourSet, 0, 0, inFillFromColour.ToArgb(), "");
-			theFillColourSetter.BABBBBAB577(CommandType.ColourSetterSetColourTypeDualToColourSet, 0, 0, inFillToColour.ToArgb(), "");
-			theFillColourSetter.BABBBBAB577(CommandType.ColourSetterSetDualAngleSet, 0, 0, inAngle, "");
+			theFillColourSetter.PerformCommand(CommandType.ColourSetterSetColourTypeSingleSet, 0, 0, 1, "");
+			theFillColourSetter.PerformCommand(CommandType.ColourSetterSetColourTypeSingleColourSet, 0, 0, inFillFromColour.ToArgb(), "");
+			theFillColourSetter.PerformCommand(CommandType.ColourSetterSetColourTypeDualSet, 0, 0, 1, "");
+			theFillColourSetter.PerformCommand(CommandType.ColourSetterSetColourTypeDualFromColourSet, 0, 0, inFillFromColour.ToArgb(), "");
+			theFillColourSetter.PerformCommand(CommandType.ColourSetterSetColourTypeDualToColourSet, 0, 0, inFillToColour.ToArgb(), "");
+			theFillColourSetter.PerformCommand(CommandType.ColourSetterSetDualAngleSet, 0, 0, inAngle, "");
 
 			OnIndicateAction(this, CommandType.LockRenderingOff, ItemTypeIDfor.Unknown, 0,0,0,0,0, "", null, new System.EventArgs());
 
@@ -347,7 +347,7 @@ namespace ZalveRo
 
 		#region public methods
 
-		public bool BABBBBAB577(CommandType inCommand, int inTab, int inList, int inValue, string inText)
+		public bool PerformCommand(CommandType inCommand, int inTab, int inList, int inValue, string inText)
 		{
 
 			switch (inCommand)
@@ -532,19 +532,19 @@ namespace ZalveRo
 				default:
 					if (inTab == 1)
 					{
-						theLineColourSetter.BABBBBAB577(inCommand, inTab, inList, inValue, inText);
+						theLineColourSetter.PerformCommand(inCommand, inTab, inList, inValue, inText);
 					}
 					else
 					{
 						if (inTab == 2)
 						{
-							theFillColourSetter.BABBBBAB577(inCommand, inTab, inList, inValue, inText);
+							theFillColourSetter.PerformCommand(inCommand, inTab, inList, inValue, inText);
 						}
 						else
 						{
 							if (inTab == 3)
 							{
-								theTextColourSetter.BABBBBAB577(inCommand, inTab, inList, inValue, inText);
+								theTextColourSetter.PerformCommand(inCommand, inTab, inList, inValue, inText);
 							}
 							else
 							{

@@ -143,7 +143,7 @@ namespace ZalveRo
         /// that order, so a command matching more than one test goes to the first. Anything else is
         /// treated as a tab selection request. Always returns true, even for unhandled commands.
         /// </summary>
-        public bool BABBBBAB577 ( CommandType inCommand, string inCommandArgument )
+        public bool PerformCommand ( CommandType inCommand, string inCommandArgument )
         {
             if ( IsSenderToWebCommand ( inCommand ) )
             {

@@ -29,7 +29,7 @@ namespace ZalveRo
 			{
 				// A new document is opened first, so the checks start from an empty document
 				// rather than whatever the user had open.
-				BABBBBAB577(this, CommandType.NewDocument, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+				PerformCommand(this, CommandType.NewDocument, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
 				// The form is shown again after the new document is created and before the first
 				// check.
 				this.Show();
@@ -221,120 +221,120 @@ namespace ZalveRo
 			#region FirstEnableOptions
 			// Every option is passed as the string "True" or "False", or as a text value, through
 			// the same command call.
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetOpenWebSite, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetOpenWebSite, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetIncludeToolbar, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetIncludeToolbar, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetIncludeAppearsWithinTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetIncludeAppearsWithinTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetIncludeLinksFromAnToTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetIncludeLinksFromAnToTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetTablesWithColumns, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetTablesWithColumns, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetIncludeOnlyItemsWithDocumentationInTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetIncludeOnlyItemsWithDocumentationInTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetIncludeHyperlinksWithinDocumentation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetIncludeHyperlinksWithinDocumentation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetMakeSnapShot, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetMakeSnapShot, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetOpenShapeSnapShot, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetOpenShapeSnapShot, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
 
 			// Every option is set to on, and the text fields get one set of values. Then a single
 			// export runs with that full setting at line 232.
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetCommentToEmailAccount, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, @"testtruet@testsite.example", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetCommentToEmailAccount, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, @"testtruet@testsite.example", null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetOnEveryPageAtTop, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "TestRunTop", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetOnEveryPageAtTop, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "TestRunTop", null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetOnEveryPageAtBottom, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "TestRunBottom", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetOnEveryPageAtBottom, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "TestRunBottom", null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetSendToLaunchPoint, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, @"C:\Inetpub\wwwroot\ZalveRo", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetSendToLaunchPoint, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, @"C:\Inetpub\wwwroot\ZalveRo", null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetShapeSnapShotFileName, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ShapeSnapShot TestRun", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetShapeSnapShotFileName, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ShapeSnapShot TestRun", null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetShapeSnapShotTitle, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Generated from ZalveRo [Test Run]", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetShapeSnapShotTitle, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Generated from ZalveRo [Test Run]", null, new EventArgs());
 
 			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
 			#endregion
 			#region ReverseOptions
 			// The text fields are given a second set of values before the single-option changes
 			// that follow. Every export from here on uses these values.
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetCommentToEmailAccount, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, @"testfalse@testsite.example", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetCommentToEmailAccount, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, @"testfalse@testsite.example", null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetOnEveryPageAtTop, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "TopTestRun", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetOnEveryPageAtTop, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "TopTestRun", null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetOnEveryPageAtBottom, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "BottomTestRun", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetOnEveryPageAtBottom, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "BottomTestRun", null, new EventArgs());
 
 			// The output folder here is built from programPath plus "\WebTest", not the fixed
 			// folder used in the first pass.
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetSendToLaunchPoint, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, this.programPath + @"\WebTest", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetSendToLaunchPoint, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, this.programPath + @"\WebTest", null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetShapeSnapShotFileName, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ShapeSnapShot TestRunFalse", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetShapeSnapShotFileName, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ShapeSnapShot TestRunFalse", null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetShapeSnapShotTitle, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Generated from ZalveRo [Test Run False]", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetShapeSnapShotTitle, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Generated from ZalveRo [Test Run False]", null, new EventArgs());
 
 			// From here on, each option is turned off one at a time, with an export after each
 			// change. Each export therefore differs from the one before it by exactly one setting.
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetOpenWebSite, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetOpenWebSite, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
 
 			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetIncludeToolbar, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetIncludeToolbar, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
 
 			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetIncludeAppearsWithinTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetIncludeAppearsWithinTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
 
 			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetIncludeLinksFromAnToTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetIncludeLinksFromAnToTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
 
 			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetTablesWithColumns, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetTablesWithColumns, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
 
 			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetIncludeOnlyItemsWithDocumentationInTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetIncludeOnlyItemsWithDocumentationInTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
 
 			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetIncludeHyperlinksWithinDocumentation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetIncludeHyperlinksWithinDocumentation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
 
 			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetMakeSnapShot, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetMakeSnapShot, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
 
 			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetOpenShapeSnapShot, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetOpenShapeSnapShot, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
 
 			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
 
 			// The same options are turned back on one at a time, again with an export after each
 			// change.
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetIncludeToolbar, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetIncludeToolbar, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
 
 			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetIncludeAppearsWithinTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetIncludeAppearsWithinTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
 
 			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetIncludeLinksFromAnToTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetIncludeLinksFromAnToTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
 
 			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetTablesWithColumns, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetTablesWithColumns, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
 
 			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
 
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetIncludeOnlyItemsWithDocumentationInTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetIncludeOnlyItemsWithDocumentationInTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
 
 			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
 
 			// No export follows this last change, so it only leaves the option switched on after
 			// the test.
-			BABBBBAB577(this, CommandType.SenderControlsForWebSetIncludeHyperlinksWithinDocumentation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWebSetIncludeHyperlinksWithinDocumentation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
 			#endregion
 
 			this.Text = this.Tag.ToString();
@@ -356,37 +356,37 @@ namespace ZalveRo
 			// it switches all of them together.
 			bool WhatToUse = true;
 			
-			BABBBBAB577(this, CommandType.SenderControlsForWordSetIncludeLinks, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWordSetIncludeLinks, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWordSetIncludeTable, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWordSetIncludeTable, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWordSetIncludeGraphic, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWordSetIncludeGraphic, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWordSetPageBreak, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWordSetPageBreak, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWordSetNumbersInImage, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWordSetNumbersInImage, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWordSetAutoNumbering, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWordSetAutoNumbering, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWordSetDisplayWordDocumentBrowser, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWordSetDisplayWordDocumentBrowser, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWordSetDisplayWordDocumentBrowser, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWordSetDisplayWordDocumentBrowser, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWordSetIncludeDocumentation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWordSetIncludeDocumentation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWordSetIncludePlaceinModel, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWordSetIncludePlaceinModel, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWordSetIncludeParentinModel, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWordSetIncludeParentinModel, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWordSetIncludeStereotype, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWordSetIncludeStereotype, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWordSetExtraColumn, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWordSetExtraColumn, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWordSetItemIDAsComment, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWordSetItemIDAsComment, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWordSetShading, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWordSetShading, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
 
-			BABBBBAB577(this, CommandType.SenderControlsForWordSetPlaceDiagramHeaderInTable, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
+			PerformCommand(this, CommandType.SenderControlsForWordSetPlaceDiagramHeaderInTable, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, WhatToUse.ToString(), null, new EventArgs());
 
 			// Landscape and page numbers are set before the document is started. After that, the
 			// order is start, then table of contents and index, then send, then finish.

@@ -15,12 +15,12 @@ namespace ZalveRo
     {
         void theNavigator_AskForPlace(object sender, EventArgs e)
         {
-            BABBBBAB577(this, CommandType.ABAAAABA3260, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+            PerformCommand(this, CommandType.ABAAAABA3260, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
         }
 
         void theNavigator_EmptyUniverse(object sender, EventArgs e)
         {
-            BABBBBAB577(this, CommandType.AAAAABBA4600, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+            PerformCommand(this, CommandType.AAAAABBA4600, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
         }
 
         void theNavigator_ChangeTo(object sender, int inItemID, ItemTypeIDfor inItemTypeID, string inName, EventArgs e)
@@ -68,7 +68,7 @@ namespace ZalveRo
 
         void Common_ReloadCurrentDiagram(object sender, EventArgs e)
         {
-            BABBBBAB577(this, CommandType.ReloadDiagram, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+            PerformCommand(this, CommandType.ReloadDiagram, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
         }
 
         void Common_ReloadCurrentTreeNode(object sender, EventArgs e)
@@ -120,7 +120,7 @@ namespace ZalveRo
                     WindowState = FormWindowState.Normal;
                     break;
             }
-            BABBBBAB577(this, CommandType.ABAABAAA3254, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ShapeFunctionality SetFormWindowState", null, new System.EventArgs());
+            PerformCommand(this, CommandType.ABAABAAA3254, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ShapeFunctionality SetFormWindowState", null, new System.EventArgs());
         }
 
         /// <summary>
@@ -140,7 +140,7 @@ namespace ZalveRo
                     // The designer is disabled while the model-level command runs and re-enabled
                     // afterwards. An exception in between would leave it disabled.
                     designer.Enabled = false;
-                    BABBBBAB577(this, CommandType.AAAAABBA4600, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+                    PerformCommand(this, CommandType.AAAAABBA4600, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                     designer.Enabled = true;
                 }
                 else
@@ -223,7 +223,7 @@ namespace ZalveRo
 
         bool Common_ForceMouseUp(object sender, EventArgs e)
         {
-            BABBBBAB577(this, CommandType.DesignerForceMouseUp, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+            PerformCommand(this, CommandType.DesignerForceMouseUp, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
             return true;
         }
 
@@ -335,14 +335,14 @@ namespace ZalveRo
         private void CreateLink(ItemTypeIDfor inItemTypeID)
         {
             LastCreatedLink_ItemTypeID = inItemTypeID;
-            BABBBBAB577(this, CommandType.LinkItems, inItemTypeID, 0, 0, 0, 0, 0, "", null, new EventArgs());
+            PerformCommand(this, CommandType.LinkItems, inItemTypeID, 0, 0, 0, 0, 0, "", null, new EventArgs());
         }
 
         /// <summary>
         /// Central command dispatcher: every command passes through here so it gets a sequence
         /// number, optional timing and logging, and the exit check. Always returns true.
         /// </summary>
-        public bool BABBBBAB577(object sender, CommandType inCommandType, ItemTypeIDfor inItemTypeID, int inStereotypeID, int inItemID, int inX, int inY, int inParameter, string inMessage, System.Drawing.Image inImage, System.EventArgs e)
+        public bool PerformCommand(object sender, CommandType inCommandType, ItemTypeIDfor inItemTypeID, int inStereotypeID, int inItemID, int inX, int inY, int inParameter, string inMessage, System.Drawing.Image inImage, System.EventArgs e)
         {
             lastCommandType = inCommandType;
       

@@ -27,7 +27,7 @@ namespace ZalveRo
 				// designer. Status 1 goes to the navigator only. Any other status is dropped.
 				if (inVitalStatusID == 2)
 				{
-					navigator.BABBBBAB577(frm, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
+					navigator.PerformCommand(frm, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
 					switch (frm)
 					{
 						case CommandType.ColourSetterSetColourTypeSingleColourSet:
@@ -37,7 +37,7 @@ namespace ZalveRo
 						case CommandType.ColourSetterSetTextureZoomSet:
 						case CommandType.ColourSetterSetTextureWrapTypeSet:
 						case CommandType.ColourSetterSetTextureImageSet:
-							designer.BABBBBAB577(frm, frm2, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
+							designer.PerformCommand(frm, frm2, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
 							break;
 						default:
 							break;
@@ -45,7 +45,7 @@ namespace ZalveRo
 				}
 				if (inVitalStatusID == 1)
 				{
-					navigator.BABBBBAB577(frm, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
+					navigator.PerformCommand(frm, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
 				}
 			}
 			else
@@ -53,14 +53,14 @@ namespace ZalveRo
 				// The whiteboard state is sent to both the designer and the navigator.
 				if (frm == CommandType.WhiteboardIsActive)
 				{
-					designer.BABBBBAB577(frm, frm2, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
-					navigator.BABBBBAB577(frm, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
+					designer.PerformCommand(frm, frm2, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
+					navigator.PerformCommand(frm, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
 				}
 				else
 				{
 					if (modelingArrangement.IsNavigatorCommand(frm))
 					{
-						navigator.BABBBBAB577(frm, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
+						navigator.PerformCommand(frm, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
 						// theLoadDone is set once, by the first of the three load commands (the
 						// form-load text variations the navigator sends with its button text) to
 						// arrive after the navigator has been told. It is never cleared here.
@@ -78,7 +78,7 @@ namespace ZalveRo
 					{
 						if (modelingArrangement.IsDesignerCommand(frm))
 						{
-							designer.BABBBBAB577(frm, frm2, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
+							designer.PerformCommand(frm, frm2, inItemID, inVarID, inVitalStatusID, inPageID, inValue, inImage);
 						}
 						else
 						{
@@ -97,18 +97,18 @@ namespace ZalveRo
 									databaseType = (DatabaseType)inVarID;
 									if (databaseType == DatabaseType.SQLite)
 									{
-										this.BABBBBAB577(this, CommandType.AppendToMainFormText, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "[.SIX]", null, new System.EventArgs());
+										this.PerformCommand(this, CommandType.AppendToMainFormText, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "[.SIX]", null, new System.EventArgs());
 									}
 									else
 									{
-										this.BABBBBAB577(this, CommandType.AppendToMainFormText, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "[" + databaseType.ToString().Trim() + "]", null, new System.EventArgs());
+										this.PerformCommand(this, CommandType.AppendToMainFormText, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "[" + databaseType.ToString().Trim() + "]", null, new System.EventArgs());
 									}
-									navigator.BABBBBAB577(CommandType.SetDatabaseType, 0, inVarID, 0, 0, "", null);
-									designer.BABBBBAB577(CommandType.SetDatabaseType, ItemTypeIDfor.Unknown, 0, inVarID, 0, 0, "", null);
+									navigator.PerformCommand(CommandType.SetDatabaseType, 0, inVarID, 0, 0, "", null);
+									designer.PerformCommand(CommandType.SetDatabaseType, ItemTypeIDfor.Unknown, 0, inVarID, 0, 0, "", null);
 									break;
 								case CommandType.ProvideConnectionString:
 									BBAAABAB569 = inValue;
-									navigator.BABBBBAB577(CommandType.ProvideConnectionString, 0, 0, 0, 0, BBAAABAB569, null);
+									navigator.PerformCommand(CommandType.ProvideConnectionString, 0, 0, 0, 0, BBAAABAB569, null);
 									SetStatus();
 									// inVarID 1 also creates and fills test data before the
 									// new-item check.
@@ -159,8 +159,8 @@ namespace ZalveRo
 									// The navigator is told first, then a save and a browser
 									// shutdown are sent, before the exit flag is set.
 									navigator.BBABBBAA4386();
-									this.BABBBBAB577(this, CommandType.Save, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
-									this.BABBBBAB577(this, CommandType.InternetBrowserShut, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+									this.PerformCommand(this, CommandType.Save, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+									this.PerformCommand(this, CommandType.InternetBrowserShut, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
 									ABBABBAA4498 = true;
 									break;
 								case CommandType.LogThisMessage:
@@ -332,7 +332,7 @@ namespace ZalveRo
 								case CommandType.TangoMicrosoftWordSaveDocumentAs:
 									// The Word panel's name for its document goes back to it as the
 									// name to save under.
-									this.BABBBBAB577(this, CommandType.SenderToWordSaveWordDocument, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, inValue, null, new System.EventArgs());
+									this.PerformCommand(this, CommandType.SenderToWordSaveWordDocument, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, inValue, null, new System.EventArgs());
 									break;
 								case CommandType.ContactingTechnicalSupport:
 									theActionMessage(inValue);
@@ -357,7 +357,7 @@ namespace ZalveRo
 								case CommandType.ZalveRoonTheWeb:
 									theActionMessage(inValue);
 									AAAABBBA4592(CommandType.SelectedTabPageForInternetBrowser);
-									this.BABBBBAB577(this, CommandType.InternetBrowserNavigateToURL, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, webAddress, null, new System.EventArgs());
+									this.PerformCommand(this, CommandType.InternetBrowserNavigateToURL, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, webAddress, null, new System.EventArgs());
 									break;
 								case CommandType.AboutZalveRo:
 									theActionMessage(inValue);
@@ -365,17 +365,17 @@ namespace ZalveRo
 									// Once the modal About dialog closes, control positions are
 									// recorded again.
 									aboutForm.ShowDialog(this);
-									this.BABBBBAB577(this, CommandType.Common_CurrentPositionsOfControls, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+									this.PerformCommand(this, CommandType.Common_CurrentPositionsOfControls, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
 									break;
 								case CommandType.NewItemThis:
-									this.BABBBBAB577(this, CommandType.ItemSourcerSetName, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, inValue, null, new System.EventArgs());
-									this.BABBBBAB577(this, CommandType.SelectedTabPageForItemSourcer, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
-									this.BABBBBAB577(this, CommandType.OpenSourcer, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
-									this.BABBBBAB577(this, CommandType.SetFocusToSourcerName, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+									this.PerformCommand(this, CommandType.ItemSourcerSetName, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, inValue, null, new System.EventArgs());
+									this.PerformCommand(this, CommandType.SelectedTabPageForItemSourcer, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+									this.PerformCommand(this, CommandType.OpenSourcer, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+									this.PerformCommand(this, CommandType.SetFocusToSourcerName, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
 									break;
 								case CommandType.NewImageThis:
-									this.BABBBBAB577(this, CommandType.SelectedTabPageForImageSourcer, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
-									this.BABBBBAB577(this, CommandType.OpenSourcer, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+									this.PerformCommand(this, CommandType.SelectedTabPageForImageSourcer, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+									this.PerformCommand(this, CommandType.OpenSourcer, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
 									break;
 								case CommandType.SnapAllControlBitmaps:
 									AAAABABB4595(this, "");
@@ -385,7 +385,7 @@ namespace ZalveRo
 									// Exit happens only on Yes; No leaves the application open.
 									if (MessageBox.Show(leaveZalveRoQuestionMessage, leaveZalveRoQuestionCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 									{
-										this.BABBBBAB577(this, CommandType.ExitZalveRo, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+										this.PerformCommand(this, CommandType.ExitZalveRo, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
 									}
 									break;
 								default:
@@ -425,7 +425,7 @@ namespace ZalveRo
 					{
 						// The far-edge positions are set through Width, so a horizontal layout is
 						// first turned vertical.
-						this.BABBBBAB577(this, CommandType.SplitterReorient, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+						this.PerformCommand(this, CommandType.SplitterReorient, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
 					}
 					break;
 				case CommandType.SplitterMiddle:
@@ -468,7 +468,7 @@ namespace ZalveRo
 					navigator.Width = this.Width - (theSplitter.Width * 2);
 					if (liveSplitterOrientation == SplitterOrientation.Horizontal)
 					{
-						this.BABBBBAB577(this, CommandType.SplitterReorient, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+						this.PerformCommand(this, CommandType.SplitterReorient, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
 					}
 					break;
 				case CommandType.SplitterAsLast:
@@ -500,7 +500,7 @@ namespace ZalveRo
 					// the saved size.
 					if (liveSplitterOrientation != tutorialSplitterOrientation)
 					{
-						this.BABBBBAB577(this, CommandType.SplitterReorient, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+						this.PerformCommand(this, CommandType.SplitterReorient, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
 					}
 					break;
 			}
@@ -606,11 +606,11 @@ namespace ZalveRo
 						   (theSQLRow.DescriptionOfDocument.ToUpper().EndsWith(".M4A")) ||
 						   (theSQLRow.DescriptionOfDocument.ToUpper().EndsWith(".MOV")))
 						{
-							this.BABBBBAB577(this, CommandType.InternetBrowserNavigateToURL, ItemTypeIDfor.Unknown, 0, 0, 1, 0, 0, (inLocation + "\\" + theSQLRow.DescriptionOfDocument), null, new System.EventArgs());
+							this.PerformCommand(this, CommandType.InternetBrowserNavigateToURL, ItemTypeIDfor.Unknown, 0, 0, 1, 0, 0, (inLocation + "\\" + theSQLRow.DescriptionOfDocument), null, new System.EventArgs());
 						}
 						else
 						{
-							this.BABBBBAB577(this, CommandType.InternetBrowserNavigateToURL, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, (inLocation + "\\" + theSQLRow.DescriptionOfDocument), null, new System.EventArgs());
+							this.PerformCommand(this, CommandType.InternetBrowserNavigateToURL, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, (inLocation + "\\" + theSQLRow.DescriptionOfDocument), null, new System.EventArgs());
 						}
 					}
 				}

@@ -18,7 +18,7 @@ namespace ZalveRo
         private void MakeHelpSnapShot()
         {
             // Selecting the tree item first fixes which item the help snapshot is built from.
-            BABBBBAB577(this, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, 6322, 0, 0, 0, "", null, new System.EventArgs());
+            PerformCommand(this, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, 6322, 0, 0, 0, "", null, new System.EventArgs());
 
             // The flipper is filled and the sender and to-web pages are opened before any sender
             // control is set, so the controls being set already exist on screen.
@@ -26,15 +26,15 @@ namespace ZalveRo
             AAAABBBA4592(CommandType.SelectedTabPageForSender);
             AAAABBBA4592(CommandType.SelectedTabPageForToWeb);
 
-            BABBBBAB577(this, CommandType.SenderControlsForWebSetMakeSnapShot, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new System.EventArgs());
-            BABBBBAB577(this, CommandType.SenderControlsForWebSetOnEveryPageAtTop, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
-            BABBBBAB577(this, CommandType.SenderControlsForWebSetTablesWithColumns, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new System.EventArgs());
-            BABBBBAB577(this, CommandType.SenderControlsForWebSetShapeSnapShotFileName, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ShapeHelp", null, new System.EventArgs());
-            BABBBBAB577(this, CommandType.SenderControlsForWebSetOnEveryPageAtTop, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
-            BABBBBAB577(this, CommandType.SenderControlsForWebSetShapeSnapShotTitle, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ZalveRo Tutor", null, new System.EventArgs());
-            BABBBBAB577(this, CommandType.SenderControlsForWebSetOpenShapeSnapShot, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new System.EventArgs());
-            BABBBBAB577(this, CommandType.SenderControlsForWebSetIncludeHyperlinksWithinDocumentation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new System.EventArgs());
-            BABBBBAB577(this, CommandType.SenderControlsForWebSetSendToLaunchPoint, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "d:\\ZalveRo\\App\\Help", null, new System.EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWebSetMakeSnapShot, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new System.EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWebSetOnEveryPageAtTop, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWebSetTablesWithColumns, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new System.EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWebSetShapeSnapShotFileName, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ShapeHelp", null, new System.EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWebSetOnEveryPageAtTop, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWebSetShapeSnapShotTitle, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ZalveRo Tutor", null, new System.EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWebSetOpenShapeSnapShot, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new System.EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWebSetIncludeHyperlinksWithinDocumentation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new System.EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWebSetSendToLaunchPoint, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "d:\\ZalveRo\\App\\Help", null, new System.EventArgs());
             // The send comes last, so that every setting above is already applied when the help
             // pages are written.
             AAAABBBA4592(CommandType.SenderToWebSendToWeb);
@@ -50,7 +50,7 @@ namespace ZalveRo
             if (commandLineArguments.Length > 0)
             {
 
-                BABBBBAB577(this, CommandType.CommandLineProvided, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+                PerformCommand(this, CommandType.CommandLineProvided, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                 // The form is focused and shown before any test runs, so the tests drive visible
                 // controls.
                 this.Focus();
@@ -72,7 +72,7 @@ namespace ZalveRo
                         // TESTPAPERTYPE send it unconditionally, and the other two never send it.
                         if (theLoadDone == false)
                         {
-                            BABBBBAB577(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+                            PerformCommand(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                         }
                         Test_AboutForm();
                     }
@@ -81,7 +81,7 @@ namespace ZalveRo
                         ABBBBBAA4482 = true;
                         if (theLoadDone == false)
                         {
-                            BABBBBAB577(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+                            PerformCommand(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                         }
                         Test_BackAndForward();
                     }
@@ -90,7 +90,7 @@ namespace ZalveRo
                         ABBBBBAA4482 = true;
                         if (theLoadDone == false)
                         {
-                            BABBBBAB577(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+                            PerformCommand(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                         }
                         Test_Colouring();
                     }
@@ -99,7 +99,7 @@ namespace ZalveRo
                         ABBBBBAA4482 = true;
                         if (theLoadDone == false)
                         {
-                            BABBBBAB577(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+                            PerformCommand(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                         }
                         Test_Whiteboard();
                     }
@@ -108,7 +108,7 @@ namespace ZalveRo
                         ABBBBBAA4482 = true;
                         if (theLoadDone == false)
                         {
-                            BABBBBAB577(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+                            PerformCommand(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                         }
                         Test_StoredProcedures();
                     }
@@ -117,7 +117,7 @@ namespace ZalveRo
                         ABBBBBAA4482 = true;
                         if (theLoadDone == false)
                         {
-                            BABBBBAB577(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+                            PerformCommand(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                         }
                         Test_WebBrowser();
                     }
@@ -126,7 +126,7 @@ namespace ZalveRo
                         ABBBBBAA4482 = true;
                         if (theLoadDone == false)
                         {
-                            BABBBBAB577(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+                            PerformCommand(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                         }
                         Test_ZalveRoLister();
                     }
@@ -138,7 +138,7 @@ namespace ZalveRo
                     if (aString.ToUpper().Trim() == "TESTLINKING")
                     {
                         ABBBBBAA4482 = true;
-                        BABBBBAB577(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+                        PerformCommand(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                         this.Show();
                         Test_Linking();
                     }
@@ -146,7 +146,7 @@ namespace ZalveRo
                     if (aString.ToUpper().Trim() == "TESTPAPERTYPE")
                     {
                         ABBBBBAA4482 = true;
-                        BABBBBAB577(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+                        PerformCommand(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                         this.Show();
                         Test_PaperType();
                     }
@@ -156,7 +156,7 @@ namespace ZalveRo
                         ABBBBBAA4482 = true;
                         if (theLoadDone == false)
                         {
-                            BABBBBAB577(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+                            PerformCommand(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                         }
                         PublishStaticWeb();
                     }
@@ -165,7 +165,7 @@ namespace ZalveRo
                         ABBBBBAA4482 = true;
                         if (theLoadDone == false)
                         {
-                            BABBBBAB577(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+                            PerformCommand(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                         }
 
                         MakeHelpSnapShot();
@@ -176,7 +176,7 @@ namespace ZalveRo
                         ABBBBBAA4482 = true;
                         if (theLoadDone == false)
                         {
-                            BABBBBAB577(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+                            PerformCommand(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                         }
                         // The target path is built by plain concatenation. For example, a base of
                         // "C:\\Data" and a value of 7 give "C:\\Data\\WriteLocation\\7", so the
@@ -185,7 +185,7 @@ namespace ZalveRo
                         MessageBox.Show("XML Files written to...", programPath + "\\WriteLocation\\");
                         // WRITE exits straight away, so no argument after it on the command line
                         // is ever processed.
-                        BABBBBAB577(this, CommandType.ExitZalveRo, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+                        PerformCommand(this, CommandType.ExitZalveRo, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                     }
 
                     if (aString.ToUpper().Trim() == "CREATEANDFILL")
@@ -202,7 +202,7 @@ namespace ZalveRo
                         {
                             // SNAP sends BBABBAAA4390 here, where every other switch sends
                             // BBABABBB4391.
-                            BABBBBAB577(this, CommandType.BBABBAAA4390, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+                            PerformCommand(this, CommandType.BBABBAAA4390, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                         }
                         Test_Designer_GraphicSnapping();
 
@@ -214,7 +214,7 @@ namespace ZalveRo
                         ABBBBBAA4482 = true;
                         if (theLoadDone == false)
                         {
-                            BABBBBAB577(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+                            PerformCommand(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                         }
 
                         AAAABBBA4592(CommandType.SelectedTabPageForHelper);
@@ -249,7 +249,7 @@ namespace ZalveRo
                 {
                     if (ABBBBBAA4482 == true)
                     {
-                        BABBBBAB577(this, CommandType.ExitZalveRo, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+                        PerformCommand(this, CommandType.ExitZalveRo, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                     }
                     else
                     {
@@ -276,21 +276,21 @@ namespace ZalveRo
 
             // The tree selection has to happen before the flipper is filled and the sender page
             // opened, because the web send works on whatever item is selected at that point.
-            BABBBBAB577(this, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, Convert.ToInt32(zeroText), 0, 0, 0, "", null, new System.EventArgs());
+            PerformCommand(this, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, Convert.ToInt32(zeroText), 0, 0, 0, "", null, new System.EventArgs());
 
             AAAABBBA4592(CommandType.FlipperFill);
             AAAABBBA4592(CommandType.SelectedTabPageForSender);
 
-            BABBBBAB577(this, CommandType.SenderControlsForWebSetMakeSnapShot, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new System.EventArgs());
-            BABBBBAB577(this, CommandType.SenderControlsForWebSetOpenShapeSnapShot, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new System.EventArgs());
-            BABBBBAB577(this, CommandType.SenderControlsForWebSetIncludeToolbar, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new System.EventArgs());
-            BABBBBAB577(this, CommandType.SenderControlsForWebSetTablesWithColumns, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new System.EventArgs());
-            BABBBBAB577(this, CommandType.SenderControlsForWebSetIncludeOnlyItemsWithDocumentationInTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new System.EventArgs());
-            BABBBBAB577(this, CommandType.SenderControlsForWebSetIncludeHyperlinksWithinDocumentation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new System.EventArgs());
-            BABBBBAB577(this, CommandType.SenderControlsForWebSetOnEveryPageAtBottom, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, systemString1, null, new System.EventArgs());
-            BABBBBAB577(this, CommandType.SenderControlsForWebSetOnEveryPageAtTop, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, systemString2, null, new System.EventArgs());
-            BABBBBAB577(this, CommandType.SenderControlsForWebSetCommentToEmailAccount, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, commentEmailAddress, null, new System.EventArgs());
-            BABBBBAB577(this, CommandType.SenderControlsForWebSetSendToLaunchPoint, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theStaticWebPublishSendToLaunchPoint, null, new System.EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWebSetMakeSnapShot, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new System.EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWebSetOpenShapeSnapShot, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new System.EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWebSetIncludeToolbar, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new System.EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWebSetTablesWithColumns, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new System.EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWebSetIncludeOnlyItemsWithDocumentationInTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new System.EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWebSetIncludeHyperlinksWithinDocumentation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new System.EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWebSetOnEveryPageAtBottom, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, systemString1, null, new System.EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWebSetOnEveryPageAtTop, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, systemString2, null, new System.EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWebSetCommentToEmailAccount, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, commentEmailAddress, null, new System.EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWebSetSendToLaunchPoint, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theStaticWebPublishSendToLaunchPoint, null, new System.EventArgs());
             // The send is issued only after every sender setting above has been applied. Moving it
             // earlier would publish with the previous settings.
             AAAABBBA4592(CommandType.SenderToWebSendToWeb);
@@ -392,13 +392,13 @@ namespace ZalveRo
 
             this.Show();
 
-            BABBBBAB577(this, CommandType.OnlineDatabaseListerSetSearchTerm, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Knowledge", null, new System.EventArgs());
-            BABBBBAB577(this, CommandType.OnlineDatabaseListerSetUse, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Title", null, new System.EventArgs());
+            PerformCommand(this, CommandType.OnlineDatabaseListerSetSearchTerm, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Knowledge", null, new System.EventArgs());
+            PerformCommand(this, CommandType.OnlineDatabaseListerSetUse, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Title", null, new System.EventArgs());
             // Each row's value is tried as the search field in turn. An empty lookup table makes
             // this loop do nothing.
             foreach (LookupDataSet.ABABAABA4268 anABABAABA4268 in randomizer.AAAABABB7155)
             {
-                BABBBBAB577(this, CommandType.OnlineDatabaseListerSetUse, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, anABABAABA4268.ABABAAAA4270.ToString(), null, new System.EventArgs());
+                PerformCommand(this, CommandType.OnlineDatabaseListerSetUse, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, anABABAABA4268.ABABAAAA4270.ToString(), null, new System.EventArgs());
             }
 
 
@@ -407,32 +407,32 @@ namespace ZalveRo
             // at the end.
             for (int i = 1; i < 100; i++)
             {
-                BABBBBAB577(this, CommandType.OnlineDatabaseListerSetUse, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "++", null, new System.EventArgs());
+                PerformCommand(this, CommandType.OnlineDatabaseListerSetUse, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "++", null, new System.EventArgs());
             }
 
             for (int i = 1; i < 10; i++)
             {
-                BABBBBAB577(this, CommandType.OnlineDatabaseListerSetRelation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "++", null, new System.EventArgs());
+                PerformCommand(this, CommandType.OnlineDatabaseListerSetRelation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "++", null, new System.EventArgs());
             }
 
             for (int i = 1; i < 5; i++)
             {
-                BABBBBAB577(this, CommandType.OnlineDatabaseListerSetPosition, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "++", null, new System.EventArgs());
+                PerformCommand(this, CommandType.OnlineDatabaseListerSetPosition, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "++", null, new System.EventArgs());
             }
 
             for (int i = 1; i < 20; i++)
             {
-                BABBBBAB577(this, CommandType.OnlineDatabaseListerSetStructure, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "++", null, new System.EventArgs());
+                PerformCommand(this, CommandType.OnlineDatabaseListerSetStructure, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "++", null, new System.EventArgs());
             }
 
             for (int i = 1; i < 10; i++)
             {
-                BABBBBAB577(this, CommandType.OnlineDatabaseListerSetTruncation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "++", null, new System.EventArgs());
+                PerformCommand(this, CommandType.OnlineDatabaseListerSetTruncation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "++", null, new System.EventArgs());
             }
 
             for (int i = 1; i < 10; i++)
             {
-                BABBBBAB577(this, CommandType.OnlineDatabaseListerSetCompleteness, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "++", null, new System.EventArgs());
+                PerformCommand(this, CommandType.OnlineDatabaseListerSetCompleteness, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "++", null, new System.EventArgs());
             }
 
             AAAABBAB4593(CommandType.LogThisMessage, "Test_OnlineDatabaseLister: Finish [" + thisOne.ToString() + "]");
@@ -472,21 +472,21 @@ namespace ZalveRo
             this.Text = this.Text + ":Test_PainterWithinOwner() :" + logSequence.ToString();
             // All three page tabs are opened once, so each page has been created. Fill is then
             // selected again, so the first colour set works on the fill page.
-            BABBBBAB577(this, CommandType.SelectedTabPageForPageSetFill, ItemTypeIDfor.Unknown, 0, 0, 0, (byte)inPainterOwnerType, 0, "", null, new System.EventArgs());
-            BABBBBAB577(this, CommandType.SelectedTabPageForPageSetText, ItemTypeIDfor.Unknown, 0, 0, 0, (byte)inPainterOwnerType, 0, "", null, new System.EventArgs());
-            BABBBBAB577(this, CommandType.SelectedTabPageForPageSetLine, ItemTypeIDfor.Unknown, 0, 0, 0, (byte)inPainterOwnerType, 0, "", null, new System.EventArgs());
+            PerformCommand(this, CommandType.SelectedTabPageForPageSetFill, ItemTypeIDfor.Unknown, 0, 0, 0, (byte)inPainterOwnerType, 0, "", null, new System.EventArgs());
+            PerformCommand(this, CommandType.SelectedTabPageForPageSetText, ItemTypeIDfor.Unknown, 0, 0, 0, (byte)inPainterOwnerType, 0, "", null, new System.EventArgs());
+            PerformCommand(this, CommandType.SelectedTabPageForPageSetLine, ItemTypeIDfor.Unknown, 0, 0, 0, (byte)inPainterOwnerType, 0, "", null, new System.EventArgs());
 
-            BABBBBAB577(this, CommandType.SelectedTabPageForPageSetFill, ItemTypeIDfor.Unknown, 0, 0, 0, (byte)inPainterOwnerType, 0, "", null, new System.EventArgs());
+            PerformCommand(this, CommandType.SelectedTabPageForPageSetFill, ItemTypeIDfor.Unknown, 0, 0, 0, (byte)inPainterOwnerType, 0, "", null, new System.EventArgs());
 
             // Each page tab is selected just before its own colour set, and the order is always
             // Fill, Text, Line.
             Test_PainterWithinOwnerSet(inPainterOwnerType, PainterColourSetterType.Fill);
 
-            BABBBBAB577(this, CommandType.SelectedTabPageForPageSetText, ItemTypeIDfor.Unknown, 0, 0, 0, (byte)inPainterOwnerType, 0, "", null, new System.EventArgs());
+            PerformCommand(this, CommandType.SelectedTabPageForPageSetText, ItemTypeIDfor.Unknown, 0, 0, 0, (byte)inPainterOwnerType, 0, "", null, new System.EventArgs());
 
             Test_PainterWithinOwnerSet(inPainterOwnerType, PainterColourSetterType.Text);
 
-            BABBBBAB577(this, CommandType.SelectedTabPageForPageSetLine, ItemTypeIDfor.Unknown, 0, 0, 0, (byte)inPainterOwnerType, 0, "", null, new System.EventArgs());
+            PerformCommand(this, CommandType.SelectedTabPageForPageSetLine, ItemTypeIDfor.Unknown, 0, 0, 0, (byte)inPainterOwnerType, 0, "", null, new System.EventArgs());
 
             Test_PainterWithinOwnerSet(inPainterOwnerType, PainterColourSetterType.Line);
             this.Text = this.Tag.ToString();
@@ -498,7 +498,7 @@ namespace ZalveRo
 
             // Single-colour mode is switched on before the single-colour sweep, so each value goes
             // to the single setter.
-            BABBBBAB577(this, CommandType.ColourSetterSetColourTypeSingleSet, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, "True", null, new System.EventArgs());
+            PerformCommand(this, CommandType.ColourSetterSetColourTypeSingleSet, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, "True", null, new System.EventArgs());
 
             // The loop walks the KnownColor enum in numeric order up to YellowGreen, so it
             // includes the system colours as well as the named web colours. Each value is sent as
@@ -506,28 +506,28 @@ namespace ZalveRo
             for (KnownColor aKnownColor = 0; aKnownColor <= KnownColor.YellowGreen; aKnownColor++)
             {
                 Color aColor = Color.FromKnownColor(aKnownColor);
-                BABBBBAB577(this, CommandType.ColourSetterSetColourSingle, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, aColor.ToArgb().ToString(), null, new System.EventArgs());
+                PerformCommand(this, CommandType.ColourSetterSetColourSingle, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, aColor.ToArgb().ToString(), null, new System.EventArgs());
                 // Events are pumped after each change, so every colour is drawn before the next
                 // one is sent.
                 Application.DoEvents();
             }
             // A fixed first colour is set before switching to dual mode, so dual mode starts from
             // a known colour.
-            BABBBBAB577(this, CommandType.ColourSetterSetColourDualOne, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, Color.Chocolate.ToArgb().ToString(), null, new System.EventArgs());
-            BABBBBAB577(this, CommandType.ColourSetterSetColourTypeDualSet, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, "True", null, new System.EventArgs());
+            PerformCommand(this, CommandType.ColourSetterSetColourDualOne, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, Color.Chocolate.ToArgb().ToString(), null, new System.EventArgs());
+            PerformCommand(this, CommandType.ColourSetterSetColourTypeDualSet, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, "True", null, new System.EventArgs());
 
             // The first dual colour stops at Yellow while the second below goes on to YellowGreen,
             // so the two sweeps end on different colours.
             for (KnownColor aKnownColor = 0; aKnownColor <= KnownColor.Yellow; aKnownColor++)
             {
                 Color aColor = Color.FromKnownColor(aKnownColor);
-                BABBBBAB577(this, CommandType.ColourSetterSetColourDualOne, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, aColor.ToArgb().ToString(), null, new System.EventArgs());
+                PerformCommand(this, CommandType.ColourSetterSetColourDualOne, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, aColor.ToArgb().ToString(), null, new System.EventArgs());
                 Application.DoEvents();
             }
             for (KnownColor aKnownColor = 0; aKnownColor <= KnownColor.YellowGreen; aKnownColor++)
             {
                 Color aColor = Color.FromKnownColor(aKnownColor);
-                BABBBBAB577(this, CommandType.ColourSetterSetColourDualTwo, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, aColor.ToArgb().ToString(), null, new System.EventArgs());
+                PerformCommand(this, CommandType.ColourSetterSetColourDualTwo, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, aColor.ToArgb().ToString(), null, new System.EventArgs());
                 Application.DoEvents();
             }
 
@@ -535,31 +535,31 @@ namespace ZalveRo
             // values outside the range are sent as well.
             for (int i = -10; i < 370; i++)
             {
-                BABBBBAB577(this, CommandType.ColourSetterSetDualAngleSet, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, i.ToString(), null, new System.EventArgs());
+                PerformCommand(this, CommandType.ColourSetterSetDualAngleSet, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, i.ToString(), null, new System.EventArgs());
                 Application.DoEvents();
             }
 
-            BABBBBAB577(this, CommandType.ColourSetterSetColourTypeTextureSet, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, "True", null, new System.EventArgs());
+            PerformCommand(this, CommandType.ColourSetterSetColourTypeTextureSet, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, "True", null, new System.EventArgs());
             // The zoom runs from -10 to 209, so negative values and zero are included.
             for (int i = -10; i < 210; i++)
             {
-                BABBBBAB577(this, CommandType.ColourSetterSetTextureZoomSet, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, i.ToString(), null, new System.EventArgs());
+                PerformCommand(this, CommandType.ColourSetterSetTextureZoomSet, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, i.ToString(), null, new System.EventArgs());
                 Application.DoEvents();
             }
 
             // The wrap types are sent in order as the text "0" to "5", with events pumped after
             // each one.
-            BABBBBAB577(this, CommandType.ColourSetterSetTextureWrapTypeSet, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, "0", null, new System.EventArgs());
+            PerformCommand(this, CommandType.ColourSetterSetTextureWrapTypeSet, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, "0", null, new System.EventArgs());
             Application.DoEvents();
-            BABBBBAB577(this, CommandType.ColourSetterSetTextureWrapTypeSet, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, "1", null, new System.EventArgs());
+            PerformCommand(this, CommandType.ColourSetterSetTextureWrapTypeSet, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, "1", null, new System.EventArgs());
             Application.DoEvents();
-            BABBBBAB577(this, CommandType.ColourSetterSetTextureWrapTypeSet, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, "2", null, new System.EventArgs());
+            PerformCommand(this, CommandType.ColourSetterSetTextureWrapTypeSet, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, "2", null, new System.EventArgs());
             Application.DoEvents();
-            BABBBBAB577(this, CommandType.ColourSetterSetTextureWrapTypeSet, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, "3", null, new System.EventArgs());
+            PerformCommand(this, CommandType.ColourSetterSetTextureWrapTypeSet, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, "3", null, new System.EventArgs());
             Application.DoEvents();
-            BABBBBAB577(this, CommandType.ColourSetterSetTextureWrapTypeSet, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, "4", null, new System.EventArgs());
+            PerformCommand(this, CommandType.ColourSetterSetTextureWrapTypeSet, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, "4", null, new System.EventArgs());
             Application.DoEvents();
-            BABBBBAB577(this, CommandType.ColourSetterSetTextureWrapTypeSet, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, "5", null, new System.EventArgs());
+            PerformCommand(this, CommandType.ColourSetterSetTextureWrapTypeSet, ItemTypeIDfor.Unknown, 0, 0, (byte)inPainterColourSetterType, (byte)inPainterOwnerType, 0, "5", null, new System.EventArgs());
             Application.DoEvents();
 
 

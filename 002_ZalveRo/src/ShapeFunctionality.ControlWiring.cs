@@ -52,7 +52,7 @@ namespace ZalveRo
 
 		private bool theController_IndicateAction(Object sender, CommandType inCommandType, ItemTypeIDfor inItemTypeID, int inStereotypeID, int inItemID, int inX, int inY, int inDiagramItemID, string inName, Image inImage, System.EventArgs e)
 		{
-			this.BABBBBAB577(sender,inCommandType,inItemTypeID,inStereotypeID,inItemID,inX,inY,inDiagramItemID,inName,inImage,e);
+			this.PerformCommand(sender,inCommandType,inItemTypeID,inStereotypeID,inItemID,inX,inY,inDiagramItemID,inName,inImage,e);
 			return true;
 		}
 
@@ -98,9 +98,9 @@ namespace ZalveRo
 			this.navigator.BBBAAAAB541 += new ZalveRo.Utility.BBBABBBA528.BBABAABB555(this.Common_UpdateField);
 			this.navigator.AABAABBA472 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAA526(this.Navigator_CommonSendReferenceRecord);
 			this.navigator.AABAABAB473 += new ZalveRo.BaseControls.ABAABABB435.BBBABBBB527(this.Navigator_CommonSendURLRecord);
-			// Navigator actions go straight to BABBBBAB577. Controller actions pass through
+			// Navigator actions go straight to PerformCommand. Controller actions pass through
 			// theController_IndicateAction, which always reports true.
-			this.navigator.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.BABBBBAB577);
+			this.navigator.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.PerformCommand);
 		}
 
 		#region Controller & Navigator Events, Methods, and Delegates
@@ -147,7 +147,7 @@ namespace ZalveRo
 			this.designer.PreviousDiagramPossible += new ZalveRo.Control_Related.Designer.DesignerCompound.PreviousDiagramPossibleHandler(this.theDesigner_PreviousDiagramPossible);
 			this.designer.BBBAAABB539 += new ZalveRo.Utility.BBBABBBA528.BBABABAB553(this.Common_RunCommand);
 			this.designer.AABABBBB463 += new ZalveRo.BaseControls.ABAABABB435.BBBBBAAB517(this.Common_ItemClicked);
-			this.designer.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.BABBBBAB577);
+			this.designer.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.PerformCommand);
 			this.designer.SomeSelected += new ZalveRo.Control_Related.Designer.DesignerCompound.SomeSelectedHandler(this.theDesigner_SomeSelected);
 			this.designer.BBBAAABA540 += new ZalveRo.Utility.BBBABBBA528.BBABABAA554(this.Common_UpdateTable);
 
@@ -163,7 +163,7 @@ namespace ZalveRo
 		{
 			// Any designer resize triggers a full paint command, so the drawing is refreshed to
 			// the new size.
-			this.BABBBBAB577(this, CommandType.Paint,ItemTypeIDfor.Unknown,0,0,0,0,0,"",null, new System.EventArgs());
+			this.PerformCommand(this, CommandType.Paint,ItemTypeIDfor.Unknown,0,0,0,0,0,"",null, new System.EventArgs());
 		}
 		#endregion
 
@@ -219,7 +219,7 @@ namespace ZalveRo
 			// diagram is reloaded. The non-short-circuit | evaluates both comparisons, but the
 			// result is the same as with ||.
 			if(inItemTypeID==ItemTypeIDfor.Attribute|inItemTypeID==ItemTypeIDfor.Operation)
-				this.BABBBBAB577(this, CommandType.ReloadDiagram,ItemTypeIDfor.Unknown,0,0,0,0,0,"",null, new System.EventArgs());
+				this.PerformCommand(this, CommandType.ReloadDiagram,ItemTypeIDfor.Unknown,0,0,0,0,0,"",null, new System.EventArgs());
 			// Any insert marks the model as modified, whether or not the item was placed.
 			this.isDirty=true;
 		}
@@ -228,7 +228,7 @@ namespace ZalveRo
 		private bool Common_ItemClicked(System.Object sender,int inItemID,string inLastSelectedItemName,System.EventArgs e)
 		{
 			//Single Click
-			this.BABBBBAB577(this,CommandType.TreeViewSelect,ItemTypeIDfor.Unknown,0,inItemID,0,0,0,"",null, new System.EventArgs());
+			this.PerformCommand(this,CommandType.TreeViewSelect,ItemTypeIDfor.Unknown,0,inItemID,0,0,0,"",null, new System.EventArgs());
 			return true;
 		}
 		#endregion
@@ -244,7 +244,7 @@ namespace ZalveRo
 				int newItemID=this.navigator.BBBAABBB4375(inItemTypeID);
 				string linkName=this.navigator.BBBAAABB4379(inItemTypeID,SourceItemID,TargetItemID);
 				this.controlPanel.CreateAndPlace(inItemTypeID,0,newItemID,linkName,null,"",SourceItemID,TargetItemID,SourceDiagramItemID,TargetDiagramItemID,true,0,0,0,false);
-				this.BABBBBAB577(this,CommandType.FinishLinking,ItemTypeIDfor.Unknown,0,0,0,0,0,"",null, new System.EventArgs());
+				this.PerformCommand(this,CommandType.FinishLinking,ItemTypeIDfor.Unknown,0,0,0,0,0,"",null, new System.EventArgs());
 			}
 			else
 			{
@@ -421,8 +421,8 @@ namespace ZalveRo
 					// the parent item ID for each UML view package created below.
 					int modelItemID=modelNode.Tag.GetHashCode();
 					newItemID=this.navigator.BBBAABBB4375(ItemTypeIDfor.ModelDiagram);
-					this.BABBBBAB577(this,CommandType.CreateDiagram,ItemTypeIDfor.ModelDiagram,0,newItemID,0,0,0,modelDiagramNameDefault,null, new System.EventArgs());
-					this.designer.BABBBBAB577(CommandType.Save,ItemTypeIDfor.Unknown,0,0,0,0,"",null);
+					this.PerformCommand(this,CommandType.CreateDiagram,ItemTypeIDfor.ModelDiagram,0,newItemID,0,0,0,modelDiagramNameDefault,null, new System.EventArgs());
+					this.designer.PerformCommand(CommandType.Save,ItemTypeIDfor.Unknown,0,0,0,0,"",null);
 					this.navigator.BBBABAAA4374(modelNode);
 
 					// Views are created without a prompt when ABBBABAB4489 is set or
@@ -433,24 +433,24 @@ namespace ZalveRo
 						//Use case view
 						this.controlPanel.CreateAndPlace(ItemTypeIDfor.Package,0,modelItemID,umlUseCaseViewName,null,"",0,0,0,0,false,0,0,0,false);
 						newItemID=this.navigator.BBBAABBB4375(ItemTypeIDfor.UseCaseDiagram);
-						this.BABBBBAB577(this,CommandType.CreateDiagram,ItemTypeIDfor.UseCaseDiagram,0,newItemID,0,0,0,umlUseCaseDiagramNameDefault,null, new System.EventArgs());
-						this.designer.BABBBBAB577(CommandType.Save,ItemTypeIDfor.Unknown,0,0,0,0,"",null);
+						this.PerformCommand(this,CommandType.CreateDiagram,ItemTypeIDfor.UseCaseDiagram,0,newItemID,0,0,0,umlUseCaseDiagramNameDefault,null, new System.EventArgs());
+						this.designer.PerformCommand(CommandType.Save,ItemTypeIDfor.Unknown,0,0,0,0,"",null);
 						this.navigator.BBBABAAA4374(modelNode);
 
 						//Class view
 						newItemID=this.navigator.BBBAABBB4375(ItemTypeIDfor.Package);
 						this.controlPanel.CreateAndPlace(ItemTypeIDfor.Package,0,modelItemID,umlClassViewName,null,"",0,0,0,0,false,0,0,0,false);
 						newItemID=this.navigator.BBBAABBB4375(ItemTypeIDfor.ClassDiagram);
-						this.BABBBBAB577(this,CommandType.CreateDiagram,ItemTypeIDfor.ClassDiagram,0,newItemID,0,0,0,umlClassDiagramNameDefault,null, new System.EventArgs());
-						this.designer.BABBBBAB577(CommandType.Save,ItemTypeIDfor.Unknown,0,0,0,0,"",null);
+						this.PerformCommand(this,CommandType.CreateDiagram,ItemTypeIDfor.ClassDiagram,0,newItemID,0,0,0,umlClassDiagramNameDefault,null, new System.EventArgs());
+						this.designer.PerformCommand(CommandType.Save,ItemTypeIDfor.Unknown,0,0,0,0,"",null);
 						this.navigator.BBBABAAA4374(modelNode);
 
 						//Component view
 						newItemID=this.navigator.BBBAABBB4375(ItemTypeIDfor.Package);
 						this.controlPanel.CreateAndPlace(ItemTypeIDfor.Package,0,modelItemID,umlComponentViewName,null,"",0,0,0,0,false,0,0,0,false);
 						newItemID=this.navigator.BBBAABBB4375(ItemTypeIDfor.ComponentDiagram);
-						this.BABBBBAB577(this,CommandType.CreateDiagram,ItemTypeIDfor.ComponentDiagram,0,newItemID,0,0,0,umlComponentDiagramNameDefault,null, new System.EventArgs());
-						this.designer.BABBBBAB577(CommandType.Save,ItemTypeIDfor.Unknown,0,0,0,0,"",null);
+						this.PerformCommand(this,CommandType.CreateDiagram,ItemTypeIDfor.ComponentDiagram,0,newItemID,0,0,0,umlComponentDiagramNameDefault,null, new System.EventArgs());
+						this.designer.PerformCommand(CommandType.Save,ItemTypeIDfor.Unknown,0,0,0,0,"",null);
 						this.navigator.BBBABAAA4374(firstModelNode);
 
 						//Deployment view
@@ -459,7 +459,7 @@ namespace ZalveRo
 						newItemID=this.navigator.BBBAABBB4375(ItemTypeIDfor.DeploymentDiagram);
 						// This diagram is not followed by a designer Save, unlike the three views
 						// above it.
-						this.BABBBBAB577(this,CommandType.CreateDiagram,ItemTypeIDfor.DeploymentDiagram,0,newItemID,0,0,0,umlDeploymentDiagramNameDefault,null, new System.EventArgs());
+						this.PerformCommand(this,CommandType.CreateDiagram,ItemTypeIDfor.DeploymentDiagram,0,newItemID,0,0,0,umlDeploymentDiagramNameDefault,null, new System.EventArgs());
 						this.navigator.BBBABAAA4374(modelNode);
 					}
 				}
@@ -515,7 +515,7 @@ namespace ZalveRo
 					pageSetupDialog.ShowDialog();  
 					//Pass up information that PageSettings have changed
 					//i.e. print boundaries have changed - and consequently so have image boundaries
-					this.BABBBBAB577(this,CommandType.PageSettingsChanged,ItemTypeIDfor.Unknown,0,0,this.printDocument.DefaultPageSettings.Bounds.Width,this.printDocument.DefaultPageSettings.Bounds.Height,0,this.scrollPages.ToString(),null, new System.EventArgs());
+					this.PerformCommand(this,CommandType.PageSettingsChanged,ItemTypeIDfor.Unknown,0,0,this.printDocument.DefaultPageSettings.Bounds.Width,this.printDocument.DefaultPageSettings.Bounds.Height,0,this.scrollPages.ToString(),null, new System.EventArgs());
 				}
 			}
 			#endregion
@@ -531,7 +531,7 @@ namespace ZalveRo
 					// Each call toggles scroll paging, then resends the current page bounds so
 					// that the designer recomputes image boundaries with the new mode.
 					this.scrollPages= !(scrollPages);
-					this.BABBBBAB577(this,CommandType.PageSettingsChanged,ItemTypeIDfor.Unknown,0,0,this.printDocument.DefaultPageSettings.Bounds.Width,this.printDocument.DefaultPageSettings.Bounds.Height,0,this.scrollPages.ToString(),null, new System.EventArgs());
+					this.PerformCommand(this,CommandType.PageSettingsChanged,ItemTypeIDfor.Unknown,0,0,this.printDocument.DefaultPageSettings.Bounds.Width,this.printDocument.DefaultPageSettings.Bounds.Height,0,this.scrollPages.ToString(),null, new System.EventArgs());
 				}
 			}
 			#endregion
@@ -540,7 +540,7 @@ namespace ZalveRo
 			{
 				//get a fully populated copy of the latest image - the will avoid a race condition where the diagram may 
 				//not be completely loaded in memory when the background image is called
-				this.BABBBBAB577(this,CommandType.Save,ItemTypeIDfor.Unknown,0,0,0,0,0,"",null, new System.EventArgs());
+				this.PerformCommand(this,CommandType.Save,ItemTypeIDfor.Unknown,0,0,0,0,0,"",null, new System.EventArgs());
 
 				// The designer renders the diagram into a metafile in the temp folder, which is
 				// then reopened and drawn at (100, 100) in page units, so the render must complete

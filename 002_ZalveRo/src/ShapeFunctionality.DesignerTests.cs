@@ -36,35 +36,35 @@ namespace ZalveRo
             AAAABBBA4592(CommandType.SenderToWordStart);
             // The option value goes as the string form of the bool, "True" or "False", so the
             // command must parse it from text.
-            BABBBBAB577(this, CommandType.SenderControlsForWordSetIncludeLinks, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWordSetIncludeLinks, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
             AAAABBBA4592(CommandType.SenderToWordSendToWord);
-            BABBBBAB577(this, CommandType.SenderControlsForWordSetIncludeTable, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWordSetIncludeTable, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
             AAAABBBA4592(CommandType.SenderToWordSendToWord);
-            BABBBBAB577(this, CommandType.SenderControlsForWordSetIncludeGraphic, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWordSetIncludeGraphic, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
             AAAABBBA4592(CommandType.SenderToWordSendToWord);
-            BABBBBAB577(this, CommandType.SenderControlsForWordSetPageBreak, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWordSetPageBreak, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
             AAAABBBA4592(CommandType.SenderToWordSendToWord);
-            BABBBBAB577(this, CommandType.SenderControlsForWordSetNumbersInImage, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWordSetNumbersInImage, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
             AAAABBBA4592(CommandType.SenderToWordSendToWord);
-            BABBBBAB577(this, CommandType.SenderControlsForWordSetAutoNumbering, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWordSetAutoNumbering, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
             AAAABBBA4592(CommandType.SenderToWordSendToWord);
-            BABBBBAB577(this, CommandType.SenderControlsForWordSetDisplayWordDocumentBrowser, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWordSetDisplayWordDocumentBrowser, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
             AAAABBBA4592(CommandType.SenderToWordSendToWord);
-            BABBBBAB577(this, CommandType.SenderControlsForWordSetIncludeDocumentation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWordSetIncludeDocumentation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
             AAAABBBA4592(CommandType.SenderToWordSendToWord);
-            BABBBBAB577(this, CommandType.SenderControlsForWordSetIncludePlaceinModel, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWordSetIncludePlaceinModel, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
             AAAABBBA4592(CommandType.SenderToWordSendToWord);
-            BABBBBAB577(this, CommandType.SenderControlsForWordSetIncludeParentinModel, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWordSetIncludeParentinModel, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
             AAAABBBA4592(CommandType.SenderToWordSendToWord);
-            BABBBBAB577(this, CommandType.SenderControlsForWordSetIncludeStereotype, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWordSetIncludeStereotype, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
             AAAABBBA4592(CommandType.SenderToWordSendToWord);
-            BABBBBAB577(this, CommandType.SenderControlsForWordSetExtraColumn, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWordSetExtraColumn, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
             AAAABBBA4592(CommandType.SenderToWordSendToWord);
-            BABBBBAB577(this, CommandType.SenderControlsForWordSetItemIDAsComment, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWordSetItemIDAsComment, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
             AAAABBBA4592(CommandType.SenderToWordSendToWord);
-            BABBBBAB577(this, CommandType.SenderControlsForWordSetShading, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWordSetShading, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
             AAAABBBA4592(CommandType.SenderToWordSendToWord);
-            BABBBBAB577(this, CommandType.SenderControlsForWordSetPlaceDiagramHeaderInTable, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
+            PerformCommand(this, CommandType.SenderControlsForWordSetPlaceDiagramHeaderInTable, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
             AAAABBBA4592(CommandType.SenderToWordSendToWord);
             // Finish closes the session opened by SenderToWordStart, so keep it after the last
             // send.
@@ -117,11 +117,11 @@ namespace ZalveRo
 
                     // The row's diagram is selected, which opens it in the designer. The four
                     // renders that follow all act on that selection, so they must stay after it.
-                    BABBBBAB577(this, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, aViewBrowserRow.AABBBABA196, 0, 0, 0, "", null, new EventArgs());
-                    BABBBBAB577(this, CommandType.RenderDiagramToFileEMF, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
-                    BABBBBAB577(this, CommandType.RenderDiagramToFileSVG, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
-                    BABBBBAB577(this, CommandType.RenderDiagramToFileXAML, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
-                    BABBBBAB577(this, CommandType.RenderDiagramToFileThumbnail, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+                    PerformCommand(this, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, aViewBrowserRow.AABBBABA196, 0, 0, 0, "", null, new EventArgs());
+                    PerformCommand(this, CommandType.RenderDiagramToFileEMF, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+                    PerformCommand(this, CommandType.RenderDiagramToFileSVG, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+                    PerformCommand(this, CommandType.RenderDiagramToFileXAML, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+                    PerformCommand(this, CommandType.RenderDiagramToFileThumbnail, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
                 }
             }
             
@@ -178,24 +178,24 @@ namespace ZalveRo
                 // Select all again for each family, in case the previous family's Undo/Redo or
                 // Save changed the selection.
                 AAAABBBA4592(CommandType.SelectAll);
-                BABBBBAB577(this, CommandType.DesignerSetFontName, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theFontFamily.Name, null, new EventArgs());
+                PerformCommand(this, CommandType.DesignerSetFontName, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theFontFamily.Name, null, new EventArgs());
 
                 // Sizes 8 to 19, twelve in all. Twelve is even, so the flags return to their
                 // starting values after each family, and every family sees the same style pattern.
                 for (int i = 8; i < 20; i++)
                 {
-                    BABBBBAB577(this, CommandType.DesignerSetFontSize, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, i.ToString(), null, new EventArgs());
+                    PerformCommand(this, CommandType.DesignerSetFontSize, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, i.ToString(), null, new EventArgs());
 
                     theBBold = !theBBold;
                     theBItalic = !theBItalic;
                     theBStrikeout = !theBStrikeout;
                     theBUnderline = !theBUnderline;
 
-                    BABBBBAB577(this, CommandType.DesignerSetFontBold, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theBBold.ToString(), null, new EventArgs());
-                    BABBBBAB577(this, CommandType.DesignerSetFontItalic, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theBItalic.ToString(), null, new EventArgs());
-                    BABBBBAB577(this, CommandType.DesignerSetFontStrikeOut, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theBStrikeout.ToString(), null, new EventArgs());
-                    BABBBBAB577(this, CommandType.DesignerSetFontUnderline, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theBUnderline.ToString(), null, new EventArgs());
-                    BABBBBAB577(this, CommandType.DesignerRenderAsAppears, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+                    PerformCommand(this, CommandType.DesignerSetFontBold, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theBBold.ToString(), null, new EventArgs());
+                    PerformCommand(this, CommandType.DesignerSetFontItalic, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theBItalic.ToString(), null, new EventArgs());
+                    PerformCommand(this, CommandType.DesignerSetFontStrikeOut, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theBStrikeout.ToString(), null, new EventArgs());
+                    PerformCommand(this, CommandType.DesignerSetFontUnderline, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theBUnderline.ToString(), null, new EventArgs());
+                    PerformCommand(this, CommandType.DesignerRenderAsAppears, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
 
                     // Two Undos followed by two Redos, so the net state before Save matches the
                     // state after the render.
@@ -285,39 +285,39 @@ namespace ZalveRo
             AAAABBBA4592(CommandType.SelectedTabPageForInternetBrowser);
 
             //  (A) Safety Net in case thumbnail did not appear
-            BABBBBAB577(this, CommandType.RefreshThumbnail, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", new Bitmap(1,1), new EventArgs());
+            PerformCommand(this, CommandType.RefreshThumbnail, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", new Bitmap(1,1), new EventArgs());
             
-            BABBBBAB577(this, CommandType.InternetBrowserSearchFor, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ZalveRo", null, new EventArgs());
-            BABBBBAB577(this, CommandType.InternetBrowserSearchFor, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ZalveRo Wiki", null, new EventArgs());
-            BABBBBAB577(this, CommandType.InternetBrowserSearchForDisplayRawHTML, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ZalveRo", null, new EventArgs());
+            PerformCommand(this, CommandType.InternetBrowserSearchFor, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ZalveRo", null, new EventArgs());
+            PerformCommand(this, CommandType.InternetBrowserSearchFor, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ZalveRo Wiki", null, new EventArgs());
+            PerformCommand(this, CommandType.InternetBrowserSearchForDisplayRawHTML, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ZalveRo", null, new EventArgs());
 
             //  (B) Special Cases
-            BABBBBAB577(this, CommandType.InternetBrowserGenericSearch, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Item", null, new EventArgs());
-            BABBBBAB577(this, CommandType.InternetBrowserSearchEbay, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ebay", null, new EventArgs());
-            BABBBBAB577(this, CommandType.InternetBrowserSearchAmazon, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Amazon", null, new EventArgs());
-            BABBBBAB577(this, CommandType.InternetBrowserSearchYahoo, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Yahoo", null, new EventArgs());
+            PerformCommand(this, CommandType.InternetBrowserGenericSearch, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Item", null, new EventArgs());
+            PerformCommand(this, CommandType.InternetBrowserSearchEbay, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ebay", null, new EventArgs());
+            PerformCommand(this, CommandType.InternetBrowserSearchAmazon, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Amazon", null, new EventArgs());
+            PerformCommand(this, CommandType.InternetBrowserSearchYahoo, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Yahoo", null, new EventArgs());
 
             //  (C) Tests with Sites which Block Web Crawlers
-            BABBBBAB577(this, CommandType.InternetBrowserMethodBlockedSearch, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Panic", null, new EventArgs());
-            BABBBBAB577(this, CommandType.InternetBrowserMethodNamedSearch, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Microsoft", null, new EventArgs());
-            BABBBBAB577(this, CommandType.InternetBrowserSearchWikiPedia, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "WikiPedia", null, new EventArgs());
-            BABBBBAB577(this, CommandType.InternetBrowserSearchMySpace, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "MySpace", null, new EventArgs());
-            BABBBBAB577(this, CommandType.InternetBrowserSearchFaceBook, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "FaceBook", null, new EventArgs());
+            PerformCommand(this, CommandType.InternetBrowserMethodBlockedSearch, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Panic", null, new EventArgs());
+            PerformCommand(this, CommandType.InternetBrowserMethodNamedSearch, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Microsoft", null, new EventArgs());
+            PerformCommand(this, CommandType.InternetBrowserSearchWikiPedia, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "WikiPedia", null, new EventArgs());
+            PerformCommand(this, CommandType.InternetBrowserSearchMySpace, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "MySpace", null, new EventArgs());
+            PerformCommand(this, CommandType.InternetBrowserSearchFaceBook, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "FaceBook", null, new EventArgs());
 
-            BABBBBAB577(this, CommandType.InternetBrowserRefresh, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
-            BABBBBAB577(this, CommandType.InternetBrowserHome, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
-            BABBBBAB577(this, CommandType.InternetBrowserStop, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
-            BABBBBAB577(this, CommandType.InternetBrowserURLNavigation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "http://www.microsoft.com", null, new EventArgs());
-            BABBBBAB577(this, CommandType.InternetBrowserNavigateToURL, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "http://www.microsoft.com", null, new EventArgs());
+            PerformCommand(this, CommandType.InternetBrowserRefresh, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+            PerformCommand(this, CommandType.InternetBrowserHome, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+            PerformCommand(this, CommandType.InternetBrowserStop, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+            PerformCommand(this, CommandType.InternetBrowserURLNavigation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "http://www.microsoft.com", null, new EventArgs());
+            PerformCommand(this, CommandType.InternetBrowserNavigateToURL, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "http://www.microsoft.com", null, new EventArgs());
             // Ten steps back and then ten forward. This can ask for more history than the
             // navigations above created.
             for (int i = 0; i < 10; i++)
             {
-                BABBBBAB577(this, CommandType.InternetBrowserGoBack, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+                PerformCommand(this, CommandType.InternetBrowserGoBack, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
             }
             for (int i = 0; i < 10; i++)
             {
-                BABBBBAB577(this, CommandType.InternetBrowserGoForward, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+                PerformCommand(this, CommandType.InternetBrowserGoForward, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
             }
 
             AAAABBAB4593(CommandType.LogThisMessage, "Test_WebBrowser: Finish [" + aRunID.ToString() + "]");
@@ -350,24 +350,24 @@ namespace ZalveRo
 
                 // The colour goes as the signed decimal string of its ARGB value, so opaque
                 // colours are negative. For example, Color.Red gives -65536.
-                BABBBBAB577(this, CommandType.DesignerSetNormalColour, 0, 0, 0, 0, 0, 0, aColor.ToArgb().ToString(), null, new EventArgs());
-                BABBBBAB577(this, CommandType.DesignerRenderAsAppears, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+                PerformCommand(this, CommandType.DesignerSetNormalColour, 0, 0, 0, 0, 0, 0, aColor.ToArgb().ToString(), null, new EventArgs());
+                PerformCommand(this, CommandType.DesignerRenderAsAppears, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
             }
 
             for (KnownColor t = 0; t <= KnownColor.YellowGreen; t++)
             {
                 aColor = Color.FromKnownColor(t);
 
-                BABBBBAB577(this, CommandType.DesignerSetFillColour, 0, 0, 0, 0, 0, 0, aColor.ToArgb().ToString(), null, new EventArgs());
-                BABBBBAB577(this, CommandType.DesignerRenderAsAppears, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+                PerformCommand(this, CommandType.DesignerSetFillColour, 0, 0, 0, 0, 0, 0, aColor.ToArgb().ToString(), null, new EventArgs());
+                PerformCommand(this, CommandType.DesignerRenderAsAppears, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
             }
 
             for (KnownColor t = 0; t <= KnownColor.YellowGreen; t++)
             {
                 aColor = Color.FromKnownColor(t);
 
-                BABBBBAB577(this, CommandType.DesignerSetFontColour, 0, 0, 0, 0, 0, 0, aColor.ToArgb().ToString(), null, new EventArgs());
-                BABBBBAB577(this, CommandType.DesignerRenderAsAppears, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+                PerformCommand(this, CommandType.DesignerSetFontColour, 0, 0, 0, 0, 0, 0, aColor.ToArgb().ToString(), null, new EventArgs());
+                PerformCommand(this, CommandType.DesignerRenderAsAppears, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
             }
 
             // The preset colours run after the loops, so the last one, yellow, is what is left
@@ -407,18 +407,18 @@ namespace ZalveRo
             int aLineThatLinkFrom = 0;
             int aLineThatLinkTo = 0;
 
-            BABBBBAB577(this, CommandType.CreateDiagram, ItemTypeIDfor.CompoundDiagram, 0, 0, 0, 0, 0, "Diagram", null, new EventArgs());
+            PerformCommand(this, CommandType.CreateDiagram, ItemTypeIDfor.CompoundDiagram, 0, 0, 0, 0, 0, "Diagram", null, new EventArgs());
 
-            BABBBBAB577(this, CommandType.Create, ItemTypeIDfor.EllipseLine, 0, 0, 0, 0, 0, "", null, new EventArgs());
+            PerformCommand(this, CommandType.Create, ItemTypeIDfor.EllipseLine, 0, 0, 0, 0, 0, "", null, new EventArgs());
             // The value of ABBBBAAB4485 is read immediately after each Create. Keep these pairs
             // together, or a later command could change what is captured.
             aLineThatLinkFrom = ABBBBAAB4485;
-            BABBBBAB577(this, CommandType.Create, ItemTypeIDfor.EllipseLine, 0, 0, 0, 0, 0, "", null, new EventArgs());
+            PerformCommand(this, CommandType.Create, ItemTypeIDfor.EllipseLine, 0, 0, 0, 0, 0, "", null, new EventArgs());
             aLineThatLinkTo = ABBBBAAB4485;
 
             // Clears the selection first so only the "from" item is dragged in the first loop.
             AAAABBBA4592(CommandType.DesignerUnselectAll);
-            BABBBBAB577(this, CommandType.DesignerAddItemToSelection, ItemTypeIDfor.Unknown, 0, aLineThatLinkFrom, 0, 0, 0, "", null, new EventArgs());
+            PerformCommand(this, CommandType.DesignerAddItemToSelection, ItemTypeIDfor.Unknown, 0, aLineThatLinkFrom, 0, 0, 0, "", null, new EventArgs());
             int aCount = 0;
             // The bound is inclusive, so this loop runs 101 times and the second runs 201. The
             // selection is never cleared between the loops, so the first item is still selected
@@ -428,16 +428,16 @@ namespace ZalveRo
             {
                 // The three ones are passed as drag offsets, per the trailing comment right and
                 // down.
-                BABBBBAB577(this, CommandType.DesignerSelectedDrag, ItemTypeIDfor.Unknown, 0, 0, 1, 1, 1, "", null, new EventArgs());			// Drag - Diagram Right and Down
+                PerformCommand(this, CommandType.DesignerSelectedDrag, ItemTypeIDfor.Unknown, 0, 0, 1, 1, 1, "", null, new EventArgs());			// Drag - Diagram Right and Down
                 Application.DoEvents();
             }
             // The colouring test runs between the two drag loops and acts on whatever is selected
             // at that moment.
             Test_Colouring();
-            BABBBBAB577(this, CommandType.DesignerAddItemToSelection, ItemTypeIDfor.Unknown, 0, aLineThatLinkTo, 0, 0, 0, "", null, new EventArgs());
+            PerformCommand(this, CommandType.DesignerAddItemToSelection, ItemTypeIDfor.Unknown, 0, aLineThatLinkTo, 0, 0, 0, "", null, new EventArgs());
             for (aCount = 0; aCount <= 200; aCount++)
             {
-                BABBBBAB577(this, CommandType.DesignerSelectedDrag, ItemTypeIDfor.Unknown, 0, 0, 1, 1, 1, "", null, new EventArgs());			// Drag - Diagram Right and Down
+                PerformCommand(this, CommandType.DesignerSelectedDrag, ItemTypeIDfor.Unknown, 0, 0, 1, 1, 1, "", null, new EventArgs());			// Drag - Diagram Right and Down
                 Application.DoEvents();
             }
 
@@ -482,11 +482,11 @@ namespace ZalveRo
 
                         // The diagram name joins the type and paper names, so each pair can be
                         // told apart in the model.
-                        BABBBBAB577(this, CommandType.CreateDiagram, theItemIDFor, 0, 0, 0, 0, 0, theItemIDForText + " " + theDiagramPaperTypeText, null, new EventArgs());
-                        BABBBBAB577(this, CommandType.Create, ItemTypeIDfor.EllipseLine, 0, 0, 100, 500, 0, "[Test_PaperType] " + theItemIDForText + " " + theDiagramPaperTypeText, null, new EventArgs());
+                        PerformCommand(this, CommandType.CreateDiagram, theItemIDFor, 0, 0, 0, 0, 0, theItemIDForText + " " + theDiagramPaperTypeText, null, new EventArgs());
+                        PerformCommand(this, CommandType.Create, ItemTypeIDfor.EllipseLine, 0, 0, 100, 500, 0, "[Test_PaperType] " + theItemIDForText + " " + theDiagramPaperTypeText, null, new EventArgs());
                         // The paper type is cast to byte. Values above 255 would wrap.
-                        BABBBBAB577(this, CommandType.SetDiagramPaperType, ItemTypeIDfor.Unknown, 0, 0, (byte)theDiagramPaperType, 0, 0, "", null, new EventArgs());
-                        BABBBBAB577(this, CommandType.Save, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
+                        PerformCommand(this, CommandType.SetDiagramPaperType, ItemTypeIDfor.Unknown, 0, 0, (byte)theDiagramPaperType, 0, 0, "", null, new EventArgs());
+                        PerformCommand(this, CommandType.Save, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new EventArgs());
 
                         Application.DoEvents();
                     }
@@ -512,11 +512,11 @@ namespace ZalveRo
 
             aRunID = logSequence;
 
-            BABBBBAB577(this, CommandType.CreateDiagram, ItemTypeIDfor.CompoundDiagram, 0, 0, 0, 0, 0, "Diagram", null, new EventArgs());
+            PerformCommand(this, CommandType.CreateDiagram, ItemTypeIDfor.CompoundDiagram, 0, 0, 0, 0, 0, "Diagram", null, new EventArgs());
             Test_Links_To_Diagram();
-            BABBBBAB577(this, CommandType.CreateDiagram, ItemTypeIDfor.MindMapDiagram, 0, 0, 0, 0, 0, "Diagram", null, new EventArgs());
+            PerformCommand(this, CommandType.CreateDiagram, ItemTypeIDfor.MindMapDiagram, 0, 0, 0, 0, 0, "Diagram", null, new EventArgs());
             Test_Links_To_Diagram();
-            BABBBBAB577(this, CommandType.CreateDiagram, ItemTypeIDfor.BusinessProcessDiagram, 0, 0, 0, 0, 0, "Diagram", null, new EventArgs());
+            PerformCommand(this, CommandType.CreateDiagram, ItemTypeIDfor.BusinessProcessDiagram, 0, 0, 0, 0, 0, "Diagram", null, new EventArgs());
             Test_Links_To_Diagram();
 
             AAAABBAB4593(CommandType.LogThisMessage, "Test_Linking: Finish [" + aRunID.ToString() + "]");
@@ -548,22 +548,22 @@ namespace ZalveRo
                     aLineThatLinkYPosition = aLineThatLinkYPosition + 40;
                     // The "from" item goes at x = 100 and the "to" item at x = 500 on the same
                     // row.
-                    BABBBBAB577(this, CommandType.Create, ItemTypeIDfor.EllipseLine, 0, 0, 100, aLineThatLinkYPosition, 0, "[Test_Linking() From] " + theItemIDForText, null, new EventArgs());
+                    PerformCommand(this, CommandType.Create, ItemTypeIDfor.EllipseLine, 0, 0, 100, aLineThatLinkYPosition, 0, "[Test_Linking() From] " + theItemIDForText, null, new EventArgs());
                     aLineThatLinkFrom = ABBBBAAB4485;
                     Application.DoEvents();
 
-                    BABBBBAB577(this, CommandType.Create, ItemTypeIDfor.EllipseLine, 0, 0, 500, aLineThatLinkYPosition, 0, "[Test_Linking() To] " + theItemIDForText, null, new EventArgs());
+                    PerformCommand(this, CommandType.Create, ItemTypeIDfor.EllipseLine, 0, 0, 500, aLineThatLinkYPosition, 0, "[Test_Linking() To] " + theItemIDForText, null, new EventArgs());
                     aLineThatLinkTo = ABBBBAAB4485;
                     Application.DoEvents();
                     // Clearing the selection first ensures the link joins only this row's pair and
                     // not items left selected from earlier rows.
                     AAAABBBA4592(CommandType.DesignerUnselectAll);
-                    BABBBBAB577(this, CommandType.DesignerAddItemToSelection, ItemTypeIDfor.Unknown, 0, aLineThatLinkFrom, 0, 0, 0, "", null, new EventArgs());
-                    BABBBBAB577(this, CommandType.DesignerAddItemToSelection, ItemTypeIDfor.Unknown, 0, aLineThatLinkTo, 0, 0, 0, "", null, new EventArgs());                                        
+                    PerformCommand(this, CommandType.DesignerAddItemToSelection, ItemTypeIDfor.Unknown, 0, aLineThatLinkFrom, 0, 0, 0, "", null, new EventArgs());
+                    PerformCommand(this, CommandType.DesignerAddItemToSelection, ItemTypeIDfor.Unknown, 0, aLineThatLinkTo, 0, 0, 0, "", null, new EventArgs());                                        
                     Application.DoEvents();                   
                     // The current enum value is passed as the item type, which picks the kind of
                     // link created.
-                    BABBBBAB577(this, CommandType.LinkSelectedItems, theItemIDFor, 0, 0, 0, 0, 0, "", null, new EventArgs());
+                    PerformCommand(this, CommandType.LinkSelectedItems, theItemIDFor, 0, 0, 0, 0, 0, "", null, new EventArgs());
                 }
             }
 

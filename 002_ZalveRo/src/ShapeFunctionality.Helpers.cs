@@ -11,7 +11,7 @@ namespace ZalveRo
         /// </summary>
         private void AAAABBBA4592(CommandType inCommandType)
         {
-            BABBBBAB577(this, inCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+            PerformCommand(this, inCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
         }
 
         /// <summary>
@@ -20,7 +20,7 @@ namespace ZalveRo
         /// </summary>
         private void AAAABBAB4593(CommandType inCommandType, string inMessage)
         {
-            BABBBBAB577(this, inCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, inMessage, null, new System.EventArgs());
+            PerformCommand(this, inCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, inMessage, null, new System.EventArgs());
         }
 
         /// <summary>

@@ -85,7 +85,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
     xlatLastCommandStartCount = logSequence;
 
     // "True" in the text argument switches play on. "False" after the loop switches it off.
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.FlipperPlayOrPause,
         ItemTypeIDfor.Unknown,
@@ -103,7 +103,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
       Text = Text + ":Test_Flipper() :" + logSequence;
       // Play on is sent again on every pass, so a pause during the wait does not leave the loop
       // stuck.
-      BABBBBAB577(
+      PerformCommand(
           this,
           CommandType.FlipperPlayOrPause,
           ItemTypeIDfor.Unknown,
@@ -119,7 +119,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
       Text = Text + ":Test_Flipper(): Waiting for Flipping " + logSequence + "|" + xlatLastCommandStartCount;
       }
     // Stops play mode so later tests start with the flipper paused.
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.FlipperPlayOrPause,
         ItemTypeIDfor.Unknown,
@@ -260,7 +260,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
 
           // The paper type is passed as a byte, so its values must fit in 0 to 255. The diagram
           // title is the type name, a space and the paper name.
-          BABBBBAB577(
+          PerformCommand(
               this,
               CommandType.CreateDiagram,
               xlatCurrentCreatableDiagramTypeItemTypeIDfor, 
@@ -415,7 +415,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
 
     // Each item is created with zero numeric arguments and empty text, so it gets the default
     // position and name for its type.
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.Document,
@@ -424,7 +424,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.Folder,
@@ -433,7 +433,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BABABBBA7760,
@@ -442,7 +442,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.TextBox,
@@ -451,7 +451,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.Task,
@@ -460,7 +460,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.ABAABBBB6575,
@@ -469,7 +469,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.AABABABA5844,
@@ -494,7 +494,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
     xlatLastCommandStartCount = logSequence;
 
     // Creates one item of each business type with default arguments.
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.Requirement,
@@ -503,7 +503,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.Role,
@@ -512,7 +512,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.Benefit,
@@ -539,7 +539,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
     xlatLastCommandStartCount = logSequence;
 
     // Creates one item of each UML type in this fixed order with default arguments.
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BBBBBABB259,
@@ -548,7 +548,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.Activity,
@@ -557,7 +557,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.Actor,
@@ -566,7 +566,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.AssociationClass,
@@ -575,7 +575,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.Class,
@@ -584,7 +584,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.ClassUtility,
@@ -593,7 +593,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.InstantiatedClass,
@@ -602,7 +602,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.InstantiatedClassUtility,
@@ -611,7 +611,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.Interface,
@@ -620,7 +620,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.Note,
@@ -629,7 +629,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.Object,
@@ -638,7 +638,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.Package,
@@ -647,7 +647,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.ParameterisedClass,
@@ -656,7 +656,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.ParameterisedClassUtility,
@@ -665,7 +665,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.State,
@@ -674,7 +674,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.Swimlane,
@@ -683,7 +683,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.UseCase,
@@ -709,7 +709,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
 
     // Creates one item of each BPMN type with default arguments. The list is hand-written, so new
     // BPMN types are not added here automatically.
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_Sub_Process,
@@ -718,7 +718,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_Task,
@@ -727,7 +727,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_Annotation,
@@ -736,7 +736,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_DataObject,
@@ -745,7 +745,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_Group,
@@ -754,7 +754,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_Decision,
@@ -763,7 +763,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_ExclusiveXGateway,
@@ -772,7 +772,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_ComplexGateway,
@@ -781,7 +781,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_EventBasedGateway,
@@ -790,7 +790,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_IntermediateCompensation,
@@ -799,7 +799,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_EndCompensation,
@@ -808,7 +808,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_IntermediateError,
@@ -817,7 +817,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_EndError,
@@ -826,7 +826,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_StartLink,
@@ -835,7 +835,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_IntermediateLink,
@@ -844,7 +844,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_EndLink,
@@ -853,7 +853,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_StartMessage,
@@ -862,7 +862,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_IntermediateMessage,
@@ -871,7 +871,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_Inclusive_OR_Gateway,
@@ -880,7 +880,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_Parallel_AND_Gateway,
@@ -889,7 +889,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_LaneSwimlane,
@@ -898,7 +898,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_PoolSwimlane,
@@ -907,7 +907,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_StartEvent,
@@ -916,7 +916,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_IntermediateEvent,
@@ -925,7 +925,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_EndEvent,
@@ -934,7 +934,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_IntermediateCancel,
@@ -943,7 +943,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_EndCancel,
@@ -952,7 +952,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_EndMessage,
@@ -961,7 +961,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_StartMultiple,
@@ -970,7 +970,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_IntermediateMultiple,
@@ -979,7 +979,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_EndMultiple,
@@ -988,7 +988,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_StartRule,
@@ -997,7 +997,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_IntermediateRule,
@@ -1006,7 +1006,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_StartTimer,
@@ -1015,7 +1015,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_IntermediateTimer,
@@ -1024,7 +1024,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_EndTerminate,
@@ -1033,7 +1033,7 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
         "",
         null,
         new System.EventArgs());
-    BABBBBAB577(
+    PerformCommand(
         this,
         CommandType.Create,
         ItemTypeIDfor.BPMN_OffPageConnector,

@@ -1013,7 +1013,7 @@ namespace ZalveRo
             this.Text = this.Tag.ToString();
 
             // Closes the form.
-            BABBBBAB577(this, CommandType.ExitZalveRo, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
+            PerformCommand(this, CommandType.ExitZalveRo, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
         }
         // End of Test_StoredProcedures
     }

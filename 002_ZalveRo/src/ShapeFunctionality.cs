@@ -708,7 +708,7 @@ namespace ZalveRo
             {
                 // Start shaping is sent only after the form is shown and after any
                 // command-line-not-provided handling has run.
-                navigator.BABBBBAB577(CommandType.StartShaping, 0, 0, 0, 0, "", null);
+                navigator.PerformCommand(CommandType.StartShaping, 0, 0, 0, 0, "", null);
             }
 
             // The jobs and self-tests the arguments name run last, on the started repository.
@@ -732,7 +732,7 @@ namespace ZalveRo
             // filtered; any other value is passed on.
             if (inText != "")
             {
-                BABBBBAB577(this, CommandType.SayText, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, inText, null, new System.EventArgs());
+                PerformCommand(this, CommandType.SayText, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, inText, null, new System.EventArgs());
             }
         }
 		#endregion

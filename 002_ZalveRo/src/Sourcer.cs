@@ -174,7 +174,7 @@ namespace ZalveRo
         /// tab-selection commands. Returns true for every command, including ones only reported by
         /// a message box. The item type and stereotype arguments are not forwarded.
         /// </summary>
-        public bool BABBBBAB577(CommandType inCommand, ItemTypeIDfor inItemTypeID, int inStereotypeID, int inFillTableID, int inIdentityIDOf, int inNumTypeID, string inTooltipString)
+        public bool PerformCommand(CommandType inCommand, ItemTypeIDfor inItemTypeID, int inStereotypeID, int inFillTableID, int inIdentityIDOf, int inNumTypeID, string inTooltipString)
         {
             if (AAABABBB487(inCommand))
             {

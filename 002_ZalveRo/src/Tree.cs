@@ -2899,8 +2899,8 @@ namespace ZalveRo
         {
             OnAskForCreateAndPlace(this, ItemTypeIDfor.MindMapDiagram, e);
         }
-        //____________________________________________________ BABBBBAB577
-        public bool BABBBBAB577(CommandType inCommand, int inItemID, int inPositionX, int inPositionY, int inMode, string inText)
+        //____________________________________________________ PerformCommand
+        public bool PerformCommand(CommandType inCommand, int inItemID, int inPositionX, int inPositionY, int inMode, string inText)
         {
             switch (inCommand)
             {
@@ -2932,7 +2932,7 @@ namespace ZalveRo
                     break;
             }
             return true;
-        }//BABBBBAB577
+        }//PerformCommand
         
         //_______________________________________________________ ReloadNextNode
         private void ReloadNextNode()

@@ -114,13 +114,13 @@ namespace ZalveRo
 
                 // Set values
 
-                BABBBBAB577(this, CommandType.ItemSourcerSelectItemTypeFromText,
+                PerformCommand(this, CommandType.ItemSourcerSelectItemTypeFromText,
                    (ItemTypeIDfor)lclDataRow.AABBBAAA198, 0, 0, 0, 0, 0,
                    lclDataRow.AABBBAAA198.ToString().Trim(), null, new System.EventArgs());
 
                 // The name comes from the row so each created item can be matched to its item
                 // type. The item type itself is set from the ID text in the call above.
-                BABBBBAB577(this, CommandType.ItemSourcerSetName,
+                PerformCommand(this, CommandType.ItemSourcerSetName,
                    ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, lclDataRow.AABBABBB199, null,
                    new System.EventArgs());
                 
@@ -130,7 +130,7 @@ namespace ZalveRo
                 
                 // soota starts false and is flipped before use, so the first item gets "True", the
                 // second "False", and so on. Both place settings are exercised in turn.
-                BABBBBAB577(this, CommandType.ItemSourcerSetPlace,
+                PerformCommand(this, CommandType.ItemSourcerSetPlace,
                    ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, soota.ToString(), null,
                    new System.EventArgs());
                 
@@ -174,7 +174,7 @@ namespace ZalveRo
 
             // Intialliase
 
-            BABBBBAB577(this, CommandType.TreeViewSelect,
+            PerformCommand(this, CommandType.TreeViewSelect,
                 ItemTypeIDfor.Unknown, 0, currentTreeNodeIndex, 0, 0, 0, "",
                 null, new System.EventArgs());
 
@@ -261,7 +261,7 @@ namespace ZalveRo
 
                 // Set ItemType 
                 
-                BABBBBAB577(this, CommandType.ZalveRoListerSelectItemTypeFromText,
+                PerformCommand(this, CommandType.ZalveRoListerSelectItemTypeFromText,
                        ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, lclVItemTypeDataRow.AABBBAAA198.ToString().Trim(),
                        null, new System.EventArgs());
                 
@@ -281,7 +281,7 @@ namespace ZalveRo
                         this.Text = this.Tag.ToString();
                         this.Text = this.Text + ":Test_ZalveRoLister() :" + logSequence.ToString();
 
-                        BABBBBAB577(this,
+                        PerformCommand(this,
 
                            CommandType.ZalveRoListerSelectStereotypeFromText, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0,
 
@@ -290,7 +290,7 @@ namespace ZalveRo
                            new System.EventArgs());
 
                         // Every search uses the same one-letter look-for text "c".
-                        BABBBBAB577(this, CommandType.ListerSetLookFor,
+                        PerformCommand(this, CommandType.ListerSetLookFor,
                            ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "c", null,
                            new System.EventArgs());
 
@@ -320,7 +320,7 @@ namespace ZalveRo
                 this.Text = this.Tag.ToString();
                 this.Text = this.Text + ":Test_ZalveRoLister() :" + logSequence.ToString();
                 
-                BABBBBAB577(this, CommandType.ListerSetIn,
+                PerformCommand(this, CommandType.ListerSetIn,
                    ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "++", null,
                    new System.EventArgs());
 
@@ -338,7 +338,7 @@ namespace ZalveRo
                 this.Text = this.Tag.ToString();
                 this.Text = this.Text + ":Test_ZalveRoLister() :" + logSequence.ToString();
                 
-                BABBBBAB577(this, CommandType.ListerSetWhere,
+                PerformCommand(this, CommandType.ListerSetWhere,
                    ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "++", null,
                    new System.EventArgs());
 
@@ -520,105 +520,105 @@ namespace ZalveRo
 
             // Pages are opened from the help file named in each link. The order builds the
             // browsing history that the back and forward loops below move through.
-            BABBBBAB577(this, CommandType.HelperNavigateToURL,
+            PerformCommand(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/44620/44621.HTML",
                 null, new System.EventArgs());
             
-            BABBBBAB577(this, CommandType.HelperNavigateToURL,
+            PerformCommand(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/44620/44628.HTML",
                 null, new System.EventArgs());
             
-            BABBBBAB577(this, CommandType.HelperNavigateToURL,
+            PerformCommand(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/44620/44627.HTML",
                 null, new System.EventArgs());
             
-            BABBBBAB577(this, CommandType.HelperNavigateToURL,
+            PerformCommand(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/44620/44629.HTML",
                 null, new System.EventArgs());
             
-            BABBBBAB577(this, CommandType.HelperNavigateToURL,
+            PerformCommand(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/44620/44630.HTML",
                 null, new System.EventArgs());
 
-            BABBBBAB577(this, CommandType.HelperNavigateToURL,
+            PerformCommand(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/44620/44637.HTML",
                 null, new System.EventArgs());
 
-            BABBBBAB577(this, CommandType.HelperNavigateToURL,
+            PerformCommand(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/44620/44636.HTML",
                 null, new System.EventArgs());
 
-            BABBBBAB577(this, CommandType.HelperNavigateToURL,
+            PerformCommand(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/44620/44640.HTML",
                 null, new System.EventArgs());
 
-            BABBBBAB577(this, CommandType.HelperNavigateToURL,
+            PerformCommand(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/44620/44638.HTML",
                 null, new System.EventArgs());
 
-            BABBBBAB577(this, CommandType.HelperNavigateToURL,
+            PerformCommand(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/44620/44639.HTML",
                 null, new System.EventArgs());
             
-            BABBBBAB577(this, CommandType.HelperNavigateToURL,
+            PerformCommand(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257.HTML",
                 null, new System.EventArgs());
             
-            BABBBBAB577(this, CommandType.HelperNavigateToURL,
+            PerformCommand(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16258.HTML",
                 null, new System.EventArgs());
             
-            BABBBBAB577(this, CommandType.HelperNavigateToURL,
+            PerformCommand(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16259.HTML",
                 null, new System.EventArgs());
             
             // This page is opened twice in a row, so the history holds two entries for one page.
-            BABBBBAB577(this, CommandType.HelperNavigateToURL,
+            PerformCommand(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16259.HTML",
                 null, new System.EventArgs());
             
-            BABBBBAB577(this, CommandType.HelperNavigateToURL,
+            PerformCommand(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16259/16260.HTML",
                 null, new System.EventArgs());
             
-            BABBBBAB577(this, CommandType.HelperNavigateToURL,
+            PerformCommand(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16259/16263.HTML",
                 null, new System.EventArgs());
             
-            BABBBBAB577(this, CommandType.HelperNavigateToURL,
+            PerformCommand(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16259/16265.HTML",
                 null, new System.EventArgs());
             
-            BABBBBAB577(this, CommandType.HelperNavigateToURL,
+            PerformCommand(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16259/16262.HTML",
                 null, new System.EventArgs());
             
-            BABBBBAB577(this, CommandType.HelperNavigateToURL,
+            PerformCommand(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16259/16261.HTML",
                 null, new System.EventArgs());
             
-            BABBBBAB577(this, CommandType.HelperNavigateToURL,
+            PerformCommand(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16259/16264.HTML",
                 null, new System.EventArgs());
             
-            BABBBBAB577(this, CommandType.HelperNavigateToURL,
+            PerformCommand(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16259/16266.HTML",
                 null, new System.EventArgs());
 
             
-            BABBBBAB577(this, CommandType.HelperNavigateToURL,
+            PerformCommand(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16259/22846.HTML",
                 null, new System.EventArgs());
 
-            BABBBBAB577(this, CommandType.HelperNavigateToURL,
+            PerformCommand(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16259/16267.HTML",
                 null, new System.EventArgs());
 
-            BABBBBAB577(this, CommandType.HelperNavigateToURL,
+            PerformCommand(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16259/16268.HTML",
                 null, new System.EventArgs());
             
-            BABBBBAB577(this, CommandType.HelperNavigateToURL,
+            PerformCommand(this, CommandType.HelperNavigateToURL,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "mk:@MSITStore:ShapeHelp.chm::/4448/16257/16316.HTML",
                 null, new System.EventArgs());
 
@@ -726,7 +726,7 @@ namespace ZalveRo
 
             System.Windows.Forms.Application.DoEvents();
 
-            BABBBBAB577(this, inCommand,
+            PerformCommand(this, inCommand,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "",
                 null, new System.EventArgs());
 
@@ -740,7 +740,7 @@ namespace ZalveRo
 
             System.Windows.Forms.Application.DoEvents();
 
-            BABBBBAB577(this, inCommand,
+            PerformCommand(this, inCommand,
                 ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, inMessage,
                 null, new System.EventArgs());
 
@@ -902,7 +902,7 @@ namespace ZalveRo
                 
                 // ctr, 1 to 19, is passed as the fourth number value, so the splitter is moved 19
                 // times with the value going up by one each time.
-                BABBBBAB577(this, CommandType.SplitterMove,
+                PerformCommand(this, CommandType.SplitterMove,
                     ItemTypeIDfor.Unknown, 0, 0, ctr, 0, 0, "",
                     null, new System.EventArgs());
 
@@ -935,7 +935,7 @@ namespace ZalveRo
                 this.Text = this.Tag.ToString();
                 this.Text = this.Text + ":Test_Splitter() :" + logSequence.ToString();
                 
-                BABBBBAB577(this, CommandType.SplitterMove,
+                PerformCommand(this, CommandType.SplitterMove,
                     ItemTypeIDfor.Unknown, 0, 0, ctr, 0, 0, "",
                     null, new System.EventArgs());
 

@@ -138,7 +138,7 @@ namespace ZalveRo
                     Application.DoEvents();
                     // Go thru the other files.
                     inFileName = theOpenFileDialog.FileNames[i];
-                    this.BABBBBAB577(this, CommandType.Create, ItemTypeIDfor.Document, 0, 0, 0, 0, 0, inFileName, null, EventArgs.Empty);
+                    this.PerformCommand(this, CommandType.Create, ItemTypeIDfor.Document, 0, 0, 0, 0, 0, inFileName, null, EventArgs.Empty);
                     // update status
                     navigator.Navigator_SendStatusAndProgress(this, "Checking in:" + inFileName, i, 0, theOpenFileDialog.FileNames.Length, EventArgs.Empty);
                     navigator.Navigator_ShowStatusAndProgress(this, false, EventArgs.Empty);
@@ -243,14 +243,14 @@ namespace ZalveRo
               }
               else
               {
-                this.BABBBBAB577(this, CommandType.SizeSet, ItemTypeIDfor.Unknown, 0, 0, Width, Height, 0, "", null, EventArgs.Empty);
+                this.PerformCommand(this, CommandType.SizeSet, ItemTypeIDfor.Unknown, 0, 0, Width, Height, 0, "", null, EventArgs.Empty);
                 ABBABAAB4501 = Height;
                 ABBABAAA4502 = Width;
               }
             }
             if (Visible)
             {
-                this.BABBBBAB577(this, CommandType.ABAABAAA3254, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ShapeFunctionality_SizeChanged", null, EventArgs.Empty);
+                this.PerformCommand(this, CommandType.ABAABAAA3254, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "ShapeFunctionality_SizeChanged", null, EventArgs.Empty);
             }
         }
 
@@ -273,7 +273,7 @@ namespace ZalveRo
 
         private void ShapeFunctionality_Move(object sender, EventArgs e)
         {
-            this.BABBBBAB577(this, CommandType.MovedTo, ItemTypeIDfor.Unknown, 0, 0, Left, Top, 0, "", null, EventArgs.Empty);
+            this.PerformCommand(this, CommandType.MovedTo, ItemTypeIDfor.Unknown, 0, 0, Left, Top, 0, "", null, EventArgs.Empty);
         }
 
         private string BracketFileName(string inFileName)
@@ -373,7 +373,7 @@ namespace ZalveRo
                     MessageBox.Show(keyNameMismatchMessage, keyNameMismatchCaption);
                     logUtility.GK0();
                     aboutForm.ShowDialog();
-                    BABBBBAB577(this, CommandType.ExitZalveRo, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                    PerformCommand(this, CommandType.ExitZalveRo, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
                 }
             }
             // Passes on whether this is an evaluation run. This is only true for the evaluation
@@ -420,7 +420,7 @@ namespace ZalveRo
             if (splitterMoved)
             {
                 AAABBAAA4582 = splitterMovement;
-                BABBBBAB577(this, CommandType.SplitterAsLast, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                PerformCommand(this, CommandType.SplitterAsLast, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
             }
             else
             {

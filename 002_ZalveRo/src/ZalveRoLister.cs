@@ -346,11 +346,11 @@ namespace ZalveRo
     /// handled here. The method returns true in every case, including an unhandled command, which
     /// only shows a message box.
     /// </summary>
-    public bool BABBBBAB577(CommandType inCommand, int inFirstValue, int inSecondValue, int inThirdValue, string inValue)
+    public bool PerformCommand(CommandType inCommand, int inFirstValue, int inSecondValue, int inThirdValue, string inValue)
     {
       if (AAABBABA484(inCommand))
       {
-        theFinderResultListerTree.BABBBBAB577(inCommand, inValue);
+        theFinderResultListerTree.PerformCommand(inCommand, inValue);
         return true;
       }
       switch (inCommand)

@@ -67,8 +67,8 @@ namespace ZalveRo.Tests.Designer
                 foreach (ItemTypeIDfor type in new[] { ItemTypeIDfor.ClassDiagram, ItemTypeIDfor.UseCaseDiagram })
                 {
                     // A new diagram under the Repository, as the designer's toolbar asks for it.
-                    form.BABBBBAB577(form, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
-                    form.BABBBBAB577(form, CommandType.CreateDiagram, type, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                    form.PerformCommand(form, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                    form.PerformCommand(form, CommandType.CreateDiagram, type, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
                 }
             using (new ShapeFunctionality(new[] { "SIXFILE=" + file, "START", "SNAP" })) { }
             string graphics = Directory.GetDirectories(folder, "Graphics", SearchOption.AllDirectories).Single();

@@ -52,18 +52,18 @@ namespace ZalveRo.Tests.Designer
                 form.Show();
                 // What the Accessor sends for a new .SIX file, a package written as the top row is
                 // (copied from it), then the load the switches send when nothing is loaded.
-                form.BABBBBAB577(form, CommandType.SetDatabaseType, ItemTypeIDfor.Unknown, 0, 0, 9, 0, 0, "", null, EventArgs.Empty);
-                form.BABBBBAB577(form, CommandType.ProvideConnectionString, ItemTypeIDfor.Unknown, 0, 0, 1, 0, 0, "data source=" + file, null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.SetDatabaseType, ItemTypeIDfor.Unknown, 0, 0, 9, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.ProvideConnectionString, ItemTypeIDfor.Unknown, 0, 0, 1, 0, 0, "data source=" + file, null, EventArgs.Empty);
                 using (SQLiteConnection connection = new SQLiteConnection("data source=" + file))
                 {
                     connection.Open();
                     new SQLiteCommand("CREATE TEMP TABLE t AS SELECT * FROM tItem WHERE ItemID = 0; UPDATE t SET ItemID = 20, ItemTypeID = 1, Name = 'Ordering'; INSERT INTO tItem SELECT * FROM t", connection).ExecuteNonQuery();
                     new SQLiteCommand("INSERT INTO tPackage (PackageID, ItemID, ProjectID, GlobalSetting, OriginalID, SourceID) VALUES (20, 20, 0, 0, 0, 0)", connection).ExecuteNonQuery();
                 }
-                form.BABBBBAB577(form, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
                 TreeView tree = Descendants(form).OfType<TreeView>().First(t => t.Nodes.Count > 0);
                 tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "Ordering");
-                form.BABBBBAB577(form, CommandType.SelectedTabPageForSheet, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.SelectedTabPageForSheet, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
                 Application.DoEvents();
 
                 Control fields = Descendants(form).Single(c => c.Name == "theItemFieldSet");

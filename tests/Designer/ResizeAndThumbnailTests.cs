@@ -92,8 +92,8 @@ namespace ZalveRo.Tests.Designer
                 using (ShapeFunctionality form = new ShapeFunctionality(new[] { "SIXFILE=" + file, "START" }))
                     foreach (ItemTypeIDfor type in new[] { ItemTypeIDfor.ClassDiagram, ItemTypeIDfor.UseCaseDiagram })
                     {
-                        form.BABBBBAB577(form, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
-                        form.BABBBBAB577(form, CommandType.CreateDiagram, type, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                        form.PerformCommand(form, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                        form.PerformCommand(form, CommandType.CreateDiagram, type, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
                     }
                 string graphics = Directory.GetDirectories(folder, "Graphics", SearchOption.AllDirectories).Single();
                 Directory.CreateDirectory(Path.Combine(graphics, "DiagramThumbnails"));

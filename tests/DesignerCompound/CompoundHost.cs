@@ -68,7 +68,7 @@ namespace ZalveRo.Tests.DesignerCompound
             {
                 Actions.Add(command);
                 if (command == CommandType.Save || command == CommandType.SelectDiagramItem)
-                    Designer.BABBBBAB577(command, type, item, x, y, z, text, image);
+                    Designer.PerformCommand(command, type, item, x, y, z, text, image);
                 return true;
             };
         }

@@ -30,11 +30,11 @@ namespace ZalveRo.Tests.DesignerCompound
             {
                 TabControl tabs = (TabControl)host.Designer.Controls.Find("theDesignerTabControl", false).Single();
 
-                host.Designer.BABBBBAB577(CommandType.SelectedTabPageForInternetBrowser, ItemTypeIDfor.Unknown, 0, 0, 0, 0, "", null);
+                host.Designer.PerformCommand(CommandType.SelectedTabPageForInternetBrowser, ItemTypeIDfor.Unknown, 0, 0, 0, 0, "", null);
                 Assert.Equal("theWebBrowserTabPage", tabs.SelectedTab.Name);
-                host.Designer.BABBBBAB577(CommandType.SelectedTabPageForHelper, ItemTypeIDfor.Unknown, 0, 0, 0, 0, "", null);
+                host.Designer.PerformCommand(CommandType.SelectedTabPageForHelper, ItemTypeIDfor.Unknown, 0, 0, 0, 0, "", null);
                 Assert.Equal("theHelperTabPage", tabs.SelectedTab.Name);
-                host.Designer.BABBBBAB577(CommandType.SelectedTabPageForWhiteboard, ItemTypeIDfor.Unknown, 0, 0, 0, 0, "", null);
+                host.Designer.PerformCommand(CommandType.SelectedTabPageForWhiteboard, ItemTypeIDfor.Unknown, 0, 0, 0, 0, "", null);
                 Assert.Equal("theDiagramTabPage", tabs.SelectedTab.Name);
 
                 // Each change of tab is told to the host, which routes it back as above.
@@ -48,7 +48,7 @@ namespace ZalveRo.Tests.DesignerCompound
         {
             using (CompoundHost host = new CompoundHost())
             {
-                host.Designer.BABBBBAB577(CommandType.HelperURLNavigation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, "file:///tmp/help/page.html", null);
+                host.Designer.PerformCommand(CommandType.HelperURLNavigation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, "file:///tmp/help/page.html", null);
 
                 Helper tutor = (Helper)host.Designer.Controls.Find("theHelper", true).Single();
                 TabControl pages = (TabControl)tutor.Controls.Find("theTabbedControl", false).Single();
@@ -101,7 +101,7 @@ namespace ZalveRo.Tests.DesignerCompound
                     .GetField("theDiagrammer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(host.Designer);
 
                 // The toolbar's Start inking, a stroke with the left button, then Save.
-                host.Designer.BABBBBAB577(CommandType.StartInking, ItemTypeIDfor.Unknown, 0, 0, 0, 0, "", null);
+                host.Designer.PerformCommand(CommandType.StartInking, ItemTypeIDfor.Unknown, 0, 0, 0, 0, "", null);
                 // The toolbar now offers its ink tools: Close ink tools is enabled.
                 Control toolbar = host.Designer.Controls.Find("theDesignerToolBar", true).Single();
                 ToolStripItem close = (ToolStripItem)toolbar.GetType().GetField("theCloseInkToolsButton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(toolbar);
@@ -109,7 +109,7 @@ namespace ZalveRo.Tests.DesignerCompound
                 foreach (string move in new[] { "OnMouseDown", "OnMouseMove", "OnMouseUp" })
                     typeof(Control).GetMethod(move, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                         .Invoke(canvas, new object[] { new MouseEventArgs(MouseButtons.Left, 1, move == "OnMouseDown" ? 40 : 140, move == "OnMouseDown" ? 40 : 90, 0) });
-                host.Designer.BABBBBAB577(CommandType.Save, ItemTypeIDfor.Unknown, 0, 0, 0, 0, "", null);
+                host.Designer.PerformCommand(CommandType.Save, ItemTypeIDfor.Unknown, 0, 0, 0, 0, "", null);
 
                 host.OpenDiagram(20, ItemTypeIDfor.ClassDiagram, "Other");
                 Microsoft.Ink.InkOverlay overlay = (Microsoft.Ink.InkOverlay)typeof(ZalveRo.Control_Related.Designer.BAAAABBA2680)

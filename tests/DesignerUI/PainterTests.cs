@@ -25,7 +25,7 @@ namespace ZalveRo.Tests.DesignerUI
             BAAABAAB7541 painter = new BAAABAAB7541(Resources, Culture, "");
             painter.AABAABBB471 += RecordWithTab;
 
-            painter.BABBBBAB577(CommandType.ColorAsBlue, 0, 0, 0, "");
+            painter.PerformCommand(CommandType.ColorAsBlue, 0, 0, 0, "");
 
             Assert.Equal(CommandType.LockRenderingOn, Commands.First());
             Assert.Equal(CommandType.LockRenderingOff, Commands.Last());

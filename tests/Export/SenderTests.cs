@@ -121,11 +121,11 @@ namespace ZalveRo.Tests.Export
         [Fact]
         public void WordPanelStartSendFinishWritesTheDiagramWithItsItemsAndPicture()
         {
-            sender.BABBBBAB577(CommandType.SenderToWordSaveWordDocument, "order.xml");
-            sender.BABBBBAB577(CommandType.SenderToWordStart, "");
+            sender.PerformCommand(CommandType.SenderToWordSaveWordDocument, "order.xml");
+            sender.PerformCommand(CommandType.SenderToWordStart, "");
             sender.BABBABAA586(4, ItemTypeIDfor.UseCaseDiagram, "Ordering");
-            sender.BABBBBAB577(CommandType.SenderToWordSendToWord, "");
-            sender.BABBBBAB577(CommandType.SenderToWordFinish, "");
+            sender.PerformCommand(CommandType.SenderToWordSendToWord, "");
+            sender.PerformCommand(CommandType.SenderToWordFinish, "");
 
             XDocument document = XDocument.Load(Sent("order.xml"));
             Assert.Equal(w + "wordDocument", document.Root.Name);
@@ -142,7 +142,7 @@ namespace ZalveRo.Tests.Export
         public void ExcelPanelSendsTheDiagramsItemsToASpreadsheet()
         {
             sender.BABBABAA586(4, ItemTypeIDfor.UseCaseDiagram, "Ordering");
-            sender.BABBBBAB577(CommandType.SenderToExcelSendDiagramToExcel, "");
+            sender.PerformCommand(CommandType.SenderToExcelSendDiagramToExcel, "");
 
             XNamespace ss = "urn:schemas-microsoft-com:office:spreadsheet";
             XDocument book = XDocument.Load(Sent("*_ExcelSend.xml"));
@@ -154,10 +154,10 @@ namespace ZalveRo.Tests.Export
         public void PowerPointPanelStartSendFinishWritesAPresentationOfTheDiagram()
         {
             Environment.CurrentDirectory = folder;
-            sender.BABBBBAB577(CommandType.SenderToPowerPointStart, "");
+            sender.PerformCommand(CommandType.SenderToPowerPointStart, "");
             sender.BABBABAA586(4, ItemTypeIDfor.UseCaseDiagram, "Ordering");
-            sender.BABBBBAB577(CommandType.SenderToPowerPointSendToPowerPoint, "");
-            sender.BABBBBAB577(CommandType.SenderToPowerPointFinish, "");
+            sender.PerformCommand(CommandType.SenderToPowerPointSendToPowerPoint, "");
+            sender.PerformCommand(CommandType.SenderToPowerPointFinish, "");
 
             XNamespace draw = "urn:oasis:names:tc:opendocument:xmlns:drawing:1.0";
             XNamespace text = "urn:oasis:names:tc:opendocument:xmlns:text:1.0";
@@ -171,9 +171,9 @@ namespace ZalveRo.Tests.Export
         {
             string site = Path.Combine(folder, "site");
             Directory.CreateDirectory(site);
-            sender.BABBBBAB577(CommandType.SenderControlsForWebSetSendToLaunchPoint, site);
-            sender.BABBBBAB577(CommandType.SenderControlsForWebSetMakeSnapShot, "False");
-            sender.BABBBBAB577(CommandType.SenderToWebSendToWeb, "");
+            sender.PerformCommand(CommandType.SenderControlsForWebSetSendToLaunchPoint, site);
+            sender.PerformCommand(CommandType.SenderControlsForWebSetMakeSnapShot, "False");
+            sender.PerformCommand(CommandType.SenderToWebSendToWeb, "");
 
             Assert.True(File.Exists(Path.Combine(site, "4.HTML")));
             Assert.True(File.Exists(Path.Combine(site, "4", "2.HTML")));

@@ -92,9 +92,9 @@ namespace ZalveRo.Tests.Export
         /// <summary>The To web panel's Extract to web, to the given folder, without the help snapshot.</summary>
         private void SendToWeb(string inLaunchPoint)
         {
-            sender.BABBBBAB577(CommandType.SenderControlsForWebSetSendToLaunchPoint, inLaunchPoint);
-            sender.BABBBBAB577(CommandType.SenderControlsForWebSetMakeSnapShot, "False");
-            sender.BABBBBAB577(CommandType.SenderToWebSendToWeb, "");
+            sender.PerformCommand(CommandType.SenderControlsForWebSetSendToLaunchPoint, inLaunchPoint);
+            sender.PerformCommand(CommandType.SenderControlsForWebSetMakeSnapShot, "False");
+            sender.PerformCommand(CommandType.SenderToWebSendToWeb, "");
         }
 
         [Fact]

@@ -40,13 +40,13 @@ namespace ZalveRo.Tests.Export
                     using (Bitmap picture = new Bitmap(40, 20))
                         picture.Save(inFileName.Replace('\\', Path.DirectorySeparatorChar), ImageFormat.Png);
                 };
-                sender.BABBBBAB577(CommandType.SenderToWordSaveWordDocument, "two.xml");
-                sender.BABBBBAB577(CommandType.SenderToWordStart, "");
+                sender.PerformCommand(CommandType.SenderToWordSaveWordDocument, "two.xml");
+                sender.PerformCommand(CommandType.SenderToWordStart, "");
                 sender.BABBABAA586(13, ItemTypeIDfor.UseCaseDiagram, "Use cases");
-                sender.BABBBBAB577(CommandType.SenderToWordSendToWord, "");
+                sender.PerformCommand(CommandType.SenderToWordSendToWord, "");
                 sender.BABBABAA586(14, ItemTypeIDfor.ActivityDiagram, "Order process");
-                sender.BABBBBAB577(CommandType.SenderToWordSendToWord, "");
-                sender.BABBBBAB577(CommandType.SenderToWordFinish, "");
+                sender.PerformCommand(CommandType.SenderToWordSendToWord, "");
+                sender.PerformCommand(CommandType.SenderToWordFinish, "");
             }
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataHome);
 

@@ -79,8 +79,8 @@ namespace ZalveRo.Tests.MainForm
             string file = Path.Combine(theFolder, "Repository.SIX");
             ShapeFunctionality form = new ShapeFunctionality(new string[0]);
             form.Show();
-            form.BABBBBAB577(form, CommandType.SetDatabaseType, ItemTypeIDfor.Unknown, 0, 0, 9, 0, 0, "", null, EventArgs.Empty);
-            form.BABBBBAB577(form, CommandType.ProvideConnectionString, ItemTypeIDfor.Unknown, 0, 0, 1, 0, 0, "data source=" + file, null, EventArgs.Empty);
+            form.PerformCommand(form, CommandType.SetDatabaseType, ItemTypeIDfor.Unknown, 0, 0, 9, 0, 0, "", null, EventArgs.Empty);
+            form.PerformCommand(form, CommandType.ProvideConnectionString, ItemTypeIDfor.Unknown, 0, 0, 1, 0, 0, "data source=" + file, null, EventArgs.Empty);
             using (SQLiteConnection connection = new SQLiteConnection("data source=" + file))
             {
                 connection.Open();
@@ -95,7 +95,7 @@ namespace ZalveRo.Tests.MainForm
                 Insert(connection, "tDiagramItem", "DiagramItemID", 1, "ItemIDofDiagram", 23, "ItemID", 21, "X", 20, "Y", 20, "Width", 60, "Height", 80, "Font", "Arial", "FontSize", 9, "LineColourA", 255, "TextColourA", 255, "PenWidth", 1);
                 Insert(connection, "tDiagramItem", "DiagramItemID", 2, "ItemIDofDiagram", 23, "ItemID", 22, "X", 150, "Y", 40, "Width", 120, "Height", 50, "Font", "Arial", "FontSize", 9, "LineColourA", 255, "TextColourA", 255, "PenWidth", 1);
             }
-            form.BABBBBAB577(form, CommandType.BBABBAAA4390, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+            form.PerformCommand(form, CommandType.BBABBAAA4390, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
             return form;
         }
 
@@ -107,13 +107,13 @@ namespace ZalveRo.Tests.MainForm
             using (ShapeFunctionality form = Start())
             {
                 // As WEBSENDJUSTWEB sends it (PublishStaticWeb), to a folder of the test's.
-                form.BABBBBAB577(form, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, 20, 0, 0, 0, "", null, EventArgs.Empty);
-                form.BABBBBAB577(form, CommandType.FlipperFill, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
-                form.BABBBBAB577(form, CommandType.SelectedTabPageForSender, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
-                form.BABBBBAB577(form, CommandType.SenderControlsForWebSetMakeSnapShot, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, EventArgs.Empty);
-                form.BABBBBAB577(form, CommandType.SenderControlsForWebSetOpenShapeSnapShot, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, EventArgs.Empty);
-                form.BABBBBAB577(form, CommandType.SenderControlsForWebSetSendToLaunchPoint, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, site, null, EventArgs.Empty);
-                form.BABBBBAB577(form, CommandType.SenderToWebSendToWeb, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, 20, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.FlipperFill, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.SelectedTabPageForSender, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.SenderControlsForWebSetMakeSnapShot, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.SenderControlsForWebSetOpenShapeSnapShot, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.SenderControlsForWebSetSendToLaunchPoint, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, site, null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.SenderToWebSendToWeb, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
             }
 
             // A page per item, each item's page one folder down in its package's folder.
@@ -146,12 +146,12 @@ namespace ZalveRo.Tests.MainForm
             using (ShapeFunctionality form = Start())
             {
                 // The Sender's Word panel as a user drives it, the diagram selected in the tree.
-                form.BABBBBAB577(form, CommandType.SelectedTabPageForSender, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
-                form.BABBBBAB577(form, CommandType.SenderToWordSaveWordDocument, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "order.xml", null, EventArgs.Empty);
-                form.BABBBBAB577(form, CommandType.SenderToWordStart, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
-                form.BABBBBAB577(form, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, 23, 0, 0, 0, "", null, EventArgs.Empty);
-                form.BABBBBAB577(form, CommandType.SenderToWordSendToWord, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
-                form.BABBBBAB577(form, CommandType.SenderToWordFinish, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.SelectedTabPageForSender, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.SenderToWordSaveWordDocument, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "order.xml", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.SenderToWordStart, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, 23, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.SenderToWordSendToWord, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.SenderToWordFinish, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
             }
             XNamespace w = "http://schemas.microsoft.com/office/word/2003/wordml";
             XDocument document = XDocument.Load(Directory.GetFiles(theFolder, "order.xml", SearchOption.AllDirectories).Single());
@@ -172,11 +172,11 @@ namespace ZalveRo.Tests.MainForm
             Directory.CreateDirectory(site);
             using (ShapeFunctionality form = Start())
             {
-                form.BABBBBAB577(form, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, 20, 0, 0, 0, "", null, EventArgs.Empty);
-                form.BABBBBAB577(form, CommandType.FlipperFill, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
-                form.BABBBBAB577(form, CommandType.SelectedTabPageForSender, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
-                form.BABBBBAB577(form, CommandType.SenderControlsForWebSetSendToLaunchPoint, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, site, null, EventArgs.Empty);
-                form.BABBBBAB577(form, CommandType.SenderToWebSendToWeb, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, 20, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.FlipperFill, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.SelectedTabPageForSender, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.SenderControlsForWebSetSendToLaunchPoint, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, site, null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.SenderToWebSendToWeb, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
             }
             Assert.True(File.Exists(Path.Combine(site, "20.HTML")));
             Assert.Contains(theShown, s => s.StartsWith("Unable to make Snapshot, is the Microsoft Help Compiler mising?"));
@@ -187,9 +187,9 @@ namespace ZalveRo.Tests.MainForm
         {
             using (ShapeFunctionality form = Start())
             {
-                form.BABBBBAB577(form, CommandType.SelectedTabPageForSender, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
-                form.BABBBBAB577(form, CommandType.SenderToWordStart, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
-                form.BABBBBAB577(form, CommandType.SenderToWordFinish, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.SelectedTabPageForSender, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.SenderToWordStart, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.SenderToWordFinish, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
             }
             Assert.Single(Directory.GetFiles(theFolder, "*_WebSend.xml", SearchOption.AllDirectories));
         }
@@ -203,7 +203,7 @@ namespace ZalveRo.Tests.MainForm
                 connection.Open();
                 Insert(connection, "tItem", "ItemID", 24, "ItemTypeID", (int)ItemTypeIDfor.Document, "ParentItemID", 20, "Name", "Notes", "AllowLoading", 1);
             }
-            form.BABBBBAB577(form, CommandType.CreateExtraRecord, ItemTypeIDfor.Document, 0, 24, 0, 0, 0, "", null, EventArgs.Empty);
+            form.PerformCommand(form, CommandType.CreateExtraRecord, ItemTypeIDfor.Document, 0, 24, 0, 0, 0, "", null, EventArgs.Empty);
             return form;
         }
 
@@ -216,8 +216,8 @@ namespace ZalveRo.Tests.MainForm
             Directory.CreateDirectory(shared);
             using (ShapeFunctionality form = StartWithDocument())
             {
-                form.BABBBBAB577(form, CommandType.CheckinDocument, ItemTypeIDfor.Document, 0, 24, 0, 0, 0, file, null, EventArgs.Empty);
-                form.BABBBBAB577(form, CommandType.WriteDocumentToLocation, ItemTypeIDfor.Document, 0, 24, 0, 0, 0, shared, null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.CheckinDocument, ItemTypeIDfor.Document, 0, 24, 0, 0, 0, file, null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.WriteDocumentToLocation, ItemTypeIDfor.Document, 0, 24, 0, 0, 0, shared, null, EventArgs.Empty);
             }
             Assert.Equal("Orders are paid first.", File.ReadAllText(Path.Combine(shared, "notes.txt")));
         }
@@ -226,7 +226,7 @@ namespace ZalveRo.Tests.MainForm
         public void ClearingTheDocumentsFileClearsTheRowTheProgramCreated()
         {
             using (ShapeFunctionality form = StartWithDocument())
-                form.BABBBBAB577(form, CommandType.ClearFileFromDocument, ItemTypeIDfor.Document, 0, 24, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.ClearFileFromDocument, ItemTypeIDfor.Document, 0, 24, 0, 0, 0, "", null, EventArgs.Empty);
             Assert.Contains(theShown, s => s.StartsWith("Document Cleared"));
         }
     }

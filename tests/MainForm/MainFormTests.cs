@@ -47,8 +47,8 @@ namespace ZalveRo.Tests.MainForm
         /// <summary>What the Accessor sends for a .SIX file that does not exist yet.</summary>
         private static void Connect(ShapeFunctionality inForm, string inFile)
         {
-            inForm.BABBBBAB577(inForm, CommandType.SetDatabaseType, ItemTypeIDfor.Unknown, 0, 0, 9, 0, 0, "", null, EventArgs.Empty);
-            inForm.BABBBBAB577(inForm, CommandType.ProvideConnectionString, ItemTypeIDfor.Unknown, 0, 0, 1, 0, 0, "data source=" + inFile, null, EventArgs.Empty);
+            inForm.PerformCommand(inForm, CommandType.SetDatabaseType, ItemTypeIDfor.Unknown, 0, 0, 9, 0, 0, "", null, EventArgs.Empty);
+            inForm.PerformCommand(inForm, CommandType.ProvideConnectionString, ItemTypeIDfor.Unknown, 0, 0, 1, 0, 0, "data source=" + inFile, null, EventArgs.Empty);
         }
 
         [Fact]
@@ -82,7 +82,7 @@ namespace ZalveRo.Tests.MainForm
                 theShown.Clear();
 
                 // The command an empty universe sends; its question is answered Yes.
-                form.BABBBBAB577(form, CommandType.AAAAABBA4600, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.AAAAABBA4600, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
 
                 // The question, then the evaluation message (its caption) and the About box.
                 Assert.Equal(new[] { "Create new model", "Evaluation expired", "About ZalveRo" }, theShown.Select(t => t.Substring(0, t.IndexOf(':'))));
@@ -134,9 +134,9 @@ namespace ZalveRo.Tests.MainForm
             {
                 // The toolbar's new class diagram under the selected Repository (DesignerTool.MenuHandlers.cs),
                 // then its zoom 200% and Save, as the form's dispatcher passes them on.
-                form.BABBBBAB577(form, CommandType.CreateDiagram, ItemTypeIDfor.ClassDiagram, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
-                form.BABBBBAB577(form, CommandType.Zoom200, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
-                form.BABBBBAB577(form, CommandType.Save, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.CreateDiagram, ItemTypeIDfor.ClassDiagram, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.Zoom200, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.Save, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
             }
             using (SQLiteConnection repository = new SQLiteConnection("data source=" + file))
             {
@@ -173,7 +173,7 @@ namespace ZalveRo.Tests.MainForm
                     new SQLiteCommand("INSERT INTO tItem (ItemID, ItemTypeID, ParentItemID, StereotypeID, ImageID, Name, Documentation) SELECT 20, 1, 0, 0, 0, 'Ordering', '' UNION SELECT 21, 37, 20, 0, 0, 'Customer', ''", connection).ExecuteNonQuery();
                 }
                 // The load the WEBSENDJUSTWEB, MAKE and TEST* switches send when nothing is loaded.
-                form.BABBBBAB577(form, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
 
                 TreeView tree = Descendants(form).OfType<TreeView>().First(t => t.Nodes.Count > 0);
                 TreeNode package = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "Ordering");

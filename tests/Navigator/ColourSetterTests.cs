@@ -23,7 +23,7 @@ namespace ZalveRo.Tests.Navigator
                 return true;
             };
 
-            setter.BABBBBAB577(CommandType.ColourSetterSetColourTypeSingleColourSet, 0, 0, Color.Crimson.ToArgb(), "");
+            setter.PerformCommand(CommandType.ColourSetterSetColourTypeSingleColourSet, 0, 0, Color.Crimson.ToArgb(), "");
 
             Assert.Equal(Color.Crimson.ToArgb(), Assert.Single(reported));
         }

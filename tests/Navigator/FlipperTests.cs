@@ -21,13 +21,13 @@ namespace ZalveRo.Tests.Navigator
                 navigator.BBBABAAA4374(package);
                 // The tree menu's "fill flipper" with the package selected, then the Next button's
                 // command five times and Prior's once; each step selects its item in the tree.
-                navigator.BABBBBAB577(CommandType.FlipperFill, 0, 0, 0, 0, "", null);
+                navigator.PerformCommand(CommandType.FlipperFill, 0, 0, 0, 0, "", null);
                 shown.Clear();
                 for (int step = 0; step < 5; step++)
                 {
-                    navigator.BABBBBAB577(CommandType.FlipperMoveToNext, 0, 0, 0, 0, "", null);
+                    navigator.PerformCommand(CommandType.FlipperMoveToNext, 0, 0, 0, 0, "", null);
                 }
-                navigator.BABBBBAB577(CommandType.FlipperMoveToPrevious, 0, 0, 0, 0, "", null);
+                navigator.PerformCommand(CommandType.FlipperMoveToPrevious, 0, 0, 0, 0, "", null);
 
                 // The package's three items in the tree's order (diagram, actor, requirement), back
                 // to the package, then the first again; Prior goes back to the package.
@@ -46,9 +46,9 @@ namespace ZalveRo.Tests.Navigator
                 ZalveRo.Navigator navigator = NavigatorPages.Open(form, repository, shown);
                 TreeView tree = NavigatorPages.All(navigator).OfType<Tree>().Single().ABABBBBA5024;
                 navigator.BBBABAAA4374(tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => (int)n.Tag == 10));
-                navigator.BABBBBAB577(CommandType.FlipperFill, 0, 0, 0, 0, "", null);
+                navigator.PerformCommand(CommandType.FlipperFill, 0, 0, 0, 0, "", null);
                 // The context menu's half-second interval, then the Play button; each tick steps as Next does.
-                navigator.BABBBBAB577(CommandType.FlipperDelayHalfSecond, 0, 0, 0, 0, "", null);
+                navigator.PerformCommand(CommandType.FlipperDelayHalfSecond, 0, 0, 0, 0, "", null);
                 Button play = (Button)NavigatorPages.All(navigator).OfType<Flipper>().Single().Controls.Find("thePlayPauseButton", true).Single();
                 shown.Clear();
                 play.PerformClick();
@@ -73,8 +73,8 @@ namespace ZalveRo.Tests.Navigator
                 ZalveRo.Navigator navigator = NavigatorPages.Open(form, repository, shown);
                 TreeView tree = NavigatorPages.All(navigator).OfType<Tree>().Single().ABABBBBA5024;
                 navigator.BBBABAAA4374(tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => (int)n.Tag == 10));
-                navigator.BABBBBAB577(CommandType.FlipperFill, 0, 0, 0, 0, "", null);
-                navigator.BABBBBAB577(CommandType.FlipperDelayHalfSecond, 0, 0, 0, 0, "", null);
+                navigator.PerformCommand(CommandType.FlipperFill, 0, 0, 0, 0, "", null);
+                navigator.PerformCommand(CommandType.FlipperDelayHalfSecond, 0, 0, 0, 0, "", null);
                 ((Button)NavigatorPages.All(navigator).OfType<Flipper>().Single().Controls.Find("thePlayPauseButton", true).Single()).PerformClick();
                 Pump(() => shown.Count >= 1, 5000);
 

@@ -17,7 +17,7 @@ namespace ZalveRo.Tests.Navigator
             inNavigator.AABAABBB471 += (sender, command, type, stereotype, item, value, target, option, text, image, e) =>
             {
                 if (command == CommandType.ProvideConnectionString || arrangement.IsNavigatorCommand(command))
-                    inNavigator.BABBBBAB577(command, item, value, target, option, text, image);
+                    inNavigator.PerformCommand(command, item, value, target, option, text, image);
                 return true;
             };
         }
@@ -46,12 +46,12 @@ namespace ZalveRo.Tests.Navigator
                 // Back past the first selection (the tree's top, selected by the load) stays there.
                 for (int i = 0; i < 5; i++)
                 {
-                    navigator.BABBBBAB577(CommandType.Back, 0, 0, 0, 0, "", null);
+                    navigator.PerformCommand(CommandType.Back, 0, 0, 0, 0, "", null);
                     walked.Add(Selected(navigator));
                 }
                 for (int i = 0; i < 4; i++)
                 {
-                    navigator.BABBBBAB577(CommandType.Forward, 0, 0, 0, 0, "", null);
+                    navigator.PerformCommand(CommandType.Forward, 0, 0, 0, 0, "", null);
                     walked.Add(Selected(navigator));
                 }
 

@@ -23,7 +23,7 @@ namespace ZalveRo.Tests.Navigator
             navigator.AABAABBB471 += (sender, command, type, stereotype, item, value, target, option, text, image, e) =>
             {
                 if (command == CommandType.ProvideConnectionString || arrangement.IsNavigatorCommand(command))
-                    navigator.BABBBBAB577(command, item, value, target, option, text, image);
+                    navigator.PerformCommand(command, item, value, target, option, text, image);
                 return true;
             };
             foreach (int item in new[] { 10, 11, 12, 13 })
@@ -33,7 +33,7 @@ namespace ZalveRo.Tests.Navigator
 
         static int Step(ZalveRo.Navigator inNavigator, CommandType inCommand)
         {
-            inNavigator.BABBBBAB577(inCommand, 0, 0, 0, 0, "", null);
+            inNavigator.PerformCommand(inCommand, 0, 0, 0, 0, "", null);
             return (int)inNavigator.BBBABAAB4373().Tag;
         }
 

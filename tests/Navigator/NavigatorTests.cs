@@ -36,8 +36,8 @@ namespace ZalveRo.Tests.Navigator
             if (!inLoad)
                 return navigator;
             // The Accessor's connection, then its "load the entire model".
-            navigator.BABBBBAB577(CommandType.ProvideConnectionString, 0, 0, 0, 0, "data source=" + inRepository.File, null);
-            navigator.BABBBBAB577(CommandType.BBABBAAA4390, 0, 0, 0, 0, "", null);
+            navigator.PerformCommand(CommandType.ProvideConnectionString, 0, 0, 0, 0, "data source=" + inRepository.File, null);
+            navigator.PerformCommand(CommandType.BBABBAAA4390, 0, 0, 0, 0, "", null);
             return navigator;
         }
 
@@ -47,7 +47,7 @@ namespace ZalveRo.Tests.Navigator
             TreeView tree = inNavigator.Controls.Find("theTreeControl", true).OfType<Tree>().Single().ABABBBBA5024;
             TreeNode node = tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(n.Nodes.Cast<TreeNode>())).Single(n => (int)n.Tag == inItemID);
             inNavigator.BBBABAAA4374(node);
-            inNavigator.BABBBBAB577(CommandType.SelectedTabPageForSheet, 0, 0, 0, 0, "", null);
+            inNavigator.PerformCommand(CommandType.SelectedTabPageForSheet, 0, 0, 0, 0, "", null);
             return node;
         }
 

@@ -17,7 +17,7 @@ namespace ZalveRo.Tests.Sourcers
             using (CompoundHost host = new CompoundHost())
             {
                 // What the main form sends for an address typed or picked (InternetBrowserNavigateToURL).
-                host.Designer.BABBBBAB577(CommandType.InternetBrowserNavigateToURL, ItemTypeIDfor.Unknown, 0, 0, 0, 0, "file://" + page, null);
+                host.Designer.PerformCommand(CommandType.InternetBrowserNavigateToURL, ItemTypeIDfor.Unknown, 0, 0, 0, 0, "file://" + page, null);
                 for (int i = 0; i < 20; i++)
                 {
                     Application.DoEvents();
@@ -31,7 +31,7 @@ namespace ZalveRo.Tests.Sourcers
 
                 // The browser's report of a reached page (as Navigated and TESTWEBBROWSER send it)
                 // records the address as a tab although the browser holds no page.
-                host.Designer.BABBBBAB577(CommandType.InternetBrowserURLNavigation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, "file://" + page, null);
+                host.Designer.PerformCommand(CommandType.InternetBrowserURLNavigation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, "file://" + page, null);
                 InternetBrowser browser = (InternetBrowser)host.Designer.Controls.Find("theInternetBrowser", true).Single();
                 TabControl tabs = (TabControl)browser.Controls.Find("theTabbedControl", false).Single();
                 Assert.Equal(new[] { page.TrimStart('/') }, tabs.TabPages.Cast<TabPage>().Select(t => t.Text));

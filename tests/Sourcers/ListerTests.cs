@@ -29,7 +29,7 @@ namespace ZalveRo.Tests.Sourcers
                 List<int> shown = new List<int>();
                 ZalveRo.Navigator navigator = NavigatorPages.Open(form, repository, shown);
                 // The navigator's menu opens the lister.
-                navigator.BABBBBAB577(CommandType.OpenLister, 0, 0, 0, 0, "", null);
+                navigator.PerformCommand(CommandType.OpenLister, 0, 0, 0, 0, "", null);
                 BBBABABB5907 lister = NavigatorPages.All(navigator).OfType<BBBABABB5907>().Single();
 
                 Assert.Equal(new[] { "Fast start [11]" }, Search(lister, "fast"));
@@ -51,7 +51,7 @@ namespace ZalveRo.Tests.Sourcers
             using (NavigatorRepository repository = new NavigatorRepository(form))
             {
                 ZalveRo.Navigator navigator = NavigatorPages.Open(form, repository, new List<int>());
-                navigator.BABBBBAB577(CommandType.OpenLister, 0, 0, 0, 0, "", null);
+                navigator.PerformCommand(CommandType.OpenLister, 0, 0, 0, 0, "", null);
                 BBBABABB5907 lister = NavigatorPages.All(navigator).OfType<BBBABABB5907>().Single();
                 Assert.Equal(new[] { "Fast start [11]" }, Search(lister, "fast"));
 
@@ -68,10 +68,10 @@ namespace ZalveRo.Tests.Sourcers
             using (NavigatorRepository repository = new NavigatorRepository(form))
             {
                 ZalveRo.Navigator navigator = NavigatorPages.Open(form, repository, new List<int>());
-                navigator.BABBBBAB577(CommandType.OpenLister, 0, 0, 0, 0, "", null);
+                navigator.PerformCommand(CommandType.OpenLister, 0, 0, 0, 0, "", null);
                 BBBABABB5907 lister = NavigatorPages.All(navigator).OfType<BBBABABB5907>().Single();
 
-                navigator.BABBBBAB577(CommandType.DisplayListerContextMenu, 0, 0, 0, 0, "", null);
+                navigator.PerformCommand(CommandType.DisplayListerContextMenu, 0, 0, 0, 0, "", null);
 
                 Assert.True(lister.ContextMenuStrip.Visible);
                 lister.ContextMenuStrip.Close();

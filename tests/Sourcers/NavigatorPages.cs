@@ -36,14 +36,14 @@ namespace ZalveRo.Tests.Sourcers
             navigator.AABAABBB471 += (sender, command, itemType, stereotypeID, itemID, x, y, parameter, text, image, e) =>
             {
                 if (arrangement.IsNavigatorCommand(command) && command != CommandType.MarkSpotinTree)
-                    navigator.BABBBBAB577(command, itemID, x, y, parameter, text, image);
+                    navigator.PerformCommand(command, itemID, x, y, parameter, text, image);
                 return true;
             };
             navigator.Dock = DockStyle.Fill;
             inForm.Controls.Add(navigator);
             inForm.Show();
-            navigator.BABBBBAB577(CommandType.ProvideConnectionString, 0, 0, 0, 0, "data source=" + inRepository.File, null);
-            navigator.BABBBBAB577(CommandType.BBABBAAA4390, 0, 0, 0, 0, "", null);
+            navigator.PerformCommand(CommandType.ProvideConnectionString, 0, 0, 0, 0, "data source=" + inRepository.File, null);
+            navigator.PerformCommand(CommandType.BBABBAAA4390, 0, 0, 0, 0, "", null);
             return navigator;
         }
     }

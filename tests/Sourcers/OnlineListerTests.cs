@@ -26,12 +26,12 @@ namespace ZalveRo.Tests.Sourcers
                 repository.Insert("tHost", "HostID", 1, "ConnectionServerAddress", "127.0.0.1", "ConnectionDatabaseName", "books", "ConnectionPortIdentifier", "210");
                 ZalveRo.Navigator navigator = NavigatorPages.Open(form, repository, new List<int>());
                 navigator.AABAABBA472 += (sender, attachment, author, year, title, url, e) => navigator.AABBAABB4299(attachment, author, year, title, url);
-                navigator.BABBBBAB577(CommandType.OnlineDatabaseListerSetHost, 0, 0, 0, 0, "1", null);
-                navigator.BABBBBAB577(CommandType.OnlineDatabaseListerSetUse, 0, 0, 0, 0, inUse, null);
-                navigator.BABBBBAB577(CommandType.OnlineDatabaseListerSetSearchTerm, 0, 0, 0, 0, inTerm, null);
+                navigator.PerformCommand(CommandType.OnlineDatabaseListerSetHost, 0, 0, 0, 0, "1", null);
+                navigator.PerformCommand(CommandType.OnlineDatabaseListerSetUse, 0, 0, 0, 0, inUse, null);
+                navigator.PerformCommand(CommandType.OnlineDatabaseListerSetSearchTerm, 0, 0, 0, 0, inTerm, null);
                 if (inRelation != null)
-                    navigator.BABBBBAB577(CommandType.OnlineDatabaseListerSetRelation, 0, 0, 0, 0, inRelation, null);
-                navigator.BABBBBAB577(CommandType.OnlineDatabaseListerSearch, 0, 0, 0, 0, "", null);
+                    navigator.PerformCommand(CommandType.OnlineDatabaseListerSetRelation, 0, 0, 0, 0, inRelation, null);
+                navigator.PerformCommand(CommandType.OnlineDatabaseListerSearch, 0, 0, 0, 0, "", null);
                 DataTable grid = (DataTable)NavigatorPages.All(navigator).OfType<ReferenceSourcer>().Single().Controls.OfType<DataGrid>().Single().DataSource;
                 return grid.Rows.Cast<DataRow>().Select(r => new[] { (string)r["AuthorName"], (string)r["Year"], (string)r["Title"] }).ToList();
             }

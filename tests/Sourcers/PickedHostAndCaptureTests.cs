@@ -26,16 +26,16 @@ namespace ZalveRo.Tests.Sourcers
                 ZalveRo.Navigator navigator = NavigatorPages.Open(form, repository, new List<int>());
                 navigator.AABAABBA472 += (sender, attachment, author, year, title, url, e) => navigator.AABBAABB4299(attachment, author, year, title, url);
                 // The online lister brought forward as the program's self-test does (it fills its host list), then Beta picked there.
-                navigator.BABBBBAB577(CommandType.SelectedTabPageForLister, 0, 0, 0, 0, "", null);
-                navigator.BABBBBAB577(CommandType.SelectedTabPageForOnlineDatabaseLister, 0, 0, 0, 0, "", null);
+                navigator.PerformCommand(CommandType.SelectedTabPageForLister, 0, 0, 0, 0, "", null);
+                navigator.PerformCommand(CommandType.SelectedTabPageForOnlineDatabaseLister, 0, 0, 0, 0, "", null);
                 TabPage page = NavigatorPages.All(navigator).OfType<TabPage>().Single(p => p.Name == "theOnlineDatabaseListerTabPage");
                 ComboBox hosts = NavigatorPages.All(page.Controls.Find("Field_HostSelector", true).Single()).OfType<ComboBox>().Single();
                                 hosts.SelectedIndex = hosts.FindStringExact("Beta");
 
                 Assert.Equal("UKMARC", NavigatorPages.All(page.Controls.Find("Field_ConnectionRecordSyntax", true).Single()).OfType<ComboBox>().Single().Text.Trim());
-                navigator.BABBBBAB577(CommandType.OnlineDatabaseListerSetUse, 0, 0, 0, 0, "_Title", null);
-                navigator.BABBBBAB577(CommandType.OnlineDatabaseListerSetSearchTerm, 0, 0, 0, 0, "knowledge", null);
-                navigator.BABBBBAB577(CommandType.OnlineDatabaseListerSearch, 0, 0, 0, 0, "", null);
+                navigator.PerformCommand(CommandType.OnlineDatabaseListerSetUse, 0, 0, 0, 0, "_Title", null);
+                navigator.PerformCommand(CommandType.OnlineDatabaseListerSetSearchTerm, 0, 0, 0, 0, "knowledge", null);
+                navigator.PerformCommand(CommandType.OnlineDatabaseListerSearch, 0, 0, 0, 0, "", null);
                 DataTable grid = (DataTable)NavigatorPages.All(navigator).OfType<ReferenceSourcer>().Single().Controls.OfType<DataGrid>().Single().DataSource;
                 Assert.Equal("Smith, John", Assert.Single(grid.Rows.Cast<DataRow>())["AuthorName"]);
             }

@@ -26,10 +26,10 @@ namespace ZalveRo.Tests.Sourcers
                 repository.Insert("tHost", "HostID", 1, "ConnectionServerAddress", "127.0.0.1", "ConnectionDatabaseName", "books", "ConnectionPortIdentifier", "210");
                 ZalveRo.Navigator navigator = NavigatorPages.Open(form, repository, new List<int>());
                 navigator.AABAABBA472 += (sender, attachment, author, year, title, url, e) => navigator.AABBAABB4299(attachment, author, year, title, url);
-                navigator.BABBBBAB577(CommandType.OnlineDatabaseListerSetHost, 0, 0, 0, 0, "1", null);
-                navigator.BABBBBAB577(CommandType.OnlineDatabaseListerSetUse, 0, 0, 0, 0, "_Title", null);
-                navigator.BABBBBAB577(CommandType.OnlineDatabaseListerSetSearchTerm, 0, 0, 0, 0, "knowledge", null);
-                navigator.BABBBBAB577(CommandType.OnlineDatabaseListerSearch, 0, 0, 0, 0, "", null);
+                navigator.PerformCommand(CommandType.OnlineDatabaseListerSetHost, 0, 0, 0, 0, "1", null);
+                navigator.PerformCommand(CommandType.OnlineDatabaseListerSetUse, 0, 0, 0, 0, "_Title", null);
+                navigator.PerformCommand(CommandType.OnlineDatabaseListerSetSearchTerm, 0, 0, 0, 0, "knowledge", null);
+                navigator.PerformCommand(CommandType.OnlineDatabaseListerSearch, 0, 0, 0, 0, "", null);
                 ReferenceSourcer references = NavigatorPages.All(navigator).OfType<ReferenceSourcer>().Single();
                 DataTable grid = (DataTable)references.Controls.OfType<DataGrid>().Single().DataSource;
                 Assert.Equal(1, grid.Rows.Count);

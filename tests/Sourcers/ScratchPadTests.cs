@@ -27,11 +27,11 @@ namespace ZalveRo.Tests.Sourcers
                 };
                 Clipboard.SetText("Pump\r\nValve\r\n\r\nPump\r\nTank");
 
-                pad.BABBBBAB577(CommandType.ItemSourcerFillFromClipboard, 0, 0, 0, "");
-                pad.BABBBBAB577(CommandType.ItemSourcerMultiSelectToggle, 0, 0, 0, "");
-                pad.BABBBBAB577(CommandType.ItemSourcerMultiSelectSelectAll, 0, 0, 0, "");
+                pad.PerformCommand(CommandType.ItemSourcerFillFromClipboard, 0, 0, 0, "");
+                pad.PerformCommand(CommandType.ItemSourcerMultiSelectToggle, 0, 0, 0, "");
+                pad.PerformCommand(CommandType.ItemSourcerMultiSelectSelectAll, 0, 0, 0, "");
                 asked.Clear();
-                pad.BABBBBAB577(CommandType.ItemSourcerMultiSelectCreate, 0, 0, 0, "");
+                pad.PerformCommand(CommandType.ItemSourcerMultiSelectCreate, 0, 0, 0, "");
             }
             // One item for each distinct line; the blank and the repeated line give none.
             string create = CommandType.ItemSourcerCreateUsingNameAndDocumentation.ToString();
@@ -55,13 +55,13 @@ namespace ZalveRo.Tests.Sourcers
                 form.Controls.Add(pad);
                 form.Show();
                 Clipboard.SetText("Pump\r\nValve");
-                pad.BABBBBAB577(CommandType.ItemSourcerFillFromClipboard, 0, 0, 0, "");
-                pad.BABBBBAB577(CommandType.ItemSourcerMultiSelectToggle, 0, 0, 0, "");
+                pad.PerformCommand(CommandType.ItemSourcerFillFromClipboard, 0, 0, 0, "");
+                pad.PerformCommand(CommandType.ItemSourcerMultiSelectToggle, 0, 0, 0, "");
                 ListView lines = (ListView)pad.Controls.Find("theLineListView", true)[0];
                 Assert.Null(lines.FocusedItem);
 
-                pad.BABBBBAB577(CommandType.ItemSourcerMultiSelectSelectFromHereUp, 0, 0, 0, "");
-                pad.BABBBBAB577(CommandType.ItemSourcerMultiSelectSelectFromHereDown, 0, 0, 0, "");
+                pad.PerformCommand(CommandType.ItemSourcerMultiSelectSelectFromHereUp, 0, 0, 0, "");
+                pad.PerformCommand(CommandType.ItemSourcerMultiSelectSelectFromHereDown, 0, 0, 0, "");
 
                 Assert.Equal(0, lines.CheckedItems.Count);
             }

@@ -57,8 +57,8 @@ namespace ZalveRo.Tests.Sourcers
         /// <summary>What the Accessor sends for a new .SIX file: the controller creates and fills it.</summary>
         private static ItemSourcerTop Connect(ShapeFunctionality inForm, string inFile)
         {
-            inForm.BABBBBAB577(inForm, CommandType.SetDatabaseType, ItemTypeIDfor.Unknown, 0, 0, 9, 0, 0, "", null, EventArgs.Empty);
-            inForm.BABBBBAB577(inForm, CommandType.ProvideConnectionString, ItemTypeIDfor.Unknown, 0, 0, 1, 0, 0, "data source=" + inFile, null, EventArgs.Empty);
+            inForm.PerformCommand(inForm, CommandType.SetDatabaseType, ItemTypeIDfor.Unknown, 0, 0, 9, 0, 0, "", null, EventArgs.Empty);
+            inForm.PerformCommand(inForm, CommandType.ProvideConnectionString, ItemTypeIDfor.Unknown, 0, 0, 1, 0, 0, "data source=" + inFile, null, EventArgs.Empty);
             return All(inForm).OfType<ItemSourcerTop>().Single();
         }
 
@@ -74,11 +74,11 @@ namespace ZalveRo.Tests.Sourcers
 
                 // The type as the type picker sends it through the main form, name and
                 // documentation typed, then what the Create button sends through the main form.
-                form.BABBBBAB577(top, CommandType.ItemSourcerSetItemType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, ((int)ItemTypeIDfor.Requirement).ToString(), null, EventArgs.Empty);
+                form.PerformCommand(top, CommandType.ItemSourcerSetItemType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, ((int)ItemTypeIDfor.Requirement).ToString(), null, EventArgs.Empty);
                 top.Controls.Find("theNameTextBox", true).Single().Text = "Fast start";
                 top.Controls.Find("theDocumentationTextBox", true).Single().Text = "Customers ask";
                 theShown.Clear();
-                form.BABBBBAB577(top, CommandType.ItemSourcerCreateUsingNameAndDocumentation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(top, CommandType.ItemSourcerCreateUsingNameAndDocumentation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
 
                 Assert.Equal(new[] { "Requirement 0 Fast start / Customers ask" }, asked);
                 Assert.Equal(new[] { "Evaluation expired" }, theShown);
@@ -110,10 +110,10 @@ namespace ZalveRo.Tests.Sourcers
 
                 // The type as the type picker sends it through the main form, then Package picked
                 // in the stereotype box.
-                form.BABBBBAB577(top, CommandType.ItemSourcerSetItemType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, requirement, null, EventArgs.Empty);
+                form.PerformCommand(top, CommandType.ItemSourcerSetItemType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, requirement, null, EventArgs.Empty);
                 top.Controls.Find("theStereotypeComboBox", true).Single().Controls.OfType<ComboBox>().Single().SelectedIndex = 1;
                 top.Controls.Find("theNameTextBox", true).Single().Text = "Fast start";
-                form.BABBBBAB577(top, CommandType.ItemSourcerCreateUsingNameAndDocumentation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(top, CommandType.ItemSourcerCreateUsingNameAndDocumentation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
 
                 Assert.Equal(new[] { 7 }, asked);
             }
@@ -159,10 +159,10 @@ namespace ZalveRo.Tests.Sourcers
                 };
                 // The image sourcer's "from file" (its open dialog given the file) and its Create, as
                 // they come through the main form.
-                form.BABBBBAB577(form, CommandType.ImageSourcerSourceNowFromFile, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.ImageSourcerSourceNowFromFile, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
                 Assert.Equal("Open", theShown.Last());
                 theShown.Clear();
-                form.BABBBBAB577(form, CommandType.ImageSourcerNewImage, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.ImageSourcerNewImage, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
 
                 Assert.Equal(new[] { new System.Drawing.Size(40, 30) }, asked);
                 Assert.Equal(new[] { "Evaluation expired", "About ZalveRo" }, theShown);
@@ -187,7 +187,7 @@ namespace ZalveRo.Tests.Sourcers
                 Assert.True(Clipboard.ContainsImage());
                 theShown.Clear();
                 // The image sourcer's "from clipboard" (Ctrl+V) as it comes through the main form.
-                form.BABBBBAB577(form, CommandType.ImageSourcerSourceNowFromClipboard, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
+                form.PerformCommand(form, CommandType.ImageSourcerSourceNowFromClipboard, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty);
 
                 Assert.Equal(new[] { "From clipboard" }, theShown);
             }

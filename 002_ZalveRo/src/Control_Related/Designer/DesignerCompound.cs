@@ -738,7 +738,7 @@ namespace ZalveRo.Control_Related.Designer
 
 
 
-        public bool BABBBBAB577(CommandType inCommand, ItemTypeIDfor inItemTypeIDfor, int inItemID, int inX, int inY, int inZ, string inText, System.Drawing.Image inImage)
+        public bool PerformCommand(CommandType inCommand, ItemTypeIDfor inItemTypeIDfor, int inItemID, int inX, int inY, int inZ, string inText, System.Drawing.Image inImage)
         {
             // Whiteboard activation and designer selection commands go to the browser tab, help
             // commands go to the helper tab, and everything else is handled below. The result is
