@@ -339,11 +339,11 @@ namespace ZalveRo
 
             // The item ID is stored before the fill. The button handlers reuse it to act on and
             // reload the same item.
-            BAAABABA1908 = inItemID;
+            recordId = inItemID;
 
             AABBABAB457.Clear();
             AABBABAB457.Add("inItemID", SqlDbType.Int);
-            AABBABAB457["inItemID"].Value = BAAABABA1908;
+            AABBABAB457["inItemID"].Value = recordId;
 
             OnFillTable(this, theConsumerType, FillTableType.DocumentTable, AABBABAB457, new EventArgs());
 
@@ -352,12 +352,12 @@ namespace ZalveRo
             if (BBBAABAB537.ABABBABA7076.Count == 0)
             {
                 // We want to call the offline data processor to add items and parents
-                OnIndicateAction(this, CommandType.CreateExtraRecord, ItemTypeIDfor.Document, 0, BAAABABA1908, 0, 0, 0, "", null, new EventArgs());
+                OnIndicateAction(this, CommandType.CreateExtraRecord, ItemTypeIDfor.Document, 0, recordId, 0, 0, 0, "", null, new EventArgs());
                 // The parameter collection is rebuilt, not reused, so the second fill sends
                 // exactly one "inItemID" holding the current item.
                 AABBABAB457.Clear();
                 AABBABAB457.Add("inItemID", SqlDbType.Int);
-                AABBABAB457["inItemID"].Value = BAAABABA1908;
+                AABBABAB457["inItemID"].Value = recordId;
 
                 OnFillTable(this, theConsumerType, FillTableType.DocumentTable, AABBABAB457, new EventArgs());
 
@@ -399,15 +399,15 @@ namespace ZalveRo
         private void thePreviewFileOfDocumentGlassButton_Click(object sender, EventArgs e)
         {
             // Preview sends no reload afterwards, because it does not change the stored item.
-            OnIndicateAction(this, CommandType.PreviewDocument, ItemTypeIDfor.Document, 0, BAAABABA1908, 0, 0, 0, "Need to pass the details of the file in here", null, new EventArgs());
+            OnIndicateAction(this, CommandType.PreviewDocument, ItemTypeIDfor.Document, 0, recordId, 0, 0, 0, "Need to pass the details of the file in here", null, new EventArgs());
         }
 
         private void theCheckInGlassButton_Click(object sender, EventArgs e)
         {
-            OnIndicateAction(this, CommandType.CheckinDocument, ItemTypeIDfor.Document, 0, BAAABABA1908, 0, 0, 0, "", null, new EventArgs());
+            OnIndicateAction(this, CommandType.CheckinDocument, ItemTypeIDfor.Document, 0, recordId, 0, 0, 0, "", null, new EventArgs());
             // The panel reloads after check-in so the file details and button states match the
             // stored item.
-            ABBBABBB1927(BAAABABA1908, false);
+            ABBBABBB1927(recordId, false);
         }
         private void theCheckOutGlassButton_Click(object sender, EventArgs e)
         {
@@ -415,25 +415,25 @@ namespace ZalveRo
             // nothing is sent and the panel is not reloaded.
             if (MessageBox.Show("Do you want checkout for this document to allow changes?", "Confirm Checkout?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                OnIndicateAction(this, CommandType.CheckoutDocument, ItemTypeIDfor.Document, 0, BAAABABA1908, 0, 0, 0, "", null, new EventArgs());
-                ABBBABBB1927(BAAABABA1908, false);
+                OnIndicateAction(this, CommandType.CheckoutDocument, ItemTypeIDfor.Document, 0, recordId, 0, 0, 0, "", null, new EventArgs());
+                ABBBABBB1927(recordId, false);
             }
         }
         private void theUndoCheckOutGlassButton_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("Do you want to undo the checkout for this document?", "Confirm Undo Checkout?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                OnIndicateAction(this, CommandType.UndoDocumentCheckout, ItemTypeIDfor.Document, 0, BAAABABA1908, 0, 0, 0, "", null, new EventArgs());
+                OnIndicateAction(this, CommandType.UndoDocumentCheckout, ItemTypeIDfor.Document, 0, recordId, 0, 0, 0, "", null, new EventArgs());
 
-                ABBBABBB1927(BAAABABA1908, false);
+                ABBBABBB1927(recordId, false);
             }
         }
         private void theClearFileContentsGlassButton_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("Clear File from this ZalveRo Document Item?", "Clear?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                OnIndicateAction(this, CommandType.ClearFileFromDocument, ItemTypeIDfor.Document, 0, BAAABABA1908, 0, 0, 0, "", null, new EventArgs());
-                ABBBABBB1927(BAAABABA1908, false);
+                OnIndicateAction(this, CommandType.ClearFileFromDocument, ItemTypeIDfor.Document, 0, recordId, 0, 0, 0, "", null, new EventArgs());
+                ABBBABBB1927(recordId, false);
             }
         }
         #endregion

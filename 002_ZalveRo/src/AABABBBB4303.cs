@@ -445,12 +445,12 @@ namespace ZalveRo
                 this.FillAndLoad();
 
             // The stored ID is used for the fill parameter below.
-            this.BAAABABA1908 = AAAAABAB7417;
+            this.recordId = AAAAABAB7417;
 
             //Fill in main table
             this.AABBABAB457.Clear();
             this.AABBABAB457.Add("inItemID", System.Data.SqlDbType.Int);
-            this.AABBABAB457["inItemID"].Value = this.BAAABABA1908;
+            this.AABBABAB457["inItemID"].Value = this.recordId;
             this.OnFillTable(this, this.theConsumerType, FillTableType.OutputStyleSetTable, AABBABAB457, new System.EventArgs());
 
             // Hydrate

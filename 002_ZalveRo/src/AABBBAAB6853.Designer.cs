@@ -1371,7 +1371,7 @@ namespace ZalveRo {
             if (!FilledAndLoadedOnce) {
                 Field_ImageID.Visible = false;
             }
-            BAAABABA1908 = inThisItemID;
+            recordId = inThisItemID;
             Field_Name.ABBBABBB1927(inName, inAllowEdit);
             Field_Deleted.ABBBABBB1927(inDeleted, inAllowEdit);
             if (AAABAABA492(inItemTypeID)) {
@@ -1597,7 +1597,7 @@ namespace ZalveRo {
                 BAAAABBA1912(sender, "DisplayImage", "1", null, false, false, e);
             }
             OnIndicateAction(this, CommandType.AAABABBB3303, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
-            OnIndicateAction(this, CommandType.ABBAAABA3228, ItemTypeIDfor.Unknown, 0, BAAABABA1908, 0, 0, 1, "", null, new System.EventArgs());
+            OnIndicateAction(this, CommandType.ABBAAABA3228, ItemTypeIDfor.Unknown, 0, recordId, 0, 0, 1, "", null, new System.EventArgs());
             if (inMessage == "0") {
                 OnIndicateAction(this, CommandType.HideImages, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
             } else {

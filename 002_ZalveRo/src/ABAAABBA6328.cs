@@ -192,7 +192,7 @@ namespace ZalveRo
 				FillAndLoad();
 			}
 
-			BAAABABA1908 = inItemID;
+			recordId = inItemID;
 
 			// The attribute table stays null until its first fill. Clearing it stops old rows from
 			// being applied again. If the fill returns no row, the fields keep their previous
@@ -200,7 +200,7 @@ namespace ZalveRo
 			if( BBBAABAB537.ABBAAABA7068 != null ) BBBAABAB537.ABBAAABA7068.Clear();
 			AABBABAB457.Clear();
 			AABBABAB457.Add( "inItemID", System.Data.SqlDbType.Int );
-			AABBABAB457[ "inItemID" ].Value = BAAABABA1908;
+			AABBABAB457[ "inItemID" ].Value = recordId;
 
 			OnFillTable( this, consumerType, FillTableType.AttributeTable, AABBABAB457, new System.EventArgs() );
 

@@ -219,13 +219,13 @@ namespace ZalveRo
 
       // Stored before the fill request so handlers reacting to the request see the item now being
       // loaded.
-      BAAABABA1908 = inItemID;
+      recordId = inItemID;
 
       // clear parameters to avoid carry over parameters from one reload to another
 	    AABBABAB457.Clear();
 
       AABBABAB457.Add("inItemID", SqlDbType.Int);
-      AABBABAB457["inItemID"].Value = BAAABABA1908;
+      AABBABAB457["inItemID"].Value = recordId;
 
       OnFillTable(this, MyConsumerType, FillTableType.ActorTable, this.AABBABAB457, new EventArgs());
 

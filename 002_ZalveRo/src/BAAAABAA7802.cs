@@ -146,14 +146,14 @@ namespace ZalveRo
 			}
 
 			// Stored first because the query parameter below is read from this value.
-			BAAABABA1908 = AAAAABAB7417;
+			recordId = AAAAABAB7417;
 
 			// The same parameter collection is shared with FillAndLoad, so it is cleared before
 			// the item ID parameter is added.
 			AABBABAB457.Clear();
 
 			AABBABAB457.Add("inItemID", SqlDbType.Int);
-			AABBABAB457["inItemID"].Value = BAAABABA1908;
+			AABBABAB457["inItemID"].Value = recordId;
 			OnFillTable(this, consumerType, FillTableType.StereotypeTable, AABBABAB457, new EventArgs());
 
 			// load data into fields

@@ -1303,14 +1303,14 @@ namespace ZalveRo {
                 this.FillAndLoad();
             }
 
-            BAAABABA1908 = inItemID;
+            recordId = inItemID;
 
             // First fill the view table...
             this.AABBABAB457.Clear();
             // This is the only parameter the style table fill receives. It is cleared and rebuilt
             // on each load, so no lookup parameters carry over into it.
             this.AABBABAB457.Add("inItemID", SqlDbType.Int);
-            this.AABBABAB457["inItemID"].Value = this.BAAABABA1908;
+            this.AABBABAB457["inItemID"].Value = this.recordId;
 
 
             this.OnFillTable(

@@ -1140,12 +1140,12 @@ namespace ZalveRo
 
             // Stored before the query, because the parameter and the later saves both use the
             // current item id.
-            base.BAAABABA1908 = inItemID;
+            base.recordId = inItemID;
 
             // The parameter list is reset, so only inItemID goes with the record query.
             AABBABAB457.Clear();
             AABBABAB457.Add("inItemID", SqlDbType.Int);
-            AABBABAB457["inItemID"].Value = base.BAAABABA1908;
+            AABBABAB457["inItemID"].Value = base.recordId;
 
             OnFillTable(this, theConsumerType, FillTableType.CitationStyleTable, AABBABAB457, new EventArgs());
 

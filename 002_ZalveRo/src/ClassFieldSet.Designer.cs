@@ -195,10 +195,10 @@ namespace ZalveRo
                 FillAndLoad();
             }
 
-            this.BAAABABA1908 = inParentID;	// Set the global parent id
+            this.recordId = inParentID;	// Set the global parent id
 
             this.AABBABAB457.Clear();
-            this.AABBABAB457.Add("inItemID", SqlDbType.Int).Value = this.BAAABABA1908;
+            this.AABBABAB457.Add("inItemID", SqlDbType.Int).Value = this.recordId;
             this.OnFillTable(this, this.theConsumerType, FillTableType.ClassTable, AABBABAB457, new EventArgs());
 
             // Load the specific part of the set we are for...

@@ -137,7 +137,7 @@ namespace ZalveRo
             
             // The identifier is kept on the field set as well as passed to the fill, so other code
             // sees which item is loaded.
-            this.BAAABABA1908 = inItemIdentifier;
+            this.recordId = inItemIdentifier;
             
             // Clearing first keeps parameters from earlier fills out of the host query.
             this.AABBABAB457.Clear();
@@ -146,9 +146,9 @@ namespace ZalveRo
             // renaming it here alone breaks the lookup.
             this.AABBABAB457.Add("inItemID", SqlDbType.Int);
             
-            // BAAABABA1908 is read back rather than inItemIdentifier, so the value sent always
+            // recordId is read back rather than inItemIdentifier, so the value sent always
             // matches what was stored above.
-            this.AABBABAB457["inItemID"].Value = this.BAAABABA1908;
+            this.AABBABAB457["inItemID"].Value = this.recordId;
             
             // Retrieve the filling data and do what it says.
             this.OnFillTable(this, this.ConsumerType, FillTableType.HostTable, this.AABBABAB457, new EventArgs());

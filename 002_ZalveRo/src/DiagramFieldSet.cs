@@ -225,14 +225,14 @@ namespace ZalveRo
 			if(!FilledAndLoadedOnce==true)
 				FillAndLoad();
 
-			BAAABABA1908 = inItemID;
+			recordId = inItemID;
 
 			// The same AABBABAB457 collection was used for the lookup fills, so it is cleared
 			// before the item ID is added.
 			AABBABAB457.Clear();
 
 			AABBABAB457.Add("inItemID",SqlDbType.Int);
-			AABBABAB457["inItemID"].Value=BAAABABA1908;
+			AABBABAB457["inItemID"].Value=recordId;
 
 			// The fill request is expected to come back through ReceiveTable and set
 			// BBBAABAB537.BAAAAAAB7037 before the loop below reads it.

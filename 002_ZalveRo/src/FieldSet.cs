@@ -13,7 +13,7 @@ namespace ZalveRo
 	public class BAAABBAA1906 : ZalveRo.Utility.BBBABBBA528
 	{
 		private string BAAABABB1907 = "";
-		protected int BAAABABA1908 = 0;
+		protected int recordId = 0;
 		protected bool FilledAndLoadedOnce = false;
 		protected string BAAABAAB1909 = "";
 		private System.ComponentModel.Container components = null;
@@ -81,9 +81,9 @@ namespace ZalveRo
 				DiagramsTreesField.BAAABABB1907 = BAAABABB1907;
 				DiagramsTreesField.BABBABAA4682 = inFieldName;
 				DiagramsTreesField.BABBAABB4683 = inUpdateValue;
-				// BAAABABA1908 stays 0 until a derived panel sets it, so earlier updates carry record
+				// recordId stays 0 until a derived panel sets it, so earlier updates carry record
 				// 0.
-				DiagramsTreesField.ABAABBBB4271 = BAAABABA1908;
+				DiagramsTreesField.ABAABBBB4271 = recordId;
 				// The text and binary values travel together; either may be null, and neither is
 				// checked here.
 				DiagramsTreesField.ABBBABAA3722 = inUpdateValueByteArray;

@@ -136,7 +136,7 @@ namespace ZalveRo
                 }
             // 
             // Set itemID to the item ID of the record.
-            BAAABABA1908 = inItemID;
+            recordId = inItemID;
             // 
             // Pass the item ID as the parameter of the fill request below.
             AABBABAB457.Clear();
@@ -146,7 +146,7 @@ namespace ZalveRo
             AABBABAB457.Add("inItemID", SqlDbType.Int);
             // The item ID is set before the fill request, so the returned style rows belong to
             // this item.
-            AABBABAB457["inItemID"].Value = BAAABABA1908;
+            AABBABAB457["inItemID"].Value = recordId;
             // 
             // Fill the figure and table style table for the item
             OnFillTable(this, // Sender

@@ -1086,12 +1086,12 @@ namespace ZalveRo
 				this.FillAndLoad();
 			}
 			// The id is kept for the update calls made later by the field handlers.
-			BAAABABA1908 = inItemID;//save id here for ease of use
+			recordId = inItemID;//save id here for ease of use
 			// The parameter collection is shared with FillAndLoad, which clears it too. It must
 			// hold only "inItemID" when the style table is requested.
 			AABBABAB457.Clear();
 			AABBABAB457.Add("inItemID", System.Data.SqlDbType.Int);
-			AABBABAB457["inItemID"].Value = BAAABABA1908;
+			AABBABAB457["inItemID"].Value = recordId;
 			// BBBAABAB537.AABBABAB7113 is read right after this call, so the fill has to complete
 			// synchronously through BABBABAB585 before OnFillTable returns.
 			OnFillTable(this, theConsumerType, FillTableType.FootnoteStyleTable, AABBABAB457, new EventArgs());

@@ -106,7 +106,7 @@ namespace ZalveRo
 		/// </summary>
 		public bool ABBBABBB1927(int inItemID, bool inAllowEdit)
 		{
-			this.BAAABABA1908 = inItemID;
+			this.recordId = inItemID;
 			this.AABBABAB457.Clear();
 			this.AABBABAB457.Add("inItemID", System.Data.SqlDbType.Int).Value = inItemID;
 			this.OnFillTable(this, ConsumerType.BABBAABB3915, FillTableType.ModelTable, this.AABBABAB457, new System.EventArgs());

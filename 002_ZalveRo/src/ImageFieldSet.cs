@@ -146,10 +146,10 @@ namespace ZalveRo
         {
             // Layout is held off while the picture is swapped. It is resumed before returning.
             this.SuspendLayout();
-            this.BAAABABA1908 = inParentID;
+            this.recordId = inParentID;
 
             this.AABBABAB457.Clear();
-            this.AABBABAB457.Add("inItemID", SqlDbType.Int).Value = this.BAAABABA1908;
+            this.AABBABAB457.Add("inItemID", SqlDbType.Int).Value = this.recordId;
             this.OnFillTable(this, this.theConsumerType, FillTableType.ImageTable, AABBABAB457, new EventArgs());
 
             // Load the specific part of the set we are for...
@@ -265,7 +265,7 @@ namespace ZalveRo
 
                     // Reload from the database so the picture box shows what ImageTable holds
                     // after the two updates above. Editing is re-enabled at the same time.
-                    this.ABBBABBB1927(BAAABABA1908, true);
+                    this.ABBBABBB1927(recordId, true);
                 }
             }
         }

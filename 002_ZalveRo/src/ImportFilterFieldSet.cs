@@ -1082,12 +1082,12 @@ namespace ZalveRo
 				FillAndLoad();
 			}
 
-			BAAABABA1908 = inItemID;
+			recordId = inItemID;
 			// Clearing first leaves inItemID as the only parameter on the filter-table request.
 			// The lookup requests in FillAndLoad leave the shared collection empty.
 			AABBABAB457.Clear();
 			AABBABAB457.Add("inItemID", System.Data.SqlDbType.Int);
-			AABBABAB457["inItemID"].Value						= BAAABABA1908;
+			AABBABAB457["inItemID"].Value						= recordId;
 			// The rows are read from theFillTableInstruction right after this request. If the
 			// request returns no rows, no field is loaded or enabled, yet the method still returns
 			// true.

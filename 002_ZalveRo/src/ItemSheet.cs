@@ -990,7 +990,7 @@ namespace ZalveRo
             theItemIDComboBox.Text = inItemID.ToString().Trim();
             ItemIDComboBeingLoaded = false;
 
-            BAAABABA1908 = inItemID;
+            recordId = inItemID;
             #region Fetch the detail
             AABBABAB457.Clear();
             AABBABAB457.Add("inItemID", SqlDbType.Int);
@@ -1010,7 +1010,7 @@ namespace ZalveRo
                 foreach (tItemDataSet.tItemRow theRow in BBBAABAB537.ABBBAAAB7053)
                 {
                     CurrentItemRow = theRow;
-                    BAAABABA1908 = theRow.ItemID;
+                    recordId = theRow.ItemID;
                     theCurrentItemName = theRow.Name.Trim();
 
                     // Whole days between creation and last update, from dates only. Created 1
@@ -1387,23 +1387,23 @@ namespace ZalveRo
             // for the current item.
             if (theTabControl.SelectedTab == PageAppears && !AppearsLoaded)
             {
-                LoadAppearsOn(BAAABABA1908);
+                LoadAppearsOn(recordId);
             }
 
             if (theTabControl.SelectedTab == PageLinkedTo && !LinkToLoaded)
             {
-                LoadLinkedTo(BAAABABA1908);
+                LoadLinkedTo(recordId);
             }
 
             if (theTabControl.SelectedTab == PageImageUsed && !ImageUsedLoaded)
             {
-                LoadImageUsed(BAAABABA1908);
+                LoadImageUsed(recordId);
             }
 
             // Colours are reloaded on every visit to the tab, with no loaded flag.
             if (theTabControl.SelectedTab == PageColours)
             {
-                LoadColours(BAAABABA1908);
+                LoadColours(recordId);
             }
             #endregion
         }

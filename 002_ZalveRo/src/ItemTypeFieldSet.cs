@@ -407,7 +407,7 @@ namespace ZalveRo
 			{
 				FillAndLoad();
 			}
-			BAAABABA1908 = inItemID;
+			recordId = inItemID;
 			if (((object) BBBAABAB537.ABABABBA7080 == null))
 			{
 				BBBAABAB537.ABABABBA7080 = (new tItemTypeDataSet.tItemTypeDataTable());
@@ -421,7 +421,7 @@ namespace ZalveRo
 			((System.Data.SqlClient.SqlParameterCollection) AABBABAB457).Clear();
 			AABBABAB457.Add("inItemID", System.Data.SqlDbType.Int);
 			// The parameter name must match the one the fill for ItemTypeTable reads.
-			AABBABAB457["inItemID"].Value = (BAAABABA1908);
+			AABBABAB457["inItemID"].Value = (recordId);
 			OnFillTable(this, theConsumerType, FillTableType.ItemTypeTable
 			, AABBABAB457, new System.EventArgs());
 			foreach (tItemTypeDataSet.tItemTypeRow record in BBBAABAB537.ABABABBA7080)

@@ -282,14 +282,14 @@ namespace ZalveRo
 			if (!FilledAndLoadedOnce)
 				FillAndLoad();
 			
-			BAAABABA1908 = inID;
+			recordId = inID;
 			// Clears parameters left from FillAndLoad or an earlier record, so inItemID is added
 			// only once.
 			AABBABAB457.Clear();
 
 			// Fetch the database info we need to display
 			AABBABAB457.Add("inItemID", SqlDbType.Int);
-			AABBABAB457["inItemID"].Value = BAAABABA1908;
+			AABBABAB457["inItemID"].Value = recordId;
 			
 			OnFillTable(this, ConsumerType, FillTableType.OperationTable, AABBABAB457, EventArgs.Empty);
 

@@ -126,10 +126,10 @@ namespace ZalveRo
 				FillAndLoad();
 			}
 			// Kept so later edits know which package they belong to.
-			BAAABABA1908=inItemID;
+			recordId=inItemID;
 			AABBABAB457.Clear();
 			AABBABAB457.Add("inItemID", SqlDbType.Int);
-			AABBABAB457["inItemID"].Value=BAAABABA1908;
+			AABBABAB457["inItemID"].Value=recordId;
 			OnFillTable(this,m_eConsumerType,FillTableType.PackageTable,AABBABAB457,new EventArgs());
 
 			// One record is expected per ID. If several come back, the last one wins. If none do,

@@ -262,14 +262,14 @@ namespace ZalveRo {
             if (this.FilledAndLoadedOnce==false) {
                 this.FillAndLoad();
             }
-            // BAAABABA1908 must be set before building the parameter, because the parameter value is
+            // recordId must be set before building the parameter, because the parameter value is
             // read from it.
-            this.BAAABABA1908 = inItemID;
+            this.recordId = inItemID;
             // The parameter list is cleared first so that repeated loads do not add a second
             // "inItemID" entry.
             this.AABBABAB457.Clear();
             this.AABBABAB457.Add("inItemID", System.Data.SqlDbType.Int);
-            this.AABBABAB457["inItemID"].Value = this.BAAABABA1908;
+            this.AABBABAB457["inItemID"].Value = this.recordId;
             // The rows are read straight after this call, so OnFillTable must have delivered the
             // table through ReceiveTable by the time it returns. Otherwise the loop below shows
             // the previous item's rows.

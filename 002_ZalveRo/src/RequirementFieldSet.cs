@@ -690,12 +690,12 @@ namespace ZalveRo {
 			// Lookup lists must be in place before the record loads, so that each BABABBAB7505
 			// can resolve the ID it is given against a filled data source.
 			if (!FilledAndLoadedOnce) FillAndLoad();
-			BAAABABA1908 = inItemID;
+			recordId = inItemID;
 			// FillAndLoad leaves its own parameter state in AABBABAB457, so the collection is
 			// cleared again here. Only inItemID should go with the record request.
 			AABBABAB457.Clear();
 			AABBABAB457.Add("inItemID", System.Data.SqlDbType.Int);
-			AABBABAB457["inItemID"].Value = BAAABABA1908;
+			AABBABAB457["inItemID"].Value = recordId;
 			OnFillTable(this, ConsumerType_, FillTableType.RequirementTable, AABBABAB457, new EventArgs());
 
 			// The loop loads whatever rows the last RequirementTable fill left in the data set.

@@ -215,9 +215,9 @@ namespace ZalveRo
 			
 			// Each load runs with only the item ID as a parameter, so it must be cleared of
 			// anything left over from the lookup requests.
-			BAAABABA1908 = inItemID;
+			recordId = inItemID;
 			AABBABAB457.Clear();
-			AABBABAB457.Add("inItemID", SqlDbType.Int).Value = BAAABABA1908;
+			AABBABAB457.Add("inItemID", SqlDbType.Int).Value = recordId;
 
 			OnFillTable(this, consumerType, FillTableType.SearchAttributeTable, AABBABAB457, EventArgs.Empty);
 

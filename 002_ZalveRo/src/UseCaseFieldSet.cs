@@ -511,11 +511,11 @@ namespace ZalveRo
             }
 			
 
-            BAAABABA1908 = inItemID;
+            recordId = inItemID;
             AABBABAB457.Clear();
             // The parameter name must match what the UseCaseTable fill expects for the item key.
             AABBABAB457.Add("inItemID", SqlDbType.Int);
-            AABBABAB457["inItemID"].Value = BAAABABA1908;
+            AABBABAB457["inItemID"].Value = recordId;
             OnFillTable(this, GetMyProvider, FillTableType.UseCaseTable, AABBABAB457, new System.EventArgs());
 
             // If no row comes back, the fields keep the values of the previously loaded record. If

@@ -115,14 +115,14 @@ namespace ZalveRo
 				FillAndLoad();
 			}
 
-			BAAABABA1908 = inItemID;
+			recordId = inItemID;
 
 			// Cleared first so only this item's ID is sent, not parameters left from an earlier
 			// call.
 			AABBABAB457.Clear();
 
 			AABBABAB457.Add(@"inItemID", global::System.Data.SqlDbType.Int);
-			AABBABAB457[@"inItemID"].Value = BAAABABA1908;
+			AABBABAB457[@"inItemID"].Value = recordId;
 			
 			// The table is not here yet when this returns true; it arrives later through
 			// ReceiveTable, which stores it in DataCache.

@@ -25,7 +25,7 @@ namespace ZalveRo.Tests.Base
 
             public void LoadRecord(int inItemID, bool inDeleted)
             {
-                BAAABABA1908 = inItemID;
+                recordId = inItemID;
                 Field_Deleted.ABBBABBB1927(inDeleted, true);
             }
 
