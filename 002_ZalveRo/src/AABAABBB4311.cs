@@ -63,7 +63,7 @@ namespace ZalveRo
             AABBABBA456.SetToolTip(thePreviewFileOfDocumentGlassButton, "Preview this Document without checking it out for editing");
             // The field values come from the "tDocument" table, which is selected here after the
             // fields and buttons exist.
-            BAAABAAA1910("tDocument");
+            SetTableName("tDocument");
             // Check out and undo are hidden and disabled on every new panel. Both share one
             // location, so only one of them can usefully show at a time.
             theCheckOutGlassButton.Enabled = false;

@@ -48,7 +48,7 @@ namespace ZalveRo
             this.InitializeComponent();
             // Binds this panel to the output style set table, which matches the "inItemID" load
             // below.
-            BAAABAAA1910("tOutputStyleSet");
+            SetTableName("tOutputStyleSet");
         }
 
 

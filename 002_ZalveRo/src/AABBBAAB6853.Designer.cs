@@ -175,7 +175,7 @@ namespace ZalveRo {
             HandleWork_theCitationStyleFieldSet();
             HandleWork_theOutputStyleSetFieldSet();
 
-            BAAABAAA1910("tItem");
+            SetTableName("tItem");
             HideUnrelatedFieldSets(ItemTypeIDfor.Unknown);
 		    ABAAAAAB445 = System.Drawing.Color.Transparent;
 		    ABAAAAAA446 = System.Drawing.Color.Transparent;

@@ -36,7 +36,7 @@ namespace ZalveRo
 
 
 			InitializeComponent();
-			BAAABAAA1910( "tAttribute" );
+			SetTableName( "tAttribute" );
 		}
 		
 		/// <summary> 

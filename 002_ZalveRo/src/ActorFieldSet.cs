@@ -34,7 +34,7 @@ namespace ZalveRo
       BAAAABAB1913(inResourceManager, inCultureInfo);      
       InitializeComponent();
       // Names the table whose record this panel edits; changes are sent back against "tActor".
-      BAAABAAA1910("tActor");
+      SetTableName("tActor");
     }
 
     #region Dispose

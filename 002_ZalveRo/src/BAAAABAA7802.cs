@@ -25,7 +25,7 @@ namespace ZalveRo
 			// The resources and culture are set up before the designer code creates the fields.
 			BAAAABAB1913(inResourceManager, inCultureInfo);
 			InitializeComponent();
-			BAAABAAA1910("tStereotype");
+			SetTableName("tStereotype");
 		}
 
 		protected override void Dispose( bool disposing )

@@ -104,7 +104,7 @@ namespace ZalveRo {
             InitializeComponent();
             // The table name is set after the controls exist. The column names passed to
             // UpdateField by the handlers below are columns of this table.
-            BAAABAAA1910("tBibliographyStyle");
+            SetTableName("tBibliographyStyle");
         }
 
         /// <summary>

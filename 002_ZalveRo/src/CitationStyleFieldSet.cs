@@ -157,7 +157,7 @@ namespace ZalveRo
             // controls already on the panel.
             this.DoCreateControls();
             // The tab stop set is looked up by this table name.
-            this.BAAABAAA1910("tCitationStyle");
+            this.SetTableName("tCitationStyle");
         }
 
         protected override void Dispose(bool disposing)

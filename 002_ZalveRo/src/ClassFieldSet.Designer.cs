@@ -23,7 +23,7 @@ namespace ZalveRo
 			this.BAAAABAB1913(inResourceManager,inCultureInfo);
 			// This call is required by the Windows.Forms Designer.
 			this.InitializeComponent();
-			this.BAAABAAA1910("tClass");
+			this.SetTableName("tClass");
 		}
 
 		/// <summary> 

@@ -152,7 +152,7 @@ namespace ZalveRo
             this.BAAAABAB1913(inResourceManager, inCultureInfo);
             this.InitializeComponent();
             
-            this.BAAABAAA1910("tHost");
+            this.SetTableName("tHost");
         }
 
         /// <summary>

@@ -35,7 +35,7 @@ namespace ZalveRo
 			InitializeComponent();
 			// The type code is set only after InitializeComponent, so the designer-built fields
 			// exist before the panel adjusts its display for that type.
-			BAAABAAA1910("tDiagram");
+			SetTableName("tDiagram");
 		}
 
 		/// <summary>

@@ -59,7 +59,7 @@ namespace ZalveRo
 
 		
 		/*********************************************************************************/
-		public void BAAABAAA1910(string inTableName)
+		public void SetTableName(string inTableName)
 		{
 			BAAABABB1907 = inTableName;
 		}
@@ -74,7 +74,7 @@ namespace ZalveRo
 		protected void BAAAABBA1912(object sender, string inFieldName, string inUpdateValue, byte[] inUpdateValueByteArray, bool inReloadCurrentDiagram, bool inReloadCurrentTreeNode, System.EventArgs e)
 		{
 			// An empty table name drops the change silently: no record is built and OnUpdateField
-			// is never called, so BAAABAAA1910 must run before any field is edited.
+			// is never called, so SetTableName must run before any field is edited.
 			if (BAAABABB1907 != "")
 			{
 				BABBABAB4681 DiagramsTreesField = new BABBABAB4681(); 

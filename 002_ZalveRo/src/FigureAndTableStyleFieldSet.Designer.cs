@@ -42,7 +42,7 @@ namespace ZalveRo
             {
             base.BAAAABAB1913(inResourceManager, inCultureInfo);
             InitializeComponent();
-            base.BAAABAAA1910("tFigureAndTableStyle");
+            base.SetTableName("tFigureAndTableStyle");
             }
 
         /// <summary>

@@ -107,14 +107,14 @@ namespace ZalveRo
 
 		/// <summary>
 		/// BAAAABAB1913 runs before InitializeComponent, so whatever it sets up already exists
-		/// while the controls are built. BAAABAAA1910 gets the table name only after all fields
+		/// while the controls are built. SetTableName gets the table name only after all fields
 		/// exist.
 		/// </summary>
 		public BABBAAAA3918(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
 			BAAAABAB1913(inResourceManager, inCultureInfo);
 			InitializeComponent();
-			BAAABAAA1910("tFootnoteStyle");
+			SetTableName("tFootnoteStyle");
 		}
 
 

@@ -40,7 +40,7 @@ namespace ZalveRo
             // This call is required by the Windows.Forms Designer.
             this.InitializeComponent();
 
-            this.BAAABAAA1910("tImage");
+            this.SetTableName("tImage");
         }
 
         /// <summary> 

@@ -94,7 +94,7 @@ namespace ZalveRo
 			BAAAABAB1913(inResourceManager, inCultureInfo);
 			InitializeComponent();
 			// Saved changes are sent against this table name.
-			BAAABAAA1910("tImportFilter");
+			SetTableName("tImportFilter");
 		}
 
 		protected override void Dispose( bool disposing )

@@ -402,7 +402,7 @@ namespace ZalveRo
             // The sheet's own fill instruction is addressed to this viewer, so results routed back
             // through BABBABAB585 land in BBBAABAB537.
             BBBAABBA536.BAAABABA7028 = ConsumerType.DiagramViewer;
-            BAAABAAA1910("tItem");
+            SetTableName("tItem");
 
             theAttributeFieldSet = new AABBBAAB6853(BBBABBAA530, BBBABABB531, theDatabaseImageLocation);
             //

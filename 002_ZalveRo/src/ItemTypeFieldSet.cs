@@ -27,7 +27,7 @@ namespace ZalveRo
 			InitializeComponent();
 			// The table name is set after the controls exist. SaveField handlers use it to know
 			// which table the edits go to.
-			BAAABAAA1910("tItemType");
+			SetTableName("tItemType");
 		}
 
 		protected override void Dispose(bool disposing)

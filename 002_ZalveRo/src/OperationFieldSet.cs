@@ -49,7 +49,7 @@ namespace ZalveRo
 			InitializeComponent();
 
 			// Names the table that UpdateRecord writes the reported field changes to.
-			BAAABAAA1910("tOperation");
+			SetTableName("tOperation");
 		}
 
 		protected override void Dispose( bool disposing )

@@ -22,7 +22,7 @@ namespace ZalveRo
 		{
 			BAAAABAB1913(inResourceManager,inCultureInfo);
 			InitializeComponent();
-			BAAABAAA1910("tPackage");
+			SetTableName("tPackage");
 		}
 		#endregion
 

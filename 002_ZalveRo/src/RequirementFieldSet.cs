@@ -69,7 +69,7 @@ namespace ZalveRo {
 		{
 			BAAAABAB1913(inResourceManager, inCultureInfo);
 			InitializeComponent();
-			BAAABAAA1910("tRequirement");
+			SetTableName("tRequirement");
 		}
 
 		protected override void Dispose( bool disposing )

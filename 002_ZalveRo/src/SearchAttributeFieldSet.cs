@@ -36,7 +36,7 @@ namespace ZalveRo
 
 			// This table name should match the table that LoadRecord fills and the columns passed
 			// in the update handlers.
-			BAAABAAA1910("tSearchAttribute");
+			SetTableName("tSearchAttribute");
 		}
 
 		protected override void Dispose( bool disposing )

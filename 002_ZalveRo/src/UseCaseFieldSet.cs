@@ -66,7 +66,7 @@ namespace ZalveRo
 
 			InitializeComponent();
 
-			BAAABAAA1910("tUseCase");
+			SetTableName("tUseCase");
 		}
 
 		/// <summary> 

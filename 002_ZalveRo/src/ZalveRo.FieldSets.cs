@@ -54,7 +54,7 @@ namespace ZalveRo
 			BAAAABAB1913(inResourceManager, inCultureInfo);
 			InitializeComponent();
 
-			BAAABAAA1910(@"tEditingForField");
+			SetTableName(@"tEditingForField");
 		}
 
 		/// <summary> 

@@ -18,7 +18,7 @@ namespace ZalveRo.Tests.Base
 
             public OptionsFieldSet()
             {
-                BAAABAAA1910("tItem");
+                SetTableName("tItem");
                 Controls.Add(Field_Deleted);
                 Field_Deleted.BABBBBBB4671 += new Field.BABBBBAA4674(Field_Deleted_UpdateRecord);
             }
