@@ -491,71 +491,71 @@ namespace ZalveRo
         /// </summary>
         private void Field_BasedUpon_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.BAAAABBA1912(sender, "BasedUpon", inMessage, null, false, false, e);
+            this.UpdateField(sender, "BasedUpon", inMessage, null, false, false, e);
         }
 
         private void Field_Category_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.BAAAABBA1912(sender, "Category", inMessage, null, false, false, e);
+            this.UpdateField(sender, "Category", inMessage, null, false, false, e);
         }
 
         private void Field_Comments_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.BAAAABBA1912(sender, "Comments", inMessage, null, false, false, e);
+            this.UpdateField(sender, "Comments", inMessage, null, false, false, e);
         }
 
         private void Field_Limitations_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.BAAAABBA1912(sender, "Limitations", inMessage, null, false, false, e);
+            this.UpdateField(sender, "Limitations", inMessage, null, false, false, e);
         }
 
         private void Field_CitationStyleID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.BAAAABBA1912(sender, "CitationStyleID", inMessage, null, false, false, e);
+            this.UpdateField(sender, "CitationStyleID", inMessage, null, false, false, e);
         }
 
         private void Field_FigureAndTableStyleID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.BAAAABBA1912(sender, "FigureAndTableStyleID", inMessage, null, false, false, e);
+            this.UpdateField(sender, "FigureAndTableStyleID", inMessage, null, false, false, e);
         }
 
         private void Field_FootnoteStyleID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.BAAAABBA1912(sender, "FootnoteStyleID", inMessage, null, false, false, e);
+            this.UpdateField(sender, "FootnoteStyleID", inMessage, null, false, false, e);
         }
 
         private void Field_BibliographyStyleID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.BAAAABBA1912(sender, "BibliographyStyleID", inMessage, null, false, false, e);
+            this.UpdateField(sender, "BibliographyStyleID", inMessage, null, false, false, e);
         }
 
         private void Field_JournalNameFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.BAAAABBA1912(sender, "JournalNameFormatType", inMessage, null, false, false, e);
+            this.UpdateField(sender, "JournalNameFormatType", inMessage, null, false, false, e);
         }
 
         private void Field_JN_AJAOnly_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.BAAAABBA1912(sender, "JN_AJAOnly", inMessage, null, false, false, e);
+            this.UpdateField(sender, "JN_AJAOnly", inMessage, null, false, false, e);
         }
 
         private void Field_JournalName_RemovePeriods_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.BAAAABBA1912(sender, "JournalName_RemovePeriods", inMessage, null, false, false, e);
+            this.UpdateField(sender, "JournalName_RemovePeriods", inMessage, null, false, false, e);
         }
 
         private void Field_PageNumberFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.BAAAABBA1912(sender, "PageNumberFormatType", inMessage, null, false, false, e);
+            this.UpdateField(sender, "PageNumberFormatType", inMessage, null, false, false, e);
         }
 
         private void Field_AnonymousWorkType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.BAAAABBA1912(sender, "AnonymousWorkType", inMessage, null, false, false, e);
+            this.UpdateField(sender, "AnonymousWorkType", inMessage, null, false, false, e);
         }
         private void Field_AnonymousWorkInsertText_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.BAAAABBA1912(sender, "AnonymousWorkInsertText", inMessage, null, false, false, e);
+            this.UpdateField(sender, "AnonymousWorkInsertText", inMessage, null, false, false, e);
         }
 
         private void Field_AnonymousWorkType_ChangedValue(object sender, string inMessage, System.EventArgs e)

@@ -1572,29 +1572,29 @@ namespace ZalveRo {
                 }
                 System.Windows.Forms.MessageBox.Show(BBBABBAA530.GetString("NameSizeLimitCaption", BBBABABB531));
             }
-            BAAAABBA1912(sender, "Name", inMessage, null, true, true, e);
+            UpdateField(sender, "Name", inMessage, null, true, true, e);
             if (itemTypeID == ItemTypeIDfor.BBABBBBA288) {
                 OnIndicateAction(this, CommandType.RefreshDesignerStereotypeComboBox, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
             }
         }
 
         private void Field_StereotypeID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            BAAAABBA1912(sender, "StereotypeID", inMessage, null, true, true, e);
+            UpdateField(sender, "StereotypeID", inMessage, null, true, true, e);
         }
         private void Field_VisibilityID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            BAAAABBA1912(sender, "VisibilityID", inMessage, null, true, true, e);
+            UpdateField(sender, "VisibilityID", inMessage, null, true, true, e);
         }
 
         private void Field_ImageID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
             if (inMessage == "0") {
-                BAAAABBA1912(sender, "DisplayImage", "0", null, false, false, e);
+                UpdateField(sender, "DisplayImage", "0", null, false, false, e);
             } else {
-                BAAAABBA1912(sender, "DisplayImage", "1", null, false, false, e);
+                UpdateField(sender, "DisplayImage", "1", null, false, false, e);
             }
             if (inMessage == "0") {
-                BAAAABBA1912(sender, "DisplayImage", "0", null, false, false, e);
+                UpdateField(sender, "DisplayImage", "0", null, false, false, e);
             } else {
-                BAAAABBA1912(sender, "DisplayImage", "1", null, false, false, e);
+                UpdateField(sender, "DisplayImage", "1", null, false, false, e);
             }
             OnIndicateAction(this, CommandType.AAABABBB3303, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
             OnIndicateAction(this, CommandType.ABBAAABA3228, ItemTypeIDfor.Unknown, 0, recordId, 0, 0, 1, "", null, new System.EventArgs());
@@ -1603,7 +1603,7 @@ namespace ZalveRo {
             } else {
                 OnIndicateAction(this, CommandType.ShowImages, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
             }
-            BAAAABBA1912(sender, "ImageID", inMessage, null, true, true, e);
+            UpdateField(sender, "ImageID", inMessage, null, true, true, e);
         }
         private void Field_Documentation_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
             if (inMessage.Length > 3000 + 2) {
@@ -1613,7 +1613,7 @@ namespace ZalveRo {
                     inMessage += "'";
                 }
             }
-            BAAAABBA1912(sender, "Documentation", inMessage, null, true, true, e);
+            UpdateField(sender, "Documentation", inMessage, null, true, true, e);
         }
 
 

@@ -224,32 +224,32 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_ReturnTypeClassificationID_UpdateRecord( object sender, string inMessage, System.EventArgs e )
 		{
-			BAAAABBA1912( sender, "ReturnTypeClassificationID", inMessage, null, false, false, e );
+			UpdateField( sender, "ReturnTypeClassificationID", inMessage, null, false, false, e );
 		}
 
 		private void Field_ContainmentID_UpdateRecord( object sender, string inMessage, System.EventArgs e )
 		{
-			BAAAABBA1912( sender, "ContainmentID", inMessage, null, false, false, e );
+			UpdateField( sender, "ContainmentID", inMessage, null, false, false, e );
 		}
 
 		private void Field_ReturnType_UpdateRecord( object sender, string inMessage, System.EventArgs e )
 		{
-			BAAAABBA1912( sender, "ReturnType", inMessage, null, false, false, e );
+			UpdateField( sender, "ReturnType", inMessage, null, false, false, e );
 		}
 
 		private void Field_InitialValue_UpdateRecord( object sender, string inMessage, System.EventArgs e )
 		{
-			BAAAABBA1912( sender, "InitialValue", inMessage, null, false, false, e );
+			UpdateField( sender, "InitialValue", inMessage, null, false, false, e );
 		}
 
 		private void Field_Static_UpdateRecord( object sender, string inMessage, System.EventArgs e )
 		{
-			BAAAABBA1912( sender, "Static", inMessage, null, false, false, e );
+			UpdateField( sender, "Static", inMessage, null, false, false, e );
 		}
 
 		private void Field_Derived_UpdateRecord( object sender, string inMessage, System.EventArgs e )
 		{
-			BAAAABBA1912( sender, "Derived", inMessage, null, false, false, e );
+			UpdateField( sender, "Derived", inMessage, null, false, false, e );
 		}
 	}
 }

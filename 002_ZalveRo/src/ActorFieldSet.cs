@@ -254,37 +254,37 @@ namespace ZalveRo
     {
       // The column name passed here must match the actor table's column, since it is what tells
       // the record update which value changed.
-      BAAAABBA1912(sender, "ClassTypeID", inMessage, null, false, false, e);
+      UpdateField(sender, "ClassTypeID", inMessage, null, false, false, e);
     }
 
     private void Field_MultiplicityID_UpdateRecord(object sender, string inMessage, EventArgs e)
     {
-      BAAAABBA1912(sender, "MultiplicityID", inMessage, null, false, false, e);
+      UpdateField(sender, "MultiplicityID", inMessage, null, false, false, e);
     }
 
     private void Field_ConcurrencyID_UpdateRecord(object sender, string inMessage, EventArgs e)
     {
-      BAAAABBA1912(sender, "ConcurrencyID", inMessage, null, false, false, e);
+      UpdateField(sender, "ConcurrencyID", inMessage, null, false, false, e);
     }
 
     private void Field_SpaceSetting_UpdateRecord(object sender, string inMessage, EventArgs e)
     {
-      BAAAABBA1912(sender, "SpaceSetting", inMessage, null, false, false, e);
+      UpdateField(sender, "SpaceSetting", inMessage, null, false, false, e);
     }
 
     private void Field_Abstract_UpdateRecord(object sender, string inMessage, EventArgs e)
     {
-      BAAAABBA1912(sender, "Abstract", inMessage, null, false, false, e);
+      UpdateField(sender, "Abstract", inMessage, null, false, false, e);
     }
 
     private void Field_ShowInherited_UpdateRecord(object sender, string inMessage, EventArgs e)
     {
-      BAAAABBA1912(sender, "ShowInherited", inMessage, null, false, false, e);
+      UpdateField(sender, "ShowInherited", inMessage, null, false, false, e);
     }
 
     private void Field_Persistent_UpdateRecord(object sender, string inMessage, EventArgs e)
     {
-      BAAAABBA1912(sender, "Persistent", inMessage, null, false, false, e);
+      UpdateField(sender, "Persistent", inMessage, null, false, false, e);
     }
 
     #endregion

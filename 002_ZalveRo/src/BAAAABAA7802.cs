@@ -176,22 +176,22 @@ namespace ZalveRo
 		{
 			// The column name passed here is the name the edited value is reported under, so it
 			// must match the stereotype table's column.
-			BAAAABBA1912(sender, "ItemTypeID", inMessage, null, false, false, e);
+			UpdateField(sender, "ItemTypeID", inMessage, null, false, false, e);
 		}
 
 		private void Field_PureUML_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "PureUML", inMessage, null, false, false, e);
+			UpdateField(sender, "PureUML", inMessage, null, false, false, e);
 		}
 
 		private void Field_ConfigurationElement_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ConfigurationElement", inMessage, null, false, false, e);
+			UpdateField(sender, "ConfigurationElement", inMessage, null, false, false, e);
 		}
 
 		private void Field_DefaultStereotype_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "DefaultStereotype", inMessage, null, false, false, e);
+			UpdateField(sender, "DefaultStereotype", inMessage, null, false, false, e);
 		}
 		#endregion
 	}

@@ -1417,7 +1417,7 @@ namespace ZalveRo {
             // must match the column on tBibliographyStyle exactly, because no compile-time check
             // ties the name to the row's property. The null argument and the two false flags are
             // the same in every handler; their meaning belongs to UpdateField.
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ALASNA_FirstFrom",
                 inMessage,
@@ -1427,7 +1427,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALASNA_FirstTo_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ALASNA_FirstTo",
                 inMessage,
@@ -1437,7 +1437,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALASNA_FirstBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ALASNA_FirstBetween",
                 inMessage,
@@ -1447,7 +1447,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALASNA_FirstBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ALASNA_FirstBeforeLast",
                 inMessage,
@@ -1457,7 +1457,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALASNA_SecondFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ALASNA_SecondFrom",
                 inMessage,
@@ -1467,7 +1467,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALASNA_SecondTo_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ALASNA_SecondTo",
                 inMessage,
@@ -1477,7 +1477,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALASNA_SecondBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ALASNA_SecondBetween",
                 inMessage,
@@ -1492,7 +1492,7 @@ namespace ZalveRo {
         /// handler and the row load changed together.
         /// </summary>
         private void Field_ALASNA_FirstFromBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ALASNA_FirstFromBeforeLast",
                 inMessage,
@@ -1502,7 +1502,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALAAL_AppearanceType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ALAAL_AppearanceType",
                 inMessage,
@@ -1512,7 +1512,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALAAL_AppearanceIfXorMore_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ALAAL_AppearanceIfXorMore",
                 inMessage,
@@ -1522,7 +1522,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALAAL_AppearanceListFirstX_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ALAAL_AppearanceListFirstX",
                 inMessage,
@@ -1532,7 +1532,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALAAL_AppearanceAbbreviateWith_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ALAAL_AppearanceAbbreviateWith",
                 inMessage,
@@ -1542,7 +1542,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALAAL_AAWithItalic_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ALAAL_AAWithItalic",
                 inMessage,
@@ -1552,7 +1552,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALAAL_SubsHandlingType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ALAAL_SubsHandlingType",
                 inMessage,
@@ -1562,7 +1562,7 @@ namespace ZalveRo {
         }
 
         private void Field_ALAAL_SRRAWText_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ALAAL_SRRAWText",
                 inMessage,
@@ -1580,7 +1580,7 @@ namespace ZalveRo {
         /// Each UpdateRecord handler is attached to exactly one control in InitializeComponent.
         /// </summary>
         private void Field_ANNF_FirstAuthorNameFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ANNF_FirstAuthorNameFormatType",
                 inMessage,
@@ -1590,7 +1590,7 @@ namespace ZalveRo {
         }
 
         private void Field_ANNF_OANFType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ANNF_OANFType",
                 inMessage,
@@ -1600,7 +1600,7 @@ namespace ZalveRo {
         }
 
         private void Field_ANNF_CapitalisationType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ANNF_CapitalisationType",
                 inMessage,
@@ -1610,7 +1610,7 @@ namespace ZalveRo {
         }
 
         private void Field_ANNF_InitialsType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ANNF_InitialsType",
                 inMessage,
@@ -1620,7 +1620,7 @@ namespace ZalveRo {
         }
 
         private void Field_ENNF_FirstEditorNameFormatType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ENNF_FirstEditorNameFormatType",
                 inMessage,
@@ -1630,7 +1630,7 @@ namespace ZalveRo {
         }
 
         private void Field_ENNF_OENFType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ENNF_OENFType",
                 inMessage,
@@ -1640,7 +1640,7 @@ namespace ZalveRo {
         }
 
         private void Field_ENNF_CapitalisationType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ENNF_CapitalisationType",
                 inMessage,
@@ -1650,7 +1650,7 @@ namespace ZalveRo {
         }
 
         private void Field_ENNF_InitialsType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ENNF_InitialsType",
                 inMessage,
@@ -1668,7 +1668,7 @@ namespace ZalveRo {
         /// The columns are named as they stand and are not shared with the author columns.
         /// </summary>
         private void Field_ELESNE_FirstFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ELESNE_FirstFrom",
                 inMessage,
@@ -1678,7 +1678,7 @@ namespace ZalveRo {
         }
 
         private void Field_ELESNE_FirstBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ELESNE_FirstBetween",
                 inMessage,
@@ -1688,7 +1688,7 @@ namespace ZalveRo {
         }
 
         private void Field_ELESNE_FirstTo_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ELESNE_FirstTo",
                 inMessage,
@@ -1698,7 +1698,7 @@ namespace ZalveRo {
         }
 
         private void Field_ELESNE_FirstBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ELESNE_FirstBeforeLast",
                 inMessage,
@@ -1708,7 +1708,7 @@ namespace ZalveRo {
         }
 
         private void Field_ELESNE_SecondFrom_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ELESNE_SecondFrom",
                 inMessage,
@@ -1718,7 +1718,7 @@ namespace ZalveRo {
         }
 
         private void Field_ELESNE_SecondBetween_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ELESNE_SecondBetween",
                 inMessage,
@@ -1728,7 +1728,7 @@ namespace ZalveRo {
         }
 
         private void Field_ELESNE_SecondTo_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ELESNE_SecondTo",
                 inMessage,
@@ -1738,7 +1738,7 @@ namespace ZalveRo {
         }
 
         private void Field_ELESNE_FirstFromBeforeLast_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ELESNE_FirstFromBeforeLast",
                 inMessage,
@@ -1748,7 +1748,7 @@ namespace ZalveRo {
         }
 
         private void Field_ELAELApp_Type_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ELAELApp_Type",
                 inMessage,
@@ -1758,7 +1758,7 @@ namespace ZalveRo {
         }
 
         private void Field_ELAELApp_IfXorMore_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ELAELApp_IfXorMore",
                 inMessage,
@@ -1768,7 +1768,7 @@ namespace ZalveRo {
         }
 
         private void Field_ELAELApp_ListFirstX_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ELAELApp_ListFirstX",
                 inMessage,
@@ -1778,7 +1778,7 @@ namespace ZalveRo {
         }
 
         private void Field_ELAELApp_AbbreviateWith_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ELAELApp_AbbreviateWith",
                 inMessage,
@@ -1788,7 +1788,7 @@ namespace ZalveRo {
         }
 
         private void Field_ELAELApp_AbbreviateWithItalic_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "ELAELApp_AbbreviateWithItalic",
                 inMessage,
@@ -1805,7 +1805,7 @@ namespace ZalveRo {
         /// Writes the Layout page's Layout_StartEachReferenceWith column.
         /// </summary>
         private void Field_Layout_StartEachReferenceWith_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "Layout_StartEachReferenceWith",
                 inMessage,
@@ -1818,7 +1818,7 @@ namespace ZalveRo {
         /// Writes the Layout page's Layout_EndEachReferenceWith column.
         /// </summary>
         private void Field_Layout_EndEachReferenceWith_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "Layout_EndEachReferenceWith",
                 inMessage,
@@ -1831,7 +1831,7 @@ namespace ZalveRo {
         /// Writes the Layout page's Layout_HangingIndentType column.
         /// </summary>
         private void Field_Layout_HangingIndentType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "Layout_HangingIndentType",
                 inMessage,
@@ -1846,7 +1846,7 @@ namespace ZalveRo {
 
         private void Field_TitleCapitalisationType_UpdateRecord(object sender, string inMessage, System.EventArgs e) 
         {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "TitleCapitalisationType",
                 inMessage,
@@ -1864,7 +1864,7 @@ namespace ZalveRo {
         /// handled by the ChangedValue handler, not here.
         /// </summary>
         private void Field_SOBSO_Type_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "SOBSO_Type",
                 inMessage,
@@ -1874,7 +1874,7 @@ namespace ZalveRo {
         }
 
         private void Field_SOBSOWO_01SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "SOBSOWO_01SearchFieldItemID",
                 inMessage,
@@ -1884,7 +1884,7 @@ namespace ZalveRo {
         }
 
         private void Field_SOBSOWO_02SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "SOBSOWO_02SearchFieldItemID",
                 inMessage,
@@ -1894,7 +1894,7 @@ namespace ZalveRo {
         }
 
         private void Field_SOBSOWO_03SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "SOBSOWO_03SearchFieldItemID",
                 inMessage,
@@ -1904,7 +1904,7 @@ namespace ZalveRo {
         }
 
         private void Field_SOBSOWO_04SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "SOBSOWO_04SearchFieldItemID",
                 inMessage,
@@ -1914,7 +1914,7 @@ namespace ZalveRo {
         }
 
         private void Field_SOBSOWO_05SearchFieldItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "SOBSOWO_05SearchFieldItemID",
                 inMessage,
@@ -1929,7 +1929,7 @@ namespace ZalveRo {
         /// is.
         /// </summary>
         private void Field_SOBSOWO_GlobalSearchOrder_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "SOBSOWO_GlobalSearchOrder",
                 inMessage,
@@ -1940,7 +1940,7 @@ namespace ZalveRo {
         }
 
         private void Field_SOBSOWO_01AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "SOBSOWO_01AlphaOrderType",
                 inMessage,
@@ -1950,7 +1950,7 @@ namespace ZalveRo {
         }
 
         private void Field_SOBSOWO_02AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "SOBSOWO_02AlphaOrderType",
                 inMessage,
@@ -1960,7 +1960,7 @@ namespace ZalveRo {
         }
 
         private void Field_SOBSOWO_03AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "SOBSOWO_03AlphaOrderType",
                 inMessage,
@@ -1970,7 +1970,7 @@ namespace ZalveRo {
         }
 
         private void Field_SOBSOWO_04AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "SOBSOWO_04AlphaOrderType",
                 inMessage,
@@ -1980,7 +1980,7 @@ namespace ZalveRo {
         }
 
         private void Field_SOBSOWO_05AlphaOrderType_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "SOBSOWO_05AlphaOrderType",
                 inMessage,
@@ -1990,7 +1990,7 @@ namespace ZalveRo {
         }
 
         private void Field_SOSEWAOWBTSAuthor_UpdateRecord(object sender, string inMessage, System.EventArgs e) {
-            this.BAAAABBA1912(
+            this.UpdateField(
                 sender,
                 "SOSEWAOWBTSAuthor",
                 inMessage,

@@ -1225,210 +1225,210 @@ namespace ZalveRo
         {
             // The second argument is the column name written back. It must match the database
             // column exactly.
-            BAAAABBA1912(sender, "ALASNA_FirstFrom", inMessage, null, false, false, e);
+            UpdateField(sender, "ALASNA_FirstFrom", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALASNA_FirstTo_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ALASNA_FirstTo", inMessage, null, false, false, e);
+            UpdateField(sender, "ALASNA_FirstTo", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALASNA_FirstBetween_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ALASNA_FirstBetween", inMessage, null, false, false, e);
+            UpdateField(sender, "ALASNA_FirstBetween", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALASNA_FirstBeforeLast_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ALASNA_FirstBeforeLast", inMessage, null, false, false, e);
+            UpdateField(sender, "ALASNA_FirstBeforeLast", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALASNA_SecondFrom_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ALASNA_SecondFrom", inMessage, null, false, false, e);
+            UpdateField(sender, "ALASNA_SecondFrom", inMessage, null, false, false, e);
         }
 
         private void Field_ALASNA_SecondTo_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ALASNA_SecondTo", inMessage, null, false, false, e);
+            UpdateField(sender, "ALASNA_SecondTo", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALASNA_SecondBetween_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ALASNA_SecondBetween", inMessage, null, false, false, e);
+            UpdateField(sender, "ALASNA_SecondBetween", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALASNA_FirstFromBeforeLast_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ALASNA_FirstFromBeforeLast", inMessage, null, false, false, e);
+            UpdateField(sender, "ALASNA_FirstFromBeforeLast", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALA_Type_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ALAALA_Type", inMessage, null, false, false, e);
+            UpdateField(sender, "ALAALA_Type", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALA_IfXorMore_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ALAALA_IfXorMore", inMessage, null, false, false, e);
+            UpdateField(sender, "ALAALA_IfXorMore", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALA_ListFirstX_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ALAALA_ListFirstX", inMessage, null, false, false, e);
+            UpdateField(sender, "ALAALA_ListFirstX", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALA_AbbreviateWith_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ALAALA_AbbreviateWith", inMessage, null, false, false, e);
+            UpdateField(sender, "ALAALA_AbbreviateWith", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALA_AbbreviateWithItalic_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ALAALA_AbbreviateWithItalic", inMessage, null, false, false, e);
+            UpdateField(sender, "ALAALA_AbbreviateWithItalic", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALS_Type_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ALAALS_Type", inMessage, null, false, false, e);
+            UpdateField(sender, "ALAALS_Type", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALS_ReplaceRepeatedAuthorsWithText_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ALAALS_ReplaceRepeatedAuthorsWithText", inMessage, null, false, false, e);
+            UpdateField(sender, "ALAALS_ReplaceRepeatedAuthorsWithText", inMessage, null, false, false, e);
         }
 
 
         private void Field_ANNF_FirstAuthorNameFormatType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "AuthorName_NF_FirstAuthorNameFormatType", inMessage, null, false, false, e);
+            UpdateField(sender, "AuthorName_NF_FirstAuthorNameFormatType", inMessage, null, false, false, e);
         }
 
 
         private void Field_ANNF_OANFType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "AuthorName_NF_OANFType", inMessage, null, false, false, e);
+            UpdateField(sender, "AuthorName_NF_OANFType", inMessage, null, false, false, e);
         }
 
 
         private void Field_ANNF_CapitalisationType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "AuthorName_NF_CapitalisationType", inMessage, null, false, false, e);
+            UpdateField(sender, "AuthorName_NF_CapitalisationType", inMessage, null, false, false, e);
         }
 
 
         private void Field_ANNF_InitialsType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "AuthorName_NF_InitialsType", inMessage, null, false, false, e);
+            UpdateField(sender, "AuthorName_NF_InitialsType", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALS_IfXorMore_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ALAALS_IfXorMore", inMessage, null, false, false, e);
+            UpdateField(sender, "ALAALS_IfXorMore", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALS_ListFirstX_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ALAALS_ListFirstX", inMessage, null, false, false, e);
+            UpdateField(sender, "ALAALS_ListFirstX", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALS_AbbreviateWith_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ALAALS_AbbreviateWith", inMessage, null, false, false, e);
+            UpdateField(sender, "ALAALS_AbbreviateWith", inMessage, null, false, false, e);
         }
 
 
         private void Field_ALAALS_AbbreviateWithItalic_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ALAALS_AbbreviateWithItalic", inMessage, null, false, false, e);
+            UpdateField(sender, "ALAALS_AbbreviateWithItalic", inMessage, null, false, false, e);
         }
 
 
         private void Field_ACIA_InitialsOrFullName_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ACIA_InitialsOrFullName", inMessage, null, false, false, e);
+            UpdateField(sender, "ACIA_InitialsOrFullName", inMessage, null, false, false, e);
         }
 
 
         private void Field_ACIA_InitialsOrFullNameType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ACIA_InitialsOrFullNameType", inMessage, null, false, false, e);
+            UpdateField(sender, "ACIA_InitialsOrFullNameType", inMessage, null, false, false, e);
         }
 
 
         private void Field_ACAMAUCIUnique_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ACAMAUCIUnique", inMessage, null, false, false, e);
+            UpdateField(sender, "ACAMAUCIUnique", inMessage, null, false, false, e);
         }
 
 
         private void Field_ACATFDWBSAuthor_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ACATFDWBSAuthor", inMessage, null, false, false, e);
+            UpdateField(sender, "ACATFDWBSAuthor", inMessage, null, false, false, e);
         }
 
 
         private void Field_ACATFDWBSAuthorType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ACATFDWBSAuthorType", inMessage, null, false, false, e);
+            UpdateField(sender, "ACATFDWBSAuthorType", inMessage, null, false, false, e);
         }
 
 
         private void Field_ACALATYear_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ACALATYear", inMessage, null, false, false, e);
+            UpdateField(sender, "ACALATYear", inMessage, null, false, false, e);
         }
 
 
         private void Field_ACALATYearType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ACALATYearType", inMessage, null, false, false, e);
+            UpdateField(sender, "ACALATYearType", inMessage, null, false, false, e);
         }
 
 
         private void Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "AuthorName_NF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName", inMessage, null, false, false, e);
+            UpdateField(sender, "AuthorName_NF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName", inMessage, null, false, false, e);
         }
 
 
         private void Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ANCCBTSA_OmitRepeatedAuthors", inMessage, null, false, false, e);
+            UpdateField(sender, "ANCCBTSA_OmitRepeatedAuthors", inMessage, null, false, false, e);
         }
 
 
         private void Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ANCCBTSA_SeparateTheseCitationsWith", inMessage, null, false, false, e);
+            UpdateField(sender, "ANCCBTSA_SeparateTheseCitationsWith", inMessage, null, false, false, e);
         }
 
 
         private void Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "ANCCBTSA_SeparateTheseCitationsWithText", inMessage, null, false, false, e);
+            UpdateField(sender, "ANCCBTSA_SeparateTheseCitationsWithText", inMessage, null, false, false, e);
         }
 
 
         private void Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes", inMessage, null, false, false, e);
+            UpdateField(sender, "AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes", inMessage, null, false, false, e);
         }
 
 
@@ -1437,7 +1437,7 @@ namespace ZalveRo
         /// </summary>
         private void Field_NARUNRFCCitations_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "Numbering_ReferencesAsNumberedRangesWhereRelatedForCitations", inMessage, null, false, false, e);
+            UpdateField(sender, "Numbering_ReferencesAsNumberedRangesWhereRelatedForCitations", inMessage, null, false, false, e);
         }
 
 
@@ -1446,7 +1446,7 @@ namespace ZalveRo
         /// </summary>
         private void Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "NGRUONFRAC_Together", inMessage, null, false, false, e);
+            UpdateField(sender, "NGRUONFRAC_Together", inMessage, null, false, false, e);
         }
 
 
@@ -1455,7 +1455,7 @@ namespace ZalveRo
         /// </summary>
         private void Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "NGRUONFRAC_TogetherSep", inMessage, null, false, false, e);
+            UpdateField(sender, "NGRUONFRAC_TogetherSep", inMessage, null, false, false, e);
         }
 
 
@@ -1511,72 +1511,72 @@ namespace ZalveRo
 
         private void Field_SOCSOType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "SOCSOType", inMessage, null, false, false, e);
+            UpdateField(sender, "SOCSOType", inMessage, null, false, false, e);
         }
 
         private void Field_SOCSOWO_01SearchFieldItemID_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "SOCSOWO_01SearchFieldItemID", inMessage, null, false, false, e);
+            UpdateField(sender, "SOCSOWO_01SearchFieldItemID", inMessage, null, false, false, e);
         }
 
 
         private void Field_SOCSOWO_02SearchFieldItemID_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "SOCSOWO_02SearchFieldItemID", inMessage, null, false, false, e);
+            UpdateField(sender, "SOCSOWO_02SearchFieldItemID", inMessage, null, false, false, e);
         }
 
 
         private void Field_SOCSOWO_03SearchFieldItemID_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "SOCSOWO_03SearchFieldItemID", inMessage, null, false, false, e);
+            UpdateField(sender, "SOCSOWO_03SearchFieldItemID", inMessage, null, false, false, e);
         }
 
 
         private void Field_SOCSOWO_04SearchFieldItemID_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "SOCSOWO_04SearchFieldItemID", inMessage, null, false, false, e);
+            UpdateField(sender, "SOCSOWO_04SearchFieldItemID", inMessage, null, false, false, e);
         }
 
 
         private void Field_SOCSOWO_05SearchFieldItemID_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "SOCSOWO_05SearchFieldItemID", inMessage, null, false, false, e);
+            UpdateField(sender, "SOCSOWO_05SearchFieldItemID", inMessage, null, false, false, e);
         }
 
 
         private void Field_SOCSOWO_GlobalSearchOrder_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "SOCSOWO_GlobalSearchOrder", inMessage, null, false, false, e);
+            UpdateField(sender, "SOCSOWO_GlobalSearchOrder", inMessage, null, false, false, e);
         }
 
 
         private void Field_SOCSOWO_01AlphaOrderType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "SOCSOWO_01AlphaOrderType", inMessage, null, false, false, e);
+            UpdateField(sender, "SOCSOWO_01AlphaOrderType", inMessage, null, false, false, e);
         }
 
 
         private void Field_SOCSOWO_02AlphaOrderType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "SOCSOWO_02AlphaOrderType", inMessage, null, false, false, e);
+            UpdateField(sender, "SOCSOWO_02AlphaOrderType", inMessage, null, false, false, e);
         }
 
 
         private void Field_SOCSOWO_03AlphaOrderType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "SOCSOWO_03AlphaOrderType", inMessage, null, false, false, e);
+            UpdateField(sender, "SOCSOWO_03AlphaOrderType", inMessage, null, false, false, e);
         }
 
 
         private void Field_SOCSOWO_04AlphaOrderType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "SOCSOWO_04AlphaOrderType", inMessage, null, false, false, e);
+            UpdateField(sender, "SOCSOWO_04AlphaOrderType", inMessage, null, false, false, e);
         }
 
 
         private void Field_SOCSOWO_05AlphaOrderType_UpdateRecord(object sender, string inMessage, EventArgs e)
         {
-            BAAAABBA1912(sender, "SOCSOWO_05AlphaOrderType", inMessage, null, false, false, e);
+            UpdateField(sender, "SOCSOWO_05AlphaOrderType", inMessage, null, false, false, e);
         }
 
 

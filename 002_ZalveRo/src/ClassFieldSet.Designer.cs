@@ -226,7 +226,7 @@ namespace ZalveRo
         /// <param name="e"></param>
         private void Field_ClassTypeID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.BAAAABBA1912(sender, "ClassTypeID", inMessage, null, false, false, e);
+            this.UpdateField(sender, "ClassTypeID", inMessage, null, false, false, e);
         }
 
         /// <summary>
@@ -237,7 +237,7 @@ namespace ZalveRo
         /// <param name="e"></param>
         private void Field_MultiplicityID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.BAAAABBA1912(sender, "MultiplicityID", inMessage, null, false, false, e);
+            this.UpdateField(sender, "MultiplicityID", inMessage, null, false, false, e);
         }
 
         /// <summary>
@@ -248,7 +248,7 @@ namespace ZalveRo
         /// <param name="e"></param>
         private void Field_ConcurrencyID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.BAAAABBA1912(sender, "ConcurrencyID", inMessage, null, false, false, e);
+            this.UpdateField(sender, "ConcurrencyID", inMessage, null, false, false, e);
         }
 
         /// <summary>
@@ -259,7 +259,7 @@ namespace ZalveRo
         /// <param name="e"></param>
         private void Field_SpaceSetting_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.BAAAABBA1912(sender, "SpaceSetting", inMessage, null, false, false, e);
+            this.UpdateField(sender, "SpaceSetting", inMessage, null, false, false, e);
         }
 
         /// <summary>
@@ -270,7 +270,7 @@ namespace ZalveRo
         /// <param name="e"></param>
         private void Field_Abstract_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.BAAAABBA1912(sender, "Abstract", inMessage, null, false, false, e);
+            this.UpdateField(sender, "Abstract", inMessage, null, false, false, e);
         }
 
         /// <summary>
@@ -281,7 +281,7 @@ namespace ZalveRo
         /// <param name="e"></param>
         private void Field_ShowInherited_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.BAAAABBA1912(sender, "ShowInherited", inMessage, null, false, false, e);
+            this.UpdateField(sender, "ShowInherited", inMessage, null, false, false, e);
         }
 
         /// <summary>
@@ -292,7 +292,7 @@ namespace ZalveRo
         /// <param name="e"></param>
         private void Field_Persistent_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            this.BAAAABBA1912(sender, "Persistent", inMessage, null, false, false, e);
+            this.UpdateField(sender, "Persistent", inMessage, null, false, false, e);
 		}
 		#endregion
 	}

@@ -201,7 +201,7 @@ namespace ZalveRo
             // The second argument is the column name reported for the edit. It must match the host
             // table column exactly, and each handler below follows the same rule with its own
             // name.
-            this.BAAAABBA1912(sender, "ConnectionServer", inMessage, null, false, false, e);            
+            this.UpdateField(sender, "ConnectionServer", inMessage, null, false, false, e);            
         }
 
         /// <summary>
@@ -213,7 +213,7 @@ namespace ZalveRo
         private void Field_ConnectionServerAddress_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.BAAAABBA1912(sender, "ConnectionServerAddress", inMessage, null, false, false, e);            
+            this.UpdateField(sender, "ConnectionServerAddress", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -225,7 +225,7 @@ namespace ZalveRo
         private void Field_ConnectionDatabase_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.BAAAABBA1912(sender, "ConnectionDatabase", inMessage, null, false, false, e);            
+            this.UpdateField(sender, "ConnectionDatabase", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -237,7 +237,7 @@ namespace ZalveRo
         private void Field_ConnectionDatabaseName_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.BAAAABBA1912(sender, "ConnectionDatabaseName", inMessage, null, false, false, e);            
+            this.UpdateField(sender, "ConnectionDatabaseName", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -249,7 +249,7 @@ namespace ZalveRo
         private void Field_ConnectionElementSet_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.BAAAABBA1912(sender, "ConnectionElementSet", inMessage, null, false, false, e);            
+            this.UpdateField(sender, "ConnectionElementSet", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -261,7 +261,7 @@ namespace ZalveRo
         private void Field_ConnectionRecordSyntax_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.BAAAABBA1912(sender, "ConnectionRecordSyntax", inMessage, null, false, false, e);            
+            this.UpdateField(sender, "ConnectionRecordSyntax", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -273,7 +273,7 @@ namespace ZalveRo
         private void Field_ConnectionText_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.BAAAABBA1912(sender, "ConnectionText", inMessage, null, false, false, e);            
+            this.UpdateField(sender, "ConnectionText", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -285,7 +285,7 @@ namespace ZalveRo
         private void Field_ConnectionPortIdentifier_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.BAAAABBA1912(sender, "ConnectionPortIdentifier", inMessage, null, false, false, e);            
+            this.UpdateField(sender, "ConnectionPortIdentifier", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -297,7 +297,7 @@ namespace ZalveRo
         private void Field_ConnectionBatchDownload_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.BAAAABBA1912(sender, "ConnectionBatchDownload", inMessage, null, false, false, e);            
+            this.UpdateField(sender, "ConnectionBatchDownload", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -309,7 +309,7 @@ namespace ZalveRo
         private void Field_ConnectionUseUserIdentifier_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.BAAAABBA1912(sender, "ConnectionUseUserIdentifier", inMessage, null, false, false, e);            
+            this.UpdateField(sender, "ConnectionUseUserIdentifier", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -321,7 +321,7 @@ namespace ZalveRo
         private void Field_ConnectionUsePassword_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.BAAAABBA1912(sender, "ConnectionUsePassword", inMessage, null, false, false, e);            
+            this.UpdateField(sender, "ConnectionUsePassword", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -333,7 +333,7 @@ namespace ZalveRo
         private void Field_ConnectionUseGroupIdentifier_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.BAAAABBA1912(sender, "ConnectionUseGroupIdentifier", inMessage, null, false, false, e);            
+            this.UpdateField(sender, "ConnectionUseGroupIdentifier", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -345,7 +345,7 @@ namespace ZalveRo
         private void Field_ConnectionUseCustom_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.BAAAABBA1912(sender, "ConnectionUseCustom", inMessage, null, false, false, e);            
+            this.UpdateField(sender, "ConnectionUseCustom", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -357,7 +357,7 @@ namespace ZalveRo
         private void Field_ConnectionUserIdentifierString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.BAAAABBA1912(sender, "ConnectionUserIdentifierString", inMessage, null, false, false, e);            
+            this.UpdateField(sender, "ConnectionUserIdentifierString", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -369,7 +369,7 @@ namespace ZalveRo
         private void Field_ConnectionPasswordString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.BAAAABBA1912(sender, "ConnectionPasswordString", inMessage, null, false, false, e);            
+            this.UpdateField(sender, "ConnectionPasswordString", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -381,7 +381,7 @@ namespace ZalveRo
         private void Field_ConnectionGroupIdentifier_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.BAAAABBA1912(sender, "ConnectionGroupIdentifier", inMessage, null, false, false, e);            
+            this.UpdateField(sender, "ConnectionGroupIdentifier", inMessage, null, false, false, e);            
         }
         
         /// <summary>
@@ -393,7 +393,7 @@ namespace ZalveRo
         private void Field_ConnectionCustomString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // The column name must match the host table column exactly.
-            this.BAAAABBA1912(sender, "ConnectionCustomString", inMessage, null, false, false, e);            
+            this.UpdateField(sender, "ConnectionCustomString", inMessage, null, false, false, e);            
         }
 
         /// <summary>
@@ -406,7 +406,7 @@ namespace ZalveRo
         {
             // The column name must match the host table column exactly. The remaining arguments
             // are the same for every field in this set.
-            this.BAAAABBA1912(sender, "ImportFilterID", inMessage, null, false, false, e);            
+            this.UpdateField(sender, "ImportFilterID", inMessage, null, false, false, e);            
         }
         #endregion
     }

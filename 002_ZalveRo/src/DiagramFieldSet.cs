@@ -259,17 +259,17 @@ namespace ZalveRo
 
 		private void Field_HeaderItemID_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			this.BAAAABBA1912(sender,"HeaderItemID",inMessage,null,false,false,e);
+			this.UpdateField(sender,"HeaderItemID",inMessage,null,false,false,e);
 		}
 
 		private void Field_FooterItemID_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			this.BAAAABBA1912(sender,"FooterItemID",inMessage,null,false,false,e);
+			this.UpdateField(sender,"FooterItemID",inMessage,null,false,false,e);
 		}
 
 		private void Field_AlphaOrderDisplay_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			this.BAAAABBA1912(sender,"I_AlphaOrderDisplay",inMessage,null,false,false,e);
+			this.UpdateField(sender,"I_AlphaOrderDisplay",inMessage,null,false,false,e);
 		}
 		/// <summary>
 		/// The numeric fields save when focus leaves them, using their current value, whereas the
@@ -277,19 +277,19 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_VerticalScrollBar_Leave(object sender, System.EventArgs e)
 		{
-			this.BAAAABBA1912(sender,"I_VerticalScrollBar",this.Field_VerticalScrollBar.GetValue(),null,false,false,e);
+			this.UpdateField(sender,"I_VerticalScrollBar",this.Field_VerticalScrollBar.GetValue(),null,false,false,e);
 		}
 		private void Field_HorizontalScrollBar_Leave(object sender, System.EventArgs e)
 		{
-			this.BAAAABBA1912(sender,"I_HorizontalScrollBar",this.Field_HorizontalScrollBar.GetValue(),null,false,false,e);
+			this.UpdateField(sender,"I_HorizontalScrollBar",this.Field_HorizontalScrollBar.GetValue(),null,false,false,e);
 		}
 		private void Field_ScaleFactor_Leave(object sender, System.EventArgs e)
 		{
-			this.BAAAABBA1912(sender,"I_ScaleFactor",this.Field_ScaleFactor.GetValue(),null,false,false,e);
+			this.UpdateField(sender,"I_ScaleFactor",this.Field_ScaleFactor.GetValue(),null,false,false,e);
 		}
 		private void Field_DiagramType_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			this.BAAAABBA1912(sender,"I_DiagramTypeLookupItemID",inMessage,null,false,false,e);
+			this.UpdateField(sender,"I_DiagramTypeLookupItemID",inMessage,null,false,false,e);
 		}
 	}
 }

@@ -71,7 +71,7 @@ namespace ZalveRo
 		}
 
 		/*********************************************************************************/
-		protected void BAAAABBA1912(object sender, string inFieldName, string inUpdateValue, byte[] inUpdateValueByteArray, bool inReloadCurrentDiagram, bool inReloadCurrentTreeNode, System.EventArgs e)
+		protected void UpdateField(object sender, string inFieldName, string inUpdateValue, byte[] inUpdateValueByteArray, bool inReloadCurrentDiagram, bool inReloadCurrentTreeNode, System.EventArgs e)
 		{
 			// An empty table name drops the change silently: no record is built and OnUpdateField
 			// is never called, so SetTableName must run before any field is edited.

@@ -208,7 +208,7 @@ namespace ZalveRo
             // The column name passed here must match a column of the figure and table style row;
             // this is the only way each field's change is tied to its stored value. Every handler
             // below follows the same pattern and differs only in this name.
-            BAAAABBA1912(sender, "FigurePlacementType", inMessage,
+            UpdateField(sender, "FigurePlacementType", inMessage,
                 null, false, false, e);
             }
         // UpdateRecord for Field_FigureCaptionPlaceType
@@ -216,7 +216,7 @@ namespace ZalveRo
         private void Field_FigureCaptionPlaceType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
             {
             // "FigureCaptionPlaceType" must match the column that LoadRecord reads for this field.
-            BAAAABBA1912(sender, "FigureCaptionPlaceType", inMessage,
+            UpdateField(sender, "FigureCaptionPlaceType", inMessage,
                 null, false, false, e);
             }
         // UpdateRecord for Field_TablePlacementType
@@ -224,7 +224,7 @@ namespace ZalveRo
         private void Field_TablePlacementType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
             {
             // "TablePlacementType" must match the column that LoadRecord reads for this field.
-            BAAAABBA1912(sender, "TablePlacementType", inMessage,
+            UpdateField(sender, "TablePlacementType", inMessage,
                 null, false, false, e);
             }
         // UpdateRecord for Field_TableCaptionPlaceType
@@ -232,7 +232,7 @@ namespace ZalveRo
         private void Field_TableCaptionPlaceType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
             {
             // "TableCaptionPlaceType" must match the column that LoadRecord reads for this field.
-            BAAAABBA1912(sender, "TableCaptionPlaceType", inMessage,
+            UpdateField(sender, "TableCaptionPlaceType", inMessage,
                 null, false, false, e);
             }
         // UpdateRecord for Field_TCPLACOSLines
@@ -241,7 +241,7 @@ namespace ZalveRo
             {
             // "TCPLACOSLines" must match the column that LoadRecord reads for the table label and
             // caption check box.
-            BAAAABBA1912(sender, "TCPLACOSLines", inMessage,
+            UpdateField(sender, "TCPLACOSLines", inMessage,
                 null, false, false, e);
             }
         // UpdateRecord for Field_SIAABType
@@ -249,7 +249,7 @@ namespace ZalveRo
         private void Field_SIAABType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
             {
             // "SIAABType" must match the column that LoadRecord reads for in-text spacing.
-            BAAAABBA1912(sender, "SIAABType", inMessage,
+            UpdateField(sender, "SIAABType", inMessage,
                 null, false, false, e);
             }
         // UpdateRecord for Field_SWAEAABType
@@ -257,7 +257,7 @@ namespace ZalveRo
         private void Field_SWAEAABType_UpdateRecord(object sender, string inMessage, System.EventArgs e)
             {
             // "SWAEAABType" must match the column that LoadRecord reads for end-list spacing.
-            BAAAABBA1912(sender, "SWAEAABType", inMessage,
+            UpdateField(sender, "SWAEAABType", inMessage,
                 null, false, false, e);
             }
         // UpdateRecord for Field_CPPAPATLabel
@@ -266,7 +266,7 @@ namespace ZalveRo
             {
             // "CPPAPATLabel" must match the column that LoadRecord reads for the period after the
             // label.
-            BAAAABBA1912(sender, "CPPAPATLabel", inMessage,
+            UpdateField(sender, "CPPAPATLabel", inMessage,
                 null, false, false, e);
             }
         // UpdateRecord for Field_CPPAPATCaption
@@ -275,7 +275,7 @@ namespace ZalveRo
             {
             // "CPPAPATCaption" must match the column that LoadRecord reads for the period after
             // the caption.
-            BAAAABBA1912(sender, "CPPAPATCaption", inMessage,
+            UpdateField(sender, "CPPAPATCaption", inMessage,
                 null, false, false, e);
             }
         // UpdateRecord for Field_FCPLACOSLines
@@ -284,7 +284,7 @@ namespace ZalveRo
             {
             // "FCPLACOSLines" must match the column that LoadRecord reads for the figure label and
             // caption check box.
-            BAAAABBA1912(sender, "FCPLACOSLines", inMessage,
+            UpdateField(sender, "FCPLACOSLines", inMessage,
                 null, false, false, e);
             }
         }

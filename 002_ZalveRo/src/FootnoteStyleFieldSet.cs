@@ -1166,60 +1166,60 @@ namespace ZalveRo
 		}
 		
 		/// <summary>
-		/// Each handler forwards a field's new value to BAAAABBA1912 under the tFootnoteStyle column
+		/// Each handler forwards a field's new value to UpdateField under the tFootnoteStyle column
 		/// it was loaded from.
 		/// </summary>
 		private void Field_ALASNA_FirstFrom_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALASNA_FirstFrom", inMessage, null, false, false, e);
+			UpdateField(sender, "ALASNA_FirstFrom", inMessage, null, false, false, e);
 		}
 		private void Field_ALASNA_FirstTo_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALASNA_FirstTo", inMessage, null, false, false, e);
+			UpdateField(sender, "ALASNA_FirstTo", inMessage, null, false, false, e);
 		}
 		private void Field_ALASNA_FirstBetween_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALASNA_FirstBetween", inMessage, null, false, false, e);
+			UpdateField(sender, "ALASNA_FirstBetween", inMessage, null, false, false, e);
 		}
 		private void Field_ALASNA_FirstBeforeLast_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALASNA_FirstBeforeLast", inMessage, null, false, false, e);
+			UpdateField(sender, "ALASNA_FirstBeforeLast", inMessage, null, false, false, e);
 		}
 		private void Field_ALASNA_SecondFrom_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALASNA_SecondFrom", inMessage, null, false, false, e);
+			UpdateField(sender, "ALASNA_SecondFrom", inMessage, null, false, false, e);
 		}
 		private void Field_ALASNA_SecondTo_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALASNA_SecondTo", inMessage, null, false, false, e);
+			UpdateField(sender, "ALASNA_SecondTo", inMessage, null, false, false, e);
 		}
 		private void Field_ALASNA_SecondBetween_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALASNA_SecondBetween", inMessage, null, false, false, e);
+			UpdateField(sender, "ALASNA_SecondBetween", inMessage, null, false, false, e);
 		}
 		private void Field_ALASNA_FirstFromBeforeLast_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALASNA_FirstFromBeforeLast", inMessage, null, false, false, e);
+			UpdateField(sender, "ALASNA_FirstFromBeforeLast", inMessage, null, false, false, e);
 		}
 		private void Field_ALAALA_Type_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALAAL_AppearanceType", inMessage, null, false, false, e);
+			UpdateField(sender, "ALAAL_AppearanceType", inMessage, null, false, false, e);
 		}
 		private void Field_ALAALA_IfXorMore_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALAAL_AppearanceIfXorMore", inMessage, null, false, false, e);
+			UpdateField(sender, "ALAAL_AppearanceIfXorMore", inMessage, null, false, false, e);
 		}
 		private void Field_ALAALA_ListFirstX_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALAAL_AppearanceListFirstX", inMessage, null, false, false, e);
+			UpdateField(sender, "ALAAL_AppearanceListFirstX", inMessage, null, false, false, e);
 		}
 		private void Field_ALAALA_AbbreviateWith_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALAAL_AppearanceAbbreviateWith", inMessage, null, false, false, e);
+			UpdateField(sender, "ALAAL_AppearanceAbbreviateWith", inMessage, null, false, false, e);
 		}
 		private void Field_ALAALA_AbbreviateWithItalic_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALAAL_AAWithItalic", inMessage, null, false, false, e);
+			UpdateField(sender, "ALAAL_AAWithItalic", inMessage, null, false, false, e);
 		}
 
 		/// <summary>
@@ -1228,114 +1228,114 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_ALAALS_HandlingType_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALAAL_SubsHandlingType", inMessage, null, false, false, e);
+			UpdateField(sender, "ALAAL_SubsHandlingType", inMessage, null, false, false, e);
 		}
 
 		private void Field_ALAALS_ReplaceRepeatedAuthorsWithText_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ALAAL_SRRAWText", inMessage, null, false, false, e);
+			UpdateField(sender, "ALAAL_SRRAWText", inMessage, null, false, false, e);
 		}
 
 		private void Field_ANNF_FirstAuthorNameFormatType_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ANNF_FirstAuthorNameFormatType", inMessage, null, false, false, e);
+			UpdateField(sender, "ANNF_FirstAuthorNameFormatType", inMessage, null, false, false, e);
 		}
 		private void Field_ANNF_OANFType_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ANNF_OANFType", inMessage, null, false, false, e);
+			UpdateField(sender, "ANNF_OANFType", inMessage, null, false, false, e);
 		}
 		private void Field_ANNF_CapitalisationType_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ANNF_CapitalisationType", inMessage, null, false, false, e);
+			UpdateField(sender, "ANNF_CapitalisationType", inMessage, null, false, false, e);
 		}
 		private void Field_ANNF_InitialsType_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ANNF_InitialsType", inMessage, null, false, false, e);
+			UpdateField(sender, "ANNF_InitialsType", inMessage, null, false, false, e);
 		}
 
 		private void Field_ENNF_FirstEditorNameFormatType_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ENNF_FirstEditorNameFormatType", inMessage, null, false, false, e);
+			UpdateField(sender, "ENNF_FirstEditorNameFormatType", inMessage, null, false, false, e);
 		}
 		private void Field_ENNF_OENFType_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ENNF_OENFType", inMessage, null, false, false, e);
+			UpdateField(sender, "ENNF_OENFType", inMessage, null, false, false, e);
 		}
 		private void Field_ENNF_CapitalisationType_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ENNF_CapitalisationType", inMessage, null, false, false, e);
+			UpdateField(sender, "ENNF_CapitalisationType", inMessage, null, false, false, e);
 		}
 		private void Field_ENNF_InitialsType_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ENNF_InitialsType", inMessage, null, false, false, e);
+			UpdateField(sender, "ENNF_InitialsType", inMessage, null, false, false, e);
 		}
 		private void Field_ELESNE_FirstFrom_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ELESNE_FirstFrom", inMessage, null, false, false, e);
+			UpdateField(sender, "ELESNE_FirstFrom", inMessage, null, false, false, e);
 		}
 		private void Field_ELESNE_FirstBetween_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ELESNE_FirstBetween", inMessage, null, false, false, e);
+			UpdateField(sender, "ELESNE_FirstBetween", inMessage, null, false, false, e);
 		}
 		private void Field_ELESNE_FirstTo_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ELESNE_FirstTo", inMessage, null, false, false, e);
+			UpdateField(sender, "ELESNE_FirstTo", inMessage, null, false, false, e);
 		}
 		private void Field_ELESNE_FirstBeforeLast_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ELESNE_FirstBeforeLast", inMessage, null, false, false, e);
+			UpdateField(sender, "ELESNE_FirstBeforeLast", inMessage, null, false, false, e);
 		}
 		private void Field_ELESNE_SecondFrom_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ELESNE_SecondFrom", inMessage, null, false, false, e);
+			UpdateField(sender, "ELESNE_SecondFrom", inMessage, null, false, false, e);
 		}
 		private void Field_ELESNE_SecondBetween_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ELESNE_SecondBetween", inMessage, null, false, false, e);
+			UpdateField(sender, "ELESNE_SecondBetween", inMessage, null, false, false, e);
 		}
 		private void Field_ELESNE_SecondTo_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ELESNE_SecondTo", inMessage, null, false, false, e);
+			UpdateField(sender, "ELESNE_SecondTo", inMessage, null, false, false, e);
 		}
 		private void Field_ELESNE_FirstFromBeforeLast_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ELESNE_FirstFromBeforeLast", inMessage, null, false, false, e);
+			UpdateField(sender, "ELESNE_FirstFromBeforeLast", inMessage, null, false, false, e);
 		}
 		private void Field_ELAELA_Type_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ELAELA_Type", inMessage, null, false, false, e);
+			UpdateField(sender, "ELAELA_Type", inMessage, null, false, false, e);
 		}
 		private void Field_ELAELA_IfXorMore_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ELAELA_IfXorMore", inMessage, null, false, false, e);
+			UpdateField(sender, "ELAELA_IfXorMore", inMessage, null, false, false, e);
 		}
 		private void Field_ELAELA_ListFirstX_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ELAELA_ListFirstX", inMessage, null, false, false, e);
+			UpdateField(sender, "ELAELA_ListFirstX", inMessage, null, false, false, e);
 		}
 		private void Field_ELAELA_AbbreviateWith_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ELAELA_AbbreviateWith", inMessage, null, false, false, e);
+			UpdateField(sender, "ELAELA_AbbreviateWith", inMessage, null, false, false, e);
 		}
 		private void Field_ELAELA_AbbreviateWithItalic_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ELAELA_AbbreviateWithItalic", inMessage, null, false, false, e);
+			UpdateField(sender, "ELAELA_AbbreviateWithItalic", inMessage, null, false, false, e);
 		}
 		/// <summary>
 		/// The value is loaded from and saved under "TitleCapitalisationType".
 		/// </summary>
 		private void Field_TitleCapitalisationType_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "TitleCapitalisationType", inMessage, null, false, false, e);
+			UpdateField(sender, "TitleCapitalisationType", inMessage, null, false, false, e);
 		}
 
 		private void Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RRRISF_UseShortFormOfReference", inMessage, null, false, false, e);
+			UpdateField(sender, "RRRISF_UseShortFormOfReference", inMessage, null, false, false, e);
 		}
 		private void Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncToST_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RRRISF_IncToST", inMessage, null, false, false, e);
+			UpdateField(sender, "RRRISF_IncToST", inMessage, null, false, false, e);
 		}
 		/// <summary>
 		/// Only the record is written here. The cached flag for this option changes in its
@@ -1343,15 +1343,15 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RSRRICF_RRDWith", inMessage, null, false, false, e);
+			UpdateField(sender, "RSRRICF_RRDWith", inMessage, null, false, false, e);
 		}
 		private void Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWithText_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RSRRICF_RRDWithText", inMessage, null, false, false, e);
+			UpdateField(sender, "RSRRICF_RRDWithText", inMessage, null, false, false, e);
 		}
 		private void Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RSRRICF_OmitRepeatedData", inMessage, null, false, false, e);
+			UpdateField(sender, "RSRRICF_OmitRepeatedData", inMessage, null, false, false, e);
 			// Save messages from check fields count as set only when the text is exactly "1". Any
 			// other text, including "True", clears the cached flag.
 			RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData = inMessage == "1";
@@ -1363,7 +1363,7 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RSRRICF_NoSpecialHandling", inMessage, null, false, false, e);
+			UpdateField(sender, "RSRRICF_NoSpecialHandling", inMessage, null, false, false, e);
 			RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling = inMessage == "1";
 			repeatedCitationsEnableDisable_FN();
 		}
@@ -1373,23 +1373,23 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWith_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RSSRICF_RRDWith", inMessage, null, false, false, e);
+			UpdateField(sender, "RSSRICF_RRDWith", inMessage, null, false, false, e);
 			RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWith = inMessage == "1";
 			repeatedCitationsEnableDisable_FN();
 		}
 		private void Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWithText_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RSSRICF_RRDWithText", inMessage, null, false, false, e);
+			UpdateField(sender, "RSSRICF_RRDWithText", inMessage, null, false, false, e);
 		}
 		private void Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ROTSTitle_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RSSRICF_ROTSTitle", inMessage, null, false, false, e);
+			UpdateField(sender, "RSSRICF_ROTSTitle", inMessage, null, false, false, e);
 			RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ROTSTitle = inMessage == "1";
 			repeatedCitationsEnableDisable_FN();
 		}
 		private void Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RSSRICF_NoSpecialHandling", inMessage, null, false, false, e);
+			UpdateField(sender, "RSSRICF_NoSpecialHandling", inMessage, null, false, false, e);
 			RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling = inMessage == "1";
 			repeatedCitationsEnableDisable_FN();
 		}

@@ -227,7 +227,7 @@ namespace ZalveRo
 
                     // The raw file bytes are reported before any decoding is tried. The record
                     // therefore receives them even when they are not a readable image.
-                    this.BAAAABBA1912(this, "PictureOfImage", "", ryBytes, true, false, new EventArgs());
+                    this.UpdateField(this, "PictureOfImage", "", ryBytes, true, false, new EventArgs());
 
                     // If the bytes do not decode as an image, a 1x1 bitmap stands in so that a
                     // thumbnail can still be built. That thumbnail comes out 100x100.
@@ -261,7 +261,7 @@ namespace ZalveRo
 
                     theThumbnail = ryImage.GetThumbnailImage(theThumbnailWidth, theThumbnailHeight, ryAbort, IntPtr.Zero);
                     // The thumbnail is stored as PNG bytes alongside the full picture.
-                    this.BAAAABBA1912(this, "STHUMB", "", this.AAAAAABB507(theThumbnail, "image/png"), true, false, new EventArgs());
+                    this.UpdateField(this, "STHUMB", "", this.AAAAAABB507(theThumbnail, "image/png"), true, false, new EventArgs());
 
                     // Reload from the database so the picture box shows what ImageTable holds
                     // after the two updates above. Editing is re-enabled at the same time.

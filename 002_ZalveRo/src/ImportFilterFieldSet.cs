@@ -1299,32 +1299,32 @@ namespace ZalveRo
 			// Every UpdateRecord handler reports the column name and new text to
 			// ProcessChangeEvent with the same flags. The column string must match the
 			// tImportFilter column name exactly.
-			BAAAABBA1912( sender, "BasedUpon", inMessage, null , false, false, e);
+			UpdateField( sender, "BasedUpon", inMessage, null , false, false, e);
 		}
 
 		private void Field_Category_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "Category", inMessage, null , false, false, e);
+			UpdateField( sender, "Category", inMessage, null , false, false, e);
 		}
 
 		private void Field_Comments_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "Comments", inMessage, null , false, false, e);
+			UpdateField( sender, "Comments", inMessage, null , false, false, e);
 		}
 
 		private void Field_Limitations_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "Limitations", inMessage, null , false, false, e);
+			UpdateField( sender, "Limitations", inMessage, null , false, false, e);
 		}
 
 		private void Field_ParsingOfAuthor_NameOrder_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "ParsingOfAuthor_NameOrder", inMessage, null, false, false, e);
+			UpdateField( sender, "ParsingOfAuthor_NameOrder", inMessage, null, false, false, e);
 		}
 
 		private void Field_POAIFNamesAs_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "POAIFNamesAs", inMessage, null, false, false, e);
+			UpdateField( sender, "POAIFNamesAs", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoANS_Between_UpdateRecord(Object sender, String inMessage, EventArgs e)
@@ -1332,34 +1332,34 @@ namespace ZalveRo
 			// The paired text box is enabled or disabled before the change is reported, so the
 			// screen state follows the new separator.
 			ManageSeparatorOtherField(Field_PoANS_BetweenOtherValue, inMessage);
-			BAAAABBA1912( sender, "PoANS_Between", inMessage, null, false, false, e);
+			UpdateField( sender, "PoANS_Between", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoANS_BetweenOtherValue_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "PoANS_BetweenOtherValue", inMessage, null, false, false, e);
+			UpdateField( sender, "PoANS_BetweenOtherValue", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoANS_LastAndFirstNames_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
 			// Same rule as the between-authors separator, for the last/first split.
 			ManageSeparatorOtherField(Field_PoANS_LaFNOValue, inMessage);
-			BAAAABBA1912( sender, "PoANS_LastAndFirstNames", inMessage, null, false, false, e);
+			UpdateField( sender, "PoANS_LastAndFirstNames", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoANS_LaFNOValue_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "PoANS_LaFNOValue", inMessage, null, false, false, e);
+			UpdateField( sender, "PoANS_LaFNOValue", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoAPDiAF_Discard_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "PoAPDiAF_Discard", inMessage, null, false, false, e);
+			UpdateField( sender, "PoAPDiAF_Discard", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoAPDiAF_ImportIntoItemID_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "PoAPDiAF_ImportIntoItemID", inMessage, null, false, false, e);
+			UpdateField( sender, "PoAPDiAF_ImportIntoItemID", inMessage, null, false, false, e);
 		}
 
 		private void theTabControl_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -1383,28 +1383,28 @@ namespace ZalveRo
 
 		private void Field_ParsingOfEditor_NameOrder_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "ParsingOfEditor_NameOrder", inMessage, null, false, false, e);
+			UpdateField( sender, "ParsingOfEditor_NameOrder", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoEIFNamesAs_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "PoEIFNamesAs", inMessage, null, false, false, e);
+			UpdateField( sender, "PoEIFNamesAs", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoENSB__UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
 			// The column name keeps its trailing underscore so it matches PoENSB_ in the row.
-			BAAAABBA1912( sender, "PoENSB_", inMessage, null, false, false, e);
+			UpdateField( sender, "PoENSB_", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoENSB_OtherValue_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "PoENSB_OtherValue", inMessage, null, false, false, e);
+			UpdateField( sender, "PoENSB_OtherValue", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoENSLaFNames_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "PoENSLaFNames", inMessage, null, false, false, e);
+			UpdateField( sender, "PoENSLaFNames", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoENSB__ChangedValue(object sender, String inMessage, EventArgs e)
@@ -1420,17 +1420,17 @@ namespace ZalveRo
 
 		private void Field_PoENSLaFNamesOtherValue_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "PoENSLaFNamesOtherValue", inMessage, null, false, false, e);
+			UpdateField( sender, "PoENSLaFNamesOtherValue", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoEPDiEF_Discard_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "PoEPDiEF_Discard", inMessage, null, false, false, e);
+			UpdateField( sender, "PoEPDiEF_Discard", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoEPDiEF_ImportIntoItemID_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "PoEPDiEF_ImportIntoItemID", inMessage, null, false, false, e);
+			UpdateField( sender, "PoEPDiEF_ImportIntoItemID", inMessage, null, false, false, e);
 		}
 
 		private void Field_MARCR_PDFAMARCRecord_ChangedValue(object sender, String inMessage, EventArgs e)
@@ -1442,32 +1442,32 @@ namespace ZalveRo
 
 		private void Field_MARCR_PDFAMARCRecord_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "MARCR_PDFAMARCRecord", inMessage, null, false, false, e);
+			UpdateField( sender, "MARCR_PDFAMARCRecord", inMessage, null, false, false, e);
 		}
 
 		private void Field_MARCR_MARCSFDelim_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "MARCR_MARCSFDelim", inMessage, null, false, false, e);
+			UpdateField( sender, "MARCR_MARCSFDelim", inMessage, null, false, false, e);
 		}
 
 		private void Field_MARCRecord_DataStartsInColumn_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "MARCRecord_DataStartsInColumn", inMessage, null, false, false, e);
+			UpdateField( sender, "MARCRecord_DataStartsInColumn", inMessage, null, false, false, e);
 		}
 
 		private void Field_MARCR_I001TaANumbers_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "MARCR_I001TaANumbers", inMessage, null, false, false, e);
+			UpdateField( sender, "MARCR_I001TaANumbers", inMessage, null, false, false, e);
 		}
 
 		private void Field_MARCR_FF_FCi_Data_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "MARCR_FF_FCi_Data", inMessage, null, false, false, e);
+			UpdateField( sender, "MARCR_FF_FCi_Data", inMessage, null, false, false, e);
 		}
 
 		private void Field_MARCR_FF_FCi_FieldDesignator_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "MARCR_FF_FCi_FieldDesignator", inMessage, null, false, false, e);
+			UpdateField( sender, "MARCR_FF_FCi_FieldDesignator", inMessage, null, false, false, e);
 		}
 
 		private void theSourceParsingGroupBox_Enter(object sender, System.EventArgs e)
@@ -1477,17 +1477,17 @@ namespace ZalveRo
 
 		private void Field_PoS_JASTag_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "PoS_JASTag", inMessage, null, false, false, e);
+			UpdateField( sender, "PoS_JASTag", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoS_ISIntoItemID_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "PoS_ISIntoItemID", inMessage, null, false, false, e);
+			UpdateField( sender, "PoS_ISIntoItemID", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoS_USParsing_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "PoS_USParsing", inMessage, null, false, false, e);
+			UpdateField( sender, "PoS_USParsing", inMessage, null, false, false, e);
 		}
 
 		private void Field_PoS_USParsing_ChangedValue(object sender, String inMessage, EventArgs e)
@@ -1508,22 +1508,22 @@ namespace ZalveRo
 		}
 		private void Field_CL_IIndents_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "CL_IIndents", inMessage, null, false, false, e);
+			UpdateField( sender, "CL_IIndents", inMessage, null, false, false, e);
 		}
 
 		private void Field_CL_CMBIndented_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "CL_CMBIndented", inMessage, null, false, false, e);
+			UpdateField( sender, "CL_CMBIndented", inMessage, null, false, false, e);
 		}
 
 		private void Field_CL_SIndentId_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "CL_SIndentId", inMessage, null, false, false, e);
+			UpdateField( sender, "CL_SIndentId", inMessage, null, false, false, e);
 		}
 
 		private void Field_CL_ISCount_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "CL_ISCount", inMessage, null, false, false, e);
+			UpdateField( sender, "CL_ISCount", inMessage, null, false, false, e);
 		}
 
 		private void Field_CL_IIndents_ChangedValue(object sender, String inMessage, EventArgs e)
@@ -1542,47 +1542,47 @@ namespace ZalveRo
 		}
 		private void Field_RL_SRId_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "RL_SRId", inMessage, null, false, false, e);
+			UpdateField( sender, "RL_SRId", inMessage, null, false, false, e);
 		}
 
 		private void Field_RL_BLSRecords_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "RL_BLSRecords", inMessage, null, false, false, e);
+			UpdateField( sender, "RL_BLSRecords", inMessage, null, false, false, e);
 		}
 
 		private void Field_RecordLayout_UsesTags_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "RecordLayout_UsesTags", inMessage, null, false, false, e);
+			UpdateField( sender, "RecordLayout_UsesTags", inMessage, null, false, false, e);
 		}
 
 		private void Field_RecordLayout_FirstTagString_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "RecordLayout_FirstTagString", inMessage, null, false, false, e);
+			UpdateField( sender, "RecordLayout_FirstTagString", inMessage, null, false, false, e);
 		}
 
 		private void Field_RecordLayout_LastTagString_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "RecordLayout_LastTagString", inMessage, null, false, false, e);
+			UpdateField( sender, "RecordLayout_LastTagString", inMessage, null, false, false, e);
 		}
 
 		private void Field_RL_ERSWith_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "RL_ERSWith", inMessage, null, false, false, e);
+			UpdateField( sender, "RL_ERSWith", inMessage, null, false, false, e);
 		}
 
 		private void Field_RL_EREWith_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "RL_EREWith", inMessage, null, false, false, e);
+			UpdateField( sender, "RL_EREWith", inMessage, null, false, false, e);
 		}
 
 		private void Field_RL_ERSWithString_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "RL_ERSWithString", inMessage, null, false, false, e);
+			UpdateField( sender, "RL_ERSWithString", inMessage, null, false, false, e);
 		}
 
 		private void Field_RL_EREWithString_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "RL_EREWithString", inMessage, null, false, false, e);
+			UpdateField( sender, "RL_EREWithString", inMessage, null, false, false, e);
 		}
 
 		private void Field_RL_SRId_ChangedValue(object sender, String inMessage, EventArgs e)
@@ -1605,27 +1605,27 @@ namespace ZalveRo
 
 		private void Field_DefaultReferenceTypeItemID_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "DefaultReferenceTypeItemID", inMessage, null, false, false, e);
+			UpdateField( sender, "DefaultReferenceTypeItemID", inMessage, null, false, false, e);
 		}
 
 		private void Field_DRT_VId_Tag_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "DRT_VId_Tag", inMessage, null, false, false, e);
+			UpdateField( sender, "DRT_VId_Tag", inMessage, null, false, false, e);
 		}
 
 		private void Field_DRT_VId_Text_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "DRT_VId_Text", inMessage, null, false, false, e);
+			UpdateField( sender, "DRT_VId_Text", inMessage, null, false, false, e);
 		}
 
 		private void Field_DRT_DId_Tag_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "DRT_DId_Tag", inMessage, null, false, false, e);
+			UpdateField( sender, "DRT_DId_Tag", inMessage, null, false, false, e);
 		}
 
 		private void Field_DRT_DId_Text_UpdateRecord(Object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912( sender, "DRT_DId_Text", inMessage, null, false, false, e);
+			UpdateField( sender, "DRT_DId_Text", inMessage, null, false, false, e);
 		}
 
 		#endregion Event Handlers

@@ -1575,7 +1575,7 @@ namespace ZalveRo
 			// An unrecognised colour type leaves the clause empty, and no update is sent.
 			if (theSQLClause != "")
 			{
-				BAAAABBA1912(this, "", theSQLClause, null, false, false, new EventArgs());
+				UpdateField(this, "", theSQLClause, null, false, false, new EventArgs());
 			}
 		}
 
@@ -1603,7 +1603,7 @@ namespace ZalveRo
 			}
 			if (theSQLClause != "")
 			{
-				BAAAABBA1912(this, "", theSQLClause, null, false, false, new EventArgs());
+				UpdateField(this, "", theSQLClause, null, false, false, new EventArgs());
 			}
 		}
 
@@ -1635,7 +1635,7 @@ namespace ZalveRo
 			}
 			if (theSQLClause != "")
 			{
-				BAAAABBA1912(this, "", theSQLClause, null, false, false, new EventArgs());
+				UpdateField(this, "", theSQLClause, null, false, false, new EventArgs());
 			}
 		}
 
@@ -1663,7 +1663,7 @@ namespace ZalveRo
 			}
 			if (theSQLClause != "")
 			{
-				BAAAABBA1912(this, "", theSQLClause, null, false, false, new EventArgs());
+				UpdateField(this, "", theSQLClause, null, false, false, new EventArgs());
 			}
 		}
 
@@ -1691,7 +1691,7 @@ namespace ZalveRo
 			}
             if (theSQLClause != "")
 			{
-				BAAAABBA1912(this, "", theSQLClause, null, false, false, new EventArgs());
+				UpdateField(this, "", theSQLClause, null, false, false, new EventArgs());
 			}
 		}
 		#endregion
@@ -1742,7 +1742,7 @@ namespace ZalveRo
             {
                 #region ContextMenu requests
 				case CommandType.Font:
-                    BAAAABBA1912(this, "Font", "1", null, false, false, new EventArgs());
+                    UpdateField(this, "Font", "1", null, false, false, new EventArgs());
 					break;
 				case CommandType.SameLineAsFill:
 					break;
@@ -1751,37 +1751,37 @@ namespace ZalveRo
 				case CommandType.TransparencyOn:
                     // This writes the same pen width as PenWidth01 rather than any transparency
                     // column. Treat it as the behaviour callers currently see.
-                    BAAAABBA1912(this, "PenWidth", "1", null, false, false, new EventArgs());
+                    UpdateField(this, "PenWidth", "1", null, false, false, new EventArgs());
 					break;
 				case CommandType.TransparencyOff:
 					break;
                 case CommandType.DisplayPainterContextMenu:
                     break;
                 case CommandType.PenWidth01:
-                    BAAAABBA1912(this, "PenWidth", "1", null, false, false, new EventArgs());
+                    UpdateField(this, "PenWidth", "1", null, false, false, new EventArgs());
                     break;
                 case CommandType.PenWidth02:
-                    BAAAABBA1912(this, "PenWidth", "2", null, false, false, new EventArgs());
+                    UpdateField(this, "PenWidth", "2", null, false, false, new EventArgs());
                     break;
                 case CommandType.PenWidth03:
-                    BAAAABBA1912(this, "PenWidth", "3", null, false, false, new EventArgs());
+                    UpdateField(this, "PenWidth", "3", null, false, false, new EventArgs());
                     break;
                 case CommandType.PenWidth04:
-                    BAAAABBA1912(this, "PenWidth", "4", null, false, false, new EventArgs());
+                    UpdateField(this, "PenWidth", "4", null, false, false, new EventArgs());
                     break;
                 case CommandType.PenWidth05:
-                    BAAAABBA1912(this, "PenWidth", "5", null, false, false, new EventArgs());
+                    UpdateField(this, "PenWidth", "5", null, false, false, new EventArgs());
                     break;
                 case CommandType.HideImages:
                     break;
                 case CommandType.HideNames:
-                    BAAAABBA1912(this, "DisplayLabel", theFalseValue, null, false, false, new EventArgs());
+                    UpdateField(this, "DisplayLabel", theFalseValue, null, false, false, new EventArgs());
                     break;
                 case CommandType.HideShading:
-                    BAAAABBA1912(this, "DisplayShading", theFalseValue, null, false, false, new EventArgs());
+                    UpdateField(this, "DisplayShading", theFalseValue, null, false, false, new EventArgs());
                     break;
                 case CommandType.HideStereotypes:
-                    BAAAABBA1912(this, "DisplayStereotypeLabel", theFalseValue, null, false, false, new EventArgs());
+                    UpdateField(this, "DisplayStereotypeLabel", theFalseValue, null, false, false, new EventArgs());
                     break;
 				case CommandType.HidePlate:
                     OnIndicateAction(this, CommandType.HidePlate,
@@ -1789,16 +1789,16 @@ namespace ZalveRo
                         0, 0, 0, 0, 0, "", null, new EventArgs());
 					break;					
                 case CommandType.ShowImages:
-                    BAAAABBA1912(this, "DisplayImage", theTrueValue, null, false, false, new EventArgs());
+                    UpdateField(this, "DisplayImage", theTrueValue, null, false, false, new EventArgs());
                     break;
                 case CommandType.ShowNames:
-                    BAAAABBA1912(this, "DisplayLabel", theTrueValue, null, false, false, new EventArgs());
+                    UpdateField(this, "DisplayLabel", theTrueValue, null, false, false, new EventArgs());
                     break;
                 case CommandType.ShowShading:
-                    BAAAABBA1912(this, "DisplayShading", theTrueValue, null, false, false, new EventArgs());
+                    UpdateField(this, "DisplayShading", theTrueValue, null, false, false, new EventArgs());
                     break;
                 case CommandType.ShowStereotypes:
-                    BAAAABBA1912(this, "DisplayStereotypeLabel", theTrueValue, null, false, false, new EventArgs());
+                    UpdateField(this, "DisplayStereotypeLabel", theTrueValue, null, false, false, new EventArgs());
                     break;
 				case CommandType.BAAAAABB5499:
                     OnIndicateAction(this, CommandType.BAAAAABB5499,
@@ -1813,21 +1813,21 @@ namespace ZalveRo
 					// numbering LoadColours uses. Any other value writes nothing.
 					if (inColourTarget == 1)		// Line
 					{
-                        BAAAABBA1912(this, "LineColourFillType", 
+                        UpdateField(this, "LineColourFillType", 
 											Convert.ToByte(ColourFillType.Single_Colour).ToString(), null, false, false, new EventArgs());
 					}
 					else
 					{
 						if (inColourTarget == 2)		// Fill
 						{
-                            BAAAABBA1912(this, "FillColourFillType", 
+                            UpdateField(this, "FillColourFillType", 
 											Convert.ToByte(ColourFillType.Single_Colour).ToString(), null, false, false, new EventArgs());
 						}
 						else
 						{
 							if (inColourTarget == 3)		// Text
 							{
-                                BAAAABBA1912(this, "TextColourFillType", 
+                                UpdateField(this, "TextColourFillType", 
 											Convert.ToByte(ColourFillType.Single_Colour).ToString(), null, false, false, new EventArgs());
 							}
 						}
@@ -1836,21 +1836,21 @@ namespace ZalveRo
 				case CommandType.ColourSetterSetColourTypeDualSet:
 					if (inColourTarget == 1)		// Line
 					{
-                        BAAAABBA1912(this, "LineColourFillType", 
+                        UpdateField(this, "LineColourFillType", 
 											Convert.ToByte(ColourFillType.Dual_Colour_Gradient).ToString(), null, false, false, new EventArgs());
 					}
 					else
 					{
 						if (inColourTarget == 2)		// Fill
 						{
-                            BAAAABBA1912(this, "FillColourFillType", 
+                            UpdateField(this, "FillColourFillType", 
 											Convert.ToByte(ColourFillType.Dual_Colour_Gradient).ToString(), null, false, false, new EventArgs());
 						}
 						else
 						{
 							if (inColourTarget == 3)		// Text
 							{
-                                BAAAABBA1912(this, "TextColourFillType", 
+                                UpdateField(this, "TextColourFillType", 
 											Convert.ToByte(ColourFillType.Dual_Colour_Gradient).ToString(), null, false, false, new EventArgs());
 							}
 						}
@@ -1859,21 +1859,21 @@ namespace ZalveRo
 				case CommandType.ColourSetterSetColourTypeTextureSet:
 					if (inColourTarget == 1)		// Line
 					{
-                        BAAAABBA1912(this, "LineColourFillType", 
+                        UpdateField(this, "LineColourFillType", 
 											Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), null, false, false, new EventArgs());
 					}
 					else
 					{
 						if (inColourTarget == 2)		// Fill
 						{
-                            BAAAABBA1912(this, "FillColourFillType", 
+                            UpdateField(this, "FillColourFillType", 
 											Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), null, false, false, new EventArgs());
 						}
 						else
 						{
 							if (inColourTarget == 3)		// Text
 							{
-                                BAAAABBA1912(this, "TextColourFillType", 
+                                UpdateField(this, "TextColourFillType", 
 											Convert.ToByte(ColourFillType.Textured_By_Image).ToString(), null, false, false, new EventArgs());
 							}
 						}

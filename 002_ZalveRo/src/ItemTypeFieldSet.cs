@@ -451,109 +451,109 @@ namespace ZalveRo
 		// Generated for each Field.UpdateRecord handler
 		private void Field_ItemTypeClassifcationID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "ItemTypeClassificationID", inMessage, null, false, false, e);
+			UpdateField(sender, "ItemTypeClassificationID", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_DefaultHeaderItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "DefaultHeaderItemID", inMessage, null, false, false, e);
+			UpdateField(sender, "DefaultHeaderItemID", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_DefaultFooterItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "DefaultFooterItemID", inMessage, null, false, false, e);
+			UpdateField(sender, "DefaultFooterItemID", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_Name_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "Name", inMessage, null, false, false, e);
+			UpdateField(sender, "Name", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_CreateString_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "CreateString", inMessage, null, false, false, e);
+			UpdateField(sender, "CreateString", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_CreateDocumentation_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "CreateDocumentation", inMessage, null, false, false, e);
+			UpdateField(sender, "CreateDocumentation", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_Container_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "Container", inMessage, null, false, false, e);
+			UpdateField(sender, "Container", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_ShowGeneralTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "ShowGeneralTabPage", inMessage, null, false, false, e);
+			UpdateField(sender, "ShowGeneralTabPage", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_ShowAttributesTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "ShowAttributesTabPage", inMessage, null, false, false, e);
+			UpdateField(sender, "ShowAttributesTabPage", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_ShowOperationsTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "ShowOperationsTabPage", inMessage, null, false, false, e);
+			UpdateField(sender, "ShowOperationsTabPage", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_ShowFormalArgumentsTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "ShowFormalArgumentsTabPage", inMessage, null, false, false, e);
+			UpdateField(sender, "ShowFormalArgumentsTabPage", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_ShowDiagramsTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "ShowDiagramsTabPage", inMessage, null, false, false, e);
+			UpdateField(sender, "ShowDiagramsTabPage", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_ShowFilesTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "ShowFilesTabPage", inMessage, null, false, false, e);
+			UpdateField(sender, "ShowFilesTabPage", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_ShowNestedTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "ShowNestedTabPage", inMessage, null, false, false, e);
+			UpdateField(sender, "ShowNestedTabPage", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_ShowComponentsTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "ShowComponentsTabPage", inMessage, null, false, false, e);
+			UpdateField(sender, "ShowComponentsTabPage", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_ShowAppearsTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "ShowAppearsTabPage", inMessage, null, false, false, e);
+			UpdateField(sender, "ShowAppearsTabPage", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_ShowLinkedToTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "ShowLinkedToTabPage", inMessage, null, false, false, e);
+			UpdateField(sender, "ShowLinkedToTabPage", inMessage, null, false, false, e);
 		}
 
 		// Generated for each Field.UpdateRecord handler
 		private void Field_ShowColoursTabPage_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "ShowColoursTabPage", inMessage, null, false, false, e);
+			UpdateField(sender, "ShowColoursTabPage", inMessage, null, false, false, e);
 		}
 		/// <summary>
 		/// Sent with every OnFillTable call so the answering side can route tables back to this

@@ -319,47 +319,47 @@ namespace ZalveRo
 		{
 			// Column name must match the tOperation column exactly. The null and two false values
 			// are the same for every field here.
-			BAAAABBA1912(sender, "ReturnTypeClassificationID", inMessage, null, false, false, e);
+			UpdateField(sender, "ReturnTypeClassificationID", inMessage, null, false, false, e);
 		}
 		private void Field_ConcurrencyID_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ConcurrencyID", inMessage, null, false, false, e);
+			UpdateField(sender, "ConcurrencyID", inMessage, null, false, false, e);
 		}
 		private void Field_ReturnType_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ReturnType", inMessage, null, false, false, e);
+			UpdateField(sender, "ReturnType", inMessage, null, false, false, e);
 		}
 		private void Field_Protocol_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "Protocol", inMessage, null, false, false, e);
+			UpdateField(sender, "Protocol", inMessage, null, false, false, e);
 		}
 		private void Field_Qualifications_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "Qualifications", inMessage, null, false, false, e);
+			UpdateField(sender, "Qualifications", inMessage, null, false, false, e);
 		}
 		private void Field_Exceptions_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "Exceptions", inMessage, null, false, false, e);
+			UpdateField(sender, "Exceptions", inMessage, null, false, false, e);
 		}
 		private void Field_OperationSize_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "OperationSize", inMessage, null, false, false, e);
+			UpdateField(sender, "OperationSize", inMessage, null, false, false, e);
 		}
 		private void Field_OperationTime_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "OperationTime", inMessage, null, false, false, e);
+			UpdateField(sender, "OperationTime", inMessage, null, false, false, e);
 		}
 		private void Field_PreConditions_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "PreConditions", inMessage, null, false, false, e);
+			UpdateField(sender, "PreConditions", inMessage, null, false, false, e);
 		}
 		private void Field_Semantics_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "Semantics", inMessage, null, false, false, e);
+			UpdateField(sender, "Semantics", inMessage, null, false, false, e);
 		}
 		private void Field_PostConditions_UpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "PostConditions", inMessage, null, false, false, e);
+			UpdateField(sender, "PostConditions", inMessage, null, false, false, e);
 		}
 		#endregion
 	}

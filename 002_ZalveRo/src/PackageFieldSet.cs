@@ -148,12 +148,12 @@ namespace ZalveRo
 		private void Field_ProjectID_UpdateRecord( Object sender, string inMessage, EventArgs e )
 		{
 			// The column name passed here must match the stored column for the save to reach it.
-			BAAAABBA1912(sender,"ProjectID",inMessage,null,false,false,e);
+			UpdateField(sender,"ProjectID",inMessage,null,false,false,e);
 		}
 		
 		private void Field_GlobalSetting_UpdateRecord( Object sender, string inMessage, EventArgs e )
 		{
-			BAAAABBA1912(sender,"GlobalSetting",inMessage,null,false,false,e);
+			UpdateField(sender,"GlobalSetting",inMessage,null,false,false,e);
 		}
 		#endregion
 	}

@@ -749,147 +749,147 @@ namespace ZalveRo {
 		/// </summary>
 		private void Field_ImpactOfDelay_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ImpactOfDelay", inMessage, null, false, false, e);
+			UpdateField(sender, "ImpactOfDelay", inMessage, null, false, false, e);
 		}
 
 		private void Field_RequirementTypeID_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RequirementTypeID", inMessage, null, false, false, e);
+			UpdateField(sender, "RequirementTypeID", inMessage, null, false, false, e);
 		}
 
 		private void Field_GoConditionID_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "GoConditionID", inMessage, null, false, false, e);
+			UpdateField(sender, "GoConditionID", inMessage, null, false, false, e);
 		}
 
 		private void Field_MethodOfImplementation_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "MethodOfImplementation", inMessage, null, false, false, e);
+			UpdateField(sender, "MethodOfImplementation", inMessage, null, false, false, e);
 		}
 
 		private void Field_ReasonFor_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ReasonFor", inMessage, null, false, false, e);
+			UpdateField(sender, "ReasonFor", inMessage, null, false, false, e);
 		}
 
 		private void Field_SuspectDateTime_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "SuspectDateTime", inMessage, null, false, false, e);
+			UpdateField(sender, "SuspectDateTime", inMessage, null, false, false, e);
 		}
 
 		private void Field_Flags_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "Flags", inMessage, null, false, false, e);
+			UpdateField(sender, "Flags", inMessage, null, false, false, e);
 		}
 
 		private void Field_IsUnambiguous_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "IsUnambiguous", inMessage, null, false, false, e);
+			UpdateField(sender, "IsUnambiguous", inMessage, null, false, false, e);
 		}
 
 		private void Field_IsTraceable_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "IsTraceable", inMessage, null, false, false, e);
+			UpdateField(sender, "IsTraceable", inMessage, null, false, false, e);
 		}
 
 		private void Field_IsVerifiable_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "IsVerifiable", inMessage, null, false, false, e);
+			UpdateField(sender, "IsVerifiable", inMessage, null, false, false, e);
 		}
 
 		private void Field_BookmarkDocumentID_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "BookmarkDocumentID", inMessage, null, false, false, e);
+			UpdateField(sender, "BookmarkDocumentID", inMessage, null, false, false, e);
 		}
 
 		private void Field_RequirementPrefix_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "RequirementPrefix", inMessage, null, false, false, e);
+			UpdateField(sender, "RequirementPrefix", inMessage, null, false, false, e);
 		}
 
 		private void Field_LastChildTag_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "LastChildTag", inMessage, null, false, false, e);
+			UpdateField(sender, "LastChildTag", inMessage, null, false, false, e);
 		}
 
 		private void Field_BookmarkName_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "BookmarkName", inMessage, null, false, false, e);
+			UpdateField(sender, "BookmarkName", inMessage, null, false, false, e);
 		}
 
 		private void Field_DocumentPosition_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "DocumentPosition", inMessage, null, false, false, e);
+			UpdateField(sender, "DocumentPosition", inMessage, null, false, false, e);
 		}
 
 		private void Field_LongTagNumber_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "LongTagNumber", inMessage, null, false, false, e);
+			UpdateField(sender, "LongTagNumber", inMessage, null, false, false, e);
 		}
 
 		private void Field_Negotiable_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "Negotiable", inMessage, null, false, false, e);
+			UpdateField(sender, "Negotiable", inMessage, null, false, false, e);
 		}
 
 		private void Field_PostPone_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "PostPone", inMessage, null, false, false, e);
+			UpdateField(sender, "PostPone", inMessage, null, false, false, e);
 		}
 
 		private void Field_PostPoneUntilReleaseID_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "PostPoneUntilReleaseID", inMessage, null, false, false, e);
+			UpdateField(sender, "PostPoneUntilReleaseID", inMessage, null, false, false, e);
 		}
 
 		private void Field_DueInReleaseID_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "DueInReleaseID", inMessage, null, false, false, e);
+			UpdateField(sender, "DueInReleaseID", inMessage, null, false, false, e);
 		}
 
 		private void Field_ApprovalExpectTimeID_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ApprovalExpectTimeID", inMessage, null, false, false, e);
+			UpdateField(sender, "ApprovalExpectTimeID", inMessage, null, false, false, e);
 		}
 
 		private void Field_DevelopmentExpectedTimeID_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "DevelopmentExpectedTimeID", inMessage, null, false, false, e);
+			UpdateField(sender, "DevelopmentExpectedTimeID", inMessage, null, false, false, e);
 		}
 
 		private void Field_TestingExpectedTimeID_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "TestingExpectedTimeID", inMessage, null, false, false, e);
+			UpdateField(sender, "TestingExpectedTimeID", inMessage, null, false, false, e);
 		}
 
 		private void Field_BusinessImpactOfDoing_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "BusinessImpactOfDoing", inMessage, null, false, false, e);
+			UpdateField(sender, "BusinessImpactOfDoing", inMessage, null, false, false, e);
 		}
 
 		private void Field_ProjectImpactOfDoing_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ProjectImpactOfDoing", inMessage, null, false, false, e);
+			UpdateField(sender, "ProjectImpactOfDoing", inMessage, null, false, false, e);
 		}
 
 		private void Field_CustomerImpactOfDoing_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "CustomerImpactOfDoing", inMessage, null, false, false, e);
+			UpdateField(sender, "CustomerImpactOfDoing", inMessage, null, false, false, e);
 		}
 
 		private void Field_BusinessImpactOfNotDoing_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "BusinessImpactOfNotDoing", inMessage, null, false, false, e);
+			UpdateField(sender, "BusinessImpactOfNotDoing", inMessage, null, false, false, e);
 		}
 
 		private void Field_ProjectImpactOfNotDoing_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "ProjectImpactOfNotDoing", inMessage, null, false, false, e);
+			UpdateField(sender, "ProjectImpactOfNotDoing", inMessage, null, false, false, e);
 		}
 
 		private void Field_CustomerImpactOfNotDoing_UpdateRecord(object sender, String inMessage, EventArgs e)
 		{
-			BAAAABBA1912(sender, "CustomerImpactOfNotDoing", inMessage, null, false, false, e);
+			UpdateField(sender, "CustomerImpactOfNotDoing", inMessage, null, false, false, e);
 		}
 		#endregion
 	}

@@ -246,32 +246,32 @@ namespace ZalveRo
 		/// </summary>
 		private void Field_Z39_50Use_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "Z39_50Use", inMessage, null, false, false, e);
+			UpdateField(sender, "Z39_50Use", inMessage, null, false, false, e);
 		}
 
 		private void Field_Z39_50Relation_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "Z39_50Relation", inMessage, null, false, false, e);
+			UpdateField(sender, "Z39_50Relation", inMessage, null, false, false, e);
 		}
 
 		private void Field_Z39_50Position_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "Z39_50Position", inMessage, null, false, false, e);
+			UpdateField(sender, "Z39_50Position", inMessage, null, false, false, e);
 		}
 
 		private void Field_Z39_50Structure_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "Z39_50Structure", inMessage, null, false, false, e);
+			UpdateField(sender, "Z39_50Structure", inMessage, null, false, false, e);
 		}
 
 		private void Field_Z39_50Truncation_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "Z39_50Truncation", inMessage, null, false, false, e);
+			UpdateField(sender, "Z39_50Truncation", inMessage, null, false, false, e);
 		}
 
 		private void Field_Z39_50Completeness_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "Z39_50Completeness", inMessage, null, false, false, e);
+			UpdateField(sender, "Z39_50Completeness", inMessage, null, false, false, e);
 		}
 		#endregion
 	}

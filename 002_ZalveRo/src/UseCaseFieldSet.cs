@@ -553,79 +553,79 @@ namespace ZalveRo
         private void Field_Rank_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
             // Each column name passed to PostUpdate must match a column of tUseCase exactly.
-            BAAAABBA1912(sender, "Rank", inMessage, null, false, false, e);
+            UpdateField(sender, "Rank", inMessage, null, false, false, e);
         }
 
         private void Field_MainActorItemID_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            BAAAABBA1912( sender,  "MainActorItemID",  inMessage,  null, false, false, e);
+            UpdateField( sender,  "MainActorItemID",  inMessage,  null, false, false, e);
         }
 
         private void Field_CostToConsume_Leave(object sender, System.EventArgs e)
         {
             // Costs are posted on Leave with the raw text, so a post happens whenever focus leaves
             // the field, even when nothing changed.
-            BAAAABBA1912( sender,  "CostToConsume",  Field_CostToConsume.GetValue(),  null, false, false, e);
+            UpdateField( sender,  "CostToConsume",  Field_CostToConsume.GetValue(),  null, false, false, e);
         }
 
         private void Field_CostToProvide_Leave(object sender, System.EventArgs e)
         {
-            BAAAABBA1912( sender,  "CostToProvide",  Field_CostToProvide.GetValue(),  null, false, false, e);
+            UpdateField( sender,  "CostToProvide",  Field_CostToProvide.GetValue(),  null, false, false, e);
         }
 
 		private void Field_Abstract_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "Abstract", inMessage, null, false, false, e);
+			UpdateField(sender, "Abstract", inMessage, null, false, false, e);
 		}
 
 		private void Field_AsIs_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "AsIs", inMessage, null, false, false, e);
+			UpdateField(sender, "AsIs", inMessage, null, false, false, e);
 		}
 
 		private void Field_ToBe_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "ToBe", inMessage, null, false, false, e);
+			UpdateField(sender, "ToBe", inMessage, null, false, false, e);
 		}
 
         private void Field_PreConditions_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            BAAAABBA1912(sender, "PreConditions", inMessage, null, false, false, e);
+            UpdateField(sender, "PreConditions", inMessage, null, false, false, e);
         }
 
         private void Field_StartsWhen_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            BAAAABBA1912(sender, "StartsWhen", inMessage, null, false, false, e);
+            UpdateField(sender, "StartsWhen", inMessage, null, false, false, e);
         }
 
         private void Field_NormalFlow_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            BAAAABBA1912(sender, "NormalFlow", inMessage, null, false, false, e);
+            UpdateField(sender, "NormalFlow", inMessage, null, false, false, e);
         }
 
 		private void Field_AlternateFlow01_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "AlternateFlow01", inMessage, null, false, false, e);
+			UpdateField(sender, "AlternateFlow01", inMessage, null, false, false, e);
 		}
 
 		private void Field_AlternateFlow02_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "AlternateFlow02", inMessage, null, false, false, e);
+			UpdateField(sender, "AlternateFlow02", inMessage, null, false, false, e);
 		}
 
 		private void Field_AlternateFlow03_UpdateRecord(object sender, string inMessage, System.EventArgs e)
 		{
-			BAAAABBA1912(sender, "AlternateFlow03", inMessage, null, false, false, e);
+			UpdateField(sender, "AlternateFlow03", inMessage, null, false, false, e);
 		}
 
         private void Field_FinishesWhen_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            BAAAABBA1912(sender, "FinishesWhen", inMessage, null, false, false, e);
+            UpdateField(sender, "FinishesWhen", inMessage, null, false, false, e);
         }
 
         private void Field_PostConditions_UpdateRecord(object sender, string inMessage, System.EventArgs e)
         {
-            BAAAABBA1912(sender, "PostConditions", inMessage, null, false, false, e);
+            UpdateField(sender, "PostConditions", inMessage, null, false, false, e);
         }
         #endregion
     }

@@ -10,7 +10,7 @@ namespace ZalveRo.Tests.Base
     {
         /// <summary>
         /// A field set as the program writes one: a field whose UpdateRecord goes to UpdateField
-        /// (BAAAABBA1912) with the field's column.
+        /// (UpdateField) with the field's column.
         /// </summary>
         private class OptionsFieldSet : BAAABBAA1906
         {
@@ -31,7 +31,7 @@ namespace ZalveRo.Tests.Base
 
             private void Field_Deleted_UpdateRecord(object sender, string inMessage, EventArgs e)
             {
-                BAAAABBA1912(sender, "Deleted", inMessage, null, false, true, e);
+                UpdateField(sender, "Deleted", inMessage, null, false, true, e);
             }
         }
 

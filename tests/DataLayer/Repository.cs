@@ -64,7 +64,7 @@ namespace ZalveRo.Tests.DataLayer
             return _received;
         }
 
-        /// <summary>Writes one field of an item as a field set sends it (FieldSet.BAAAABBA1912) and the main form passes it on.</summary>
+        /// <summary>Writes one field of an item as a field set sends it (FieldSet.UpdateField) and the main form passes it on.</summary>
         public void UpdateField(string inTable, int inItemID, string inField, string inValue)
         {
             Controller.AABBBBAA8130(new BABBABAB4681 { BAAABABB1907 = inTable, ABAABBBB4271 = inItemID, BABBABAA4682 = inField, BABBAABB4683 = inValue }, false, false);
