@@ -38,7 +38,7 @@ namespace ZalveRo
 
         public AABAABBB4311(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
         {
-            BAAAABAB1913(inResourceManager, inCultureInfo);
+            SetResources(inResourceManager, inCultureInfo);
             
             InitializeComponent();
             

@@ -15,9 +15,9 @@ namespace ZalveRo
 
         public AABABAAA4310(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
         {
-            // BAAAABAB1913 runs before InitializeComponent, so the resource manager and culture
+            // SetResources runs before InitializeComponent, so the resource manager and culture
             // are set before any child control exists.
-            BAAAABAB1913(inResourceManager, inCultureInfo);
+            SetResources(inResourceManager, inCultureInfo);
             InitializeComponent();
         }
         protected override void Dispose(bool disposing)

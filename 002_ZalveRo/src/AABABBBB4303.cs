@@ -44,7 +44,7 @@ namespace ZalveRo
         {
             // Resources are set up before the controls are created, so they are ready by the time
             // the layout is built.
-            BAAAABAB1913(inResourceManager, inCultureInfo);
+            SetResources(inResourceManager, inCultureInfo);
             this.InitializeComponent();
             // Binds this panel to the output style set table, which matches the "inItemID" load
             // below.

@@ -73,7 +73,7 @@ namespace ZalveRo {
         private System.ComponentModel.IContainer components = null;
         public AABBBAAB6853(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, string inGraphicLocation) {
             theGraphicLocation = inGraphicLocation;
-            BAAAABAB1913(inResourceManager, inCultureInfo);
+            SetResources(inResourceManager, inCultureInfo);
             // This call is required by the Windows Form Designer.
             InitializeComponent();
             SuspendLayout();

@@ -32,7 +32,7 @@ namespace ZalveRo
 		/// </summary>
 		public ABAAABBA6328( System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo )
 		{
-			BAAAABAB1913( inResourceManager, inCultureInfo );
+			SetResources( inResourceManager, inCultureInfo );
 
 
 			InitializeComponent();

@@ -31,7 +31,7 @@ namespace ZalveRo
     {
       // Resources must be set before InitializeComponent builds the child fields, which may read
       // them while being created.
-      BAAAABAB1913(inResourceManager, inCultureInfo);      
+      SetResources(inResourceManager, inCultureInfo);      
       InitializeComponent();
       // Names the table whose record this panel edits; changes are sent back against "tActor".
       SetTableName("tActor");

@@ -23,7 +23,7 @@ namespace ZalveRo
 		public BAAAABAA7802(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
 			// The resources and culture are set up before the designer code creates the fields.
-			BAAAABAB1913(inResourceManager, inCultureInfo);
+			SetResources(inResourceManager, inCultureInfo);
 			InitializeComponent();
 			SetTableName("tStereotype");
 		}

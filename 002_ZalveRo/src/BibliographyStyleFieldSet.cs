@@ -99,7 +99,7 @@ namespace ZalveRo {
         {
             // This runs before InitializeComponent, so resource and culture setup is in place
             // before any child control is created.
-            BAAAABAB1913(inResourceManager, inCultureInfo);
+            SetResources(inResourceManager, inCultureInfo);
             // This call is required by the Windows Form Designer.
             InitializeComponent();
             // The table name is set after the controls exist. The column names passed to

@@ -152,7 +152,7 @@ namespace ZalveRo
         {
             // Resources are set before any control is built, so the controls can read localised
             // text as they are created.
-            this.BAAAABAB1913(inResourceManager, inCultureInfo);
+            this.SetResources(inResourceManager, inCultureInfo);
             // Controls must exist before SetTabStops runs, because tab stops are applied to the
             // controls already on the panel.
             this.DoCreateControls();

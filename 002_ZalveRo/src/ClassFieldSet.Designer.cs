@@ -20,7 +20,7 @@ namespace ZalveRo
 
 		public BAABBABA8292(System.Resources.ResourceManager inResourceManager,System.Globalization.CultureInfo inCultureInfo)
 		{
-			this.BAAAABAB1913(inResourceManager,inCultureInfo);
+			this.SetResources(inResourceManager,inCultureInfo);
 			// This call is required by the Windows.Forms Designer.
 			this.InitializeComponent();
 			this.SetTableName("tClass");

@@ -19,7 +19,7 @@ namespace ZalveRo
 		{
 			// This call is required by the Windows.Forms Designer.
 			//
-			BAAAABAB1913(inResourceManager, inCultureInfo);
+			SetResources(inResourceManager, inCultureInfo);
 			InitializeComponent();
 		}
 	

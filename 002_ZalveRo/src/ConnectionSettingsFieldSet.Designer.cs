@@ -149,7 +149,7 @@ namespace ZalveRo
             ResourceManager inResourceManager,
             CultureInfo inCultureInfo)
         {
-            this.BAAAABAB1913(inResourceManager, inCultureInfo);
+            this.SetResources(inResourceManager, inCultureInfo);
             this.InitializeComponent();
             
             this.SetTableName("tHost");

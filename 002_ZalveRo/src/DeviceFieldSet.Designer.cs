@@ -9,7 +9,7 @@ namespace ZalveRo
 
 		public BBABBBBA6944(System.Resources.ResourceManager inResourceManager,System.Globalization.CultureInfo inCultureInfo)
 		{
-			this.BAAAABAB1913(inResourceManager,inCultureInfo);
+			this.SetResources(inResourceManager,inCultureInfo);
 			// This call is required by the Windows.Forms Designer.
 			this.InitializeComponent();
 		}

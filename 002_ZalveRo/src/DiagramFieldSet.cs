@@ -31,7 +31,7 @@ namespace ZalveRo
 		{
 			// This call is required by the Windows.Forms Designer.
 			//
-			BAAAABAB1913(inResourceManager, inCultureInfo);
+			SetResources(inResourceManager, inCultureInfo);
 			InitializeComponent();
 			// The type code is set only after InitializeComponent, so the designer-built fields
 			// exist before the panel adjusts its display for that type.

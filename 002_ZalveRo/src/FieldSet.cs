@@ -96,7 +96,7 @@ namespace ZalveRo
 		}
 
 		/*********************************************************************************/
-		public void BAAAABAB1913(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
+		public void SetResources(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
 			// Both values are stored as given; null is not rejected here.
 			BBBABBAA530 = inResourceManager;

@@ -40,7 +40,7 @@ namespace ZalveRo
         public BABBBABB5187(System.Resources.ResourceManager inResourceManager,
             System.Globalization.CultureInfo inCultureInfo)
             {
-            base.BAAAABAB1913(inResourceManager, inCultureInfo);
+            base.SetResources(inResourceManager, inCultureInfo);
             InitializeComponent();
             base.SetTableName("tFigureAndTableStyle");
             }

@@ -106,13 +106,13 @@ namespace ZalveRo
 		private System.ComponentModel.IContainer components=null;
 
 		/// <summary>
-		/// BAAAABAB1913 runs before InitializeComponent, so whatever it sets up already exists
+		/// SetResources runs before InitializeComponent, so whatever it sets up already exists
 		/// while the controls are built. SetTableName gets the table name only after all fields
 		/// exist.
 		/// </summary>
 		public BABBAAAA3918(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
-			BAAAABAB1913(inResourceManager, inCultureInfo);
+			SetResources(inResourceManager, inCultureInfo);
 			InitializeComponent();
 			SetTableName("tFootnoteStyle");
 		}

@@ -7,7 +7,7 @@ namespace ZalveRo
 	{
 		public ABBBBBBB7807(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
-			this.BAAAABAB1913(inResourceManager, inCultureInfo);
+			this.SetResources(inResourceManager, inCultureInfo);
 		}
 	}
 
@@ -18,7 +18,7 @@ namespace ZalveRo
 	{
 		public BABABAAA6486(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
-			this.BAAAABAB1913(inResourceManager, inCultureInfo);
+			this.SetResources(inResourceManager, inCultureInfo);
 		}
 	}
 
@@ -29,7 +29,7 @@ namespace ZalveRo
 	{
 		public ABABBAAB5541(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
-			this.BAAAABAB1913(inResourceManager, inCultureInfo);
+			this.SetResources(inResourceManager, inCultureInfo);
 		}
 	}
 
@@ -40,7 +40,7 @@ namespace ZalveRo
 	{
 		public ABBBABAB1929(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
-			this.BAAAABAB1913(inResourceManager, inCultureInfo);
+			this.SetResources(inResourceManager, inCultureInfo);
 		}
 
 		/// <summary>
@@ -63,7 +63,7 @@ namespace ZalveRo
 	{
 		public ABABABAA3498(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
-			this.BAAAABAB1913(inResourceManager, inCultureInfo);
+			this.SetResources(inResourceManager, inCultureInfo);
 		}
 
 		/// <summary>
@@ -86,7 +86,7 @@ namespace ZalveRo
 	{
 		public BABBAABB3915(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
-			this.BAAAABAB1913(inResourceManager, inCultureInfo);
+			this.SetResources(inResourceManager, inCultureInfo);
 		}
 
 		/// <summary>
@@ -121,7 +121,7 @@ namespace ZalveRo
 	{
 		public BABABAAB6485(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
-			this.BAAAABAB1913(inResourceManager, inCultureInfo);
+			this.SetResources(inResourceManager, inCultureInfo);
 		}
 
 		/// <summary>
@@ -144,7 +144,7 @@ namespace ZalveRo
 	{
 		public AABBAAAA4302(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
-			this.BAAAABAB1913(inResourceManager, inCultureInfo);
+			this.SetResources(inResourceManager, inCultureInfo);
 		}
 
 		/// <summary>
@@ -167,7 +167,7 @@ namespace ZalveRo
 	{
 		public AABBAAAB4301(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
-			this.BAAAABAB1913(inResourceManager, inCultureInfo);
+			this.SetResources(inResourceManager, inCultureInfo);
 		}
 
 		/// <summary>
@@ -190,7 +190,7 @@ namespace ZalveRo
 	{
 		public ABBBABBA1928(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
-			this.BAAAABAB1913(inResourceManager, inCultureInfo);
+			this.SetResources(inResourceManager, inCultureInfo);
 		}
 
 		/// <summary>

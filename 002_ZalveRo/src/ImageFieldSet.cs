@@ -36,7 +36,7 @@ namespace ZalveRo
             // dialog's starting folder.
             theGraphicLocation = inGraphicLocation;
 
-            this.BAAAABAB1913(inResourceManager, inCultureInfo);
+            this.SetResources(inResourceManager, inCultureInfo);
             // This call is required by the Windows.Forms Designer.
             this.InitializeComponent();
 

@@ -91,7 +91,7 @@ namespace ZalveRo
 		{
 			// Resources are set up before the controls are built, and the table name is set only
 			// after the controls exist.
-			BAAAABAB1913(inResourceManager, inCultureInfo);
+			SetResources(inResourceManager, inCultureInfo);
 			InitializeComponent();
 			// Saved changes are sent against this table name.
 			SetTableName("tImportFilter");

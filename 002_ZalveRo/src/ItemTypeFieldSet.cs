@@ -23,7 +23,7 @@ namespace ZalveRo
 		private ABAABABA6324 Field_ShowColoursTabPage;
 		public BABBAABA3916(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
-			BAAAABAB1913(inResourceManager, inCultureInfo);
+			SetResources(inResourceManager, inCultureInfo);
 			InitializeComponent();
 			// The table name is set after the controls exist. SaveField handlers use it to know
 			// which table the edits go to.

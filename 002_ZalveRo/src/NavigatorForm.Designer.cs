@@ -3,7 +3,7 @@ namespace ZalveRo {
         private System.ComponentModel.IContainer components = null;
         
         public ABABBABB2467(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo) {
-            BAAAABAB1913(inResourceManager, inCultureInfo);
+            SetResources(inResourceManager, inCultureInfo);
             InitializeComponent();
         }
 

@@ -45,7 +45,7 @@ namespace ZalveRo
 		public ABAABAAA6326(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
 			// Base set-up runs before InitializeComponent, which already uses the base ToolTip.
-			BAAAABAB1913(inResourceManager, inCultureInfo);
+			SetResources(inResourceManager, inCultureInfo);
 			InitializeComponent();
 
 			// Names the table that UpdateRecord writes the reported field changes to.

@@ -20,7 +20,7 @@ namespace ZalveRo
 		public ABAAABBB6327(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
 			// Like OperationFieldSet, but no table name is set and no fields are built.
-			BAAAABAB1913(inResourceManager, inCultureInfo);
+			SetResources(inResourceManager, inCultureInfo);
 			InitializeComponent();
 		}
 

@@ -20,7 +20,7 @@ namespace ZalveRo
 		#region Constructors
 		public BBBABBAA5906(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
-			BAAAABAB1913(inResourceManager,inCultureInfo);
+			SetResources(inResourceManager,inCultureInfo);
 			InitializeComponent();
 			SetTableName("tPackage");
 		}

@@ -106,7 +106,7 @@ namespace ZalveRo {
         /// instead of sixty times.
         /// </summary>
         public AAABBBAB6625(ResourceManager inResourceManager, CultureInfo inCultureInfo) {
-            this.BAAAABAB1913(inResourceManager, inCultureInfo);
+            this.SetResources(inResourceManager, inCultureInfo);
             this.InitializeComponent();
             this.SuspendLayout();
             // The order of these calls matters. LoadRecord and theFieldTextBox_UpdateRecord find

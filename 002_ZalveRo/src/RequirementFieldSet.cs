@@ -67,7 +67,7 @@ namespace ZalveRo {
 		/// </summary>
 		public BAABAAAA7534(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
-			BAAAABAB1913(inResourceManager, inCultureInfo);
+			SetResources(inResourceManager, inCultureInfo);
 			InitializeComponent();
 			SetTableName("tRequirement");
 		}

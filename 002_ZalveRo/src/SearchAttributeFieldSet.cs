@@ -30,7 +30,7 @@ namespace ZalveRo
 		/// </summary>
 		public ABAABAAB6325(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
-			BAAAABAB1913(inResourceManager, inCultureInfo);
+			SetResources(inResourceManager, inCultureInfo);
 				
 			InitializeComponent();
 

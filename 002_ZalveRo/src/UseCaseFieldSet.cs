@@ -62,7 +62,7 @@ namespace ZalveRo
 		{
 			// Resources are set before the controls are built, and the table name after, so every
 			// later post goes to tUseCase.
-			BAAAABAB1913(inResourceManager, inCultureInfo);
+			SetResources(inResourceManager, inCultureInfo);
 
 			InitializeComponent();
 

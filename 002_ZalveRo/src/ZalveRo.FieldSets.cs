@@ -9,7 +9,7 @@ namespace ZalveRo
 		
 		public BlankFieldSet(global::System.Resources.ResourceManager inResourceManager, global::System.Globalization.CultureInfo inCultureInfo)
 		{
-			BAAAABAB1913(inResourceManager, inCultureInfo);
+			SetResources(inResourceManager, inCultureInfo);
 			InitializeComponent();
 		}
 
@@ -51,7 +51,7 @@ namespace ZalveRo
 
 		public ABABBAAA5542(global::System.Resources.ResourceManager inResourceManager, global::System.Globalization.CultureInfo inCultureInfo)
 		{
-			BAAAABAB1913(inResourceManager, inCultureInfo);
+			SetResources(inResourceManager, inCultureInfo);
 			InitializeComponent();
 
 			SetTableName(@"tEditingForField");
