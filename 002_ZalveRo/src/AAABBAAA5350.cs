@@ -343,7 +343,7 @@ namespace ZalveRo
             this.Field_HostSelector.Size = new System.Drawing.Size(448, 24);
             this.Field_HostSelector.TabIndex = 0;
             this.Field_HostSelector.Tag = "Connect to Host";
-            this.Field_HostSelector.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_HostSelector_UpdateRecord);
+            this.Field_HostSelector.UpdateRecord += new Field.BABBBBAA4674(this.Field_HostSelector_UpdateRecord);
             this.Field_HostSelector.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_HostSelector_ChangedValue);
             // 
             // Field_ConnectionPortIdentifier

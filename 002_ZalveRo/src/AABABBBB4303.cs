@@ -138,7 +138,7 @@ namespace ZalveRo
             this.Field_Limitations.TabIndex = 3;
             this.Field_Limitations.Tag = "Limitations";
             this.AABBABBA456.SetToolTip(this.Field_Limitations, "What are the Limitations of this Output Style?");
-            this.Field_Limitations.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_Limitations_UpdateRecord);
+            this.Field_Limitations.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_Limitations_UpdateRecord);
             // 
             // Field_Comments
             // 
@@ -150,7 +150,7 @@ namespace ZalveRo
             this.Field_Comments.TabIndex = 2;
             this.Field_Comments.Tag = "Comments";
             this.AABBABBA456.SetToolTip(this.Field_Comments, "What are the comments for this Output Style?");
-            this.Field_Comments.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_Comments_UpdateRecord);
+            this.Field_Comments.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_Comments_UpdateRecord);
             // 
             // Field_Category
             // 
@@ -162,7 +162,7 @@ namespace ZalveRo
             this.Field_Category.TabIndex = 1;
             this.Field_Category.Tag = "Category";
             this.AABBABBA456.SetToolTip(this.Field_Category, "In which Category does this Output Style fit?");
-            this.Field_Category.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_Category_UpdateRecord);
+            this.Field_Category.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_Category_UpdateRecord);
             // 
             // Field_BasedUpon
             // 
@@ -174,7 +174,7 @@ namespace ZalveRo
             this.Field_BasedUpon.TabIndex = 0;
             this.Field_BasedUpon.Tag = "Based Upon";
             this.AABBABBA456.SetToolTip(this.Field_BasedUpon, "Upon what is this Output Style based?");
-            this.Field_BasedUpon.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_BasedUpon_UpdateRecord);
+            this.Field_BasedUpon.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_BasedUpon_UpdateRecord);
             // 
             // theStylesPage
             // 
@@ -199,7 +199,7 @@ namespace ZalveRo
             this.Field_BibliographyStyleID.Size = new Size(392, 48);
             this.Field_BibliographyStyleID.TabIndex = 4;
             this.Field_BibliographyStyleID.Tag = "Bibliography Style";
-            this.Field_BibliographyStyleID.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_BibliographyStyleID_UpdateRecord);
+            this.Field_BibliographyStyleID.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_BibliographyStyleID_UpdateRecord);
             // 
             // Field_FootnoteStyleID
             // 
@@ -209,7 +209,7 @@ namespace ZalveRo
             this.Field_FootnoteStyleID.Size = new Size(392, 48);
             this.Field_FootnoteStyleID.TabIndex = 3;
             this.Field_FootnoteStyleID.Tag = "Footnote Style";
-            this.Field_FootnoteStyleID.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_FootnoteStyleID_UpdateRecord);
+            this.Field_FootnoteStyleID.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_FootnoteStyleID_UpdateRecord);
             // 
             // Field_FigureAndTableStyleID
             // 
@@ -219,7 +219,7 @@ namespace ZalveRo
             this.Field_FigureAndTableStyleID.Size = new Size(392, 48);
             this.Field_FigureAndTableStyleID.TabIndex = 2;
             this.Field_FigureAndTableStyleID.Tag = "Figure and Table Style";
-            this.Field_FigureAndTableStyleID.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_FigureAndTableStyleID_UpdateRecord);
+            this.Field_FigureAndTableStyleID.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_FigureAndTableStyleID_UpdateRecord);
             // 
             // Field_CitationStyleID
             // 
@@ -229,7 +229,7 @@ namespace ZalveRo
             this.Field_CitationStyleID.Size = new Size(392, 48);
             this.Field_CitationStyleID.TabIndex = 1;
             this.Field_CitationStyleID.Tag = "Citation Style";
-            this.Field_CitationStyleID.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_CitationStyleID_UpdateRecord);
+            this.Field_CitationStyleID.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_CitationStyleID_UpdateRecord);
             // 
             // theExtrasPage
             // 
@@ -260,7 +260,7 @@ namespace ZalveRo
             this.Field_AnonymousWorkInsertText.Size = new Size(392, 32);
             this.Field_AnonymousWorkInsertText.TabIndex = 8;
             this.Field_AnonymousWorkInsertText.Tag = "Insert Text";
-            this.Field_AnonymousWorkInsertText.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_AnonymousWorkInsertText_UpdateRecord);
+            this.Field_AnonymousWorkInsertText.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_AnonymousWorkInsertText_UpdateRecord);
             // 
             // Field_AnonymousWorkType
             // 
@@ -270,7 +270,7 @@ namespace ZalveRo
             this.Field_AnonymousWorkType.Size = new Size(392, 48);
             this.Field_AnonymousWorkType.TabIndex = 7;
             this.Field_AnonymousWorkType.Tag = "Anon. Handling";
-            this.Field_AnonymousWorkType.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_AnonymousWorkType_UpdateRecord);
+            this.Field_AnonymousWorkType.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_AnonymousWorkType_UpdateRecord);
             this.Field_AnonymousWorkType.BABBBBBA4672 += new ZalveRo.Field.BABBBABB4675(this.Field_AnonymousWorkType_ChangedValue);
             // 
             // Field_JournalName_RemovePeriods
@@ -281,7 +281,7 @@ namespace ZalveRo
             this.Field_JournalName_RemovePeriods.Size = new Size(376, 32);
             this.Field_JournalName_RemovePeriods.TabIndex = 3;
             this.Field_JournalName_RemovePeriods.Tag = "Remove Periods";
-            this.Field_JournalName_RemovePeriods.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_JournalName_RemovePeriods_UpdateRecord);
+            this.Field_JournalName_RemovePeriods.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_JournalName_RemovePeriods_UpdateRecord);
             // 
             // Field_JN_AJAOnly
             // 
@@ -291,7 +291,7 @@ namespace ZalveRo
             this.Field_JN_AJAOnly.Size = new Size(376, 32);
             this.Field_JN_AJAOnly.TabIndex = 2;
             this.Field_JN_AJAOnly.Tag = "Abbreviate Journal Articles Only";
-            this.Field_JN_AJAOnly.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_JN_AJAOnly_UpdateRecord);
+            this.Field_JN_AJAOnly.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_JN_AJAOnly_UpdateRecord);
             // 
             // Field_PageNumberFormatType
             // 
@@ -301,7 +301,7 @@ namespace ZalveRo
             this.Field_PageNumberFormatType.Size = new Size(392, 40);
             this.Field_PageNumberFormatType.TabIndex = 5;
             this.Field_PageNumberFormatType.Tag = "Page Number Format";
-            this.Field_PageNumberFormatType.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_PageNumberFormatType_UpdateRecord);
+            this.Field_PageNumberFormatType.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_PageNumberFormatType_UpdateRecord);
             // 
             // Field_JournalNameFormatType
             // 
@@ -311,7 +311,7 @@ namespace ZalveRo
             this.Field_JournalNameFormatType.Size = new Size(392, 48);
             this.Field_JournalNameFormatType.TabIndex = 1;
             this.Field_JournalNameFormatType.Tag = "Journal Name Format";
-            this.Field_JournalNameFormatType.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_JournalNameFormatType_UpdateRecord);
+            this.Field_JournalNameFormatType.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_JournalNameFormatType_UpdateRecord);
             // 
             // theAnonymousWorksHandlingGroupBox
             // 

@@ -255,7 +255,7 @@ namespace ZalveRo {
             this.Field_Name.AABBBBBB447 = 0.0F;
             this.Field_Name.BackColor = System.Drawing.Color.Transparent;
             AABBABBA456.SetToolTip(this.Field_Name, "Name for the item");
-            this.Field_Name.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Name_UpdateRecord);
+            this.Field_Name.UpdateRecord += new Field.BABBBBAA4674(this.Field_Name_UpdateRecord);
             this.Field_Name.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
             this.Controls.Add(this.Field_Name);
         }
@@ -306,7 +306,7 @@ namespace ZalveRo {
             this.Field_VisibilityID.TabIndex = 4;
             this.Field_VisibilityID.Tag = "Visibility";
             AABBABBA456.SetToolTip(this.Field_VisibilityID, "Visibility for the item");
-            this.Field_VisibilityID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_VisibilityID_UpdateRecord);
+            this.Field_VisibilityID.UpdateRecord += new Field.BABBBBAA4674(this.Field_VisibilityID_UpdateRecord);
             this.Controls.Add(this.Field_VisibilityID);
         }
 
@@ -326,7 +326,7 @@ namespace ZalveRo {
             this.Field_StereotypeID.BackColor = System.Drawing.Color.Transparent;
             this.Field_StereotypeID.Tag = "Type";
             AABBABBA456.SetToolTip(this.Field_StereotypeID, "Type for the item");
-            this.Field_StereotypeID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_StereotypeID_UpdateRecord);
+            this.Field_StereotypeID.UpdateRecord += new Field.BABBBBAA4674(this.Field_StereotypeID_UpdateRecord);
             this.Field_StereotypeID.BAABABAB7529();
             this.Field_StereotypeID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
             this.Controls.Add(this.Field_StereotypeID);
@@ -348,7 +348,7 @@ namespace ZalveRo {
             this.Field_ImageID.BackColor = System.Drawing.Color.Transparent;
             this.Field_ImageID.Tag = "Image";
             AABBABBA456.SetToolTip(this.Field_ImageID, "Image for the item");
-            this.Field_ImageID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ImageID_UpdateRecord);
+            this.Field_ImageID.UpdateRecord += new Field.BABBBBAA4674(this.Field_ImageID_UpdateRecord);
             this.Field_ImageID.BAABABAB7529();
             this.Field_ImageID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
             this.Field_ImageID.AABBAABB459 += new ABAABABB435.BBBBBBAB513(this.Common_SendStatusAndProgress);
@@ -372,7 +372,7 @@ namespace ZalveRo {
             this.Field_Documentation.BackColor = System.Drawing.Color.Transparent;
             this.Field_Documentation.Tag = "Documentation";
             AABBABBA456.SetToolTip(this.Field_Documentation, "Documentation for the item");
-            this.Field_Documentation.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Documentation_UpdateRecord);
+            this.Field_Documentation.UpdateRecord += new Field.BABBBBAA4674(this.Field_Documentation_UpdateRecord);
             this.Field_Documentation.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
             this.Controls.Add(this.Field_Documentation);
         }

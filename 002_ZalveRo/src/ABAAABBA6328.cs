@@ -73,7 +73,7 @@ namespace ZalveRo
 				this.Field_Derived.Size = new System.Drawing.Size(128, 16);
 				this.Field_Derived.TabIndex = 17;
 				this.Field_Derived.Tag = "Derived";
-				this.Field_Derived.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674( this.Field_Derived_UpdateRecord );
+				this.Field_Derived.UpdateRecord += new ZalveRo.Field.BABBBBAA4674( this.Field_Derived_UpdateRecord );
 				// 
 				// _Static
 				// 
@@ -83,7 +83,7 @@ namespace ZalveRo
 				this.Field_Static.Size = new System.Drawing.Size(128, 16);
 				this.Field_Static.TabIndex = 16;
 				this.Field_Static.Tag = "Static";
-				this.Field_Static.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674( this.Field_Static_UpdateRecord );
+				this.Field_Static.UpdateRecord += new ZalveRo.Field.BABBBBAA4674( this.Field_Static_UpdateRecord );
 				// 
 				// _ReturnTypeClassificationID
 				// 
@@ -93,7 +93,7 @@ namespace ZalveRo
 				this.Field_ReturnTypeClassificationID.Size = new System.Drawing.Size(288, 28);
 				this.Field_ReturnTypeClassificationID.TabIndex = 15;
 				this.Field_ReturnTypeClassificationID.Tag = "Return Type Classification";
-				this.Field_ReturnTypeClassificationID.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674( this.Field_ReturnTypeClassificationID_UpdateRecord );
+				this.Field_ReturnTypeClassificationID.UpdateRecord += new ZalveRo.Field.BABBBBAA4674( this.Field_ReturnTypeClassificationID_UpdateRecord );
 				// 
 				// _ReturnType
 				// 
@@ -103,7 +103,7 @@ namespace ZalveRo
 				this.Field_ReturnType.Size = new System.Drawing.Size(288, 44);
 				this.Field_ReturnType.TabIndex = 14;
 				this.Field_ReturnType.Tag = "Return Type";
-				this.Field_ReturnType.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674( this.Field_ReturnType_UpdateRecord );
+				this.Field_ReturnType.UpdateRecord += new ZalveRo.Field.BABBBBAA4674( this.Field_ReturnType_UpdateRecord );
 				this.Field_ReturnType.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525( this.Common_IndicateAction );
 				// 
 				// _ContainmentID
@@ -114,7 +114,7 @@ namespace ZalveRo
 				this.Field_ContainmentID.Size = new System.Drawing.Size(288, 24);
 				this.Field_ContainmentID.TabIndex = 18;
 				this.Field_ContainmentID.Tag = "Containment";
-				this.Field_ContainmentID.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674( this.Field_ContainmentID_UpdateRecord );
+				this.Field_ContainmentID.UpdateRecord += new ZalveRo.Field.BABBBBAA4674( this.Field_ContainmentID_UpdateRecord );
 				// 
 				// _InitialValue
 				// 
@@ -124,7 +124,7 @@ namespace ZalveRo
 				this.Field_InitialValue.Size = new System.Drawing.Size(288, 48);
 				this.Field_InitialValue.TabIndex = 19;
 				this.Field_InitialValue.Tag = "Initial Value";
-				this.Field_InitialValue.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674( this.Field_InitialValue_UpdateRecord );
+				this.Field_InitialValue.UpdateRecord += new ZalveRo.Field.BABBBBAA4674( this.Field_InitialValue_UpdateRecord );
 				this.Field_InitialValue.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525( this.Common_IndicateAction );
 				// 								 
 				// AttributeFieldSet

@@ -74,7 +74,7 @@ namespace ZalveRo
       this.Field_Persistent.Size = new System.Drawing.Size(128, 16);
       this.Field_Persistent.TabIndex = 13;
       this.Field_Persistent.Tag = "Persistent";
-      this.Field_Persistent.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_Persistent_UpdateRecord);
+      this.Field_Persistent.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_Persistent_UpdateRecord);
       // 
       // Field_ShowInherited
       // 
@@ -83,7 +83,7 @@ namespace ZalveRo
       this.Field_ShowInherited.Size = new System.Drawing.Size(128, 16);
       this.Field_ShowInherited.TabIndex = 12;
       this.Field_ShowInherited.Tag = "Show Inherited";
-      this.Field_ShowInherited.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ShowInherited_UpdateRecord);
+      this.Field_ShowInherited.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ShowInherited_UpdateRecord);
       // 
       // Field_Abstract
       // 
@@ -92,7 +92,7 @@ namespace ZalveRo
       this.Field_Abstract.Size = new System.Drawing.Size(128, 16);
       this.Field_Abstract.TabIndex = 11;
       this.Field_Abstract.Tag = "Abstract";
-      this.Field_Abstract.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_Abstract_UpdateRecord);
+      this.Field_Abstract.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_Abstract_UpdateRecord);
       // 
       // Field_ConcurrencyID
       // 
@@ -103,7 +103,7 @@ namespace ZalveRo
       this.Field_ConcurrencyID.Size = new System.Drawing.Size(288, 24);
       this.Field_ConcurrencyID.TabIndex = 10;
       this.Field_ConcurrencyID.Tag = "Concurrency";
-      this.Field_ConcurrencyID.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ConcurrencyID_UpdateRecord);
+      this.Field_ConcurrencyID.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ConcurrencyID_UpdateRecord);
       // 
       // Field_MultiplicityID
       // 
@@ -114,7 +114,7 @@ namespace ZalveRo
       this.Field_MultiplicityID.Size = new System.Drawing.Size(288, 24);
       this.Field_MultiplicityID.TabIndex = 9;
       this.Field_MultiplicityID.Tag = "Multiplicity";
-      this.Field_MultiplicityID.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_MultiplicityID_UpdateRecord);
+      this.Field_MultiplicityID.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_MultiplicityID_UpdateRecord);
       // 
       // Field_SpaceSetting
       // 
@@ -125,7 +125,7 @@ namespace ZalveRo
       this.Field_SpaceSetting.Size = new System.Drawing.Size(288, 24);
       this.Field_SpaceSetting.TabIndex = 8;
       this.Field_SpaceSetting.Tag = "Space";
-      this.Field_SpaceSetting.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_SpaceSetting_UpdateRecord);
+      this.Field_SpaceSetting.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_SpaceSetting_UpdateRecord);
       this.Field_SpaceSetting.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
       // 
       // Field_ClassTypeID
@@ -137,7 +137,7 @@ namespace ZalveRo
       this.Field_ClassTypeID.Size = new System.Drawing.Size(288, 24);
       this.Field_ClassTypeID.TabIndex = 7;
       this.Field_ClassTypeID.Tag = "Class Type";
-      this.Field_ClassTypeID.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ClassTypeID_UpdateRecord);
+      this.Field_ClassTypeID.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ClassTypeID_UpdateRecord);
       // 
       // ActorFieldSet
       // 

@@ -60,7 +60,7 @@ namespace ZalveRo
 			this.Field_ConfigurationElement.TabIndex = 9;
 			this.Field_ConfigurationElement.Tag = "Configuration Element";
 			AABBABBA456.SetToolTip(this.Field_ConfigurationElement, "Is this stereotype a configuration element?");
-			this.Field_ConfigurationElement.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ConfigurationElement_UpdateRecord);
+			this.Field_ConfigurationElement.UpdateRecord += new Field.BABBBBAA4674(this.Field_ConfigurationElement_UpdateRecord);
 			// 
 			// Field_PureUML
 			// 
@@ -69,7 +69,7 @@ namespace ZalveRo
             this.Field_PureUML.Size = new Size(128, 16);
 			this.Field_PureUML.TabIndex = 8;
 			this.Field_PureUML.Tag = "Pure UML";
-			this.Field_PureUML.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PureUML_UpdateRecord);
+			this.Field_PureUML.UpdateRecord += new Field.BABBBBAA4674(this.Field_PureUML_UpdateRecord);
 			// 
 			// Field_DefaultStereotype
 			// 
@@ -79,7 +79,7 @@ namespace ZalveRo
 			this.Field_DefaultStereotype.TabIndex = 10;
 			this.Field_DefaultStereotype.Tag = "Default Stereotype";
 			AABBABBA456.SetToolTip(this.Field_DefaultStereotype, "Is this the default stereotype for the item type?");
-			this.Field_DefaultStereotype.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_DefaultStereotype_UpdateRecord);
+			this.Field_DefaultStereotype.UpdateRecord += new Field.BABBBBAA4674(this.Field_DefaultStereotype_UpdateRecord);
 			// 
 			// Field_ItemTypeID
 			// 
@@ -90,7 +90,7 @@ namespace ZalveRo
 			this.Field_ItemTypeID.TabIndex = 7;
 			this.Field_ItemTypeID.Tag = "Item Type";
 			AABBABBA456.SetToolTip(this.Field_ItemTypeID, "For which item type is this a stereotype?");
-			this.Field_ItemTypeID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ItemTypeID_UpdateRecord);
+			this.Field_ItemTypeID.UpdateRecord += new Field.BABBBBAA4674(this.Field_ItemTypeID_UpdateRecord);
 			// 
 			// StereotypeFieldSet
 			// 

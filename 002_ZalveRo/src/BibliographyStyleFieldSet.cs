@@ -265,7 +265,7 @@ namespace ZalveRo {
             this.Field_SOBSOWO_GlobalSearchOrder.Size = new System.Drawing.Size(384, 32);
             this.Field_SOBSOWO_GlobalSearchOrder.TabIndex = 12;
             this.Field_SOBSOWO_GlobalSearchOrder.Tag = "Global";
-            this.Field_SOBSOWO_GlobalSearchOrder.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOBSOWO_GlobalSearchOrder_UpdateRecord);
+            this.Field_SOBSOWO_GlobalSearchOrder.UpdateRecord += new Field.BABBBBAA4674(this.Field_SOBSOWO_GlobalSearchOrder_UpdateRecord);
             // 
             // Field_SOBSOWO_05SearchFieldItemID
             // 
@@ -276,7 +276,7 @@ namespace ZalveRo {
             this.Field_SOBSOWO_05SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
             this.Field_SOBSOWO_05SearchFieldItemID.TabIndex = 10;
             this.Field_SOBSOWO_05SearchFieldItemID.Tag = "Sort Order 5";
-            this.Field_SOBSOWO_05SearchFieldItemID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOBSOWO_05SearchFieldItemID_UpdateRecord);
+            this.Field_SOBSOWO_05SearchFieldItemID.UpdateRecord += new Field.BABBBBAA4674(this.Field_SOBSOWO_05SearchFieldItemID_UpdateRecord);
             // 
             // Field_SOBSOWO_04SearchFieldItemID
             // 
@@ -287,7 +287,7 @@ namespace ZalveRo {
             this.Field_SOBSOWO_04SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
             this.Field_SOBSOWO_04SearchFieldItemID.TabIndex = 8;
             this.Field_SOBSOWO_04SearchFieldItemID.Tag = "Sort Order 4";
-            this.Field_SOBSOWO_04SearchFieldItemID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOBSOWO_04SearchFieldItemID_UpdateRecord);
+            this.Field_SOBSOWO_04SearchFieldItemID.UpdateRecord += new Field.BABBBBAA4674(this.Field_SOBSOWO_04SearchFieldItemID_UpdateRecord);
             // 
             // Field_SOBSOWO_03SearchFieldItemID
             // 
@@ -298,7 +298,7 @@ namespace ZalveRo {
             this.Field_SOBSOWO_03SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
             this.Field_SOBSOWO_03SearchFieldItemID.TabIndex = 6;
             this.Field_SOBSOWO_03SearchFieldItemID.Tag = "Sort Order 3";
-            this.Field_SOBSOWO_03SearchFieldItemID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOBSOWO_03SearchFieldItemID_UpdateRecord);
+            this.Field_SOBSOWO_03SearchFieldItemID.UpdateRecord += new Field.BABBBBAA4674(this.Field_SOBSOWO_03SearchFieldItemID_UpdateRecord);
             // 
             // Field_SOBSOWO_02SearchFieldItemID
             // 
@@ -309,7 +309,7 @@ namespace ZalveRo {
             this.Field_SOBSOWO_02SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
             this.Field_SOBSOWO_02SearchFieldItemID.TabIndex = 4;
             this.Field_SOBSOWO_02SearchFieldItemID.Tag = "Sort Order 2";
-            this.Field_SOBSOWO_02SearchFieldItemID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOBSOWO_02SearchFieldItemID_UpdateRecord);
+            this.Field_SOBSOWO_02SearchFieldItemID.UpdateRecord += new Field.BABBBBAA4674(this.Field_SOBSOWO_02SearchFieldItemID_UpdateRecord);
             // 
             // Field_SOBSOWO_01SearchFieldItemID
             // 
@@ -320,7 +320,7 @@ namespace ZalveRo {
             this.Field_SOBSOWO_01SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
             this.Field_SOBSOWO_01SearchFieldItemID.TabIndex = 2;
             this.Field_SOBSOWO_01SearchFieldItemID.Tag = "Sort Order 1";
-            this.Field_SOBSOWO_01SearchFieldItemID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOBSOWO_01SearchFieldItemID_UpdateRecord);
+            this.Field_SOBSOWO_01SearchFieldItemID.UpdateRecord += new Field.BABBBBAA4674(this.Field_SOBSOWO_01SearchFieldItemID_UpdateRecord);
             // 
             // Field_SOSEWAOWBTSAuthor
             // 
@@ -331,7 +331,7 @@ namespace ZalveRo {
             this.Field_SOSEWAOWBTSAuthor.Size = new System.Drawing.Size(376, 40);
             this.Field_SOSEWAOWBTSAuthor.TabIndex = 13;
             this.Field_SOSEWAOWBTSAuthor.Tag = "Sort edited works after original works by same author";
-            this.Field_SOSEWAOWBTSAuthor.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOSEWAOWBTSAuthor_UpdateRecord);
+            this.Field_SOSEWAOWBTSAuthor.UpdateRecord += new Field.BABBBBAA4674(this.Field_SOSEWAOWBTSAuthor_UpdateRecord);
             // 
             // Field_SOBSO_Type
             // 
@@ -342,7 +342,7 @@ namespace ZalveRo {
             this.Field_SOBSO_Type.Size = new System.Drawing.Size(384, 40);
             this.Field_SOBSO_Type.TabIndex = 0;
             this.Field_SOBSO_Type.Tag = "Order";
-            this.Field_SOBSO_Type.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOBSO_Type_UpdateRecord);
+            this.Field_SOBSO_Type.UpdateRecord += new Field.BABBBBAA4674(this.Field_SOBSO_Type_UpdateRecord);
             this.Field_SOBSO_Type.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_SOBSO_Type_ChangedValue);
             // 
             // Field_SOBSOWO_05AlphaOrderType
@@ -353,7 +353,7 @@ namespace ZalveRo {
             this.Field_SOBSOWO_05AlphaOrderType.Size = new System.Drawing.Size(160, 24);
             this.Field_SOBSOWO_05AlphaOrderType.TabIndex = 11;
             this.Field_SOBSOWO_05AlphaOrderType.Tag = "";
-            this.Field_SOBSOWO_05AlphaOrderType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOBSOWO_05AlphaOrderType_UpdateRecord);
+            this.Field_SOBSOWO_05AlphaOrderType.UpdateRecord += new Field.BABBBBAA4674(this.Field_SOBSOWO_05AlphaOrderType_UpdateRecord);
             // 
             // Field_SOBSOWO_04AlphaOrderType
             // 
@@ -363,7 +363,7 @@ namespace ZalveRo {
             this.Field_SOBSOWO_04AlphaOrderType.Size = new System.Drawing.Size(160, 24);
             this.Field_SOBSOWO_04AlphaOrderType.TabIndex = 9;
             this.Field_SOBSOWO_04AlphaOrderType.Tag = "";
-            this.Field_SOBSOWO_04AlphaOrderType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOBSOWO_04AlphaOrderType_UpdateRecord);
+            this.Field_SOBSOWO_04AlphaOrderType.UpdateRecord += new Field.BABBBBAA4674(this.Field_SOBSOWO_04AlphaOrderType_UpdateRecord);
             // 
             // Field_SOBSOWO_03AlphaOrderType
             // 
@@ -373,7 +373,7 @@ namespace ZalveRo {
             this.Field_SOBSOWO_03AlphaOrderType.Size = new System.Drawing.Size(160, 24);
             this.Field_SOBSOWO_03AlphaOrderType.TabIndex = 7;
             this.Field_SOBSOWO_03AlphaOrderType.Tag = "";
-            this.Field_SOBSOWO_03AlphaOrderType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOBSOWO_03AlphaOrderType_UpdateRecord);
+            this.Field_SOBSOWO_03AlphaOrderType.UpdateRecord += new Field.BABBBBAA4674(this.Field_SOBSOWO_03AlphaOrderType_UpdateRecord);
             // 
             // Field_SOBSOWO_02AlphaOrderType
             // 
@@ -383,7 +383,7 @@ namespace ZalveRo {
             this.Field_SOBSOWO_02AlphaOrderType.Size = new System.Drawing.Size(160, 24);
             this.Field_SOBSOWO_02AlphaOrderType.TabIndex = 5;
             this.Field_SOBSOWO_02AlphaOrderType.Tag = "";
-            this.Field_SOBSOWO_02AlphaOrderType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOBSOWO_02AlphaOrderType_UpdateRecord);
+            this.Field_SOBSOWO_02AlphaOrderType.UpdateRecord += new Field.BABBBBAA4674(this.Field_SOBSOWO_02AlphaOrderType_UpdateRecord);
             // 
             // Field_SOBSOWO_01AlphaOrderType
             // 
@@ -393,7 +393,7 @@ namespace ZalveRo {
             this.Field_SOBSOWO_01AlphaOrderType.Size = new System.Drawing.Size(160, 24);
             this.Field_SOBSOWO_01AlphaOrderType.TabIndex = 3;
             this.Field_SOBSOWO_01AlphaOrderType.Tag = "";
-            this.Field_SOBSOWO_01AlphaOrderType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOBSOWO_01AlphaOrderType_UpdateRecord);
+            this.Field_SOBSOWO_01AlphaOrderType.UpdateRecord += new Field.BABBBBAA4674(this.Field_SOBSOWO_01AlphaOrderType_UpdateRecord);
             // 
             // theLayoutPage
             // 
@@ -416,7 +416,7 @@ namespace ZalveRo {
             this.Field_Layout_EndEachReferenceWith.Size = new System.Drawing.Size(376, 109);
             this.Field_Layout_EndEachReferenceWith.TabIndex = 1;
             this.Field_Layout_EndEachReferenceWith.Tag = "End each reference with";
-            this.Field_Layout_EndEachReferenceWith.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Layout_EndEachReferenceWith_UpdateRecord);
+            this.Field_Layout_EndEachReferenceWith.UpdateRecord += new Field.BABBBBAA4674(this.Field_Layout_EndEachReferenceWith_UpdateRecord);
             // 
             // Field_Layout_HangingIndentType
             // 
@@ -426,7 +426,7 @@ namespace ZalveRo {
             this.Field_Layout_HangingIndentType.Size = new System.Drawing.Size(376, 45);
             this.Field_Layout_HangingIndentType.TabIndex = 2;
             this.Field_Layout_HangingIndentType.Tag = "Hanging Indent";
-            this.Field_Layout_HangingIndentType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Layout_HangingIndentType_UpdateRecord);
+            this.Field_Layout_HangingIndentType.UpdateRecord += new Field.BABBBBAA4674(this.Field_Layout_HangingIndentType_UpdateRecord);
             // 
             // Field_Layout_StartEachReferenceWith
             // 
@@ -438,7 +438,7 @@ namespace ZalveRo {
             this.Field_Layout_StartEachReferenceWith.Size = new System.Drawing.Size(376, 109);
             this.Field_Layout_StartEachReferenceWith.TabIndex = 0;
             this.Field_Layout_StartEachReferenceWith.Tag = "Start each reference with";
-            this.Field_Layout_StartEachReferenceWith.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Layout_StartEachReferenceWith_UpdateRecord);
+            this.Field_Layout_StartEachReferenceWith.UpdateRecord += new Field.BABBBBAA4674(this.Field_Layout_StartEachReferenceWith_UpdateRecord);
             // 
             // theEditorListsPage
             // 
@@ -472,7 +472,7 @@ namespace ZalveRo {
             this.Field_ELAELApp_Type.Size = new System.Drawing.Size(376, 24);
             this.Field_ELAELApp_Type.TabIndex = 21;
             this.Field_ELAELApp_Type.Tag = "Name Handling";
-            this.Field_ELAELApp_Type.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELAELApp_Type_UpdateRecord);
+            this.Field_ELAELApp_Type.UpdateRecord += new Field.BABBBBAA4674(this.Field_ELAELApp_Type_UpdateRecord);
             // 
             // Field_ELAELApp_IfXorMore
             // 
@@ -482,7 +482,7 @@ namespace ZalveRo {
             this.Field_ELAELApp_IfXorMore.Size = new System.Drawing.Size(192, 24);
             this.Field_ELAELApp_IfXorMore.TabIndex = 22;
             this.Field_ELAELApp_IfXorMore.Tag = "More than X";
-            this.Field_ELAELApp_IfXorMore.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELAELApp_IfXorMore_UpdateRecord);
+            this.Field_ELAELApp_IfXorMore.UpdateRecord += new Field.BABBBBAA4674(this.Field_ELAELApp_IfXorMore_UpdateRecord);
             // 
             // Field_ELAELApp_AbbreviateWith
             // 
@@ -494,7 +494,7 @@ namespace ZalveRo {
             this.Field_ELAELApp_AbbreviateWith.Size = new System.Drawing.Size(248, 29);
             this.Field_ELAELApp_AbbreviateWith.TabIndex = 23;
             this.Field_ELAELApp_AbbreviateWith.Tag = "Abbreviate to";
-            this.Field_ELAELApp_AbbreviateWith.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELAELApp_AbbreviateWith_UpdateRecord);
+            this.Field_ELAELApp_AbbreviateWith.UpdateRecord += new Field.BABBBBAA4674(this.Field_ELAELApp_AbbreviateWith_UpdateRecord);
             // 
             // Field_ELAELApp_AbbreviateWithItalic
             // 
@@ -504,7 +504,7 @@ namespace ZalveRo {
             this.Field_ELAELApp_AbbreviateWithItalic.Size = new System.Drawing.Size(120, 16);
             this.Field_ELAELApp_AbbreviateWithItalic.TabIndex = 24;
             this.Field_ELAELApp_AbbreviateWithItalic.Tag = "Italic";
-            this.Field_ELAELApp_AbbreviateWithItalic.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELAELApp_AbbreviateWithItalic_UpdateRecord);
+            this.Field_ELAELApp_AbbreviateWithItalic.UpdateRecord += new Field.BABBBBAA4674(this.Field_ELAELApp_AbbreviateWithItalic_UpdateRecord);
             // 
             // theAbbrEditorListGroupBox
             // 
@@ -526,7 +526,7 @@ namespace ZalveRo {
             this.Field_ELAELApp_ListFirstX.Size = new System.Drawing.Size(192, 24);
             this.Field_ELAELApp_ListFirstX.TabIndex = 0;
             this.Field_ELAELApp_ListFirstX.Tag = "List First Y";
-            this.Field_ELAELApp_ListFirstX.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELAELApp_ListFirstX_UpdateRecord);
+            this.Field_ELAELApp_ListFirstX.UpdateRecord += new Field.BABBBBAA4674(this.Field_ELAELApp_ListFirstX_UpdateRecord);
             // 
             // Field_ELESNE_FirstFromBeforeLast
             // 
@@ -538,7 +538,7 @@ namespace ZalveRo {
             this.Field_ELESNE_FirstFromBeforeLast.Size = new System.Drawing.Size(208, 29);
             this.Field_ELESNE_FirstFromBeforeLast.TabIndex = 19;
             this.Field_ELESNE_FirstFromBeforeLast.Tag = "Before Last";
-            this.Field_ELESNE_FirstFromBeforeLast.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELESNE_FirstFromBeforeLast_UpdateRecord);
+            this.Field_ELESNE_FirstFromBeforeLast.UpdateRecord += new Field.BABBBBAA4674(this.Field_ELESNE_FirstFromBeforeLast_UpdateRecord);
             // 
             // Field_ELESNE_SecondBetween
             // 
@@ -550,7 +550,7 @@ namespace ZalveRo {
             this.Field_ELESNE_SecondBetween.Size = new System.Drawing.Size(208, 29);
             this.Field_ELESNE_SecondBetween.TabIndex = 18;
             this.Field_ELESNE_SecondBetween.Tag = "Between";
-            this.Field_ELESNE_SecondBetween.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELESNE_SecondBetween_UpdateRecord);
+            this.Field_ELESNE_SecondBetween.UpdateRecord += new Field.BABBBBAA4674(this.Field_ELESNE_SecondBetween_UpdateRecord);
             // 
             // Field_ELESNE_SecondFrom
             // 
@@ -560,7 +560,7 @@ namespace ZalveRo {
             this.Field_ELESNE_SecondFrom.Size = new System.Drawing.Size(176, 24);
             this.Field_ELESNE_SecondFrom.TabIndex = 16;
             this.Field_ELESNE_SecondFrom.Tag = "From";
-            this.Field_ELESNE_SecondFrom.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELESNE_SecondFrom_UpdateRecord);
+            this.Field_ELESNE_SecondFrom.UpdateRecord += new Field.BABBBBAA4674(this.Field_ELESNE_SecondFrom_UpdateRecord);
             // 
             // Field_ELESNE_SecondTo
             // 
@@ -570,7 +570,7 @@ namespace ZalveRo {
             this.Field_ELESNE_SecondTo.Size = new System.Drawing.Size(176, 24);
             this.Field_ELESNE_SecondTo.TabIndex = 17;
             this.Field_ELESNE_SecondTo.Tag = "To";
-            this.Field_ELESNE_SecondTo.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELESNE_SecondTo_UpdateRecord);
+            this.Field_ELESNE_SecondTo.UpdateRecord += new Field.BABBBBAA4674(this.Field_ELESNE_SecondTo_UpdateRecord);
             // 
             // theEditorSeparatorsSecondRangeGroupBox
             // 
@@ -593,7 +593,7 @@ namespace ZalveRo {
             this.Field_ELESNE_FirstBeforeLast.Size = new System.Drawing.Size(208, 29);
             this.Field_ELESNE_FirstBeforeLast.TabIndex = 14;
             this.Field_ELESNE_FirstBeforeLast.Tag = "Before Last";
-            this.Field_ELESNE_FirstBeforeLast.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELESNE_FirstBeforeLast_UpdateRecord);
+            this.Field_ELESNE_FirstBeforeLast.UpdateRecord += new Field.BABBBBAA4674(this.Field_ELESNE_FirstBeforeLast_UpdateRecord);
             // 
             // Field_ELESNE_FirstBetween
             // 
@@ -605,7 +605,7 @@ namespace ZalveRo {
             this.Field_ELESNE_FirstBetween.Size = new System.Drawing.Size(208, 29);
             this.Field_ELESNE_FirstBetween.TabIndex = 13;
             this.Field_ELESNE_FirstBetween.Tag = "Between";
-            this.Field_ELESNE_FirstBetween.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELESNE_FirstBetween_UpdateRecord);
+            this.Field_ELESNE_FirstBetween.UpdateRecord += new Field.BABBBBAA4674(this.Field_ELESNE_FirstBetween_UpdateRecord);
             // 
             // Field_ELESNE_FirstFrom
             // 
@@ -615,7 +615,7 @@ namespace ZalveRo {
             this.Field_ELESNE_FirstFrom.Size = new System.Drawing.Size(176, 24);
             this.Field_ELESNE_FirstFrom.TabIndex = 11;
             this.Field_ELESNE_FirstFrom.Tag = "From";
-            this.Field_ELESNE_FirstFrom.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELESNE_FirstFrom_UpdateRecord);
+            this.Field_ELESNE_FirstFrom.UpdateRecord += new Field.BABBBBAA4674(this.Field_ELESNE_FirstFrom_UpdateRecord);
             // 
             // Field_ELESNE_FirstTo
             // 
@@ -625,7 +625,7 @@ namespace ZalveRo {
             this.Field_ELESNE_FirstTo.Size = new System.Drawing.Size(176, 24);
             this.Field_ELESNE_FirstTo.TabIndex = 12;
             this.Field_ELESNE_FirstTo.Tag = "To";
-            this.Field_ELESNE_FirstTo.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ELESNE_FirstTo_UpdateRecord);
+            this.Field_ELESNE_FirstTo.UpdateRecord += new Field.BABBBBAA4674(this.Field_ELESNE_FirstTo_UpdateRecord);
             // 
             // theEditorSeparatorsFirstRangeGroupBox
             // 
@@ -675,7 +675,7 @@ namespace ZalveRo {
             this.Field_ALAAL_SRRAWText.TabIndex = 17;
             this.Field_ALAAL_SRRAWText.Tag = "Repeat Replace";
             this.AABBABBA456.SetToolTip(this.Field_ALAAL_SRRAWText, "Replace repeated authors with...");
-            this.Field_ALAAL_SRRAWText.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALAAL_SRRAWText_UpdateRecord);
+            this.Field_ALAAL_SRRAWText.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALAAL_SRRAWText_UpdateRecord);
             // 
             // Field_ALAAL_SubsHandlingType
             // 
@@ -686,7 +686,7 @@ namespace ZalveRo {
             this.Field_ALAAL_SubsHandlingType.Size = new System.Drawing.Size(376, 24);
             this.Field_ALAAL_SubsHandlingType.TabIndex = 16;
             this.Field_ALAAL_SubsHandlingType.Tag = "Handling";
-            this.Field_ALAAL_SubsHandlingType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALAAL_SubsHandlingType_UpdateRecord);
+            this.Field_ALAAL_SubsHandlingType.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALAAL_SubsHandlingType_UpdateRecord);
             // 
             // theForSequentWorksBySameAuthorGroupBox
             // 
@@ -710,7 +710,7 @@ namespace ZalveRo {
             this.Field_ALASNA_FirstFromBeforeLast.TabIndex = 9;
             this.Field_ALASNA_FirstFromBeforeLast.Tag = "Before Last";
             this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstFromBeforeLast, "Second Author Range Before Last");
-            this.Field_ALASNA_FirstFromBeforeLast.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_FirstFromBeforeLast_UpdateRecord);
+            this.Field_ALASNA_FirstFromBeforeLast.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_FirstFromBeforeLast_UpdateRecord);
             // 
             // Field_ALASNA_SecondBetween
             // 
@@ -723,7 +723,7 @@ namespace ZalveRo {
             this.Field_ALASNA_SecondBetween.TabIndex = 8;
             this.Field_ALASNA_SecondBetween.Tag = "Between";
             this.AABBABBA456.SetToolTip(this.Field_ALASNA_SecondBetween, "Second Author Range Between");
-            this.Field_ALASNA_SecondBetween.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_SecondBetween_UpdateRecord);
+            this.Field_ALASNA_SecondBetween.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_SecondBetween_UpdateRecord);
             // 
             // Field_ALAAL_AppearanceType
             // 
@@ -734,7 +734,7 @@ namespace ZalveRo {
             this.Field_ALAAL_AppearanceType.Size = new System.Drawing.Size(376, 24);
             this.Field_ALAAL_AppearanceType.TabIndex = 11;
             this.Field_ALAAL_AppearanceType.Tag = "Name Handling";
-            this.Field_ALAAL_AppearanceType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALAAL_AppearanceType_UpdateRecord);
+            this.Field_ALAAL_AppearanceType.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALAAL_AppearanceType_UpdateRecord);
             // 
             // Field_ALAAL_AppearanceIfXorMore
             // 
@@ -745,7 +745,7 @@ namespace ZalveRo {
             this.Field_ALAAL_AppearanceIfXorMore.TabIndex = 12;
             this.Field_ALAAL_AppearanceIfXorMore.Tag = "More than X";
             this.AABBABBA456.SetToolTip(this.Field_ALAAL_AppearanceIfXorMore, "If more than this...");
-            this.Field_ALAAL_AppearanceIfXorMore.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALAAL_AppearanceIfXorMore_UpdateRecord);
+            this.Field_ALAAL_AppearanceIfXorMore.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALAAL_AppearanceIfXorMore_UpdateRecord);
             // 
             // Field_ALASNA_SecondFrom
             // 
@@ -756,7 +756,7 @@ namespace ZalveRo {
             this.Field_ALASNA_SecondFrom.TabIndex = 6;
             this.Field_ALASNA_SecondFrom.Tag = "From";
             this.AABBABBA456.SetToolTip(this.Field_ALASNA_SecondFrom, "From Second Author Range");
-            this.Field_ALASNA_SecondFrom.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_SecondFrom_UpdateRecord);
+            this.Field_ALASNA_SecondFrom.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_SecondFrom_UpdateRecord);
             // 
             // Field_ALAAL_AppearanceAbbreviateWith
             // 
@@ -768,7 +768,7 @@ namespace ZalveRo {
             this.Field_ALAAL_AppearanceAbbreviateWith.Size = new System.Drawing.Size(248, 29);
             this.Field_ALAAL_AppearanceAbbreviateWith.TabIndex = 13;
             this.Field_ALAAL_AppearanceAbbreviateWith.Tag = "Abbreviate to";
-            this.Field_ALAAL_AppearanceAbbreviateWith.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALAAL_AppearanceAbbreviateWith_UpdateRecord);
+            this.Field_ALAAL_AppearanceAbbreviateWith.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALAAL_AppearanceAbbreviateWith_UpdateRecord);
             // 
             // Field_ALAAL_AAWithItalic
             // 
@@ -778,7 +778,7 @@ namespace ZalveRo {
             this.Field_ALAAL_AAWithItalic.Size = new System.Drawing.Size(120, 16);
             this.Field_ALAAL_AAWithItalic.TabIndex = 14;
             this.Field_ALAAL_AAWithItalic.Tag = "Italic";
-            this.Field_ALAAL_AAWithItalic.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALAAL_AAWithItalic_UpdateRecord);
+            this.Field_ALAAL_AAWithItalic.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALAAL_AAWithItalic_UpdateRecord);
             // 
             // Field_ALASNA_SecondTo
             // 
@@ -789,7 +789,7 @@ namespace ZalveRo {
             this.Field_ALASNA_SecondTo.TabIndex = 7;
             this.Field_ALASNA_SecondTo.Tag = "To";
             this.AABBABBA456.SetToolTip(this.Field_ALASNA_SecondTo, "To Second Author Range");
-            this.Field_ALASNA_SecondTo.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_SecondTo_UpdateRecord);
+            this.Field_ALASNA_SecondTo.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_SecondTo_UpdateRecord);
             // 
             // Field_ALASNA_FirstBeforeLast
             // 
@@ -802,7 +802,7 @@ namespace ZalveRo {
             this.Field_ALASNA_FirstBeforeLast.TabIndex = 4;
             this.Field_ALASNA_FirstBeforeLast.Tag = "Before Last";
             this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstBeforeLast, "First Author Range Before Last");
-            this.Field_ALASNA_FirstBeforeLast.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_FirstBeforeLast_UpdateRecord);
+            this.Field_ALASNA_FirstBeforeLast.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_FirstBeforeLast_UpdateRecord);
             // 
             // Field_ALASNA_FirstBetween
             // 
@@ -814,7 +814,7 @@ namespace ZalveRo {
             this.Field_ALASNA_FirstBetween.Size = new System.Drawing.Size(208, 29);
             this.Field_ALASNA_FirstBetween.TabIndex = 3;
             this.Field_ALASNA_FirstBetween.Tag = "Between";
-            this.Field_ALASNA_FirstBetween.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_FirstBetween_UpdateRecord);
+            this.Field_ALASNA_FirstBetween.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_FirstBetween_UpdateRecord);
             // 
             // Field_ALASNA_FirstFrom
             // 
@@ -825,7 +825,7 @@ namespace ZalveRo {
             this.Field_ALASNA_FirstFrom.TabIndex = 1;
             this.Field_ALASNA_FirstFrom.Tag = "From";
             this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstFrom, "From First Author Range");
-            this.Field_ALASNA_FirstFrom.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_FirstFrom_UpdateRecord);
+            this.Field_ALASNA_FirstFrom.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_FirstFrom_UpdateRecord);
             // 
             // Field_ALASNA_FirstTo
             // 
@@ -836,7 +836,7 @@ namespace ZalveRo {
             this.Field_ALASNA_FirstTo.TabIndex = 2;
             this.Field_ALASNA_FirstTo.Tag = "To";
             this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstTo, "To First Author Range");
-            this.Field_ALASNA_FirstTo.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_FirstTo_UpdateRecord);
+            this.Field_ALASNA_FirstTo.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_FirstTo_UpdateRecord);
             // 
             // theAbbrAuthorListGroupBox
             // 
@@ -859,7 +859,7 @@ namespace ZalveRo {
             this.Field_ALAAL_AppearanceListFirstX.TabIndex = 0;
             this.Field_ALAAL_AppearanceListFirstX.Tag = "List First Y";
             this.AABBABBA456.SetToolTip(this.Field_ALAAL_AppearanceListFirstX, "Only list the first...");
-            this.Field_ALAAL_AppearanceListFirstX.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALAAL_AppearanceListFirstX_UpdateRecord);
+            this.Field_ALAAL_AppearanceListFirstX.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALAAL_AppearanceListFirstX_UpdateRecord);
             // 
             // theAuthorSeparatorsSecondRangeGroupBox
             // 
@@ -904,7 +904,7 @@ namespace ZalveRo {
             this.Field_ANNF_FirstAuthorNameFormatType.Size = new System.Drawing.Size(376, 24);
             this.Field_ANNF_FirstAuthorNameFormatType.TabIndex = 0;
             this.Field_ANNF_FirstAuthorNameFormatType.Tag = "First Author";
-            this.Field_ANNF_FirstAuthorNameFormatType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ANNF_FirstAuthorNameFormatType_UpdateRecord);
+            this.Field_ANNF_FirstAuthorNameFormatType.UpdateRecord += new Field.BABBBBAA4674(this.Field_ANNF_FirstAuthorNameFormatType_UpdateRecord);
             // 
             // Field_ANNF_InitialsType
             // 
@@ -915,7 +915,7 @@ namespace ZalveRo {
             this.Field_ANNF_InitialsType.Size = new System.Drawing.Size(376, 24);
             this.Field_ANNF_InitialsType.TabIndex = 3;
             this.Field_ANNF_InitialsType.Tag = "Initials";
-            this.Field_ANNF_InitialsType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ANNF_InitialsType_UpdateRecord);
+            this.Field_ANNF_InitialsType.UpdateRecord += new Field.BABBBBAA4674(this.Field_ANNF_InitialsType_UpdateRecord);
             // 
             // Field_ANNF_CapitalisationType
             // 
@@ -926,7 +926,7 @@ namespace ZalveRo {
             this.Field_ANNF_CapitalisationType.Size = new System.Drawing.Size(376, 24);
             this.Field_ANNF_CapitalisationType.TabIndex = 2;
             this.Field_ANNF_CapitalisationType.Tag = "Capitalisation";
-            this.Field_ANNF_CapitalisationType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ANNF_CapitalisationType_UpdateRecord);
+            this.Field_ANNF_CapitalisationType.UpdateRecord += new Field.BABBBBAA4674(this.Field_ANNF_CapitalisationType_UpdateRecord);
             // 
             // Field_ANNF_OANFType
             // 
@@ -937,7 +937,7 @@ namespace ZalveRo {
             this.Field_ANNF_OANFType.Size = new System.Drawing.Size(376, 24);
             this.Field_ANNF_OANFType.TabIndex = 1;
             this.Field_ANNF_OANFType.Tag = "Other Authors";
-            this.Field_ANNF_OANFType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ANNF_OANFType_UpdateRecord);
+            this.Field_ANNF_OANFType.UpdateRecord += new Field.BABBBBAA4674(this.Field_ANNF_OANFType_UpdateRecord);
             // 
             // theEditorNamePage
             // 
@@ -960,7 +960,7 @@ namespace ZalveRo {
             this.Field_ENNF_FirstEditorNameFormatType.Size = new System.Drawing.Size(376, 24);
             this.Field_ENNF_FirstEditorNameFormatType.TabIndex = 0;
             this.Field_ENNF_FirstEditorNameFormatType.Tag = "First Editor";
-            this.Field_ENNF_FirstEditorNameFormatType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ENNF_FirstEditorNameFormatType_UpdateRecord);
+            this.Field_ENNF_FirstEditorNameFormatType.UpdateRecord += new Field.BABBBBAA4674(this.Field_ENNF_FirstEditorNameFormatType_UpdateRecord);
             // 
             // Field_ENNF_InitialsType
             // 
@@ -971,7 +971,7 @@ namespace ZalveRo {
             this.Field_ENNF_InitialsType.Size = new System.Drawing.Size(376, 24);
             this.Field_ENNF_InitialsType.TabIndex = 3;
             this.Field_ENNF_InitialsType.Tag = "Initials";
-            this.Field_ENNF_InitialsType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ENNF_InitialsType_UpdateRecord);
+            this.Field_ENNF_InitialsType.UpdateRecord += new Field.BABBBBAA4674(this.Field_ENNF_InitialsType_UpdateRecord);
             // 
             // Field_ENNF_CapitalisationType
             // 
@@ -982,7 +982,7 @@ namespace ZalveRo {
             this.Field_ENNF_CapitalisationType.Size = new System.Drawing.Size(376, 24);
             this.Field_ENNF_CapitalisationType.TabIndex = 2;
             this.Field_ENNF_CapitalisationType.Tag = "Capitalisation";
-            this.Field_ENNF_CapitalisationType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ENNF_CapitalisationType_UpdateRecord);
+            this.Field_ENNF_CapitalisationType.UpdateRecord += new Field.BABBBBAA4674(this.Field_ENNF_CapitalisationType_UpdateRecord);
             // 
             // Field_ENNF_OENFType
             // 
@@ -993,7 +993,7 @@ namespace ZalveRo {
             this.Field_ENNF_OENFType.Size = new System.Drawing.Size(376, 24);
             this.Field_ENNF_OENFType.TabIndex = 1;
             this.Field_ENNF_OENFType.Tag = "Other Editor";
-            this.Field_ENNF_OENFType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ENNF_OENFType_UpdateRecord);
+            this.Field_ENNF_OENFType.UpdateRecord += new Field.BABBBBAA4674(this.Field_ENNF_OENFType_UpdateRecord);
             // 
             // theTitleCapitalisationPage
             // 
@@ -1013,7 +1013,7 @@ namespace ZalveRo {
             this.Field_TitleCapitalisationType.Size = new System.Drawing.Size(376, 24);
             this.Field_TitleCapitalisationType.TabIndex = 1;
             this.Field_TitleCapitalisationType.Tag = "Title Handling";
-            this.Field_TitleCapitalisationType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_TitleCapitalisationType_UpdateRecord);
+            this.Field_TitleCapitalisationType.UpdateRecord += new Field.BABBBBAA4674(this.Field_TitleCapitalisationType_UpdateRecord);
             // 
             // BibliographyStyleFieldSet
             // 

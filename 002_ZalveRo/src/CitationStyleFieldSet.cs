@@ -311,7 +311,7 @@ namespace ZalveRo
             // This field has two subscriptions. UpdateRecord saves the chosen sort type, and
             // IndexesChanged enables or disables the five sort-by rows as soon as the selection
             // changes.
-            this.Field_SOCSOType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SOCSOType_UpdateRecord);
+            this.Field_SOCSOType.UpdateRecord += new Field.BABBBBAA4674(this.Field_SOCSOType_UpdateRecord);
             this.Field_SOCSOType.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_SOCSOType_ChangedValue);
             // 
             // theCitationSortOrderGroupBox
@@ -342,7 +342,7 @@ namespace ZalveRo
             this.Field_SOCSOWO_05SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
             this.Field_SOCSOWO_05SearchFieldItemID.TabIndex = 20;
             this.Field_SOCSOWO_05SearchFieldItemID.Tag = "Sort Order 5";
-            this.Field_SOCSOWO_05SearchFieldItemID.BABBBBBB4671 += new Field.BABBBBAA4674(Field_SOCSOWO_05SearchFieldItemID_UpdateRecord);
+            this.Field_SOCSOWO_05SearchFieldItemID.UpdateRecord += new Field.BABBBBAA4674(Field_SOCSOWO_05SearchFieldItemID_UpdateRecord);
             //
             // Field_SOCSOWO_04SearchFieldItemID
             //
@@ -352,7 +352,7 @@ namespace ZalveRo
             this.Field_SOCSOWO_04SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
             this.Field_SOCSOWO_04SearchFieldItemID.TabIndex = 18;
             this.Field_SOCSOWO_04SearchFieldItemID.Tag = "Sort Order 4";
-            this.Field_SOCSOWO_04SearchFieldItemID.BABBBBBB4671 += new Field.BABBBBAA4674(Field_SOCSOWO_04SearchFieldItemID_UpdateRecord);
+            this.Field_SOCSOWO_04SearchFieldItemID.UpdateRecord += new Field.BABBBBAA4674(Field_SOCSOWO_04SearchFieldItemID_UpdateRecord);
             //
             // Field_SOCSOWO_03SearchFieldItemID
             //
@@ -362,7 +362,7 @@ namespace ZalveRo
             this.Field_SOCSOWO_03SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
             this.Field_SOCSOWO_03SearchFieldItemID.TabIndex = 16;
             this.Field_SOCSOWO_03SearchFieldItemID.Tag = "Sort Order 3";
-            this.Field_SOCSOWO_03SearchFieldItemID.BABBBBBB4671 += new Field.BABBBBAA4674(Field_SOCSOWO_03SearchFieldItemID_UpdateRecord);
+            this.Field_SOCSOWO_03SearchFieldItemID.UpdateRecord += new Field.BABBBBAA4674(Field_SOCSOWO_03SearchFieldItemID_UpdateRecord);
             //
             // Field_SOCSOWO_02SearchFieldItemID
             //
@@ -372,7 +372,7 @@ namespace ZalveRo
             this.Field_SOCSOWO_02SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
             this.Field_SOCSOWO_02SearchFieldItemID.TabIndex = 14;
             this.Field_SOCSOWO_02SearchFieldItemID.Tag = "Sort Order 2";
-            this.Field_SOCSOWO_02SearchFieldItemID.BABBBBBB4671 += new Field.BABBBBAA4674(Field_SOCSOWO_02SearchFieldItemID_UpdateRecord);
+            this.Field_SOCSOWO_02SearchFieldItemID.UpdateRecord += new Field.BABBBBAA4674(Field_SOCSOWO_02SearchFieldItemID_UpdateRecord);
             //
             // Field_SOCSOWO_01SearchFieldItemID
             //
@@ -382,7 +382,7 @@ namespace ZalveRo
             this.Field_SOCSOWO_01SearchFieldItemID.Size = new System.Drawing.Size(336, 24);
             this.Field_SOCSOWO_01SearchFieldItemID.TabIndex = 12;
             this.Field_SOCSOWO_01SearchFieldItemID.Tag = "Sort Order 1";
-            this.Field_SOCSOWO_01SearchFieldItemID.BABBBBBB4671 += new Field.BABBBBAA4674(Field_SOCSOWO_01SearchFieldItemID_UpdateRecord);
+            this.Field_SOCSOWO_01SearchFieldItemID.UpdateRecord += new Field.BABBBBAA4674(Field_SOCSOWO_01SearchFieldItemID_UpdateRecord);
             //
             // Field_SOCSOWO_05AlphaOrderType
             //
@@ -394,7 +394,7 @@ namespace ZalveRo
             // The direction boxes have an empty Tag, so they show no label of their own and sit
             // beside the attribute box in the same row.
             this.Field_SOCSOWO_05AlphaOrderType.Tag = "";
-            this.Field_SOCSOWO_05AlphaOrderType.BABBBBBB4671 += new Field.BABBBBAA4674(Field_SOCSOWO_05AlphaOrderType_UpdateRecord);
+            this.Field_SOCSOWO_05AlphaOrderType.UpdateRecord += new Field.BABBBBAA4674(Field_SOCSOWO_05AlphaOrderType_UpdateRecord);
             //
             // Field_SOCSOWO_04AlphaOrderType
             //
@@ -404,7 +404,7 @@ namespace ZalveRo
             this.Field_SOCSOWO_04AlphaOrderType.Size = new System.Drawing.Size(160, 24);
             this.Field_SOCSOWO_04AlphaOrderType.TabIndex = 19;
             this.Field_SOCSOWO_04AlphaOrderType.Tag = "";
-            this.Field_SOCSOWO_04AlphaOrderType.BABBBBBB4671 += new Field.BABBBBAA4674(Field_SOCSOWO_04AlphaOrderType_UpdateRecord);
+            this.Field_SOCSOWO_04AlphaOrderType.UpdateRecord += new Field.BABBBBAA4674(Field_SOCSOWO_04AlphaOrderType_UpdateRecord);
             //
             // Field_SOCSOWO_03AlphaOrderType
             //
@@ -414,7 +414,7 @@ namespace ZalveRo
             this.Field_SOCSOWO_03AlphaOrderType.Size = new System.Drawing.Size(160, 24);
             this.Field_SOCSOWO_03AlphaOrderType.TabIndex = 17;
             this.Field_SOCSOWO_03AlphaOrderType.Tag = "";
-            this.Field_SOCSOWO_03AlphaOrderType.BABBBBBB4671 += new Field.BABBBBAA4674(Field_SOCSOWO_03AlphaOrderType_UpdateRecord);
+            this.Field_SOCSOWO_03AlphaOrderType.UpdateRecord += new Field.BABBBBAA4674(Field_SOCSOWO_03AlphaOrderType_UpdateRecord);
             //
             // Field_SOCSOWO_02AlphaOrderType
             //
@@ -424,7 +424,7 @@ namespace ZalveRo
             this.Field_SOCSOWO_02AlphaOrderType.Size = new System.Drawing.Size(160, 24);
             this.Field_SOCSOWO_02AlphaOrderType.TabIndex = 15;
             this.Field_SOCSOWO_02AlphaOrderType.Tag = "";
-            this.Field_SOCSOWO_02AlphaOrderType.BABBBBBB4671 += new Field.BABBBBAA4674(Field_SOCSOWO_02AlphaOrderType_UpdateRecord);
+            this.Field_SOCSOWO_02AlphaOrderType.UpdateRecord += new Field.BABBBBAA4674(Field_SOCSOWO_02AlphaOrderType_UpdateRecord);
             //
             // Field_SOCSOWO_01AlphaOrderType
             //
@@ -434,7 +434,7 @@ namespace ZalveRo
             this.Field_SOCSOWO_01AlphaOrderType.Size = new System.Drawing.Size(160, 24);
             this.Field_SOCSOWO_01AlphaOrderType.TabIndex = 13;
             this.Field_SOCSOWO_01AlphaOrderType.Tag = "";
-            this.Field_SOCSOWO_01AlphaOrderType.BABBBBBB4671 += new Field.BABBBBAA4674(Field_SOCSOWO_01AlphaOrderType_UpdateRecord);
+            this.Field_SOCSOWO_01AlphaOrderType.UpdateRecord += new Field.BABBBBAA4674(Field_SOCSOWO_01AlphaOrderType_UpdateRecord);
             //
             // theAuthorNamePage
             //
@@ -464,7 +464,7 @@ namespace ZalveRo
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes.Size = new System.Drawing.Size(344, 40);
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes.TabIndex = 8;
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes.Tag = "Do not omit authors from Citations with Suffixes";
-            this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes.BABBBBBB4671 += new Field.BABBBBAA4674(Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes_UpdateRecord);
+            this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes.UpdateRecord += new Field.BABBBBAA4674(Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes_UpdateRecord);
             //
             // Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith
             //
@@ -473,7 +473,7 @@ namespace ZalveRo
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith.Size = new System.Drawing.Size(152, 40);
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith.TabIndex = 7;
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith.Tag = "Separate these Citations With";
-            this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith.BABBBBBB4671 += new Field.BABBBBAA4674(Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith_UpdateRecord);
+            this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith.UpdateRecord += new Field.BABBBBAA4674(Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith_UpdateRecord);
             //
             // Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors
             //
@@ -484,7 +484,7 @@ namespace ZalveRo
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.TabIndex = 6;
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.Tag = "Omit repeated Authors";
             this.AABBABBA456.SetToolTip(this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors, "For example: Jones 2001, 2005");
-            this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.BABBBBBB4671 += new Field.BABBBBAA4674(Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors_UpdateRecord);
+            this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.UpdateRecord += new Field.BABBBBAA4674(Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors_UpdateRecord);
             //
             // Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName
             //
@@ -494,7 +494,7 @@ namespace ZalveRo
             this.Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName.Size = new System.Drawing.Size(368, 32);
             this.Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName.TabIndex = 4;
             this.Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName.Tag = "Use initials only for Primary Authors with Same Name";
-            this.Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName_UpdateRecord);
+            this.Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName.UpdateRecord += new Field.BABBBBAA4674(Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName_UpdateRecord);
             //
             // Field_ANNF_FirstAuthorNameFormatType
             //
@@ -504,7 +504,7 @@ namespace ZalveRo
             this.Field_ANNF_FirstAuthorNameFormatType.Size = new System.Drawing.Size(376, 24);
             this.Field_ANNF_FirstAuthorNameFormatType.TabIndex = 0;
             this.Field_ANNF_FirstAuthorNameFormatType.Tag = "First Author";
-            this.Field_ANNF_FirstAuthorNameFormatType.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ANNF_FirstAuthorNameFormatType_UpdateRecord);
+            this.Field_ANNF_FirstAuthorNameFormatType.UpdateRecord += new Field.BABBBBAA4674(Field_ANNF_FirstAuthorNameFormatType_UpdateRecord);
             //
             // Field_ANNF_InitialsType
             //
@@ -514,7 +514,7 @@ namespace ZalveRo
             this.Field_ANNF_InitialsType.Size = new System.Drawing.Size(376, 24);
             this.Field_ANNF_InitialsType.TabIndex = 3;
             this.Field_ANNF_InitialsType.Tag = "Initials";
-            this.Field_ANNF_InitialsType.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ANNF_InitialsType_UpdateRecord);
+            this.Field_ANNF_InitialsType.UpdateRecord += new Field.BABBBBAA4674(Field_ANNF_InitialsType_UpdateRecord);
             //
             // Field_ANNF_CapitalisationType
             //
@@ -524,7 +524,7 @@ namespace ZalveRo
             this.Field_ANNF_CapitalisationType.Size = new System.Drawing.Size(376, 24);
             this.Field_ANNF_CapitalisationType.TabIndex = 2;
             this.Field_ANNF_CapitalisationType.Tag = "Capitalisation";
-            this.Field_ANNF_CapitalisationType.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ANNF_CapitalisationType_UpdateRecord);
+            this.Field_ANNF_CapitalisationType.UpdateRecord += new Field.BABBBBAA4674(Field_ANNF_CapitalisationType_UpdateRecord);
             //
             // Field_ANNF_OANFType
             //
@@ -534,7 +534,7 @@ namespace ZalveRo
             this.Field_ANNF_OANFType.Size = new System.Drawing.Size(376, 24);
             this.Field_ANNF_OANFType.TabIndex = 1;
             this.Field_ANNF_OANFType.Tag = "Other Authors";
-            this.Field_ANNF_OANFType.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ANNF_OANFType_UpdateRecord);
+            this.Field_ANNF_OANFType.UpdateRecord += new Field.BABBBBAA4674(Field_ANNF_OANFType_UpdateRecord);
             //
             // theConsecutiveCitationsSameAuthorGroupBox
             //
@@ -556,7 +556,7 @@ namespace ZalveRo
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText.Size = new System.Drawing.Size(288, 29);
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText.TabIndex = 0;
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText.Tag = "";
-            this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText.BABBBBBB4671 += new Field.BABBBBAA4674(Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText_UpdateRecord);
+            this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText.UpdateRecord += new Field.BABBBBAA4674(Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText_UpdateRecord);
             // 
             // theAuthorListsPage
             // 
@@ -608,7 +608,7 @@ namespace ZalveRo
             this.Field_ALAALS_Type.Size = new System.Drawing.Size(376, 24);
             this.Field_ALAALS_Type.TabIndex = 21;
             this.Field_ALAALS_Type.Tag = "Name Handling";
-            this.Field_ALAALS_Type.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ALAALS_Type_UpdateRecord);
+            this.Field_ALAALS_Type.UpdateRecord += new Field.BABBBBAA4674(Field_ALAALS_Type_UpdateRecord);
             //
             // Field_ALAALS_ListFirstX
             //
@@ -618,7 +618,7 @@ namespace ZalveRo
             this.Field_ALAALS_ListFirstX.Size = new System.Drawing.Size(192, 24);
             this.Field_ALAALS_ListFirstX.TabIndex = 20;
             this.Field_ALAALS_ListFirstX.Tag = "List First Y";
-            this.Field_ALAALS_ListFirstX.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ALAALS_ListFirstX_UpdateRecord);
+            this.Field_ALAALS_ListFirstX.UpdateRecord += new Field.BABBBBAA4674(Field_ALAALS_ListFirstX_UpdateRecord);
             //
             // Field_ALAALS_IfXorMore
             //
@@ -628,7 +628,7 @@ namespace ZalveRo
             this.Field_ALAALS_IfXorMore.Size = new System.Drawing.Size(192, 24);
             this.Field_ALAALS_IfXorMore.TabIndex = 22;
             this.Field_ALAALS_IfXorMore.Tag = "More than X";
-            this.Field_ALAALS_IfXorMore.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ALAALS_IfXorMore_UpdateRecord);
+            this.Field_ALAALS_IfXorMore.UpdateRecord += new Field.BABBBBAA4674(Field_ALAALS_IfXorMore_UpdateRecord);
             //
             // Field_ALAALS_AbbreviateWith
             //
@@ -639,7 +639,7 @@ namespace ZalveRo
             this.Field_ALAALS_AbbreviateWith.Size = new System.Drawing.Size(248, 29);
             this.Field_ALAALS_AbbreviateWith.TabIndex = 23;
             this.Field_ALAALS_AbbreviateWith.Tag = "Abbreviate to";
-            this.Field_ALAALS_AbbreviateWith.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ALAALS_AbbreviateWith_UpdateRecord);
+            this.Field_ALAALS_AbbreviateWith.UpdateRecord += new Field.BABBBBAA4674(Field_ALAALS_AbbreviateWith_UpdateRecord);
             //
             // Field_ALAALS_AbbreviateWithItalic
             //
@@ -649,7 +649,7 @@ namespace ZalveRo
             this.Field_ALAALS_AbbreviateWithItalic.Size = new System.Drawing.Size(120, 16);
             this.Field_ALAALS_AbbreviateWithItalic.TabIndex = 24;
             this.Field_ALAALS_AbbreviateWithItalic.Tag = "Italic";
-            this.Field_ALAALS_AbbreviateWithItalic.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ALAALS_AbbreviateWithItalic_UpdateRecord);
+            this.Field_ALAALS_AbbreviateWithItalic.UpdateRecord += new Field.BABBBBAA4674(Field_ALAALS_AbbreviateWithItalic_UpdateRecord);
             //
             // Field_ALASNA_FirstFromBeforeLast
             //
@@ -661,7 +661,7 @@ namespace ZalveRo
             this.Field_ALASNA_FirstFromBeforeLast.TabIndex = 9;
             this.Field_ALASNA_FirstFromBeforeLast.Tag = "Before Last";
             this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstFromBeforeLast, "Second Author Range Before Last");
-            this.Field_ALASNA_FirstFromBeforeLast.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_FirstFromBeforeLast_UpdateRecord);
+            this.Field_ALASNA_FirstFromBeforeLast.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_FirstFromBeforeLast_UpdateRecord);
             //
             // Field_ALASNA_SecondBetween
             //
@@ -673,7 +673,7 @@ namespace ZalveRo
             this.Field_ALASNA_SecondBetween.TabIndex = 8;
             this.Field_ALASNA_SecondBetween.Tag = "Between";
             this.AABBABBA456.SetToolTip(this.Field_ALASNA_SecondBetween, "Second Author Range Between");
-            this.Field_ALASNA_SecondBetween.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_SecondBetween_UpdateRecord);
+            this.Field_ALASNA_SecondBetween.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_SecondBetween_UpdateRecord);
             //
             // Field_ALAALA_Type
             //
@@ -683,7 +683,7 @@ namespace ZalveRo
             this.Field_ALAALA_Type.Size = new System.Drawing.Size(376, 24);
             this.Field_ALAALA_Type.TabIndex = 11;
             this.Field_ALAALA_Type.Tag = "Name Handling";
-            this.Field_ALAALA_Type.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ALAALA_Type_UpdateRecord);
+            this.Field_ALAALA_Type.UpdateRecord += new Field.BABBBBAA4674(Field_ALAALA_Type_UpdateRecord);
             //
             // Field_ALAALA_IfXorMore
             //
@@ -694,7 +694,7 @@ namespace ZalveRo
             this.Field_ALAALA_IfXorMore.TabIndex = 12;
             this.Field_ALAALA_IfXorMore.Tag = "More than X";
             this.AABBABBA456.SetToolTip(this.Field_ALAALA_IfXorMore, "If more than this...");
-            this.Field_ALAALA_IfXorMore.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ALAALA_IfXorMore_UpdateRecord);
+            this.Field_ALAALA_IfXorMore.UpdateRecord += new Field.BABBBBAA4674(Field_ALAALA_IfXorMore_UpdateRecord);
             //
             // Field_ALASNA_SecondFrom
             //
@@ -705,7 +705,7 @@ namespace ZalveRo
             this.Field_ALASNA_SecondFrom.TabIndex = 6;
             this.Field_ALASNA_SecondFrom.Tag = "From";
             this.AABBABBA456.SetToolTip(this.Field_ALASNA_SecondFrom, "From Second Author Range");
-            this.Field_ALASNA_SecondFrom.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_SecondFrom_UpdateRecord);
+            this.Field_ALASNA_SecondFrom.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_SecondFrom_UpdateRecord);
             //
             // Field_ALAALA_AbbreviateWith
             //
@@ -716,7 +716,7 @@ namespace ZalveRo
             this.Field_ALAALA_AbbreviateWith.Size = new System.Drawing.Size(248, 29);
             this.Field_ALAALA_AbbreviateWith.TabIndex = 13;
             this.Field_ALAALA_AbbreviateWith.Tag = "Abbreviate to";
-            this.Field_ALAALA_AbbreviateWith.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ALAALA_AbbreviateWith_UpdateRecord);
+            this.Field_ALAALA_AbbreviateWith.UpdateRecord += new Field.BABBBBAA4674(Field_ALAALA_AbbreviateWith_UpdateRecord);
             //
             // Field_ALAALA_AbbreviateWithItalic
             //
@@ -726,7 +726,7 @@ namespace ZalveRo
             this.Field_ALAALA_AbbreviateWithItalic.Size = new System.Drawing.Size(120, 16);
             this.Field_ALAALA_AbbreviateWithItalic.TabIndex = 14;
             this.Field_ALAALA_AbbreviateWithItalic.Tag = "Italic";
-            this.Field_ALAALA_AbbreviateWithItalic.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ALAALA_AbbreviateWithItalic_UpdateRecord);
+            this.Field_ALAALA_AbbreviateWithItalic.UpdateRecord += new Field.BABBBBAA4674(Field_ALAALA_AbbreviateWithItalic_UpdateRecord);
             //
             // Field_ALASNA_SecondTo
             //
@@ -737,7 +737,7 @@ namespace ZalveRo
             this.Field_ALASNA_SecondTo.TabIndex = 7;
             this.Field_ALASNA_SecondTo.Tag = "To";
             this.AABBABBA456.SetToolTip(this.Field_ALASNA_SecondTo, "To Second Author Range");
-            this.Field_ALASNA_SecondTo.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_SecondTo_UpdateRecord);
+            this.Field_ALASNA_SecondTo.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_SecondTo_UpdateRecord);
             //
             // Field_ALASNA_FirstBeforeLast
             //
@@ -749,7 +749,7 @@ namespace ZalveRo
             this.Field_ALASNA_FirstBeforeLast.TabIndex = 4;
             this.Field_ALASNA_FirstBeforeLast.Tag = "Before Last";
             this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstBeforeLast, "First Author Range Before Last");
-            this.Field_ALASNA_FirstBeforeLast.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_FirstBeforeLast_UpdateRecord);
+            this.Field_ALASNA_FirstBeforeLast.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_FirstBeforeLast_UpdateRecord);
             //
             // Field_ALASNA_FirstBetween
             //
@@ -760,7 +760,7 @@ namespace ZalveRo
             this.Field_ALASNA_FirstBetween.Size = new System.Drawing.Size(208, 29);
             this.Field_ALASNA_FirstBetween.TabIndex = 3;
             this.Field_ALASNA_FirstBetween.Tag = "Between";
-            this.Field_ALASNA_FirstBetween.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_FirstBetween_UpdateRecord);
+            this.Field_ALASNA_FirstBetween.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_FirstBetween_UpdateRecord);
             //
             // Field_ALASNA_FirstFrom
             //
@@ -771,7 +771,7 @@ namespace ZalveRo
             this.Field_ALASNA_FirstFrom.TabIndex = 1;
             this.Field_ALASNA_FirstFrom.Tag = "From";
             this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstFrom, "From First Author Range");
-            this.Field_ALASNA_FirstFrom.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_FirstFrom_UpdateRecord);
+            this.Field_ALASNA_FirstFrom.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_FirstFrom_UpdateRecord);
             //
             // Field_ALASNA_FirstTo
             //
@@ -782,7 +782,7 @@ namespace ZalveRo
             this.Field_ALASNA_FirstTo.TabIndex = 2;
             this.Field_ALASNA_FirstTo.Tag = "To";
             this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstTo, "To First Author Range");
-            this.Field_ALASNA_FirstTo.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ALASNA_FirstTo_UpdateRecord);
+            this.Field_ALASNA_FirstTo.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_FirstTo_UpdateRecord);
             //
             // theAbbreviatedAuthorListFirstAppearanceGroupBox
             //
@@ -804,7 +804,7 @@ namespace ZalveRo
             this.Field_ALAALA_ListFirstX.TabIndex = 0;
             this.Field_ALAALA_ListFirstX.Tag = "List First Y";
             this.AABBABBA456.SetToolTip(this.Field_ALAALA_ListFirstX, "Only list the first...");
-            this.Field_ALAALA_ListFirstX.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ALAALA_ListFirstX_UpdateRecord);
+            this.Field_ALAALA_ListFirstX.UpdateRecord += new Field.BABBBBAA4674(Field_ALAALA_ListFirstX_UpdateRecord);
             //
             // theAuthorSeparatorsSecondRangeGroupBox
             //
@@ -850,7 +850,7 @@ namespace ZalveRo
             this.Field_NARUNRFCCitations.Size = new System.Drawing.Size(360, 56);
             this.Field_NARUNRFCCitations.TabIndex = 29;
             this.Field_NARUNRFCCitations.Tag = "Use Numbered ranges for consecutive citations";
-            this.Field_NARUNRFCCitations.BABBBBBB4671 += new Field.BABBBBAA4674(Field_NARUNRFCCitations_UpdateRecord);
+            this.Field_NARUNRFCCitations.UpdateRecord += new Field.BABBBBAA4674(Field_NARUNRFCCitations_UpdateRecord);
             this.AABBABBA456.SetToolTip(this.Field_NARUNRFCCitations, "For example: 1-3");
             //
             // theAllReferencesGroupBox
@@ -872,7 +872,7 @@ namespace ZalveRo
             this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText.Size = new System.Drawing.Size(364, 29);
             this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText.TabIndex = 25;
             this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText.Tag = "Separate in Bibliography with";
-            this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText.BABBBBBB4671 += new Field.BABBBBAA4674(Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText_UpdateRecord);
+            this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText.UpdateRecord += new Field.BABBBBAA4674(Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText_UpdateRecord);
             //
             // Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether
             //
@@ -882,7 +882,7 @@ namespace ZalveRo
             this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether.Size = new System.Drawing.Size(360, 56);
             this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether.TabIndex = 26;
             this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether.Tag = "Use one number for references always cited together";
-            this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether.BABBBBBB4671 += new Field.BABBBBAA4674(Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether_UpdateRecord);
+            this.Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether.UpdateRecord += new Field.BABBBBAA4674(Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether_UpdateRecord);
             //
             // theGroupedReferencesGroupBox
             //
@@ -920,7 +920,7 @@ namespace ZalveRo
             this.Field_ACALATYearType.Size = new System.Drawing.Size(336, 24);
             this.Field_ACALATYearType.TabIndex = 30;
             this.Field_ACALATYearType.Tag = "Letter Format";
-            this.Field_ACALATYearType.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ACALATYearType_UpdateRecord);
+            this.Field_ACALATYearType.UpdateRecord += new Field.BABBBBAA4674(Field_ACALATYearType_UpdateRecord);
             //
             // Field_ACALATYear
             //
@@ -930,7 +930,7 @@ namespace ZalveRo
             this.Field_ACALATYear.Size = new System.Drawing.Size(376, 40);
             this.Field_ACALATYear.TabIndex = 31;
             this.Field_ACALATYear.Tag = "Add a Letter After the Year";
-            this.Field_ACALATYear.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ACALATYear_UpdateRecord);
+            this.Field_ACALATYear.UpdateRecord += new Field.BABBBBAA4674(Field_ACALATYear_UpdateRecord);
             //
             // Field_ACATFDWBSAuthorType
             //
@@ -940,7 +940,7 @@ namespace ZalveRo
             this.Field_ACATFDWBSAuthorType.Size = new System.Drawing.Size(336, 24);
             this.Field_ACATFDWBSAuthorType.TabIndex = 28;
             this.Field_ACATFDWBSAuthorType.Tag = "Title Format";
-            this.Field_ACATFDWBSAuthorType.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ACATFDWBSAuthorType_UpdateRecord);
+            this.Field_ACATFDWBSAuthorType.UpdateRecord += new Field.BABBBBAA4674(Field_ACATFDWBSAuthorType_UpdateRecord);
             //
             // Field_ACATFDWBSAuthor
             //
@@ -950,7 +950,7 @@ namespace ZalveRo
             this.Field_ACATFDWBSAuthor.Size = new System.Drawing.Size(336, 40);
             this.Field_ACATFDWBSAuthor.TabIndex = 29;
             this.Field_ACATFDWBSAuthor.Tag = "Add the Title for Different Works by the Same Author";
-            this.Field_ACATFDWBSAuthor.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ACATFDWBSAuthor_UpdateRecord);
+            this.Field_ACATFDWBSAuthor.UpdateRecord += new Field.BABBBBAA4674(Field_ACATFDWBSAuthor_UpdateRecord);
             //
             // Field_ACAMAUCIUnique
             //
@@ -960,7 +960,7 @@ namespace ZalveRo
             this.Field_ACAMAUCIUnique.Size = new System.Drawing.Size(376, 32);
             this.Field_ACAMAUCIUnique.TabIndex = 27;
             this.Field_ACAMAUCIUnique.Tag = "Add More Authors Until the Citation is Unique";
-            this.Field_ACAMAUCIUnique.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ACAMAUCIUnique_UpdateRecord);
+            this.Field_ACAMAUCIUnique.UpdateRecord += new Field.BABBBBAA4674(Field_ACAMAUCIUnique_UpdateRecord);
             //
             // Field_ACIA_InitialsOrFullNameType
             //
@@ -970,7 +970,7 @@ namespace ZalveRo
             this.Field_ACIA_InitialsOrFullNameType.Size = new System.Drawing.Size(336, 24);
             this.Field_ACIA_InitialsOrFullNameType.TabIndex = 25;
             this.Field_ACIA_InitialsOrFullNameType.Tag = "Name Format";
-            this.Field_ACIA_InitialsOrFullNameType.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ACIA_InitialsOrFullNameType_UpdateRecord);
+            this.Field_ACIA_InitialsOrFullNameType.UpdateRecord += new Field.BABBBBAA4674(Field_ACIA_InitialsOrFullNameType_UpdateRecord);
             //
             // Field_ACIA_InitialsOrFullName
             //
@@ -980,7 +980,7 @@ namespace ZalveRo
             this.Field_ACIA_InitialsOrFullName.Size = new System.Drawing.Size(376, 32);
             this.Field_ACIA_InitialsOrFullName.TabIndex = 26;
             this.Field_ACIA_InitialsOrFullName.Tag = "Include the Author Initials or Full Name in Citation";
-            this.Field_ACIA_InitialsOrFullName.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ACIA_InitialsOrFullName_UpdateRecord);
+            this.Field_ACIA_InitialsOrFullName.UpdateRecord += new Field.BABBBBAA4674(Field_ACIA_InitialsOrFullName_UpdateRecord);
             // 
             // CitationStyleFieldSet
             //

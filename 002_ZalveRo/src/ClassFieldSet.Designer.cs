@@ -65,7 +65,7 @@ namespace ZalveRo
 			this.Field_ClassTypeID.Size = new System.Drawing.Size(288, 24);
 			this.Field_ClassTypeID.TabIndex = 0;
 			this.Field_ClassTypeID.Tag = "Class Type";
-			this.Field_ClassTypeID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ClassTypeID_UpdateRecord);
+			this.Field_ClassTypeID.UpdateRecord += new Field.BABBBBAA4674(this.Field_ClassTypeID_UpdateRecord);
 			// 
 			// Field_SpaceSetting
 			// 
@@ -75,7 +75,7 @@ namespace ZalveRo
 			this.Field_SpaceSetting.Size = new System.Drawing.Size(288, 24);
 			this.Field_SpaceSetting.TabIndex = 1;
 			this.Field_SpaceSetting.Tag = "Space";
-			this.Field_SpaceSetting.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SpaceSetting_UpdateRecord);
+			this.Field_SpaceSetting.UpdateRecord += new Field.BABBBBAA4674(this.Field_SpaceSetting_UpdateRecord);
 			// 
 			// Field_MultiplicityID
 			// 
@@ -85,7 +85,7 @@ namespace ZalveRo
 			this.Field_MultiplicityID.Size = new System.Drawing.Size(288, 24);
 			this.Field_MultiplicityID.TabIndex = 2;
 			this.Field_MultiplicityID.Tag = "Multiplicity";
-			this.Field_MultiplicityID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_MultiplicityID_UpdateRecord);
+			this.Field_MultiplicityID.UpdateRecord += new Field.BABBBBAA4674(this.Field_MultiplicityID_UpdateRecord);
 			// 
 			// Field_ConcurrencyID
 			// 
@@ -95,7 +95,7 @@ namespace ZalveRo
 			this.Field_ConcurrencyID.Size = new System.Drawing.Size(288, 24);
 			this.Field_ConcurrencyID.TabIndex = 3;
 			this.Field_ConcurrencyID.Tag = "Concurrency";
-			this.Field_ConcurrencyID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ConcurrencyID_UpdateRecord);
+			this.Field_ConcurrencyID.UpdateRecord += new Field.BABBBBAA4674(this.Field_ConcurrencyID_UpdateRecord);
 			// 
 			// Field_Abstract
 			// 
@@ -104,7 +104,7 @@ namespace ZalveRo
 			this.Field_Abstract.Size = new System.Drawing.Size(128, 16);
 			this.Field_Abstract.TabIndex = 4;
 			this.Field_Abstract.Tag = "Abstract";
-			this.Field_Abstract.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Abstract_UpdateRecord);
+			this.Field_Abstract.UpdateRecord += new Field.BABBBBAA4674(this.Field_Abstract_UpdateRecord);
 			// 
 			// Field_ShowInherited
 			// 
@@ -113,7 +113,7 @@ namespace ZalveRo
 			this.Field_ShowInherited.Size = new System.Drawing.Size(128, 16);
 			this.Field_ShowInherited.TabIndex = 5;
 			this.Field_ShowInherited.Tag = "Show Inherited";
-			this.Field_ShowInherited.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ShowInherited_UpdateRecord);
+			this.Field_ShowInherited.UpdateRecord += new Field.BABBBBAA4674(this.Field_ShowInherited_UpdateRecord);
 			// 
 			// Field_Persistent
 			// 
@@ -122,7 +122,7 @@ namespace ZalveRo
 			this.Field_Persistent.Size = new System.Drawing.Size(128, 16);
 			this.Field_Persistent.TabIndex = 6;
 			this.Field_Persistent.Tag = "Persistent";
-            this.Field_Persistent.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Persistent_UpdateRecord);
+            this.Field_Persistent.UpdateRecord += new Field.BABBBBAA4674(this.Field_Persistent_UpdateRecord);
 			// 
 			// ClassFieldSet
 			// 

@@ -245,7 +245,7 @@ namespace ZalveRo
             this.Field_ConnectionPortIdentifier.Size = new Size(176, 29);
             this.Field_ConnectionPortIdentifier.TabIndex = 8;
             this.Field_ConnectionPortIdentifier.Tag = "Port Identifier";
-            this.Field_ConnectionPortIdentifier.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ConnectionPortIdentifier_UpdateRecord);
+            this.Field_ConnectionPortIdentifier.UpdateRecord += new Field.BABBBBAA4674(this.Field_ConnectionPortIdentifier_UpdateRecord);
             
             // Field_ConnectionText
             this.Field_ConnectionText.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
@@ -254,7 +254,7 @@ namespace ZalveRo
             this.Field_ConnectionText.Size = new Size(384, 32);
             this.Field_ConnectionText.TabIndex = 7;
             this.Field_ConnectionText.Tag = "Text";
-            this.Field_ConnectionText.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ConnectionText_UpdateRecord);
+            this.Field_ConnectionText.UpdateRecord += new Field.BABBBBAA4674(this.Field_ConnectionText_UpdateRecord);
            
             // Field_ConnectionRecordSyntax
             this.Field_ConnectionRecordSyntax.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
@@ -263,7 +263,7 @@ namespace ZalveRo
             this.Field_ConnectionRecordSyntax.Size = new Size(384, 32);
             this.Field_ConnectionRecordSyntax.TabIndex = 6;
             this.Field_ConnectionRecordSyntax.Tag = "Record Syntax";
-            this.Field_ConnectionRecordSyntax.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ConnectionRecordSyntax_UpdateRecord);
+            this.Field_ConnectionRecordSyntax.UpdateRecord += new Field.BABBBBAA4674(this.Field_ConnectionRecordSyntax_UpdateRecord);
             
             // Field_ConnectionElementSet
             this.Field_ConnectionElementSet.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
@@ -273,7 +273,7 @@ namespace ZalveRo
             this.Field_ConnectionElementSet.Size = new Size(384, 29);
             this.Field_ConnectionElementSet.TabIndex = 5;
             this.Field_ConnectionElementSet.Tag = "Element Set";
-            this.Field_ConnectionElementSet.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ConnectionElementSet_UpdateRecord);
+            this.Field_ConnectionElementSet.UpdateRecord += new Field.BABBBBAA4674(this.Field_ConnectionElementSet_UpdateRecord);
             
             // Field_ConnectionBatchDownload
             this.Field_ConnectionBatchDownload.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
@@ -282,7 +282,7 @@ namespace ZalveRo
             this.Field_ConnectionBatchDownload.Size = new Size(192, 16);
             this.Field_ConnectionBatchDownload.TabIndex = 9;
             this.Field_ConnectionBatchDownload.Tag = "Batch Download";
-            this.Field_ConnectionBatchDownload.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ConnectionBatchDownload_UpdateRecord);
+            this.Field_ConnectionBatchDownload.UpdateRecord += new Field.BABBBBAA4674(this.Field_ConnectionBatchDownload_UpdateRecord);
             
             // Field_ImportFilterID
             this.Field_ImportFilterID.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
@@ -291,7 +291,7 @@ namespace ZalveRo
             this.Field_ImportFilterID.Size = new Size(384, 40);
             this.Field_ImportFilterID.TabIndex = 0;
             this.Field_ImportFilterID.Tag = "Import Filter";
-            this.Field_ImportFilterID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ImportFilterID_UpdateRecord);
+            this.Field_ImportFilterID.UpdateRecord += new Field.BABBBBAA4674(this.Field_ImportFilterID_UpdateRecord);
             
             // Field_ConnectionDatabaseName
             this.Field_ConnectionDatabaseName.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
@@ -301,7 +301,7 @@ namespace ZalveRo
             this.Field_ConnectionDatabaseName.Size = new Size(384, 29);
             this.Field_ConnectionDatabaseName.TabIndex = 4;
             this.Field_ConnectionDatabaseName.Tag = "Database Name";
-            this.Field_ConnectionDatabaseName.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ConnectionDatabaseName_UpdateRecord);
+            this.Field_ConnectionDatabaseName.UpdateRecord += new Field.BABBBBAA4674(this.Field_ConnectionDatabaseName_UpdateRecord);
             
             // Field_ConnectionDatabase
             this.Field_ConnectionDatabase.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
@@ -311,7 +311,7 @@ namespace ZalveRo
             this.Field_ConnectionDatabase.Size = new Size(384, 29);
             this.Field_ConnectionDatabase.TabIndex = 3;
             this.Field_ConnectionDatabase.Tag = "Database";
-            this.Field_ConnectionDatabase.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ConnectionDatabase_UpdateRecord);
+            this.Field_ConnectionDatabase.UpdateRecord += new Field.BABBBBAA4674(this.Field_ConnectionDatabase_UpdateRecord);
 
             // Field_ConnectionServerAddress
             this.Field_ConnectionServerAddress.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
@@ -321,7 +321,7 @@ namespace ZalveRo
             this.Field_ConnectionServerAddress.Size = new Size(384, 29);
             this.Field_ConnectionServerAddress.TabIndex = 2;
             this.Field_ConnectionServerAddress.Tag = "Server Address";
-            this.Field_ConnectionServerAddress.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ConnectionServerAddress_UpdateRecord);
+            this.Field_ConnectionServerAddress.UpdateRecord += new Field.BABBBBAA4674(this.Field_ConnectionServerAddress_UpdateRecord);
 
             // Field_ConnectionServer
             this.Field_ConnectionServer.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
@@ -331,7 +331,7 @@ namespace ZalveRo
             this.Field_ConnectionServer.Size = new Size(384, 29);
             this.Field_ConnectionServer.TabIndex = 1;
             this.Field_ConnectionServer.Tag = "Connection Server";
-            this.Field_ConnectionServer.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ConnectionServer_UpdateRecord);
+            this.Field_ConnectionServer.UpdateRecord += new Field.BABBBBAA4674(this.Field_ConnectionServer_UpdateRecord);
             
             // theLoginInformationPage
             this.theLoginInformationPage.Controls.Add(this.Field_ConnectionCustomString);
@@ -356,7 +356,7 @@ namespace ZalveRo
             this.Field_ConnectionCustomString.Size = new Size(272, 40);
             this.Field_ConnectionCustomString.TabIndex = 7;
             this.Field_ConnectionCustomString.Tag = "Custom";
-            this.Field_ConnectionCustomString.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ConnectionCustomString_UpdateRecord);
+            this.Field_ConnectionCustomString.UpdateRecord += new Field.BABBBBAA4674(this.Field_ConnectionCustomString_UpdateRecord);
            
             // Field_ConnectionUseCustom
             this.Field_ConnectionUseCustom.Location = new Point(12, 176);
@@ -364,7 +364,7 @@ namespace ZalveRo
             this.Field_ConnectionUseCustom.Size = new Size(88, 56);
             this.Field_ConnectionUseCustom.TabIndex = 6;
             this.Field_ConnectionUseCustom.Tag = "Use Custom";
-            this.Field_ConnectionUseCustom.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ConnectionUseCustom_UpdateRecord);
+            this.Field_ConnectionUseCustom.UpdateRecord += new Field.BABBBBAA4674(this.Field_ConnectionUseCustom_UpdateRecord);
             
             // Field_ConnectionGroupIdentifier
             this.Field_ConnectionGroupIdentifier.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
@@ -374,7 +374,7 @@ namespace ZalveRo
             this.Field_ConnectionGroupIdentifier.Size = new Size(272, 40);
             this.Field_ConnectionGroupIdentifier.TabIndex = 5;
             this.Field_ConnectionGroupIdentifier.Tag = "Group ID";
-            this.Field_ConnectionGroupIdentifier.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ConnectionGroupIdentifier_UpdateRecord);
+            this.Field_ConnectionGroupIdentifier.UpdateRecord += new Field.BABBBBAA4674(this.Field_ConnectionGroupIdentifier_UpdateRecord);
            
             // Field_ConnectionUseGroupIdentifier
             this.Field_ConnectionUseGroupIdentifier.Location = new Point(16, 120);
@@ -382,7 +382,7 @@ namespace ZalveRo
             this.Field_ConnectionUseGroupIdentifier.Size = new Size(88, 56);
             this.Field_ConnectionUseGroupIdentifier.TabIndex = 4;
             this.Field_ConnectionUseGroupIdentifier.Tag = "Use Group ID";
-            this.Field_ConnectionUseGroupIdentifier.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ConnectionUseGroupIdentifier_UpdateRecord);
+            this.Field_ConnectionUseGroupIdentifier.UpdateRecord += new Field.BABBBBAA4674(this.Field_ConnectionUseGroupIdentifier_UpdateRecord);
             
             // Field_ConnectionPasswordString
             this.Field_ConnectionPasswordString.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
@@ -392,7 +392,7 @@ namespace ZalveRo
             this.Field_ConnectionPasswordString.Size = new Size(272, 40);
             this.Field_ConnectionPasswordString.TabIndex = 3;
             this.Field_ConnectionPasswordString.Tag = "Password";
-            this.Field_ConnectionPasswordString.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ConnectionPasswordString_UpdateRecord);
+            this.Field_ConnectionPasswordString.UpdateRecord += new Field.BABBBBAA4674(this.Field_ConnectionPasswordString_UpdateRecord);
             
             // Field_ConnectionUsePassword
             this.Field_ConnectionUsePassword.Location = new Point(8, 80);
@@ -400,7 +400,7 @@ namespace ZalveRo
             this.Field_ConnectionUsePassword.Size = new Size(88, 24);
             this.Field_ConnectionUsePassword.TabIndex = 2;
             this.Field_ConnectionUsePassword.Tag = "Use Password";
-            this.Field_ConnectionUsePassword.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ConnectionUsePassword_UpdateRecord);
+            this.Field_ConnectionUsePassword.UpdateRecord += new Field.BABBBBAA4674(this.Field_ConnectionUsePassword_UpdateRecord);
             
             // Field_ConnectionUserIdentifierString
             this.Field_ConnectionUserIdentifierString.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
@@ -410,7 +410,7 @@ namespace ZalveRo
             this.Field_ConnectionUserIdentifierString.Size = new Size(272, 48);
             this.Field_ConnectionUserIdentifierString.TabIndex = 1;
             this.Field_ConnectionUserIdentifierString.Tag = "User ID";
-            this.Field_ConnectionUserIdentifierString.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ConnectionUserIdentifierString_UpdateRecord);
+            this.Field_ConnectionUserIdentifierString.UpdateRecord += new Field.BABBBBAA4674(this.Field_ConnectionUserIdentifierString_UpdateRecord);
             
             // Field_ConnectionUseUserIdentifier
             this.Field_ConnectionUseUserIdentifier.Location = new Point(8, 16);
@@ -418,7 +418,7 @@ namespace ZalveRo
             this.Field_ConnectionUseUserIdentifier.Size = new Size(88, 48);
             this.Field_ConnectionUseUserIdentifier.TabIndex = 0;
             this.Field_ConnectionUseUserIdentifier.Tag = "Use User ID";
-            this.Field_ConnectionUseUserIdentifier.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ConnectionUseUserIdentifier_UpdateRecord);
+            this.Field_ConnectionUseUserIdentifier.UpdateRecord += new Field.BABBBBAA4674(this.Field_ConnectionUseUserIdentifier_UpdateRecord);
             
             // HostFieldSet
             this.Controls.Add(this.theTabControl);

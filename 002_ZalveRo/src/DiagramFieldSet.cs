@@ -80,7 +80,7 @@ namespace ZalveRo
 			this.Field_FooterItemID.Size = new System.Drawing.Size(288, 24);
 			this.Field_FooterItemID.TabIndex = 2;
 			this.Field_FooterItemID.Tag = "Footer";
-			this.Field_FooterItemID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_FooterItemID_UpdateRecord);
+			this.Field_FooterItemID.UpdateRecord += new Field.BABBBBAA4674(this.Field_FooterItemID_UpdateRecord);
 			// 
 			// Field_HeaderItemID
 			// 
@@ -91,7 +91,7 @@ namespace ZalveRo
 			this.Field_HeaderItemID.Size = new System.Drawing.Size(288, 24);
 			this.Field_HeaderItemID.TabIndex = 1;
 			this.Field_HeaderItemID.Tag = "Header";
-			this.Field_HeaderItemID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_HeaderItemID_UpdateRecord);
+			this.Field_HeaderItemID.UpdateRecord += new Field.BABBBBAA4674(this.Field_HeaderItemID_UpdateRecord);
 			// 
 			// Field_VerticalScrollBar
 			// 
@@ -136,7 +136,7 @@ namespace ZalveRo
 			this.Field_AlphaOrderDisplay.Size = new System.Drawing.Size(128, 32);
 			this.Field_AlphaOrderDisplay.TabIndex = 3;
 			this.Field_AlphaOrderDisplay.Tag = "Alpha Order Display";
-			this.Field_AlphaOrderDisplay.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_AlphaOrderDisplay_UpdateRecord);
+			this.Field_AlphaOrderDisplay.UpdateRecord += new Field.BABBBBAA4674(this.Field_AlphaOrderDisplay_UpdateRecord);
 			// 
 			// Field_DiagramType
 			// 
@@ -148,7 +148,7 @@ namespace ZalveRo
 			this.Field_DiagramType.Size = new System.Drawing.Size(288, 24);
 			this.Field_DiagramType.TabIndex = 0;
 			this.Field_DiagramType.Tag = "Diagram Type";
-			this.Field_DiagramType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_DiagramType_UpdateRecord);
+			this.Field_DiagramType.UpdateRecord += new Field.BABBBBAA4674(this.Field_DiagramType_UpdateRecord);
 			// 
 			// DiagramFieldSet
 			// 

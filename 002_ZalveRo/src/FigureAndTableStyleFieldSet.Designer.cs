@@ -116,7 +116,7 @@ namespace ZalveRo
             this.Field_FCPLACOSLines.Size = new System.Drawing.Size(364, 24);
             this.Field_FCPLACOSLines.TabIndex = 3;
             this.Field_FCPLACOSLines.Tag = "Place Label and Caption on Separate Lines";
-            this.Field_FCPLACOSLines.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_FCPLACOSLines_UpdateRecord);
+            this.Field_FCPLACOSLines.UpdateRecord += new Field.BABBBBAA4674(this.Field_FCPLACOSLines_UpdateRecord);
             // 
             // Field_TCPLACOSLines
             // 
@@ -127,7 +127,7 @@ namespace ZalveRo
             this.Field_TCPLACOSLines.Size = new System.Drawing.Size(364, 16);
             this.Field_TCPLACOSLines.TabIndex = 7;
             this.Field_TCPLACOSLines.Tag = "Place Label and Caption on Separate Lines";
-            this.Field_TCPLACOSLines.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_TCPLACOSLines_UpdateRecord);
+            this.Field_TCPLACOSLines.UpdateRecord += new Field.BABBBBAA4674(this.Field_TCPLACOSLines_UpdateRecord);
             // 
             // Field_TableCaptionPlaceType
             // 
@@ -138,7 +138,7 @@ namespace ZalveRo
             this.Field_TableCaptionPlaceType.Size = new System.Drawing.Size(368, 40);
             this.Field_TableCaptionPlaceType.TabIndex = 6;
             this.Field_TableCaptionPlaceType.Tag = "Table Caption Placement";
-            this.Field_TableCaptionPlaceType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_TableCaptionPlaceType_UpdateRecord);
+            this.Field_TableCaptionPlaceType.UpdateRecord += new Field.BABBBBAA4674(this.Field_TableCaptionPlaceType_UpdateRecord);
             // 
             // Field_TablePlacementType
             // 
@@ -149,7 +149,7 @@ namespace ZalveRo
             this.Field_TablePlacementType.Size = new System.Drawing.Size(368, 40);
             this.Field_TablePlacementType.TabIndex = 5;
             this.Field_TablePlacementType.Tag = "Table Placement";
-            this.Field_TablePlacementType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_TablePlacementType_UpdateRecord);
+            this.Field_TablePlacementType.UpdateRecord += new Field.BABBBBAA4674(this.Field_TablePlacementType_UpdateRecord);
             // 
             // Field_FigureCaptionPlaceType
             // 
@@ -160,7 +160,7 @@ namespace ZalveRo
             this.Field_FigureCaptionPlaceType.Size = new System.Drawing.Size(368, 40);
             this.Field_FigureCaptionPlaceType.TabIndex = 2;
             this.Field_FigureCaptionPlaceType.Tag = "Figure Caption Placement";
-            this.Field_FigureCaptionPlaceType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_FigureCaptionPlaceType_UpdateRecord);
+            this.Field_FigureCaptionPlaceType.UpdateRecord += new Field.BABBBBAA4674(this.Field_FigureCaptionPlaceType_UpdateRecord);
             // 
             // Field_FigurePlacementType
             // 
@@ -171,7 +171,7 @@ namespace ZalveRo
             this.Field_FigurePlacementType.Size = new System.Drawing.Size(368, 40);
             this.Field_FigurePlacementType.TabIndex = 1;
             this.Field_FigurePlacementType.Tag = "Figure Placement";
-            this.Field_FigurePlacementType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_FigurePlacementType_UpdateRecord);
+            this.Field_FigurePlacementType.UpdateRecord += new Field.BABBBBAA4674(this.Field_FigurePlacementType_UpdateRecord);
             // 
             // theForFiguresGroupBox
             // 
@@ -220,7 +220,7 @@ namespace ZalveRo
             this.Field_CPPAPATCaption.Size = new System.Drawing.Size(360, 16);
             this.Field_CPPAPATCaption.TabIndex = 7;
             this.Field_CPPAPATCaption.Tag = "Place a period after the caption";
-            this.Field_CPPAPATCaption.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_CPPAPATCaption_UpdateRecord);
+            this.Field_CPPAPATCaption.UpdateRecord += new Field.BABBBBAA4674(this.Field_CPPAPATCaption_UpdateRecord);
             // 
             // Field_CPPAPATLabel
             // 
@@ -231,7 +231,7 @@ namespace ZalveRo
             this.Field_CPPAPATLabel.Size = new System.Drawing.Size(360, 16);
             this.Field_CPPAPATLabel.TabIndex = 6;
             this.Field_CPPAPATLabel.Tag = "Place a period after the label";
-            this.Field_CPPAPATLabel.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_CPPAPATLabel_UpdateRecord);
+            this.Field_CPPAPATLabel.UpdateRecord += new Field.BABBBBAA4674(this.Field_CPPAPATLabel_UpdateRecord);
             // 
             // Field_SWAEAABType
             // 
@@ -243,7 +243,7 @@ namespace ZalveRo
             this.Field_SWAEAABType.TabIndex = 4;
             this.Field_SWAEAABType.Tag = "Blank lines either side";
             this.AABBABBA456.SetToolTip(this.Field_SWAEAABType, "Place blank lines either side of figures and tables");
-            this.Field_SWAEAABType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SWAEAABType_UpdateRecord);
+            this.Field_SWAEAABType.UpdateRecord += new Field.BABBBBAA4674(this.Field_SWAEAABType_UpdateRecord);
             // 
             // Field_SIAABType
             // 
@@ -254,7 +254,7 @@ namespace ZalveRo
             this.Field_SIAABType.Size = new System.Drawing.Size(360, 56);
             this.Field_SIAABType.TabIndex = 1;
             this.Field_SIAABType.Tag = "Image Separation Above and Below";
-            this.Field_SIAABType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SIAABType_UpdateRecord);
+            this.Field_SIAABType.UpdateRecord += new Field.BABBBBAA4674(this.Field_SIAABType_UpdateRecord);
             // 
             // Field_SWAESEWAPBreak
             // 

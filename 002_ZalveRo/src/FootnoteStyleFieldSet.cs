@@ -275,7 +275,7 @@ namespace ZalveRo
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling.Size = new System.Drawing.Size(168, 16);
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling.TabIndex = 12;
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling.Tag = "No Special Handling";
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling_UpdateRecord);
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling_UpdateRecord);
 
 			// 
 			// Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ROTSTitle
@@ -285,7 +285,7 @@ namespace ZalveRo
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ROTSTitle.Size = new System.Drawing.Size(264, 16);
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ROTSTitle.TabIndex = 11;
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ROTSTitle.Tag = "Replace only the Secondary Title";
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ROTSTitle.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ROTSTitle_UpdateRecord);
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ROTSTitle.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ROTSTitle_UpdateRecord);
 			// 
 			// Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWith
 			// 
@@ -294,7 +294,7 @@ namespace ZalveRo
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWith.Size = new System.Drawing.Size(168, 16);
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWith.TabIndex = 9;
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWith.Tag = "Replace Repeated With";
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWith.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWith_UpdateRecord);
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWith.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWith_UpdateRecord);
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWith.BABBBBBA4672 += new ZalveRo.Field.BABBBABB4675(this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWith_ChangedValue);
 			// 
 			// Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling
@@ -304,7 +304,7 @@ namespace ZalveRo
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling.Size = new System.Drawing.Size(168, 16);
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling.TabIndex = 7;
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling.Tag = "No Special Handling";
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling_UpdateRecord);
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling_UpdateRecord);
 			// 
 			// Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData
 			// 
@@ -313,7 +313,7 @@ namespace ZalveRo
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData.Size = new System.Drawing.Size(168, 16);
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData.TabIndex = 6;
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData.Tag = "Omit repeated data";
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData_UpdateRecord);
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData_UpdateRecord);
 			// 
 			// Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith
 			// 
@@ -323,7 +323,7 @@ namespace ZalveRo
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith.TabIndex = 4;
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith.Tag = "Replace Repeated With";
 			this.AABBABBA456.SetToolTip(this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith, "Replace repeated data with");
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith_UpdateRecord);
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith_UpdateRecord);
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith.BABBBBBA4672 += new ZalveRo.Field.BABBBABB4675(this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith_ChangedValue);
 			// 
 			// Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncToST
@@ -334,7 +334,7 @@ namespace ZalveRo
 			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncToST.Size = new System.Drawing.Size(336, 16);
 			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncToST.TabIndex = 2;
 			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncToST.Tag = "Include the Title/Short Title";
-			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncToST.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncToST_UpdateRecord);
+			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncToST.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncToST_UpdateRecord);
 			// 
 			// Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWithText
 			// 
@@ -345,7 +345,7 @@ namespace ZalveRo
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWithText.Size = new System.Drawing.Size(200, 29);
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWithText.TabIndex = 10;
 			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWithText.Tag = "With Text";
-			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWithText.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWithText_UpdateRecord);
+			this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWithText.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWithText_UpdateRecord);
 			// 
 			// Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWithText
 			// 
@@ -356,7 +356,7 @@ namespace ZalveRo
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWithText.Size = new System.Drawing.Size(192, 29);
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWithText.TabIndex = 5;
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWithText.Tag = "With Text";
-			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWithText.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWithText_UpdateRecord);
+			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWithText.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWithText_UpdateRecord);
 			// 
 			// Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference
 			// 
@@ -366,7 +366,7 @@ namespace ZalveRo
 			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference.Size = new System.Drawing.Size(376, 16);
 			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference.TabIndex = 1;
 			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference.Tag = "Use the Short Form of the Reference";
-			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference_UpdateRecord);
+			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference_UpdateRecord);
 			this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference.BABBBBBA4672 += new ZalveRo.Field.BABBBABB4675(this.Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference_ChangedValue);
 			// 
 			// theIfAReferenceRepeatsGroupBox
@@ -432,7 +432,7 @@ namespace ZalveRo
 			this.Field_ELAELA_Type.Size = new System.Drawing.Size(376, 24);
 			this.Field_ELAELA_Type.TabIndex = 21;
 			this.Field_ELAELA_Type.Tag = "Name Handling";
-			this.Field_ELAELA_Type.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ELAELA_Type_UpdateRecord);
+			this.Field_ELAELA_Type.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ELAELA_Type_UpdateRecord);
 			// 
 			// Field_ELAELA_IfXorMore
 			// 
@@ -442,7 +442,7 @@ namespace ZalveRo
 			this.Field_ELAELA_IfXorMore.Size = new System.Drawing.Size(192, 24);
 			this.Field_ELAELA_IfXorMore.TabIndex = 22;
 			this.Field_ELAELA_IfXorMore.Tag = "More than X";
-			this.Field_ELAELA_IfXorMore.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ELAELA_IfXorMore_UpdateRecord);
+			this.Field_ELAELA_IfXorMore.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ELAELA_IfXorMore_UpdateRecord);
 			// 
 			// Field_ELAELA_AbbreviateWith
 			// 
@@ -453,7 +453,7 @@ namespace ZalveRo
 			this.Field_ELAELA_AbbreviateWith.Size = new System.Drawing.Size(248, 29);
 			this.Field_ELAELA_AbbreviateWith.TabIndex = 23;
 			this.Field_ELAELA_AbbreviateWith.Tag = "Abbreviate to";
-			this.Field_ELAELA_AbbreviateWith.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ELAELA_AbbreviateWith_UpdateRecord);
+			this.Field_ELAELA_AbbreviateWith.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ELAELA_AbbreviateWith_UpdateRecord);
 			// 
 			// Field_ELAELA_AbbreviateWithItalic
 			// 
@@ -463,7 +463,7 @@ namespace ZalveRo
 			this.Field_ELAELA_AbbreviateWithItalic.Size = new System.Drawing.Size(120, 16);
 			this.Field_ELAELA_AbbreviateWithItalic.TabIndex = 24;
 			this.Field_ELAELA_AbbreviateWithItalic.Tag = "Italic";
-			this.Field_ELAELA_AbbreviateWithItalic.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ELAELA_AbbreviateWithItalic_UpdateRecord);
+			this.Field_ELAELA_AbbreviateWithItalic.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ELAELA_AbbreviateWithItalic_UpdateRecord);
 			// 
 			// theAbbreviatedEditorListGroupBox
 			// 
@@ -484,7 +484,7 @@ namespace ZalveRo
 			this.Field_ELAELA_ListFirstX.Size = new System.Drawing.Size(192, 24);
 			this.Field_ELAELA_ListFirstX.TabIndex = 0;
 			this.Field_ELAELA_ListFirstX.Tag = "List First Y";
-			this.Field_ELAELA_ListFirstX.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ELAELA_ListFirstX_UpdateRecord);
+			this.Field_ELAELA_ListFirstX.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ELAELA_ListFirstX_UpdateRecord);
 			// 
 			// Field_ELESNE_FirstFromBeforeLast
 			// 
@@ -495,7 +495,7 @@ namespace ZalveRo
 			this.Field_ELESNE_FirstFromBeforeLast.Size = new System.Drawing.Size(208, 29);
 			this.Field_ELESNE_FirstFromBeforeLast.TabIndex = 19;
 			this.Field_ELESNE_FirstFromBeforeLast.Tag = "Before Last";
-			this.Field_ELESNE_FirstFromBeforeLast.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ELESNE_FirstFromBeforeLast_UpdateRecord);
+			this.Field_ELESNE_FirstFromBeforeLast.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ELESNE_FirstFromBeforeLast_UpdateRecord);
 			// 
 			// Field_ELESNE_SecondBetween
 			// 
@@ -506,7 +506,7 @@ namespace ZalveRo
 			this.Field_ELESNE_SecondBetween.Size = new System.Drawing.Size(208, 29);
 			this.Field_ELESNE_SecondBetween.TabIndex = 18;
 			this.Field_ELESNE_SecondBetween.Tag = "Between";
-			this.Field_ELESNE_SecondBetween.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ELESNE_SecondBetween_UpdateRecord);
+			this.Field_ELESNE_SecondBetween.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ELESNE_SecondBetween_UpdateRecord);
 			// 
 			// Field_ELESNE_SecondFrom
 			// 
@@ -516,7 +516,7 @@ namespace ZalveRo
 			this.Field_ELESNE_SecondFrom.Size = new System.Drawing.Size(176, 24);
 			this.Field_ELESNE_SecondFrom.TabIndex = 16;
 			this.Field_ELESNE_SecondFrom.Tag = "From";
-			this.Field_ELESNE_SecondFrom.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ELESNE_SecondFrom_UpdateRecord);
+			this.Field_ELESNE_SecondFrom.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ELESNE_SecondFrom_UpdateRecord);
 			// 
 			// Field_ELESNE_SecondTo
 			// 
@@ -526,7 +526,7 @@ namespace ZalveRo
 			this.Field_ELESNE_SecondTo.Size = new System.Drawing.Size(176, 24);
 			this.Field_ELESNE_SecondTo.TabIndex = 17;
 			this.Field_ELESNE_SecondTo.Tag = "To";
-			this.Field_ELESNE_SecondTo.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ELESNE_SecondTo_UpdateRecord);
+			this.Field_ELESNE_SecondTo.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ELESNE_SecondTo_UpdateRecord);
 			// 
 			// theEditorSeparatorsSecondRangeGroupBox
 			// 
@@ -547,7 +547,7 @@ namespace ZalveRo
 			this.Field_ELESNE_FirstBeforeLast.Size = new System.Drawing.Size(208, 29);
 			this.Field_ELESNE_FirstBeforeLast.TabIndex = 14;
 			this.Field_ELESNE_FirstBeforeLast.Tag = "Before Last";
-			this.Field_ELESNE_FirstBeforeLast.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ELESNE_FirstBeforeLast_UpdateRecord);
+			this.Field_ELESNE_FirstBeforeLast.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ELESNE_FirstBeforeLast_UpdateRecord);
 			// 
 			// Field_ELESNE_FirstBetween
 			// 
@@ -558,7 +558,7 @@ namespace ZalveRo
 			this.Field_ELESNE_FirstBetween.Size = new System.Drawing.Size(208, 29);
 			this.Field_ELESNE_FirstBetween.TabIndex = 13;
 			this.Field_ELESNE_FirstBetween.Tag = "Between";
-			this.Field_ELESNE_FirstBetween.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ELESNE_FirstBetween_UpdateRecord);
+			this.Field_ELESNE_FirstBetween.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ELESNE_FirstBetween_UpdateRecord);
 			// 
 			// Field_ELESNE_FirstFrom
 			// 
@@ -568,7 +568,7 @@ namespace ZalveRo
 			this.Field_ELESNE_FirstFrom.Size = new System.Drawing.Size(176, 24);
 			this.Field_ELESNE_FirstFrom.TabIndex = 11;
 			this.Field_ELESNE_FirstFrom.Tag = "From";
-			this.Field_ELESNE_FirstFrom.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ELESNE_FirstFrom_UpdateRecord);
+			this.Field_ELESNE_FirstFrom.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ELESNE_FirstFrom_UpdateRecord);
 			// 
 			// Field_ELESNE_FirstTo
 			// 
@@ -578,7 +578,7 @@ namespace ZalveRo
 			this.Field_ELESNE_FirstTo.Size = new System.Drawing.Size(176, 24);
 			this.Field_ELESNE_FirstTo.TabIndex = 12;
 			this.Field_ELESNE_FirstTo.Tag = "To";
-			this.Field_ELESNE_FirstTo.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ELESNE_FirstTo_UpdateRecord);
+			this.Field_ELESNE_FirstTo.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ELESNE_FirstTo_UpdateRecord);
 			// 
 			// theEditorSeparatorsFirstRangeGroupBox
 			// 
@@ -626,7 +626,7 @@ namespace ZalveRo
 			this.Field_ALAALS_ReplaceRepeatedAuthorsWithText.TabIndex = 17;
 			this.Field_ALAALS_ReplaceRepeatedAuthorsWithText.Tag = "Repeat Replace";
 			this.AABBABBA456.SetToolTip(this.Field_ALAALS_ReplaceRepeatedAuthorsWithText, "Replace repeated authors with...");
-			this.Field_ALAALS_ReplaceRepeatedAuthorsWithText.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ALAALS_ReplaceRepeatedAuthorsWithText_UpdateRecord);
+			this.Field_ALAALS_ReplaceRepeatedAuthorsWithText.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ALAALS_ReplaceRepeatedAuthorsWithText_UpdateRecord);
 			// 
 			// Field_ALAALS_HandlingType
 			// 
@@ -636,7 +636,7 @@ namespace ZalveRo
 			this.Field_ALAALS_HandlingType.Size = new System.Drawing.Size(376, 24);
 			this.Field_ALAALS_HandlingType.TabIndex = 16;
 			this.Field_ALAALS_HandlingType.Tag = "Handling";
-			this.Field_ALAALS_HandlingType.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ALAALS_HandlingType_UpdateRecord);
+			this.Field_ALAALS_HandlingType.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ALAALS_HandlingType_UpdateRecord);
 			// 
 			// theForSequentWorksBySameAuthorGroupBox
 			// 
@@ -658,7 +658,7 @@ namespace ZalveRo
 			this.Field_ALASNA_FirstFromBeforeLast.TabIndex = 9;
 			this.Field_ALASNA_FirstFromBeforeLast.Tag = "Before Last";
 			this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstFromBeforeLast, "Second Author Range Before Last");
-			this.Field_ALASNA_FirstFromBeforeLast.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ALASNA_FirstFromBeforeLast_UpdateRecord);
+			this.Field_ALASNA_FirstFromBeforeLast.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ALASNA_FirstFromBeforeLast_UpdateRecord);
 			// 
 			// Field_ALASNA_SecondBetween
 			// 
@@ -670,7 +670,7 @@ namespace ZalveRo
 			this.Field_ALASNA_SecondBetween.TabIndex = 8;
 			this.Field_ALASNA_SecondBetween.Tag = "Between";
 			this.AABBABBA456.SetToolTip(this.Field_ALASNA_SecondBetween, "Second Author Range Between");
-			this.Field_ALASNA_SecondBetween.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ALASNA_SecondBetween_UpdateRecord);
+			this.Field_ALASNA_SecondBetween.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ALASNA_SecondBetween_UpdateRecord);
 			// 
 			// Field_ALAALA_Type
 			// 
@@ -680,7 +680,7 @@ namespace ZalveRo
 			this.Field_ALAALA_Type.Size = new System.Drawing.Size(376, 24);
 			this.Field_ALAALA_Type.TabIndex = 11;
 			this.Field_ALAALA_Type.Tag = "Name Handling";
-			this.Field_ALAALA_Type.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ALAALA_Type_UpdateRecord);
+			this.Field_ALAALA_Type.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ALAALA_Type_UpdateRecord);
 			// 
 			// Field_ALAALA_IfXorMore
 			// 
@@ -691,7 +691,7 @@ namespace ZalveRo
 			this.Field_ALAALA_IfXorMore.TabIndex = 12;
 			this.Field_ALAALA_IfXorMore.Tag = "More than X";
 			this.AABBABBA456.SetToolTip(this.Field_ALAALA_IfXorMore, "If more than this...");
-			this.Field_ALAALA_IfXorMore.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ALAALA_IfXorMore_UpdateRecord);
+			this.Field_ALAALA_IfXorMore.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ALAALA_IfXorMore_UpdateRecord);
 			// 
 			// Field_ALASNA_SecondFrom
 			// 
@@ -702,7 +702,7 @@ namespace ZalveRo
 			this.Field_ALASNA_SecondFrom.TabIndex = 6;
 			this.Field_ALASNA_SecondFrom.Tag = "From";
 			this.AABBABBA456.SetToolTip(this.Field_ALASNA_SecondFrom, "From Second Author Range");
-			this.Field_ALASNA_SecondFrom.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ALASNA_SecondFrom_UpdateRecord);
+			this.Field_ALASNA_SecondFrom.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ALASNA_SecondFrom_UpdateRecord);
 			// 
 			// Field_ALAALA_AbbreviateWith
 			// 
@@ -713,7 +713,7 @@ namespace ZalveRo
 			this.Field_ALAALA_AbbreviateWith.Size = new System.Drawing.Size(248, 29);
 			this.Field_ALAALA_AbbreviateWith.TabIndex = 13;
 			this.Field_ALAALA_AbbreviateWith.Tag = "Abbreviate to";
-			this.Field_ALAALA_AbbreviateWith.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ALAALA_AbbreviateWith_UpdateRecord);
+			this.Field_ALAALA_AbbreviateWith.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ALAALA_AbbreviateWith_UpdateRecord);
 			// 
 			// Field_ALAALA_AbbreviateWithItalic
 			// 
@@ -723,7 +723,7 @@ namespace ZalveRo
 			this.Field_ALAALA_AbbreviateWithItalic.Size = new System.Drawing.Size(120, 16);
 			this.Field_ALAALA_AbbreviateWithItalic.TabIndex = 14;
 			this.Field_ALAALA_AbbreviateWithItalic.Tag = "Italic";
-			this.Field_ALAALA_AbbreviateWithItalic.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ALAALA_AbbreviateWithItalic_UpdateRecord);
+			this.Field_ALAALA_AbbreviateWithItalic.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ALAALA_AbbreviateWithItalic_UpdateRecord);
 			// 
 			// Field_ALASNA_SecondTo
 			// 
@@ -734,7 +734,7 @@ namespace ZalveRo
 			this.Field_ALASNA_SecondTo.TabIndex = 7;
 			this.Field_ALASNA_SecondTo.Tag = "To";
 			this.AABBABBA456.SetToolTip(this.Field_ALASNA_SecondTo, "To Second Author Range");
-			this.Field_ALASNA_SecondTo.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ALASNA_SecondTo_UpdateRecord);
+			this.Field_ALASNA_SecondTo.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ALASNA_SecondTo_UpdateRecord);
 			// 
 			// Field_ALASNA_FirstBeforeLast
 			// 
@@ -746,7 +746,7 @@ namespace ZalveRo
 			this.Field_ALASNA_FirstBeforeLast.TabIndex = 4;
 			this.Field_ALASNA_FirstBeforeLast.Tag = "Before Last";
 			this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstBeforeLast, "First Author Range Before Last");
-			this.Field_ALASNA_FirstBeforeLast.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ALASNA_FirstBeforeLast_UpdateRecord);
+			this.Field_ALASNA_FirstBeforeLast.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ALASNA_FirstBeforeLast_UpdateRecord);
 			// 
 			// Field_ALASNA_FirstBetween
 			// 
@@ -757,7 +757,7 @@ namespace ZalveRo
 			this.Field_ALASNA_FirstBetween.Size = new System.Drawing.Size(208, 29);
 			this.Field_ALASNA_FirstBetween.TabIndex = 3;
 			this.Field_ALASNA_FirstBetween.Tag = "Between";
-			this.Field_ALASNA_FirstBetween.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ALASNA_FirstBetween_UpdateRecord);
+			this.Field_ALASNA_FirstBetween.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ALASNA_FirstBetween_UpdateRecord);
 			// 
 			// Field_ALASNA_FirstFrom
 			// 
@@ -768,7 +768,7 @@ namespace ZalveRo
 			this.Field_ALASNA_FirstFrom.TabIndex = 1;
 			this.Field_ALASNA_FirstFrom.Tag = "From";
 			this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstFrom, "From First Author Range");
-			this.Field_ALASNA_FirstFrom.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ALASNA_FirstFrom_UpdateRecord);
+			this.Field_ALASNA_FirstFrom.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ALASNA_FirstFrom_UpdateRecord);
 			// 
 			// Field_ALASNA_FirstTo
 			// 
@@ -779,7 +779,7 @@ namespace ZalveRo
 			this.Field_ALASNA_FirstTo.TabIndex = 2;
 			this.Field_ALASNA_FirstTo.Tag = "To";
 			this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstTo, "To First Author Range");
-			this.Field_ALASNA_FirstTo.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ALASNA_FirstTo_UpdateRecord);
+			this.Field_ALASNA_FirstTo.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ALASNA_FirstTo_UpdateRecord);
 			// 
 			// theAbbreviatedAuthorListGroupBox
 			// 
@@ -801,7 +801,7 @@ namespace ZalveRo
 			this.Field_ALAALA_ListFirstX.TabIndex = 0;
 			this.Field_ALAALA_ListFirstX.Tag = "List First Y";
 			this.AABBABBA456.SetToolTip(this.Field_ALAALA_ListFirstX, "Only list the first...");
-			this.Field_ALAALA_ListFirstX.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ALAALA_ListFirstX_UpdateRecord);
+			this.Field_ALAALA_ListFirstX.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ALAALA_ListFirstX_UpdateRecord);
 			// 
 			// theAuthorSeparatorsSecondRangeGroupBox
 			// 
@@ -845,7 +845,7 @@ namespace ZalveRo
 			this.Field_ANNF_FirstAuthorNameFormatType.Size = new System.Drawing.Size(376, 24);
 			this.Field_ANNF_FirstAuthorNameFormatType.TabIndex = 0;
 			this.Field_ANNF_FirstAuthorNameFormatType.Tag = "First Author";
-			this.Field_ANNF_FirstAuthorNameFormatType.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ANNF_FirstAuthorNameFormatType_UpdateRecord);
+			this.Field_ANNF_FirstAuthorNameFormatType.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ANNF_FirstAuthorNameFormatType_UpdateRecord);
 			// 
 			// Field_ANNF_InitialsType
 			// 
@@ -855,7 +855,7 @@ namespace ZalveRo
 			this.Field_ANNF_InitialsType.Size = new System.Drawing.Size(376, 24);
 			this.Field_ANNF_InitialsType.TabIndex = 3;
 			this.Field_ANNF_InitialsType.Tag = "Initials";
-			this.Field_ANNF_InitialsType.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ANNF_InitialsType_UpdateRecord);
+			this.Field_ANNF_InitialsType.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ANNF_InitialsType_UpdateRecord);
 			// 
 			// Field_ANNF_CapitalisationType
 			// 
@@ -865,7 +865,7 @@ namespace ZalveRo
 			this.Field_ANNF_CapitalisationType.Size = new System.Drawing.Size(376, 24);
 			this.Field_ANNF_CapitalisationType.TabIndex = 2;
 			this.Field_ANNF_CapitalisationType.Tag = "Capitalisation";
-			this.Field_ANNF_CapitalisationType.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ANNF_CapitalisationType_UpdateRecord);
+			this.Field_ANNF_CapitalisationType.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ANNF_CapitalisationType_UpdateRecord);
 			// 
 			// Field_ANNF_OANFType
 			// 
@@ -875,7 +875,7 @@ namespace ZalveRo
 			this.Field_ANNF_OANFType.Size = new System.Drawing.Size(376, 24);
 			this.Field_ANNF_OANFType.TabIndex = 1;
 			this.Field_ANNF_OANFType.Tag = "Other Authors";
-			this.Field_ANNF_OANFType.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ANNF_OANFType_UpdateRecord);
+			this.Field_ANNF_OANFType.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ANNF_OANFType_UpdateRecord);
 
 			
 			this.theEditorNamePage.Controls.Add(this.Field_ENNF_FirstEditorNameFormatType);
@@ -896,7 +896,7 @@ namespace ZalveRo
 			this.Field_ENNF_FirstEditorNameFormatType.Size = new System.Drawing.Size(376, 24);
 			this.Field_ENNF_FirstEditorNameFormatType.TabIndex = 0;
 			this.Field_ENNF_FirstEditorNameFormatType.Tag = "First Editor";
-			this.Field_ENNF_FirstEditorNameFormatType.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ENNF_FirstEditorNameFormatType_UpdateRecord);
+			this.Field_ENNF_FirstEditorNameFormatType.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ENNF_FirstEditorNameFormatType_UpdateRecord);
 			// 
 			// Field_ENNF_InitialsType
 			// 
@@ -906,7 +906,7 @@ namespace ZalveRo
 			this.Field_ENNF_InitialsType.Size = new System.Drawing.Size(376, 24);
 			this.Field_ENNF_InitialsType.TabIndex = 3;
 			this.Field_ENNF_InitialsType.Tag = "Initials";
-			this.Field_ENNF_InitialsType.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ENNF_InitialsType_UpdateRecord);
+			this.Field_ENNF_InitialsType.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ENNF_InitialsType_UpdateRecord);
 			// 
 			// Field_ENNF_CapitalisationType
 			// 
@@ -916,7 +916,7 @@ namespace ZalveRo
 			this.Field_ENNF_CapitalisationType.Size = new System.Drawing.Size(376, 24);
 			this.Field_ENNF_CapitalisationType.TabIndex = 2;
 			this.Field_ENNF_CapitalisationType.Tag = "Capitalisation";
-			this.Field_ENNF_CapitalisationType.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ENNF_CapitalisationType_UpdateRecord);
+			this.Field_ENNF_CapitalisationType.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ENNF_CapitalisationType_UpdateRecord);
 			// 
 			// Field_ENNF_OENFType
 			// 
@@ -926,7 +926,7 @@ namespace ZalveRo
 			this.Field_ENNF_OENFType.Size = new System.Drawing.Size(376, 24);
 			this.Field_ENNF_OENFType.TabIndex = 1;
 			this.Field_ENNF_OENFType.Tag = "Other Editor";
-			this.Field_ENNF_OENFType.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_ENNF_OENFType_UpdateRecord);
+			this.Field_ENNF_OENFType.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ENNF_OENFType_UpdateRecord);
 
 
 
@@ -945,7 +945,7 @@ namespace ZalveRo
 			this.Field_TitleCapitalisationType.Size = new System.Drawing.Size(376, 24);
 			this.Field_TitleCapitalisationType.TabIndex = 1;
 			this.Field_TitleCapitalisationType.Tag = "Title Handling";
-			this.Field_TitleCapitalisationType.BABBBBBB4671 += new ZalveRo.Field.BABBBBAA4674(this.Field_TitleCapitalisationType_UpdateRecord);
+			this.Field_TitleCapitalisationType.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_TitleCapitalisationType_UpdateRecord);
 
 
 			this.BackColor = System.Drawing.Color.Transparent;

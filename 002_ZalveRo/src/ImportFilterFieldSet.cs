@@ -236,7 +236,7 @@ namespace ZalveRo
 			this.Field_Limitations.TabIndex = 10;
 			this.Field_Limitations.Tag = "Limitations";
 			this.AABBABBA456.SetToolTip(this.Field_Limitations, "What are the Limitations of this Import Filter?");
-			this.Field_Limitations.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Limitations_UpdateRecord);
+			this.Field_Limitations.UpdateRecord += new Field.BABBBBAA4674(this.Field_Limitations_UpdateRecord);
 			// 
 			// Field_Comments
 			// 
@@ -248,7 +248,7 @@ namespace ZalveRo
 			this.Field_Comments.TabIndex = 9;
 			this.Field_Comments.Tag = "Comments";
 			this.AABBABBA456.SetToolTip(this.Field_Comments, "What are the comments for this Import Filter?");
-			this.Field_Comments.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Comments_UpdateRecord);
+			this.Field_Comments.UpdateRecord += new Field.BABBBBAA4674(this.Field_Comments_UpdateRecord);
 			// 
 			// Field_Category
 			// 
@@ -260,7 +260,7 @@ namespace ZalveRo
 			this.Field_Category.TabIndex = 8;
 			this.Field_Category.Tag = "Category";
 			this.AABBABBA456.SetToolTip(this.Field_Category, "In which Category does this Import Filter fit?");
-			this.Field_Category.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Category_UpdateRecord);
+			this.Field_Category.UpdateRecord += new Field.BABBBBAA4674(this.Field_Category_UpdateRecord);
 			// 
 			// Field_BasedUpon
 			// 
@@ -272,7 +272,7 @@ namespace ZalveRo
 			this.Field_BasedUpon.TabIndex = 7;
 			this.Field_BasedUpon.Tag = "Based Upon";
 			this.AABBABBA456.SetToolTip(this.Field_BasedUpon, "Upon what is this Import Filter based?");
-			this.Field_BasedUpon.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_BasedUpon_UpdateRecord);
+			this.Field_BasedUpon.UpdateRecord += new Field.BABBBBAA4674(this.Field_BasedUpon_UpdateRecord);
 			// 
 			// theContinuationLinesPage
 			// 
@@ -298,7 +298,7 @@ namespace ZalveRo
 			this.Field_CL_ISCount.Size = new System.Drawing.Size(216, 56);
 			this.Field_CL_ISCount.TabIndex = 4;
 			this.Field_CL_ISCount.Tag = "Indented this number of spaces";
-			this.Field_CL_ISCount.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_CL_ISCount_UpdateRecord);
+			this.Field_CL_ISCount.UpdateRecord += new Field.BABBBBAA4674(this.Field_CL_ISCount_UpdateRecord);
 			// 
 			// Field_CL_SIndentId
 			// 
@@ -308,7 +308,7 @@ namespace ZalveRo
 			this.Field_CL_SIndentId.Size = new System.Drawing.Size(200, 48);
 			this.Field_CL_SIndentId.TabIndex = 3;
 			this.Field_CL_SIndentId.Tag = "Smart Indent Identification";
-			this.Field_CL_SIndentId.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_CL_SIndentId_UpdateRecord);
+			this.Field_CL_SIndentId.UpdateRecord += new Field.BABBBBAA4674(this.Field_CL_SIndentId_UpdateRecord);
 			this.Field_CL_SIndentId.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_CL_SIndentId_ChangedValue);
 			// 
 			// Field_CL_CMBIndented
@@ -319,7 +319,7 @@ namespace ZalveRo
 			this.Field_CL_CMBIndented.Size = new System.Drawing.Size(384, 24);
 			this.Field_CL_CMBIndented.TabIndex = 2;
 			this.Field_CL_CMBIndented.Tag = "Continuation Lines must be indented";
-			this.Field_CL_CMBIndented.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_CL_CMBIndented_UpdateRecord);
+			this.Field_CL_CMBIndented.UpdateRecord += new Field.BABBBBAA4674(this.Field_CL_CMBIndented_UpdateRecord);
 			this.Field_CL_CMBIndented.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_CL_CMBIndented_ChangedValue);
 			// 
 			// Field_CL_IIndents
@@ -331,7 +331,7 @@ namespace ZalveRo
 			this.Field_CL_IIndents.TabIndex = 1;
 			this.Field_CL_IIndents.Tag = "Ignore Indents";
 			this.AABBABBA456.SetToolTip(this.Field_CL_IIndents, "Untagged lines are always a continuation of preceding");
-			this.Field_CL_IIndents.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_CL_IIndents_UpdateRecord);
+			this.Field_CL_IIndents.UpdateRecord += new Field.BABBBBAA4674(this.Field_CL_IIndents_UpdateRecord);
 			this.Field_CL_IIndents.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_CL_IIndents_ChangedValue);
 			// 
 			// theDefaultReferenceTypePage
@@ -362,7 +362,7 @@ namespace ZalveRo
 			this.Field_DefaultReferenceTypeItemID.TabIndex = 0;
 			this.Field_DefaultReferenceTypeItemID.Tag = "Default Reference Type";
 			this.AABBABBA456.SetToolTip(this.Field_DefaultReferenceTypeItemID, "Default Reference Type for this Import Filter?");
-			this.Field_DefaultReferenceTypeItemID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_DefaultReferenceTypeItemID_UpdateRecord);
+			this.Field_DefaultReferenceTypeItemID.UpdateRecord += new Field.BABBBBAA4674(this.Field_DefaultReferenceTypeItemID_UpdateRecord);
 			// 
 			// Field_DRT_DId_Tag
 			// 
@@ -373,7 +373,7 @@ namespace ZalveRo
 			this.Field_DRT_DId_Tag.Size = new System.Drawing.Size(360, 31);
 			this.Field_DRT_DId_Tag.TabIndex = 5;
 			this.Field_DRT_DId_Tag.Tag = "Database Id. Tag";
-			this.Field_DRT_DId_Tag.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_DRT_DId_Tag_UpdateRecord);
+			this.Field_DRT_DId_Tag.UpdateRecord += new Field.BABBBBAA4674(this.Field_DRT_DId_Tag_UpdateRecord);
 			// 
 			// Field_DRT_DId_Text
 			// 
@@ -384,7 +384,7 @@ namespace ZalveRo
 			this.Field_DRT_DId_Text.Size = new System.Drawing.Size(360, 31);
 			this.Field_DRT_DId_Text.TabIndex = 6;
 			this.Field_DRT_DId_Text.Tag = "Database Id. Text";
-			this.Field_DRT_DId_Text.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_DRT_DId_Text_UpdateRecord);
+			this.Field_DRT_DId_Text.UpdateRecord += new Field.BABBBBAA4674(this.Field_DRT_DId_Text_UpdateRecord);
 			// 
 			// Field_DRT_VId_Tag
 			// 
@@ -395,7 +395,7 @@ namespace ZalveRo
 			this.Field_DRT_VId_Tag.Size = new System.Drawing.Size(360, 31);
 			this.Field_DRT_VId_Tag.TabIndex = 2;
 			this.Field_DRT_VId_Tag.Tag = "Vendor Id. Tag";
-			this.Field_DRT_VId_Tag.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_DRT_VId_Tag_UpdateRecord);
+			this.Field_DRT_VId_Tag.UpdateRecord += new Field.BABBBBAA4674(this.Field_DRT_VId_Tag_UpdateRecord);
 			// 
 			// Field_DRT_VId_Text
 			// 
@@ -406,7 +406,7 @@ namespace ZalveRo
 			this.Field_DRT_VId_Text.Size = new System.Drawing.Size(360, 31);
 			this.Field_DRT_VId_Text.TabIndex = 3;
 			this.Field_DRT_VId_Text.Tag = "Vendor Id. Text";
-			this.Field_DRT_VId_Text.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_DRT_VId_Text_UpdateRecord);
+			this.Field_DRT_VId_Text.UpdateRecord += new Field.BABBBBAA4674(this.Field_DRT_VId_Text_UpdateRecord);
 			// 
 			// theVendorIdentificationGroupBox
 			// 
@@ -460,7 +460,7 @@ namespace ZalveRo
 			this.Field_RL_ERSWithString.TabIndex = 6;
 			this.Field_RL_ERSWithString.Tag = "[<";
 			this.AABBABBA456.SetToolTip(this.Field_RL_ERSWithString, "Use # for a numeric value");
-			this.Field_RL_ERSWithString.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_RL_ERSWithString_UpdateRecord);
+			this.Field_RL_ERSWithString.UpdateRecord += new Field.BABBBBAA4674(this.Field_RL_ERSWithString_UpdateRecord);
 			// 
 			// Field_RL_EREWithString
 			// 
@@ -472,7 +472,7 @@ namespace ZalveRo
 			this.Field_RL_EREWithString.TabIndex = 8;
 			this.Field_RL_EREWithString.Tag = ">]";
 			this.AABBABBA456.SetToolTip(this.Field_RL_EREWithString, "Use this for the Separator between Editors");
-			this.Field_RL_EREWithString.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_RL_EREWithString_UpdateRecord);
+			this.Field_RL_EREWithString.UpdateRecord += new Field.BABBBBAA4674(this.Field_RL_EREWithString_UpdateRecord);
 			// 
 			// Field_RecordLayout_LastTagString
 			// 
@@ -483,7 +483,7 @@ namespace ZalveRo
 			this.Field_RecordLayout_LastTagString.Size = new System.Drawing.Size(264, 31);
 			this.Field_RecordLayout_LastTagString.TabIndex = 4;
 			this.Field_RecordLayout_LastTagString.Tag = "and/or Last Tag";
-			this.Field_RecordLayout_LastTagString.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_RecordLayout_LastTagString_UpdateRecord);
+			this.Field_RecordLayout_LastTagString.UpdateRecord += new Field.BABBBBAA4674(this.Field_RecordLayout_LastTagString_UpdateRecord);
 			// 
 			// Field_RecordLayout_FirstTagString
 			// 
@@ -494,7 +494,7 @@ namespace ZalveRo
 			this.Field_RecordLayout_FirstTagString.Size = new System.Drawing.Size(264, 31);
 			this.Field_RecordLayout_FirstTagString.TabIndex = 3;
 			this.Field_RecordLayout_FirstTagString.Tag = "First Tag";
-			this.Field_RecordLayout_FirstTagString.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_RecordLayout_FirstTagString_UpdateRecord);
+			this.Field_RecordLayout_FirstTagString.UpdateRecord += new Field.BABBBBAA4674(this.Field_RecordLayout_FirstTagString_UpdateRecord);
 			// 
 			// Field_RL_ERSWith
 			// 
@@ -503,7 +503,7 @@ namespace ZalveRo
 			this.Field_RL_ERSWith.Size = new System.Drawing.Size(112, 32);
 			this.Field_RL_ERSWith.TabIndex = 5;
 			this.Field_RL_ERSWith.Tag = "Each Record Starts with";
-			this.Field_RL_ERSWith.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_RL_ERSWith_UpdateRecord);
+			this.Field_RL_ERSWith.UpdateRecord += new Field.BABBBBAA4674(this.Field_RL_ERSWith_UpdateRecord);
 			this.Field_RL_ERSWith.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_RL_ERSWith_ChangedValue);
 			// 
 			// Field_RL_EREWith
@@ -513,7 +513,7 @@ namespace ZalveRo
 			this.Field_RL_EREWith.Size = new System.Drawing.Size(112, 40);
 			this.Field_RL_EREWith.TabIndex = 7;
 			this.Field_RL_EREWith.Tag = "Each Record ends with";
-			this.Field_RL_EREWith.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_RL_EREWith_UpdateRecord);
+			this.Field_RL_EREWith.UpdateRecord += new Field.BABBBBAA4674(this.Field_RL_EREWith_UpdateRecord);
 			this.Field_RL_EREWith.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_RL_EREWith_ChangedValue);
 			// 
 			// Field_RecordLayout_UsesTags
@@ -523,7 +523,7 @@ namespace ZalveRo
 			this.Field_RecordLayout_UsesTags.Size = new System.Drawing.Size(112, 16);
 			this.Field_RecordLayout_UsesTags.TabIndex = 2;
 			this.Field_RecordLayout_UsesTags.Tag = "First Tag";
-			this.Field_RecordLayout_UsesTags.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_RecordLayout_UsesTags_UpdateRecord);
+			this.Field_RecordLayout_UsesTags.UpdateRecord += new Field.BABBBBAA4674(this.Field_RecordLayout_UsesTags_UpdateRecord);
 			this.Field_RecordLayout_UsesTags.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_RecordLayout_UsesTags_ChangedValue);
 			// 
 			// Field_RL_BLSRecords
@@ -534,7 +534,7 @@ namespace ZalveRo
 			this.Field_RL_BLSRecords.TabIndex = 1;
 			this.Field_RL_BLSRecords.Tag = "Blank line separates records";
 			this.AABBABBA456.SetToolTip(this.Field_RL_BLSRecords, "Does a blank line separate the records?");
-			this.Field_RL_BLSRecords.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_RL_BLSRecords_UpdateRecord);
+			this.Field_RL_BLSRecords.UpdateRecord += new Field.BABBBBAA4674(this.Field_RL_BLSRecords_UpdateRecord);
 			// 
 			// Field_RL_SRId
 			// 
@@ -543,7 +543,7 @@ namespace ZalveRo
 			this.Field_RL_SRId.Size = new System.Drawing.Size(224, 16);
 			this.Field_RL_SRId.TabIndex = 0;
 			this.Field_RL_SRId.Tag = "Smart Record Identification";
-			this.Field_RL_SRId.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_RL_SRId_UpdateRecord);
+			this.Field_RL_SRId.UpdateRecord += new Field.BABBBBAA4674(this.Field_RL_SRId_UpdateRecord);
 			this.Field_RL_SRId.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_RL_SRId_ChangedValue);
 			// 
 			// theEditorParsingPage
@@ -577,7 +577,7 @@ namespace ZalveRo
 			this.Field_PoENSLaFNamesOtherValue.TabIndex = 32;
 			this.Field_PoENSLaFNamesOtherValue.Tag = "If Other Value";
 			this.AABBABBA456.SetToolTip(this.Field_PoENSLaFNamesOtherValue, "Use this for the Separator between Last and First");
-			this.Field_PoENSLaFNamesOtherValue.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoENSLaFNamesOtherValue_UpdateRecord);
+			this.Field_PoENSLaFNamesOtherValue.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoENSLaFNamesOtherValue_UpdateRecord);
 			// 
 			// Field_PoENSB_OtherValue
 			// 
@@ -589,7 +589,7 @@ namespace ZalveRo
 			this.Field_PoENSB_OtherValue.TabIndex = 31;
 			this.Field_PoENSB_OtherValue.Tag = "If Other Value";
 			this.AABBABBA456.SetToolTip(this.Field_PoENSB_OtherValue, "Use this for the Separator between Editors");
-			this.Field_PoENSB_OtherValue.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoENSB_OtherValue_UpdateRecord);
+			this.Field_PoENSB_OtherValue.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoENSB_OtherValue_UpdateRecord);
 			// 
 			// Field_PoEPDiEF_ImportIntoItemID
 			// 
@@ -600,7 +600,7 @@ namespace ZalveRo
 			this.Field_PoEPDiEF_ImportIntoItemID.TabIndex = 30;
 			this.Field_PoEPDiEF_ImportIntoItemID.Tag = "Import Into";
 			this.AABBABBA456.SetToolTip(this.Field_PoEPDiEF_ImportIntoItemID, "Import into which field?");
-			this.Field_PoEPDiEF_ImportIntoItemID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoEPDiEF_ImportIntoItemID_UpdateRecord);
+			this.Field_PoEPDiEF_ImportIntoItemID.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoEPDiEF_ImportIntoItemID_UpdateRecord);
 			// 
 			// Field_PoENSLaFNames
 			// 
@@ -611,7 +611,7 @@ namespace ZalveRo
 			this.Field_PoENSLaFNames.TabIndex = 29;
 			this.Field_PoENSLaFNames.Tag = "Separators Between Last & First Names";
 			this.AABBABBA456.SetToolTip(this.Field_PoENSLaFNames, "How are the Last and First Names separated?");
-			this.Field_PoENSLaFNames.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoENSLaFNames_UpdateRecord);
+			this.Field_PoENSLaFNames.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoENSLaFNames_UpdateRecord);
 			this.Field_PoENSLaFNames.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_PoENSLaFNames_ChangedValue);
 			// 
 			// Field_PoENSB_
@@ -623,7 +623,7 @@ namespace ZalveRo
 			this.Field_PoENSB_.TabIndex = 28;
 			this.Field_PoENSB_.Tag = "Separators Between Editors";
 			this.AABBABBA456.SetToolTip(this.Field_PoENSB_, "How are the Editors separated?");
-			this.Field_PoENSB_.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoENSB__UpdateRecord);
+			this.Field_PoENSB_.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoENSB__UpdateRecord);
 			this.Field_PoENSB_.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_PoENSB__ChangedValue);
 			// 
 			// Field_PoEPDiEF_Discard
@@ -634,7 +634,7 @@ namespace ZalveRo
 			this.Field_PoEPDiEF_Discard.TabIndex = 27;
 			this.Field_PoEPDiEF_Discard.Tag = "Discard";
 			this.AABBABBA456.SetToolTip(this.Field_PoEPDiEF_Discard, "Discard Parenthetical Data in Editor Field?");
-			this.Field_PoEPDiEF_Discard.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoEPDiEF_Discard_UpdateRecord);
+			this.Field_PoEPDiEF_Discard.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoEPDiEF_Discard_UpdateRecord);
 			this.Field_PoEPDiEF_Discard.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_PoEPDiEF_Discard_ChangedValue);
 			// 
 			// Field_PoEIFNamesAs
@@ -646,7 +646,7 @@ namespace ZalveRo
 			this.Field_PoEIFNamesAs.TabIndex = 26;
 			this.Field_PoEIFNamesAs.Tag = "Interpret First Name as";
 			this.AABBABBA456.SetToolTip(this.Field_PoEIFNamesAs, "How should the First Name be interpreted?");
-			this.Field_PoEIFNamesAs.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoEIFNamesAs_UpdateRecord);
+			this.Field_PoEIFNamesAs.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoEIFNamesAs_UpdateRecord);
 			// 
 			// Field_ParsingOfEditor_NameOrder
 			// 
@@ -657,7 +657,7 @@ namespace ZalveRo
 			this.Field_ParsingOfEditor_NameOrder.TabIndex = 25;
 			this.Field_ParsingOfEditor_NameOrder.Tag = "Name Order";
 			this.AABBABBA456.SetToolTip(this.Field_ParsingOfEditor_NameOrder, "How should the Editor be parsed?");
-			this.Field_ParsingOfEditor_NameOrder.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ParsingOfEditor_NameOrder_UpdateRecord);
+			this.Field_ParsingOfEditor_NameOrder.UpdateRecord += new Field.BABBBBAA4674(this.Field_ParsingOfEditor_NameOrder_UpdateRecord);
 			// 
 			// theEditorGroupBox
 			// 
@@ -700,7 +700,7 @@ namespace ZalveRo
 			this.Field_PoANS_LaFNOValue.TabIndex = 23;
 			this.Field_PoANS_LaFNOValue.Tag = "If Other Value";
 			this.AABBABBA456.SetToolTip(this.Field_PoANS_LaFNOValue, "Use this for the Separator between Last and First");
-			this.Field_PoANS_LaFNOValue.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoANS_LaFNOValue_UpdateRecord);
+			this.Field_PoANS_LaFNOValue.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoANS_LaFNOValue_UpdateRecord);
 			// 
 			// Field_PoANS_BetweenOtherValue
 			// 
@@ -712,7 +712,7 @@ namespace ZalveRo
 			this.Field_PoANS_BetweenOtherValue.TabIndex = 22;
 			this.Field_PoANS_BetweenOtherValue.Tag = "If Other Value";
 			this.AABBABBA456.SetToolTip(this.Field_PoANS_BetweenOtherValue, "Use this for the Separator between Authors");
-			this.Field_PoANS_BetweenOtherValue.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoANS_BetweenOtherValue_UpdateRecord);
+			this.Field_PoANS_BetweenOtherValue.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoANS_BetweenOtherValue_UpdateRecord);
 			// 
 			// Field_PoAPDiAF_ImportIntoItemID
 			// 
@@ -723,7 +723,7 @@ namespace ZalveRo
 			this.Field_PoAPDiAF_ImportIntoItemID.TabIndex = 21;
 			this.Field_PoAPDiAF_ImportIntoItemID.Tag = "Import Into";
 			this.AABBABBA456.SetToolTip(this.Field_PoAPDiAF_ImportIntoItemID, "Import into which field?");
-			this.Field_PoAPDiAF_ImportIntoItemID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoAPDiAF_ImportIntoItemID_UpdateRecord);
+			this.Field_PoAPDiAF_ImportIntoItemID.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoAPDiAF_ImportIntoItemID_UpdateRecord);
 			// 
 			// Field_PoANS_LastAndFirstNames
 			// 
@@ -734,7 +734,7 @@ namespace ZalveRo
 			this.Field_PoANS_LastAndFirstNames.TabIndex = 20;
 			this.Field_PoANS_LastAndFirstNames.Tag = "Separators Between Last & First Names";
 			this.AABBABBA456.SetToolTip(this.Field_PoANS_LastAndFirstNames, "How are the Last and First Names separated?");
-			this.Field_PoANS_LastAndFirstNames.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoANS_LastAndFirstNames_UpdateRecord);
+			this.Field_PoANS_LastAndFirstNames.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoANS_LastAndFirstNames_UpdateRecord);
 			this.Field_PoANS_LastAndFirstNames.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_PoANS_LastAndFirstNames_ChangedValue);
 			// 
 			// Field_PoANS_Between
@@ -746,7 +746,7 @@ namespace ZalveRo
 			this.Field_PoANS_Between.TabIndex = 18;
 			this.Field_PoANS_Between.Tag = "Separators Between Authors";
 			this.AABBABBA456.SetToolTip(this.Field_PoANS_Between, "How are the Authors separated?");
-			this.Field_PoANS_Between.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoANS_Between_UpdateRecord);
+			this.Field_PoANS_Between.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoANS_Between_UpdateRecord);
 			this.Field_PoANS_Between.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_PoANS_Between_ChangedValue);
 			// 
 			// Field_PoAPDiAF_Discard
@@ -757,7 +757,7 @@ namespace ZalveRo
 			this.Field_PoAPDiAF_Discard.TabIndex = 17;
 			this.Field_PoAPDiAF_Discard.Tag = "Discard";
 			this.AABBABBA456.SetToolTip(this.Field_PoAPDiAF_Discard, "Discard Parenthetical Data in Author Field?");
-			this.Field_PoAPDiAF_Discard.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoAPDiAF_Discard_UpdateRecord);
+			this.Field_PoAPDiAF_Discard.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoAPDiAF_Discard_UpdateRecord);
 			this.Field_PoAPDiAF_Discard.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_PoAPDiAF_Discard_ChangedValue);
 			// 
 			// Field_POAIFNamesAs
@@ -769,7 +769,7 @@ namespace ZalveRo
 			this.Field_POAIFNamesAs.TabIndex = 16;
 			this.Field_POAIFNamesAs.Tag = "Interpret First Name as";
 			this.AABBABBA456.SetToolTip(this.Field_POAIFNamesAs, "How should the First Name be interpreted?");
-			this.Field_POAIFNamesAs.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_POAIFNamesAs_UpdateRecord);
+			this.Field_POAIFNamesAs.UpdateRecord += new Field.BABBBBAA4674(this.Field_POAIFNamesAs_UpdateRecord);
 			// 
 			// Field_ParsingOfAuthor_NameOrder
 			// 
@@ -780,7 +780,7 @@ namespace ZalveRo
 			this.Field_ParsingOfAuthor_NameOrder.TabIndex = 14;
 			this.Field_ParsingOfAuthor_NameOrder.Tag = "Name Order";
 			this.AABBABBA456.SetToolTip(this.Field_ParsingOfAuthor_NameOrder, "How should the Author be parsed?");
-			this.Field_ParsingOfAuthor_NameOrder.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ParsingOfAuthor_NameOrder_UpdateRecord);
+			this.Field_ParsingOfAuthor_NameOrder.UpdateRecord += new Field.BABBBBAA4674(this.Field_ParsingOfAuthor_NameOrder_UpdateRecord);
 			// 
 			// theAuthorEditorGroupBox
 			// 
@@ -828,7 +828,7 @@ namespace ZalveRo
 			this.Field_PoS_USParsing.Size = new System.Drawing.Size(360, 42);
 			this.Field_PoS_USParsing.TabIndex = 18;
 			this.Field_PoS_USParsing.Tag = "Use Smart Parsing";
-			this.Field_PoS_USParsing.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoS_USParsing_UpdateRecord);
+			this.Field_PoS_USParsing.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoS_USParsing_UpdateRecord);
 			this.Field_PoS_USParsing.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_PoS_USParsing_ChangedValue);
 			// 
 			// Field_PoS_ISIntoItemID
@@ -839,7 +839,7 @@ namespace ZalveRo
 			this.Field_PoS_ISIntoItemID.Size = new System.Drawing.Size(368, 40);
 			this.Field_PoS_ISIntoItemID.TabIndex = 16;
 			this.Field_PoS_ISIntoItemID.Tag = "Or...Import source into";
-			this.Field_PoS_ISIntoItemID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoS_ISIntoItemID_UpdateRecord);
+			this.Field_PoS_ISIntoItemID.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoS_ISIntoItemID_UpdateRecord);
 			// 
 			// Field_PoS_JASTag
 			// 
@@ -849,7 +849,7 @@ namespace ZalveRo
 			this.Field_PoS_JASTag.Size = new System.Drawing.Size(392, 56);
 			this.Field_PoS_JASTag.TabIndex = 15;
 			this.Field_PoS_JASTag.Tag = "Journal Article Source Tag";
-			this.Field_PoS_JASTag.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PoS_JASTag_UpdateRecord);
+			this.Field_PoS_JASTag.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoS_JASTag_UpdateRecord);
 			// 
 			// theMARCRecordsPage
 			// 
@@ -877,7 +877,7 @@ namespace ZalveRo
 			this.Field_MARCR_PDFAMARCRecord.Size = new System.Drawing.Size(376, 16);
 			this.Field_MARCR_PDFAMARCRecord.TabIndex = 21;
 			this.Field_MARCR_PDFAMARCRecord.Tag = "Process data file as a MARC Record";
-			this.Field_MARCR_PDFAMARCRecord.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_MARCR_PDFAMARCRecord_UpdateRecord);
+			this.Field_MARCR_PDFAMARCRecord.UpdateRecord += new Field.BABBBBAA4674(this.Field_MARCR_PDFAMARCRecord_UpdateRecord);
 			this.Field_MARCR_PDFAMARCRecord.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_MARCR_PDFAMARCRecord_ChangedValue);
 			// 
 			// Field_MARCR_I001TaANumbers
@@ -888,7 +888,7 @@ namespace ZalveRo
 			this.Field_MARCR_I001TaANumbers.Size = new System.Drawing.Size(328, 16);
 			this.Field_MARCR_I001TaANumbers.TabIndex = 20;
 			this.Field_MARCR_I001TaANumbers.Tag = "Import \"001\" tag as Accession Numbers";
-			this.Field_MARCR_I001TaANumbers.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_MARCR_I001TaANumbers_UpdateRecord);
+			this.Field_MARCR_I001TaANumbers.UpdateRecord += new Field.BABBBBAA4674(this.Field_MARCR_I001TaANumbers_UpdateRecord);
 			// 
 			// Field_MARCR_FF_FCi_FieldDesignator
 			// 
@@ -899,7 +899,7 @@ namespace ZalveRo
 			this.Field_MARCR_FF_FCi_FieldDesignator.TabIndex = 18;
 			this.Field_MARCR_FF_FCi_FieldDesignator.Tag = "First character is field designator";
 			this.AABBABBA456.SetToolTip(this.Field_MARCR_FF_FCi_FieldDesignator, "For example:");
-			this.Field_MARCR_FF_FCi_FieldDesignator.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_MARCR_FF_FCi_FieldDesignator_UpdateRecord);
+			this.Field_MARCR_FF_FCi_FieldDesignator.UpdateRecord += new Field.BABBBBAA4674(this.Field_MARCR_FF_FCi_FieldDesignator_UpdateRecord);
 			// 
 			// Field_MARCRecord_DataStartsInColumn
 			// 
@@ -910,7 +910,7 @@ namespace ZalveRo
 			this.Field_MARCRecord_DataStartsInColumn.Size = new System.Drawing.Size(376, 31);
 			this.Field_MARCRecord_DataStartsInColumn.TabIndex = 9;
 			this.Field_MARCRecord_DataStartsInColumn.Tag = "Data Starts in Column";
-			this.Field_MARCRecord_DataStartsInColumn.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_MARCRecord_DataStartsInColumn_UpdateRecord);
+			this.Field_MARCRecord_DataStartsInColumn.UpdateRecord += new Field.BABBBBAA4674(this.Field_MARCRecord_DataStartsInColumn_UpdateRecord);
 			// 
 			// Field_MARCR_MARCSFDelim
 			// 
@@ -921,7 +921,7 @@ namespace ZalveRo
 			this.Field_MARCR_MARCSFDelim.Size = new System.Drawing.Size(376, 31);
 			this.Field_MARCR_MARCSFDelim.TabIndex = 8;
 			this.Field_MARCR_MARCSFDelim.Tag = "MARC subfield delimiter";
-			this.Field_MARCR_MARCSFDelim.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_MARCR_MARCSFDelim_UpdateRecord);
+			this.Field_MARCR_MARCSFDelim.UpdateRecord += new Field.BABBBBAA4674(this.Field_MARCR_MARCSFDelim_UpdateRecord);
 			// 
 			// theMARCGroupBox
 			// 
@@ -944,7 +944,7 @@ namespace ZalveRo
 			this.Field_MARCR_FF_FCi_Data.TabIndex = 19;
 			this.Field_MARCR_FF_FCi_Data.Tag = "First Character is Data";
 			this.AABBABBA456.SetToolTip(this.Field_MARCR_FF_FCi_Data, "For example: ");
-			this.Field_MARCR_FF_FCi_Data.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_MARCR_FF_FCi_Data_UpdateRecord);
+			this.Field_MARCR_FF_FCi_Data.UpdateRecord += new Field.BABBBBAA4674(this.Field_MARCR_FF_FCi_Data_UpdateRecord);
 			// 
 			// theFieldEditingPage
 			// 

@@ -80,7 +80,7 @@ namespace ZalveRo
 			Field_ItemTypeClassificationID.Size = new System.Drawing.Size(288, 40);
 			Field_ItemTypeClassificationID.TabIndex = 8;
 			Field_ItemTypeClassificationID.Tag = "Item Type Classification";
-			Field_ItemTypeClassificationID.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ItemTypeClassifcationID_UpdateRecord);
+			Field_ItemTypeClassificationID.UpdateRecord += new Field.BABBBBAA4674(Field_ItemTypeClassifcationID_UpdateRecord);
 			// 
 			// Field_DefaultHeaderItemID
 			// 
@@ -93,7 +93,7 @@ namespace ZalveRo
 			Field_DefaultHeaderItemID.Size = new System.Drawing.Size(288, 24);
 			Field_DefaultHeaderItemID.TabIndex = 9;
 			Field_DefaultHeaderItemID.Tag = "Default Header";
-			Field_DefaultHeaderItemID.BABBBBBB4671 += new Field.BABBBBAA4674(Field_DefaultHeaderItemID_UpdateRecord);
+			Field_DefaultHeaderItemID.UpdateRecord += new Field.BABBBBAA4674(Field_DefaultHeaderItemID_UpdateRecord);
 			// 
 			// Field_DefaultFooterItemID
 			// 
@@ -106,7 +106,7 @@ namespace ZalveRo
 			Field_DefaultFooterItemID.Size = new System.Drawing.Size(288, 24);
 			Field_DefaultFooterItemID.TabIndex = 10;
 			Field_DefaultFooterItemID.Tag = "Default Footer";
-			Field_DefaultFooterItemID.BABBBBBB4671 += new Field.BABBBBAA4674(Field_DefaultFooterItemID_UpdateRecord);
+			Field_DefaultFooterItemID.UpdateRecord += new Field.BABBBBAA4674(Field_DefaultFooterItemID_UpdateRecord);
 			// 
 			// Field_Container
 			// 
@@ -117,7 +117,7 @@ namespace ZalveRo
 			Field_Container.TabIndex = 13;
 			Field_Container.Tag = "Container";
 			AABBABBA456.SetToolTip(Field_Container, "Is this item type a container for others?");
-			Field_Container.BABBBBBB4671 += new Field.BABBBBAA4674(Field_Container_UpdateRecord);
+			Field_Container.UpdateRecord += new Field.BABBBBAA4674(Field_Container_UpdateRecord);
 			// 
 			// Field_Name
 			// 
@@ -129,7 +129,7 @@ namespace ZalveRo
 			Field_Name.Size = new System.Drawing.Size(153, 56);
 			Field_Name.TabIndex = 12;
 			Field_Name.Tag = "Display Name";
-			Field_Name.BABBBBBB4671 += new Field.BABBBBAA4674(Field_Name_UpdateRecord);
+			Field_Name.UpdateRecord += new Field.BABBBBAA4674(Field_Name_UpdateRecord);
 			// 
 			// Field_CreateString
 			// 
@@ -143,7 +143,7 @@ namespace ZalveRo
 			Field_CreateString.TabIndex = 14;
 			Field_CreateString.Tag = "Creation Name";
 			AABBABBA456.SetToolTip(Field_CreateString, "The text which fills the name field during creation");
-			Field_CreateString.BABBBBBB4671 += new Field.BABBBBAA4674(Field_CreateString_UpdateRecord);
+			Field_CreateString.UpdateRecord += new Field.BABBBBAA4674(Field_CreateString_UpdateRecord);
 			// 
 			// Field_CreateDocumentation
 			// 
@@ -157,7 +157,7 @@ namespace ZalveRo
 			Field_CreateDocumentation.TabIndex = 15;
 			Field_CreateDocumentation.Tag = "Creation Documentation";
 			AABBABBA456.SetToolTip(Field_CreateDocumentation, "The text which fills the documentation field during creation");
-			Field_CreateDocumentation.BABBBBBB4671 += new Field.BABBBBAA4674(Field_CreateDocumentation_UpdateRecord);
+			Field_CreateDocumentation.UpdateRecord += new Field.BABBBBAA4674(Field_CreateDocumentation_UpdateRecord);
 			// 
 			// Field_ShowGeneralTabPage
 			// 
@@ -168,7 +168,7 @@ namespace ZalveRo
 			Field_ShowGeneralTabPage.TabIndex = 16;
 			Field_ShowGeneralTabPage.Tag = "General";
 			AABBABBA456.SetToolTip(Field_ShowGeneralTabPage, "Show the general tab on the sheet for items of this type");
-			Field_ShowGeneralTabPage.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ShowGeneralTabPage_UpdateRecord);
+			Field_ShowGeneralTabPage.UpdateRecord += new Field.BABBBBAA4674(Field_ShowGeneralTabPage_UpdateRecord);
 			// 
 			// Field_ShowAttributesTabPage
 			// 
@@ -179,7 +179,7 @@ namespace ZalveRo
 			Field_ShowAttributesTabPage.TabIndex = 17;
 			Field_ShowAttributesTabPage.Tag = "Attributes";
 			AABBABBA456.SetToolTip(Field_ShowAttributesTabPage, "Show the attributes tab on the sheet for items of this type");
-			Field_ShowAttributesTabPage.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ShowAttributesTabPage_UpdateRecord);
+			Field_ShowAttributesTabPage.UpdateRecord += new Field.BABBBBAA4674(Field_ShowAttributesTabPage_UpdateRecord);
 			// 
 			// Field_ShowOperationsTabPage
 			// 
@@ -190,7 +190,7 @@ namespace ZalveRo
 			Field_ShowOperationsTabPage.TabIndex = 18;
 			Field_ShowOperationsTabPage.Tag = "Operations";
 			AABBABBA456.SetToolTip(Field_ShowOperationsTabPage, "Show the operations tab on the sheet for items of this type");
-			Field_ShowOperationsTabPage.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ShowOperationsTabPage_UpdateRecord);
+			Field_ShowOperationsTabPage.UpdateRecord += new Field.BABBBBAA4674(Field_ShowOperationsTabPage_UpdateRecord);
 			// 
 			// Field_ShowFormalArgumentsTabPage
 			// 
@@ -201,7 +201,7 @@ namespace ZalveRo
 			Field_ShowFormalArgumentsTabPage.TabIndex = 19;
 			Field_ShowFormalArgumentsTabPage.Tag = "Formal Arguments";
 			AABBABBA456.SetToolTip(Field_ShowFormalArgumentsTabPage, "Show the formal arguments tab on the sheet for items of this type");
-			Field_ShowFormalArgumentsTabPage.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ShowFormalArgumentsTabPage_UpdateRecord);
+			Field_ShowFormalArgumentsTabPage.UpdateRecord += new Field.BABBBBAA4674(Field_ShowFormalArgumentsTabPage_UpdateRecord);
 			// 
 			// Field_ShowDiagramsTabPage
 			// 
@@ -212,7 +212,7 @@ namespace ZalveRo
 			Field_ShowDiagramsTabPage.TabIndex = 20;
 			Field_ShowDiagramsTabPage.Tag = "Diagrams";
 			AABBABBA456.SetToolTip(Field_ShowDiagramsTabPage, "Show the diagrams tab on the sheet for items of this type");
-			Field_ShowDiagramsTabPage.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ShowDiagramsTabPage_UpdateRecord);
+			Field_ShowDiagramsTabPage.UpdateRecord += new Field.BABBBBAA4674(Field_ShowDiagramsTabPage_UpdateRecord);
 			// 
 			// Field_ShowFilesTabPage
 			// 
@@ -223,7 +223,7 @@ namespace ZalveRo
 			Field_ShowFilesTabPage.TabIndex = 21;
 			Field_ShowFilesTabPage.Tag = "Files";
 			AABBABBA456.SetToolTip(Field_ShowFilesTabPage, "Show the files tab on the sheet for items of this type");
-			Field_ShowFilesTabPage.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ShowFilesTabPage_UpdateRecord);
+			Field_ShowFilesTabPage.UpdateRecord += new Field.BABBBBAA4674(Field_ShowFilesTabPage_UpdateRecord);
 			// 
 			// Field_ShowNestedTabPage
 			// 
@@ -234,7 +234,7 @@ namespace ZalveRo
 			Field_ShowNestedTabPage.TabIndex = 22;
 			Field_ShowNestedTabPage.Tag = "Nested";
 			AABBABBA456.SetToolTip(Field_ShowNestedTabPage, "Show the nested tab on the sheet for items of this type");
-			Field_ShowNestedTabPage.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ShowNestedTabPage_UpdateRecord);
+			Field_ShowNestedTabPage.UpdateRecord += new Field.BABBBBAA4674(Field_ShowNestedTabPage_UpdateRecord);
 			// 
 			// Field_ShowComponentsTabPage
 			// 
@@ -245,7 +245,7 @@ namespace ZalveRo
 			Field_ShowComponentsTabPage.TabIndex = 23;
 			Field_ShowComponentsTabPage.Tag = "Components";
 			AABBABBA456.SetToolTip(Field_ShowComponentsTabPage, "Show the components tab on the sheet for items of this type");
-			Field_ShowComponentsTabPage.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ShowComponentsTabPage_UpdateRecord);
+			Field_ShowComponentsTabPage.UpdateRecord += new Field.BABBBBAA4674(Field_ShowComponentsTabPage_UpdateRecord);
 			// 
 			// Field_ShowAppearsTabPage
 			// 
@@ -256,7 +256,7 @@ namespace ZalveRo
 			Field_ShowAppearsTabPage.TabIndex = 24;
 			Field_ShowAppearsTabPage.Tag = "Appears";
 			AABBABBA456.SetToolTip(Field_ShowAppearsTabPage, "Show the appears tab on the sheet for items of this type");
-			Field_ShowAppearsTabPage.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ShowAppearsTabPage_UpdateRecord);
+			Field_ShowAppearsTabPage.UpdateRecord += new Field.BABBBBAA4674(Field_ShowAppearsTabPage_UpdateRecord);
 			// 
 			// Field_ShowLinkedToTabPage
 			// 
@@ -267,7 +267,7 @@ namespace ZalveRo
 			Field_ShowLinkedToTabPage.TabIndex = 25;
 			Field_ShowLinkedToTabPage.Tag = "Linked To";
 			AABBABBA456.SetToolTip(Field_ShowLinkedToTabPage, "Show the linked to tab on the sheet for items of this type");
-			Field_ShowLinkedToTabPage.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ShowLinkedToTabPage_UpdateRecord);
+			Field_ShowLinkedToTabPage.UpdateRecord += new Field.BABBBBAA4674(Field_ShowLinkedToTabPage_UpdateRecord);
 			// 
 			// theSheetGroupBox
 			// 
@@ -295,7 +295,7 @@ namespace ZalveRo
 			Field_ShowColoursTabPage.TabIndex = 26;
 			Field_ShowColoursTabPage.Tag = "Colours Page";
 			AABBABBA456.SetToolTip(Field_ShowColoursTabPage, "Show the colours tab on the sheet for items of this type");
-			Field_ShowColoursTabPage.BABBBBBB4671 += new Field.BABBBBAA4674(Field_ShowColoursTabPage_UpdateRecord);
+			Field_ShowColoursTabPage.UpdateRecord += new Field.BABBBBAA4674(Field_ShowColoursTabPage_UpdateRecord);
 			// 
 			// ItemTypeFieldSet
 			// 

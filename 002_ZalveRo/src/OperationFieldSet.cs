@@ -89,7 +89,7 @@ namespace ZalveRo
 			this.Field_ReturnType.TabIndex = 3;
 			this.Field_ReturnType.Tag = "Return Type";
 			this.AABBABBA456.SetToolTip(this.Field_ReturnType, "Return Type for the operation");
-			this.Field_ReturnType.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ReturnType_UpdateRecord);
+			this.Field_ReturnType.UpdateRecord += new Field.BABBBBAA4674(this.Field_ReturnType_UpdateRecord);
 			this.Field_ReturnType.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_Protocol
@@ -102,7 +102,7 @@ namespace ZalveRo
 			this.Field_Protocol.TabIndex = 4;
 			this.Field_Protocol.Tag = "Protocol";
 			this.AABBABBA456.SetToolTip(this.Field_Protocol, "Protocol for the operation");
-			this.Field_Protocol.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Protocol_UpdateRecord);
+			this.Field_Protocol.UpdateRecord += new Field.BABBBBAA4674(this.Field_Protocol_UpdateRecord);
 			this.Field_Protocol.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_Qualifications
@@ -115,7 +115,7 @@ namespace ZalveRo
 			this.Field_Qualifications.TabIndex = 5;
 			this.Field_Qualifications.Tag = "Qualifications";
 			this.AABBABBA456.SetToolTip(this.Field_Qualifications, "Qualifications for the operation");
-			this.Field_Qualifications.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Qualifications_UpdateRecord);
+			this.Field_Qualifications.UpdateRecord += new Field.BABBBBAA4674(this.Field_Qualifications_UpdateRecord);
 			this.Field_Qualifications.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_Exceptions
@@ -128,7 +128,7 @@ namespace ZalveRo
 			this.Field_Exceptions.TabIndex = 6;
 			this.Field_Exceptions.Tag = "Exceptions";
 			this.AABBABBA456.SetToolTip(this.Field_Exceptions, "Exceptions for the operation");
-			this.Field_Exceptions.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Exceptions_UpdateRecord);
+			this.Field_Exceptions.UpdateRecord += new Field.BABBBBAA4674(this.Field_Exceptions_UpdateRecord);
 			this.Field_Exceptions.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_OperationSize
@@ -141,7 +141,7 @@ namespace ZalveRo
 			this.Field_OperationSize.TabIndex = 7;
 			this.Field_OperationSize.Tag = "Size";
 			this.AABBABBA456.SetToolTip(this.Field_OperationSize, "Size of or for the operation");
-			this.Field_OperationSize.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_OperationSize_UpdateRecord);
+			this.Field_OperationSize.UpdateRecord += new Field.BABBBBAA4674(this.Field_OperationSize_UpdateRecord);
 			this.Field_OperationSize.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_OperationTime
@@ -154,7 +154,7 @@ namespace ZalveRo
 			this.Field_OperationTime.TabIndex = 8;
 			this.Field_OperationTime.Tag = "Time";
 			this.AABBABBA456.SetToolTip(this.Field_OperationTime, "Time of or for the operation");
-			this.Field_OperationTime.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_OperationTime_UpdateRecord);
+			this.Field_OperationTime.UpdateRecord += new Field.BABBBBAA4674(this.Field_OperationTime_UpdateRecord);
 			this.Field_OperationTime.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_PreConditions
@@ -167,7 +167,7 @@ namespace ZalveRo
 			this.Field_PreConditions.TabIndex = 9;
 			this.Field_PreConditions.Tag = "Pre Conditions";
 			this.AABBABBA456.SetToolTip(this.Field_PreConditions, "Pre Conditions for the operation");
-			this.Field_PreConditions.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PreConditions_UpdateRecord);
+			this.Field_PreConditions.UpdateRecord += new Field.BABBBBAA4674(this.Field_PreConditions_UpdateRecord);
 			this.Field_PreConditions.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_Semantics
@@ -180,7 +180,7 @@ namespace ZalveRo
 			this.Field_Semantics.TabIndex = 10;
 			this.Field_Semantics.Tag = "Semantics";
 			this.AABBABBA456.SetToolTip(this.Field_Semantics, "Semantics for the operation");
-			this.Field_Semantics.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Semantics_UpdateRecord);
+			this.Field_Semantics.UpdateRecord += new Field.BABBBBAA4674(this.Field_Semantics_UpdateRecord);
 			this.Field_Semantics.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_PostConditions
@@ -193,7 +193,7 @@ namespace ZalveRo
 			this.Field_PostConditions.TabIndex = 11;
 			this.Field_PostConditions.Tag = "Post Conditions";
 			this.AABBABBA456.SetToolTip(this.Field_PostConditions, "Post Conditions for the operation");
-			this.Field_PostConditions.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PostConditions_UpdateRecord);
+			this.Field_PostConditions.UpdateRecord += new Field.BABBBBAA4674(this.Field_PostConditions_UpdateRecord);
 			this.Field_PostConditions.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_ConcurrencyID
@@ -205,7 +205,7 @@ namespace ZalveRo
 			this.Field_ConcurrencyID.Size = new System.Drawing.Size(288, 24);
 			this.Field_ConcurrencyID.TabIndex = 2;
 			this.Field_ConcurrencyID.Tag = "Concurrency";
-			this.Field_ConcurrencyID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ConcurrencyID_UpdateRecord);
+			this.Field_ConcurrencyID.UpdateRecord += new Field.BABBBBAA4674(this.Field_ConcurrencyID_UpdateRecord);
 			// 
 			// Field_ReturnTypeClassificationID
 			// 
@@ -216,7 +216,7 @@ namespace ZalveRo
 			this.Field_ReturnTypeClassificationID.Size = new System.Drawing.Size(288, 28);
 			this.Field_ReturnTypeClassificationID.TabIndex = 1;
 			this.Field_ReturnTypeClassificationID.Tag = "Return Type Classification";
-			this.Field_ReturnTypeClassificationID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ReturnTypeClassificationID_UpdateRecord);
+			this.Field_ReturnTypeClassificationID.UpdateRecord += new Field.BABBBBAA4674(this.Field_ReturnTypeClassificationID_UpdateRecord);
 			// 
 			// OperationFieldSet
 			// 

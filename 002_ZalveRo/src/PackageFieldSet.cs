@@ -55,7 +55,7 @@ namespace ZalveRo
 			this.Field_GlobalSetting.TabIndex = 13;
 			this.Field_GlobalSetting.Tag = "Global Setting";
 			AABBABBA456.SetToolTip(this.Field_GlobalSetting, "Is the project global?");
-			this.Field_GlobalSetting.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_GlobalSetting_UpdateRecord);
+			this.Field_GlobalSetting.UpdateRecord += new Field.BABBBBAA4674(this.Field_GlobalSetting_UpdateRecord);
 			// 
 			// Field_ProjectID
 			// 
@@ -67,7 +67,7 @@ namespace ZalveRo
 			this.Field_ProjectID.TabIndex = 12;
 			this.Field_ProjectID.Tag = "Project";
 			AABBABBA456.SetToolTip(this.Field_ProjectID, "Project for the package");
-			this.Field_ProjectID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ProjectID_UpdateRecord);
+			this.Field_ProjectID.UpdateRecord += new Field.BABBBBAA4674(this.Field_ProjectID_UpdateRecord);
 			// 
 			// PackageFieldSet
 			// 

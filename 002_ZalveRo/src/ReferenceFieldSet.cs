@@ -233,7 +233,7 @@ namespace ZalveRo {
             // Anchoring right lets the boxes widen with the panel, while the top anchor keeps
             // their stacked position.
             inFieldtextBox.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
-            inFieldtextBox.BABBBBBB4671 +=
+            inFieldtextBox.UpdateRecord +=
                 new Field.BABBBBAA4674(
                         this.theFieldTextBox_UpdateRecord);
             inFieldtextBox.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);

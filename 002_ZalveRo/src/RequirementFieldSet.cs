@@ -176,7 +176,7 @@ namespace ZalveRo {
 			this.Field_ReasonFor.TabIndex = 26;
 			this.Field_ReasonFor.Tag = "Reason For";
 			this.AABBABBA456.SetToolTip(this.Field_ReasonFor, "What is the reason for this requirement?");
-			this.Field_ReasonFor.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ReasonFor_UpdateRecord);
+			this.Field_ReasonFor.UpdateRecord += new Field.BABBBBAA4674(this.Field_ReasonFor_UpdateRecord);
 			this.Field_ReasonFor.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_GoConditionID
@@ -188,7 +188,7 @@ namespace ZalveRo {
 			this.Field_GoConditionID.Size = new System.Drawing.Size(392, 40);
 			this.Field_GoConditionID.TabIndex = 25;
 			this.Field_GoConditionID.Tag = "Go Condition";
-			this.Field_GoConditionID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_GoConditionID_UpdateRecord);
+			this.Field_GoConditionID.UpdateRecord += new Field.BABBBBAA4674(this.Field_GoConditionID_UpdateRecord);
 			// 
 			// Field_RequirementTypeID
 			// 
@@ -199,7 +199,7 @@ namespace ZalveRo {
 			this.Field_RequirementTypeID.Size = new System.Drawing.Size(392, 40);
 			this.Field_RequirementTypeID.TabIndex = 24;
 			this.Field_RequirementTypeID.Tag = "Requirement Type";
-			this.Field_RequirementTypeID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_RequirementTypeID_UpdateRecord);
+			this.Field_RequirementTypeID.UpdateRecord += new Field.BABBBBAA4674(this.Field_RequirementTypeID_UpdateRecord);
 			// 
 			// Field_MethodOfImplementation
 			// 
@@ -212,7 +212,7 @@ namespace ZalveRo {
 			this.Field_MethodOfImplementation.TabIndex = 16;
 			this.Field_MethodOfImplementation.Tag = "Method of Implementation";
 			this.AABBABBA456.SetToolTip(this.Field_MethodOfImplementation, "How will this requirement be implemented?");
-			this.Field_MethodOfImplementation.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_MethodOfImplementation_UpdateRecord);
+			this.Field_MethodOfImplementation.UpdateRecord += new Field.BABBBBAA4674(this.Field_MethodOfImplementation_UpdateRecord);
 			this.Field_MethodOfImplementation.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// theTracingTabPage
@@ -239,7 +239,7 @@ namespace ZalveRo {
 			this.Field_Flags.TabIndex = 15;
 			this.Field_Flags.Tag = "Flags";
 			this.AABBABBA456.SetToolTip(this.Field_Flags, "Are there any flags for this requirement?");
-			this.Field_Flags.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Flags_UpdateRecord);
+			this.Field_Flags.UpdateRecord += new Field.BABBBBAA4674(this.Field_Flags_UpdateRecord);
 			this.Field_Flags.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_SuspectDateTime
@@ -252,7 +252,7 @@ namespace ZalveRo {
 			this.Field_SuspectDateTime.TabIndex = 14;
 			this.Field_SuspectDateTime.Tag = "Suspect Date Time Stamp";
 			this.AABBABBA456.SetToolTip(this.Field_SuspectDateTime, "When the requirement became suspect");
-			this.Field_SuspectDateTime.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_SuspectDateTime_UpdateRecord);
+			this.Field_SuspectDateTime.UpdateRecord += new Field.BABBBBAA4674(this.Field_SuspectDateTime_UpdateRecord);
 			// 
 			// Field_IsUnambiguous
 			// 
@@ -261,7 +261,7 @@ namespace ZalveRo {
 			this.Field_IsUnambiguous.Size = new System.Drawing.Size(128, 16);
 			this.Field_IsUnambiguous.TabIndex = 13;
 			this.Field_IsUnambiguous.Tag = "Is Unambiguous";
-			this.Field_IsUnambiguous.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_IsUnambiguous_UpdateRecord);
+			this.Field_IsUnambiguous.UpdateRecord += new Field.BABBBBAA4674(this.Field_IsUnambiguous_UpdateRecord);
 			// 
 			// Field_IsTraceable
 			// 
@@ -270,7 +270,7 @@ namespace ZalveRo {
 			this.Field_IsTraceable.Size = new System.Drawing.Size(128, 16);
 			this.Field_IsTraceable.TabIndex = 12;
 			this.Field_IsTraceable.Tag = "Is Traceable";
-			this.Field_IsTraceable.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_IsTraceable_UpdateRecord);
+			this.Field_IsTraceable.UpdateRecord += new Field.BABBBBAA4674(this.Field_IsTraceable_UpdateRecord);
 			// 
 			// Field_IsVerifiable
 			// 
@@ -279,7 +279,7 @@ namespace ZalveRo {
 			this.Field_IsVerifiable.Size = new System.Drawing.Size(128, 16);
 			this.Field_IsVerifiable.TabIndex = 11;
 			this.Field_IsVerifiable.Tag = "Is Verifiable";
-			this.Field_IsVerifiable.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_IsVerifiable_UpdateRecord);
+			this.Field_IsVerifiable.UpdateRecord += new Field.BABBBBAA4674(this.Field_IsVerifiable_UpdateRecord);
 			// 
 			// theImpactOfDoingTabPage
 			// 
@@ -303,7 +303,7 @@ namespace ZalveRo {
 			this.Field_CustomerImpactOfDoing.Size = new System.Drawing.Size(394, 56);
 			this.Field_CustomerImpactOfDoing.TabIndex = 20;
 			this.Field_CustomerImpactOfDoing.Tag = "Customer Impact of Doing";
-			this.Field_CustomerImpactOfDoing.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_CustomerImpactOfDoing_UpdateRecord);
+			this.Field_CustomerImpactOfDoing.UpdateRecord += new Field.BABBBBAA4674(this.Field_CustomerImpactOfDoing_UpdateRecord);
 			this.Field_CustomerImpactOfDoing.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_ProjectImpactOfDoing
@@ -316,7 +316,7 @@ namespace ZalveRo {
 			this.Field_ProjectImpactOfDoing.Size = new System.Drawing.Size(394, 56);
 			this.Field_ProjectImpactOfDoing.TabIndex = 19;
 			this.Field_ProjectImpactOfDoing.Tag = "Project Impact of Doing";
-			this.Field_ProjectImpactOfDoing.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ProjectImpactOfDoing_UpdateRecord);
+			this.Field_ProjectImpactOfDoing.UpdateRecord += new Field.BABBBBAA4674(this.Field_ProjectImpactOfDoing_UpdateRecord);
 			this.Field_ProjectImpactOfDoing.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_BusinessImpactOfDoing
@@ -329,7 +329,7 @@ namespace ZalveRo {
 			this.Field_BusinessImpactOfDoing.Size = new System.Drawing.Size(394, 56);
 			this.Field_BusinessImpactOfDoing.TabIndex = 18;
 			this.Field_BusinessImpactOfDoing.Tag = "Business Impact of Doing";
-			this.Field_BusinessImpactOfDoing.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_BusinessImpactOfDoing_UpdateRecord);
+			this.Field_BusinessImpactOfDoing.UpdateRecord += new Field.BABBBBAA4674(this.Field_BusinessImpactOfDoing_UpdateRecord);
 			this.Field_BusinessImpactOfDoing.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// theImpactOfNotDoingTabPage
@@ -353,7 +353,7 @@ namespace ZalveRo {
 			this.Field_CustomerImpactOfNotDoing.Size = new System.Drawing.Size(400, 56);
 			this.Field_CustomerImpactOfNotDoing.TabIndex = 16;
 			this.Field_CustomerImpactOfNotDoing.Tag = "Customer Impact of Not Doing";
-			this.Field_CustomerImpactOfNotDoing.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_CustomerImpactOfNotDoing_UpdateRecord);
+			this.Field_CustomerImpactOfNotDoing.UpdateRecord += new Field.BABBBBAA4674(this.Field_CustomerImpactOfNotDoing_UpdateRecord);
 			// 
 			// Field_ProjectImpactOfNotDoing
 			// 
@@ -365,7 +365,7 @@ namespace ZalveRo {
 			this.Field_ProjectImpactOfNotDoing.Size = new System.Drawing.Size(400, 56);
 			this.Field_ProjectImpactOfNotDoing.TabIndex = 15;
 			this.Field_ProjectImpactOfNotDoing.Tag = "Project Impact of Not Doing";
-			this.Field_ProjectImpactOfNotDoing.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ProjectImpactOfNotDoing_UpdateRecord);
+			this.Field_ProjectImpactOfNotDoing.UpdateRecord += new Field.BABBBBAA4674(this.Field_ProjectImpactOfNotDoing_UpdateRecord);
 			this.Field_ProjectImpactOfNotDoing.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_BusinessImpactOfNotDoing
@@ -378,7 +378,7 @@ namespace ZalveRo {
 			this.Field_BusinessImpactOfNotDoing.Size = new System.Drawing.Size(400, 56);
 			this.Field_BusinessImpactOfNotDoing.TabIndex = 14;
 			this.Field_BusinessImpactOfNotDoing.Tag = "Business Impact of Not Doing";
-			this.Field_BusinessImpactOfNotDoing.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_BusinessImpactOfNotDoing_UpdateRecord);
+			this.Field_BusinessImpactOfNotDoing.UpdateRecord += new Field.BABBBBAA4674(this.Field_BusinessImpactOfNotDoing_UpdateRecord);
 			this.Field_BusinessImpactOfNotDoing.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// theSchduldingTabPage
@@ -406,7 +406,7 @@ namespace ZalveRo {
 			this.Field_TestingExpectedTimeID.Size = new System.Drawing.Size(385, 40);
 			this.Field_TestingExpectedTimeID.TabIndex = 29;
 			this.Field_TestingExpectedTimeID.Tag = "Expected Time for Testing";
-			this.Field_TestingExpectedTimeID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_TestingExpectedTimeID_UpdateRecord);
+			this.Field_TestingExpectedTimeID.UpdateRecord += new Field.BABBBBAA4674(this.Field_TestingExpectedTimeID_UpdateRecord);
 			// 
 			// Field_DevelopmentExpectedTimeID
 			// 
@@ -417,7 +417,7 @@ namespace ZalveRo {
 			this.Field_DevelopmentExpectedTimeID.Size = new System.Drawing.Size(385, 40);
 			this.Field_DevelopmentExpectedTimeID.TabIndex = 28;
 			this.Field_DevelopmentExpectedTimeID.Tag = "Expected Development Time";
-			this.Field_DevelopmentExpectedTimeID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_DevelopmentExpectedTimeID_UpdateRecord);
+			this.Field_DevelopmentExpectedTimeID.UpdateRecord += new Field.BABBBBAA4674(this.Field_DevelopmentExpectedTimeID_UpdateRecord);
 			// 
 			// Field_ApprovalExpectTimeID
 			// 
@@ -428,7 +428,7 @@ namespace ZalveRo {
 			this.Field_ApprovalExpectTimeID.Size = new System.Drawing.Size(385, 40);
 			this.Field_ApprovalExpectTimeID.TabIndex = 27;
 			this.Field_ApprovalExpectTimeID.Tag = "Expected Time for Approval";
-			this.Field_ApprovalExpectTimeID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ApprovalExpectTimeID_UpdateRecord);
+			this.Field_ApprovalExpectTimeID.UpdateRecord += new Field.BABBBBAA4674(this.Field_ApprovalExpectTimeID_UpdateRecord);
 			// 
 			// Field_DueInReleaseID
 			// 
@@ -439,7 +439,7 @@ namespace ZalveRo {
 			this.Field_DueInReleaseID.Size = new System.Drawing.Size(385, 40);
 			this.Field_DueInReleaseID.TabIndex = 26;
 			this.Field_DueInReleaseID.Tag = "Due in Release";
-			this.Field_DueInReleaseID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_DueInReleaseID_UpdateRecord);
+			this.Field_DueInReleaseID.UpdateRecord += new Field.BABBBBAA4674(this.Field_DueInReleaseID_UpdateRecord);
 			// 
 			// Field_PostPoneUntilReleaseID
 			// 
@@ -450,7 +450,7 @@ namespace ZalveRo {
 			this.Field_PostPoneUntilReleaseID.Size = new System.Drawing.Size(385, 40);
 			this.Field_PostPoneUntilReleaseID.TabIndex = 25;
 			this.Field_PostPoneUntilReleaseID.Tag = "Post pone until release";
-			this.Field_PostPoneUntilReleaseID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PostPoneUntilReleaseID_UpdateRecord);
+			this.Field_PostPoneUntilReleaseID.UpdateRecord += new Field.BABBBBAA4674(this.Field_PostPoneUntilReleaseID_UpdateRecord);
 			// 
 			// Field_PostPone
 			// 
@@ -459,7 +459,7 @@ namespace ZalveRo {
 			this.Field_PostPone.Size = new System.Drawing.Size(128, 16);
 			this.Field_PostPone.TabIndex = 24;
 			this.Field_PostPone.Tag = "Post Pone";
-			this.Field_PostPone.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PostPone_UpdateRecord);
+			this.Field_PostPone.UpdateRecord += new Field.BABBBBAA4674(this.Field_PostPone_UpdateRecord);
 			// 
 			// Field_Negotiable
 			// 
@@ -468,7 +468,7 @@ namespace ZalveRo {
 			this.Field_Negotiable.Size = new System.Drawing.Size(128, 16);
 			this.Field_Negotiable.TabIndex = 23;
 			this.Field_Negotiable.Tag = "Negotiable";
-			this.Field_Negotiable.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Negotiable_UpdateRecord);
+			this.Field_Negotiable.UpdateRecord += new Field.BABBBBAA4674(this.Field_Negotiable_UpdateRecord);
 			// 
 			// theReferencingTabPage
 			// 
@@ -495,7 +495,7 @@ namespace ZalveRo {
 			this.Field_LongTagNumber.TabIndex = 35;
 			this.Field_LongTagNumber.Tag = "Long Tag Number";
 			this.AABBABBA456.SetToolTip(this.Field_LongTagNumber, "What is the long tag number?");
-			this.Field_LongTagNumber.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_LongTagNumber_UpdateRecord);
+			this.Field_LongTagNumber.UpdateRecord += new Field.BABBBBAA4674(this.Field_LongTagNumber_UpdateRecord);
 			// 
 			// Field_DocumentPosition
 			// 
@@ -506,7 +506,7 @@ namespace ZalveRo {
 			this.Field_DocumentPosition.Size = new System.Drawing.Size(400, 24);
 			this.Field_DocumentPosition.TabIndex = 34;
 			this.Field_DocumentPosition.Tag = "Document Position";
-			this.Field_DocumentPosition.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_DocumentPosition_UpdateRecord);
+			this.Field_DocumentPosition.UpdateRecord += new Field.BABBBBAA4674(this.Field_DocumentPosition_UpdateRecord);
 			// 
 			// Field_BookmarkName
 			// 
@@ -518,7 +518,7 @@ namespace ZalveRo {
 			this.Field_BookmarkName.TabIndex = 33;
 			this.Field_BookmarkName.Tag = "Bookmark Name";
 			this.AABBABBA456.SetToolTip(this.Field_BookmarkName, "What is the name of the bookmark?");
-			this.Field_BookmarkName.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_BookmarkName_UpdateRecord);
+			this.Field_BookmarkName.UpdateRecord += new Field.BABBBBAA4674(this.Field_BookmarkName_UpdateRecord);
 			this.Field_BookmarkName.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_LastChildTag
@@ -531,7 +531,7 @@ namespace ZalveRo {
 			this.Field_LastChildTag.TabIndex = 32;
 			this.Field_LastChildTag.Tag = "Last Child Tag";
 			this.AABBABBA456.SetToolTip(this.Field_LastChildTag, "What is the last child tag?");
-			this.Field_LastChildTag.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_LastChildTag_UpdateRecord);
+			this.Field_LastChildTag.UpdateRecord += new Field.BABBBBAA4674(this.Field_LastChildTag_UpdateRecord);
 			this.Field_LastChildTag.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_RequirementPrefix
@@ -544,7 +544,7 @@ namespace ZalveRo {
 			this.Field_RequirementPrefix.TabIndex = 31;
 			this.Field_RequirementPrefix.Tag = "Requirement Prefix";
 			this.AABBABBA456.SetToolTip(this.Field_RequirementPrefix, "What is the prefix for this requirement?");
-			this.Field_RequirementPrefix.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_RequirementPrefix_UpdateRecord);
+			this.Field_RequirementPrefix.UpdateRecord += new Field.BABBBBAA4674(this.Field_RequirementPrefix_UpdateRecord);
 			this.Field_RequirementPrefix.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// Field_BookmarkDocumentID
@@ -556,7 +556,7 @@ namespace ZalveRo {
 			this.Field_BookmarkDocumentID.Size = new System.Drawing.Size(400, 40);
 			this.Field_BookmarkDocumentID.TabIndex = 15;
 			this.Field_BookmarkDocumentID.Tag = "Bookmark Document";
-			this.Field_BookmarkDocumentID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_BookmarkDocumentID_UpdateRecord);
+			this.Field_BookmarkDocumentID.UpdateRecord += new Field.BABBBBAA4674(this.Field_BookmarkDocumentID_UpdateRecord);
 			// 
 			// Field_ImpactOfDelay
 			// 
@@ -569,7 +569,7 @@ namespace ZalveRo {
 			this.Field_ImpactOfDelay.TabIndex = 6;
 			this.Field_ImpactOfDelay.Tag = "Impact of Delay";
 			this.AABBABBA456.SetToolTip(this.Field_ImpactOfDelay, "What is the impact of delaying on this requirement?");
-			this.Field_ImpactOfDelay.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ImpactOfDelay_UpdateRecord);
+			this.Field_ImpactOfDelay.UpdateRecord += new Field.BABBBBAA4674(this.Field_ImpactOfDelay_UpdateRecord);
 			this.Field_ImpactOfDelay.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
 			// RequirementFieldSet

@@ -70,7 +70,7 @@ namespace ZalveRo
 			this.Field_Z39_50Use.Size = new System.Drawing.Size(384, 40);
 			this.Field_Z39_50Use.TabIndex = 2;
 			this.Field_Z39_50Use.Tag = "Use";
-			this.Field_Z39_50Use.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Z39_50Use_UpdateRecord);
+			this.Field_Z39_50Use.UpdateRecord += new Field.BABBBBAA4674(this.Field_Z39_50Use_UpdateRecord);
 			// 
 			// Field_Z39_50Relation
 			// 
@@ -80,7 +80,7 @@ namespace ZalveRo
 			this.Field_Z39_50Relation.Size = new System.Drawing.Size(384, 40);
 			this.Field_Z39_50Relation.TabIndex = 3;
 			this.Field_Z39_50Relation.Tag = "Relation";
-			this.Field_Z39_50Relation.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Z39_50Relation_UpdateRecord);
+			this.Field_Z39_50Relation.UpdateRecord += new Field.BABBBBAA4674(this.Field_Z39_50Relation_UpdateRecord);
 			// 
 			// Field_Z39_50Position
 			// 
@@ -90,7 +90,7 @@ namespace ZalveRo
 			this.Field_Z39_50Position.Size = new System.Drawing.Size(384, 40);
 			this.Field_Z39_50Position.TabIndex = 4;
 			this.Field_Z39_50Position.Tag = "Position";
-			this.Field_Z39_50Position.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Z39_50Position_UpdateRecord);
+			this.Field_Z39_50Position.UpdateRecord += new Field.BABBBBAA4674(this.Field_Z39_50Position_UpdateRecord);
 			// 
 			// Field_Z39_50Structure
 			// 
@@ -100,7 +100,7 @@ namespace ZalveRo
 			this.Field_Z39_50Structure.Size = new System.Drawing.Size(384, 40);
 			this.Field_Z39_50Structure.TabIndex = 5;
 			this.Field_Z39_50Structure.Tag = "Structure";
-			this.Field_Z39_50Structure.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Z39_50Structure_UpdateRecord);
+			this.Field_Z39_50Structure.UpdateRecord += new Field.BABBBBAA4674(this.Field_Z39_50Structure_UpdateRecord);
 			// 
 			// Field_Z39_50Truncation
 			// 
@@ -110,7 +110,7 @@ namespace ZalveRo
 			this.Field_Z39_50Truncation.Size = new System.Drawing.Size(384, 40);
 			this.Field_Z39_50Truncation.TabIndex = 6;
 			this.Field_Z39_50Truncation.Tag = "Truncation";
-			this.Field_Z39_50Truncation.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Z39_50Truncation_UpdateRecord);
+			this.Field_Z39_50Truncation.UpdateRecord += new Field.BABBBBAA4674(this.Field_Z39_50Truncation_UpdateRecord);
 			// 
 			// Field_Z39_50Completeness
 			// 
@@ -120,7 +120,7 @@ namespace ZalveRo
 			this.Field_Z39_50Completeness.Size = new System.Drawing.Size(384, 40);
 			this.Field_Z39_50Completeness.TabIndex = 7;
 			this.Field_Z39_50Completeness.Tag = "Completeness";
-			this.Field_Z39_50Completeness.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Z39_50Completeness_UpdateRecord);
+			this.Field_Z39_50Completeness.UpdateRecord += new Field.BABBBBAA4674(this.Field_Z39_50Completeness_UpdateRecord);
 			// 
 			// SearchAttributeFieldSet
 			// 

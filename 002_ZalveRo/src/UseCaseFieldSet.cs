@@ -140,7 +140,7 @@ namespace ZalveRo
             this.Field_MainActorItemID.TabIndex = 7;
             this.Field_MainActorItemID.Tag = "Main Actor";
             this.AABBABBA456.SetToolTip(this.Field_MainActorItemID, "The main actor for this use case");
-            this.Field_MainActorItemID.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_MainActorItemID_UpdateRecord);
+            this.Field_MainActorItemID.UpdateRecord += new Field.BABBBBAA4674(this.Field_MainActorItemID_UpdateRecord);
             // 
             // Field_PreConditions
             // 
@@ -151,7 +151,7 @@ namespace ZalveRo
             this.Field_PreConditions.TabIndex = 9;
             this.Field_PreConditions.Tag = "Pre Conditions";
             this.AABBABBA456.SetToolTip(this.Field_PreConditions, "Conditions to be met prior to starting");
-            this.Field_PreConditions.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PreConditions_UpdateRecord);
+            this.Field_PreConditions.UpdateRecord += new Field.BABBBBAA4674(this.Field_PreConditions_UpdateRecord);
             // 
             // Field_PostConditions
             // 
@@ -162,7 +162,7 @@ namespace ZalveRo
             this.Field_PostConditions.TabIndex = 12;
             this.Field_PostConditions.Tag = "Post Conditions";
             this.AABBABBA456.SetToolTip(this.Field_PostConditions, "Conditions to be met upon completion");
-            this.Field_PostConditions.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_PostConditions_UpdateRecord);
+            this.Field_PostConditions.UpdateRecord += new Field.BABBBBAA4674(this.Field_PostConditions_UpdateRecord);
             // 
             // Field_CostToProvide
             // 
@@ -197,7 +197,7 @@ namespace ZalveRo
             this.Field_StartsWhen.TabIndex = 10;
             this.Field_StartsWhen.Tag = "Starts When";
             this.AABBABBA456.SetToolTip(this.Field_StartsWhen, "This use case starts when...");
-            this.Field_StartsWhen.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_StartsWhen_UpdateRecord);
+            this.Field_StartsWhen.UpdateRecord += new Field.BABBBBAA4674(this.Field_StartsWhen_UpdateRecord);
             // 
             // Field_FinishesWhen
             // 
@@ -208,7 +208,7 @@ namespace ZalveRo
             this.Field_FinishesWhen.TabIndex = 11;
             this.Field_FinishesWhen.Tag = "Finishes When";
             this.AABBABBA456.SetToolTip(this.Field_FinishesWhen, "This use case finishes when...");
-            this.Field_FinishesWhen.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_FinishesWhen_UpdateRecord);
+            this.Field_FinishesWhen.UpdateRecord += new Field.BABBBBAA4674(this.Field_FinishesWhen_UpdateRecord);
             // 
             // Field_NormalFlow
             // 
@@ -219,7 +219,7 @@ namespace ZalveRo
             this.Field_NormalFlow.TabIndex = 12;
             this.Field_NormalFlow.Tag = "Normal Flow";
             this.AABBABBA456.SetToolTip(this.Field_NormalFlow, "What normally occurs during this use case");
-            this.Field_NormalFlow.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_NormalFlow_UpdateRecord);
+            this.Field_NormalFlow.UpdateRecord += new Field.BABBBBAA4674(this.Field_NormalFlow_UpdateRecord);
             // 
             // Field_Abstract
             // 
@@ -229,7 +229,7 @@ namespace ZalveRo
             this.Field_Abstract.TabIndex = 24;
             this.Field_Abstract.Tag = "Is Abstract";
             this.AABBABBA456.SetToolTip(this.Field_Abstract, "Other use cases are formed from abstract use cases");
-            this.Field_Abstract.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Abstract_UpdateRecord);
+            this.Field_Abstract.UpdateRecord += new Field.BABBBBAA4674(this.Field_Abstract_UpdateRecord);
             // 
             // Field_AsIs
             // 
@@ -239,7 +239,7 @@ namespace ZalveRo
             this.Field_AsIs.TabIndex = 25;
             this.Field_AsIs.Tag = "As Is";
             this.AABBABBA456.SetToolTip(this.Field_AsIs, "Is this an As-Is (current state) use case?");
-            this.Field_AsIs.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_AsIs_UpdateRecord);
+            this.Field_AsIs.UpdateRecord += new Field.BABBBBAA4674(this.Field_AsIs_UpdateRecord);
             // 
             // Field_ToBe
             // 
@@ -249,7 +249,7 @@ namespace ZalveRo
             this.Field_ToBe.TabIndex = 26;
             this.Field_ToBe.Tag = "To Be";
             this.AABBABBA456.SetToolTip(this.Field_ToBe, "Is this a To Be (future state) use case?");
-            this.Field_ToBe.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_ToBe_UpdateRecord);
+            this.Field_ToBe.UpdateRecord += new Field.BABBBBAA4674(this.Field_ToBe_UpdateRecord);
             // 
             // Field_Rank
             // 
@@ -263,7 +263,7 @@ namespace ZalveRo
             this.Field_Rank.TabIndex = 27;
             this.Field_Rank.Tag = "Rank";
             this.AABBABBA456.SetToolTip(this.Field_Rank, "Ranking for this use case");
-            this.Field_Rank.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_Rank_UpdateRecord);
+            this.Field_Rank.UpdateRecord += new Field.BABBBBAA4674(this.Field_Rank_UpdateRecord);
             // 
             // theTabControl
             // 
@@ -292,7 +292,7 @@ namespace ZalveRo
             this.Field_AlternateFlow01.Size = new System.Drawing.Size(284, 185);
             this.Field_AlternateFlow01.TabIndex = 0;
             this.Field_AlternateFlow01.Tag = "Alternate Flow 1";
-            this.Field_AlternateFlow01.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_AlternateFlow01_UpdateRecord);
+            this.Field_AlternateFlow01.UpdateRecord += new Field.BABBBBAA4674(this.Field_AlternateFlow01_UpdateRecord);
             // 
             // Field_AlternateFlow03
             // 
@@ -302,7 +302,7 @@ namespace ZalveRo
             this.Field_AlternateFlow03.Size = new System.Drawing.Size(284, 185);
             this.Field_AlternateFlow03.TabIndex = 0;
             this.Field_AlternateFlow03.Tag = "Alternate Flow 3";
-            this.Field_AlternateFlow03.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_AlternateFlow03_UpdateRecord);
+            this.Field_AlternateFlow03.UpdateRecord += new Field.BABBBBAA4674(this.Field_AlternateFlow03_UpdateRecord);
             // 
             // Field_AlternateFlow02
             // 
@@ -312,7 +312,7 @@ namespace ZalveRo
             this.Field_AlternateFlow02.Size = new System.Drawing.Size(284, 185);
             this.Field_AlternateFlow02.TabIndex = 0;
             this.Field_AlternateFlow02.Tag = "Alternate Flow 2";
-            this.Field_AlternateFlow02.BABBBBBB4671 += new Field.BABBBBAA4674(this.Field_AlternateFlow02_UpdateRecord);
+            this.Field_AlternateFlow02.UpdateRecord += new Field.BABBBBAA4674(this.Field_AlternateFlow02_UpdateRecord);
             // 
             // theExtrasPage
             // 

@@ -20,7 +20,7 @@ namespace ZalveRo.Tests.Base
             {
                 SetTableName("tItem");
                 Controls.Add(Field_Deleted);
-                Field_Deleted.BABBBBBB4671 += new Field.BABBBBAA4674(Field_Deleted_UpdateRecord);
+                Field_Deleted.UpdateRecord += new Field.BABBBBAA4674(Field_Deleted_UpdateRecord);
             }
 
             public void LoadRecord(int inItemID, bool inDeleted)

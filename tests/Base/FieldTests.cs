@@ -21,7 +21,7 @@ namespace ZalveRo.Tests.Base
                 object reportedBy = null;
                 string reported = null;
                 int reports = 0;
-                field.BABBBBBB4671 += (sender, inMessage, e) => { reportedBy = sender; reported = inMessage; reports++; };
+                field.UpdateRecord += (sender, inMessage, e) => { reportedBy = sender; reported = inMessage; reports++; };
 
                 // Loading the record sets the value an edit is compared with.
                 field.ABBBABBB1927(false, true);

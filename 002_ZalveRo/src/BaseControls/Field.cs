@@ -7,7 +7,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Base of the fields of a field set: one value of one column, edited in a control of the
 	/// derived class, with the column's caption as a link label. An edit is reported through the
-	/// UpdateRecord event BABBBBBB4671 with the new value as text; every change of the shown value
+	/// UpdateRecord event UpdateRecord with the new value as text; every change of the shown value
 	/// through ChangedValue BABBBBBA4672.
 	/// </summary>
 	public class Field : ZalveRo.BaseControls.ABAABABB435
@@ -26,7 +26,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Raised when the user has changed the value (UpdateRecord).
 		/// </summary>
-		public event BABBBBAA4674 BABBBBBB4671;
+		public event BABBBBAA4674 UpdateRecord;
 
 		/// <summary>
 		/// Raised whenever the shown value changes, loading included (ChangedValue).
@@ -108,9 +108,9 @@ namespace ZalveRo
 		/// </summary>
 		protected virtual void OnUpdateRecord(object sender, string inMessage, EventArgs e)
 		{
-			if (BABBBBBB4671 != null)
+			if (UpdateRecord != null)
 			{
-				BABBBBBB4671(sender, inMessage, e);
+				UpdateRecord(sender, inMessage, e);
 			}
 		}
 

@@ -163,7 +163,7 @@ namespace ZalveRo.Control_Related.Abstract
       this.theItemTypeComboBox.Tag = this.BBBABBAA530.GetString("ItemTypeCaption", BBBABABB531);
       AABBABBA456.SetToolTip(this.theItemTypeComboBox, this.BBBABBAA530.GetString("theItemTypeComboBoxTooltip", BBBABABB531));
 
-      this.theItemTypeComboBox.BABBBBBB4671 += new Field.BABBBBAA4674(theItemTypeComboBox_UpdateRecord);
+      this.theItemTypeComboBox.UpdateRecord += new Field.BABBBBAA4674(theItemTypeComboBox_UpdateRecord);
       this.theItemTypeComboBox.BAABABAB7529();
       this.theItemTypeComboBox.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(CommonSelector_SelectInBrowser);
     }
@@ -198,7 +198,7 @@ namespace ZalveRo.Control_Related.Abstract
       this.theStereotypeComboBox.Tag = this.BBBABBAA530.GetString("StereotypeCaption", BBBABABB531);
       AABBABBA456.SetToolTip(this.theStereotypeComboBox, this.BBBABBAA530.GetString("theStereotypeComboBoxTooltip", BBBABABB531));
 
-      this.theStereotypeComboBox.BABBBBBB4671 += new Field.BABBBBAA4674(theStereotypeComboBox_UpdateRecord);
+      this.theStereotypeComboBox.UpdateRecord += new Field.BABBBBAA4674(theStereotypeComboBox_UpdateRecord);
       this.theStereotypeComboBox.BAABABAB7529();
       this.theStereotypeComboBox.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(CommonSelector_SelectInBrowser);
     }
