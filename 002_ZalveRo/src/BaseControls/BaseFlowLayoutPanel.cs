@@ -16,7 +16,7 @@ namespace ZalveRo.BaseControls
         public BaseFlowLayoutPanel()
         {
             InitializeComponent();
-            WeirdSettings();
+            EnableResizeRedraw();
         }
 
         private void InitializeComponent()
@@ -53,7 +53,7 @@ namespace ZalveRo.BaseControls
         }
 
 
-        private void WeirdSettings()
+        private void EnableResizeRedraw()
         {
             this.SetStyle(ControlStyles.ResizeRedraw, true);
         }
