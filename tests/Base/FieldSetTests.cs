@@ -10,7 +10,7 @@ namespace ZalveRo.Tests.Base
     {
         /// <summary>
         /// A field set as the program writes one: a field whose UpdateRecord goes to UpdateField
-        /// (UpdateField) with the field's column.
+        /// with the field's column.
         /// </summary>
         private class OptionsFieldSet : BAAABBAA1906
         {

@@ -7,7 +7,7 @@ namespace ZalveRo
 	/// <summary>
 	/// Base of the fields of a field set: one value of one column, edited in a control of the
 	/// derived class, with the column's caption as a link label. An edit is reported through the
-	/// UpdateRecord event UpdateRecord with the new value as text; every change of the shown value
+	/// UpdateRecord event with the new value as text; every change of the shown value
 	/// through ChangedValue BABBBBBA4672.
 	/// </summary>
 	public class Field : ZalveRo.BaseControls.ABAABABB435
