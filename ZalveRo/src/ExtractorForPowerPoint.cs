@@ -36,7 +36,7 @@ namespace ZalveRo
         public ExtractorForPowerPoint(System.Configuration.AppSettingsReader inConfigurationAppSettings, ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
         {
             BBBABBAB529 = inConfigurationAppSettings;
-            BBBABBAA530 = inResourceManager;
+            theResources = inResourceManager;
             BBBABABB531 = inCultureInfo;
 
             InitializeComponent();
@@ -44,7 +44,7 @@ namespace ZalveRo
             // Created in code rather than in the designer, so its layout is set between
             // SuspendLayout and ResumeLayout below.
             theSenderControls = new SenderControlsForMicrosoftPowerPoint(BBBABBAB529,
-                                                                    BBBABBAA530,
+                                                                    theResources,
                                                                     BBBABABB531);
 
             this.SuspendLayout();

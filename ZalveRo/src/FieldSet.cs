@@ -99,7 +99,7 @@ namespace ZalveRo
 		public void SetResources(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
 			// Both values are stored as given; null is not rejected here.
-			BBBABBAA530 = inResourceManager;
+			theResources = inResourceManager;
 			BBBABABB531 = inCultureInfo;
 		}
 	}

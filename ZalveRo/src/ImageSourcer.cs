@@ -139,19 +139,19 @@ namespace ZalveRo
 
         public ImageSourcer(ResourceManager inResourceManager, CultureInfo inCultureInfo, string inGraphicLocation)
         {
-            this.BBBABBAA530 = inResourceManager;
+            this.theResources = inResourceManager;
             this.BBBABABB531 = inCultureInfo;
             theGraphicLocation = inGraphicLocation;
-            theImageFunctions = new ZalveRo.Utility.ImageFunctions(BBBABBAA530, BBBABABB531, theGraphicLocation);
+            theImageFunctions = new ZalveRo.Utility.ImageFunctions(theResources, BBBABABB531, theGraphicLocation);
 
-            theFromClipboardString = BBBABBAA530.GetString("FromClipboardString", BBBABABB531);
-            theFromDesktopString = BBBABBAA530.GetString("FromDesktopString", BBBABABB531);
-            theFromImageFileString = BBBABBAA530.GetString("FromImageFileString", BBBABABB531);
-            theFromLastSelectionString = BBBABBAA530.GetString("FromLastSelectionString", BBBABABB531);
-            theSelectedPortionSavedAsString = BBBABBAA530.GetString("SelectedPortionSavedAsString", BBBABABB531);
-            theGraphicsFileLocationWarningString = BBBABBAA530.GetString("GraphicsFileLocationWarningString", BBBABABB531);
-            theUnableToCreateImageString = BBBABBAA530.GetString("UnableToCreateImageString", BBBABABB531);
-            theClipboardWithoutGraphicString = BBBABBAA530.GetString("ClipboardWithoutGraphicString", BBBABABB531);
+            theFromClipboardString = theResources.GetString("FromClipboardString", BBBABABB531);
+            theFromDesktopString = theResources.GetString("FromDesktopString", BBBABABB531);
+            theFromImageFileString = theResources.GetString("FromImageFileString", BBBABABB531);
+            theFromLastSelectionString = theResources.GetString("FromLastSelectionString", BBBABABB531);
+            theSelectedPortionSavedAsString = theResources.GetString("SelectedPortionSavedAsString", BBBABABB531);
+            theGraphicsFileLocationWarningString = theResources.GetString("GraphicsFileLocationWarningString", BBBABABB531);
+            theUnableToCreateImageString = theResources.GetString("UnableToCreateImageString", BBBABABB531);
+            theClipboardWithoutGraphicString = theResources.GetString("ClipboardWithoutGraphicString", BBBABABB531);
 
             // This call is required by the Windows Form Designer.
             InitializeComponent();
@@ -322,15 +322,15 @@ namespace ZalveRo
             this.theCreateImageMenuItem});
 
             this.theSourceFromClipboardMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.V;
-            this.theSourceFromClipboardMenuItem.Text = BBBABBAA530.GetString("theSourceFromClipboardMenuItemText", BBBABABB531);
+            this.theSourceFromClipboardMenuItem.Text = theResources.GetString("theSourceFromClipboardMenuItemText", BBBABABB531);
             this.theSourceFromClipboardMenuItem.Click += new System.EventHandler(this.theSourceFromClipboardMenuItem_Click);
 
             this.theSourceFromDesktopMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.D;
-            this.theSourceFromDesktopMenuItem.Text = BBBABBAA530.GetString("theSourceFromDesktopMenuItemText", BBBABABB531);
+            this.theSourceFromDesktopMenuItem.Text = theResources.GetString("theSourceFromDesktopMenuItemText", BBBABABB531);
             this.theSourceFromDesktopMenuItem.Click += new System.EventHandler(this.theSourceFromDesktopMenuItem_Click);
 
             this.theCreateImageMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Insert;
-            this.theCreateImageMenuItem.Text = BBBABBAA530.GetString("theCreateImageMenuItemText", BBBABABB531);
+            this.theCreateImageMenuItem.Text = theResources.GetString("theCreateImageMenuItemText", BBBABABB531);
             this.theCreateImageMenuItem.Enabled = theWhiteboardIsActive;
             this.theCreateImageMenuItem.Click += new System.EventHandler(this.theCreateImageMenuItem_Click);
         }
@@ -351,14 +351,14 @@ namespace ZalveRo
             this.theCreateButton.Size = new System.Drawing.Size(506, 28);
             this.theCreateButton.TabIndex = 5;
             this.theCreateButton.fgColorA = System.Drawing.SystemColors.ControlText;
-            this.theCreateButton.Text = BBBABBAA530.GetString("theCreateButtonText", BBBABABB531);
+            this.theCreateButton.Text = theResources.GetString("theCreateButtonText", BBBABABB531);
             this.theCreateButton.bgColorA = System.Drawing.Color.LightGreen;
             this.theCreateButton.bgColorB = System.Drawing.Color.DarkGreen;
             this.theCreateButton.bgColorP = System.Drawing.Color.Ivory;
             this.theCreateButton.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.theCreateButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.theCreateButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            AABBABBA456.SetToolTip(this.theCreateButton, BBBABBAA530.GetString("theCreateButtonTooltip", BBBABABB531));
+            AABBABBA456.SetToolTip(this.theCreateButton, theResources.GetString("theCreateButtonTooltip", BBBABABB531));
             this.theCreateButton.Click += new System.EventHandler(this.theCreateButton_Click);
         }
 
@@ -374,7 +374,7 @@ namespace ZalveRo
             this.theClearButton.Size = new System.Drawing.Size(88, 28);
             this.theClearButton.fgColorA = System.Drawing.SystemColors.ControlText;
             this.theClearButton.TabIndex = 6;
-            this.theClearButton.Text = BBBABBAA530.GetString("theClearButtonText", BBBABABB531);
+            this.theClearButton.Text = theResources.GetString("theClearButtonText", BBBABABB531);
             this.theClearButton.bgColorA = System.Drawing.Color.Pink;
             this.theClearButton.bgColorB = System.Drawing.Color.DarkRed;
             this.theClearButton.bgColorP = System.Drawing.Color.Ivory;
@@ -382,7 +382,7 @@ namespace ZalveRo
             this.theClearButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.theClearButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.theClearButton.Enabled = true;
-            AABBABBA456.SetToolTip(this.theClearButton, BBBABBAA530.GetString("theClearButtonTooltip", BBBABABB531));
+            AABBABBA456.SetToolTip(this.theClearButton, theResources.GetString("theClearButtonTooltip", BBBABABB531));
             this.theClearButton.Click += new System.EventHandler(this.theClearButton_Click);
         }
 
@@ -400,9 +400,9 @@ namespace ZalveRo
             this.theHideZalveRoCheckBox.Name = "theHideZalveRoCheckBox";
             this.theHideZalveRoCheckBox.Size = new System.Drawing.Size(100, 30);
             this.theHideZalveRoCheckBox.TabIndex = 2;
-            this.theHideZalveRoCheckBox.Text = BBBABBAA530.GetString("theHideZalveRoCheckBoxText", BBBABABB531);
+            this.theHideZalveRoCheckBox.Text = theResources.GetString("theHideZalveRoCheckBoxText", BBBABABB531);
             this.theHideZalveRoCheckBox.CheckStateChanged += new System.EventHandler(this.theHideZalveRoCheckBox_CheckStateChanged);
-            AABBABBA456.SetToolTip(this.theHideZalveRoCheckBox, BBBABBAA530.GetString("theHideZalveRoCheckBoxToolTip", BBBABABB531));
+            AABBABBA456.SetToolTip(this.theHideZalveRoCheckBox, theResources.GetString("theHideZalveRoCheckBoxToolTip", BBBABABB531));
         }
 
         private void theHideZalveRoCheckBox_CheckStateChanged(object sender, System.EventArgs e)
@@ -426,7 +426,7 @@ namespace ZalveRo
             theGroupBox.Size = new System.Drawing.Size(520, 52);
             theGroupBox.TabIndex = 0;
             theGroupBox.TabStop = false;
-            theGroupBox.Text = BBBABBAA530.GetString("theSourceGroupBoxText", BBBABABB531);
+            theGroupBox.Text = theResources.GetString("theSourceGroupBoxText", BBBABABB531);
             theGroupBox.ForeColor = System.Drawing.Color.White;
             this.theSourceGroupBox.Controls.Add(this.theSourceFromButton);
             this.theSourceGroupBox.Controls.Add(this.theSourceFromComboBox);
@@ -445,7 +445,7 @@ namespace ZalveRo
             this.theSourceFromButton.Size = new System.Drawing.Size(150, 32);
             this.theSourceFromButton.TabIndex = 5;
             this.theSourceFromButton.fgColorA = System.Drawing.SystemColors.ControlText;
-            this.theSourceFromButton.Text = BBBABBAA530.GetString("theSourceFromButtonText", BBBABABB531);
+            this.theSourceFromButton.Text = theResources.GetString("theSourceFromButtonText", BBBABABB531);
             this.theSourceFromButton.AutoSize = true;
             this.theSourceFromButton.bgColorA = System.Drawing.Color.Pink;
             this.theSourceFromButton.bgColorB = System.Drawing.Color.DarkRed;
@@ -492,7 +492,7 @@ namespace ZalveRo
             theGroupBox.Size = new System.Drawing.Size(520, 48);
             theGroupBox.TabIndex = 3;
             theGroupBox.TabStop = false;
-            theGroupBox.Text = BBBABBAA530.GetString("theCreateGroupBoxText", BBBABABB531);
+            theGroupBox.Text = theResources.GetString("theCreateGroupBoxText", BBBABABB531);
             theGroupBox.ForeColor = System.Drawing.Color.White;
             // The create box and the tab control stay hidden until the first image is loaded.
             theGroupBox.Visible = false;
@@ -536,8 +536,8 @@ namespace ZalveRo
             this.theSourceImagePage.Name = "theSourceImagePage";
             this.theSourceImagePage.Size = new System.Drawing.Size(496, 286);
             this.theSourceImagePage.TabIndex = 0;
-            this.theSourceImagePage.Text = BBBABBAA530.GetString("theSourceImagePageText", BBBABABB531);
-            AABBABBA456.SetToolTip(this.theSourceImagePage, BBBABBAA530.GetString("theSourceImagePageTextTooltip", BBBABABB531));
+            this.theSourceImagePage.Text = theResources.GetString("theSourceImagePageText", BBBABABB531);
+            AABBABBA456.SetToolTip(this.theSourceImagePage, theResources.GetString("theSourceImagePageTextTooltip", BBBABABB531));
             theSourceImagePage.Controls.Add(theVerticalScrollBar);
             theSourceImagePage.Controls.Add(theHorizontalScrollBar);
             theSourceImagePage.Controls.Add(theImageSelector);
@@ -593,7 +593,7 @@ namespace ZalveRo
             this.theImageSelector.Name = "theImageSelector";
             this.theImageSelector.Size = new System.Drawing.Size(478, 268);
             this.theImageSelector.TabIndex = 0;
-            AABBABBA456.SetToolTip(this.theImageSelector, BBBABBAA530.GetString("theImageSelectorTooltip", BBBABABB531));
+            AABBABBA456.SetToolTip(this.theImageSelector, theResources.GetString("theImageSelectorTooltip", BBBABABB531));
             theImageSelector.SelectedBitmapEvent += new ImageSelector.SelectedBitmapHandler(this.theImageSelector_SelectedBitmap);
         }
 
@@ -608,8 +608,8 @@ namespace ZalveRo
             this.theCreationImagePage.Name = "theCreationImagePage";
             this.theCreationImagePage.Size = new System.Drawing.Size(496, 286);
             this.theCreationImagePage.TabIndex = 1;
-            this.theCreationImagePage.Text = BBBABBAA530.GetString("theCreationImagePageText", BBBABABB531);
-            AABBABBA456.SetToolTip(this.theCreationImagePage, BBBABBAA530.GetString("theCreationImagePageTextTooltip", BBBABABB531));
+            this.theCreationImagePage.Text = theResources.GetString("theCreationImagePageText", BBBABABB531);
+            AABBABBA456.SetToolTip(this.theCreationImagePage, theResources.GetString("theCreationImagePageTextTooltip", BBBABABB531));
             theCreationImagePage.Click += new System.EventHandler(this.theCreationImagePage_Click);
         }
 
@@ -625,7 +625,7 @@ namespace ZalveRo
             this.theImagePictureBox.Size = new System.Drawing.Size(24, 24);
             this.theImagePictureBox.TabIndex = 21;
             this.theImagePictureBox.TabStop = false;
-            AABBABBA456.SetToolTip(this.theImagePictureBox, BBBABBAA530.GetString("theImagePictureBoxTooltip", BBBABABB531));
+            AABBABBA456.SetToolTip(this.theImagePictureBox, theResources.GetString("theImagePictureBoxTooltip", BBBABABB531));
             this.theImagePictureBox.Visible = false;
             this.theImagePictureBox.DoubleClick += new System.EventHandler(this.theImagePictureBox_DoubleClick);
         }
@@ -645,9 +645,9 @@ namespace ZalveRo
             theGroupBox.Size = new System.Drawing.Size(520, 424);
             theGroupBox.TabIndex = 1;
             theGroupBox.TabStop = false;
-            theGroupBox.Text = BBBABBAA530.GetString("thePortionGroupBoxText", BBBABABB531);
+            theGroupBox.Text = theResources.GetString("thePortionGroupBoxText", BBBABABB531);
             theGroupBox.ForeColor = System.Drawing.Color.White;
-            AABBABBA456.SetToolTip(this.thePortionGroupBox, BBBABBAA530.GetString("thePortionGroupBoxTooltip", BBBABABB531));
+            AABBABBA456.SetToolTip(this.thePortionGroupBox, theResources.GetString("thePortionGroupBoxTooltip", BBBABABB531));
         }
 
         /// <summary>

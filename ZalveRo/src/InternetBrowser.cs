@@ -111,7 +111,7 @@ namespace ZalveRo
             // The settings, resources and culture are kept before anything else, because they
             // are read just below.
             BBBABBAB529 = new System.Configuration.AppSettingsReader();
-            BBBABBAA530 = inResourceManager;
+            theResources = inResourceManager;
             BBBABABB531 = inCultureInfo;
 
             // If the setting is missing or has the wrong type, the evaluation name is used instead
@@ -126,8 +126,8 @@ namespace ZalveRo
                 ZZUserName = "ZalveRo Evaluation";
             }
 
-            ZZIncludeURLQuestionMessage = BBBABBAA530.GetString("IncludeURLQuestionMessage", BBBABABB531);
-            ZZIncludeURLQuestionCaption = BBBABBAA530.GetString("IncludeURLQuestionCaption", BBBABABB531);
+            ZZIncludeURLQuestionMessage = theResources.GetString("IncludeURLQuestionMessage", BBBABABB531);
+            ZZIncludeURLQuestionCaption = theResources.GetString("IncludeURLQuestionCaption", BBBABABB531);
 
             // The account name forms the second history entry under "documents and settings". An
             // empty name leaves just that folder.
@@ -168,23 +168,23 @@ namespace ZalveRo
             // show the browser's context menu.
             ZZDisplayContextMenuToolStripMenuItem.ShortcutKeys = Keys.F9;
             ZZDisplayContextMenuToolStripMenuItem.ShowShortcutKeys = true ;
-            ZZDisplayContextMenuToolStripMenuItem.Text = BBBABBAA530.GetString("DCM_theDisplayContextMenuItemText", BBBABABB531);
+            ZZDisplayContextMenuToolStripMenuItem.Text = theResources.GetString("DCM_theDisplayContextMenuItemText", BBBABABB531);
             ZZDisplayContextMenuToolStripMenuItem.Visible = false;
             ZZDisplayContextMenuToolStripMenuItem.Click += new System.EventHandler(theDisplayIBContextMenuItem_Click);
             
             //Menu Related:
-            theZalveRoToolStripMenuItem.Text= BBBABBAA530.GetString("MenuItemCaptionZalveRoThis", BBBABABB531);
-            theZalveRoSiteToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionZalveRoSiteThis", BBBABABB531);
-            theZalveRoWikiToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionZalveRoWikiThis", BBBABABB531);
-            theAmazoncomToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionAmazonThis", BBBABABB531);
-            ContextMenuebayToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionEbayThis", BBBABABB531);
-            thegoogleToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionGoogleThis", BBBABABB531);
-            theMSNToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionMSNThis", BBBABABB531);
-            theYouTubeToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionYouTubeThis", BBBABABB531);
-            theWikiPediaToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionWikiPediaThis", BBBABABB531);
-            theYahooToolStripMenuItem.Text= BBBABBAA530.GetString("MenuItemCaptionYahooThis", BBBABABB531);
-            thefacebookToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionFaceBookThis", BBBABABB531);
-            theMySpaceToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionMySpaceThis", BBBABABB531);
+            theZalveRoToolStripMenuItem.Text= theResources.GetString("MenuItemCaptionZalveRoThis", BBBABABB531);
+            theZalveRoSiteToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionZalveRoSiteThis", BBBABABB531);
+            theZalveRoWikiToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionZalveRoWikiThis", BBBABABB531);
+            theAmazoncomToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionAmazonThis", BBBABABB531);
+            ContextMenuebayToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionEbayThis", BBBABABB531);
+            thegoogleToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionGoogleThis", BBBABABB531);
+            theMSNToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionMSNThis", BBBABABB531);
+            theYouTubeToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionYouTubeThis", BBBABABB531);
+            theWikiPediaToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionWikiPediaThis", BBBABABB531);
+            theYahooToolStripMenuItem.Text= theResources.GetString("MenuItemCaptionYahooThis", BBBABABB531);
+            thefacebookToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionFaceBookThis", BBBABABB531);
+            theMySpaceToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionMySpaceThis", BBBABABB531);
             ContextMenuSelectedTextToSheetStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
             ContextMenuSelectedTextToSheetStripMenuItem.ImageTransparentColor = Color.Magenta;
 
@@ -198,94 +198,94 @@ namespace ZalveRo
             // Each pre and post string is replaced only when the resource exists. A missing key
             // leaves the empty default, so a search then sends just the cleaned text with no site
             // prefix.
-            if (BBBABBAA530.GetString("GooglePreString", BBBABABB531)!= null)
+            if (theResources.GetString("GooglePreString", BBBABABB531)!= null)
             {
-                ZZGoogleURLPreString = BBBABBAA530.GetString("GooglePreString", BBBABABB531);
+                ZZGoogleURLPreString = theResources.GetString("GooglePreString", BBBABABB531);
             }
-            if (BBBABBAA530.GetString("GooglePostString", BBBABABB531) != null)
+            if (theResources.GetString("GooglePostString", BBBABABB531) != null)
             {
-                ZZGoogleURLPostString = BBBABBAA530.GetString("GooglePostString", BBBABABB531);
+                ZZGoogleURLPostString = theResources.GetString("GooglePostString", BBBABABB531);
             }
-            if (BBBABBAA530.GetString("ebayPreString", BBBABABB531) != null)
+            if (theResources.GetString("ebayPreString", BBBABABB531) != null)
             {
-                ZZebayURLPreString = BBBABBAA530.GetString("ebayPreString", BBBABABB531);
+                ZZebayURLPreString = theResources.GetString("ebayPreString", BBBABABB531);
             }
-            if (BBBABBAA530.GetString("ebayPostString", BBBABABB531) != null)
+            if (theResources.GetString("ebayPostString", BBBABABB531) != null)
             {
-                ZZebayURLPostString = BBBABBAA530.GetString("ebayPostString", BBBABABB531);
+                ZZebayURLPostString = theResources.GetString("ebayPostString", BBBABABB531);
             }
             
-            if (BBBABBAA530.GetString("ZalveRoWikiPreString", BBBABABB531) != null)
+            if (theResources.GetString("ZalveRoWikiPreString", BBBABABB531) != null)
             {
-                ZZZalveRoWikiURLPreString = BBBABBAA530.GetString("ZalveRoWikiPreString", BBBABABB531);
+                ZZZalveRoWikiURLPreString = theResources.GetString("ZalveRoWikiPreString", BBBABABB531);
             }
-            if (BBBABBAA530.GetString("ZalveRoWikiPostString", BBBABABB531) != null)
+            if (theResources.GetString("ZalveRoWikiPostString", BBBABABB531) != null)
             {
-                ZZZalveRoWikiURLPostString = BBBABBAA530.GetString("ZalveRoWikiPostString", BBBABABB531);
+                ZZZalveRoWikiURLPostString = theResources.GetString("ZalveRoWikiPostString", BBBABABB531);
             }
-            if (BBBABBAA530.GetString("ZalveRoSitePreString", BBBABABB531) != null)
+            if (theResources.GetString("ZalveRoSitePreString", BBBABABB531) != null)
             {
-                ZZZalveRoURLPreString = BBBABBAA530.GetString("ZalveRoSitePreString", BBBABABB531);
+                ZZZalveRoURLPreString = theResources.GetString("ZalveRoSitePreString", BBBABABB531);
             }
-            if (BBBABBAA530.GetString("ZalveRoSitePostString", BBBABABB531) != null)
+            if (theResources.GetString("ZalveRoSitePostString", BBBABABB531) != null)
             {
-                ZZZalveRoURLPostString = BBBABBAA530.GetString("ZalveRoSitePostString", BBBABABB531);
+                ZZZalveRoURLPostString = theResources.GetString("ZalveRoSitePostString", BBBABABB531);
             }
-            if (BBBABBAA530.GetString("AmazonPreString", BBBABABB531) != null)
+            if (theResources.GetString("AmazonPreString", BBBABABB531) != null)
             {
-                ZZAmazonURLPreString = BBBABBAA530.GetString("AmazonPreString", BBBABABB531);
+                ZZAmazonURLPreString = theResources.GetString("AmazonPreString", BBBABABB531);
             }
-            if (BBBABBAA530.GetString("AmazonPostString", BBBABABB531) != null)
+            if (theResources.GetString("AmazonPostString", BBBABABB531) != null)
             {
-                ZZAmazonURLPostString = BBBABBAA530.GetString("AmazonPostString", BBBABABB531);
+                ZZAmazonURLPostString = theResources.GetString("AmazonPostString", BBBABABB531);
             }
-            if (BBBABBAA530.GetString("YahooPreString", BBBABABB531) != null)
+            if (theResources.GetString("YahooPreString", BBBABABB531) != null)
             {
-                ZZYahooURLPreString = BBBABBAA530.GetString("YahooPreString", BBBABABB531);
+                ZZYahooURLPreString = theResources.GetString("YahooPreString", BBBABABB531);
             }
-            if (BBBABBAA530.GetString("YahooPostString", BBBABABB531) != null)
+            if (theResources.GetString("YahooPostString", BBBABABB531) != null)
             {
-                ZZYahooURLPostString = BBBABBAA530.GetString("YahooPostString", BBBABABB531);
+                ZZYahooURLPostString = theResources.GetString("YahooPostString", BBBABABB531);
             }
-            if (BBBABBAA530.GetString("MSNPreString", BBBABABB531) != null)
+            if (theResources.GetString("MSNPreString", BBBABABB531) != null)
             {
-                ZZMSNURLPreString = BBBABBAA530.GetString("MSNPreString", BBBABABB531);
+                ZZMSNURLPreString = theResources.GetString("MSNPreString", BBBABABB531);
             }
-            if (BBBABBAA530.GetString("MSNPostString", BBBABABB531) != null)
+            if (theResources.GetString("MSNPostString", BBBABABB531) != null)
             {
-                ZZMSNURLPostString = BBBABBAA530.GetString("MSNPostString", BBBABABB531);
+                ZZMSNURLPostString = theResources.GetString("MSNPostString", BBBABABB531);
             }
-            if (BBBABBAA530.GetString("YouTubePreString", BBBABABB531) != null)
+            if (theResources.GetString("YouTubePreString", BBBABABB531) != null)
             {
-                ZZYouTubeURLPreString = BBBABBAA530.GetString("YouTubePreString", BBBABABB531);
+                ZZYouTubeURLPreString = theResources.GetString("YouTubePreString", BBBABABB531);
             }
-            if (BBBABBAA530.GetString("YouTubePostString", BBBABABB531) != null)
+            if (theResources.GetString("YouTubePostString", BBBABABB531) != null)
             {
-                ZZYouTubeURLPostString = BBBABBAA530.GetString("YouTubePostString", BBBABABB531);
+                ZZYouTubeURLPostString = theResources.GetString("YouTubePostString", BBBABABB531);
             }
-            if (BBBABBAA530.GetString("WikiPediaPreString", BBBABABB531) != null)
+            if (theResources.GetString("WikiPediaPreString", BBBABABB531) != null)
             {
-                ZZWikiPediaURLPreString = BBBABBAA530.GetString("WikiPediaPreString", BBBABABB531);
+                ZZWikiPediaURLPreString = theResources.GetString("WikiPediaPreString", BBBABABB531);
             }
-            if (BBBABBAA530.GetString("WikiPediaPostString", BBBABABB531) != null)
+            if (theResources.GetString("WikiPediaPostString", BBBABABB531) != null)
             {
-                ZZWikiPediaURLPostString = BBBABBAA530.GetString("WikiPediaPostString", BBBABABB531);
+                ZZWikiPediaURLPostString = theResources.GetString("WikiPediaPostString", BBBABABB531);
             }
-            if (BBBABBAA530.GetString("FaceBookPreString", BBBABABB531) != null)
+            if (theResources.GetString("FaceBookPreString", BBBABABB531) != null)
             {
-                ZZFaceBookURLPreString = BBBABBAA530.GetString("FaceBookPreString", BBBABABB531);
+                ZZFaceBookURLPreString = theResources.GetString("FaceBookPreString", BBBABABB531);
             }
-            if (BBBABBAA530.GetString("FaceBookPostString", BBBABABB531) != null)
+            if (theResources.GetString("FaceBookPostString", BBBABABB531) != null)
             {
-                ZZFaceBookURLPostString = BBBABBAA530.GetString("FaceBookPostString", BBBABABB531);
+                ZZFaceBookURLPostString = theResources.GetString("FaceBookPostString", BBBABABB531);
             }
-            if (BBBABBAA530.GetString("MySpacePreString", BBBABABB531) != null)
+            if (theResources.GetString("MySpacePreString", BBBABABB531) != null)
             {
-                ZZMySpaceURLPreString = BBBABBAA530.GetString("MySpacePreString", BBBABABB531);
+                ZZMySpaceURLPreString = theResources.GetString("MySpacePreString", BBBABABB531);
             }
-            if (BBBABBAA530.GetString("MySpacePostString", BBBABABB531) != null)
+            if (theResources.GetString("MySpacePostString", BBBABABB531) != null)
             {
-                ZZMySpaceURLPostString = BBBABBAA530.GetString("MySpacePostString", BBBABABB531);
+                ZZMySpaceURLPostString = theResources.GetString("MySpacePostString", BBBABABB531);
             }
 
             ZZhomeToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_HelperHome.bmp");
@@ -300,7 +300,7 @@ namespace ZalveRo
             ZZstopToolStripButton.ImageTransparentColor = Color.Magenta;
 
             thePresentToolBarButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Present.bmp");
-            thePresentToolBarButton.ToolTipText = BBBABBAA530.GetString("DT_thePresentToolBarButtonToolTipText", BBBABABB531);
+            thePresentToolBarButton.ToolTipText = theResources.GetString("DT_thePresentToolBarButtonToolTipText", BBBABABB531);
             thePresentToolBarButton.ImageTransparentColor = Color.Magenta;
             
             // A checked toggle means the program's own right-click menu is in use. The browser's

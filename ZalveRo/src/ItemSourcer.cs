@@ -22,7 +22,7 @@ namespace ZalveRo
 		
 		public ItemSourcer(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
-            BBBABBAA530 = inResourceManager;
+            theResources = inResourceManager;
             BBBABABB531 = inCultureInfo;
 
             //
@@ -30,12 +30,12 @@ namespace ZalveRo
             //
             InitializeComponent();
 
-            theItemSourcerTop = new ItemSourcerTop(BBBABBAA530, BBBABABB531);
+            theItemSourcerTop = new ItemSourcerTop(theResources, BBBABABB531);
             theItemSourcerTop.ABAAAAAB445 = System.Drawing.Color.White;
             theItemSourcerTop.ABAAAAAA446 = System.Drawing.Color.SandyBrown;
             theItemSourcerTop.AABBBBBB447 = 0.0f;
 
-            theItemSourcerBottom = new ABABBBAA5282(BBBABBAA530, BBBABABB531);
+            theItemSourcerBottom = new ABABBBAA5282(theResources, BBBABABB531);
             theItemSourcerBottom.ABAAAAAB445 = System.Drawing.Color.White;
             theItemSourcerBottom.ABAAAAAA446 = System.Drawing.Color.SandyBrown;
             theItemSourcerBottom.AABBBBBB447 = 0.0f;
@@ -176,7 +176,7 @@ namespace ZalveRo
             this.theSplitter.Size = new System.Drawing.Size(416, 8);
             this.theSplitter.TabIndex = 4;
             this.theSplitter.TabStop = false;
-			this.AABBABBA456.SetToolTip(theSplitter, BBBABBAA530.GetString("ItemSourcerSplitterTooltip", BBBABABB531));
+			this.AABBABBA456.SetToolTip(theSplitter, theResources.GetString("ItemSourcerSplitterTooltip", BBBABABB531));
         }
         /// <summary>
         /// Intentionally empty; Sourcer.SetFocusTo calls it for the item tab and nothing receives

@@ -35,7 +35,7 @@ namespace ZalveRo
 		public ItemSourcerTop(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
 
-			BBBABBAA530 = inResourceManager;
+			theResources = inResourceManager;
 			BBBABABB531 = inCultureInfo;
 
 			InitializeComponent();
@@ -116,7 +116,7 @@ namespace ZalveRo
 						// The button text is reloaded from resources before each replacement,
 						// because after one replacement the "[XX]" marker is gone and a later type
 						// change would otherwise leave the old name in place.
-						theCreateItemButton.Text = BBBABBAA530.GetString("CreateItemButtonText", BBBABABB531);
+						theCreateItemButton.Text = theResources.GetString("CreateItemButtonText", BBBABABB531);
 						theCreateItemButton.Text = theCreateItemButton.Text.Replace("[XX]", theCommonSelector.GetCurrentItemTypeText());
 					}
 					break;
@@ -177,8 +177,8 @@ namespace ZalveRo
 			thePlaceCheckBox.Name = "thePlaceCheckBox";
 			thePlaceCheckBox.Size = new System.Drawing.Size(200, 24);
 			thePlaceCheckBox.TabIndex = 0;
-			thePlaceCheckBox.Text = BBBABBAA530.GetString("Place", BBBABABB531);
-			AABBABBA456.SetToolTip(thePlaceCheckBox, BBBABBAA530.GetString("PlaceToolTipText", BBBABABB531));
+			thePlaceCheckBox.Text = theResources.GetString("Place", BBBABABB531);
+			AABBABBA456.SetToolTip(thePlaceCheckBox, theResources.GetString("PlaceToolTipText", BBBABABB531));
 			thePlaceCheckBox.TextAlign = ContentAlignment.MiddleRight;
 			thePlaceCheckBox.Checked = true;
 			thePlaceCheckBox.CheckedChanged += new System.EventHandler(thePlaceCheckBox_CheckedChanged);
@@ -189,7 +189,7 @@ namespace ZalveRo
 			// 
 			// theCommonSelector
 			// 
-			theCommonSelector = new ItemTypeSelectorCombo(BBBABBAA530, BBBABABB531, ConsumerType.ItemSourcer, false);
+			theCommonSelector = new ItemTypeSelectorCombo(theResources, BBBABABB531, ConsumerType.ItemSourcer, false);
 			theCommonSelector.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
 			theCommonSelector.Location = new System.Drawing.Point(8, 8);
 			theCommonSelector.Name = "theCommonSelector";
@@ -227,7 +227,7 @@ namespace ZalveRo
 			theHandEnterGroupBox.Size = new System.Drawing.Size(264, 208);
 			theHandEnterGroupBox.TabIndex = 4;
 			theHandEnterGroupBox.TabStop = false;
-			theHandEnterGroupBox.Text = BBBABBAA530.GetString("HandEnterGroupBoxText", BBBABABB531);
+			theHandEnterGroupBox.Text = theResources.GetString("HandEnterGroupBoxText", BBBABABB531);
 			theHandEnterGroupBox.StartColor = System.Drawing.Color.White;
 			theHandEnterGroupBox.EndColor = System.Drawing.Color.SandyBrown;
 			theHandEnterGroupBox.GradientAngle = 0f;
@@ -524,7 +524,7 @@ namespace ZalveRo
 			// 
 			// theItemTypeMenuPicker
 			// 
-			theItemTypeMenuPicker = new theToolBox(BBBABBAA530, BBBABABB531, CommandType.ItemSourcerSetItemType);
+			theItemTypeMenuPicker = new theToolBox(theResources, BBBABABB531, CommandType.ItemSourcerSetItemType);
 			theItemTypeMenuPicker.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
 			theItemTypeMenuPicker.Location = new System.Drawing.Point(248, 8);
 			theItemTypeMenuPicker.Name = "theItemTypeMenuPicker";
@@ -556,8 +556,8 @@ namespace ZalveRo
 			theCreateItemButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			theCreateItemButton.TextImageRelation =  TextImageRelation.ImageBeforeText;
 			// Holds the "[XX]" marker that PerformCommand replaces with the chosen item type name.
-			theCreateItemButton.Text = BBBABBAA530.GetString("CreateItemButtonText", BBBABABB531);
-			AABBABBA456.SetToolTip(theCreateItemButton, this.BBBABBAA530.GetString("CreateItemButtonToolTipText", this.BBBABABB531));
+			theCreateItemButton.Text = theResources.GetString("CreateItemButtonText", BBBABABB531);
+			AABBABBA456.SetToolTip(theCreateItemButton, this.theResources.GetString("CreateItemButtonToolTipText", this.BBBABABB531));
 			theCreateItemButton.Click += new System.EventHandler(theCreateItemButton_Click);
 		}
 	}

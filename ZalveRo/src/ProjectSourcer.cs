@@ -12,7 +12,7 @@ namespace ZalveRo
 
         public ProjectSourcer(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
         {
-            BBBABBAA530 = inResourceManager;
+            theResources = inResourceManager;
             BBBABABB531 = inCultureInfo;
             InitializeComponent();
         }

@@ -25,13 +25,13 @@ namespace ZalveRo {
 		private System.ComponentModel.IContainer components = null;
 
 		public ReferenceSourcer(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo) {
-			BBBABBAA530 = inResourceManager;
+			theResources = inResourceManager;
 			BBBABABB531 = inCultureInfo;
 			InitializeComponent();
 			// Resource strings replace the English defaults, so the lookup needs the resource
 			// manager and culture set just above.
-			theClearAllReferencesMessage = BBBABBAA530.GetString("ClearAllReferencesMessage", BBBABABB531);
-			theClearAllReferencesCaption = BBBABBAA530.GetString("ClearAllReferencesMessageCaption", BBBABABB531);
+			theClearAllReferencesMessage = theResources.GetString("ClearAllReferencesMessage", BBBABABB531);
+			theClearAllReferencesCaption = theResources.GetString("ClearAllReferencesMessageCaption", BBBABABB531);
 			this.SuspendLayout();
 			InitializeDataBinding();
 			this.AutoScroll = true;

@@ -12,7 +12,7 @@ namespace ZalveRo
 		{
 			// Resources are initialised before the components so they are already in place when
 			// the components are built.
-			BBBABBAA530 = inResourceManager;
+			theResources = inResourceManager;
 			BBBABABB531 = inCultureInfo;
 			InitializeComponent();
 		}

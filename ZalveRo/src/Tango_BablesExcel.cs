@@ -20,14 +20,14 @@ namespace ZalveRo
 
 		public Tango_BablesExcel(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
-			BBBABBAA530 = inResourceManager;
+			theResources = inResourceManager;
 			BBBABABB531 = inCultureInfo;
 
 			// Empty here, so the sender panel is created after it; no SuspendLayout comes before
 			// the ResumeLayout call below.
 			InitializeComponent();
 
-			theSenderControls = new SenderExcelPanel(this.BBBABBAA530, this.BBBABABB531);
+			theSenderControls = new SenderExcelPanel(this.theResources, this.BBBABABB531);
 			theSenderControls.Dock = DockStyle.Fill;
 			theSenderControls.Location = new System.Drawing.Point(0, 0);
 			theSenderControls.Name = "theSenderControls";

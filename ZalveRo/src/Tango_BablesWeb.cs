@@ -28,7 +28,7 @@ namespace ZalveRo
 			: base()
 		{
 			BBBABBAB529 = inConfigurationAppSettings;
-			BBBABBAA530 = inResourceManager;
+			theResources = inResourceManager;
 			BBBABABB531 = inCultureInfo;
 			GraphicLocation = inGraphicLocation;
 
@@ -40,7 +40,7 @@ namespace ZalveRo
 			// resumes without forcing a layout pass.
 			this.SuspendLayout();
 
-			theSenderControls = new SenderControlsForWeb(BBBABBAB529, this.BBBABBAA530, this.BBBABABB531, inDisplayCompleteMessage);
+			theSenderControls = new SenderControlsForWeb(BBBABBAB529, this.theResources, this.BBBABABB531, inDisplayCompleteMessage);
 			theSenderControls.Dock = DockStyle.Fill;
 			theSenderControls.Location = new System.Drawing.Point(0, 0);
 			theSenderControls.Name = "theSenderControls";
@@ -59,7 +59,7 @@ namespace ZalveRo
 			this.Controls.Add(theSenderControls);
 			theSenderControls.BubbleInstruction += new DataContainerBase.BubbleInstructionHandler(theSenderControls_TangoBubbleInstruction);
 
-			theDriver = new ZalveRo.Control_Related.Driver.Real.BBAAAAAA5950(BBBABBAB529, this.BBBABBAA530, this.BBBABABB531, GraphicLocation, "", inDatabaseType, inConnectionString, inEvaluation);
+			theDriver = new ZalveRo.Control_Related.Driver.Real.BBAAAAAA5950(BBBABBAB529, this.theResources, this.BBBABABB531, GraphicLocation, "", inDatabaseType, inConnectionString, inEvaluation);
 			theDriver.AABBAABB459 += new BaseControls.ABAABABB435.BBBBBBAB513(CommonSendStatusAndProgress);
 			theDriver.AABBABAA458 += new BaseControls.ABAABABB435.BBBBBBBA512(Common_ShowStatusAndProgress);
 			theDriver.AABAABBB471 += new BaseControls.ABAABABB435.BBBBAAAB525(Common_IndicateAction);

@@ -20,14 +20,14 @@ namespace ZalveRo
 		public Tango_BablesWord(AppSettingsReader inConfigurationAppSettings, ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
 			BBBABBAB529 = inConfigurationAppSettings;
-			BBBABBAA530 = inResourceManager;
+			theResources = inResourceManager;
 			BBBABABB531 = inCultureInfo;
 
 			InitializeComponent();
 
 			// Created before SuspendLayout, so only the property settings and handler wiring below
 			// run inside the suspended block.
-			theSenderControls = new SenderControlsForMicrosoftWord(BBBABBAB529, this.BBBABBAA530, this.BBBABABB531);
+			theSenderControls = new SenderControlsForMicrosoftWord(BBBABBAB529, this.theResources, this.BBBABABB531);
 
 			this.SuspendLayout();
 

@@ -165,15 +165,15 @@ namespace ZalveRo
 
         public Tree(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, System.IO.StreamWriter inTestLogStreamWriter)
         {
-            BBBABBAA530 = inResourceManager;
+            theResources = inResourceManager;
             BBBABABB531 = inCultureInfo;
             BBBABABA532 = inTestLogStreamWriter;
 
-            theStereotypeDelimiterLeft = BBBABBAA530.GetString("StereotypeDelimeterCharacterLeft", BBBABABB531);
-            theStereotypeDelimiterRight = BBBABBAA530.GetString("StereotypeDelimeterCharacterRight", BBBABABB531);
+            theStereotypeDelimiterLeft = theResources.GetString("StereotypeDelimeterCharacterLeft", BBBABABB531);
+            theStereotypeDelimiterRight = theResources.GetString("StereotypeDelimeterCharacterRight", BBBABABB531);
 
-            theNewDiagramCaption = BBBABBAA530.GetString("NewDiagram", BBBABABB531);
-            theIncludeNewDiagramCaption = BBBABBAA530.GetString("IncludeNewDiagram", BBBABABB531);
+            theNewDiagramCaption = theResources.GetString("NewDiagram", BBBABABB531);
+            theIncludeNewDiagramCaption = theResources.GetString("IncludeNewDiagram", BBBABABB531);
 
             InitializeComponent();
             SuspendLayout();
@@ -183,7 +183,7 @@ namespace ZalveRo
             //
             this.AABBBABB2755.Click += new System.EventHandler(this.theBrowseNowMenuItem_Click);
             this.AABBBABB2755.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.B;
-            this.AABBBABB2755.Text = BBBABBAA530.GetString("DCM_theBrowseNowMenuItemText", BBBABABB531);
+            this.AABBBABB2755.Text = theResources.GetString("DCM_theBrowseNowMenuItemText", BBBABABB531);
             this.AABBBABB2755.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Browser.bmp");
             this.AABBBABB2755.ImageTransparentColor = System.Drawing.Color.Magenta;
             //
@@ -203,7 +203,7 @@ namespace ZalveRo
             this.theWikiPediaThisToolStripMenuItem,
             this.theYahooThisToolStripMenuItem,
             this.theYouTubeThisToolStripMenuItem});
-            this.AABBBABA2756.Text = BBBABBAA530.GetString("DCM_theSearchForUsingMenuItemText", BBBABABB531);
+            this.AABBBABA2756.Text = theResources.GetString("DCM_theSearchForUsingMenuItemText", BBBABABB531);
             this.AABBBABA2756.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_SearchZalveRo.bmp");
             this.AABBBABA2756.ImageTransparentColor = System.Drawing.Color.Magenta;
             //
@@ -218,7 +218,7 @@ namespace ZalveRo
             this.theSetTargetToolStripMenuItem,
             this.theRelocateToTargetToolStripMenuItem,
             this.theShowTargetToolStripMenuItem});
-            this.AABABAAB5077.Text = BBBABBAA530.GetString("DCM_theTargetingMenuItemText", BBBABABB531);
+            this.AABABAAB5077.Text = theResources.GetString("DCM_theTargetingMenuItemText", BBBABABB531);
             //
             // theTreeLoadingMenuItem
             //
@@ -228,7 +228,7 @@ namespace ZalveRo
             this.theLoadAsYouGoToolStripMenuItem,
             this.theRefreshSeparator,
             this.theRefreshToolStripMenuItem});
-            this.theTreeLoadingMenuItem.Text = BBBABBAA530.GetString("DCM_theTreeLoadingMenuItemText", BBBABABB531);
+            this.theTreeLoadingMenuItem.Text = theResources.GetString("DCM_theTreeLoadingMenuItemText", BBBABABB531);
             //
             // theTreeContextMenu
             //
@@ -263,14 +263,14 @@ namespace ZalveRo
             // theDisplayContextMenuToolStripMenuItem
             //
             this.theDisplayContextMenuToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F9;
-            this.theDisplayContextMenuToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayContextMenu", BBBABABB531);
+            this.theDisplayContextMenuToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayContextMenu", BBBABABB531);
             this.theDisplayContextMenuToolStripMenuItem.Visible = false;
             this.theDisplayContextMenuToolStripMenuItem.Click += new System.EventHandler(this.theDisplayContextMenuToolStripMenuItem_Click);
             //
             // theParentInTreeToolStripMenuItem
             //
             this.theParentInTreeToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F12;
-            this.theParentInTreeToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionParentinTree", BBBABABB531);
+            this.theParentInTreeToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionParentinTree", BBBABABB531);
             this.theParentInTreeToolStripMenuItem.Click += new System.EventHandler(this.theParentinTreeMenuItem_Click);
             this.theParentInTreeToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_JumpToParent.bmp");
             this.theParentInTreeToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -278,12 +278,12 @@ namespace ZalveRo
             // thePlaceOnDiagramToolStripMenuItem
             //
             this.thePlaceOnDiagramToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F2;
-            this.thePlaceOnDiagramToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayPlace", BBBABABB531);
+            this.thePlaceOnDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayPlace", BBBABABB531);
             this.thePlaceOnDiagramToolStripMenuItem.Click += new System.EventHandler(this.thePlaceOnDiagramToolStripMenuItem_Click);
             //
             // theRenameToolStripMenuItem
             //
-            this.theRenameToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayRename", BBBABABB531);
+            this.theRenameToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayRename", BBBABABB531);
             this.theRenameToolStripMenuItem.Click += new System.EventHandler(this.theRenameToolStripMenuItem_Click);
 
             InitializeNewMenu();
@@ -291,7 +291,7 @@ namespace ZalveRo
             // theRecycleToolStripMenuItem
             //
             this.theRecycleToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Delete;
-            this.theRecycleToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayRecycle", BBBABABB531);
+            this.theRecycleToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayRecycle", BBBABABB531);
             this.theRecycleToolStripMenuItem.Click += new System.EventHandler(this.theRecycleToolStripMenuItem_Click);
             this.theRecycleToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Recycle.bmp");
             this.theRecycleToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -299,14 +299,14 @@ namespace ZalveRo
             // theMarkSpotToolStripMenuItem
             //
             this.theMarkSpotToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D;
-            this.theMarkSpotToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayMarkSpot", BBBABABB531);
+            this.theMarkSpotToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayMarkSpot", BBBABABB531);
             this.theMarkSpotToolStripMenuItem.Click += new System.EventHandler(this.theMarkSpotToolStripMenuItem_Click);
             //
             // theGotoSpotToolStripMenuItem
             //
             this.theGotoSpotToolStripMenuItem.Enabled = false;
             this.theGotoSpotToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.F;
-            this.theGotoSpotToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayGotoSpot", BBBABABB531);
+            this.theGotoSpotToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayGotoSpot", BBBABABB531);
             this.theGotoSpotToolStripMenuItem.Click += new System.EventHandler(this.theGotoSpotToolStripMenuItem_Click);
 
             InitializeLocateWithinMenu();
@@ -314,74 +314,74 @@ namespace ZalveRo
             // theMakeArrowToolStripMenuItem
             //
             this.theMakeArrowToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.F11;
-            this.theMakeArrowToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayMakeArrow", BBBABABB531);
+            this.theMakeArrowToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayMakeArrow", BBBABABB531);
             this.theMakeArrowToolStripMenuItem.Click += new System.EventHandler(this.theMakeArrowToolStripMenuItem_Click);
             //
             // theFireArrowToolStripMenuItem
             //
             this.theFireArrowToolStripMenuItem.Enabled = false;
             this.theFireArrowToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.F12;
-            this.theFireArrowToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayFireArrow", BBBABABB531);
+            this.theFireArrowToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFireArrow", BBBABABB531);
             this.theFireArrowToolStripMenuItem.Click += new System.EventHandler(this.theFireArrowToolStripMenuItem_Click);
             //
             // theShowArrowToolStripMenuItem
             //
             this.theShowArrowToolStripMenuItem.Enabled = false;
             this.theShowArrowToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.W;
-            this.theShowArrowToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayShowArrow", BBBABABB531);
+            this.theShowArrowToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayShowArrow", BBBABABB531);
             this.theShowArrowToolStripMenuItem.Click += new System.EventHandler(this.theSelectArrowToolStripMenuItem_Click);
             //
             // theSetTargetToolStripMenuItem
             //
             this.theSetTargetToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.T;
-            this.theSetTargetToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplaySetTarget", BBBABABB531);
+            this.theSetTargetToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplaySetTarget", BBBABABB531);
             this.theSetTargetToolStripMenuItem.Click += new System.EventHandler(this.theSetTargetToolStripMenuItem_Click);
             //
             // theRelocateToTargetToolStripMenuItem
             //
             this.theRelocateToTargetToolStripMenuItem.Enabled = false;
             this.theRelocateToTargetToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.R;
-            this.theRelocateToTargetToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayRelocateToTarget", BBBABABB531);
+            this.theRelocateToTargetToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayRelocateToTarget", BBBABABB531);
             this.theRelocateToTargetToolStripMenuItem.Click += new System.EventHandler(this.theRelocateToSameToolStripMenuItem_Click);
             //
             // theShowTargetToolStripMenuItem
             //
             this.theShowTargetToolStripMenuItem.Enabled = false;
             this.theShowTargetToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.G;
-            this.theShowTargetToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayShowTarget", BBBABABB531);
+            this.theShowTargetToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayShowTarget", BBBABABB531);
             this.theShowTargetToolStripMenuItem.Click += new System.EventHandler(this.theSelectTargetToolStripMenuItem_Click);
             //
             // theLoadEverythingToolStripMenuItem
             //
-            this.theLoadEverythingToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayLoadEveryThing", BBBABABB531);
+            this.theLoadEverythingToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayLoadEveryThing", BBBABABB531);
             this.theLoadEverythingToolStripMenuItem.Click += new System.EventHandler(this.theLoadEverythingToolStripMenuItem_Click);
             //
             // theLoadAsYouGoToolStripMenuItem
             //
-            this.theLoadAsYouGoToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayLoadAsYouGo", BBBABABB531);
+            this.theLoadAsYouGoToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayLoadAsYouGo", BBBABABB531);
             this.theLoadAsYouGoToolStripMenuItem.Click += new System.EventHandler(this.theLoadAsYouGoToolStripMenuItem_Click);
             //
             // theRefreshToolStripMenuItem
             //
             this.theRefreshToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F5;
-            this.theRefreshToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayRefreshTree", BBBABABB531);
+            this.theRefreshToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayRefreshTree", BBBABABB531);
             this.theRefreshToolStripMenuItem.Click += new System.EventHandler(this.theRefreshToolStripMenuItem_Click);
             //
             // theCollapseToHereToolStripMenuItem
             //
             this.theCollapseToHereToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F11;
-            this.theCollapseToHereToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayCollapseTo", BBBABABB531);
+            this.theCollapseToHereToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayCollapseTo", BBBABABB531);
             this.theCollapseToHereToolStripMenuItem.Click += new System.EventHandler(this.theCollapseToHereToolStripMenuItem_Click);
             //
             // theExpandFromToolStripMenuItem
             //
             this.theExpandFromToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.F11;
-            this.theExpandFromToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayExpandFrom", BBBABABB531);
+            this.theExpandFromToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayExpandFrom", BBBABABB531);
             this.theExpandFromToolStripMenuItem.Click += new System.EventHandler(this.theExpandFromToolStripMenuItem_Click);
             //
             // theFillFlipperToolStripMenuItem
             //
-            this.theFillFlipperToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayFillFlipper", BBBABABB531);
+            this.theFillFlipperToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFillFlipper", BBBABABB531);
             this.theFillFlipperToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_FillSlideSet.bmp");
             this.theFillFlipperToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theFillFlipperToolStripMenuItem.Click += new System.EventHandler(this.theFillFlipperToolStripMenuItem_Click);
@@ -392,29 +392,29 @@ namespace ZalveRo
             //
             // theFillFlipperJustToolStripMenuItem
             //
-            this.theFillFlipperJustToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayFillFlipperJust", BBBABABB531);
+            this.theFillFlipperJustToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFillFlipperJust", BBBABABB531);
             this.theFillFlipperJustToolStripMenuItem.Click += new System.EventHandler(this.theFillFlipperJustToolStripMenuItem_Click);
             //
             // theFillFlipperSendWebToolStripMenuItem
             //
-            this.theFillFlipperSendWebToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayFillFlipperSendWeb", BBBABABB531);
+            this.theFillFlipperSendWebToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFillFlipperSendWeb", BBBABABB531);
             this.theFillFlipperSendWebToolStripMenuItem.Click += new System.EventHandler(this.theFillFlipperSendWebToolStripMenuItem_Click);
             this.theFillFlipperSendWebToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Browser.bmp");
             this.theFillFlipperSendWebToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             //
             // theFillFlipperSendWordToolStripMenuItem
             //
-            this.theFillFlipperSendWordToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayFillFlipperSendWord", BBBABABB531);
+            this.theFillFlipperSendWordToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFillFlipperSendWord", BBBABABB531);
             this.theFillFlipperSendWordToolStripMenuItem.Click += new System.EventHandler(this.theFillFlipperSendWordToolStripMenuItem_Click);
             //
             // theFillFlipperSendExcelToolStripMenuItem
             //
-            this.theFillFlipperSendExcelToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayFillFlipperSendExcel", BBBABABB531);
+            this.theFillFlipperSendExcelToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFillFlipperSendExcel", BBBABABB531);
             this.theFillFlipperSendExcelToolStripMenuItem.Click += new System.EventHandler(this.theFillFlipperSendExcelToolStripMenuItem_Click);
             //
             // theZalveRoThisToolStripMenuItem
             //
-            this.theZalveRoThisToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionZalveRoThis", BBBABABB531);
+            this.theZalveRoThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionZalveRoThis", BBBABABB531);
             this.theZalveRoThisToolStripMenuItem.Click += new System.EventHandler(this.theZalveRoThisToolStripMenuItem_Click);
             this.theZalveRoThisToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.S;
             this.theZalveRoThisToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_ZalveRoSearcher.bmp");
@@ -422,7 +422,7 @@ namespace ZalveRo
             //
             // theZalveRoWikiThisToolStripMenuItem
             //
-            this.theZalveRoWikiThisToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionZalveRoWikiThis", BBBABABB531);
+            this.theZalveRoWikiThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionZalveRoWikiThis", BBBABABB531);
             this.theZalveRoWikiThisToolStripMenuItem.Click += new System.EventHandler(this.theZalveRoWikiThisToolStripMenuItem_Click);
             this.theZalveRoWikiThisToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.S;
             this.theZalveRoWikiThisToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_ZalveRoSearcher.bmp");
@@ -430,7 +430,7 @@ namespace ZalveRo
             //
             // theZalveRoSiteThisToolStripMenuItem
             //
-            this.theZalveRoSiteThisToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionZalveRoSiteThis", BBBABABB531);
+            this.theZalveRoSiteThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionZalveRoSiteThis", BBBABABB531);
             this.theZalveRoSiteThisToolStripMenuItem.Click += new System.EventHandler(this.theZalveRoSiteThisToolStripMenuItem_Click);
             this.theZalveRoSiteThisToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.I;
             this.theZalveRoSiteThisToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_ZalveRo.bmp");
@@ -438,7 +438,7 @@ namespace ZalveRo
             //
             // theAmazonThisToolStripMenuItem
             //
-            this.theAmazonThisToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionAmazonThis", BBBABABB531);
+            this.theAmazonThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionAmazonThis", BBBABABB531);
             this.theAmazonThisToolStripMenuItem.Click += new System.EventHandler(this.theAmazonThisToolStripMenuItem_Click);
             this.theAmazonThisToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.A;
             this.theAmazonThisToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Amazon.bmp");
@@ -446,7 +446,7 @@ namespace ZalveRo
             //
             // theEbayThisToolStripMenuItem
             //
-            this.theEbayThisToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionEbayThis", BBBABABB531);
+            this.theEbayThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionEbayThis", BBBABABB531);
             this.theEbayThisToolStripMenuItem.Click += new System.EventHandler(this.theEbayThisToolStripMenuItem_Click);
             this.theEbayThisToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.E;
             this.theEbayThisToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_ebay.bmp");
@@ -454,7 +454,7 @@ namespace ZalveRo
             //
             // theGoogleThisToolStripMenuItem
             //
-            this.theGoogleThisToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionGoogleThis", BBBABABB531);
+            this.theGoogleThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionGoogleThis", BBBABABB531);
             this.theGoogleThisToolStripMenuItem.Click += new System.EventHandler(this.theGoogleThisToolStripMenuItem_Click);
             this.theGoogleThisToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.G;
             this.theGoogleThisToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Google.bmp");
@@ -462,7 +462,7 @@ namespace ZalveRo
             //
             // theWikiPediaThisToolStripMenuItem
             //
-            this.theWikiPediaThisToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionWikiPediaThis", BBBABABB531);
+            this.theWikiPediaThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionWikiPediaThis", BBBABABB531);
             this.theWikiPediaThisToolStripMenuItem.Click += new System.EventHandler(this.theWikiPediaThisToolStripMenuItem_Click);
             this.theWikiPediaThisToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.W;
             this.theWikiPediaThisToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Wikipedia.bmp");
@@ -470,7 +470,7 @@ namespace ZalveRo
             //
             // theFaceBookThisToolStripMenuItem
             //
-            this.theFaceBookThisToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionFaceBookThis", BBBABABB531);
+            this.theFaceBookThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionFaceBookThis", BBBABABB531);
             this.theFaceBookThisToolStripMenuItem.Click += new System.EventHandler(this.theFaceBookThisToolStripMenuItem_Click);
             this.theFaceBookThisToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.F;
             this.theFaceBookThisToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_FaceBook.bmp");
@@ -478,7 +478,7 @@ namespace ZalveRo
             //
             // theMySpaceThisToolStripMenuItem
             //
-            this.theMySpaceThisToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionMySpaceThis", BBBABABB531);
+            this.theMySpaceThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionMySpaceThis", BBBABABB531);
             this.theMySpaceThisToolStripMenuItem.Click += new System.EventHandler(this.theMySpaceThisToolStripMenuItem_Click);
             this.theMySpaceThisToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.M;
             this.theMySpaceThisToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_MySpace.bmp");
@@ -486,7 +486,7 @@ namespace ZalveRo
             //
             // theMSNThisToolStripMenuItem
             //
-            this.theMSNThisToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionMSNThis", BBBABABB531);
+            this.theMSNThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionMSNThis", BBBABABB531);
             this.theMSNThisToolStripMenuItem.Click += new System.EventHandler(this.theMSNThisToolStripMenuItem_Click);
             this.theMSNThisToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.M;
             this.theMSNThisToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_MSN.bmp");
@@ -494,7 +494,7 @@ namespace ZalveRo
             //
             // theYouTubeThisToolStripMenuItem
             //
-            this.theYouTubeThisToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionYouTubeThis", BBBABABB531);
+            this.theYouTubeThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionYouTubeThis", BBBABABB531);
             this.theYouTubeThisToolStripMenuItem.Click += new System.EventHandler(this.theYouTubeThisToolStripMenuItem_Click);
             this.theYouTubeThisToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.T;
             this.theYouTubeThisToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_YouTube.bmp");
@@ -502,7 +502,7 @@ namespace ZalveRo
             //
             // theYahooThisToolStripMenuItem
             //
-            this.theYahooThisToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionYahooThis", BBBABABB531);
+            this.theYahooThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionYahooThis", BBBABABB531);
             this.theYahooThisToolStripMenuItem.Click += new System.EventHandler(this.theYahooThisToolStripMenuItem_Click);
             this.theYahooThisToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.Y;
             this.theYahooThisToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Yahoo.bmp");
@@ -510,20 +510,20 @@ namespace ZalveRo
             //
             // theBusinessProcessDiagramToolStripMenuItem
             //
-            this.theBusinessProcessDiagramToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionBusinessProcessDiagram", BBBABABB531);
+            this.theBusinessProcessDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionBusinessProcessDiagram", BBBABABB531);
             this.theBusinessProcessDiagramToolStripMenuItem.Click += new System.EventHandler(this.theBusinessProcessDiagramToolStripMenuItem_Click);
             this.theBusinessProcessDiagramToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.BusinessProcessDiagram);
             this.theBusinessProcessDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             //
             // theBusinessDiagramsToolStripMenuItem
             //
-            this.theBusinessDiagramsToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionBusinessDiagrams", BBBABABB531);
+            this.theBusinessDiagramsToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionBusinessDiagrams", BBBABABB531);
             this.theBusinessDiagramsToolStripMenuItem.Enabled = false;
             this.theBusinessDiagramsToolStripMenuItem.Visible = false;
             //
             // theLearningDiagramsToolStripMenuItem
             //
-            this.theLearningDiagramsToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionLearningDiagrams", BBBABABB531);
+            this.theLearningDiagramsToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionLearningDiagrams", BBBABABB531);
             this.theLearningDiagramsToolStripMenuItem.Enabled = false;
             this.theLearningDiagramsToolStripMenuItem.Visible = false;
             //
@@ -539,14 +539,14 @@ namespace ZalveRo
             //
             // theZalveRoDiagramDefaultToolStripMenuItem
             //
-            this.theZalveRoDiagramDefaultToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionZalveRoDefaultDiagram", BBBABABB531);
+            this.theZalveRoDiagramDefaultToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionZalveRoDefaultDiagram", BBBABABB531);
             this.theZalveRoDiagramDefaultToolStripMenuItem.Click += new System.EventHandler(this.theZalveRoDiagramDefaultToolStripMenuItem_Click);
             this.theZalveRoDiagramDefaultToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.ABAABABB6579);
             this.theZalveRoDiagramDefaultToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             //
             // theMindMapDiagramToolStripMenuItem
             //
-            this.theMindMapDiagramToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionMindMapDiagram", BBBABABB531);
+            this.theMindMapDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionMindMapDiagram", BBBABABB531);
             this.theMindMapDiagramToolStripMenuItem.Click += new System.EventHandler(this.theMindMapDiagramToolStripMenuItem_Click);
             this.theMindMapDiagramToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.MindMapDiagram);
             this.theMindMapDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -560,7 +560,7 @@ namespace ZalveRo
             this.theContextMenuButton.Name = "theContextMenuButton";
             this.theContextMenuButton.Size = new System.Drawing.Size(16, 28);
             this.theContextMenuButton.TabIndex = 20;
-            this.theContextMenuButton.Text = BBBABBAA530.GetString("TreeContexMenuButtonText", BBBABABB531);
+            this.theContextMenuButton.Text = theResources.GetString("TreeContexMenuButtonText", BBBABABB531);
             this.theContextMenuButton.BABABBBB4431 = System.Drawing.Color.DarkGoldenrod;
             this.theContextMenuButton.BABABBAB4433 = System.Drawing.Color.Gold;
             this.theContextMenuButton.BBAAAAAB3901 = System.Drawing.Color.Ivory;
@@ -569,18 +569,18 @@ namespace ZalveRo
             this.theContextMenuButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.theContextMenuButton.BABABBBA4432 = System.Drawing.Color.Black;
             this.theContextMenuButton.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.AABBABBA456.SetToolTip(this.theContextMenuButton, BBBABBAA530.GetString("TreeContexMenuButtonTooltip", BBBABABB531));
+            this.AABBABBA456.SetToolTip(this.theContextMenuButton, theResources.GetString("TreeContexMenuButtonTooltip", BBBABABB531));
             this.theContextMenuButton.Click += new System.EventHandler(this.theContextMenuButton_Click);
             //
             // Tree
             //
             this.Name = "Tree";
             this.Size = new System.Drawing.Size(304, 360);
-            theRecyclingBinCaption = BBBABBAA530.GetString("RecyclingBinCaption", BBBABABB531);
-            theTreeContainsCaption = BBBABBAA530.GetString("TreeContainsCaption", BBBABABB531);
-            _LoadingCaption = BBBABBAA530.GetString("LoadingCaption", BBBABABB531);
+            theRecyclingBinCaption = theResources.GetString("RecyclingBinCaption", BBBABABB531);
+            theTreeContainsCaption = theResources.GetString("TreeContainsCaption", BBBABABB531);
+            _LoadingCaption = theResources.GetString("LoadingCaption", BBBABABB531);
 
-            theDefaultNameBuilder = new ControlResources(BBBABBAA530, BBBABABB531); //Note after BBBABBAA530 and BBBABABB531 are set
+            theDefaultNameBuilder = new ControlResources(theResources, BBBABABB531); //Note after theResources and BBBABABB531 are set
 
             ABABBBBA5024.ImageList = ABAAABAA954;
             connectContextMenu();
@@ -615,7 +615,7 @@ namespace ZalveRo
         //___________________________________________________________________________________________________ theContextMenuButton_Click
         private void theContextMenuButton_Click(System.Object sender, System.EventArgs e)
         {
-            AAAABABB499(BBBABBAA530.GetString("TreeContexMenuButtonTooltip", BBBABABB531));
+            AAAABABB499(theResources.GetString("TreeContexMenuButtonTooltip", BBBABABB531));
             OnIndicateAction(this, CommandType.DisplayTreeContextMenu, ItemTypeIDfor.Unknown, 0, 0, theContextMenuButton.Left, theContextMenuButton.Right, 0, "", null, e);
         }//theContextMenuButton_Click
         //___________________________________________________________________________________________________ theFillFlipperToolStripMenuItem_Click
@@ -705,7 +705,7 @@ namespace ZalveRo
             //
             // theNewToolStripMenuItem
             //
-            this.theNewToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayNew", BBBABABB531);
+            this.theNewToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayNew", BBBABABB531);
             this.theNewToolStripMenuItem.Click += new System.EventHandler(this.theNewToolStripMenuItem_Click);
             this.theNewToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.theNewDiagramToolStripMenuItem,
@@ -722,7 +722,7 @@ namespace ZalveRo
             this.theNewItemToolStripMenuItem.Name = "theNewItemToolStripMenuItem";
             this.theNewItemToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.N;
             this.theNewItemToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
-            this.theNewItemToolStripMenuItem.Text = BBBABBAA530.GetString("DCM_theNewItemMenuItemText", BBBABABB531);
+            this.theNewItemToolStripMenuItem.Text = theResources.GetString("DCM_theNewItemMenuItemText", BBBABABB531);
             this.theNewItemToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_NewItem.bmp");
             this.theNewItemToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theNewItemToolStripMenuItem.Click += new System.EventHandler(this.theNewItemToolStripMenuItem_Click);
@@ -732,14 +732,14 @@ namespace ZalveRo
             this.theNewImageToolStripMenuItem.Name = "theNewImageToolStripMenuItem";
             this.theNewImageToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.I;
             this.theNewImageToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
-            this.theNewImageToolStripMenuItem.Text = BBBABBAA530.GetString("DCM_theNewImageMenuItemText", BBBABABB531);
+            this.theNewImageToolStripMenuItem.Text = theResources.GetString("DCM_theNewImageMenuItemText", BBBABABB531);
             this.theNewImageToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_NewImage.bmp");
             this.theNewImageToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theNewImageToolStripMenuItem.Click += new System.EventHandler(this.theNewImageToolStripMenuItem_Click);
             //
             // theNewDiagramToolStripMenuItem
             //
-            this.theNewDiagramToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayDiagram", BBBABABB531);
+            this.theNewDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayDiagram", BBBABABB531);
             this.theNewDiagramToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_NewDiagram.bmp");
             this.theNewDiagramToolStripMenuItem.Click += new System.EventHandler(this.theNewDiagramToolStripMenuItem_Click);
             this.theNewDiagramToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -759,49 +759,49 @@ namespace ZalveRo
             //
             // theNewActivityDiagramToolStripMenuItem
             //
-            this.theNewActivityDiagramToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayActivityDiagram", BBBABABB531);
+            this.theNewActivityDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayActivityDiagram", BBBABABB531);
             this.theNewActivityDiagramToolStripMenuItem.Click += new System.EventHandler(this.theNewActivityDiagramToolStripMenuItem_Click);
             this.theNewActivityDiagramToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.ActivityDiagram);
             this.theNewActivityDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             //
             // theNewClassDiagramToolStripMenuItem
             //
-            this.theNewClassDiagramToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayClassDiagram", BBBABABB531);
+            this.theNewClassDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayClassDiagram", BBBABABB531);
             this.theNewClassDiagramToolStripMenuItem.Click += new System.EventHandler(this.theNewClassDiagramToolStripMenuItem_Click);
             this.theNewClassDiagramToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.ClassDiagram);
             this.theNewClassDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             //
             // theNewCollaborationDiagramToolStripMenuItem
             //
-            this.theNewCollaborationDiagramToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayCollaborationDiagram", BBBABABB531);
+            this.theNewCollaborationDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayCollaborationDiagram", BBBABABB531);
             this.theNewCollaborationDiagramToolStripMenuItem.Click += new System.EventHandler(this.theNewCollaborationDiagramToolStripMenuItem_Click);
             this.theNewCollaborationDiagramToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.CollaborationDiagram);
             this.theNewCollaborationDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             //
             // theNewDeploymentDiagramToolStripMenuItem
             //
-            this.theNewDeploymentDiagramToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayDeploymentDiagram", BBBABABB531);
+            this.theNewDeploymentDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayDeploymentDiagram", BBBABABB531);
             this.theNewDeploymentDiagramToolStripMenuItem.Click += new System.EventHandler(this.theNewDeploymentDiagramToolStripMenuItem_Click);
             this.theNewDeploymentDiagramToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.DeploymentDiagram);
             this.theNewDeploymentDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             //
             // theNewSequenceDiagramToolStripMenuItem
             //
-            this.theNewSequenceDiagramToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplaySequenceDiagram", BBBABABB531);
+            this.theNewSequenceDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplaySequenceDiagram", BBBABABB531);
             this.theNewSequenceDiagramToolStripMenuItem.Click += new System.EventHandler(this.theNewSequenceDiagramToolStripMenuItem_Click);
             this.theNewSequenceDiagramToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.SequenceDiagram);
             this.theNewSequenceDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             //
             // theNewStateChartDiagramToolStripMenuItem
             //
-            this.theNewStateChartDiagramToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayStatechartDiagram", BBBABABB531);
+            this.theNewStateChartDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayStatechartDiagram", BBBABABB531);
             this.theNewStateChartDiagramToolStripMenuItem.Click += new System.EventHandler(this.theNewStateChartDiagramToolStripMenuItem_Click);
             this.theNewStateChartDiagramToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.StateChartDiagram);
             this.theNewStateChartDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             //
             // theNewUseCaseDiagramToolStripMenuItem
             //
-            this.theNewUseCaseDiagramToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayUseCaseDiagram", BBBABABB531);
+            this.theNewUseCaseDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayUseCaseDiagram", BBBABABB531);
             this.theNewUseCaseDiagramToolStripMenuItem.Click += new System.EventHandler(this.theNewUseCaseDiagramToolStripMenuItem_Click);
             this.theNewUseCaseDiagramToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.UseCaseDiagram);
             this.theNewUseCaseDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -809,7 +809,7 @@ namespace ZalveRo
             // theNewAttributeToolStripMenuItem
             //
             this.theNewAttributeToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F6;
-            this.theNewAttributeToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayAttribute", BBBABABB531);
+            this.theNewAttributeToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayAttribute", BBBABABB531);
             this.theNewAttributeToolStripMenuItem.Click += new System.EventHandler(this.theNewAttributeToolStripMenuItem_Click);
             this.theNewAttributeToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Attribute);
             this.theNewAttributeToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -817,14 +817,14 @@ namespace ZalveRo
             // theNewOperationToolStripMenuItem
             //
             this.theNewOperationToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F7;
-            this.theNewOperationToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayOperation", BBBABABB531);
+            this.theNewOperationToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayOperation", BBBABABB531);
             this.theNewOperationToolStripMenuItem.Click += new System.EventHandler(this.theNewOperationToolStripMenuItem_Click);
             this.theNewOperationToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Operation);
             this.theNewOperationToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             //
             // theModelToolStripMenuItem
             //
-            this.theModelToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionDisplayModel", BBBABABB531);
+            this.theModelToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayModel", BBBABABB531);
             this.theModelToolStripMenuItem.Click += new System.EventHandler(this.theModelToolStripMenuItem_Click);
             this.theModelToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Model);
             this.theModelToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -880,7 +880,7 @@ namespace ZalveRo
             this.theLocateWithin19ToolStripMenuItem,
             this.theLocateWithin20ToolStripMenuItem});
             this.theLocateWithinToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.L;
-            this.theLocateWithinToolStripMenuItem.Text = BBBABBAA530.GetString("MenuItemCaptionLocateWithin", BBBABABB531);
+            this.theLocateWithinToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionLocateWithin", BBBABABB531);
             //
             // theLocateWithin01ToolStripMenuItem
             //
@@ -1215,7 +1215,7 @@ namespace ZalveRo
             string result = "";
             if (ABABBBBA5024.SelectedNode.Tag.GetHashCode() == 0)
             {
-                result = BBBABBAA530.GetString("PleaseEnterCaption", BBBABABB531);
+                result = theResources.GetString("PleaseEnterCaption", BBBABABB531);
             }
             else
             {
@@ -1274,7 +1274,7 @@ namespace ZalveRo
             {
                 vItemTypeDataSet.AAAAABAA3834 theItemTypeRow = (vItemTypeDataSet.AAAAABAA3834)TheRowAsDataRow;
                 theNewRow.BBAAAABB1851 = theItemTypeRow.BBAAAABB1851;
-                theNewRow.AABBAABA204 = BBBABBAA530.GetString("ShouldBeLoadedCaption", BBBABABB531);
+                theNewRow.AABBAABA204 = theResources.GetString("ShouldBeLoadedCaption", BBBABABB531);
                 theNewRow.AABBABBB199 = theItemTypeRow.AABBABBB199;
                 theNewRow.Container = theItemTypeRow.Container;
                 theItemTypeFound = true;
@@ -1353,7 +1353,7 @@ namespace ZalveRo
                     }
                     if (ABABBBBA5024.SelectedNode.Tag.GetHashCode() != inItemID)
                     {
-                        System.Windows.Forms.MessageBox.Show(BBBABBAA530.GetString("ItemWithIDOfCaption", BBBABABB531) + ": " + inItemID.ToString().Trim() + " " + BBBABBAA530.GetString("DoesNotExistInTreeCaption", BBBABABB531) + ".");
+                        System.Windows.Forms.MessageBox.Show(theResources.GetString("ItemWithIDOfCaption", BBBABABB531) + ": " + inItemID.ToString().Trim() + " " + theResources.GetString("DoesNotExistInTreeCaption", BBBABABB531) + ".");
                     }
                 }
             }
@@ -1583,14 +1583,14 @@ namespace ZalveRo
                     else
                     {
                         e.CancelEdit = true;
-                        System.Windows.Forms.MessageBox.Show(BBBABBAA530.GetString("InvalidTreeNodeLabelCaption", BBBABABB531) + ".\n" + BBBABBAA530.GetString("InvalidCharactersAreCaption", BBBABABB531) + ": '@','.', ',', '!'", BBBABBAA530.GetString("TreeNodeLabelEditCaption", BBBABABB531));
+                        System.Windows.Forms.MessageBox.Show(theResources.GetString("InvalidTreeNodeLabelCaption", BBBABABB531) + ".\n" + theResources.GetString("InvalidCharactersAreCaption", BBBABABB531) + ": '@','.', ',', '!'", theResources.GetString("TreeNodeLabelEditCaption", BBBABABB531));
                         e.Node.BeginEdit();
                     }
                 }
                 else
                 {
                     e.CancelEdit = true;
-                    System.Windows.Forms.MessageBox.Show(BBBABBAA530.GetString("InvalidTreeNodeLabelCaption", BBBABABB531) + ".\n" + BBBABBAA530.GetString("TheLabelCannotBeBlankCaption", BBBABABB531), BBBABBAA530.GetString("TreeNodeLabelEditCaption", BBBABABB531));
+                    System.Windows.Forms.MessageBox.Show(theResources.GetString("InvalidTreeNodeLabelCaption", BBBABABB531) + ".\n" + theResources.GetString("TheLabelCannotBeBlankCaption", BBBABABB531), theResources.GetString("TreeNodeLabelEditCaption", BBBABABB531));
                     e.Node.BeginEdit();
                 }
             }
@@ -1656,7 +1656,7 @@ namespace ZalveRo
                 TreeNode OriginalParentTreeNode = inTreeNodeToRelocate.Parent;
                 if (inTreeNodeToRelocate.Parent == null)   //Cant go past the model
                 {
-                    System.Windows.Forms.MessageBox.Show(BBBABBAA530.GetString("CannotMovePastLastCaption", BBBABABB531), BBBABBAA530.GetString("SorryCaption", BBBABABB531));
+                    System.Windows.Forms.MessageBox.Show(theResources.GetString("CannotMovePastLastCaption", BBBABABB531), theResources.GetString("SorryCaption", BBBABABB531));
                 }
                 else
                 {
@@ -1694,7 +1694,7 @@ namespace ZalveRo
                     }
                     else
                     {
-                        System.Windows.Forms.MessageBox.Show("[" + inNewParentTreeNode.Text.ToString().Trim() + "] " + BBBABBAA530.GetString("CannotAcceptCaption", BBBABABB531) + " [" + inTreeNodeToRelocate.Text.ToString().Trim() + "]");
+                        System.Windows.Forms.MessageBox.Show("[" + inNewParentTreeNode.Text.ToString().Trim() + "] " + theResources.GetString("CannotAcceptCaption", BBBABABB531) + " [" + inTreeNodeToRelocate.Text.ToString().Trim() + "]");
                     }
                 }
             }
@@ -1730,11 +1730,11 @@ namespace ZalveRo
         {   //inTreeNodeToRelocate = the item being relocated - the 'child'
             if (inTreeNodeToRelocate == inNewParentTreeNode)
             {
-                System.Windows.Forms.MessageBox.Show(BBBABBAA530.GetString("AttemptToLocateWithinSelf", BBBABABB531) + ": " + inTreeNodeToRelocate.Text.Trim(), BBBABBAA530.GetString("ItemRelocationNotPossible", BBBABABB531));
+                System.Windows.Forms.MessageBox.Show(theResources.GetString("AttemptToLocateWithinSelf", BBBABABB531) + ": " + inTreeNodeToRelocate.Text.Trim(), theResources.GetString("ItemRelocationNotPossible", BBBABABB531));
             }
             else if (IsNodeInAncestry(inNewParentTreeNode, inTreeNodeToRelocate) == true)
             {
-                System.Windows.Forms.MessageBox.Show(BBBABBAA530.GetString("AttemptToLocateParentItemWithinChild", BBBABABB531) + "\r\n\r\n" + inTreeNodeToRelocate.Text.Trim(), BBBABBAA530.GetString("ItemRelocationNotPossible", BBBABABB531));
+                System.Windows.Forms.MessageBox.Show(theResources.GetString("AttemptToLocateParentItemWithinChild", BBBABABB531) + "\r\n\r\n" + inTreeNodeToRelocate.Text.Trim(), theResources.GetString("ItemRelocationNotPossible", BBBABABB531));
             }
             else
             {
@@ -1846,7 +1846,7 @@ namespace ZalveRo
                 }
                 else
                 {
-                    System.Windows.Forms.MessageBox.Show(BBBABBAA530.GetString("UnableToUpdateNodeInTreeCaption", BBBABABB531));
+                    System.Windows.Forms.MessageBox.Show(theResources.GetString("UnableToUpdateNodeInTreeCaption", BBBABABB531));
                 }
             }
         }//ReloadCurrentTreeNode

@@ -8,7 +8,7 @@ namespace ZalveRo.BaseControls
 	/// </summary>
 	public class C_ContextMenuBase : ZalveRo.Utility.BBBABBBA528
 	{
-		protected System.Resources.ResourceManager theResourceManager { get { return BBBABBAA530; } set { BBBABBAA530 = value; } }
+		protected System.Resources.ResourceManager theResourceManager { get { return theResources; } set { theResources = value; } }
 		protected System.Globalization.CultureInfo theCultureInfo { get { return BBBABABB531; } set { BBBABABB531 = value; } }
 
 		/// <summary>

@@ -13,7 +13,7 @@ namespace ZalveRo.Utility
 	public class BBBABBBA528 : ZalveRo.BaseControls.ABAABABB435
 	{
 		protected System.Configuration.AppSettingsReader BBBABBAB529;
-		protected System.Resources.ResourceManager BBBABBAA530;
+		protected System.Resources.ResourceManager theResources;
 		protected System.Globalization.CultureInfo BBBABABB531;
 		
 		#region start and finish

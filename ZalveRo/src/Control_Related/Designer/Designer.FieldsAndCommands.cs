@@ -373,9 +373,9 @@ namespace ZalveRo.Control_Related.Designer
         /// <summary>
         /// The resources and the culture of the captions.
         /// </summary>
-        private System.Resources.ResourceManager resourceManager { get { return BBBABBAA530; } }
-        private System.Resources.ResourceManager theRegister { get { return BBBABBAA530; } }
-        private System.Resources.ResourceManager globalization { get { return BBBABBAA530; } }
+        private System.Resources.ResourceManager resourceManager { get { return theResources; } }
+        private System.Resources.ResourceManager theRegister { get { return theResources; } }
+        private System.Resources.ResourceManager globalization { get { return theResources; } }
         private System.Globalization.CultureInfo currentCulture { get { return BBBABABB531; } }
         private System.Globalization.CultureInfo theCulture { get { return BBBABABB531; } }
         private System.Globalization.CultureInfo globalizationCulture { get { return BBBABABB531; } }
@@ -415,33 +415,33 @@ namespace ZalveRo.Control_Related.Designer
         {
             InitializeComponent();
             BBBABBAB529 = inSettings;
-            BBBABBAA530 = inResourceManager;
+            theResources = inResourceManager;
             BBBABABB531 = inCultureInfo;
             // The diagram caption's labels, as the web driver labels the same caption.
-            BBAABABB3123 = BBBABBAA530.GetString("ItemIDCaption", BBBABABB531);
-            BBAABBAB3121 = BBBABBAA530.GetString("VersionCaption", BBBABABB531);
-            BBAABBAA3122 = BBBABBAA530.GetString("LastSaveCaption", BBBABABB531);
+            BBAABABB3123 = theResources.GetString("ItemIDCaption", BBBABABB531);
+            BBAABBAB3121 = theResources.GetString("VersionCaption", BBBABABB531);
+            BBAABBAA3122 = theResources.GetString("LastSaveCaption", BBBABABB531);
             // The designer's questions and messages, under the names of their resources.
-            BBBAAABA3100 = BBBABBAA530.GetString("DiagramsMayNotBePlacedString", BBBABABB531);
-            BBBAAAAB3101 = BBBABBAA530.GetString("RestoreDeletedItemMessage", BBBABABB531);
-            BBBAAAAA3102 = BBBABBAA530.GetString("RestoreDeletedItemMessageCaption", BBBABABB531);
-            BBABBBBB3103 = BBBABBAA530.GetString("RegenerateLinkNameMessage", BBBABABB531);
-            BBABBBBA3104 = BBBABBAA530.GetString("RegenerateLinkNameMessageCaption", BBBABABB531);
-            BBABBBAA3106 = BBBABBAA530.GetString("SavingDiagramString", BBBABABB531);
-            BBABBABA3108 = BBBABBAA530.GetString("DiagramNotChangedString", BBBABABB531);
-            BBABABBB3111 = BBBABBAA530.GetString("PreviousString", BBBABABB531);
-            BBABABBA3112 = BBBABBAA530.GetString("CallingString", BBBABABB531);
-            BBABABAA3114 = BBBABBAA530.GetString("RotatingString", BBBABABB531);
-            BBABAABB3115 = BBBABBAA530.GetString("AcquiringString", BBBABABB531);
-            BBABAAAA3118 = BBBABBAA530.GetString("AppearsOnTheseString", BBBABABB531);
-            BBAABBBB3119 = BBBABBAA530.GetString("OnlySelectedString", BBBABABB531);
-            BBAABBBA3120 = BBBABBAA530.GetString("OnlySelectedMessage", BBBABABB531);
-            BBAABABA3124 = BBBABBAA530.GetString("DiagramItemsSavedString_", BBBABABB531);
-            BBAABAAB3125 = BBBABBAA530.GetString("InsertDiagramItemChildrenString", BBBABABB531);
-            _LoadingDiagramString = BBBABBAA530.GetString("LoadingDiagramString", BBBABABB531);
-            _ReloadingDiagramString = BBBABBAA530.GetString("ReloadingDiagramString", BBBABABB531);
-            _LoadingPreviousDiagramString = BBBABBAA530.GetString("LoadingPreviousDiagramString", BBBABABB531);
-            _FontNotSupported = BBBABBAA530.GetString("FontNotSupported", BBBABABB531);
+            BBBAAABA3100 = theResources.GetString("DiagramsMayNotBePlacedString", BBBABABB531);
+            BBBAAAAB3101 = theResources.GetString("RestoreDeletedItemMessage", BBBABABB531);
+            BBBAAAAA3102 = theResources.GetString("RestoreDeletedItemMessageCaption", BBBABABB531);
+            BBABBBBB3103 = theResources.GetString("RegenerateLinkNameMessage", BBBABABB531);
+            BBABBBBA3104 = theResources.GetString("RegenerateLinkNameMessageCaption", BBBABABB531);
+            BBABBBAA3106 = theResources.GetString("SavingDiagramString", BBBABABB531);
+            BBABBABA3108 = theResources.GetString("DiagramNotChangedString", BBBABABB531);
+            BBABABBB3111 = theResources.GetString("PreviousString", BBBABABB531);
+            BBABABBA3112 = theResources.GetString("CallingString", BBBABABB531);
+            BBABABAA3114 = theResources.GetString("RotatingString", BBBABABB531);
+            BBABAABB3115 = theResources.GetString("AcquiringString", BBBABABB531);
+            BBABAAAA3118 = theResources.GetString("AppearsOnTheseString", BBBABABB531);
+            BBAABBBB3119 = theResources.GetString("OnlySelectedString", BBBABABB531);
+            BBAABBBA3120 = theResources.GetString("OnlySelectedMessage", BBBABABB531);
+            BBAABABA3124 = theResources.GetString("DiagramItemsSavedString_", BBBABABB531);
+            BBAABAAB3125 = theResources.GetString("InsertDiagramItemChildrenString", BBBABABB531);
+            _LoadingDiagramString = theResources.GetString("LoadingDiagramString", BBBABABB531);
+            _ReloadingDiagramString = theResources.GetString("ReloadingDiagramString", BBBABABB531);
+            _LoadingPreviousDiagramString = theResources.GetString("LoadingPreviousDiagramString", BBBABABB531);
+            _FontNotSupported = theResources.GetString("FontNotSupported", BBBABABB531);
             InitialiseContextMenu();
             BBAABAAA566 = inDatabaseType;
             BBBABAAA3094 = new ABABBABA2468(inResourceManager, inCultureInfo, inGraphicLocation, inEvaluation);
@@ -1237,7 +1237,7 @@ namespace ZalveRo.Control_Related.Designer
         /// </summary>
         private void ShowLayoutOptions()
         {
-            if (MessageBox.Show(BBBABBAA530.GetString("ShowLayoutOptions", BBBABABB531) ?? "Arrange the items?", string.Empty, MessageBoxButtons.YesNo) == DialogResult.Yes)
+            if (MessageBox.Show(theResources.GetString("ShowLayoutOptions", BBBABABB531) ?? "Arrange the items?", string.Empty, MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 AutoArrange();
             }

@@ -14,7 +14,7 @@ namespace ZalveRo.Control_Related.Designer
     public partial class DesignerCompound
     {
         private System.Configuration.AppSettingsReader mySettings { get { return BBBABBAB529; } set { BBBABBAB529 = value; } }
-        private System.Resources.ResourceManager theResourceManager { get { return BBBABBAA530; } }
+        private System.Resources.ResourceManager theResourceManager { get { return theResources; } }
         private System.Globalization.CultureInfo theCultureInfo { get { return BBBABABB531; } }
         private string theChemFolderLocation { get { return theFolderLocation; } }
         private string theGraphicsLocation { get { return theGraphicLocation; } }

@@ -35,7 +35,7 @@ namespace ZalveRo.Control_Related.Designer
         protected string theFolderLocation = "";
         protected string theDesignerThumbnailFolderLocation = "";
         private System.ComponentModel.IContainer components = null;
-        private global::System.Resources.ResourceManager theResourceManager3F { get { return BBBABBAA530; } set { BBBABBAA530 = value; } }
+        private global::System.Resources.ResourceManager theResourceManager3F { get { return theResources; } set { theResources = value; } }
         private global::System.Globalization.CultureInfo theCultureInfo2F { get { return BBBABABB531; } set { BBBABABB531 = value; } }
         private AppSettingsReader theConfigurationAppSettings2F { get { return BBBABBAB529; } set { BBBABBAB529 = value; } }
         private System.Windows.Forms.ToolStripMenuItem theDisplayContextMenuItem = new ToolStripMenuItem();
@@ -120,7 +120,7 @@ namespace ZalveRo.Control_Related.Designer
             theCultureInfo2F = inCultureInfo;
             theConfigurationAppSettings2F = inConfigurationAppSettings;
             BBBABBAB529 = inConfigurationAppSettings;
-            BBBABBAA530 = inResourceManager;
+            theResources = inResourceManager;
             BBBABABB531 = inCultureInfo;
             theGraphicLocation = inGraphicLocation;
             theFolderLocation = inFolderLocation;

@@ -60,16 +60,16 @@ namespace ZalveRo.Control_Related.Driver.Real
 		/// </summary>
 		private void AABBBBBB6079()
 		{
-			theNotPublishedCaption = BBBABBAA530.GetString("NotPublishedCaption", BBBABABB531) ?? theNotPublishedCaption;
-			theDiagramItemCaption = BBBABBAA530.GetString("DiagramItemCaption", BBBABABB531) ?? theDiagramItemCaption;
-			theFromCaption = BBBABBAA530.GetString("FromCaption", BBBABABB531) ?? theFromCaption;
-			theDescribedAsCaption = BBBABBAA530.GetString("DescribedAsCaption", BBBABABB531) ?? theDescribedAsCaption;
-			theToCaption = BBBABBAA530.GetString("ToCaption", BBBABABB531) ?? theToCaption;
-			theLinksToCaption = BBBABBAA530.GetString("LinksToCaption", BBBABABB531) ?? theLinksToCaption;
-			theCreatedCaption = BBBABBAA530.GetString("CreatedCaption", BBBABABB531) ?? theCreatedCaption;
-			theUpdatedCaption = BBBABBAA530.GetString("UpdatedCaption", BBBABABB531) ?? theUpdatedCaption;
-			theAgeCaption = BBBABBAA530.GetString("AgeCaption", BBBABABB531) ?? theAgeCaption;
-			theSinceLastUpdateCaption = BBBABBAA530.GetString("SinceLastUpdateCaption", BBBABABB531) ?? theSinceLastUpdateCaption;
+			theNotPublishedCaption = theResources.GetString("NotPublishedCaption", BBBABABB531) ?? theNotPublishedCaption;
+			theDiagramItemCaption = theResources.GetString("DiagramItemCaption", BBBABABB531) ?? theDiagramItemCaption;
+			theFromCaption = theResources.GetString("FromCaption", BBBABABB531) ?? theFromCaption;
+			theDescribedAsCaption = theResources.GetString("DescribedAsCaption", BBBABABB531) ?? theDescribedAsCaption;
+			theToCaption = theResources.GetString("ToCaption", BBBABABB531) ?? theToCaption;
+			theLinksToCaption = theResources.GetString("LinksToCaption", BBBABABB531) ?? theLinksToCaption;
+			theCreatedCaption = theResources.GetString("CreatedCaption", BBBABABB531) ?? theCreatedCaption;
+			theUpdatedCaption = theResources.GetString("UpdatedCaption", BBBABABB531) ?? theUpdatedCaption;
+			theAgeCaption = theResources.GetString("AgeCaption", BBBABABB531) ?? theAgeCaption;
+			theSinceLastUpdateCaption = theResources.GetString("SinceLastUpdateCaption", BBBABABB531) ?? theSinceLastUpdateCaption;
 		}
 
 		/// <summary>

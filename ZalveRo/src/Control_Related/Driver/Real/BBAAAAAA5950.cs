@@ -243,30 +243,30 @@ namespace ZalveRo.Control_Related.Driver.Real
 			BAAAAABB1915=ConsumerType.BBAAAAAA5950;
 
 			BBBABBAB529= inConfigurationAppSettings;
-			BBBABBAA530= inResourceManager;
+			theResources= inResourceManager;
 			BBBABABB531= inCultureInfo;
 			theConnectionString= inConnectionString;
 
 			// Each caption keeps its built-in default unless the resource manager returns a
 			// non-null string for the current culture.
-			if (BBBABBAA530.GetString("GlossaryCaption", BBBABABB531) != null)
+			if (theResources.GetString("GlossaryCaption", BBBABABB531) != null)
 			{
-				theGlossaryCaption = BBBABBAA530.GetString("GlossaryCaption", BBBABABB531);
+				theGlossaryCaption = theResources.GetString("GlossaryCaption", BBBABABB531);
 			}
 
-			if (BBBABBAA530.GetString("ChronologyCaption", BBBABABB531) != null)
+			if (theResources.GetString("ChronologyCaption", BBBABABB531) != null)
 			{
-				theChronologyCaption = BBBABBAA530.GetString("ChronologyCaption", BBBABABB531);
+				theChronologyCaption = theResources.GetString("ChronologyCaption", BBBABABB531);
 			}
 
-			if (BBBABBAA530.GetString("GlossaryToolTipCaption", BBBABABB531) != null)
+			if (theResources.GetString("GlossaryToolTipCaption", BBBABABB531) != null)
 			{
-				theGlossaryToolTipCaption = BBBABBAA530.GetString("GlossaryToolTipCaption", BBBABABB531);
+				theGlossaryToolTipCaption = theResources.GetString("GlossaryToolTipCaption", BBBABABB531);
 			}
 
-			if (BBBABBAA530.GetString("ChronologyToolTipCaption", BBBABABB531) != null)
+			if (theResources.GetString("ChronologyToolTipCaption", BBBABABB531) != null)
 			{
-				theChronologyToolTipCaption = BBBABBAA530.GetString("ChronologyToolTipCaption", BBBABABB531);
+				theChronologyToolTipCaption = theResources.GetString("ChronologyToolTipCaption", BBBABABB531);
 			}
 
 			// Whole days since the executing assembly file was last written, rounded by
@@ -322,16 +322,16 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 			// Unlike the captions above, these three are assigned without a null check, so a
 			// missing resource leaves them null rather than keeping the defaults.
-			theItemIDCaption = BBBABBAA530.GetString("ItemIDCaption", BBBABABB531);
-			theVersionCaption = BBBABBAA530.GetString("VersionCaption", BBBABABB531);
-			theLastSaveCaption = BBBABBAA530.GetString("LastSaveCaption", BBBABABB531);
+			theItemIDCaption = theResources.GetString("ItemIDCaption", BBBABABB531);
+			theVersionCaption = theResources.GetString("VersionCaption", BBBABABB531);
+			theLastSaveCaption = theResources.GetString("LastSaveCaption", BBBABABB531);
 
 			// Fill results arrive through the event handler hooked up on the next line, which
 			// stores each returned table in the matching field of BBBAABAB537.
 			theTableFiller = new ABBBBAAA7814(theConnectionString, 0, 0, 0, 0, 0, 0, theApplicationPath, this.theApplicationSetting, inDatabaseType, null);
 			theTableFiller.SendTableSet += new Utility.AAABABBB999.SendTableSetHandler(Common_SendTableSet);
 
-			this.theDesigner = new ZalveRo.Control_Related.Designer.ABABBABA2468(this.BBBABBAA530, this.BBBABABB531, this.theApplicationPath, inEvaluation);
+			this.theDesigner = new ZalveRo.Control_Related.Designer.ABABBABA2468(this.theResources, this.BBBABABB531, this.theApplicationPath, inEvaluation);
 		}
 
 		#endregion Constructor 
