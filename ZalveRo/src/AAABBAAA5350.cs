@@ -93,7 +93,7 @@ namespace ZalveRo
             // These must be assigned before the resource lookups below, which read them.
             BBBABBAB529 = inConfigurationAppSettings;
             theResources = inResourceManager;
-            BBBABABB531 = inCultureInfo;
+            theResourceCulture = inCultureInfo;
 
             InitializeComponent();
 
@@ -118,8 +118,8 @@ namespace ZalveRo
             // CommonSendReferenceRecord.
             theRecordScreen.SendReferenceRecord += new MarcRecordReader.SendReferenceRecordHandler(CommonSendReferenceRecord);
 
-            theSearchButton.Text = theResources.GetString("OnlineSearchButtonText", BBBABABB531);
-            AABBABBA456.SetToolTip(theSearchButton, theResources.GetString("OnlineSearchButtonToolTipText", BBBABABB531));
+            theSearchButton.Text = theResources.GetString("OnlineSearchButtonText", theResourceCulture);
+            AABBABBA456.SetToolTip(theSearchButton, theResources.GetString("OnlineSearchButtonToolTipText", theResourceCulture));
             theSearchButton.BABABBBB4431 = System.Drawing.Color.SkyBlue;
             theSearchButton.BABABBAB4433 = System.Drawing.Color.DarkBlue;
             theSearchButton.BBAAAAAB3901 = System.Drawing.Color.Ivory;
@@ -127,8 +127,8 @@ namespace ZalveRo
             theSearchButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             theSearchButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
 
-            theStopButton.Text = theResources.GetString("OnlineStopButtonText", BBBABABB531);
-            AABBABBA456.SetToolTip(theStopButton, theResources.GetString("OnlineStopButtonTooltipText", BBBABABB531));
+            theStopButton.Text = theResources.GetString("OnlineStopButtonText", theResourceCulture);
+            AABBABBA456.SetToolTip(theStopButton, theResources.GetString("OnlineStopButtonTooltipText", theResourceCulture));
             theStopButton.BABABBBB4431 = System.Drawing.Color.SkyBlue;
             theStopButton.BABABBAB4433 = System.Drawing.Color.DarkBlue;
             theStopButton.BBAAAAAB3901 = System.Drawing.Color.Ivory;
@@ -138,11 +138,11 @@ namespace ZalveRo
 
             // The built-in English texts are only defaults. They are replaced here by the
             // localized resources before any search runs.
-            theCreatingConnectionText = theResources.GetString("_CreatingConnection", BBBABABB531);
-            thePreparingQueryText = theResources.GetString("_PrepareTheQuery", BBBABABB531);
-            theSearchingText = theResources.GetString("_Searching", BBBABABB531);
-            theFoundRecordsText = theResources.GetString("_FoundRecords", BBBABABB531);
-            theFetchingRecordText = theResources.GetString("_FetchingRecord", BBBABABB531);
+            theCreatingConnectionText = theResources.GetString("_CreatingConnection", theResourceCulture);
+            thePreparingQueryText = theResources.GetString("_PrepareTheQuery", theResourceCulture);
+            theSearchingText = theResources.GetString("_Searching", theResourceCulture);
+            theFoundRecordsText = theResources.GetString("_FoundRecords", theResourceCulture);
+            theFetchingRecordText = theResources.GetString("_FetchingRecord", theResourceCulture);
         }
 
         #endregion

@@ -117,13 +117,13 @@ namespace ZalveRo {
             // theReloadImagesMenuItem
             // 
             this.theReloadImagesMenuItem.Index = 0;
-            this.theReloadImagesMenuItem.Text = this.theResources.GetString("ReloadTheImagesText", this.BBBABABB531);
+            this.theReloadImagesMenuItem.Text = this.theResources.GetString("ReloadTheImagesText", this.theResourceCulture);
             this.theReloadImagesMenuItem.Click += new System.EventHandler(this.theReloadImagesMenuItem_Click);
             // 
             // theReloadStereotypesMenuItem
             // 
             this.theReloadStereotypesMenuItem.Index = 1;
-            this.theReloadStereotypesMenuItem.Text = this.theResources.GetString("ReloadTheTypesText", this.BBBABABB531);
+            this.theReloadStereotypesMenuItem.Text = this.theResources.GetString("ReloadTheTypesText", this.theResourceCulture);
             this.theReloadStereotypesMenuItem.Click += new System.EventHandler(this.theReloadStereotypesMenuItem_Click);
 
             this.AutoScroll = true;
@@ -378,7 +378,7 @@ namespace ZalveRo {
         }
 
         private void HandleWork_theActionFieldSet() {
-            _theActionFieldSet = new ABBBBBBB7807(theResources, BBBABABB531);
+            _theActionFieldSet = new ABBBBBBB7807(theResources, theResourceCulture);
             //
             // theActionFieldSet
             //
@@ -399,7 +399,7 @@ namespace ZalveRo {
         }
 
         private void HandleWork_theActorFieldSet() {
-            _theActorFieldSet = new AAABBBBB4319(theResources, BBBABABB531);
+            _theActorFieldSet = new AAABBBBB4319(theResources, theResourceCulture);
             //
             // theActorFieldSet
             //
@@ -419,7 +419,7 @@ namespace ZalveRo {
 
         }
         private void HandleWork_theArgumentFieldSet() {
-            _theArgumentFieldSet = new BABABAAA6486(theResources, BBBABABB531);
+            _theArgumentFieldSet = new BABABAAA6486(theResources, theResourceCulture);
             //
             // theArgumentFieldSet
             //
@@ -439,7 +439,7 @@ namespace ZalveRo {
 
         }
         private void HandleWork_theClassFieldSet() {
-            _theClassFieldSet = new BAABBABA8292(theResources, BBBABABB531);
+            _theClassFieldSet = new BAABBABA8292(theResources, theResourceCulture);
             //
             // theClassFieldSet
             //
@@ -458,7 +458,7 @@ namespace ZalveRo {
 
         }
         private void HandleWork_theComponentFieldSet() {
-            _theComponentFieldSet = new AABAAAAA4318(theResources, BBBABABB531);
+            _theComponentFieldSet = new AABAAAAA4318(theResources, theResourceCulture);
             //
             // theComponentFieldSet
             //
@@ -478,7 +478,7 @@ namespace ZalveRo {
         }
 
         private void HandleWork_theDeviceFieldSet() {
-            _theDeviceFieldSet = new BBABBBBA6944(theResources, BBBABABB531);
+            _theDeviceFieldSet = new BBABBBBA6944(theResources, theResourceCulture);
             //
             // theDeviceFieldSet
             //
@@ -498,7 +498,7 @@ namespace ZalveRo {
         }
 
         private void HandleWork_theDiscussionFieldSet() {
-            _theDiscussionFieldSet = new BAAAAAAA7806(theResources, BBBABABB531);
+            _theDiscussionFieldSet = new BAAAAAAA7806(theResources, theResourceCulture);
             //
             // theDiscussionFieldSet
             //
@@ -517,7 +517,7 @@ namespace ZalveRo {
             this.Controls.Add(this._theDiscussionFieldSet);
         }
         private void HandleWork_theDocumentFieldSet() {
-            _theDocumentFieldSet = new AABAABBB4311(theResources, BBBABABB531);
+            _theDocumentFieldSet = new AABAABBB4311(theResources, theResourceCulture);
             //
             // theDocumentFieldSet
             //
@@ -538,7 +538,7 @@ namespace ZalveRo {
         }
 
         private void HandleWork_theDocumentHistoryFieldSet() {
-            _theDocumentHistoryFieldSet = new ABABBABB2467(theResources, BBBABABB531);
+            _theDocumentHistoryFieldSet = new ABABBABB2467(theResources, theResourceCulture);
             //
             // theDocumentHistoryFieldSet
             //
@@ -558,7 +558,7 @@ namespace ZalveRo {
         }
 
         private void HandleWork_theDocumentTypeFieldSet() {
-            _theDocumentTypeFieldSet = new ABBBABAB1929(theResources, BBBABABB531);
+            _theDocumentTypeFieldSet = new ABBBABAB1929(theResources, theResourceCulture);
             //
             // theDocumentTypeFieldSet
             //
@@ -577,7 +577,7 @@ namespace ZalveRo {
             this.Controls.Add(this._theDocumentTypeFieldSet);
         }
         private void HandleWork_theGroupFieldSet() {
-            _theGroupFieldSet = new AABABAAA4310(theResources, BBBABABB531);
+            _theGroupFieldSet = new AABABAAA4310(theResources, theResourceCulture);
             //
             // theGroupFieldSet
             //
@@ -600,7 +600,7 @@ namespace ZalveRo {
         //  theObjectFieldSet
         //
         private void HandleWork_theObjectFieldSet() {
-            _theObjectFieldSet = new BABABAAB6485(theResources, BBBABABB531);
+            _theObjectFieldSet = new BABABAAB6485(theResources, theResourceCulture);
             this._theObjectFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theObjectFieldSet.AutoScroll = true;
             this._theObjectFieldSet.Location = this.theLocation;
@@ -616,7 +616,7 @@ namespace ZalveRo {
             this.Controls.Add(this._theObjectFieldSet);
         }
         private void HandleWork_theObjectFlowFieldSet() {
-            _theObjectFlowFieldSet = new ABAAABBB6327(theResources, BBBABABB531);
+            _theObjectFlowFieldSet = new ABAAABBB6327(theResources, theResourceCulture);
             this._theObjectFlowFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theObjectFlowFieldSet.AutoScroll = true;
             this._theObjectFlowFieldSet.Location = this.theLocation;
@@ -632,7 +632,7 @@ namespace ZalveRo {
             this.Controls.Add(this._theObjectFlowFieldSet);
         }
         private void HandleWork_theProcessFieldSet() {
-            _theProcessFieldSet = new BAABBABB8291(theResources, BBBABABB531);
+            _theProcessFieldSet = new BAABBABB8291(theResources, theResourceCulture);
             this._theProcessFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theProcessFieldSet.AutoScroll = true;
             this._theProcessFieldSet.Location = this.theLocation;
@@ -648,7 +648,7 @@ namespace ZalveRo {
             this.Controls.Add(this._theProcessFieldSet);
         }
         private void HandleWork_theProfileFieldSet() {
-            _theProfileFieldSet = new AABBAAAA4302(theResources, BBBABABB531);
+            _theProfileFieldSet = new AABBAAAA4302(theResources, theResourceCulture);
             this._theProfileFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theProfileFieldSet.AutoScroll = true;
             this._theProfileFieldSet.Location = this.theLocation;
@@ -664,7 +664,7 @@ namespace ZalveRo {
             this.Controls.Add(this._theProfileFieldSet);
         }
         private void HandleWork_theProjectFieldSet() {
-            _theProjectFieldSet = new AABBAAAB4301(theResources, BBBABABB531);
+            _theProjectFieldSet = new AABBAAAB4301(theResources, theResourceCulture);
             this._theProjectFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theProjectFieldSet.AutoScroll = true;
             this._theProjectFieldSet.Location = this.theLocation;
@@ -680,7 +680,7 @@ namespace ZalveRo {
             this.Controls.Add(this._theProjectFieldSet);
         }
         private void HandleWork_theRoleFieldSet() {
-            _theRoleFieldSet = new ABBBABBA1928(theResources, BBBABABB531);
+            _theRoleFieldSet = new ABBBABBA1928(theResources, theResourceCulture);
             this._theRoleFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theRoleFieldSet.AutoScroll = true;
             this._theRoleFieldSet.Location = this.theLocation;
@@ -696,7 +696,7 @@ namespace ZalveRo {
             this.Controls.Add(this._theRoleFieldSet);
         }
         private void HandleWork_theViewFieldSet() {
-            _theViewFieldSet = new ABABBAAB5541(theResources, BBBABABB531);
+            _theViewFieldSet = new ABABBAAB5541(theResources, theResourceCulture);
             this._theViewFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theViewFieldSet.AutoScroll = true;
             this._theViewFieldSet.Location = this.theLocation;
@@ -713,7 +713,7 @@ namespace ZalveRo {
         }
 
         private void HandleWork_theProcessorFieldSet() {
-            _theProcessorFieldSet = new BAABBBAA8290(theResources, BBBABABB531);
+            _theProcessorFieldSet = new BAABBBAA8290(theResources, theResourceCulture);
             this._theProcessorFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theProcessorFieldSet.AutoScroll = true;
             this._theProcessorFieldSet.Location = this.theLocation;
@@ -733,7 +733,7 @@ namespace ZalveRo {
         // theItemTypeFieldSet
         // 
         private void HandleWork_theItemTypeFieldSet() {
-            _theItemTypeFieldSet = new BABBAABA3916(theResources, BBBABABB531);
+            _theItemTypeFieldSet = new BABBAABA3916(theResources, theResourceCulture);
             this._theItemTypeFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theItemTypeFieldSet.AutoScroll = true;
             this._theItemTypeFieldSet.Location = this.theLocation;
@@ -754,7 +754,7 @@ namespace ZalveRo {
         // 
         */
         private void HandleWork_theLinkFieldSet() {
-            _theLinkFieldSet = new ABABABAA3498(theResources, BBBABABB531);
+            _theLinkFieldSet = new ABABABAA3498(theResources, theResourceCulture);
             this._theLinkFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theLinkFieldSet.AutoScroll = true;
             this._theLinkFieldSet.Location = this.theLocation;
@@ -774,7 +774,7 @@ namespace ZalveRo {
         // theDiagramFieldSet
         // 
         private void HandleWork_theDiagramFieldSet() {
-            _theDiagramFieldSet = new AABAAAAB4317(theResources, BBBABABB531);
+            _theDiagramFieldSet = new AABAAAAB4317(theResources, theResourceCulture);
             this._theDiagramFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theDiagramFieldSet.AutoScroll = true;
             this._theDiagramFieldSet.Location = this.theLocation;
@@ -795,7 +795,7 @@ namespace ZalveRo {
         // 
         */
         private void HandleWork_theAttributeFieldSet() {
-            _theAttributeFieldSet = new ABAAABBA6328(theResources, BBBABABB531);
+            _theAttributeFieldSet = new ABAAABBA6328(theResources, theResourceCulture);
             this._theAttributeFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theAttributeFieldSet.AutoScroll = true;
             this._theAttributeFieldSet.BackColor = System.Drawing.Color.FromArgb(192, 255, 192);
@@ -819,7 +819,7 @@ namespace ZalveRo {
         // 
         */
         private void HandleWork_thePackageFieldSet() {
-            _thePackageFieldSet = new BBBABBAA5906(theResources, BBBABABB531);
+            _thePackageFieldSet = new BBBABBAA5906(theResources, theResourceCulture);
             this._thePackageFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._thePackageFieldSet.Location = this.theLocation;
             this._thePackageFieldSet.Name = "thePackageFieldSet";
@@ -840,7 +840,7 @@ namespace ZalveRo {
         // 
         */
         private void HandleWork_theOperationFieldSet() {
-            _theOperationFieldSet = new ABAABAAA6326(theResources, BBBABABB531);
+            _theOperationFieldSet = new ABAABAAA6326(theResources, theResourceCulture);
             this._theOperationFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theOperationFieldSet.AutoScroll = true;
             this._theOperationFieldSet.Location = this.theLocation;
@@ -862,7 +862,7 @@ namespace ZalveRo {
         // 
         */
         private void HandleWork_theUseCaseFieldSet() {
-            _theUseCaseFieldSet = new BAAAABAA1914(theResources, BBBABABB531);
+            _theUseCaseFieldSet = new BAAAABAA1914(theResources, theResourceCulture);
             this._theUseCaseFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theUseCaseFieldSet.AutoScroll = true;
             this._theUseCaseFieldSet.Location = this.theLocation;
@@ -883,7 +883,7 @@ namespace ZalveRo {
         // 
         */
         private void HandleWork_theModelFieldSet() {
-            _theModelFieldSet = new BABBAABB3915(theResources, BBBABABB531);
+            _theModelFieldSet = new BABBAABB3915(theResources, theResourceCulture);
             this._theModelFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theModelFieldSet.AutoScroll = true;
             this._theModelFieldSet.Location = this.theLocation;
@@ -904,7 +904,7 @@ namespace ZalveRo {
         // 
         */
         private void HandleWork_theStereotypeFieldSet() {
-            _theStereotypeFieldSet = new BAAAABAA7802(theResources, BBBABABB531);
+            _theStereotypeFieldSet = new BAAAABAA7802(theResources, theResourceCulture);
             this._theStereotypeFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theStereotypeFieldSet.AutoScroll = true;
             this._theStereotypeFieldSet.Location = this.theLocation;
@@ -929,7 +929,7 @@ namespace ZalveRo {
         // 
         */
         private void HandleWork_theRequirementFieldSet() {
-            _theRequirementFieldSet = new BAABAAAA7534(theResources, BBBABABB531);
+            _theRequirementFieldSet = new BAABAAAA7534(theResources, theResourceCulture);
             this._theRequirementFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theRequirementFieldSet.AutoScroll = true;
             this._theRequirementFieldSet.Location = this.theLocation;
@@ -950,7 +950,7 @@ namespace ZalveRo {
         // 
         */
         private void HandleWork_theImageFieldSet() {
-            _theImageFieldSet = new BAAAAABB7803(theResources, BBBABABB531, theGraphicLocation);
+            _theImageFieldSet = new BAAAAABB7803(theResources, theResourceCulture, theGraphicLocation);
             this._theImageFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theImageFieldSet.AutoScroll = true;
             this._theImageFieldSet.Location = this.theLocation;
@@ -971,7 +971,7 @@ namespace ZalveRo {
         // 
         */
         private void HandleWork_theReferenceFieldSet() {
-            _theReferenceFieldSet = new AAABBBAB6625(theResources, BBBABABB531);
+            _theReferenceFieldSet = new AAABBBAB6625(theResources, theResourceCulture);
             this._theReferenceFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theReferenceFieldSet.AutoScroll = true;
             this._theReferenceFieldSet.Location = this.theLocation2;
@@ -992,7 +992,7 @@ namespace ZalveRo {
         // 
         */
         private void HandleWork_theSearchAttributeFieldSet() {
-            _theSearchAttributeFieldSet = new ABAABAAB6325(theResources, BBBABABB531);
+            _theSearchAttributeFieldSet = new ABAABAAB6325(theResources, theResourceCulture);
             this._theSearchAttributeFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theSearchAttributeFieldSet.AutoScroll = true;
             this._theSearchAttributeFieldSet.Location = this.theLocation;
@@ -1013,7 +1013,7 @@ namespace ZalveRo {
         // 
         */
         private void HandleWork_theHostFieldSet() {
-            _theHostFieldSet = new BBABBBAB6689(theResources, BBBABABB531);
+            _theHostFieldSet = new BBABBBAB6689(theResources, theResourceCulture);
             this._theHostFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theHostFieldSet.AutoScroll = true;
             this._theHostFieldSet.Location = this.theLocation;
@@ -1030,7 +1030,7 @@ namespace ZalveRo {
         }
 
         private void HandleWork_theImportFilterFieldSet() {
-            _theImportFilterFieldSet = new BBABAAAA5166(theResources, BBBABABB531);
+            _theImportFilterFieldSet = new BBABAAAA5166(theResources, theResourceCulture);
             this._theImportFilterFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theImportFilterFieldSet.AutoScroll = true;
             this._theImportFilterFieldSet.Location = this.theLocation;
@@ -1047,7 +1047,7 @@ namespace ZalveRo {
         }
 
         private void HandleWork_theEditingForFieldFieldSet() {
-            _theEditingForFieldFieldSet = new ABABBAAA5542(theResources, BBBABABB531);
+            _theEditingForFieldFieldSet = new ABABBAAA5542(theResources, theResourceCulture);
             this._theEditingForFieldFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theEditingForFieldFieldSet.AutoScroll = true;
             this._theEditingForFieldFieldSet.Location = this.theLocation;
@@ -1064,7 +1064,7 @@ namespace ZalveRo {
         }
 
         private void HandleWork_theBibliographyStyleFieldSet() {
-            _theBibliographyStyleFieldSet = new ABABAABB3499(theResources, BBBABABB531);
+            _theBibliographyStyleFieldSet = new ABABAABB3499(theResources, theResourceCulture);
             this._theBibliographyStyleFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theBibliographyStyleFieldSet.AutoScroll = true;
             this._theBibliographyStyleFieldSet.Location = this.theLocation;
@@ -1080,7 +1080,7 @@ namespace ZalveRo {
             this.Controls.Add(this._theBibliographyStyleFieldSet);
         }
         private void HandleWork_theFigureAndTableStyleFieldSet() {
-            _theFigureAndTableStyleFieldSet = new BABBBABB5187(theResources, BBBABABB531);
+            _theFigureAndTableStyleFieldSet = new BABBBABB5187(theResources, theResourceCulture);
             this._theFigureAndTableStyleFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theFigureAndTableStyleFieldSet.AutoScroll = true;
             this._theFigureAndTableStyleFieldSet.Location = this.theLocation;
@@ -1097,7 +1097,7 @@ namespace ZalveRo {
         }
 
         private void HandleWork_theFootnoteStyleFieldSet() {
-            _theFootnoteStyleFieldSet = new BABBAAAA3918(theResources, BBBABABB531);
+            _theFootnoteStyleFieldSet = new BABBAAAA3918(theResources, theResourceCulture);
             this._theFootnoteStyleFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theFootnoteStyleFieldSet.AutoScroll = true;
             this._theFootnoteStyleFieldSet.Location = this.theLocation;
@@ -1114,7 +1114,7 @@ namespace ZalveRo {
         }
 
         private void HandleWork_theCitationStyleFieldSet() {
-            _theCitationStyleFieldSet = new BBABBBAB6945(theResources, BBBABABB531);
+            _theCitationStyleFieldSet = new BBABBBAB6945(theResources, theResourceCulture);
             this._theCitationStyleFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theCitationStyleFieldSet.AutoScroll = true;
             this._theCitationStyleFieldSet.Location = this.theLocation;
@@ -1130,7 +1130,7 @@ namespace ZalveRo {
             this.Controls.Add(this._theCitationStyleFieldSet);
         }
         private void HandleWork_theOutputStyleSetFieldSet() {
-            _theOutputStyleSetFieldSet = new AABABBBB4303(theResources, BBBABABB531);
+            _theOutputStyleSetFieldSet = new AABABBBB4303(theResources, theResourceCulture);
             this._theOutputStyleSetFieldSet.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._theOutputStyleSetFieldSet.AutoScroll = true;
             this._theOutputStyleSetFieldSet.Location = this.theLocation;
@@ -1570,7 +1570,7 @@ namespace ZalveRo {
                 if (!inMessage.EndsWith("'")) {
                     inMessage += "'";
                 }
-                System.Windows.Forms.MessageBox.Show(theResources.GetString("NameSizeLimitCaption", BBBABABB531));
+                System.Windows.Forms.MessageBox.Show(theResources.GetString("NameSizeLimitCaption", theResourceCulture));
             }
             UpdateField(sender, "Name", inMessage, null, true, true, e);
             if (itemTypeID == ItemTypeIDfor.BBABBBBA288) {

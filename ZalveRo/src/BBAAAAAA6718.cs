@@ -39,7 +39,7 @@ namespace ZalveRo
             // Stash incoming localization values.
              BBBABBAB529 = inConfigurationAppSettings;
             theResources = inResourceManager;
-            BBBABABB531 = inCultureInfo;
+            theResourceCulture = inCultureInfo;
 
             // Runs after the localization values are stored, so any setup added to
             // InitializeObject can use them.
@@ -182,7 +182,7 @@ namespace ZalveRo
             ((System.Windows.Forms.Control)theTabControl).TabIndex = 0;
             // The tooltip text comes from the localized resources in the culture given at
             // construction.
-            AABBABBA456.SetToolTip((System.Windows.Forms.Control)theTabControl, theResources.GetString("ListerTabControlTooltip", BBBABABB531));
+            AABBABBA456.SetToolTip((System.Windows.Forms.Control)theTabControl, theResources.GetString("ListerTabControlTooltip", theResourceCulture));
             theTabControl.SelectedIndexChanged += new System.EventHandler(this.theTabControl_SelectedIndexChanged);
         }
 
@@ -201,8 +201,8 @@ namespace ZalveRo
             ((System.Windows.Forms.Control)theZalveRoListerTabPage).Name = "theZalveRoListerTabPage";
             ((System.Windows.Forms.Control)theZalveRoListerTabPage).Size = new System.Drawing.Size(367, 322);
             theZalveRoListerTabPage.TabIndex = 0;
-            ((System.Windows.Forms.Control)theZalveRoListerTabPage).Text = theResources.GetString("theZalveRoListerTabPageText", BBBABABB531);
-            theZalveRoListerTabPage.ToolTipText = theResources.GetString("theZalveRoListerTabPageTooltip", BBBABABB531);
+            ((System.Windows.Forms.Control)theZalveRoListerTabPage).Text = theResources.GetString("theZalveRoListerTabPageText", theResourceCulture);
+            theZalveRoListerTabPage.ToolTipText = theResources.GetString("theZalveRoListerTabPageTooltip", theResourceCulture);
             ((System.Windows.Forms.Control)theZalveRoListerTabPage).Controls.AddRange(new System.Windows.Forms.Control[] { theZalveRoLister });
         }
 
@@ -220,8 +220,8 @@ namespace ZalveRo
             ((System.Windows.Forms.Control)theOnlineDatabaseListerTabPage).Name = "theOnlineDatabaseListerTabPage";
             ((System.Windows.Forms.Control)theOnlineDatabaseListerTabPage).Size = new System.Drawing.Size(367, 322);
             theOnlineDatabaseListerTabPage.TabIndex = 2;
-            ((System.Windows.Forms.Control)theOnlineDatabaseListerTabPage).Text = theResources.GetString("theOnlineDatabaseListerTabPageText", BBBABABB531);
-            theOnlineDatabaseListerTabPage.ToolTipText = theResources.GetString("theOnlineDatabaseListerTabPageTooltip", BBBABABB531);
+            ((System.Windows.Forms.Control)theOnlineDatabaseListerTabPage).Text = theResources.GetString("theOnlineDatabaseListerTabPageText", theResourceCulture);
+            theOnlineDatabaseListerTabPage.ToolTipText = theResources.GetString("theOnlineDatabaseListerTabPageTooltip", theResourceCulture);
             // Only the online lister relays reference records upward; this hook exists only once
             // the online lister has been created and its tab page initialized.
             theOnlineDatabaseLister.AABAABBA472 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAA526(CommonSendReferenceRecord);
@@ -239,7 +239,7 @@ namespace ZalveRo
         {
             // The local lister gets only the resource manager and culture; the online lister also
             // receives the application settings.
-            theZalveRoLister = new ZalveRo.BBBABABB5907(theResources, BBBABABB531);
+            theZalveRoLister = new ZalveRo.BBBABABB5907(theResources, theResourceCulture);
             // 
             // theZalveRoLister
             // 
@@ -282,7 +282,7 @@ namespace ZalveRo
         {
             // Settings, resource manager and culture are those stored in the constructor, so this
             // must run after them.
-            theOnlineDatabaseLister = new AAABBAAA5350(BBBABBAB529, theResources, BBBABABB531);
+            theOnlineDatabaseLister = new AAABBAAA5350(BBBABBAB529, theResources, theResourceCulture);
             ((System.Windows.Forms.Control)theOnlineDatabaseLister).Dock     = System.Windows.Forms.DockStyle.Fill;
             ((System.Windows.Forms.Control)theOnlineDatabaseLister).Location = new System.Drawing.Point(2, 2);
             ((System.Windows.Forms.Control)theOnlineDatabaseLister).Name     = "theOnlineDatabaseLister";

@@ -37,7 +37,7 @@ namespace ZalveRo
         {
             BBBABBAB529 = inConfigurationAppSettings;
             theResources = inResourceManager;
-            BBBABABB531 = inCultureInfo;
+            theResourceCulture = inCultureInfo;
 
             InitializeComponent();
 
@@ -45,7 +45,7 @@ namespace ZalveRo
             // SuspendLayout and ResumeLayout below.
             theSenderControls = new SenderControlsForMicrosoftPowerPoint(BBBABBAB529,
                                                                     theResources,
-                                                                    BBBABABB531);
+                                                                    theResourceCulture);
 
             this.SuspendLayout();
 

@@ -100,7 +100,7 @@ namespace ZalveRo
 		{
 			// Both values are stored as given; null is not rejected here.
 			theResources = inResourceManager;
-			BBBABABB531 = inCultureInfo;
+			theResourceCulture = inCultureInfo;
 		}
 	}
 }

@@ -46,7 +46,7 @@ namespace ZalveRo
 		{
 
 			//we remember resources for future use
-			theResources = inResourceManager; BBBABABB531 = inCultureInfo;
+			theResources = inResourceManager; theResourceCulture = inCultureInfo;
 
 			// This must run before the image assignments below, because it creates the toolstrip
 			// buttons and the browser that they refer to.
@@ -59,7 +59,7 @@ namespace ZalveRo
 			theRefreshToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_HelperRefresh.bmp");
 			theStopToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_HelperStop.bmp");
 			thePresentToolBarButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Present.bmp");
-			thePresentToolBarButton.ToolTipText = theResources.GetString("DT_thePresentToolBarButtonToolTipText", BBBABABB531);
+			thePresentToolBarButton.ToolTipText = theResources.GetString("DT_thePresentToolBarButtonToolTipText", theResourceCulture);
 
 			// Magenta pixels in the bitmaps are drawn as transparent.
 			thePresentToolBarButton.ImageTransparentColor = Color.Magenta; theHomeToolStripButton.ImageTransparentColor = Color.Magenta;

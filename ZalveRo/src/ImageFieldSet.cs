@@ -91,8 +91,8 @@ namespace ZalveRo
             this.theButton.Size = new System.Drawing.Size(24, 64);
             this.theButton.Dock = System.Windows.Forms.DockStyle.Top;
             this.theButton.TabIndex = 11;
-            this.theButton.Text = this.theResources.GetString("theImageLoadButtonText", this.BBBABABB531);
-            this.AABBABBA456.SetToolTip(this.theButton, this.theResources.GetString("theImageLoadButtonTooltip", this.BBBABABB531));
+            this.theButton.Text = this.theResources.GetString("theImageLoadButtonText", this.theResourceCulture);
+            this.AABBABBA456.SetToolTip(this.theButton, this.theResources.GetString("theImageLoadButtonTooltip", this.theResourceCulture));
             this.theButton.GradientStartColour = Color.AliceBlue;
             this.theButton.BorderColour = Color.Blue;
             this.theButton.GradientEndColour = Color.Ivory;

@@ -140,18 +140,18 @@ namespace ZalveRo
         public ImageSourcer(ResourceManager inResourceManager, CultureInfo inCultureInfo, string inGraphicLocation)
         {
             this.theResources = inResourceManager;
-            this.BBBABABB531 = inCultureInfo;
+            this.theResourceCulture = inCultureInfo;
             theGraphicLocation = inGraphicLocation;
-            theImageFunctions = new ZalveRo.Utility.ImageFunctions(theResources, BBBABABB531, theGraphicLocation);
+            theImageFunctions = new ZalveRo.Utility.ImageFunctions(theResources, theResourceCulture, theGraphicLocation);
 
-            theFromClipboardString = theResources.GetString("FromClipboardString", BBBABABB531);
-            theFromDesktopString = theResources.GetString("FromDesktopString", BBBABABB531);
-            theFromImageFileString = theResources.GetString("FromImageFileString", BBBABABB531);
-            theFromLastSelectionString = theResources.GetString("FromLastSelectionString", BBBABABB531);
-            theSelectedPortionSavedAsString = theResources.GetString("SelectedPortionSavedAsString", BBBABABB531);
-            theGraphicsFileLocationWarningString = theResources.GetString("GraphicsFileLocationWarningString", BBBABABB531);
-            theUnableToCreateImageString = theResources.GetString("UnableToCreateImageString", BBBABABB531);
-            theClipboardWithoutGraphicString = theResources.GetString("ClipboardWithoutGraphicString", BBBABABB531);
+            theFromClipboardString = theResources.GetString("FromClipboardString", theResourceCulture);
+            theFromDesktopString = theResources.GetString("FromDesktopString", theResourceCulture);
+            theFromImageFileString = theResources.GetString("FromImageFileString", theResourceCulture);
+            theFromLastSelectionString = theResources.GetString("FromLastSelectionString", theResourceCulture);
+            theSelectedPortionSavedAsString = theResources.GetString("SelectedPortionSavedAsString", theResourceCulture);
+            theGraphicsFileLocationWarningString = theResources.GetString("GraphicsFileLocationWarningString", theResourceCulture);
+            theUnableToCreateImageString = theResources.GetString("UnableToCreateImageString", theResourceCulture);
+            theClipboardWithoutGraphicString = theResources.GetString("ClipboardWithoutGraphicString", theResourceCulture);
 
             // This call is required by the Windows Form Designer.
             InitializeComponent();
@@ -322,15 +322,15 @@ namespace ZalveRo
             this.theCreateImageMenuItem});
 
             this.theSourceFromClipboardMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.V;
-            this.theSourceFromClipboardMenuItem.Text = theResources.GetString("theSourceFromClipboardMenuItemText", BBBABABB531);
+            this.theSourceFromClipboardMenuItem.Text = theResources.GetString("theSourceFromClipboardMenuItemText", theResourceCulture);
             this.theSourceFromClipboardMenuItem.Click += new System.EventHandler(this.theSourceFromClipboardMenuItem_Click);
 
             this.theSourceFromDesktopMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.D;
-            this.theSourceFromDesktopMenuItem.Text = theResources.GetString("theSourceFromDesktopMenuItemText", BBBABABB531);
+            this.theSourceFromDesktopMenuItem.Text = theResources.GetString("theSourceFromDesktopMenuItemText", theResourceCulture);
             this.theSourceFromDesktopMenuItem.Click += new System.EventHandler(this.theSourceFromDesktopMenuItem_Click);
 
             this.theCreateImageMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Insert;
-            this.theCreateImageMenuItem.Text = theResources.GetString("theCreateImageMenuItemText", BBBABABB531);
+            this.theCreateImageMenuItem.Text = theResources.GetString("theCreateImageMenuItemText", theResourceCulture);
             this.theCreateImageMenuItem.Enabled = theWhiteboardIsActive;
             this.theCreateImageMenuItem.Click += new System.EventHandler(this.theCreateImageMenuItem_Click);
         }
@@ -351,14 +351,14 @@ namespace ZalveRo
             this.theCreateButton.Size = new System.Drawing.Size(506, 28);
             this.theCreateButton.TabIndex = 5;
             this.theCreateButton.fgColorA = System.Drawing.SystemColors.ControlText;
-            this.theCreateButton.Text = theResources.GetString("theCreateButtonText", BBBABABB531);
+            this.theCreateButton.Text = theResources.GetString("theCreateButtonText", theResourceCulture);
             this.theCreateButton.bgColorA = System.Drawing.Color.LightGreen;
             this.theCreateButton.bgColorB = System.Drawing.Color.DarkGreen;
             this.theCreateButton.bgColorP = System.Drawing.Color.Ivory;
             this.theCreateButton.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.theCreateButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.theCreateButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            AABBABBA456.SetToolTip(this.theCreateButton, theResources.GetString("theCreateButtonTooltip", BBBABABB531));
+            AABBABBA456.SetToolTip(this.theCreateButton, theResources.GetString("theCreateButtonTooltip", theResourceCulture));
             this.theCreateButton.Click += new System.EventHandler(this.theCreateButton_Click);
         }
 
@@ -374,7 +374,7 @@ namespace ZalveRo
             this.theClearButton.Size = new System.Drawing.Size(88, 28);
             this.theClearButton.fgColorA = System.Drawing.SystemColors.ControlText;
             this.theClearButton.TabIndex = 6;
-            this.theClearButton.Text = theResources.GetString("theClearButtonText", BBBABABB531);
+            this.theClearButton.Text = theResources.GetString("theClearButtonText", theResourceCulture);
             this.theClearButton.bgColorA = System.Drawing.Color.Pink;
             this.theClearButton.bgColorB = System.Drawing.Color.DarkRed;
             this.theClearButton.bgColorP = System.Drawing.Color.Ivory;
@@ -382,7 +382,7 @@ namespace ZalveRo
             this.theClearButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.theClearButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.theClearButton.Enabled = true;
-            AABBABBA456.SetToolTip(this.theClearButton, theResources.GetString("theClearButtonTooltip", BBBABABB531));
+            AABBABBA456.SetToolTip(this.theClearButton, theResources.GetString("theClearButtonTooltip", theResourceCulture));
             this.theClearButton.Click += new System.EventHandler(this.theClearButton_Click);
         }
 
@@ -400,9 +400,9 @@ namespace ZalveRo
             this.theHideZalveRoCheckBox.Name = "theHideZalveRoCheckBox";
             this.theHideZalveRoCheckBox.Size = new System.Drawing.Size(100, 30);
             this.theHideZalveRoCheckBox.TabIndex = 2;
-            this.theHideZalveRoCheckBox.Text = theResources.GetString("theHideZalveRoCheckBoxText", BBBABABB531);
+            this.theHideZalveRoCheckBox.Text = theResources.GetString("theHideZalveRoCheckBoxText", theResourceCulture);
             this.theHideZalveRoCheckBox.CheckStateChanged += new System.EventHandler(this.theHideZalveRoCheckBox_CheckStateChanged);
-            AABBABBA456.SetToolTip(this.theHideZalveRoCheckBox, theResources.GetString("theHideZalveRoCheckBoxToolTip", BBBABABB531));
+            AABBABBA456.SetToolTip(this.theHideZalveRoCheckBox, theResources.GetString("theHideZalveRoCheckBoxToolTip", theResourceCulture));
         }
 
         private void theHideZalveRoCheckBox_CheckStateChanged(object sender, System.EventArgs e)
@@ -426,7 +426,7 @@ namespace ZalveRo
             theGroupBox.Size = new System.Drawing.Size(520, 52);
             theGroupBox.TabIndex = 0;
             theGroupBox.TabStop = false;
-            theGroupBox.Text = theResources.GetString("theSourceGroupBoxText", BBBABABB531);
+            theGroupBox.Text = theResources.GetString("theSourceGroupBoxText", theResourceCulture);
             theGroupBox.ForeColor = System.Drawing.Color.White;
             this.theSourceGroupBox.Controls.Add(this.theSourceFromButton);
             this.theSourceGroupBox.Controls.Add(this.theSourceFromComboBox);
@@ -445,7 +445,7 @@ namespace ZalveRo
             this.theSourceFromButton.Size = new System.Drawing.Size(150, 32);
             this.theSourceFromButton.TabIndex = 5;
             this.theSourceFromButton.fgColorA = System.Drawing.SystemColors.ControlText;
-            this.theSourceFromButton.Text = theResources.GetString("theSourceFromButtonText", BBBABABB531);
+            this.theSourceFromButton.Text = theResources.GetString("theSourceFromButtonText", theResourceCulture);
             this.theSourceFromButton.AutoSize = true;
             this.theSourceFromButton.bgColorA = System.Drawing.Color.Pink;
             this.theSourceFromButton.bgColorB = System.Drawing.Color.DarkRed;
@@ -492,7 +492,7 @@ namespace ZalveRo
             theGroupBox.Size = new System.Drawing.Size(520, 48);
             theGroupBox.TabIndex = 3;
             theGroupBox.TabStop = false;
-            theGroupBox.Text = theResources.GetString("theCreateGroupBoxText", BBBABABB531);
+            theGroupBox.Text = theResources.GetString("theCreateGroupBoxText", theResourceCulture);
             theGroupBox.ForeColor = System.Drawing.Color.White;
             // The create box and the tab control stay hidden until the first image is loaded.
             theGroupBox.Visible = false;
@@ -536,8 +536,8 @@ namespace ZalveRo
             this.theSourceImagePage.Name = "theSourceImagePage";
             this.theSourceImagePage.Size = new System.Drawing.Size(496, 286);
             this.theSourceImagePage.TabIndex = 0;
-            this.theSourceImagePage.Text = theResources.GetString("theSourceImagePageText", BBBABABB531);
-            AABBABBA456.SetToolTip(this.theSourceImagePage, theResources.GetString("theSourceImagePageTextTooltip", BBBABABB531));
+            this.theSourceImagePage.Text = theResources.GetString("theSourceImagePageText", theResourceCulture);
+            AABBABBA456.SetToolTip(this.theSourceImagePage, theResources.GetString("theSourceImagePageTextTooltip", theResourceCulture));
             theSourceImagePage.Controls.Add(theVerticalScrollBar);
             theSourceImagePage.Controls.Add(theHorizontalScrollBar);
             theSourceImagePage.Controls.Add(theImageSelector);
@@ -593,7 +593,7 @@ namespace ZalveRo
             this.theImageSelector.Name = "theImageSelector";
             this.theImageSelector.Size = new System.Drawing.Size(478, 268);
             this.theImageSelector.TabIndex = 0;
-            AABBABBA456.SetToolTip(this.theImageSelector, theResources.GetString("theImageSelectorTooltip", BBBABABB531));
+            AABBABBA456.SetToolTip(this.theImageSelector, theResources.GetString("theImageSelectorTooltip", theResourceCulture));
             theImageSelector.SelectedBitmapEvent += new ImageSelector.SelectedBitmapHandler(this.theImageSelector_SelectedBitmap);
         }
 
@@ -608,8 +608,8 @@ namespace ZalveRo
             this.theCreationImagePage.Name = "theCreationImagePage";
             this.theCreationImagePage.Size = new System.Drawing.Size(496, 286);
             this.theCreationImagePage.TabIndex = 1;
-            this.theCreationImagePage.Text = theResources.GetString("theCreationImagePageText", BBBABABB531);
-            AABBABBA456.SetToolTip(this.theCreationImagePage, theResources.GetString("theCreationImagePageTextTooltip", BBBABABB531));
+            this.theCreationImagePage.Text = theResources.GetString("theCreationImagePageText", theResourceCulture);
+            AABBABBA456.SetToolTip(this.theCreationImagePage, theResources.GetString("theCreationImagePageTextTooltip", theResourceCulture));
             theCreationImagePage.Click += new System.EventHandler(this.theCreationImagePage_Click);
         }
 
@@ -625,7 +625,7 @@ namespace ZalveRo
             this.theImagePictureBox.Size = new System.Drawing.Size(24, 24);
             this.theImagePictureBox.TabIndex = 21;
             this.theImagePictureBox.TabStop = false;
-            AABBABBA456.SetToolTip(this.theImagePictureBox, theResources.GetString("theImagePictureBoxTooltip", BBBABABB531));
+            AABBABBA456.SetToolTip(this.theImagePictureBox, theResources.GetString("theImagePictureBoxTooltip", theResourceCulture));
             this.theImagePictureBox.Visible = false;
             this.theImagePictureBox.DoubleClick += new System.EventHandler(this.theImagePictureBox_DoubleClick);
         }
@@ -645,9 +645,9 @@ namespace ZalveRo
             theGroupBox.Size = new System.Drawing.Size(520, 424);
             theGroupBox.TabIndex = 1;
             theGroupBox.TabStop = false;
-            theGroupBox.Text = theResources.GetString("thePortionGroupBoxText", BBBABABB531);
+            theGroupBox.Text = theResources.GetString("thePortionGroupBoxText", theResourceCulture);
             theGroupBox.ForeColor = System.Drawing.Color.White;
-            AABBABBA456.SetToolTip(this.thePortionGroupBox, theResources.GetString("thePortionGroupBoxTooltip", BBBABABB531));
+            AABBABBA456.SetToolTip(this.thePortionGroupBox, theResources.GetString("thePortionGroupBoxTooltip", theResourceCulture));
         }
 
         /// <summary>

@@ -112,7 +112,7 @@ namespace ZalveRo
             // are read just below.
             BBBABBAB529 = new System.Configuration.AppSettingsReader();
             theResources = inResourceManager;
-            BBBABABB531 = inCultureInfo;
+            theResourceCulture = inCultureInfo;
 
             // If the setting is missing or has the wrong type, the evaluation name is used instead
             // and construction goes on.
@@ -126,8 +126,8 @@ namespace ZalveRo
                 ZZUserName = "ZalveRo Evaluation";
             }
 
-            ZZIncludeURLQuestionMessage = theResources.GetString("IncludeURLQuestionMessage", BBBABABB531);
-            ZZIncludeURLQuestionCaption = theResources.GetString("IncludeURLQuestionCaption", BBBABABB531);
+            ZZIncludeURLQuestionMessage = theResources.GetString("IncludeURLQuestionMessage", theResourceCulture);
+            ZZIncludeURLQuestionCaption = theResources.GetString("IncludeURLQuestionCaption", theResourceCulture);
 
             // The account name forms the second history entry under "documents and settings". An
             // empty name leaves just that folder.
@@ -168,23 +168,23 @@ namespace ZalveRo
             // show the browser's context menu.
             ZZDisplayContextMenuToolStripMenuItem.ShortcutKeys = Keys.F9;
             ZZDisplayContextMenuToolStripMenuItem.ShowShortcutKeys = true ;
-            ZZDisplayContextMenuToolStripMenuItem.Text = theResources.GetString("DCM_theDisplayContextMenuItemText", BBBABABB531);
+            ZZDisplayContextMenuToolStripMenuItem.Text = theResources.GetString("DCM_theDisplayContextMenuItemText", theResourceCulture);
             ZZDisplayContextMenuToolStripMenuItem.Visible = false;
             ZZDisplayContextMenuToolStripMenuItem.Click += new System.EventHandler(theDisplayIBContextMenuItem_Click);
             
             //Menu Related:
-            theZalveRoToolStripMenuItem.Text= theResources.GetString("MenuItemCaptionZalveRoThis", BBBABABB531);
-            theZalveRoSiteToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionZalveRoSiteThis", BBBABABB531);
-            theZalveRoWikiToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionZalveRoWikiThis", BBBABABB531);
-            theAmazoncomToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionAmazonThis", BBBABABB531);
-            ContextMenuebayToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionEbayThis", BBBABABB531);
-            thegoogleToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionGoogleThis", BBBABABB531);
-            theMSNToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionMSNThis", BBBABABB531);
-            theYouTubeToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionYouTubeThis", BBBABABB531);
-            theWikiPediaToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionWikiPediaThis", BBBABABB531);
-            theYahooToolStripMenuItem.Text= theResources.GetString("MenuItemCaptionYahooThis", BBBABABB531);
-            thefacebookToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionFaceBookThis", BBBABABB531);
-            theMySpaceToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionMySpaceThis", BBBABABB531);
+            theZalveRoToolStripMenuItem.Text= theResources.GetString("MenuItemCaptionZalveRoThis", theResourceCulture);
+            theZalveRoSiteToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionZalveRoSiteThis", theResourceCulture);
+            theZalveRoWikiToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionZalveRoWikiThis", theResourceCulture);
+            theAmazoncomToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionAmazonThis", theResourceCulture);
+            ContextMenuebayToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionEbayThis", theResourceCulture);
+            thegoogleToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionGoogleThis", theResourceCulture);
+            theMSNToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionMSNThis", theResourceCulture);
+            theYouTubeToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionYouTubeThis", theResourceCulture);
+            theWikiPediaToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionWikiPediaThis", theResourceCulture);
+            theYahooToolStripMenuItem.Text= theResources.GetString("MenuItemCaptionYahooThis", theResourceCulture);
+            thefacebookToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionFaceBookThis", theResourceCulture);
+            theMySpaceToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionMySpaceThis", theResourceCulture);
             ContextMenuSelectedTextToSheetStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
             ContextMenuSelectedTextToSheetStripMenuItem.ImageTransparentColor = Color.Magenta;
 
@@ -198,94 +198,94 @@ namespace ZalveRo
             // Each pre and post string is replaced only when the resource exists. A missing key
             // leaves the empty default, so a search then sends just the cleaned text with no site
             // prefix.
-            if (theResources.GetString("GooglePreString", BBBABABB531)!= null)
+            if (theResources.GetString("GooglePreString", theResourceCulture)!= null)
             {
-                ZZGoogleURLPreString = theResources.GetString("GooglePreString", BBBABABB531);
+                ZZGoogleURLPreString = theResources.GetString("GooglePreString", theResourceCulture);
             }
-            if (theResources.GetString("GooglePostString", BBBABABB531) != null)
+            if (theResources.GetString("GooglePostString", theResourceCulture) != null)
             {
-                ZZGoogleURLPostString = theResources.GetString("GooglePostString", BBBABABB531);
+                ZZGoogleURLPostString = theResources.GetString("GooglePostString", theResourceCulture);
             }
-            if (theResources.GetString("ebayPreString", BBBABABB531) != null)
+            if (theResources.GetString("ebayPreString", theResourceCulture) != null)
             {
-                ZZebayURLPreString = theResources.GetString("ebayPreString", BBBABABB531);
+                ZZebayURLPreString = theResources.GetString("ebayPreString", theResourceCulture);
             }
-            if (theResources.GetString("ebayPostString", BBBABABB531) != null)
+            if (theResources.GetString("ebayPostString", theResourceCulture) != null)
             {
-                ZZebayURLPostString = theResources.GetString("ebayPostString", BBBABABB531);
+                ZZebayURLPostString = theResources.GetString("ebayPostString", theResourceCulture);
             }
             
-            if (theResources.GetString("ZalveRoWikiPreString", BBBABABB531) != null)
+            if (theResources.GetString("ZalveRoWikiPreString", theResourceCulture) != null)
             {
-                ZZZalveRoWikiURLPreString = theResources.GetString("ZalveRoWikiPreString", BBBABABB531);
+                ZZZalveRoWikiURLPreString = theResources.GetString("ZalveRoWikiPreString", theResourceCulture);
             }
-            if (theResources.GetString("ZalveRoWikiPostString", BBBABABB531) != null)
+            if (theResources.GetString("ZalveRoWikiPostString", theResourceCulture) != null)
             {
-                ZZZalveRoWikiURLPostString = theResources.GetString("ZalveRoWikiPostString", BBBABABB531);
+                ZZZalveRoWikiURLPostString = theResources.GetString("ZalveRoWikiPostString", theResourceCulture);
             }
-            if (theResources.GetString("ZalveRoSitePreString", BBBABABB531) != null)
+            if (theResources.GetString("ZalveRoSitePreString", theResourceCulture) != null)
             {
-                ZZZalveRoURLPreString = theResources.GetString("ZalveRoSitePreString", BBBABABB531);
+                ZZZalveRoURLPreString = theResources.GetString("ZalveRoSitePreString", theResourceCulture);
             }
-            if (theResources.GetString("ZalveRoSitePostString", BBBABABB531) != null)
+            if (theResources.GetString("ZalveRoSitePostString", theResourceCulture) != null)
             {
-                ZZZalveRoURLPostString = theResources.GetString("ZalveRoSitePostString", BBBABABB531);
+                ZZZalveRoURLPostString = theResources.GetString("ZalveRoSitePostString", theResourceCulture);
             }
-            if (theResources.GetString("AmazonPreString", BBBABABB531) != null)
+            if (theResources.GetString("AmazonPreString", theResourceCulture) != null)
             {
-                ZZAmazonURLPreString = theResources.GetString("AmazonPreString", BBBABABB531);
+                ZZAmazonURLPreString = theResources.GetString("AmazonPreString", theResourceCulture);
             }
-            if (theResources.GetString("AmazonPostString", BBBABABB531) != null)
+            if (theResources.GetString("AmazonPostString", theResourceCulture) != null)
             {
-                ZZAmazonURLPostString = theResources.GetString("AmazonPostString", BBBABABB531);
+                ZZAmazonURLPostString = theResources.GetString("AmazonPostString", theResourceCulture);
             }
-            if (theResources.GetString("YahooPreString", BBBABABB531) != null)
+            if (theResources.GetString("YahooPreString", theResourceCulture) != null)
             {
-                ZZYahooURLPreString = theResources.GetString("YahooPreString", BBBABABB531);
+                ZZYahooURLPreString = theResources.GetString("YahooPreString", theResourceCulture);
             }
-            if (theResources.GetString("YahooPostString", BBBABABB531) != null)
+            if (theResources.GetString("YahooPostString", theResourceCulture) != null)
             {
-                ZZYahooURLPostString = theResources.GetString("YahooPostString", BBBABABB531);
+                ZZYahooURLPostString = theResources.GetString("YahooPostString", theResourceCulture);
             }
-            if (theResources.GetString("MSNPreString", BBBABABB531) != null)
+            if (theResources.GetString("MSNPreString", theResourceCulture) != null)
             {
-                ZZMSNURLPreString = theResources.GetString("MSNPreString", BBBABABB531);
+                ZZMSNURLPreString = theResources.GetString("MSNPreString", theResourceCulture);
             }
-            if (theResources.GetString("MSNPostString", BBBABABB531) != null)
+            if (theResources.GetString("MSNPostString", theResourceCulture) != null)
             {
-                ZZMSNURLPostString = theResources.GetString("MSNPostString", BBBABABB531);
+                ZZMSNURLPostString = theResources.GetString("MSNPostString", theResourceCulture);
             }
-            if (theResources.GetString("YouTubePreString", BBBABABB531) != null)
+            if (theResources.GetString("YouTubePreString", theResourceCulture) != null)
             {
-                ZZYouTubeURLPreString = theResources.GetString("YouTubePreString", BBBABABB531);
+                ZZYouTubeURLPreString = theResources.GetString("YouTubePreString", theResourceCulture);
             }
-            if (theResources.GetString("YouTubePostString", BBBABABB531) != null)
+            if (theResources.GetString("YouTubePostString", theResourceCulture) != null)
             {
-                ZZYouTubeURLPostString = theResources.GetString("YouTubePostString", BBBABABB531);
+                ZZYouTubeURLPostString = theResources.GetString("YouTubePostString", theResourceCulture);
             }
-            if (theResources.GetString("WikiPediaPreString", BBBABABB531) != null)
+            if (theResources.GetString("WikiPediaPreString", theResourceCulture) != null)
             {
-                ZZWikiPediaURLPreString = theResources.GetString("WikiPediaPreString", BBBABABB531);
+                ZZWikiPediaURLPreString = theResources.GetString("WikiPediaPreString", theResourceCulture);
             }
-            if (theResources.GetString("WikiPediaPostString", BBBABABB531) != null)
+            if (theResources.GetString("WikiPediaPostString", theResourceCulture) != null)
             {
-                ZZWikiPediaURLPostString = theResources.GetString("WikiPediaPostString", BBBABABB531);
+                ZZWikiPediaURLPostString = theResources.GetString("WikiPediaPostString", theResourceCulture);
             }
-            if (theResources.GetString("FaceBookPreString", BBBABABB531) != null)
+            if (theResources.GetString("FaceBookPreString", theResourceCulture) != null)
             {
-                ZZFaceBookURLPreString = theResources.GetString("FaceBookPreString", BBBABABB531);
+                ZZFaceBookURLPreString = theResources.GetString("FaceBookPreString", theResourceCulture);
             }
-            if (theResources.GetString("FaceBookPostString", BBBABABB531) != null)
+            if (theResources.GetString("FaceBookPostString", theResourceCulture) != null)
             {
-                ZZFaceBookURLPostString = theResources.GetString("FaceBookPostString", BBBABABB531);
+                ZZFaceBookURLPostString = theResources.GetString("FaceBookPostString", theResourceCulture);
             }
-            if (theResources.GetString("MySpacePreString", BBBABABB531) != null)
+            if (theResources.GetString("MySpacePreString", theResourceCulture) != null)
             {
-                ZZMySpaceURLPreString = theResources.GetString("MySpacePreString", BBBABABB531);
+                ZZMySpaceURLPreString = theResources.GetString("MySpacePreString", theResourceCulture);
             }
-            if (theResources.GetString("MySpacePostString", BBBABABB531) != null)
+            if (theResources.GetString("MySpacePostString", theResourceCulture) != null)
             {
-                ZZMySpaceURLPostString = theResources.GetString("MySpacePostString", BBBABABB531);
+                ZZMySpaceURLPostString = theResources.GetString("MySpacePostString", theResourceCulture);
             }
 
             ZZhomeToolStripButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_HelperHome.bmp");
@@ -300,7 +300,7 @@ namespace ZalveRo
             ZZstopToolStripButton.ImageTransparentColor = Color.Magenta;
 
             thePresentToolBarButton.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Present.bmp");
-            thePresentToolBarButton.ToolTipText = theResources.GetString("DT_thePresentToolBarButtonToolTipText", BBBABABB531);
+            thePresentToolBarButton.ToolTipText = theResources.GetString("DT_thePresentToolBarButtonToolTipText", theResourceCulture);
             thePresentToolBarButton.ImageTransparentColor = Color.Magenta;
             
             // A checked toggle means the program's own right-click menu is in use. The browser's

@@ -85,7 +85,7 @@ namespace ZalveRo
 		{
             theDatabaseImageLocation = inGraphicLocation;
             theResources = inResourceManager;
-            BBBABABB531 = inCultureInfo;
+            theResourceCulture = inCultureInfo;
             theConnectionString = inConnectionString;
             theTypeOfDatabase = inDatabaseType;
 
@@ -142,7 +142,7 @@ namespace ZalveRo
 			this.theItemPanel = new System.Windows.Forms.StatusBarPanel();
             this.statusBarPanel2 = new System.Windows.Forms.StatusBarPanel();
             this.statusBarPanel1 = new System.Windows.Forms.StatusBarPanel();
-			this.thePainter = new BAAABAAB7541(theResources, BBBABABB531, theDatabaseImageLocation);
+			this.thePainter = new BAAABAAB7541(theResources, theResourceCulture, theDatabaseImageLocation);
 			this.theTabControl.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.theItemPanel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.statusBarPanel2)).BeginInit();
@@ -173,13 +173,13 @@ namespace ZalveRo
 			// theNextInTreeMenuItem
 			//
 			this.theNextInTreeMenuItem.Index = 0;
-			this.theNextInTreeMenuItem.Text = theResources.GetString("theNextInTreeMenuItemText", BBBABABB531);
+			this.theNextInTreeMenuItem.Text = theResources.GetString("theNextInTreeMenuItemText", theResourceCulture);
 			this.theNextInTreeMenuItem.Click += new System.EventHandler(this.theNextInTreeMenuItem_Click);
 			//
 			// thePriorInTreeMenuItem
 			//
 			this.thePriorInTreeMenuItem.Index = 1;
-			this.thePriorInTreeMenuItem.Text = theResources.GetString("thePriorInTreeMenuItemText", BBBABABB531);
+			this.thePriorInTreeMenuItem.Text = theResources.GetString("thePriorInTreeMenuItemText", theResourceCulture);
 			this.thePriorInTreeMenuItem.Click += new System.EventHandler(this.thePriorInTreeMenuItem_Click);
 			//
 			// theBrowseContextMenu
@@ -196,8 +196,8 @@ namespace ZalveRo
 			this.PageGeneral.Name = "PageGeneral";
 			this.PageGeneral.Size = new System.Drawing.Size(524, 0);
 			this.PageGeneral.TabIndex = 0;
-			this.PageGeneral.Text = theResources.GetString("PageGeneralText", BBBABABB531);
-			this.PageGeneral.ToolTipText = theResources.GetString("PageGeneralToolTipText", BBBABABB531);
+			this.PageGeneral.Text = theResources.GetString("PageGeneralText", theResourceCulture);
+			this.PageGeneral.ToolTipText = theResources.GetString("PageGeneralToolTipText", theResourceCulture);
 			//
 			// theTabControlImageList
 			//
@@ -214,7 +214,7 @@ namespace ZalveRo
 			this.PageComponents.Name = "PageComponents";
 			this.PageComponents.Size = new System.Drawing.Size(524, 21);
 			this.PageComponents.TabIndex = 8;
-			this.PageComponents.Text = theResources.GetString("PageComponentsText", BBBABABB531);
+			this.PageComponents.Text = theResources.GetString("PageComponentsText", theResourceCulture);
 			//
 			// PageNested
 			//
@@ -225,7 +225,7 @@ namespace ZalveRo
 			this.PageNested.Name = "PageNested";
 			this.PageNested.Size = new System.Drawing.Size(524, 21);
 			this.PageNested.TabIndex = 7;
-			this.PageNested.Text = theResources.GetString("PageNestedText", BBBABABB531);
+			this.PageNested.Text = theResources.GetString("PageNestedText", theResourceCulture);
 			//
 			// PageAttributes
 			//
@@ -236,8 +236,8 @@ namespace ZalveRo
 			this.PageAttributes.Name = "PageAttributes";
 			this.PageAttributes.Size = new System.Drawing.Size(524, 21);
 			this.PageAttributes.TabIndex = 6;
-			this.PageAttributes.Text = theResources.GetString("PageAttributesText", BBBABABB531);
-			this.PageAttributes.ToolTipText = theResources.GetString("PageAttributesToolTipText", BBBABABB531);
+			this.PageAttributes.Text = theResources.GetString("PageAttributesText", theResourceCulture);
+			this.PageAttributes.ToolTipText = theResources.GetString("PageAttributesToolTipText", theResourceCulture);
 			//
 			// PageLinkedTo
 			//
@@ -248,8 +248,8 @@ namespace ZalveRo
 			this.PageLinkedTo.Name = "PageLinkedTo";
 			this.PageLinkedTo.Size = new System.Drawing.Size(524, 21);
 			this.PageLinkedTo.TabIndex = 10;
-			this.PageLinkedTo.Text = theResources.GetString("PageLinkedToText", BBBABABB531);
-			this.PageLinkedTo.ToolTipText = theResources.GetString("PageLinkedToToolTipText", BBBABABB531);
+			this.PageLinkedTo.Text = theResources.GetString("PageLinkedToText", theResourceCulture);
+			this.PageLinkedTo.ToolTipText = theResources.GetString("PageLinkedToToolTipText", theResourceCulture);
 			//
 			// PageFormalArguments
 			//
@@ -261,8 +261,8 @@ namespace ZalveRo
 			this.PageFormalArguments.Name = "PageFormalArguments";
 			this.PageFormalArguments.Size = new System.Drawing.Size(524, 21);
 			this.PageFormalArguments.TabIndex = 4;
-			this.PageFormalArguments.Text = theResources.GetString("PageFormalArgumentsText", BBBABABB531);
-			this.PageFormalArguments.ToolTipText = theResources.GetString("PageFormalArgumentsToolTipText", BBBABABB531);
+			this.PageFormalArguments.Text = theResources.GetString("PageFormalArgumentsText", theResourceCulture);
+			this.PageFormalArguments.ToolTipText = theResources.GetString("PageFormalArgumentsToolTipText", theResourceCulture);
 			//
 			// PageOperations
 			//
@@ -273,8 +273,8 @@ namespace ZalveRo
 			this.PageOperations.Name = "PageOperations";
 			this.PageOperations.Size = new System.Drawing.Size(524, 21);
 			this.PageOperations.TabIndex = 5;
-			this.PageOperations.Text = theResources.GetString("PageOperationsText", BBBABABB531);
-			this.PageOperations.ToolTipText = theResources.GetString("PageOperationsToolTipText", BBBABABB531);
+			this.PageOperations.Text = theResources.GetString("PageOperationsText", theResourceCulture);
+			this.PageOperations.ToolTipText = theResources.GetString("PageOperationsToolTipText", theResourceCulture);
 			//
 			// PageAppears
 			//
@@ -285,8 +285,8 @@ namespace ZalveRo
 			this.PageAppears.Name = "PageAppears";
 			this.PageAppears.Size = new System.Drawing.Size(524, 21);
 			this.PageAppears.TabIndex = 9;
-			this.PageAppears.Text = theResources.GetString("PageAppearsText", BBBABABB531);
-			this.PageAppears.ToolTipText = theResources.GetString("PageAppearsToolTipText", BBBABABB531);
+			this.PageAppears.Text = theResources.GetString("PageAppearsText", theResourceCulture);
+			this.PageAppears.ToolTipText = theResources.GetString("PageAppearsToolTipText", theResourceCulture);
 			//
 			// PageImageUsed
 			//
@@ -297,8 +297,8 @@ namespace ZalveRo
 			this.PageImageUsed.Name = "PageImageUsed";
 			this.PageImageUsed.Size = new System.Drawing.Size(524, 21);
 			this.PageImageUsed.TabIndex = 10;
-			this.PageImageUsed.Text = theResources.GetString("PageImageUsed", BBBABABB531);
-			this.PageImageUsed.ToolTipText = theResources.GetString("PageImageUsedToolTipText", BBBABABB531);
+			this.PageImageUsed.Text = theResources.GetString("PageImageUsed", theResourceCulture);
+			this.PageImageUsed.ToolTipText = theResources.GetString("PageImageUsedToolTipText", theResourceCulture);
 			//
 			// PageColours
 			//
@@ -309,8 +309,8 @@ namespace ZalveRo
 			this.PageColours.Name = "PageColours";
 			this.PageColours.Size = new System.Drawing.Size(524, 21);
 			this.PageColours.TabIndex = 11;
-			this.PageColours.Text = theResources.GetString("PageAppearance", BBBABABB531);
-			this.PageColours.ToolTipText = theResources.GetString("PageAppearanceToolTipText", BBBABABB531);
+			this.PageColours.Text = theResources.GetString("PageAppearance", theResourceCulture);
+			this.PageColours.ToolTipText = theResources.GetString("PageAppearanceToolTipText", theResourceCulture);
 			//
 			// theAttributeVisibilityImageList
 			//
@@ -352,7 +352,7 @@ namespace ZalveRo
 			//
 			this.theItemPanel.Alignment = System.Windows.Forms.HorizontalAlignment.Center;
 			this.theItemPanel.AutoSize = System.Windows.Forms.StatusBarPanelAutoSize.Contents;
-			this.theItemPanel.Text = theResources.GetString("theItemPanelText", BBBABABB531);
+			this.theItemPanel.Text = theResources.GetString("theItemPanelText", theResourceCulture);
 			this.theItemPanel.Width = 416;
 			//
 			// statusBarPanel2
@@ -404,7 +404,7 @@ namespace ZalveRo
             BBBAABBA536.BAAABABA7028 = ConsumerType.DiagramViewer;
             SetTableName("tItem");
 
-            theAttributeFieldSet = new AABBBAAB6853(theResources, BBBABABB531, theDatabaseImageLocation);
+            theAttributeFieldSet = new AABBBAAB6853(theResources, theResourceCulture, theDatabaseImageLocation);
             //
             // theItemFieldSet
             //
@@ -445,7 +445,7 @@ namespace ZalveRo
 			// Taken from the field set only after it has been created and sized.
 			theAppearsOnDiagramsViewHeight = theAttributeFieldSet.Height;
 
-			theAppearsListerTree = new ABAABBAA5554(theResources, BBBABABB531, CommandType.AppearsListerTreeFillFlipper);
+			theAppearsListerTree = new ABAABBAA5554(theResources, theResourceCulture, CommandType.AppearsListerTreeFillFlipper);
 			// 
 			// theAppearsListerTree
 			// 
@@ -470,7 +470,7 @@ namespace ZalveRo
 			this.theAppearsListerTree.Enabled = true;
 			this.theAppearsListerTree.Visible = true;
 
-			theLinkedToListerTree = new ABAABBAA5554(theResources, BBBABABB531, CommandType.LinkedToListerTreeFillFlipper);
+			theLinkedToListerTree = new ABAABBAA5554(theResources, theResourceCulture, CommandType.LinkedToListerTreeFillFlipper);
 			// 
 			// theLinkedToListerTree
 			// 
@@ -496,7 +496,7 @@ namespace ZalveRo
 			this.theLinkedToListerTree.Enabled = true;
 			this.theLinkedToListerTree.Visible = true;
 
-			theImageUsedListerTree = new ABAABBAA5554(theResources, BBBABABB531, CommandType.ImageUsedListerTreeFillFlipper);
+			theImageUsedListerTree = new ABAABBAA5554(theResources, theResourceCulture, CommandType.ImageUsedListerTreeFillFlipper);
 			// 
 			// theImageUsedListerTree
 			// 
@@ -520,7 +520,7 @@ namespace ZalveRo
 			this.theImageUsedListerTree.Enabled = true;
 			this.theImageUsedListerTree.Visible = true;
 
-            AppearsText = theResources.GetString("LinksText", BBBABABB531);
+            AppearsText = theResources.GetString("LinksText", theResourceCulture);
 			// 
 			// thePainter
 			// 

@@ -23,19 +23,19 @@ namespace ZalveRo
 		public ItemSourcer(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
 		{
             theResources = inResourceManager;
-            BBBABABB531 = inCultureInfo;
+            theResourceCulture = inCultureInfo;
 
             //
             // Initialize the components
             //
             InitializeComponent();
 
-            theItemSourcerTop = new ItemSourcerTop(theResources, BBBABABB531);
+            theItemSourcerTop = new ItemSourcerTop(theResources, theResourceCulture);
             theItemSourcerTop.ABAAAAAB445 = System.Drawing.Color.White;
             theItemSourcerTop.ABAAAAAA446 = System.Drawing.Color.SandyBrown;
             theItemSourcerTop.AABBBBBB447 = 0.0f;
 
-            theItemSourcerBottom = new ABABBBAA5282(theResources, BBBABABB531);
+            theItemSourcerBottom = new ABABBBAA5282(theResources, theResourceCulture);
             theItemSourcerBottom.ABAAAAAB445 = System.Drawing.Color.White;
             theItemSourcerBottom.ABAAAAAA446 = System.Drawing.Color.SandyBrown;
             theItemSourcerBottom.AABBBBBB447 = 0.0f;
@@ -176,7 +176,7 @@ namespace ZalveRo
             this.theSplitter.Size = new System.Drawing.Size(416, 8);
             this.theSplitter.TabIndex = 4;
             this.theSplitter.TabStop = false;
-			this.AABBABBA456.SetToolTip(theSplitter, theResources.GetString("ItemSourcerSplitterTooltip", BBBABABB531));
+			this.AABBABBA456.SetToolTip(theSplitter, theResources.GetString("ItemSourcerSplitterTooltip", theResourceCulture));
         }
         /// <summary>
         /// Intentionally empty; Sourcer.SetFocusTo calls it for the item tab and nothing receives

@@ -36,7 +36,7 @@ namespace ZalveRo
 		{
 
 			theResources = inResourceManager;
-			BBBABABB531 = inCultureInfo;
+			theResourceCulture = inCultureInfo;
 
 			InitializeComponent();
 
@@ -116,7 +116,7 @@ namespace ZalveRo
 						// The button text is reloaded from resources before each replacement,
 						// because after one replacement the "[XX]" marker is gone and a later type
 						// change would otherwise leave the old name in place.
-						theCreateItemButton.Text = theResources.GetString("CreateItemButtonText", BBBABABB531);
+						theCreateItemButton.Text = theResources.GetString("CreateItemButtonText", theResourceCulture);
 						theCreateItemButton.Text = theCreateItemButton.Text.Replace("[XX]", theCommonSelector.GetCurrentItemTypeText());
 					}
 					break;
@@ -177,8 +177,8 @@ namespace ZalveRo
 			thePlaceCheckBox.Name = "thePlaceCheckBox";
 			thePlaceCheckBox.Size = new System.Drawing.Size(200, 24);
 			thePlaceCheckBox.TabIndex = 0;
-			thePlaceCheckBox.Text = theResources.GetString("Place", BBBABABB531);
-			AABBABBA456.SetToolTip(thePlaceCheckBox, theResources.GetString("PlaceToolTipText", BBBABABB531));
+			thePlaceCheckBox.Text = theResources.GetString("Place", theResourceCulture);
+			AABBABBA456.SetToolTip(thePlaceCheckBox, theResources.GetString("PlaceToolTipText", theResourceCulture));
 			thePlaceCheckBox.TextAlign = ContentAlignment.MiddleRight;
 			thePlaceCheckBox.Checked = true;
 			thePlaceCheckBox.CheckedChanged += new System.EventHandler(thePlaceCheckBox_CheckedChanged);
@@ -189,7 +189,7 @@ namespace ZalveRo
 			// 
 			// theCommonSelector
 			// 
-			theCommonSelector = new ItemTypeSelectorCombo(theResources, BBBABABB531, ConsumerType.ItemSourcer, false);
+			theCommonSelector = new ItemTypeSelectorCombo(theResources, theResourceCulture, ConsumerType.ItemSourcer, false);
 			theCommonSelector.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
 			theCommonSelector.Location = new System.Drawing.Point(8, 8);
 			theCommonSelector.Name = "theCommonSelector";
@@ -227,7 +227,7 @@ namespace ZalveRo
 			theHandEnterGroupBox.Size = new System.Drawing.Size(264, 208);
 			theHandEnterGroupBox.TabIndex = 4;
 			theHandEnterGroupBox.TabStop = false;
-			theHandEnterGroupBox.Text = theResources.GetString("HandEnterGroupBoxText", BBBABABB531);
+			theHandEnterGroupBox.Text = theResources.GetString("HandEnterGroupBoxText", theResourceCulture);
 			theHandEnterGroupBox.StartColor = System.Drawing.Color.White;
 			theHandEnterGroupBox.EndColor = System.Drawing.Color.SandyBrown;
 			theHandEnterGroupBox.GradientAngle = 0f;
@@ -524,7 +524,7 @@ namespace ZalveRo
 			// 
 			// theItemTypeMenuPicker
 			// 
-			theItemTypeMenuPicker = new theToolBox(theResources, BBBABABB531, CommandType.ItemSourcerSetItemType);
+			theItemTypeMenuPicker = new theToolBox(theResources, theResourceCulture, CommandType.ItemSourcerSetItemType);
 			theItemTypeMenuPicker.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
 			theItemTypeMenuPicker.Location = new System.Drawing.Point(248, 8);
 			theItemTypeMenuPicker.Name = "theItemTypeMenuPicker";
@@ -556,8 +556,8 @@ namespace ZalveRo
 			theCreateItemButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			theCreateItemButton.TextImageRelation =  TextImageRelation.ImageBeforeText;
 			// Holds the "[XX]" marker that PerformCommand replaces with the chosen item type name.
-			theCreateItemButton.Text = theResources.GetString("CreateItemButtonText", BBBABABB531);
-			AABBABBA456.SetToolTip(theCreateItemButton, this.theResources.GetString("CreateItemButtonToolTipText", this.BBBABABB531));
+			theCreateItemButton.Text = theResources.GetString("CreateItemButtonText", theResourceCulture);
+			AABBABBA456.SetToolTip(theCreateItemButton, this.theResources.GetString("CreateItemButtonToolTipText", this.theResourceCulture));
 			theCreateItemButton.Click += new System.EventHandler(theCreateItemButton_Click);
 		}
 	}

@@ -38,7 +38,7 @@ namespace ZalveRo {
 
 		public ABAABBAA5554(ResourceManager inResourceManager, CultureInfo inCultureInfo, CommandType inFlipperFillCommandType) {
 			theResources = inResourceManager;
-			BBBABABB531 = inCultureInfo;
+			theResourceCulture = inCultureInfo;
 			theFlipperFillCommandType = inFlipperFillCommandType;
 			InitializeComponent();
 
@@ -78,31 +78,31 @@ namespace ZalveRo {
 				theFillFlipperMenuItem});
 
 			theDisplayContextMenuMenuItem.ShortcutKeys = Keys.F9;
-			theDisplayContextMenuMenuItem.Text = theResources.GetString("theDisplayContextMenuMenuItemText", BBBABABB531);
+			theDisplayContextMenuMenuItem.Text = theResources.GetString("theDisplayContextMenuMenuItemText", theResourceCulture);
 			// The item stays hidden, but F9 still triggers it as long as the menu strip is
 			// attached.
 			theDisplayContextMenuMenuItem.Visible = false;
 			theDisplayContextMenuMenuItem.Click += new EventHandler(theDisplayContextMenuMenuItem_Click);
 
 			thePlaceMenuItem.ShortcutKeys = Keys.F2;
-			thePlaceMenuItem.Text = theResources.GetString("thePlaceMenuItemText", BBBABABB531);
+			thePlaceMenuItem.Text = theResources.GetString("thePlaceMenuItemText", theResourceCulture);
 			thePlaceMenuItem.Click += new EventHandler(thePlaceMenuItem_Click);
 
-			theCollapseToMenuItem.Text = theResources.GetString("theCollapseToMenuItemText", BBBABABB531);
+			theCollapseToMenuItem.Text = theResources.GetString("theCollapseToMenuItemText", theResourceCulture);
 			theCollapseToMenuItem.Click += new EventHandler(theCollapseToMenuItem_Click);
 
-			theExpandFromMenuItem.Text = theResources.GetString("theExpandFromMenuItemText", BBBABABB531);
+			theExpandFromMenuItem.Text = theResources.GetString("theExpandFromMenuItemText", theResourceCulture);
 			theExpandFromMenuItem.Click += new EventHandler(theExpandFromMenuItem_Click);
 
-			theRemoveThisMenuItem.Text = theResources.GetString("theRemoveThisMenuItemText", BBBABABB531);
+			theRemoveThisMenuItem.Text = theResources.GetString("theRemoveThisMenuItemText", theResourceCulture);
 			theRemoveThisMenuItem.ShortcutKeys = Keys.Delete;
 			theRemoveThisMenuItem.Click += new EventHandler(theRemoveThisMenuItem_Click);
 
-			theClearAllMenuItem.Text = theResources.GetString("theClearAllMenuItemText", BBBABABB531);
+			theClearAllMenuItem.Text = theResources.GetString("theClearAllMenuItemText", theResourceCulture);
 			theClearAllMenuItem.ShortcutKeys = Keys.Shift | Keys.Delete;
 			theClearAllMenuItem.Click += new EventHandler(theClearAllMenuItem_Click);
 
-			theFillFlipperMenuItem.Text = theResources.GetString("theFillFlipperMenuItemText", BBBABABB531);
+			theFillFlipperMenuItem.Text = theResources.GetString("theFillFlipperMenuItemText", theResourceCulture);
 			// The Excel item is set up below but is not added to this submenu, so it is never
 			// shown.
 			theFillFlipperMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
@@ -110,16 +110,16 @@ namespace ZalveRo {
 				theFillFlipperSendWebToolStripMenuItem,
 				theFillFlipperSendWordToolStripMenuItem});
 
-			theFillFlipperJustToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFillFlipperJust", BBBABABB531);
+			theFillFlipperJustToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFillFlipperJust", theResourceCulture);
 			theFillFlipperJustToolStripMenuItem.Click += new EventHandler(theFillFlipperJustToolStripMenuItem_Click);
 
-			theFillFlipperSendWebToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFillFlipperSendWeb", BBBABABB531);
+			theFillFlipperSendWebToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFillFlipperSendWeb", theResourceCulture);
 			theFillFlipperSendWebToolStripMenuItem.Click += new EventHandler(theFillFlipperSendWebToolStripMenuItem_Click);
 
-			theFillFlipperSendWordToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFillFlipperSendWord", BBBABABB531);
+			theFillFlipperSendWordToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFillFlipperSendWord", theResourceCulture);
 			theFillFlipperSendWordToolStripMenuItem.Click += new EventHandler(theFillFlipperSendWordToolStripMenuItem_Click);
 
-			theFillFlipperSendExcelToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFillFlipperSendExcel", BBBABABB531);
+			theFillFlipperSendExcelToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFillFlipperSendExcel", theResourceCulture);
 			theFillFlipperSendExcelToolStripMenuItem.Click += new EventHandler(theFillFlipperSendExcelToolStripMenuItem_Click);
 
 			// ListerTree
@@ -188,7 +188,7 @@ namespace ZalveRo {
 			Cursor theOldCursor = this.Cursor;
 			this.Cursor = Cursors.WaitCursor;
 
-			TreeNode theSearchNode = new TreeNode(theResources.GetString("theSearchNodeText", BBBABABB531));
+			TreeNode theSearchNode = new TreeNode(theResources.GetString("theSearchNodeText", theResourceCulture));
 			// Tags are made unique with the current tick count so header nodes never parse as
 			// numeric item IDs; IsInTree and the select and drag handlers only act on numeric
 			// tags.
@@ -196,10 +196,10 @@ namespace ZalveRo {
 			theSearchNode.Text = theSearchNode.Text + " [" + DateTime.Now.ToString() + "]";
 			theSearchNode.NodeFont = new Font(theTreeView.Font, FontStyle.Italic);
 
-			TreeNode theDiagramNode = new TreeNode(theResources.GetString("theDiagramNodeText", BBBABABB531));
+			TreeNode theDiagramNode = new TreeNode(theResources.GetString("theDiagramNodeText", theResourceCulture));
 			theDiagramNode.Tag = theDiagramNode.Text + " " + DateTime.Now.Ticks.ToString();
 
-			TreeNode theResultNode = new TreeNode(theResources.GetString("theResultNodeText", BBBABABB531));
+			TreeNode theResultNode = new TreeNode(theResources.GetString("theResultNodeText", theResourceCulture));
 			theResultNode.Tag = theResultNode.Text + " " + DateTime.Now.Ticks.ToString();
 			theResultNode.NodeFont = new Font(FontFamily.GenericSansSerif, 10f, FontStyle.Bold);
 
@@ -211,25 +211,25 @@ namespace ZalveRo {
 			// same as "||" because none has side effects.
 			if (inSourceValue == ListerSourceType.KnowledgeBase | inSourceValue == ListerSourceType.Appears
 			  | inSourceValue == ListerSourceType.LinkedTo | inSourceValue == ListerSourceType.ImageUsed) {
-				TreeNode theFromNode = new TreeNode(theResources.GetString("theFromNodeText", BBBABABB531));
+				TreeNode theFromNode = new TreeNode(theResources.GetString("theFromNodeText", theResourceCulture));
 				theFromNode.Tag = theFromNode.Text + " " + DateTime.Now.Ticks.ToString();
-				TreeNode theToNode = new TreeNode(theResources.GetString("theToNodeText", BBBABABB531));
+				TreeNode theToNode = new TreeNode(theResources.GetString("theToNodeText", theResourceCulture));
 				// This tag is built from the node object itself rather than its Text, so it holds
 				// the TreeNode's ToString form; it is still non-numeric, which is all the handlers
 				// rely on.
 				theToNode.Tag = theToNode + " " + DateTime.Now.Ticks.ToString();
-				TreeNode theUsedByNode = new TreeNode(theResources.GetString("theUsedByNodeText", BBBABABB531));
+				TreeNode theUsedByNode = new TreeNode(theResources.GetString("theUsedByNodeText", theResourceCulture));
 				theUsedByNode.Tag = theUsedByNode.Text + " " + DateTime.Now.Ticks.ToString();
-				TreeNode theAppearsNode = new TreeNode(theResources.GetString("theAppearsNodeText", BBBABABB531));
+				TreeNode theAppearsNode = new TreeNode(theResources.GetString("theAppearsNodeText", theResourceCulture));
 				// The tag reuses theToNode rather than this node; it only needs to stay
 				// non-numeric.
 				theAppearsNode.Tag = theToNode + " " + DateTime.Now.Ticks.ToString();
-				TreeNode theNameNode = new TreeNode(theResources.GetString("theNameNodeText", BBBABABB531));
+				TreeNode theNameNode = new TreeNode(theResources.GetString("theNameNodeText", theResourceCulture));
 				theNameNode.Tag = theNameNode.Text + " " + DateTime.Now.Ticks.ToString();
-				TreeNode theDocumentationNode = new TreeNode(theResources.GetString("theDocumentationNodeText", BBBABABB531));
+				TreeNode theDocumentationNode = new TreeNode(theResources.GetString("theDocumentationNodeText", theResourceCulture));
 				theDocumentationNode.Tag = theDocumentationNode.Text + " " + DateTime.Now.Ticks.ToString();
 
-				theResultNode.Text = theResources.GetString("theResultNodeText", BBBABABB531) + " (" + theTable.Count.ToString().Trim() + ")";
+				theResultNode.Text = theResources.GetString("theResultNodeText", theResourceCulture) + " (" + theTable.Count.ToString().Trim() + ")";
 
 				// An empty filter with a sort on Name returns every row in name order, so children
 				// appear alphabetically within each group.
@@ -313,7 +313,7 @@ namespace ZalveRo {
 					theResultNode.Nodes.Add(theDiagramNode);
 				}
 			} else {
-				string theCaption = theResources.GetString("EmptyCaption", BBBABABB531);
+				string theCaption = theResources.GetString("EmptyCaption", theResourceCulture);
 				// Cleared before the switch so only the search-results case, which clones the
 				// current top node, leads to the comparison pass; the flipper and tree cases just
 				// raise their events and then show the empty caption.
@@ -321,10 +321,10 @@ namespace ZalveRo {
 				switch (inSourceValue) {
 					case ListerSourceType.Flipper:
 						OnAskForFlipper(this, new EventArgs());
-						theCaption = theResources.GetString("FlipperIsEmptyCaption", BBBABABB531);
+						theCaption = theResources.GetString("FlipperIsEmptyCaption", theResourceCulture);
 						break;
 					case ListerSourceType.SearchResults:
-						theCaption = theResources.GetString("NoSearchResultsCaption", BBBABABB531);
+						theCaption = theResources.GetString("NoSearchResultsCaption", theResourceCulture);
 						if (theTreeView.TopNode != null) {
 							// A clone is taken so that later changes to the live tree, including
 							// CollapseAll and the new search node added below, do not alter the
@@ -334,7 +334,7 @@ namespace ZalveRo {
 						break;
 					case ListerSourceType.Tree:
 						OnAskForTree(this, new EventArgs());
-						theCaption = theResources.GetString("TreeIsEmptyCaption", BBBABABB531);
+						theCaption = theResources.GetString("TreeIsEmptyCaption", theResourceCulture);
 						break;
 				}
 
@@ -380,11 +380,11 @@ namespace ZalveRo {
 					} // for each row
 
 					if (theResultNode.Nodes.Count > 0) {
-						theResultNode.Text = theResources.GetString("ResultCaption", BBBABABB531) + " (" + theFoundCount.ToString().Trim() + ") "
-						  + theResources.GetString("CheckedCaption", BBBABABB531) + " (" + theTable.Count.ToString().Trim() + ") "
+						theResultNode.Text = theResources.GetString("ResultCaption", theResourceCulture) + " (" + theFoundCount.ToString().Trim() + ") "
+						  + theResources.GetString("CheckedCaption", theResourceCulture) + " (" + theTable.Count.ToString().Trim() + ") "
 						  + DateTime.Now.ToString().Trim();
 					} else {
-						theResultNode.Text = theResources.GetString("ResultNoneFoundCaption", BBBABABB531);
+						theResultNode.Text = theResources.GetString("ResultNoneFoundCaption", theResourceCulture);
 					}
 					// Image index 0 is forced on the result header only in the comparison case;
 					// elsewhere the header keeps the tree's default image.

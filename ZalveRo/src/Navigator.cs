@@ -96,7 +96,7 @@ namespace ZalveRo
 			BBBAABAB537.BAAAAABA7036 = new tMoveDataSet.tMoveDataTable();
 
 			theResources = inResourceManager;
-			BBBABABB531 = inCultureInfo;
+			theResourceCulture = inCultureInfo;
 			theGraphicLocation = inGraphicLocation;
 			theStyleSheetLocation = inStyleSheetLocation;
 			theConnectionString = inConnectionString;
@@ -122,7 +122,7 @@ namespace ZalveRo
 
 			// theOpenTreeMenuItem
 			theOpenTreeMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D1));
-			theOpenTreeMenuItem.Text = theResources.GetString("DCM_theOpenTreeMenuItemText", BBBABABB531);
+			theOpenTreeMenuItem.Text = theResources.GetString("DCM_theOpenTreeMenuItemText", theResourceCulture);
 			theOpenTreeMenuItem.Click += new System.EventHandler(this.theOpenTreeMenuItem_Click);
 			// Hovering over a menu item opens its tab, just as clicking it does.
 			theOpenTreeMenuItem.MouseHover += new System.EventHandler(this.theOpenTreeMenuItem_Click);
@@ -131,7 +131,7 @@ namespace ZalveRo
 
 			// theOpenItemSheetMenuItem
 			theOpenItemSheetMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D2));
-			theOpenItemSheetMenuItem.Text = theResources.GetString("DCM_theOpenItemSheetMenuItemText", BBBABABB531);
+			theOpenItemSheetMenuItem.Text = theResources.GetString("DCM_theOpenItemSheetMenuItemText", theResourceCulture);
 			theOpenItemSheetMenuItem.Click += new System.EventHandler(this.theOpenItemSheetMenuItem_Click);
 			theOpenItemSheetMenuItem.MouseHover += new System.EventHandler(this.theOpenItemSheetMenuItem_Click);
 			theOpenItemSheetMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
@@ -139,7 +139,7 @@ namespace ZalveRo
 
 			// theOpenListerMenuItem
 			theOpenListerMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D3));
-			theOpenListerMenuItem.Text = theResources.GetString("DCM_theOpenListerMenuItemText", BBBABABB531);
+			theOpenListerMenuItem.Text = theResources.GetString("DCM_theOpenListerMenuItemText", theResourceCulture);
 			theOpenListerMenuItem.Click += new System.EventHandler(this.theOpenListerMenuItem_Click);
 			theOpenListerMenuItem.MouseHover += new System.EventHandler(this.theOpenListerMenuItem_Click);
 			theOpenListerMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
@@ -147,7 +147,7 @@ namespace ZalveRo
 
 			// theOpenItemSourcerMenuItem
 			theOpenSourcerMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D4));
-			theOpenSourcerMenuItem.Text = theResources.GetString("DCM_theOpenItemSourcerMenuItemText", BBBABABB531);
+			theOpenSourcerMenuItem.Text = theResources.GetString("DCM_theOpenItemSourcerMenuItemText", theResourceCulture);
 			theOpenSourcerMenuItem.Click += new System.EventHandler(this.theOpenSourcerMenuItem_Click);
 			theOpenSourcerMenuItem.MouseHover += new System.EventHandler(this.theOpenSourcerMenuItem_Click);
 			theOpenSourcerMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Sourcer.bmp");
@@ -155,7 +155,7 @@ namespace ZalveRo
 
 			// theOpenSenderMenuItem
 			this.theOpenSenderMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D5));
-			this.theOpenSenderMenuItem.Text = theResources.GetString("DCM_theOpenSenderMenuItemText", BBBABABB531);
+			this.theOpenSenderMenuItem.Text = theResources.GetString("DCM_theOpenSenderMenuItemText", theResourceCulture);
 			this.theOpenSenderMenuItem.Click += new System.EventHandler(this.theOpenSenderMenuItem_Click);
 			this.theOpenSenderMenuItem.MouseHover += new System.EventHandler(this.theOpenSenderMenuItem_Click);
 			this.theOpenSenderMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Sender.bmp");
@@ -163,7 +163,7 @@ namespace ZalveRo
 
 			// theOpenPainterMenuItem
 			theOpenPainterMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D6));
-			theOpenPainterMenuItem.Text = theResources.GetString("DCM_theOpenPainterMenuItemText", BBBABABB531);
+			theOpenPainterMenuItem.Text = theResources.GetString("DCM_theOpenPainterMenuItemText", theResourceCulture);
 			theOpenPainterMenuItem.Click += new System.EventHandler(this.theOpenPainterMenuItem_Click);
 			theOpenPainterMenuItem.MouseHover += new System.EventHandler(this.theOpenPainterMenuItem_Click);
 			theOpenPainterMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Painter.bmp");
@@ -171,7 +171,7 @@ namespace ZalveRo
 			
 			// theDisplayContextMenuItem
 			theDisplayContextMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(System.Windows.Forms.Keys.F9));
-			theDisplayContextMenuItem.Text = theResources.GetString("DCM_theDisplayContextMenuItemText", BBBABABB531);
+			theDisplayContextMenuItem.Text = theResources.GetString("DCM_theDisplayContextMenuItemText", theResourceCulture);
 			theDisplayContextMenuItem.Visible = false;
 			theDisplayContextMenuItem.Click += new System.EventHandler(this.theDisplayContextMenuItem_Click);
 
@@ -247,7 +247,7 @@ namespace ZalveRo
 			BBAAABAA570.Visible = false;
 			BBAAABAA570.Enabled = false;
 
-			AABBABBA456.SetToolTip(BBAAABAA570, theResources.GetString("NavigatorTabControlTooltip", BBBABABB531));
+			AABBABBA456.SetToolTip(BBAAABAA570, theResources.GetString("NavigatorTabControlTooltip", theResourceCulture));
 			BBAAABAA570.SelectedIndexChanged += new System.EventHandler(this.theTabControl_SelectedIndexChanged);
 
 			// SenderTabPage
@@ -291,7 +291,7 @@ namespace ZalveRo
 			this.AAAAAAAB4349.TabIndex = 7;
 			this.AAAAAAAB4349.Text = "PainterTabPage.Text";
 		
-			theShapeMenu = new ShapeMenu(theResources, BBBABABB531);
+			theShapeMenu = new ShapeMenu(theResources, theResourceCulture);
 			theShapeMenu.Name = "theShapeMenu";
 			theShapeMenu.TabIndex = 8;
 			theShapeMenu.Visible = false;
@@ -318,7 +318,7 @@ namespace ZalveRo
 			// consumerType
 			BBBAABBA536.BAAABABA7028 = ConsumerType.AAABBABB4579;
 
-			AABBABBA456.SetToolTip(this, theResources.GetString("NavigatorTooltip", BBBABABB531));
+			AABBABBA456.SetToolTip(this, theResources.GetString("NavigatorTooltip", theResourceCulture));
 
 			BBAAABAA570.Alignment = TabAlignment.Top;
 
@@ -348,17 +348,17 @@ namespace ZalveRo
 			// accessor.
 			if (inCommand == CommandType.BBABBAAA4390)  // Global Map
 			{
-				OnIndicateAction(this, CommandType.BBABBAAA4390, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theResources.GetString("LoadEntireModelButtonText", BBBABABB531).Replace("&", string.Empty), inImage, e);
+				OnIndicateAction(this, CommandType.BBABBAAA4390, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theResources.GetString("LoadEntireModelButtonText", theResourceCulture).Replace("&", string.Empty), inImage, e);
 				BBAAABAA570.BringToFront();
 			}
 			else if (inCommand == CommandType.BBABABBA4392) // Partial Q
 			{
-				OnIndicateAction(this, CommandType.BBABABBA4392, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theResources.GetString("LoadPartModelButtonText", BBBABABB531).Replace("&", string.Empty), inImage, e);
+				OnIndicateAction(this, CommandType.BBABABBA4392, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theResources.GetString("LoadPartModelButtonText", theResourceCulture).Replace("&", string.Empty), inImage, e);
 				BBAAABAA570.BringToFront();
 			}
 			else if (inCommand == CommandType.BBABABBB4391) // Partial Global
 			{
-				OnIndicateAction(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theResources.GetString("LoadPartThenAllButtonText", BBBABABB531).Replace("&", string.Empty), inImage, e);
+				OnIndicateAction(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theResources.GetString("LoadPartThenAllButtonText", theResourceCulture).Replace("&", string.Empty), inImage, e);
 				BBAAABAA570.BringToFront();
 			}
 			else
@@ -672,7 +672,7 @@ namespace ZalveRo
 		}
 		private void SetupSender()
 		{
-			theSender = new Sender(BBBABBAB529, theResources, BBBABABB531, theGraphicLocation, theStyleSheetLocation, theConnectionString, AABBBBAB449, theDatabaseType, theEvaluation);
+			theSender = new Sender(BBBABBAB529, theResources, theResourceCulture, theGraphicLocation, theStyleSheetLocation, theConnectionString, AABBBBAB449, theDatabaseType, theEvaluation);
 			AAAAAABA4348.Controls.AddRange(new System.Windows.Forms.Control[] { theSender });
 			theSender.Dock = DockStyle.Fill;
 			theSender.Location = new Point(2, 2);
@@ -692,12 +692,12 @@ namespace ZalveRo
 			theSender.AABBAABB459 += new ZalveRo.BaseControls.ABAABABB435.BBBBBBAB513(CommonNavigator_SendStatusAndProgress);
 			theSender.AABBABAA458 += new ZalveRo.BaseControls.ABAABABB435.BBBBBBBA512(CommonNavigator_ShowStatusAndProgress);
 			theSender.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(Common_IndicateAction);
-			AAAAAABA4348.Text = theResources.GetString("NavigatorPageSenderText", BBBABABB531);
-			AAAAAABA4348.ToolTipText = theResources.GetString("NavigatorPageSenderTooltip", BBBABABB531);
+			AAAAAABA4348.Text = theResources.GetString("NavigatorPageSenderText", theResourceCulture);
+			AAAAAABA4348.ToolTipText = theResources.GetString("NavigatorPageSenderTooltip", theResourceCulture);
 		}
 		private void SetupTree()
 		{
-			theTreeControl = new Tree(theResources, BBBABABB531, BBBABABA532);
+			theTreeControl = new Tree(theResources, theResourceCulture, BBBABABA532);
 			theTreeControl.Dock = DockStyle.Fill;
 			theTreeControl.Name = "theTreeControl";
 			theTreeControl.Size = new Size(400, 495);
@@ -718,14 +718,14 @@ namespace ZalveRo
 			theTreeControl.BBBAAABB539 += new BBABABAB553(Common_RunCommand);
 			theTreeControl.AABBAABB459 += new ZalveRo.BaseControls.ABAABABB435.BBBBBBAB513(CommonNavigator_SendStatusAndProgress);
 			theTreeControl.AABBABAA458 += new ZalveRo.BaseControls.ABAABABB435.BBBBBBBA512(CommonNavigator_ShowStatusAndProgress);
-			AAAAABBA4344.Text = theResources.GetString("NavigatorPageTreeText", BBBABABB531);
-			AAAAABBA4344.ToolTipText = theResources.GetString("NavigatorPageTreeTooltip", BBBABABB531);
+			AAAAABBA4344.Text = theResources.GetString("NavigatorPageTreeText", theResourceCulture);
+			AAAAABBA4344.ToolTipText = theResources.GetString("NavigatorPageTreeTooltip", theResourceCulture);
 			theTreeControl.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(Common_IndicateAction);
 			AAAAABBA4344.Controls.AddRange(new System.Windows.Forms.Control[] { theTreeControl });
 		}
 		private void SetupSourcer()
 		{
-			theSourcer = new ABAAAAAA4286(theResources, BBBABABB531, theGraphicLocation);
+			theSourcer = new ABAAAAAA4286(theResources, theResourceCulture, theGraphicLocation);
 			theSourcer.Dock = DockStyle.Fill;
 			theSourcer.Name = "theSourcer";
 			theSourcer.Size = new Size(432, 491);
@@ -740,8 +740,8 @@ namespace ZalveRo
 			theSourcer.AABBABAA458 += new ZalveRo.BaseControls.ABAABABB435.BBBBBBBA512(BBABBAAA550);
 			theSourcer.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(Common_IndicateAction);
 			theSourcer.AABABBBB463 += new ZalveRo.BaseControls.ABAABABB435.BBBBBAAB517(CommonNavigator_SelectInBrowser);
-			AAAAABAB4345.Text = theResources.GetString("NavigatorPageSourcerText", BBBABABB531);
-			AAAAABAB4345.ToolTipText = theResources.GetString("NavigatorPageSourcerTooltip", BBBABABB531);
+			AAAAABAB4345.Text = theResources.GetString("NavigatorPageSourcerText", theResourceCulture);
+			AAAAABAB4345.ToolTipText = theResources.GetString("NavigatorPageSourcerTooltip", theResourceCulture);
 			AAAAABAB4345.Controls.AddRange(new System.Windows.Forms.Control[] { theSourcer });
 		}
 		private void theSourcer_AskForCreateAndPlaceImage(object sender, string inName, byte[] inByteArray, int x, int y, int inExtra, System.EventArgs e)
@@ -750,7 +750,7 @@ namespace ZalveRo
 		}
 		private void SetupLister()
 		{
-			theLister = new BBAAAAAA6718(BBBABBAB529, theResources, BBBABABB531);
+			theLister = new BBAAAAAA6718(BBBABBAB529, theResources, theResourceCulture);
 			theLister.Name = "theLister";
 			theLister.Size = new Size(432, 491);
 			theLister.Dock = DockStyle.Fill;
@@ -770,13 +770,13 @@ namespace ZalveRo
 			theLister.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(Common_IndicateAction);
 			theLister.AABAABBA472 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAA526(CommonSendReferenceRecord);
 			theLister.AABAABAB473 += new ZalveRo.BaseControls.ABAABABB435.BBBABBBB527(CommonSendURLRecord);
-			AAAAAABB4347.Text = theResources.GetString("NavigatorPageListerText", BBBABABB531);
-			AAAAAABB4347.ToolTipText = theResources.GetString("NavigatorPageListerTooltip", BBBABABB531);
+			AAAAAABB4347.Text = theResources.GetString("NavigatorPageListerText", theResourceCulture);
+			AAAAAABB4347.ToolTipText = theResources.GetString("NavigatorPageListerTooltip", theResourceCulture);
 			AAAAAABB4347.Controls.AddRange(new System.Windows.Forms.Control[] { theLister });
 		}
 		private void SetupItemSheet()
 		{
-			theItemSheet = new ItemSheet(theResources, BBBABABB531, theConnectionString, theGraphicLocation, theDatabaseType);
+			theItemSheet = new ItemSheet(theResources, theResourceCulture, theConnectionString, theGraphicLocation, theDatabaseType);
 			theItemSheet.Dock = DockStyle.Fill;
 			theItemSheet.DockPadding.Left = 4;
 			theItemSheet.Name = "theItemSheet";
@@ -800,14 +800,14 @@ namespace ZalveRo
 			theItemSheet.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(Common_IndicateAction);
 			theItemSheet.BBBAAAAB541 += new BBABAABB555(Common_UpdateField);
 			theItemSheet.BBBAAABA540 += new BBABABAA554(Common_UpdateTable);
-			AAAAABAA4346.Text = theResources.GetString("NavigatorPageSheetText", BBBABABB531);
-			AAAAABAA4346.ToolTipText = theResources.GetString("NavigatorPageSheetTooltip", BBBABABB531);
+			AAAAABAA4346.Text = theResources.GetString("NavigatorPageSheetText", theResourceCulture);
+			AAAAABAA4346.ToolTipText = theResources.GetString("NavigatorPageSheetTooltip", theResourceCulture);
 			AAAAABAA4346.Controls.AddRange(new System.Windows.Forms.Control[] { theItemSheet });
 			theItemSheet.BringToFront();
 		}
 		private void SetupFlipper()
 		{
-			theFlipper = new Flipper(theResources, BBBABABB531);
+			theFlipper = new Flipper(theResources, theResourceCulture);
 			theFlipper.ABAAAAAB445 = System.Drawing.Color.Gold;
 			theFlipper.ABAAAAAA446 = System.Drawing.Color.Ivory;
 			theFlipper.AABBBBBB447 = 90.0F;
@@ -830,7 +830,7 @@ namespace ZalveRo
 		}
 		private void SetupPainter()
 		{
-			thePainter = new BAAABAAB7541(theResources, BBBABABB531, theGraphicLocation);
+			thePainter = new BAAABAAB7541(theResources, theResourceCulture, theGraphicLocation);
 			thePainter.Dock = DockStyle.Fill;
 			thePainter.Name = "thePainter";
 			thePainter.Size = new Size(432, 491);
@@ -843,8 +843,8 @@ namespace ZalveRo
 			thePainter.AABBABAA458 += new ZalveRo.BaseControls.ABAABABB435.BBBBBBBA512(CommonNavigator_ShowStatusAndProgress);
 			thePainter.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(thePainter_IndicateAction);
 			thePainter.BBBAABAA538 += new BBABABBA552(Common_FillTable);
-			AAAAAAAB4349.Text = theResources.GetString("NavigatorPagePainterText", BBBABABB531);
-			AAAAAAAB4349.ToolTipText = theResources.GetString("NavigatorPagePainterTooltip", BBBABABB531);
+			AAAAAAAB4349.Text = theResources.GetString("NavigatorPagePainterText", theResourceCulture);
+			AAAAAAAB4349.ToolTipText = theResources.GetString("NavigatorPagePainterTooltip", theResourceCulture);
 			AAAAAAAB4349.Controls.AddRange(new System.Windows.Forms.Control[] { thePainter });
 		}
 		public void ABABABAB937()
@@ -1660,8 +1660,8 @@ namespace ZalveRo
 			// through the status text.
 			if (theFlipper.theFlipTree == null)
 			{
-				theFlipperEmptyMessage = theResources.GetString("FlipperIsEmptyUsingEntireTreeMessage", BBBABABB531);
-				theFlipperEmptyCaption = theResources.GetString("FlipperIsEmptyUsingEntireTreeCaption", BBBABABB531);
+				theFlipperEmptyMessage = theResources.GetString("FlipperIsEmptyUsingEntireTreeMessage", theResourceCulture);
+				theFlipperEmptyCaption = theResources.GetString("FlipperIsEmptyUsingEntireTreeCaption", theResourceCulture);
 				AAAABABB499(theFlipperEmptyMessage);
 
 				// The sender is given the whole tree when the flipper is empty, and the flipper's

@@ -58,11 +58,11 @@ namespace ZalveRo
 			theIconsImageList = new System.Windows.Forms.ImageList(this.components);	
       
 			theResources = inResourceManager;
-			BBBABABB531     = inCultureInfo;
+			theResourceCulture     = inCultureInfo;
 			theGraphicLocation = inGraphicLocation;
 
     
-			theQuickColourer       = new ZalveRo.QuickColourer(theResources, BBBABABB531);
+			theQuickColourer       = new ZalveRo.QuickColourer(theResources, theResourceCulture);
 
 			InitializeComponent();
 			InitialiseColourTabPages();
@@ -123,11 +123,11 @@ namespace ZalveRo
 			theQuickColourer.AABBBBBB447 = 270;
 			theQuickColourer.Dock = System.Windows.Forms.DockStyle.Fill;
 
-			theSetFillColourTabPage.Text = theResources.GetString("SetFillColourCaption", BBBABABB531);
-			theSetLineColourTabPage.Text = theResources.GetString("SetLineColourCaption", BBBABABB531);
-			theSetTextColourTabPage.Text = theResources.GetString("SetTextColourCaption", BBBABABB531);
-			theSetExtrasTabPage.Text     = theResources.GetString("SetExtrasCaption",     BBBABABB531);
-			theSetColoursTabPage.Text    = theResources.GetString("SetColoursCaption",    BBBABABB531);
+			theSetFillColourTabPage.Text = theResources.GetString("SetFillColourCaption", theResourceCulture);
+			theSetLineColourTabPage.Text = theResources.GetString("SetLineColourCaption", theResourceCulture);
+			theSetTextColourTabPage.Text = theResources.GetString("SetTextColourCaption", theResourceCulture);
+			theSetExtrasTabPage.Text     = theResources.GetString("SetExtrasCaption",     theResourceCulture);
+			theSetColoursTabPage.Text    = theResources.GetString("SetColoursCaption",    theResourceCulture);
 
 
 			theTabControl.ImageList             = theIconsImageList;
@@ -256,7 +256,7 @@ namespace ZalveRo
 
 			theDCM_theDisplayContextMenuItem.ShortcutKeys = (System.Windows.Forms.Keys) (System.Windows.Forms.Keys.F9);
 			theDCM_theDisplayContextMenuItem.ShowShortcutKeys = true;
-			theDCM_theDisplayContextMenuItem.Text = theResources.GetString("DCM_theDisplayContextMenuItemText", BBBABABB531);
+			theDCM_theDisplayContextMenuItem.Text = theResources.GetString("DCM_theDisplayContextMenuItemText", theResourceCulture);
 			theDCM_theDisplayContextMenuItem.Visible = false;
 			theDCM_theDisplayContextMenuItem.Click += new System.EventHandler(this.theDisplayContextMenuItem_Click);
 
@@ -273,7 +273,7 @@ namespace ZalveRo
 		/// </summary>
 		private void Common_BuildDiskOperationsMenuItems()
 		{
-			theDD_theSaveMenuItem.Text = theResources.GetString("DCM_theSaveMenuItem", BBBABABB531);
+			theDD_theSaveMenuItem.Text = theResources.GetString("DCM_theSaveMenuItem", theResourceCulture);
 			theDD_theSaveMenuItem.Click += new System.EventHandler(this.theDD_theSaveMenuItem_Click);
 			theDD_theOpenMenuItem.Visible = false;
 			thePJM_theDiagramTypeSelectionMenuItem.Visible = false;
@@ -301,13 +301,13 @@ namespace ZalveRo
 			this.theCommonLooksLikeButton.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.theCommonLooksLikeButton.Name = "theCommonLooksLikeButton";
 			this.theCommonLooksLikeButton.TabIndex = 5;
-			this.theCommonLooksLikeButton.Text = theResources.GetString("theCommonLooksLikeButtonText", BBBABABB531);
+			this.theCommonLooksLikeButton.Text = theResources.GetString("theCommonLooksLikeButtonText", theResourceCulture);
 			this.theCommonLooksLikeButton.OnColour   = System.Drawing.Color.Goldenrod;
 			this.theCommonLooksLikeButton.OffColour  = System.Drawing.Color.DarkGoldenrod;
 			this.theCommonLooksLikeButton.BackColour = System.Drawing.Color.Ivory;
 			this.theCommonLooksLikeButton.TextAlign  = System.Drawing.ContentAlignment.MiddleCenter;
 			this.theCommonLooksLikeButton.TextColour = System.Drawing.Color.Black;
-			this.AABBABBA456.SetToolTip(this.theCommonLooksLikeButton, theResources.GetString("theCommonLooksLikeButtonTooltip", BBBABABB531));
+			this.AABBABBA456.SetToolTip(this.theCommonLooksLikeButton, theResources.GetString("theCommonLooksLikeButtonTooltip", theResourceCulture));
 			this.theCommonLooksLikeButton.Click += new System.EventHandler(this.theCommonLooksLikeButton_Click);
 		}
 
@@ -687,9 +687,9 @@ namespace ZalveRo
 			//
 			// theFillColourSetter
 			//
-			this.theFillColourSetter = new ZalveRo.ABBBAAAA5262(theResources, BBBABABB531, theGraphicLocation);
-			this.theLineColourSetter = new ZalveRo.ABBBAAAA5262(theResources, BBBABABB531, theGraphicLocation);
-			this.theTextColourSetter = new ZalveRo.ABBBAAAA5262(theResources, BBBABABB531, theGraphicLocation);
+			this.theFillColourSetter = new ZalveRo.ABBBAAAA5262(theResources, theResourceCulture, theGraphicLocation);
+			this.theLineColourSetter = new ZalveRo.ABBBAAAA5262(theResources, theResourceCulture, theGraphicLocation);
+			this.theTextColourSetter = new ZalveRo.ABBBAAAA5262(theResources, theResourceCulture, theGraphicLocation);
 
 			this.theFillColourSetter.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.theFillColourSetter.Location = new System.Drawing.Point(0, 0);

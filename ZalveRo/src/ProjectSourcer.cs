@@ -13,7 +13,7 @@ namespace ZalveRo
         public ProjectSourcer(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo)
         {
             theResources = inResourceManager;
-            BBBABABB531 = inCultureInfo;
+            theResourceCulture = inCultureInfo;
             InitializeComponent();
         }
         /// <summary>

@@ -26,12 +26,12 @@ namespace ZalveRo {
 
 		public ReferenceSourcer(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo) {
 			theResources = inResourceManager;
-			BBBABABB531 = inCultureInfo;
+			theResourceCulture = inCultureInfo;
 			InitializeComponent();
 			// Resource strings replace the English defaults, so the lookup needs the resource
 			// manager and culture set just above.
-			theClearAllReferencesMessage = theResources.GetString("ClearAllReferencesMessage", BBBABABB531);
-			theClearAllReferencesCaption = theResources.GetString("ClearAllReferencesMessageCaption", BBBABABB531);
+			theClearAllReferencesMessage = theResources.GetString("ClearAllReferencesMessage", theResourceCulture);
+			theClearAllReferencesCaption = theResources.GetString("ClearAllReferencesMessageCaption", theResourceCulture);
 			this.SuspendLayout();
 			InitializeDataBinding();
 			this.AutoScroll = true;

@@ -13,7 +13,7 @@ namespace ZalveRo
 			// Resources are initialised before the components so they are already in place when
 			// the components are built.
 			theResources = inResourceManager;
-			BBBABABB531 = inCultureInfo;
+			theResourceCulture = inCultureInfo;
 			InitializeComponent();
 		}
 

@@ -55,7 +55,7 @@ namespace ZalveRo
             SuspendLayout();
             BBBABBAB529 = inConfigurationAppSettings;
             theResources = inResourceManager;
-            BBBABABB531 = inCultureInfo;
+            theResourceCulture = inCultureInfo;
             // The web tab's sender is built during InitializeToWebTabPage, so these fields must be
             // set before the Initialize calls below; otherwise SenderForWeb receives the defaults
             // from the field initializers.
@@ -248,7 +248,7 @@ namespace ZalveRo
             this.theTabControl.TabIndex = 0;
             // The tooltip text comes from the host's resource manager and culture, not from
             // theSenderResources.
-            AABBABBA456.SetToolTip ( this.theTabControl, theResources.GetString ( "SenderTabControlTooltip", BBBABABB531 ) );
+            AABBABBA456.SetToolTip ( this.theTabControl, theResources.GetString ( "SenderTabControlTooltip", theResourceCulture ) );
             this.theTabControl.SelectedIndexChanged += new System.EventHandler ( theTabControl_SelectedIndexChanged );
         }
 
@@ -262,8 +262,8 @@ namespace ZalveRo
             this.theToTTabPage.Name = "theToWordTabPage";
             this.theToTTabPage.Size = new System.Drawing.Size ( 367, 322 );
             this.theToTTabPage.TabIndex = 0;
-            this.theToTTabPage.Text = theResources.GetString ( "theToWordTabPageText", BBBABABB531 );
-            this.theToTTabPage.ToolTipText = theResources.GetString ( "theToWordTabPageTooltip", BBBABABB531 );
+            this.theToTTabPage.Text = theResources.GetString ( "theToWordTabPageText", theResourceCulture );
+            this.theToTTabPage.ToolTipText = theResources.GetString ( "theToWordTabPageTooltip", theResourceCulture );
             // The sender is created and docked into the page before the page is added to the tab
             // control.
             HandleSenderForMicrosoftWord ();
@@ -280,8 +280,8 @@ namespace ZalveRo
             this.theToExcelTTabPage.Name = "theToExcelTabPage";
             this.theToExcelTTabPage.Size = new System.Drawing.Size ( 367, 322 );
             this.theToExcelTTabPage.TabIndex = 1;
-            this.theToExcelTTabPage.Text = theResources.GetString ( "theToExcelTabPageText", BBBABABB531 );
-            this.theToExcelTTabPage.ToolTipText = theResources.GetString ( "theToExcelTabPageTooltip", BBBABABB531 );
+            this.theToExcelTTabPage.Text = theResources.GetString ( "theToExcelTabPageText", theResourceCulture );
+            this.theToExcelTTabPage.ToolTipText = theResources.GetString ( "theToExcelTabPageTooltip", theResourceCulture );
             HandleSenderForMicrosoftExcel ();
         }
 
@@ -295,8 +295,8 @@ namespace ZalveRo
             this.theToPowerPointTabPage.Name = "theToPowerPointTabPage";
             this.theToPowerPointTabPage.Size = new System.Drawing.Size ( 367, 322 );
             this.theToPowerPointTabPage.TabIndex = 0;
-            this.theToPowerPointTabPage.Text = theResources.GetString ( "theToPowerPointTabPageText", BBBABABB531 );
-            this.theToPowerPointTabPage.ToolTipText = theResources.GetString ( "theToPowerPointTabPageTooltip", BBBABABB531 );
+            this.theToPowerPointTabPage.Text = theResources.GetString ( "theToPowerPointTabPageText", theResourceCulture );
+            this.theToPowerPointTabPage.ToolTipText = theResources.GetString ( "theToPowerPointTabPageTooltip", theResourceCulture );
             HandleSenderForMicrosoftPowerPoint ();
         }
 
@@ -309,8 +309,8 @@ namespace ZalveRo
             this.theToWebTabPage.Name = "theToWebTabPage";
             this.theToWebTabPage.Size = new System.Drawing.Size ( 367, 322 );
             this.theToWebTabPage.TabIndex = 5;
-            this.theToWebTabPage.Text = theResources.GetString ( "theToWebTabPageText", BBBABABB531 );
-            this.theToWebTabPage.ToolTipText = theResources.GetString ( "theToWebTabPageTooltip", BBBABABB531 );
+            this.theToWebTabPage.Text = theResources.GetString ( "theToWebTabPageText", theResourceCulture );
+            this.theToWebTabPage.ToolTipText = theResources.GetString ( "theToWebTabPageTooltip", theResourceCulture );
             HandleSenderForWeb ();
             this.theTabControl.Controls.Add ( this.theToWebTabPage );
         }
@@ -331,7 +331,7 @@ namespace ZalveRo
         private void HandleSenderForMicrosoftWord ()
         {
             // Microsoft Word
-            this.theSenderForMicrosoftWord = new Tango_BablesWord ( BBBABBAB529, theResources, BBBABABB531 );
+            this.theSenderForMicrosoftWord = new Tango_BablesWord ( BBBABBAB529, theResources, theResourceCulture );
             this.theSenderForMicrosoftWord.Name = "theSenderForMicrosoftWord";
             this.theSenderForMicrosoftWord.TabIndex = 0;
             // Subscribed Services
@@ -356,7 +356,7 @@ namespace ZalveRo
         private void HandleSenderForMicrosoftExcel ()
         {
             // Microsoft Excel
-            this.theSenderForMicrosoftExcel = new Tango_BablesExcel ( theResources, BBBABABB531 );
+            this.theSenderForMicrosoftExcel = new Tango_BablesExcel ( theResources, theResourceCulture );
             this.theSenderForMicrosoftExcel.Name = "theSenderForMicrosoftExcel";
             this.theSenderForMicrosoftExcel.TabIndex = 0;
             this.theSenderForMicrosoftExcel.AutoScroll = true;
@@ -377,7 +377,7 @@ namespace ZalveRo
         private void HandleSenderForMicrosoftPowerPoint ()
         {
             // Microsoft PowerPoint
-            this.theSenderForMicrosoftPowerPoint = new ExtractorForPowerPoint ( BBBABBAB529, theResources, BBBABABB531 );
+            this.theSenderForMicrosoftPowerPoint = new ExtractorForPowerPoint ( BBBABBAB529, theResources, theResourceCulture );
             this.theSenderForMicrosoftPowerPoint.Name = "theSenderForMicrosoftPowerPoint";
             this.theSenderForMicrosoftPowerPoint.TabIndex = 0;
             // Subscribed Services
@@ -403,7 +403,7 @@ namespace ZalveRo
         private void HandleSenderForWeb ()
         {
             // Web
-            this.theSenderForWeb = new Tango_BablesWeb ( BBBABBAB529, theResources, BBBABABB531, this.fyGraphicLocation, this.AABBBBAB449, this.fyDatabaseType, this.fyConnectionString, fyInEvaluation );
+            this.theSenderForWeb = new Tango_BablesWeb ( BBBABBAB529, theResources, theResourceCulture, this.fyGraphicLocation, this.AABBBBAB449, this.fyDatabaseType, this.fyConnectionString, fyInEvaluation );
             this.theSenderForWeb.Name = "theSenderForWeb";
             this.theSenderForWeb.TabIndex = 0;
             this.theSenderForWeb.AutoScroll = true;

@@ -49,7 +49,7 @@ namespace ZalveRo
         {
             theImagesLocation = inGraphicLocation;
             theResources = inResourceManager;
-            BBBABABB531 = inCultureInfo;
+            theResourceCulture = inCultureInfo;
             BBBABBAB529 = new System.Configuration.AppSettingsReader();
 
             //
@@ -103,8 +103,8 @@ namespace ZalveRo
             this.ItemSourcerTabPage.Name = "theItemSourceTabPage";
             this.ItemSourcerTabPage.Size = new System.Drawing.Size(242, -2);
             ItemSourcerTabPage.TabIndex = 2;
-            this.ItemSourcerTabPage.Text = theResources.GetString("ItemSourcerPageText", BBBABABB531);
-            this.ItemSourcerTabPage.ToolTipText = theResources.GetString("ItemSourcerPageTooltipText", BBBABABB531);
+            this.ItemSourcerTabPage.Text = theResources.GetString("ItemSourcerPageText", theResourceCulture);
+            this.ItemSourcerTabPage.ToolTipText = theResources.GetString("ItemSourcerPageTooltipText", theResourceCulture);
             this.ItemSourcerTabPage.Controls.Add(theItemSourcer);
             this.theTabControl.Controls.Add(this.ItemSourcerTabPage);
         }
@@ -120,8 +120,8 @@ namespace ZalveRo
             this.ImageSourcerTabPage.Name = "theImageSourcerTabPage";
             this.ImageSourcerTabPage.Size = new System.Drawing.Size(242, -2);
             ImageSourcerTabPage.TabIndex = 2;
-            this.ImageSourcerTabPage.Text = theResources.GetString("ImageSourcerPageText", BBBABABB531);
-            this.ImageSourcerTabPage.ToolTipText = theResources.GetString("ImageSourcerPageTooltipText", BBBABABB531);
+            this.ImageSourcerTabPage.Text = theResources.GetString("ImageSourcerPageText", theResourceCulture);
+            this.ImageSourcerTabPage.ToolTipText = theResources.GetString("ImageSourcerPageTooltipText", theResourceCulture);
             this.ImageSourcerTabPage.Controls.Add(theImageSourcer);
             this.theTabControl.Controls.Add(this.ImageSourcerTabPage);
         }
@@ -141,8 +141,8 @@ namespace ZalveRo
             this.ReferenceSourcerTabPage.Size = new System.Drawing.Size(232, 0);
             ReferenceSourcerTabPage.TabIndex = 0;
             ReferenceSourcerTabPage.Visible = true;
-            this.ReferenceSourcerTabPage.Text = theResources.GetString("ReferenceSourcerPageText", BBBABABB531);
-            this.ReferenceSourcerTabPage.ToolTipText = theResources.GetString("ReferenceSourcerPageTooltipText", BBBABABB531);
+            this.ReferenceSourcerTabPage.Text = theResources.GetString("ReferenceSourcerPageText", theResourceCulture);
+            this.ReferenceSourcerTabPage.ToolTipText = theResources.GetString("ReferenceSourcerPageTooltipText", theResourceCulture);
             this.ReferenceSourcerTabPage.Controls.Add(theReferenceSourcer);
             this.theTabControl.Controls.Add(this.ReferenceSourcerTabPage);
         }
@@ -263,7 +263,7 @@ namespace ZalveRo
         }
         private void CreateItemSourcer()
         {
-            theItemSourcer = new ItemSourcer(theResources, BBBABABB531);
+            theItemSourcer = new ItemSourcer(theResources, theResourceCulture);
             // Adds the sourcer to whichever page the field holds at this moment; the caller
             // replaces that page straight afterwards.
             this.ItemSourcerTabPage.Controls.AddRange(new System.Windows.Forms.Control[] { theItemSourcer });
@@ -282,8 +282,8 @@ namespace ZalveRo
             this.theItemSourcer.AABBABAA458 += new ZalveRo.BaseControls.ABAABABB435.BBBBBBBA512(this.Common_ShowStatusAndProgress);
             this.theItemSourcer.AABAABBB471 += new BaseControls.ABAABABB435.BBBBAAAB525(Common_IndicateAction);
             this.theItemSourcer.AABABBBB463 += new ZalveRo.BaseControls.ABAABABB435.BBBBBAAB517(this.CommonNavigator_SelectInBrowser);
-            this.ItemSourcerTabPage.Text = theResources.GetString("NavigatorPageItemSourcerText", BBBABABB531);
-            this.ItemSourcerTabPage.ToolTipText = theResources.GetString("NavigatorPageItemSourcerTooltip", BBBABABB531);
+            this.ItemSourcerTabPage.Text = theResources.GetString("NavigatorPageItemSourcerText", theResourceCulture);
+            this.ItemSourcerTabPage.ToolTipText = theResources.GetString("NavigatorPageItemSourcerTooltip", theResourceCulture);
         }
         public void BABBABAB585(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction)
         {
@@ -309,7 +309,7 @@ namespace ZalveRo
         }
         private void CreateImageSourcer()
         {
-            theImageSourcer = new ImageSourcer(theResources, BBBABABB531, theImagesLocation);
+            theImageSourcer = new ImageSourcer(theResources, theResourceCulture, theImagesLocation);
             this.theImageSourcer.Anchor = ((AnchorStyles.Top | AnchorStyles.Bottom)
                 | AnchorStyles.Left)
                 | AnchorStyles.Right;
@@ -325,7 +325,7 @@ namespace ZalveRo
         }
         private void CreateReferenceSourcer()
         {
-            theReferenceSourcer = new ReferenceSourcer(theResources, BBBABABB531);
+            theReferenceSourcer = new ReferenceSourcer(theResources, theResourceCulture);
             this.theReferenceSourcer.AutoScroll = true;
             this.theReferenceSourcer.Location = new System.Drawing.Point(0, 0);
             this.theReferenceSourcer.Name = "theReferenceSourcer";

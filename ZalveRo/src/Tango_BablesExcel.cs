@@ -21,13 +21,13 @@ namespace ZalveRo
 		public Tango_BablesExcel(ResourceManager inResourceManager, CultureInfo inCultureInfo)
 		{
 			theResources = inResourceManager;
-			BBBABABB531 = inCultureInfo;
+			theResourceCulture = inCultureInfo;
 
 			// Empty here, so the sender panel is created after it; no SuspendLayout comes before
 			// the ResumeLayout call below.
 			InitializeComponent();
 
-			theSenderControls = new SenderExcelPanel(this.theResources, this.BBBABABB531);
+			theSenderControls = new SenderExcelPanel(this.theResources, this.theResourceCulture);
 			theSenderControls.Dock = DockStyle.Fill;
 			theSenderControls.Location = new System.Drawing.Point(0, 0);
 			theSenderControls.Name = "theSenderControls";

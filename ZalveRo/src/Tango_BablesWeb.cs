@@ -29,7 +29,7 @@ namespace ZalveRo
 		{
 			BBBABBAB529 = inConfigurationAppSettings;
 			theResources = inResourceManager;
-			BBBABABB531 = inCultureInfo;
+			theResourceCulture = inCultureInfo;
 			GraphicLocation = inGraphicLocation;
 
 			// Runs before the sender panel exists, so the Controls.Add inside it gets null, and
@@ -40,7 +40,7 @@ namespace ZalveRo
 			// resumes without forcing a layout pass.
 			this.SuspendLayout();
 
-			theSenderControls = new SenderControlsForWeb(BBBABBAB529, this.theResources, this.BBBABABB531, inDisplayCompleteMessage);
+			theSenderControls = new SenderControlsForWeb(BBBABBAB529, this.theResources, this.theResourceCulture, inDisplayCompleteMessage);
 			theSenderControls.Dock = DockStyle.Fill;
 			theSenderControls.Location = new System.Drawing.Point(0, 0);
 			theSenderControls.Name = "theSenderControls";
@@ -59,7 +59,7 @@ namespace ZalveRo
 			this.Controls.Add(theSenderControls);
 			theSenderControls.BubbleInstruction += new DataContainerBase.BubbleInstructionHandler(theSenderControls_TangoBubbleInstruction);
 
-			theDriver = new ZalveRo.Control_Related.Driver.Real.BBAAAAAA5950(BBBABBAB529, this.theResources, this.BBBABABB531, GraphicLocation, "", inDatabaseType, inConnectionString, inEvaluation);
+			theDriver = new ZalveRo.Control_Related.Driver.Real.BBAAAAAA5950(BBBABBAB529, this.theResources, this.theResourceCulture, GraphicLocation, "", inDatabaseType, inConnectionString, inEvaluation);
 			theDriver.AABBAABB459 += new BaseControls.ABAABABB435.BBBBBBAB513(CommonSendStatusAndProgress);
 			theDriver.AABBABAA458 += new BaseControls.ABAABABB435.BBBBBBBA512(Common_ShowStatusAndProgress);
 			theDriver.AABAABBB471 += new BaseControls.ABAABABB435.BBBBAAAB525(Common_IndicateAction);

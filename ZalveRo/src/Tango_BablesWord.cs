@@ -21,13 +21,13 @@ namespace ZalveRo
 		{
 			BBBABBAB529 = inConfigurationAppSettings;
 			theResources = inResourceManager;
-			BBBABABB531 = inCultureInfo;
+			theResourceCulture = inCultureInfo;
 
 			InitializeComponent();
 
 			// Created before SuspendLayout, so only the property settings and handler wiring below
 			// run inside the suspended block.
-			theSenderControls = new SenderControlsForMicrosoftWord(BBBABBAB529, this.theResources, this.BBBABABB531);
+			theSenderControls = new SenderControlsForMicrosoftWord(BBBABBAB529, this.theResources, this.theResourceCulture);
 
 			this.SuspendLayout();
 

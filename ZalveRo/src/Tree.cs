@@ -166,14 +166,14 @@ namespace ZalveRo
         public Tree(System.Resources.ResourceManager inResourceManager, System.Globalization.CultureInfo inCultureInfo, System.IO.StreamWriter inTestLogStreamWriter)
         {
             theResources = inResourceManager;
-            BBBABABB531 = inCultureInfo;
+            theResourceCulture = inCultureInfo;
             BBBABABA532 = inTestLogStreamWriter;
 
-            theStereotypeDelimiterLeft = theResources.GetString("StereotypeDelimeterCharacterLeft", BBBABABB531);
-            theStereotypeDelimiterRight = theResources.GetString("StereotypeDelimeterCharacterRight", BBBABABB531);
+            theStereotypeDelimiterLeft = theResources.GetString("StereotypeDelimeterCharacterLeft", theResourceCulture);
+            theStereotypeDelimiterRight = theResources.GetString("StereotypeDelimeterCharacterRight", theResourceCulture);
 
-            theNewDiagramCaption = theResources.GetString("NewDiagram", BBBABABB531);
-            theIncludeNewDiagramCaption = theResources.GetString("IncludeNewDiagram", BBBABABB531);
+            theNewDiagramCaption = theResources.GetString("NewDiagram", theResourceCulture);
+            theIncludeNewDiagramCaption = theResources.GetString("IncludeNewDiagram", theResourceCulture);
 
             InitializeComponent();
             SuspendLayout();
@@ -183,7 +183,7 @@ namespace ZalveRo
             //
             this.AABBBABB2755.Click += new System.EventHandler(this.theBrowseNowMenuItem_Click);
             this.AABBBABB2755.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.B;
-            this.AABBBABB2755.Text = theResources.GetString("DCM_theBrowseNowMenuItemText", BBBABABB531);
+            this.AABBBABB2755.Text = theResources.GetString("DCM_theBrowseNowMenuItemText", theResourceCulture);
             this.AABBBABB2755.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Browser.bmp");
             this.AABBBABB2755.ImageTransparentColor = System.Drawing.Color.Magenta;
             //
@@ -203,7 +203,7 @@ namespace ZalveRo
             this.theWikiPediaThisToolStripMenuItem,
             this.theYahooThisToolStripMenuItem,
             this.theYouTubeThisToolStripMenuItem});
-            this.AABBBABA2756.Text = theResources.GetString("DCM_theSearchForUsingMenuItemText", BBBABABB531);
+            this.AABBBABA2756.Text = theResources.GetString("DCM_theSearchForUsingMenuItemText", theResourceCulture);
             this.AABBBABA2756.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_SearchZalveRo.bmp");
             this.AABBBABA2756.ImageTransparentColor = System.Drawing.Color.Magenta;
             //
@@ -218,7 +218,7 @@ namespace ZalveRo
             this.theSetTargetToolStripMenuItem,
             this.theRelocateToTargetToolStripMenuItem,
             this.theShowTargetToolStripMenuItem});
-            this.AABABAAB5077.Text = theResources.GetString("DCM_theTargetingMenuItemText", BBBABABB531);
+            this.AABABAAB5077.Text = theResources.GetString("DCM_theTargetingMenuItemText", theResourceCulture);
             //
             // theTreeLoadingMenuItem
             //
@@ -228,7 +228,7 @@ namespace ZalveRo
             this.theLoadAsYouGoToolStripMenuItem,
             this.theRefreshSeparator,
             this.theRefreshToolStripMenuItem});
-            this.theTreeLoadingMenuItem.Text = theResources.GetString("DCM_theTreeLoadingMenuItemText", BBBABABB531);
+            this.theTreeLoadingMenuItem.Text = theResources.GetString("DCM_theTreeLoadingMenuItemText", theResourceCulture);
             //
             // theTreeContextMenu
             //
@@ -263,14 +263,14 @@ namespace ZalveRo
             // theDisplayContextMenuToolStripMenuItem
             //
             this.theDisplayContextMenuToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F9;
-            this.theDisplayContextMenuToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayContextMenu", BBBABABB531);
+            this.theDisplayContextMenuToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayContextMenu", theResourceCulture);
             this.theDisplayContextMenuToolStripMenuItem.Visible = false;
             this.theDisplayContextMenuToolStripMenuItem.Click += new System.EventHandler(this.theDisplayContextMenuToolStripMenuItem_Click);
             //
             // theParentInTreeToolStripMenuItem
             //
             this.theParentInTreeToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F12;
-            this.theParentInTreeToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionParentinTree", BBBABABB531);
+            this.theParentInTreeToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionParentinTree", theResourceCulture);
             this.theParentInTreeToolStripMenuItem.Click += new System.EventHandler(this.theParentinTreeMenuItem_Click);
             this.theParentInTreeToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_JumpToParent.bmp");
             this.theParentInTreeToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -278,12 +278,12 @@ namespace ZalveRo
             // thePlaceOnDiagramToolStripMenuItem
             //
             this.thePlaceOnDiagramToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F2;
-            this.thePlaceOnDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayPlace", BBBABABB531);
+            this.thePlaceOnDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayPlace", theResourceCulture);
             this.thePlaceOnDiagramToolStripMenuItem.Click += new System.EventHandler(this.thePlaceOnDiagramToolStripMenuItem_Click);
             //
             // theRenameToolStripMenuItem
             //
-            this.theRenameToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayRename", BBBABABB531);
+            this.theRenameToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayRename", theResourceCulture);
             this.theRenameToolStripMenuItem.Click += new System.EventHandler(this.theRenameToolStripMenuItem_Click);
 
             InitializeNewMenu();
@@ -291,7 +291,7 @@ namespace ZalveRo
             // theRecycleToolStripMenuItem
             //
             this.theRecycleToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Delete;
-            this.theRecycleToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayRecycle", BBBABABB531);
+            this.theRecycleToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayRecycle", theResourceCulture);
             this.theRecycleToolStripMenuItem.Click += new System.EventHandler(this.theRecycleToolStripMenuItem_Click);
             this.theRecycleToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_Recycle.bmp");
             this.theRecycleToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -299,14 +299,14 @@ namespace ZalveRo
             // theMarkSpotToolStripMenuItem
             //
             this.theMarkSpotToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D;
-            this.theMarkSpotToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayMarkSpot", BBBABABB531);
+            this.theMarkSpotToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayMarkSpot", theResourceCulture);
             this.theMarkSpotToolStripMenuItem.Click += new System.EventHandler(this.theMarkSpotToolStripMenuItem_Click);
             //
             // theGotoSpotToolStripMenuItem
             //
             this.theGotoSpotToolStripMenuItem.Enabled = false;
             this.theGotoSpotToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.F;
-            this.theGotoSpotToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayGotoSpot", BBBABABB531);
+            this.theGotoSpotToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayGotoSpot", theResourceCulture);
             this.theGotoSpotToolStripMenuItem.Click += new System.EventHandler(this.theGotoSpotToolStripMenuItem_Click);
 
             InitializeLocateWithinMenu();
@@ -314,74 +314,74 @@ namespace ZalveRo
             // theMakeArrowToolStripMenuItem
             //
             this.theMakeArrowToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.F11;
-            this.theMakeArrowToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayMakeArrow", BBBABABB531);
+            this.theMakeArrowToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayMakeArrow", theResourceCulture);
             this.theMakeArrowToolStripMenuItem.Click += new System.EventHandler(this.theMakeArrowToolStripMenuItem_Click);
             //
             // theFireArrowToolStripMenuItem
             //
             this.theFireArrowToolStripMenuItem.Enabled = false;
             this.theFireArrowToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.F12;
-            this.theFireArrowToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFireArrow", BBBABABB531);
+            this.theFireArrowToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFireArrow", theResourceCulture);
             this.theFireArrowToolStripMenuItem.Click += new System.EventHandler(this.theFireArrowToolStripMenuItem_Click);
             //
             // theShowArrowToolStripMenuItem
             //
             this.theShowArrowToolStripMenuItem.Enabled = false;
             this.theShowArrowToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.W;
-            this.theShowArrowToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayShowArrow", BBBABABB531);
+            this.theShowArrowToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayShowArrow", theResourceCulture);
             this.theShowArrowToolStripMenuItem.Click += new System.EventHandler(this.theSelectArrowToolStripMenuItem_Click);
             //
             // theSetTargetToolStripMenuItem
             //
             this.theSetTargetToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.T;
-            this.theSetTargetToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplaySetTarget", BBBABABB531);
+            this.theSetTargetToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplaySetTarget", theResourceCulture);
             this.theSetTargetToolStripMenuItem.Click += new System.EventHandler(this.theSetTargetToolStripMenuItem_Click);
             //
             // theRelocateToTargetToolStripMenuItem
             //
             this.theRelocateToTargetToolStripMenuItem.Enabled = false;
             this.theRelocateToTargetToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.R;
-            this.theRelocateToTargetToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayRelocateToTarget", BBBABABB531);
+            this.theRelocateToTargetToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayRelocateToTarget", theResourceCulture);
             this.theRelocateToTargetToolStripMenuItem.Click += new System.EventHandler(this.theRelocateToSameToolStripMenuItem_Click);
             //
             // theShowTargetToolStripMenuItem
             //
             this.theShowTargetToolStripMenuItem.Enabled = false;
             this.theShowTargetToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.G;
-            this.theShowTargetToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayShowTarget", BBBABABB531);
+            this.theShowTargetToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayShowTarget", theResourceCulture);
             this.theShowTargetToolStripMenuItem.Click += new System.EventHandler(this.theSelectTargetToolStripMenuItem_Click);
             //
             // theLoadEverythingToolStripMenuItem
             //
-            this.theLoadEverythingToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayLoadEveryThing", BBBABABB531);
+            this.theLoadEverythingToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayLoadEveryThing", theResourceCulture);
             this.theLoadEverythingToolStripMenuItem.Click += new System.EventHandler(this.theLoadEverythingToolStripMenuItem_Click);
             //
             // theLoadAsYouGoToolStripMenuItem
             //
-            this.theLoadAsYouGoToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayLoadAsYouGo", BBBABABB531);
+            this.theLoadAsYouGoToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayLoadAsYouGo", theResourceCulture);
             this.theLoadAsYouGoToolStripMenuItem.Click += new System.EventHandler(this.theLoadAsYouGoToolStripMenuItem_Click);
             //
             // theRefreshToolStripMenuItem
             //
             this.theRefreshToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F5;
-            this.theRefreshToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayRefreshTree", BBBABABB531);
+            this.theRefreshToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayRefreshTree", theResourceCulture);
             this.theRefreshToolStripMenuItem.Click += new System.EventHandler(this.theRefreshToolStripMenuItem_Click);
             //
             // theCollapseToHereToolStripMenuItem
             //
             this.theCollapseToHereToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F11;
-            this.theCollapseToHereToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayCollapseTo", BBBABABB531);
+            this.theCollapseToHereToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayCollapseTo", theResourceCulture);
             this.theCollapseToHereToolStripMenuItem.Click += new System.EventHandler(this.theCollapseToHereToolStripMenuItem_Click);
             //
             // theExpandFromToolStripMenuItem
             //
             this.theExpandFromToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.F11;
-            this.theExpandFromToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayExpandFrom", BBBABABB531);
+            this.theExpandFromToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayExpandFrom", theResourceCulture);
             this.theExpandFromToolStripMenuItem.Click += new System.EventHandler(this.theExpandFromToolStripMenuItem_Click);
             //
             // theFillFlipperToolStripMenuItem
             //
-            this.theFillFlipperToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFillFlipper", BBBABABB531);
+            this.theFillFlipperToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFillFlipper", theResourceCulture);
             this.theFillFlipperToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_FillSlideSet.bmp");
             this.theFillFlipperToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theFillFlipperToolStripMenuItem.Click += new System.EventHandler(this.theFillFlipperToolStripMenuItem_Click);
@@ -392,29 +392,29 @@ namespace ZalveRo
             //
             // theFillFlipperJustToolStripMenuItem
             //
-            this.theFillFlipperJustToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFillFlipperJust", BBBABABB531);
+            this.theFillFlipperJustToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFillFlipperJust", theResourceCulture);
             this.theFillFlipperJustToolStripMenuItem.Click += new System.EventHandler(this.theFillFlipperJustToolStripMenuItem_Click);
             //
             // theFillFlipperSendWebToolStripMenuItem
             //
-            this.theFillFlipperSendWebToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFillFlipperSendWeb", BBBABABB531);
+            this.theFillFlipperSendWebToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFillFlipperSendWeb", theResourceCulture);
             this.theFillFlipperSendWebToolStripMenuItem.Click += new System.EventHandler(this.theFillFlipperSendWebToolStripMenuItem_Click);
             this.theFillFlipperSendWebToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Browser.bmp");
             this.theFillFlipperSendWebToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             //
             // theFillFlipperSendWordToolStripMenuItem
             //
-            this.theFillFlipperSendWordToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFillFlipperSendWord", BBBABABB531);
+            this.theFillFlipperSendWordToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFillFlipperSendWord", theResourceCulture);
             this.theFillFlipperSendWordToolStripMenuItem.Click += new System.EventHandler(this.theFillFlipperSendWordToolStripMenuItem_Click);
             //
             // theFillFlipperSendExcelToolStripMenuItem
             //
-            this.theFillFlipperSendExcelToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFillFlipperSendExcel", BBBABABB531);
+            this.theFillFlipperSendExcelToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayFillFlipperSendExcel", theResourceCulture);
             this.theFillFlipperSendExcelToolStripMenuItem.Click += new System.EventHandler(this.theFillFlipperSendExcelToolStripMenuItem_Click);
             //
             // theZalveRoThisToolStripMenuItem
             //
-            this.theZalveRoThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionZalveRoThis", BBBABABB531);
+            this.theZalveRoThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionZalveRoThis", theResourceCulture);
             this.theZalveRoThisToolStripMenuItem.Click += new System.EventHandler(this.theZalveRoThisToolStripMenuItem_Click);
             this.theZalveRoThisToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.S;
             this.theZalveRoThisToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_ZalveRoSearcher.bmp");
@@ -422,7 +422,7 @@ namespace ZalveRo
             //
             // theZalveRoWikiThisToolStripMenuItem
             //
-            this.theZalveRoWikiThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionZalveRoWikiThis", BBBABABB531);
+            this.theZalveRoWikiThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionZalveRoWikiThis", theResourceCulture);
             this.theZalveRoWikiThisToolStripMenuItem.Click += new System.EventHandler(this.theZalveRoWikiThisToolStripMenuItem_Click);
             this.theZalveRoWikiThisToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.S;
             this.theZalveRoWikiThisToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_ZalveRoSearcher.bmp");
@@ -430,7 +430,7 @@ namespace ZalveRo
             //
             // theZalveRoSiteThisToolStripMenuItem
             //
-            this.theZalveRoSiteThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionZalveRoSiteThis", BBBABABB531);
+            this.theZalveRoSiteThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionZalveRoSiteThis", theResourceCulture);
             this.theZalveRoSiteThisToolStripMenuItem.Click += new System.EventHandler(this.theZalveRoSiteThisToolStripMenuItem_Click);
             this.theZalveRoSiteThisToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.I;
             this.theZalveRoSiteThisToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_ZalveRo.bmp");
@@ -438,7 +438,7 @@ namespace ZalveRo
             //
             // theAmazonThisToolStripMenuItem
             //
-            this.theAmazonThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionAmazonThis", BBBABABB531);
+            this.theAmazonThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionAmazonThis", theResourceCulture);
             this.theAmazonThisToolStripMenuItem.Click += new System.EventHandler(this.theAmazonThisToolStripMenuItem_Click);
             this.theAmazonThisToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.A;
             this.theAmazonThisToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Amazon.bmp");
@@ -446,7 +446,7 @@ namespace ZalveRo
             //
             // theEbayThisToolStripMenuItem
             //
-            this.theEbayThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionEbayThis", BBBABABB531);
+            this.theEbayThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionEbayThis", theResourceCulture);
             this.theEbayThisToolStripMenuItem.Click += new System.EventHandler(this.theEbayThisToolStripMenuItem_Click);
             this.theEbayThisToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.E;
             this.theEbayThisToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_ebay.bmp");
@@ -454,7 +454,7 @@ namespace ZalveRo
             //
             // theGoogleThisToolStripMenuItem
             //
-            this.theGoogleThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionGoogleThis", BBBABABB531);
+            this.theGoogleThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionGoogleThis", theResourceCulture);
             this.theGoogleThisToolStripMenuItem.Click += new System.EventHandler(this.theGoogleThisToolStripMenuItem_Click);
             this.theGoogleThisToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.G;
             this.theGoogleThisToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Google.bmp");
@@ -462,7 +462,7 @@ namespace ZalveRo
             //
             // theWikiPediaThisToolStripMenuItem
             //
-            this.theWikiPediaThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionWikiPediaThis", BBBABABB531);
+            this.theWikiPediaThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionWikiPediaThis", theResourceCulture);
             this.theWikiPediaThisToolStripMenuItem.Click += new System.EventHandler(this.theWikiPediaThisToolStripMenuItem_Click);
             this.theWikiPediaThisToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.W;
             this.theWikiPediaThisToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Wikipedia.bmp");
@@ -470,7 +470,7 @@ namespace ZalveRo
             //
             // theFaceBookThisToolStripMenuItem
             //
-            this.theFaceBookThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionFaceBookThis", BBBABABB531);
+            this.theFaceBookThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionFaceBookThis", theResourceCulture);
             this.theFaceBookThisToolStripMenuItem.Click += new System.EventHandler(this.theFaceBookThisToolStripMenuItem_Click);
             this.theFaceBookThisToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.F;
             this.theFaceBookThisToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_FaceBook.bmp");
@@ -478,7 +478,7 @@ namespace ZalveRo
             //
             // theMySpaceThisToolStripMenuItem
             //
-            this.theMySpaceThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionMySpaceThis", BBBABABB531);
+            this.theMySpaceThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionMySpaceThis", theResourceCulture);
             this.theMySpaceThisToolStripMenuItem.Click += new System.EventHandler(this.theMySpaceThisToolStripMenuItem_Click);
             this.theMySpaceThisToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.M;
             this.theMySpaceThisToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_MySpace.bmp");
@@ -486,7 +486,7 @@ namespace ZalveRo
             //
             // theMSNThisToolStripMenuItem
             //
-            this.theMSNThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionMSNThis", BBBABABB531);
+            this.theMSNThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionMSNThis", theResourceCulture);
             this.theMSNThisToolStripMenuItem.Click += new System.EventHandler(this.theMSNThisToolStripMenuItem_Click);
             this.theMSNThisToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.M;
             this.theMSNThisToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_MSN.bmp");
@@ -494,7 +494,7 @@ namespace ZalveRo
             //
             // theYouTubeThisToolStripMenuItem
             //
-            this.theYouTubeThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionYouTubeThis", BBBABABB531);
+            this.theYouTubeThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionYouTubeThis", theResourceCulture);
             this.theYouTubeThisToolStripMenuItem.Click += new System.EventHandler(this.theYouTubeThisToolStripMenuItem_Click);
             this.theYouTubeThisToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.T;
             this.theYouTubeThisToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_YouTube.bmp");
@@ -502,7 +502,7 @@ namespace ZalveRo
             //
             // theYahooThisToolStripMenuItem
             //
-            this.theYahooThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionYahooThis", BBBABABB531);
+            this.theYahooThisToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionYahooThis", theResourceCulture);
             this.theYahooThisToolStripMenuItem.Click += new System.EventHandler(this.theYahooThisToolStripMenuItem_Click);
             this.theYahooThisToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.Y;
             this.theYahooThisToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.Controls.C_Yahoo.bmp");
@@ -510,20 +510,20 @@ namespace ZalveRo
             //
             // theBusinessProcessDiagramToolStripMenuItem
             //
-            this.theBusinessProcessDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionBusinessProcessDiagram", BBBABABB531);
+            this.theBusinessProcessDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionBusinessProcessDiagram", theResourceCulture);
             this.theBusinessProcessDiagramToolStripMenuItem.Click += new System.EventHandler(this.theBusinessProcessDiagramToolStripMenuItem_Click);
             this.theBusinessProcessDiagramToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.BusinessProcessDiagram);
             this.theBusinessProcessDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             //
             // theBusinessDiagramsToolStripMenuItem
             //
-            this.theBusinessDiagramsToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionBusinessDiagrams", BBBABABB531);
+            this.theBusinessDiagramsToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionBusinessDiagrams", theResourceCulture);
             this.theBusinessDiagramsToolStripMenuItem.Enabled = false;
             this.theBusinessDiagramsToolStripMenuItem.Visible = false;
             //
             // theLearningDiagramsToolStripMenuItem
             //
-            this.theLearningDiagramsToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionLearningDiagrams", BBBABABB531);
+            this.theLearningDiagramsToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionLearningDiagrams", theResourceCulture);
             this.theLearningDiagramsToolStripMenuItem.Enabled = false;
             this.theLearningDiagramsToolStripMenuItem.Visible = false;
             //
@@ -539,14 +539,14 @@ namespace ZalveRo
             //
             // theZalveRoDiagramDefaultToolStripMenuItem
             //
-            this.theZalveRoDiagramDefaultToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionZalveRoDefaultDiagram", BBBABABB531);
+            this.theZalveRoDiagramDefaultToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionZalveRoDefaultDiagram", theResourceCulture);
             this.theZalveRoDiagramDefaultToolStripMenuItem.Click += new System.EventHandler(this.theZalveRoDiagramDefaultToolStripMenuItem_Click);
             this.theZalveRoDiagramDefaultToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.ABAABABB6579);
             this.theZalveRoDiagramDefaultToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             //
             // theMindMapDiagramToolStripMenuItem
             //
-            this.theMindMapDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionMindMapDiagram", BBBABABB531);
+            this.theMindMapDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionMindMapDiagram", theResourceCulture);
             this.theMindMapDiagramToolStripMenuItem.Click += new System.EventHandler(this.theMindMapDiagramToolStripMenuItem_Click);
             this.theMindMapDiagramToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.MindMapDiagram);
             this.theMindMapDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -560,7 +560,7 @@ namespace ZalveRo
             this.theContextMenuButton.Name = "theContextMenuButton";
             this.theContextMenuButton.Size = new System.Drawing.Size(16, 28);
             this.theContextMenuButton.TabIndex = 20;
-            this.theContextMenuButton.Text = theResources.GetString("TreeContexMenuButtonText", BBBABABB531);
+            this.theContextMenuButton.Text = theResources.GetString("TreeContexMenuButtonText", theResourceCulture);
             this.theContextMenuButton.BABABBBB4431 = System.Drawing.Color.DarkGoldenrod;
             this.theContextMenuButton.BABABBAB4433 = System.Drawing.Color.Gold;
             this.theContextMenuButton.BBAAAAAB3901 = System.Drawing.Color.Ivory;
@@ -569,18 +569,18 @@ namespace ZalveRo
             this.theContextMenuButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.theContextMenuButton.BABABBBA4432 = System.Drawing.Color.Black;
             this.theContextMenuButton.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.AABBABBA456.SetToolTip(this.theContextMenuButton, theResources.GetString("TreeContexMenuButtonTooltip", BBBABABB531));
+            this.AABBABBA456.SetToolTip(this.theContextMenuButton, theResources.GetString("TreeContexMenuButtonTooltip", theResourceCulture));
             this.theContextMenuButton.Click += new System.EventHandler(this.theContextMenuButton_Click);
             //
             // Tree
             //
             this.Name = "Tree";
             this.Size = new System.Drawing.Size(304, 360);
-            theRecyclingBinCaption = theResources.GetString("RecyclingBinCaption", BBBABABB531);
-            theTreeContainsCaption = theResources.GetString("TreeContainsCaption", BBBABABB531);
-            _LoadingCaption = theResources.GetString("LoadingCaption", BBBABABB531);
+            theRecyclingBinCaption = theResources.GetString("RecyclingBinCaption", theResourceCulture);
+            theTreeContainsCaption = theResources.GetString("TreeContainsCaption", theResourceCulture);
+            _LoadingCaption = theResources.GetString("LoadingCaption", theResourceCulture);
 
-            theDefaultNameBuilder = new ControlResources(theResources, BBBABABB531); //Note after theResources and BBBABABB531 are set
+            theDefaultNameBuilder = new ControlResources(theResources, theResourceCulture); //Note after theResources and theResourceCulture are set
 
             ABABBBBA5024.ImageList = ABAAABAA954;
             connectContextMenu();
@@ -615,7 +615,7 @@ namespace ZalveRo
         //___________________________________________________________________________________________________ theContextMenuButton_Click
         private void theContextMenuButton_Click(System.Object sender, System.EventArgs e)
         {
-            AAAABABB499(theResources.GetString("TreeContexMenuButtonTooltip", BBBABABB531));
+            AAAABABB499(theResources.GetString("TreeContexMenuButtonTooltip", theResourceCulture));
             OnIndicateAction(this, CommandType.DisplayTreeContextMenu, ItemTypeIDfor.Unknown, 0, 0, theContextMenuButton.Left, theContextMenuButton.Right, 0, "", null, e);
         }//theContextMenuButton_Click
         //___________________________________________________________________________________________________ theFillFlipperToolStripMenuItem_Click
@@ -705,7 +705,7 @@ namespace ZalveRo
             //
             // theNewToolStripMenuItem
             //
-            this.theNewToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayNew", BBBABABB531);
+            this.theNewToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayNew", theResourceCulture);
             this.theNewToolStripMenuItem.Click += new System.EventHandler(this.theNewToolStripMenuItem_Click);
             this.theNewToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.theNewDiagramToolStripMenuItem,
@@ -722,7 +722,7 @@ namespace ZalveRo
             this.theNewItemToolStripMenuItem.Name = "theNewItemToolStripMenuItem";
             this.theNewItemToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.N;
             this.theNewItemToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
-            this.theNewItemToolStripMenuItem.Text = theResources.GetString("DCM_theNewItemMenuItemText", BBBABABB531);
+            this.theNewItemToolStripMenuItem.Text = theResources.GetString("DCM_theNewItemMenuItemText", theResourceCulture);
             this.theNewItemToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_NewItem.bmp");
             this.theNewItemToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theNewItemToolStripMenuItem.Click += new System.EventHandler(this.theNewItemToolStripMenuItem_Click);
@@ -732,14 +732,14 @@ namespace ZalveRo
             this.theNewImageToolStripMenuItem.Name = "theNewImageToolStripMenuItem";
             this.theNewImageToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.I;
             this.theNewImageToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
-            this.theNewImageToolStripMenuItem.Text = theResources.GetString("DCM_theNewImageMenuItemText", BBBABABB531);
+            this.theNewImageToolStripMenuItem.Text = theResources.GetString("DCM_theNewImageMenuItemText", theResourceCulture);
             this.theNewImageToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_NewImage.bmp");
             this.theNewImageToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theNewImageToolStripMenuItem.Click += new System.EventHandler(this.theNewImageToolStripMenuItem_Click);
             //
             // theNewDiagramToolStripMenuItem
             //
-            this.theNewDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayDiagram", BBBABABB531);
+            this.theNewDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayDiagram", theResourceCulture);
             this.theNewDiagramToolStripMenuItem.Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_NewDiagram.bmp");
             this.theNewDiagramToolStripMenuItem.Click += new System.EventHandler(this.theNewDiagramToolStripMenuItem_Click);
             this.theNewDiagramToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -759,49 +759,49 @@ namespace ZalveRo
             //
             // theNewActivityDiagramToolStripMenuItem
             //
-            this.theNewActivityDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayActivityDiagram", BBBABABB531);
+            this.theNewActivityDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayActivityDiagram", theResourceCulture);
             this.theNewActivityDiagramToolStripMenuItem.Click += new System.EventHandler(this.theNewActivityDiagramToolStripMenuItem_Click);
             this.theNewActivityDiagramToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.ActivityDiagram);
             this.theNewActivityDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             //
             // theNewClassDiagramToolStripMenuItem
             //
-            this.theNewClassDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayClassDiagram", BBBABABB531);
+            this.theNewClassDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayClassDiagram", theResourceCulture);
             this.theNewClassDiagramToolStripMenuItem.Click += new System.EventHandler(this.theNewClassDiagramToolStripMenuItem_Click);
             this.theNewClassDiagramToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.ClassDiagram);
             this.theNewClassDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             //
             // theNewCollaborationDiagramToolStripMenuItem
             //
-            this.theNewCollaborationDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayCollaborationDiagram", BBBABABB531);
+            this.theNewCollaborationDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayCollaborationDiagram", theResourceCulture);
             this.theNewCollaborationDiagramToolStripMenuItem.Click += new System.EventHandler(this.theNewCollaborationDiagramToolStripMenuItem_Click);
             this.theNewCollaborationDiagramToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.CollaborationDiagram);
             this.theNewCollaborationDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             //
             // theNewDeploymentDiagramToolStripMenuItem
             //
-            this.theNewDeploymentDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayDeploymentDiagram", BBBABABB531);
+            this.theNewDeploymentDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayDeploymentDiagram", theResourceCulture);
             this.theNewDeploymentDiagramToolStripMenuItem.Click += new System.EventHandler(this.theNewDeploymentDiagramToolStripMenuItem_Click);
             this.theNewDeploymentDiagramToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.DeploymentDiagram);
             this.theNewDeploymentDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             //
             // theNewSequenceDiagramToolStripMenuItem
             //
-            this.theNewSequenceDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplaySequenceDiagram", BBBABABB531);
+            this.theNewSequenceDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplaySequenceDiagram", theResourceCulture);
             this.theNewSequenceDiagramToolStripMenuItem.Click += new System.EventHandler(this.theNewSequenceDiagramToolStripMenuItem_Click);
             this.theNewSequenceDiagramToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.SequenceDiagram);
             this.theNewSequenceDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             //
             // theNewStateChartDiagramToolStripMenuItem
             //
-            this.theNewStateChartDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayStatechartDiagram", BBBABABB531);
+            this.theNewStateChartDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayStatechartDiagram", theResourceCulture);
             this.theNewStateChartDiagramToolStripMenuItem.Click += new System.EventHandler(this.theNewStateChartDiagramToolStripMenuItem_Click);
             this.theNewStateChartDiagramToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.StateChartDiagram);
             this.theNewStateChartDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             //
             // theNewUseCaseDiagramToolStripMenuItem
             //
-            this.theNewUseCaseDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayUseCaseDiagram", BBBABABB531);
+            this.theNewUseCaseDiagramToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayUseCaseDiagram", theResourceCulture);
             this.theNewUseCaseDiagramToolStripMenuItem.Click += new System.EventHandler(this.theNewUseCaseDiagramToolStripMenuItem_Click);
             this.theNewUseCaseDiagramToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.UseCaseDiagram);
             this.theNewUseCaseDiagramToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -809,7 +809,7 @@ namespace ZalveRo
             // theNewAttributeToolStripMenuItem
             //
             this.theNewAttributeToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F6;
-            this.theNewAttributeToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayAttribute", BBBABABB531);
+            this.theNewAttributeToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayAttribute", theResourceCulture);
             this.theNewAttributeToolStripMenuItem.Click += new System.EventHandler(this.theNewAttributeToolStripMenuItem_Click);
             this.theNewAttributeToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Attribute);
             this.theNewAttributeToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -817,14 +817,14 @@ namespace ZalveRo
             // theNewOperationToolStripMenuItem
             //
             this.theNewOperationToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F7;
-            this.theNewOperationToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayOperation", BBBABABB531);
+            this.theNewOperationToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayOperation", theResourceCulture);
             this.theNewOperationToolStripMenuItem.Click += new System.EventHandler(this.theNewOperationToolStripMenuItem_Click);
             this.theNewOperationToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Operation);
             this.theNewOperationToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             //
             // theModelToolStripMenuItem
             //
-            this.theModelToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayModel", BBBABABB531);
+            this.theModelToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionDisplayModel", theResourceCulture);
             this.theModelToolStripMenuItem.Click += new System.EventHandler(this.theModelToolStripMenuItem_Click);
             this.theModelToolStripMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Model);
             this.theModelToolStripMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -880,7 +880,7 @@ namespace ZalveRo
             this.theLocateWithin19ToolStripMenuItem,
             this.theLocateWithin20ToolStripMenuItem});
             this.theLocateWithinToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.L;
-            this.theLocateWithinToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionLocateWithin", BBBABABB531);
+            this.theLocateWithinToolStripMenuItem.Text = theResources.GetString("MenuItemCaptionLocateWithin", theResourceCulture);
             //
             // theLocateWithin01ToolStripMenuItem
             //
@@ -1215,7 +1215,7 @@ namespace ZalveRo
             string result = "";
             if (ABABBBBA5024.SelectedNode.Tag.GetHashCode() == 0)
             {
-                result = theResources.GetString("PleaseEnterCaption", BBBABABB531);
+                result = theResources.GetString("PleaseEnterCaption", theResourceCulture);
             }
             else
             {
@@ -1274,7 +1274,7 @@ namespace ZalveRo
             {
                 vItemTypeDataSet.AAAAABAA3834 theItemTypeRow = (vItemTypeDataSet.AAAAABAA3834)TheRowAsDataRow;
                 theNewRow.BBAAAABB1851 = theItemTypeRow.BBAAAABB1851;
-                theNewRow.AABBAABA204 = theResources.GetString("ShouldBeLoadedCaption", BBBABABB531);
+                theNewRow.AABBAABA204 = theResources.GetString("ShouldBeLoadedCaption", theResourceCulture);
                 theNewRow.AABBABBB199 = theItemTypeRow.AABBABBB199;
                 theNewRow.Container = theItemTypeRow.Container;
                 theItemTypeFound = true;
@@ -1353,7 +1353,7 @@ namespace ZalveRo
                     }
                     if (ABABBBBA5024.SelectedNode.Tag.GetHashCode() != inItemID)
                     {
-                        System.Windows.Forms.MessageBox.Show(theResources.GetString("ItemWithIDOfCaption", BBBABABB531) + ": " + inItemID.ToString().Trim() + " " + theResources.GetString("DoesNotExistInTreeCaption", BBBABABB531) + ".");
+                        System.Windows.Forms.MessageBox.Show(theResources.GetString("ItemWithIDOfCaption", theResourceCulture) + ": " + inItemID.ToString().Trim() + " " + theResources.GetString("DoesNotExistInTreeCaption", theResourceCulture) + ".");
                     }
                 }
             }
@@ -1583,14 +1583,14 @@ namespace ZalveRo
                     else
                     {
                         e.CancelEdit = true;
-                        System.Windows.Forms.MessageBox.Show(theResources.GetString("InvalidTreeNodeLabelCaption", BBBABABB531) + ".\n" + theResources.GetString("InvalidCharactersAreCaption", BBBABABB531) + ": '@','.', ',', '!'", theResources.GetString("TreeNodeLabelEditCaption", BBBABABB531));
+                        System.Windows.Forms.MessageBox.Show(theResources.GetString("InvalidTreeNodeLabelCaption", theResourceCulture) + ".\n" + theResources.GetString("InvalidCharactersAreCaption", theResourceCulture) + ": '@','.', ',', '!'", theResources.GetString("TreeNodeLabelEditCaption", theResourceCulture));
                         e.Node.BeginEdit();
                     }
                 }
                 else
                 {
                     e.CancelEdit = true;
-                    System.Windows.Forms.MessageBox.Show(theResources.GetString("InvalidTreeNodeLabelCaption", BBBABABB531) + ".\n" + theResources.GetString("TheLabelCannotBeBlankCaption", BBBABABB531), theResources.GetString("TreeNodeLabelEditCaption", BBBABABB531));
+                    System.Windows.Forms.MessageBox.Show(theResources.GetString("InvalidTreeNodeLabelCaption", theResourceCulture) + ".\n" + theResources.GetString("TheLabelCannotBeBlankCaption", theResourceCulture), theResources.GetString("TreeNodeLabelEditCaption", theResourceCulture));
                     e.Node.BeginEdit();
                 }
             }
@@ -1656,7 +1656,7 @@ namespace ZalveRo
                 TreeNode OriginalParentTreeNode = inTreeNodeToRelocate.Parent;
                 if (inTreeNodeToRelocate.Parent == null)   //Cant go past the model
                 {
-                    System.Windows.Forms.MessageBox.Show(theResources.GetString("CannotMovePastLastCaption", BBBABABB531), theResources.GetString("SorryCaption", BBBABABB531));
+                    System.Windows.Forms.MessageBox.Show(theResources.GetString("CannotMovePastLastCaption", theResourceCulture), theResources.GetString("SorryCaption", theResourceCulture));
                 }
                 else
                 {
@@ -1694,7 +1694,7 @@ namespace ZalveRo
                     }
                     else
                     {
-                        System.Windows.Forms.MessageBox.Show("[" + inNewParentTreeNode.Text.ToString().Trim() + "] " + theResources.GetString("CannotAcceptCaption", BBBABABB531) + " [" + inTreeNodeToRelocate.Text.ToString().Trim() + "]");
+                        System.Windows.Forms.MessageBox.Show("[" + inNewParentTreeNode.Text.ToString().Trim() + "] " + theResources.GetString("CannotAcceptCaption", theResourceCulture) + " [" + inTreeNodeToRelocate.Text.ToString().Trim() + "]");
                     }
                 }
             }
@@ -1730,11 +1730,11 @@ namespace ZalveRo
         {   //inTreeNodeToRelocate = the item being relocated - the 'child'
             if (inTreeNodeToRelocate == inNewParentTreeNode)
             {
-                System.Windows.Forms.MessageBox.Show(theResources.GetString("AttemptToLocateWithinSelf", BBBABABB531) + ": " + inTreeNodeToRelocate.Text.Trim(), theResources.GetString("ItemRelocationNotPossible", BBBABABB531));
+                System.Windows.Forms.MessageBox.Show(theResources.GetString("AttemptToLocateWithinSelf", theResourceCulture) + ": " + inTreeNodeToRelocate.Text.Trim(), theResources.GetString("ItemRelocationNotPossible", theResourceCulture));
             }
             else if (IsNodeInAncestry(inNewParentTreeNode, inTreeNodeToRelocate) == true)
             {
-                System.Windows.Forms.MessageBox.Show(theResources.GetString("AttemptToLocateParentItemWithinChild", BBBABABB531) + "\r\n\r\n" + inTreeNodeToRelocate.Text.Trim(), theResources.GetString("ItemRelocationNotPossible", BBBABABB531));
+                System.Windows.Forms.MessageBox.Show(theResources.GetString("AttemptToLocateParentItemWithinChild", theResourceCulture) + "\r\n\r\n" + inTreeNodeToRelocate.Text.Trim(), theResources.GetString("ItemRelocationNotPossible", theResourceCulture));
             }
             else
             {
@@ -1846,7 +1846,7 @@ namespace ZalveRo
                 }
                 else
                 {
-                    System.Windows.Forms.MessageBox.Show(theResources.GetString("UnableToUpdateNodeInTreeCaption", BBBABABB531));
+                    System.Windows.Forms.MessageBox.Show(theResources.GetString("UnableToUpdateNodeInTreeCaption", theResourceCulture));
                 }
             }
         }//ReloadCurrentTreeNode

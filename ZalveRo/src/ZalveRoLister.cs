@@ -80,24 +80,24 @@ namespace ZalveRo
     public BBBABABB5907(ResourceManager inResourceManager, CultureInfo inCultureInfo)
     {
       base.theResources = inResourceManager;
-      base.BBBABABB531 = inCultureInfo;
+      base.theResourceCulture = inCultureInfo;
       InitializeComponent();
-      insideOfEndsWithString = theResources.GetString("InsideOfEndsWithText", BBBABABB531);
-      insideOfSoundsLikeString = theResources.GetString("InsideOfSoundsLikeText", BBBABABB531);
-      insideOfWithinString = theResources.GetString("InsideOfWithinText", BBBABABB531);
-      insideOfOnlyString = theResources.GetString("InsideOfOnlyText", BBBABABB531);
-      insideOfStartsWithString = theResources.GetString("InsideOfStartsWithText", BBBABABB531);
-      theNameOnlyString = theResources.GetString("theNameOnlyText", BBBABABB531);
-      theDocumentationOnlyString = theResources.GetString("theDocumentationOnlyText", BBBABABB531);
-      theNameAndDocumentationString = theResources.GetString("theNameAndDocumentationText", BBBABABB531);
-      theSourceKnowledgeBaseString = theResources.GetString("theSourceKnowledgeBaseText", BBBABABB531);
-      theSourceTreeString = theResources.GetString("theSourceTreeText", BBBABABB531);
-      theSourceFlipperString = theResources.GetString("theSourceFlipperText", BBBABABB531);
-      theSourceSearchResultsString = theResources.GetString("theSourceSearchResultsText", BBBABABB531);
+      insideOfEndsWithString = theResources.GetString("InsideOfEndsWithText", theResourceCulture);
+      insideOfSoundsLikeString = theResources.GetString("InsideOfSoundsLikeText", theResourceCulture);
+      insideOfWithinString = theResources.GetString("InsideOfWithinText", theResourceCulture);
+      insideOfOnlyString = theResources.GetString("InsideOfOnlyText", theResourceCulture);
+      insideOfStartsWithString = theResources.GetString("InsideOfStartsWithText", theResourceCulture);
+      theNameOnlyString = theResources.GetString("theNameOnlyText", theResourceCulture);
+      theDocumentationOnlyString = theResources.GetString("theDocumentationOnlyText", theResourceCulture);
+      theNameAndDocumentationString = theResources.GetString("theNameAndDocumentationText", theResourceCulture);
+      theSourceKnowledgeBaseString = theResources.GetString("theSourceKnowledgeBaseText", theResourceCulture);
+      theSourceTreeString = theResources.GetString("theSourceTreeText", theResourceCulture);
+      theSourceFlipperString = theResources.GetString("theSourceFlipperText", theResourceCulture);
+      theSourceSearchResultsString = theResources.GetString("theSourceSearchResultsText", theResourceCulture);
       // Layout stays suspended while the child controls are built and added, and resumes at the
       // end of the constructor.
       SuspendLayout();
-      theItemTypeMenuPicker = new theToolBox(theResources, BBBABABB531, CommandType.ListerSetItemType);
+      theItemTypeMenuPicker = new theToolBox(theResources, theResourceCulture, CommandType.ListerSetItemType);
       theItemTypeMenuPicker.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
       theItemTypeMenuPicker.Location = new Point(350, 32);
       theItemTypeMenuPicker.Name = "theItemTypeMenuPicker";
@@ -112,28 +112,28 @@ namespace ZalveRo
       // One shared context menu, hung on every input control and on the panel itself, gives the
       // same focus-jump submenu wherever the user right-clicks.
       theListerContextMenuStrip.Items.AddRange(new ToolStripItem[] { theFocusOnMenuItem });
-      theSetFocusToSourceToolStripMenuItem.Text = theResources.GetString("SetFocusToSourceMenuItemText", BBBABABB531);
+      theSetFocusToSourceToolStripMenuItem.Text = theResources.GetString("SetFocusToSourceMenuItemText", theResourceCulture);
       theSetFocusToSourceToolStripMenuItem.Click += new EventHandler(theSetFocusToSourceToolStripMenuItem_Click);
-      theSetFocusToItemTypeToolStripMenuItem.Text = theResources.GetString("SetFocusToItemTypeMenuItemText", BBBABABB531);
+      theSetFocusToItemTypeToolStripMenuItem.Text = theResources.GetString("SetFocusToItemTypeMenuItemText", theResourceCulture);
       theSetFocusToItemTypeToolStripMenuItem.Click += new EventHandler(theSetFocusToItemTypeToolStripMenuItem_Click);
-      theSetFocusToStereotypeToolStripMenuItem.Text = theResources.GetString("SetFocusToStereotypeMenuItemText", BBBABABB531);
+      theSetFocusToStereotypeToolStripMenuItem.Text = theResources.GetString("SetFocusToStereotypeMenuItemText", theResourceCulture);
       theSetFocusToStereotypeToolStripMenuItem.Click += new EventHandler(theSetFocusToStereotypeToolStripMenuItem_Click);
-      theSetFocusToLookForToolStripMenuItem.Text = theResources.GetString("SetFocusToLookForMenuItemText", BBBABABB531);
+      theSetFocusToLookForToolStripMenuItem.Text = theResources.GetString("SetFocusToLookForMenuItemText", theResourceCulture);
       theSetFocusToLookForToolStripMenuItem.Click += new EventHandler(theSetFocusToLookForToolStripMenuItem_Click);
-      theSetFocusToWhereToolStripMenuItem.Text = theResources.GetString("SetFocusToWhereMenuItemText", BBBABABB531);
+      theSetFocusToWhereToolStripMenuItem.Text = theResources.GetString("SetFocusToWhereMenuItemText", theResourceCulture);
       theSetFocusToWhereToolStripMenuItem.Click += new EventHandler(theSetFocusToWhereToolStripMenuItem_Click);
-      theSetFocusToInToolStripMenuItem.Text = theResources.GetString("SetFocusToInMenuItemText", BBBABABB531);
+      theSetFocusToInToolStripMenuItem.Text = theResources.GetString("SetFocusToInMenuItemText", theResourceCulture);
       theSetFocusToInToolStripMenuItem.Click += new EventHandler(theSetFocusToInToolStripMenuItem_Click);
-      theSetFocusToPerformSearchToolStripMenuItem.Text = theResources.GetString("SetFocusToPerformSearchMenuItemText", BBBABABB531);
+      theSetFocusToPerformSearchToolStripMenuItem.Text = theResources.GetString("SetFocusToPerformSearchMenuItemText", theResourceCulture);
       theSetFocusToPerformSearchToolStripMenuItem.Click += new EventHandler(theSetFocusToPerformSearchToolStripMenuItem_Click);
-      theSetFocusToSearchResultToolStripMenuItem.Text = theResources.GetString("SetFocusToSearchResultMenuItemText", BBBABABB531);
+      theSetFocusToSearchResultToolStripMenuItem.Text = theResources.GetString("SetFocusToSearchResultMenuItemText", theResourceCulture);
       theSetFocusToSearchResultToolStripMenuItem.Click += new EventHandler(theSetFocusToSearchResultToolStripMenuItem_Click);
-      theSetFocusToClearPerformedSearchesToolStripMenuItem.Text = theResources.GetString("SetFocusToClearPerformedSearchesMenuItemText", BBBABABB531);
+      theSetFocusToClearPerformedSearchesToolStripMenuItem.Text = theResources.GetString("SetFocusToClearPerformedSearchesMenuItemText", theResourceCulture);
       theSetFocusToClearPerformedSearchesToolStripMenuItem.Click += new EventHandler(theSetFocusToClearPerformedSearchesToolStripMenuItem_Click);
       theFocusOnMenuItem.ShortcutKeys = ((Keys)(Keys.F9));
       theFocusOnMenuItem.DropDownItems.AddRange(new ToolStripItem[] { theSetFocusToSourceToolStripMenuItem, theSetFocusToItemTypeToolStripMenuItem, theSetFocusToStereotypeToolStripMenuItem, theSetFocusToLookForToolStripMenuItem, theSetFocusToWhereToolStripMenuItem, theSetFocusToInToolStripMenuItem, theSetFocusToPerformSearchToolStripMenuItem, theSetFocusToSearchResultToolStripMenuItem, theSetFocusToClearPerformedSearchesToolStripMenuItem });
       theFocusOnMenuItem.ShortcutKeys = ((Keys)(Keys.Alt | Keys.Back));
-      theFocusOnMenuItem.Text = theResources.GetString("FocusOnMenuItemText", BBBABABB531);
+      theFocusOnMenuItem.Text = theResources.GetString("FocusOnMenuItemText", theResourceCulture);
       theClearButton.ContextMenuStrip = theListerContextMenuStrip;
       theClearButton.Dock = DockStyle.Bottom;
       // The clear button stays disabled until the first search result has been added.
@@ -142,14 +142,14 @@ namespace ZalveRo
       theClearButton.Name = "theClearButton";
       theClearButton.Size = new Size(370, 30);
       theClearButton.TabIndex = 20;
-      theClearButton.Text = theResources.GetString("ClearPerformedSearchesText", BBBABABB531);
+      theClearButton.Text = theResources.GetString("ClearPerformedSearchesText", theResourceCulture);
       theClearButton.ButtonBaseColorOver = Color.DodgerBlue;
       theClearButton.ButtonBaseColorFrom = Color.DarkBlue;
       theClearButton.ButtonBaseColorText = Color.Ivory;
       theClearButton.ImageAlign = ContentAlignment.MiddleRight;
       theClearButton.TextAlign = ContentAlignment.MiddleCenter;
       theClearButton.TextImageRelation = TextImageRelation.ImageBeforeText;
-      AABBABBA456.SetToolTip(theClearButton, theResources.GetString("ClearPerformedSearchesTooltip", BBBABABB531));
+      AABBABBA456.SetToolTip(theClearButton, theResources.GetString("ClearPerformedSearchesTooltip", theResourceCulture));
       theClearButton.Click += new System.EventHandler(theClearButton_Click);
       theSearchButton.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
       theSearchButton.ContextMenuStrip = theListerContextMenuStrip;
@@ -157,14 +157,14 @@ namespace ZalveRo
       theSearchButton.Name = "theSearchButton";
       theSearchButton.Size = new Size(250, 48);
       theSearchButton.TabIndex = 2;
-      theSearchButton.Text = theResources.GetString("SearchButtonText", BBBABABB531);
+      theSearchButton.Text = theResources.GetString("SearchButtonText", theResourceCulture);
       theSearchButton.ButtonBaseColorOver = Color.DodgerBlue;
       theSearchButton.ButtonBaseColorFrom = Color.DarkBlue;
       theSearchButton.ButtonBaseColorText = Color.Ivory;
       theSearchButton.ImageAlign = ContentAlignment.MiddleRight;
       theSearchButton.TextAlign = ContentAlignment.MiddleCenter;
       theSearchButton.TextImageRelation = TextImageRelation.ImageBeforeText;
-      AABBABBA456.SetToolTip(theSearchButton, theResources.GetString("SearchButtonTooltip", BBBABABB531));
+      AABBABBA456.SetToolTip(theSearchButton, theResources.GetString("SearchButtonTooltip", theResourceCulture));
       theSearchButton.Click += new EventHandler(theSearchButton_Click);
       theResetCriteriaButton.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left)));
       theResetCriteriaButton.ContextMenuStrip = theListerContextMenuStrip;
@@ -178,13 +178,13 @@ namespace ZalveRo
       theResetCriteriaButton.ImageAlign = ContentAlignment.MiddleRight;
       theResetCriteriaButton.TextAlign = ContentAlignment.MiddleCenter;
       theResetCriteriaButton.TextImageRelation = TextImageRelation.ImageBeforeText;
-      theResetCriteriaButton.Text = theResources.GetString("ResetCriteriaButtonText", BBBABABB531);
-      AABBABBA456.SetToolTip(theResetCriteriaButton, theResources.GetString("ResetCriteriaButtonTooltip", BBBABABB531));
+      theResetCriteriaButton.Text = theResources.GetString("ResetCriteriaButtonText", theResourceCulture);
+      AABBABBA456.SetToolTip(theResetCriteriaButton, theResources.GetString("ResetCriteriaButtonTooltip", theResourceCulture));
       theResetCriteriaButton.Click += new EventHandler(theResetCriteriaButton_Click);
       // The result tree stays disabled until ShowSearchResults adds a result. Its requests for
       // flipper, tree, place and jump are passed upward by the handlers below with this panel as
       // sender.
-      theFinderResultListerTree = new ABAABBAA5554(theResources, BBBABABB531, CommandType.ListerTreeFillFlipper);
+      theFinderResultListerTree = new ABAABBAA5554(theResources, theResourceCulture, CommandType.ListerTreeFillFlipper);
       theFinderResultListerTree.Dock = DockStyle.Fill;
       theFinderResultListerTree.Enabled = false;
       theFinderResultListerTree.Location = new Point(3, 16);
@@ -207,28 +207,28 @@ namespace ZalveRo
       theSearchOptionsLabel.Name = "theLookForLabel";
       theSearchOptionsLabel.Size = new Size(72, 16);
       theSearchOptionsLabel.TabIndex = 0;
-      theSearchOptionsLabel.Text = theResources.GetString("LookForText", BBBABABB531);
+      theSearchOptionsLabel.Text = theResources.GetString("LookForText", theResourceCulture);
       theSearchOptionsLabel.TextAlign = ContentAlignment.MiddleRight;
       theLookInLabel = new TransparentLabel();
       theLookInLabel.Location = new Point(16, 128);
       theLookInLabel.Name = "theLookinLabel";
       theLookInLabel.Size = new Size(72, 16);
       theLookInLabel.TabIndex = 5;
-      theLookInLabel.Text = theResources.GetString("LookInText", BBBABABB531);
+      theLookInLabel.Text = theResources.GetString("LookInText", theResourceCulture);
       theLookInLabel.TextAlign = ContentAlignment.MiddleRight;
       theLookHowLabel = new TransparentLabel();
       theLookHowLabel.Location = new Point(24, 104);
       theLookHowLabel.Name = "theLookHowLabel";
       theLookHowLabel.Size = new Size(64, 16);
       theLookHowLabel.TabIndex = 3;
-      theLookHowLabel.Text = theResources.GetString("LookHowText", BBBABABB531);
+      theLookHowLabel.Text = theResources.GetString("LookHowText", theResourceCulture);
       theLookHowLabel.TextAlign = ContentAlignment.MiddleRight;
       theSourceLabel = new TransparentLabel();
       theSourceLabel.Location = new Point(16, 8);
       theSourceLabel.Name = "theSourceLabel";
       theSourceLabel.Size = new Size(72, 16);
       theSourceLabel.TabIndex = 23;
-      theSourceLabel.Text = theResources.GetString("SourceText", BBBABABB531);
+      theSourceLabel.Text = theResources.GetString("SourceText", theResourceCulture);
       theSourceLabel.TextAlign = ContentAlignment.MiddleRight;
       theSourceComboBox = new System.Windows.Forms.ComboBox();
       theSourceComboBox.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
@@ -244,9 +244,9 @@ namespace ZalveRo
       // The default source is the loaded tree. EmptyCriteria restores the same value.
       theSourceComboBox.Text = theSourceTreeString;
       theSourceComboBox.SelectedIndexChanged += new EventHandler(theSourceComboBox_SelectedIndexChanged);
-      AABBABBA456.SetToolTip(theSourceComboBox, theResources.GetString("SourceComboBoxTooltip", BBBABABB531));
+      AABBABBA456.SetToolTip(theSourceComboBox, theResources.GetString("SourceComboBoxTooltip", theResourceCulture));
 
-      theCommonSelector = new ItemTypeSelectorCombo(theResources, BBBABABB531, ConsumerType.ZalveRoLister, true);
+      theCommonSelector = new ItemTypeSelectorCombo(theResources, theResourceCulture, ConsumerType.ZalveRoLister, true);
       theCommonSelector.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
       theCommonSelector.ContextMenuStrip = theListerContextMenuStrip;
       theCommonSelector.Location = new Point(16, 32);
@@ -279,7 +279,7 @@ namespace ZalveRo
       // the same as Name only.
       theInComboBox.Text = theNameOnlyString;
       theInComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-      AABBABBA456.SetToolTip(theInComboBox, theResources.GetString("InComboBoxTooltip", BBBABABB531));
+      AABBABBA456.SetToolTip(theInComboBox, theResources.GetString("InComboBoxTooltip", theResourceCulture));
       theInComboBox.SelectedIndexChanged += new EventHandler(theInComboBox_SelectedIndexChanged);
 
       // The look-for box is editable and sorted. Every distinct search text is added to it by
@@ -294,7 +294,7 @@ namespace ZalveRo
       theLookForComboBox.Sorted = true;
       theLookForComboBox.AutoCompleteMode = AutoCompleteMode.Suggest;
       theLookForComboBox.TabIndex = 1;
-      AABBABBA456.SetToolTip(theLookForComboBox, theResources.GetString("LookForComboBoxTooltip", BBBABABB531));
+      AABBABBA456.SetToolTip(theLookForComboBox, theResources.GetString("LookForComboBoxTooltip", theResourceCulture));
       theLookForComboBox.SelectedIndexChanged += new EventHandler(theLookForComboBox_SelectedIndexChanged);
       theLookForComboBox.KeyDown += new KeyEventHandler(theLookForComboBox_KeyDown);
       theLookForComboBox.GotFocus += new System.EventHandler(theLookForComboBox_GotFocus);
@@ -313,8 +313,8 @@ namespace ZalveRo
       theResultsGroupBox.Size = new Size(376, 242);
       theResultsGroupBox.TabIndex = 21;
       theResultsGroupBox.TabStop = false;
-      theResultsGroupBox.Text = theResources.GetString("ResultsGroupBoxText", BBBABABB531);
-      AABBABBA456.SetToolTip(theResultsGroupBox, theResources.GetString("ResultsGroupBoxTooltip", BBBABABB531));
+      theResultsGroupBox.Text = theResources.GetString("ResultsGroupBoxText", theResourceCulture);
+      AABBABBA456.SetToolTip(theResultsGroupBox, theResources.GetString("ResultsGroupBoxTooltip", theResourceCulture));
       ContextMenuStrip = theListerContextMenuStrip;
       Controls.Add(theItemTypeMenuPicker);
       Controls.Add(theCommonSelector);
@@ -499,7 +499,7 @@ namespace ZalveRo
       }
       if (ReloadItemTable == true)
       {
-        OnSendStatusAndProgress(this, theResources.GetString("ReloadTheItemTableText", BBBABABB531), 0, 0, 0, new System.EventArgs());
+        OnSendStatusAndProgress(this, theResources.GetString("ReloadTheItemTableText", theResourceCulture), 0, 0, 0, new System.EventArgs());
         // The table object is created once and then only cleared. The table holder keeps the same
         // instance between searches.
         if (BBBAABAB537.ABBBABAB7049 == null)
@@ -566,33 +566,33 @@ namespace ZalveRo
         ReloadItemTable = false;
       }
       System.Windows.Forms.TreeNode criteriaTreeNode = new System.Windows.Forms.TreeNode();
-      criteriaTreeNode.Text = theResources.GetString("CriteriaCaption", BBBABABB531);
+      criteriaTreeNode.Text = theResources.GetString("CriteriaCaption", theResourceCulture);
       // The tick count makes each search's tags differ, even when the criteria text is the same.
       criteriaTreeNode.Tag = criteriaTreeNode.Text + " " + System.DateTime.Now.Ticks.ToString();
       if (theSourceComboBox.Text.Trim() != "")
       {
-        System.Windows.Forms.TreeNode theSourceTreeNode = new System.Windows.Forms.TreeNode(theResources.GetString("SourceCaption", BBBABABB531) + ": " + theSourceComboBox.Text.Trim());
-        theSourceTreeNode.Tag = theResources.GetString("SourceCaption", BBBABABB531) + " " + System.DateTime.Now.Ticks.ToString();
+        System.Windows.Forms.TreeNode theSourceTreeNode = new System.Windows.Forms.TreeNode(theResources.GetString("SourceCaption", theResourceCulture) + ": " + theSourceComboBox.Text.Trim());
+        theSourceTreeNode.Tag = theResources.GetString("SourceCaption", theResourceCulture) + " " + System.DateTime.Now.Ticks.ToString();
         criteriaTreeNode.Nodes.Add(theSourceTreeNode);
       }
       if (theLookForComboBox.Text.Trim() != "")
       {
-        System.Windows.Forms.TreeNode theLookForTreeNode = new System.Windows.Forms.TreeNode(theResources.GetString("LookForCaption", BBBABABB531) + ": " + theLookForComboBox.Text.Trim());
-        theLookForTreeNode.Tag = theResources.GetString("LookForCaption", BBBABABB531) + " " + System.DateTime.Now.Ticks.ToString();
+        System.Windows.Forms.TreeNode theLookForTreeNode = new System.Windows.Forms.TreeNode(theResources.GetString("LookForCaption", theResourceCulture) + ": " + theLookForComboBox.Text.Trim());
+        theLookForTreeNode.Tag = theResources.GetString("LookForCaption", theResourceCulture) + " " + System.DateTime.Now.Ticks.ToString();
         criteriaTreeNode.Nodes.Add(theLookForTreeNode);
       }
       // Item type and stereotype nodes are added even when they hold "-". Only empty names are
       // left out.
       if (theTheItemType.Trim() != "")
       {
-        System.Windows.Forms.TreeNode theItemTypeOfTreeNode = new System.Windows.Forms.TreeNode(theResources.GetString("ItemTypeOfCaption", BBBABABB531) + ": " + theTheItemType);
-        theItemTypeOfTreeNode.Tag = theResources.GetString("ItemTypeCaption", BBBABABB531) + " " + System.DateTime.Now.Ticks.ToString();
+        System.Windows.Forms.TreeNode theItemTypeOfTreeNode = new System.Windows.Forms.TreeNode(theResources.GetString("ItemTypeOfCaption", theResourceCulture) + ": " + theTheItemType);
+        theItemTypeOfTreeNode.Tag = theResources.GetString("ItemTypeCaption", theResourceCulture) + " " + System.DateTime.Now.Ticks.ToString();
         criteriaTreeNode.Nodes.Add(theItemTypeOfTreeNode);
       }
       if (theTheStereotype.Trim() != "")
       {
-        System.Windows.Forms.TreeNode theStereotypeOfTreeNode = new System.Windows.Forms.TreeNode(theResources.GetString("StereotypeOfCaption", BBBABABB531) + ": " + theTheStereotype);
-        theStereotypeOfTreeNode.Tag = theResources.GetString("StereotypeCaption", BBBABABB531) + " " + System.DateTime.Now.Ticks.ToString();
+        System.Windows.Forms.TreeNode theStereotypeOfTreeNode = new System.Windows.Forms.TreeNode(theResources.GetString("StereotypeOfCaption", theResourceCulture) + ": " + theTheStereotype);
+        theStereotypeOfTreeNode.Tag = theResources.GetString("StereotypeCaption", theResourceCulture) + " " + System.DateTime.Now.Ticks.ToString();
         criteriaTreeNode.Nodes.Add(theStereotypeOfTreeNode);
       }
       // The In criterion is recorded only when there was search text for it to apply to.
@@ -600,8 +600,8 @@ namespace ZalveRo
       {
         if (theInComboBox.Text.Trim() != "")
         {
-          System.Windows.Forms.TreeNode theInTreeNode = new System.Windows.Forms.TreeNode(theResources.GetString("InCaption", BBBABABB531) + ": " + theInComboBox.Text.Trim());
-          theInTreeNode.Tag = theResources.GetString("InCaption", BBBABABB531) + " " + System.DateTime.Now.Ticks.ToString();
+          System.Windows.Forms.TreeNode theInTreeNode = new System.Windows.Forms.TreeNode(theResources.GetString("InCaption", theResourceCulture) + ": " + theInComboBox.Text.Trim());
+          theInTreeNode.Tag = theResources.GetString("InCaption", theResourceCulture) + " " + System.DateTime.Now.Ticks.ToString();
           criteriaTreeNode.Nodes.Add(theInTreeNode);
         }
       }

@@ -9,7 +9,7 @@ namespace ZalveRo.BaseControls
 	public class C_ContextMenuBase : ZalveRo.Utility.BBBABBBA528
 	{
 		protected System.Resources.ResourceManager theResourceManager { get { return theResources; } set { theResources = value; } }
-		protected System.Globalization.CultureInfo theCultureInfo { get { return BBBABABB531; } set { BBBABABB531 = value; } }
+		protected System.Globalization.CultureInfo theCultureInfo { get { return theResourceCulture; } set { theResourceCulture = value; } }
 
 		/// <summary>
 		/// An embedded image by its resource name; a 1x1 blank bitmap where there is none.

@@ -14,7 +14,7 @@ namespace ZalveRo.Utility
 	{
 		protected System.Configuration.AppSettingsReader BBBABBAB529;
 		protected System.Resources.ResourceManager theResources;
-		protected System.Globalization.CultureInfo BBBABABB531;
+		protected System.Globalization.CultureInfo theResourceCulture;
 		
 		#region start and finish
 		/// <summary>

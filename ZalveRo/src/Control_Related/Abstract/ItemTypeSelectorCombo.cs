@@ -49,7 +49,7 @@ namespace ZalveRo.Control_Related.Abstract
       includeBlankLines = inIncludeBlank;
       theConsumerType = inConsumer;
       this.theResources = inResourceManager;
-      BBBABABB531 = inCultureInfo;
+      theResourceCulture = inCultureInfo;
 
       // This call is required by the Windows.Forms Designer.
       InitializeComponent();
@@ -160,8 +160,8 @@ namespace ZalveRo.Control_Related.Abstract
       this.theItemTypeComboBox.ABAAAAAB445 = Color.Transparent;
       this.theItemTypeComboBox.ABAAAAAA446 = Color.Transparent;
       this.theItemTypeComboBox.BackColor = Color.Transparent;
-      this.theItemTypeComboBox.Tag = this.theResources.GetString("ItemTypeCaption", BBBABABB531);
-      AABBABBA456.SetToolTip(this.theItemTypeComboBox, this.theResources.GetString("theItemTypeComboBoxTooltip", BBBABABB531));
+      this.theItemTypeComboBox.Tag = this.theResources.GetString("ItemTypeCaption", theResourceCulture);
+      AABBABBA456.SetToolTip(this.theItemTypeComboBox, this.theResources.GetString("theItemTypeComboBoxTooltip", theResourceCulture));
 
       this.theItemTypeComboBox.UpdateRecord += new Field.BABBBBAA4674(theItemTypeComboBox_UpdateRecord);
       this.theItemTypeComboBox.BAABABAB7529();
@@ -195,8 +195,8 @@ namespace ZalveRo.Control_Related.Abstract
       this.theStereotypeComboBox.ABAAAAAB445 = Color.Transparent;
       this.theStereotypeComboBox.ABAAAAAA446 = Color.Transparent;
       this.theStereotypeComboBox.BackColor = Color.Transparent;
-      this.theStereotypeComboBox.Tag = this.theResources.GetString("StereotypeCaption", BBBABABB531);
-      AABBABBA456.SetToolTip(this.theStereotypeComboBox, this.theResources.GetString("theStereotypeComboBoxTooltip", BBBABABB531));
+      this.theStereotypeComboBox.Tag = this.theResources.GetString("StereotypeCaption", theResourceCulture);
+      AABBABBA456.SetToolTip(this.theStereotypeComboBox, this.theResources.GetString("theStereotypeComboBoxTooltip", theResourceCulture));
 
       this.theStereotypeComboBox.UpdateRecord += new Field.BABBBBAA4674(theStereotypeComboBox_UpdateRecord);
       this.theStereotypeComboBox.BAABABAB7529();

@@ -168,7 +168,7 @@ namespace ZalveRo.Control_Related.Designer
 		private int BBABABBA2600 = 0;
 		private SolidBrush BBABABAB2601 = new SolidBrush (Color.Black);
 		private ResourceManager theResources;
-		private CultureInfo BBBABABB531;
+		private CultureInfo theResourceCulture;
     private Font ArialTenFont = new Font ("Arial", 10);
 		private Font myPlateFontTop = new Font (System.Drawing.FontFamily.GenericSansSerif, 12, FontStyle.Bold);
 		private Font myPlateFontBottom = new Font (System.Drawing.FontFamily.GenericSansSerif, 9);
@@ -213,7 +213,7 @@ namespace ZalveRo.Control_Related.Designer
 			// A one-pixel bitmap gives a valid image before any real content is assigned.
 			BBBBBBBA2560 = new Bitmap (1, 1);
 			theResources = inResourceManager;
-			BBBABABB531 = inCultureInfo;
+			theResourceCulture = inCultureInfo;
 			BBAAABBB567 = inGraphicLocation;
 			// Every output folder sits under the graphic location given to the constructor and
 			// uses a backslash separator, so the location should be given without a trailing
@@ -224,15 +224,15 @@ namespace ZalveRo.Control_Related.Designer
 			BBBBABBB2567 = BBAAABBB567 + "\\DiagramPNGFiles";
 			// Captions are read from the resource manager in the given culture; the underscore
 			// defaults set at the fields remain only until these lookups replace them.
-			AAAABBBB2543 = theResources.GetString ("RelinkingString", BBBABABB531);
-			AAAABBBA2544 = theResources.GetString ("AttemptingToRelinkString", BBBABABB531);
-			AAAABBAB2545 = theResources.GetString ("ReleaseMouseButtonToRelinkString", BBBABABB531);
-			AAAABBAA2546 = theResources.GetString ("AttemptingToPlaceCallString", BBBABABB531);
-			AAAABABB2547 = theResources.GetString ("ReleaseMouseButtonToPlaceCallString", BBBABABB531);
-			AAAABABA2548 = theResources.GetString ("FromCaption", BBBABABB531);
-			AAAABAAB2549 = theResources.GetString ("ToCaption", BBBABABB531);
-			BBBBBAAB2565 = theResources.GetString ("SaveAsString", BBBABABB531);
-			AAABAABB2539 = new ZalveRo.Utility.PublicImagesAndSavingFunctions (theResources, BBBABABB531, BBAAABBB567);
+			AAAABBBB2543 = theResources.GetString ("RelinkingString", theResourceCulture);
+			AAAABBBA2544 = theResources.GetString ("AttemptingToRelinkString", theResourceCulture);
+			AAAABBAB2545 = theResources.GetString ("ReleaseMouseButtonToRelinkString", theResourceCulture);
+			AAAABBAA2546 = theResources.GetString ("AttemptingToPlaceCallString", theResourceCulture);
+			AAAABABB2547 = theResources.GetString ("ReleaseMouseButtonToPlaceCallString", theResourceCulture);
+			AAAABABA2548 = theResources.GetString ("FromCaption", theResourceCulture);
+			AAAABAAB2549 = theResources.GetString ("ToCaption", theResourceCulture);
+			BBBBBAAB2565 = theResources.GetString ("SaveAsString", theResourceCulture);
+			AAABAABB2539 = new ZalveRo.Utility.PublicImagesAndSavingFunctions (theResources, theResourceCulture, BBAAABBB567);
 			BBBBBBAB2561 = new ImageList ();
 			// All icons are shown at 16 by 16, so any resource image of another size is scaled to
 			// fit.

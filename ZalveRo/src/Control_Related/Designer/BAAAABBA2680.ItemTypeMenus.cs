@@ -68,8 +68,8 @@ namespace ZalveRo.Control_Related.Designer
             if (inKeys != 0) { inToolStripMenuItem.ShortcutKeys = inKeys; }
             // An empty resource name leaves the current text unchanged, and the same applies to
             // the tooltip below.
-            if (inResourceText != "") { inToolStripMenuItem.Text = theResources.GetString(inResourceText, BBBABABB531); }
-            if (inResourceToolTip != "") { inToolStripMenuItem.ToolTipText = theResources.GetString(inResourceToolTip, BBBABABB531); }
+            if (inResourceText != "") { inToolStripMenuItem.Text = theResources.GetString(inResourceText, theResourceCulture); }
+            if (inResourceToolTip != "") { inToolStripMenuItem.ToolTipText = theResources.GetString(inResourceToolTip, theResourceCulture); }
         }
         #endregion
         #region SetupItemTypeMenuItems
@@ -310,7 +310,7 @@ namespace ZalveRo.Control_Related.Designer
             // 
             // theNewActivityDiagramToolStripMenuItem
             // 
-            this.BBBABBBA784.Text = theResources.GetString("MenuItemCaptionDisplayActivityDiagram", BBBABABB531);
+            this.BBBABBBA784.Text = theResources.GetString("MenuItemCaptionDisplayActivityDiagram", theResourceCulture);
             // Each diagram entry gets its own Click handler and does not use the Tag, so these
             // entries create a diagram on click and never start a drag.
             this.BBBABBBA784.Click += new System.EventHandler(this.theNewActivityDiagramToolStripMenuItem_Click);
@@ -319,49 +319,49 @@ namespace ZalveRo.Control_Related.Designer
             // 
             // theNewClassDiagramToolStripMenuItem
             // 
-            this.BBBABBAB785.Text = theResources.GetString("MenuItemCaptionDisplayClassDiagram", BBBABABB531);
+            this.BBBABBAB785.Text = theResources.GetString("MenuItemCaptionDisplayClassDiagram", theResourceCulture);
             this.BBBABBAB785.Click += new System.EventHandler(this.theNewClassDiagramToolStripMenuItem_Click);
             this.BBBABBAB785.Image = this.AAAAABBA504(ItemTypeIDfor.ClassDiagram);
             this.BBBABBAB785.ImageTransparentColor = System.Drawing.Color.Magenta;
             // 
             // theNewCollaborationDiagramToolStripMenuItem
             // 
-            this.BBBABBAA786.Text = theResources.GetString("MenuItemCaptionDisplayCollaborationDiagram", BBBABABB531);
+            this.BBBABBAA786.Text = theResources.GetString("MenuItemCaptionDisplayCollaborationDiagram", theResourceCulture);
             this.BBBABBAA786.Click += new System.EventHandler(this.theNewCollaborationDiagramToolStripMenuItem_Click);
             this.BBBABBAA786.Image = this.AAAAABBA504(ItemTypeIDfor.CollaborationDiagram);
             this.BBBABBAA786.ImageTransparentColor = System.Drawing.Color.Magenta;
             // 
             // theNewDeploymentDiagramToolStripMenuItem
             // 
-            this.BBBABABB787.Text = theResources.GetString("MenuItemCaptionDisplayDeploymentDiagram", BBBABABB531);
+            this.BBBABABB787.Text = theResources.GetString("MenuItemCaptionDisplayDeploymentDiagram", theResourceCulture);
             this.BBBABABB787.Click += new System.EventHandler(this.theNewDeploymentDiagramToolStripMenuItem_Click);
             this.BBBABABB787.Image = this.AAAAABBA504(ItemTypeIDfor.DeploymentDiagram);
             this.BBBABABB787.ImageTransparentColor = System.Drawing.Color.Magenta;
             // 
             // theNewSequenceDiagramToolStripMenuItem
             // 
-            this.BBBABABA788.Text = theResources.GetString("MenuItemCaptionDisplaySequenceDiagram", BBBABABB531);
+            this.BBBABABA788.Text = theResources.GetString("MenuItemCaptionDisplaySequenceDiagram", theResourceCulture);
             this.BBBABABA788.Click += new System.EventHandler(this.theNewSequenceDiagramToolStripMenuItem_Click);
             this.BBBABABA788.Image = this.AAAAABBA504(ItemTypeIDfor.SequenceDiagram);
             this.BBBABABA788.ImageTransparentColor = System.Drawing.Color.Magenta;
             // 
             // theNewStateChartDiagramToolStripMenuItem
             // 
-            this.BBBABAAB789.Text = theResources.GetString("MenuItemCaptionDisplayStatechartDiagram", BBBABABB531);
+            this.BBBABAAB789.Text = theResources.GetString("MenuItemCaptionDisplayStatechartDiagram", theResourceCulture);
             this.BBBABAAB789.Click += new System.EventHandler(this.theNewStateChartDiagramToolStripMenuItem_Click);
             this.BBBABAAB789.Image = this.AAAAABBA504(ItemTypeIDfor.StateChartDiagram);
             this.BBBABAAB789.ImageTransparentColor = System.Drawing.Color.Magenta;
             // 
             // theNewUseCaseDiagramToolStripMenuItem
             // 
-            this.BBBABAAA790.Text = theResources.GetString("MenuItemCaptionDisplayUseCaseDiagram", BBBABABB531);
+            this.BBBABAAA790.Text = theResources.GetString("MenuItemCaptionDisplayUseCaseDiagram", theResourceCulture);
             this.BBBABAAA790.Click += new System.EventHandler(this.theNewUseCaseDiagramToolStripMenuItem_Click);
             this.BBBABAAA790.Image = this.AAAAABBA504(ItemTypeIDfor.UseCaseDiagram);
             this.BBBABAAA790.ImageTransparentColor = System.Drawing.Color.Magenta;
             // 
             // theBusinessProcessDiagramToolStripMenuItem
             // 
-            this.BBBBAAAA782.Text = theResources.GetString("MenuItemCaptionBusinessProcessDiagram", BBBABABB531);
+            this.BBBBAAAA782.Text = theResources.GetString("MenuItemCaptionBusinessProcessDiagram", theResourceCulture);
             this.BBBBAAAA782.Click += new System.EventHandler(this.theBusinessProcessDiagramToolStripMenuItem_Click);
             this.BBBBAAAA782.Image = this.AAAAABBA504(ItemTypeIDfor.BusinessProcessDiagram);
             this.BBBBAAAA782.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -377,7 +377,7 @@ namespace ZalveRo.Control_Related.Designer
             // 
             // theNewDiagramToolBarButton
             // 
-            this.ABAABAAB2997.Text = theResources.GetString("DT_theNewDiagramToolBarButtonText", BBBABABB531);
+            this.ABAABAAB2997.Text = theResources.GetString("DT_theNewDiagramToolBarButtonText", theResourceCulture);
             // The image is loaded by its resource name, so renaming or moving the bitmap breaks
             // this lookup.
             this.ABAABAAB2997.Image = this.AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_NewDiagram.bmp");
@@ -385,14 +385,14 @@ namespace ZalveRo.Control_Related.Designer
             // 
             // theZalveRoDiagramDefaultToolStripMenuItem
             // 
-            this.BBBBAABA780.Text = theResources.GetString("MenuItemCaptionZalveRoDefaultDiagram", BBBABABB531);
+            this.BBBBAABA780.Text = theResources.GetString("MenuItemCaptionZalveRoDefaultDiagram", theResourceCulture);
             this.BBBBAABA780.Click += new System.EventHandler(this.theZalveRoDiagramDefaultToolStripMenuItem_Click);
             this.BBBBAABA780.Image = this.AAAAABBA504(ItemTypeIDfor.ZalveRoDiagram);
             this.BBBBAABA780.ImageTransparentColor = System.Drawing.Color.Magenta;
             // 
             // theMindMapDiagramToolStripMenuItem
             // 
-            this.BBBBAAAB781.Text = theResources.GetString("MenuItemCaptionMindMapDiagram", BBBABABB531);
+            this.BBBBAAAB781.Text = theResources.GetString("MenuItemCaptionMindMapDiagram", theResourceCulture);
             this.BBBBAAAB781.Click += new System.EventHandler(this.theMindMapDiagramToolStripMenuItem_Click);
             this.BBBBAAAB781.Image = this.AAAAABBA504(ItemTypeIDfor.MindMapDiagram);
             this.BBBBAAAB781.ImageTransparentColor = System.Drawing.Color.Magenta;

@@ -120,32 +120,32 @@ namespace ZalveRo.Control_Related.Designer
 			// The caption is looked up by key with the current culture object, so each key string
 			// must exist in the resources. The keys follow the pattern "DCM_" plus the field name
 			// plus "Text", so renaming a field does not rename its key.
-			this.BBBAAABA2844.Text = theResources.GetString("DCM_theBusinessLinkMenuItemText", BBBABABB531);
+			this.BBBAAABA2844.Text = theResources.GetString("DCM_theBusinessLinkMenuItemText", theResourceCulture);
 			
 			// The first item of a family has no separator comment block, but it is set up the same
 			// way as the others.
-			this.theNewkLinkControlsMenuItem.Text = theResources.GetString("DCM_theNewkLinkControlsMenuItemText", BBBABABB531);
+			this.theNewkLinkControlsMenuItem.Text = theResources.GetString("DCM_theNewkLinkControlsMenuItemText", theResourceCulture);
 			this.theNewkLinkControlsMenuItem.Click += this.theNewkLinkControlsMenuItem_Click;
 			this.theNewkLinkControlsMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Controls);
 			this.theNewkLinkControlsMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
 			// theNewkLinkGovernsMenuItem
 			// 
-			this.theNewkLinkGovernsMenuItem.Text = theResources.GetString("DCM_theNewkLinkGovernsMenuItemText", BBBABABB531);
+			this.theNewkLinkGovernsMenuItem.Text = theResources.GetString("DCM_theNewkLinkGovernsMenuItemText", theResourceCulture);
 			this.theNewkLinkGovernsMenuItem.Click += this.theNewkLinkGovernsMenuItem_Click;
 			this.theNewkLinkGovernsMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Governs);
 			this.theNewkLinkGovernsMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
 			// theNewkLinkHandlesMenuItem
 			// 
-			this.theNewkLinkHandlesMenuItem.Text = theResources.GetString("DCM_theNewkLinkHandlesMenuItemText", BBBABABB531);
+			this.theNewkLinkHandlesMenuItem.Text = theResources.GetString("DCM_theNewkLinkHandlesMenuItemText", theResourceCulture);
 			this.theNewkLinkHandlesMenuItem.Click += this.theNewkLinkHandlesMenuItem_Click;
 			this.theNewkLinkHandlesMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Handles);
 			this.theNewkLinkHandlesMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
 			// theNewkLinkJuristrictionOverMenuItem
 			// 
-			this.theNewkLinkJuristrictionOverMenuItem.Text = theResources.GetString("DCM_theNewkLinkJuristrictionOverMenuItemText", BBBABABB531);
+			this.theNewkLinkJuristrictionOverMenuItem.Text = theResources.GetString("DCM_theNewkLinkJuristrictionOverMenuItemText", theResourceCulture);
 			this.theNewkLinkJuristrictionOverMenuItem.Click += this.theNewkLinkJuristrictionOverMenuItem_Click;
 			// The type id is spelled differently from the menu field and the resource key. A
 			// rename has to keep each one as it is.
@@ -154,35 +154,35 @@ namespace ZalveRo.Control_Related.Designer
 			// 
 			// theNewkLinkOwnsMenuItem
 			// 
-			this.theNewkLinkOwnsMenuItem.Text = theResources.GetString("DCM_theNewkLinkOwnsMenuItemText", BBBABABB531);
+			this.theNewkLinkOwnsMenuItem.Text = theResources.GetString("DCM_theNewkLinkOwnsMenuItemText", theResourceCulture);
 			this.theNewkLinkOwnsMenuItem.Click += this.theNewkLinkOwnsMenuItem_Click;
 			this.theNewkLinkOwnsMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Owns);
 			this.theNewkLinkOwnsMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
 			// theNewkLinkReportsToMenuItem
 			// 
-			this.theNewkLinkReportsToMenuItem.Text = theResources.GetString("DCM_theNewkLinkReportsToMenuItemText", BBBABABB531);
+			this.theNewkLinkReportsToMenuItem.Text = theResources.GetString("DCM_theNewkLinkReportsToMenuItemText", theResourceCulture);
 			this.theNewkLinkReportsToMenuItem.Click += this.theNewkLinkReportsToMenuItem_Click;
 			this.theNewkLinkReportsToMenuItem.Image = AAAAABBA504(ItemTypeIDfor.ReportsTo);
 			this.theNewkLinkReportsToMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
 			// theNewkLinkResponsibleForMenuItem
 			// 
-			this.theNewkLinkResponsibleForMenuItem.Text = theResources.GetString("DCM_theNewkLinkResponsibleForMenuItemText", BBBABABB531);
+			this.theNewkLinkResponsibleForMenuItem.Text = theResources.GetString("DCM_theNewkLinkResponsibleForMenuItemText", theResourceCulture);
 			this.theNewkLinkResponsibleForMenuItem.Click += this.theNewkLinkResponsibleForMenuItem_Click;
 			this.theNewkLinkResponsibleForMenuItem.Image = AAAAABBA504(ItemTypeIDfor.ResponsibleFor);
 			this.theNewkLinkResponsibleForMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
 			// theNewkLinkSupervisesMenuItem
 			// 
-			this.theNewkLinkSupervisesMenuItem.Text = theResources.GetString("DCM_theNewkLinkSupervisesMenuItemText", BBBABABB531);
+			this.theNewkLinkSupervisesMenuItem.Text = theResources.GetString("DCM_theNewkLinkSupervisesMenuItemText", theResourceCulture);
 			this.theNewkLinkSupervisesMenuItem.Click += this.theNewkLinkSupervisesMenuItem_Click;
 			this.theNewkLinkSupervisesMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Supervises);
 			this.theNewkLinkSupervisesMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
 			// theNewkLinkTransformsMenuItem
 			// 
-			this.theNewkLinkTransformsMenuItem.Text = theResources.GetString("DCM_theNewkLinkTransformsMenuItemText", BBBABABB531);
+			this.theNewkLinkTransformsMenuItem.Text = theResources.GetString("DCM_theNewkLinkTransformsMenuItemText", theResourceCulture);
 			this.theNewkLinkTransformsMenuItem.Click += this.theNewkLinkTransformsMenuItem_Click;
 			this.theNewkLinkTransformsMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Transforms);
 			this.theNewkLinkTransformsMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -193,30 +193,30 @@ namespace ZalveRo.Control_Related.Designer
 			// The learning kinds are listed alphabetically. Links To sits in this family even
 			// though it has its own keyboard shortcut.
 			this.BBBAAAAB2845.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {this.theNewLinkBecomesMenuItem, this.theNewLinkFollowsMenuItem, this.theNewLinkKnowsMenuItem, this.theNewLinkKnowsAboutMenuItem, this.theNewLinkLinksTotMenuItem, this.theNewLinkRelatesTotMenuItem, this.theNewLinkThentMenuItem, this.theNewLinkTurnsIntotMenuItem});
-			this.BBBAAAAB2845.Text = theResources.GetString("DCM_theLearningLinkMenuItemText", BBBABABB531);
+			this.BBBAAAAB2845.Text = theResources.GetString("DCM_theLearningLinkMenuItemText", theResourceCulture);
 			
-			this.theNewLinkBecomesMenuItem.Text = theResources.GetString("DCM_theNewLinkBecomesMenuItemText", BBBABABB531);
+			this.theNewLinkBecomesMenuItem.Text = theResources.GetString("DCM_theNewLinkBecomesMenuItemText", theResourceCulture);
 			this.theNewLinkBecomesMenuItem.Click += this.theNewLinkBecomesMenuItem_Click;
 			this.theNewLinkBecomesMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Becomes);
 			this.theNewLinkBecomesMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
 			// theNewLinkFollowsMenuItem
 			// 
-			this.theNewLinkFollowsMenuItem.Text = theResources.GetString("DCM_theNewLinkFollowsMenuItemText", BBBABABB531);
+			this.theNewLinkFollowsMenuItem.Text = theResources.GetString("DCM_theNewLinkFollowsMenuItemText", theResourceCulture);
 			this.theNewLinkFollowsMenuItem.Click += this.theNewLinkFollowsMenuItem_Click;
 			this.theNewLinkFollowsMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Follows);
 			this.theNewLinkFollowsMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
 			// theNewLinkKnowsMenuItem
 			// 
-			this.theNewLinkKnowsMenuItem.Text = theResources.GetString("DCM_theNewLinkKnowsMenuItemText", BBBABABB531);
+			this.theNewLinkKnowsMenuItem.Text = theResources.GetString("DCM_theNewLinkKnowsMenuItemText", theResourceCulture);
 			this.theNewLinkKnowsMenuItem.Click += this.theNewLinkKnowsMenuItem_Click;
 			this.theNewLinkKnowsMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Knows);
 			this.theNewLinkKnowsMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
 			// theNewLinkKnowsAboutMenuItem
 			// 
-			this.theNewLinkKnowsAboutMenuItem.Text = theResources.GetString("DCM_theNewLinkKnowsAboutMenuItemText", BBBABABB531);
+			this.theNewLinkKnowsAboutMenuItem.Text = theResources.GetString("DCM_theNewLinkKnowsAboutMenuItemText", theResourceCulture);
 			this.theNewLinkKnowsAboutMenuItem.Click += this.theNewLinkKnowsAboutMenuItem_Click;
 			this.theNewLinkKnowsAboutMenuItem.Image = AAAAABBA504(ItemTypeIDfor.KnowsAbout);
 			this.theNewLinkKnowsAboutMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -224,7 +224,7 @@ namespace ZalveRo.Control_Related.Designer
 			// theNewLinkLinksTotMenuItem
 			// 
 			this.theNewLinkLinksTotMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.K;
-			this.theNewLinkLinksTotMenuItem.Text = theResources.GetString("DCM_theNewLinkLinksTotMenuItemText", BBBABABB531);
+			this.theNewLinkLinksTotMenuItem.Text = theResources.GetString("DCM_theNewLinkLinksTotMenuItemText", theResourceCulture);
 			this.theNewLinkLinksTotMenuItem.Click += this.theNewLinkLinksTotMenuItem_Click;
 			// This is the connector kind that Ctrl+K creates.
 			this.theNewLinkLinksTotMenuItem.Image = AAAAABBA504(ItemTypeIDfor.LinksTo);
@@ -232,21 +232,21 @@ namespace ZalveRo.Control_Related.Designer
 			// 
 			// theNewLinkRelatesTotMenuItem
 			// 
-			this.theNewLinkRelatesTotMenuItem.Text = theResources.GetString("DCM_theNewLinkRelatesTotMenuItemText", BBBABABB531);
+			this.theNewLinkRelatesTotMenuItem.Text = theResources.GetString("DCM_theNewLinkRelatesTotMenuItemText", theResourceCulture);
 			this.theNewLinkRelatesTotMenuItem.Click += this.theNewLinkRelatesTotMenuItem_Click;
 			this.theNewLinkRelatesTotMenuItem.Image = AAAAABBA504(ItemTypeIDfor.RelatesTo);
 			this.theNewLinkRelatesTotMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
 			// theNewLinkThentMenuItem
 			// 
-			this.theNewLinkThentMenuItem.Text = theResources.GetString("DCM_theNewLinkThentMenuItemText", BBBABABB531);
+			this.theNewLinkThentMenuItem.Text = theResources.GetString("DCM_theNewLinkThentMenuItemText", theResourceCulture);
 			this.theNewLinkThentMenuItem.Click += this.theNewLinkThentMenuItem_Click;
 			this.theNewLinkThentMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Then);
 			this.theNewLinkThentMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
 			// theNewLinkTurnsIntotMenuItem
 			// 
-			this.theNewLinkTurnsIntotMenuItem.Text = theResources.GetString("DCM_theNewLinkTurnsIntotMenuItemText", BBBABABB531);
+			this.theNewLinkTurnsIntotMenuItem.Text = theResources.GetString("DCM_theNewLinkTurnsIntotMenuItemText", theResourceCulture);
 			this.theNewLinkTurnsIntotMenuItem.Click += this.theNewLinkTurnsIntotMenuItem_Click;
 			this.theNewLinkTurnsIntotMenuItem.Image = AAAAABBA504(ItemTypeIDfor.TurnsInto);
 			this.theNewLinkTurnsIntotMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -269,35 +269,35 @@ namespace ZalveRo.Control_Related.Designer
 			// 
 			// theNewLinkAggregationMenuItem
 			// 
-			this.theNewLinkAggregationMenuItem.Text = theResources.GetString("DCM_theNewLinkAggregationMenuItemText", BBBABABB531);
+			this.theNewLinkAggregationMenuItem.Text = theResources.GetString("DCM_theNewLinkAggregationMenuItemText", theResourceCulture);
 			this.theNewLinkAggregationMenuItem.Click += this.theNewLinkAggregationMenuItem_Click;
 			this.theNewLinkAggregationMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Aggregation);
 			this.theNewLinkAggregationMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
 			// theNewLinkAnchorMenuItem
 			// 
-			this.theNewLinkAnchorMenuItem.Text = theResources.GetString("DCM_theNewLinkAnchorMenuItemText", BBBABABB531);
+			this.theNewLinkAnchorMenuItem.Text = theResources.GetString("DCM_theNewLinkAnchorMenuItemText", theResourceCulture);
 			this.theNewLinkAnchorMenuItem.Click += this.theNewLinkAnchorMenuItem_Click;
 			this.theNewLinkAnchorMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Anchor);
 			this.theNewLinkAnchorMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
 			// theNewLinkAssociationMenuItem
 			// 
-			this.theNewLinkAssociationMenuItem.Text = theResources.GetString("DCM_theNewLinkAssociationMenuItemText", BBBABABB531);
+			this.theNewLinkAssociationMenuItem.Text = theResources.GetString("DCM_theNewLinkAssociationMenuItemText", theResourceCulture);
 			this.theNewLinkAssociationMenuItem.Click += this.theNewLinkAssociationMenuItem_Click;
 			this.theNewLinkAssociationMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Association);
 			this.theNewLinkAssociationMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
 			// theNewLinkCallMenuItem
 			// 
-			this.theNewLinkCallMenuItem.Text = theResources.GetString("DCM_theNewLinkCallMenuItemText", BBBABABB531);
+			this.theNewLinkCallMenuItem.Text = theResources.GetString("DCM_theNewLinkCallMenuItemText", theResourceCulture);
 			this.theNewLinkCallMenuItem.Click += this.theNewLinkCallMenuItem_Click;
 			this.theNewLinkCallMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Call);
 			this.theNewLinkCallMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
 			// theNewLinkDependencyMenuItem
 			// 
-			this.theNewLinkDependencyMenuItem.Text = theResources.GetString("DCM_theNewLinkDependencyMenuItemText", BBBABABB531);
+			this.theNewLinkDependencyMenuItem.Text = theResources.GetString("DCM_theNewLinkDependencyMenuItemText", theResourceCulture);
 			this.theNewLinkDependencyMenuItem.Click += this.theNewLinkDependencyMenuItem_Click;
 			// The Dependency entry creates the type id that covers both dependency and
 			// instantiation, so one menu entry serves both.
@@ -306,35 +306,35 @@ namespace ZalveRo.Control_Related.Designer
 			// 
 			// theNewLinkGeneralisationMenuItem
 			// 
-			this.theNewLinkGeneralisationMenuItem.Text = theResources.GetString("DCM_theNewLinkGeneralisationMenuItemText", BBBABABB531);
+			this.theNewLinkGeneralisationMenuItem.Text = theResources.GetString("DCM_theNewLinkGeneralisationMenuItemText", theResourceCulture);
 			this.theNewLinkGeneralisationMenuItem.Click += this.theNewLinkGeneralisationMenuItem_Click;
 			this.theNewLinkGeneralisationMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Generalisation);
 			this.theNewLinkGeneralisationMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
 			// theNewLinkRealiseMenuItem
 			// 
-			this.theNewLinkRealiseMenuItem.Text = theResources.GetString("DCM_theNewLinkRealiseMenuItemText", BBBABABB531);
+			this.theNewLinkRealiseMenuItem.Text = theResources.GetString("DCM_theNewLinkRealiseMenuItemText", theResourceCulture);
 			this.theNewLinkRealiseMenuItem.Click += this.theNewLinkRealiseMenuItem_Click;
 			this.theNewLinkRealiseMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Realise);
 			this.theNewLinkRealiseMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
 			// theNewLinkTransitionMenuItem
 			// 
-			this.theNewLinkTransitionMenuItem.Text = theResources.GetString("DCM_theNewLinkTransitionMenuItemText", BBBABABB531);
+			this.theNewLinkTransitionMenuItem.Text = theResources.GetString("DCM_theNewLinkTransitionMenuItemText", theResourceCulture);
 			this.theNewLinkTransitionMenuItem.Click += this.theNewLinkTransitionMenuItem_Click;
 			this.theNewLinkTransitionMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Transition);
 			this.theNewLinkTransitionMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
 			// theNewLinkUnidirectionalAggregationMenuItem
 			// 
-			this.theNewLinkUnidirectionalAggregationMenuItem.Text = theResources.GetString("DCM_theNewLinkUnidirectionalAggregationMenuItemText", BBBABABB531);
+			this.theNewLinkUnidirectionalAggregationMenuItem.Text = theResources.GetString("DCM_theNewLinkUnidirectionalAggregationMenuItemText", theResourceCulture);
 			this.theNewLinkUnidirectionalAggregationMenuItem.Click += this.theNewLinkUnidirectionalAggregationMenuItem_Click;
 			this.theNewLinkUnidirectionalAggregationMenuItem.Image = AAAAABBA504(ItemTypeIDfor.UnidirectionalAggregation);
 			this.theNewLinkUnidirectionalAggregationMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
 			// theNewLinkUnidirectionalAssociationMenuItem
 			// 
-			this.theNewLinkUnidirectionalAssociationMenuItem.Text = theResources.GetString("DCM_theNewLinkUnidirectionalAssociationMenuItemText", BBBABABB531);
+			this.theNewLinkUnidirectionalAssociationMenuItem.Text = theResources.GetString("DCM_theNewLinkUnidirectionalAssociationMenuItemText", theResourceCulture);
 			this.theNewLinkUnidirectionalAssociationMenuItem.Click += this.theNewLinkUnidirectionalAssociationMenuItem_Click;
 			this.theNewLinkUnidirectionalAssociationMenuItem.Image = AAAAABBA504(ItemTypeIDfor.UnidirectionalAssociation);
 			this.theNewLinkUnidirectionalAssociationMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -362,28 +362,28 @@ namespace ZalveRo.Control_Related.Designer
 			// 
 			// theNewLinkAreSiblingsMenuItem
 			// 
-			this.theNewLinkAreSiblingsMenuItem.Text = theResources.GetString("DCM_theNewLinkAreSiblingsMenuItemText", BBBABABB531);
+			this.theNewLinkAreSiblingsMenuItem.Text = theResources.GetString("DCM_theNewLinkAreSiblingsMenuItemText", theResourceCulture);
 			this.theNewLinkAreSiblingsMenuItem.Click += this.theNewLinkAreSiblingsMenuItem_Click;
 			this.theNewLinkAreSiblingsMenuItem.Image = AAAAABBA504(ItemTypeIDfor.AreSiblings);
 			this.theNewLinkAreSiblingsMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
 			// theNewLinkContainsMenuItem
 			// 
-			this.theNewLinkContainsMenuItem.Text = theResources.GetString("DCM_theNewLinkContainsMenuItemText", BBBABABB531);
+			this.theNewLinkContainsMenuItem.Text = theResources.GetString("DCM_theNewLinkContainsMenuItemText", theResourceCulture);
 			this.theNewLinkContainsMenuItem.Click += this.theNewLinkContainsMenuItem_Click;
 			this.theNewLinkContainsMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Contains);
 			this.theNewLinkContainsMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
 			// theNewLinkDependsOnMenuItem
 			// 
-			this.theNewLinkDependsOnMenuItem.Text = theResources.GetString("DCM_theNewLinkDependsOnMenuItemText", BBBABABB531);
+			this.theNewLinkDependsOnMenuItem.Text = theResources.GetString("DCM_theNewLinkDependsOnMenuItemText", theResourceCulture);
 			this.theNewLinkDependsOnMenuItem.Click += this.theNewLinkDependsOnMenuItem_Click;
 			this.theNewLinkDependsOnMenuItem.Image = AAAAABBA504(ItemTypeIDfor.DependsOn);
 			this.theNewLinkDependsOnMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
 			// 
 			// theNewLinkIsAParentOfMenuItem
 			// 
-			this.theNewLinkIsAParentOfMenuItem.Text = theResources.GetString("DCM_theNewLinkIsAParentOfMenuItemText", BBBABABB531);
+			this.theNewLinkIsAParentOfMenuItem.Text = theResources.GetString("DCM_theNewLinkIsAParentOfMenuItemText", theResourceCulture);
 			this.theNewLinkIsAParentOfMenuItem.Click += this.theNewLinkIsAParentOfMenuItem_Click;
 			// The type ids in this family do not follow the field names' capitalisation. Always
 			// copy them as they are declared.
@@ -392,7 +392,7 @@ namespace ZalveRo.Control_Related.Designer
 			// 
 			// theNewLinkIsAIsAPartOfMenuItem
 			// 
-			this.theNewLinkIsAIsAPartOfMenuItem.Text = theResources.GetString("DCM_theNewLinkIsAIsAPartOfMenuItemText", BBBABABB531);
+			this.theNewLinkIsAIsAPartOfMenuItem.Text = theResources.GetString("DCM_theNewLinkIsAIsAPartOfMenuItemText", theResourceCulture);
 			this.theNewLinkIsAIsAPartOfMenuItem.Click += this.theNewLinkIsAIsAPartOfMenuItem_Click;
 			// The field name says "IsAIsAPartOf", but the connector it creates is IsPartof.
 			this.theNewLinkIsAIsAPartOfMenuItem.Image = AAAAABBA504(ItemTypeIDfor.IsPartof);
@@ -400,7 +400,7 @@ namespace ZalveRo.Control_Related.Designer
 			// 
 			// theNewLinkIsAIsATypeOfMenuItem
 			// 
-			this.theNewLinkIsAIsATypeOfMenuItem.Text = theResources.GetString("DCM_theNewLinkIsAIsATypeOfMenuItemText", BBBABABB531);
+			this.theNewLinkIsAIsATypeOfMenuItem.Text = theResources.GetString("DCM_theNewLinkIsAIsATypeOfMenuItemText", theResourceCulture);
 			this.theNewLinkIsAIsATypeOfMenuItem.Click += this.theNewLinkIsAIsATypeOfMenuItem_Click;
 			// The field name says "IsAIsATypeOf", but the connector it creates is IsaTypeof.
 			this.theNewLinkIsAIsATypeOfMenuItem.Image = AAAAABBA504(ItemTypeIDfor.IsaTypeof);
@@ -408,7 +408,7 @@ namespace ZalveRo.Control_Related.Designer
 			// 
 			// theNewLinkRequiresMenuItem
 			// 
-			this.theNewLinkRequiresMenuItem.Text = theResources.GetString("DCM_theNewLinkRequiresMenuItemText", BBBABABB531);
+			this.theNewLinkRequiresMenuItem.Text = theResources.GetString("DCM_theNewLinkRequiresMenuItemText", theResourceCulture);
 			this.theNewLinkRequiresMenuItem.Click += this.theNewLinkRequiresMenuItem_Click;
 			this.theNewLinkRequiresMenuItem.Image = AAAAABBA504(ItemTypeIDfor.Requires);
 			this.theNewLinkRequiresMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;

@@ -58,7 +58,7 @@ namespace ZalveRo.Control_Related.Designer
                 System.Windows.Forms.Keys.I));
             ((System.Windows.Forms.ToolStripItem)AABABBAA2770).Size = new System.Drawing.Size(219, 22);
             ((System.Windows.Forms.ToolStripItem)AABABBAA2770).Text =
-                theResources.GetString("DCM_theNewImageMenuItemText", BBBABABB531);
+                theResources.GetString("DCM_theNewImageMenuItemText", theResourceCulture);
             ((System.Windows.Forms.ToolStripItem)AABABBAA2770).Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_NewImage.bmp");
             ((System.Windows.Forms.ToolStripItem)AABABBAA2770).ImageTransparentColor = System.Drawing.Color.Magenta;
             ((System.Windows.Forms.ToolStripItem)AABABBAA2770).Click += new System.EventHandler(theNewImageToolStripMenuItem_Click);
@@ -67,7 +67,7 @@ namespace ZalveRo.Control_Related.Designer
             // the new-item entry.
             AABABABB2771.ShortcutKeys = (System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.N));
             ((System.Windows.Forms.ToolStripItem)AABABABB2771).Text =
-                theResources.GetString("DCM_theNewItemMenuItemText", BBBABABB531);
+                theResources.GetString("DCM_theNewItemMenuItemText", theResourceCulture);
             ((System.Windows.Forms.ToolStripItem)AABABABB2771).Image = AAAAABAB505("ZalveRo.Graphics.Images.CommandTypes.CT_NewItem.bmp");
             ((System.Windows.Forms.ToolStripItem)AABABABB2771).ImageTransparentColor = System.Drawing.Color.Magenta;
             ((System.Windows.Forms.ToolStripItem)AABABABB2771).Click += new System.EventHandler(theNewItemMenuItem_Click);

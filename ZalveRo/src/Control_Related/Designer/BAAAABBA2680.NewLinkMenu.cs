@@ -27,7 +27,7 @@ namespace ZalveRo.Control_Related.Designer
             // The resource key is built as "DCM_" plus the field name plus "ItemText". Renaming a
             // field does not rename its key, so the key in the resource file has to be kept in
             // step by hand.
-            this.theNewLinkMenu.Text = theResources.GetString("DCM_theNewLinkMenuItemText", BBBABABB531);
+            this.theNewLinkMenu.Text = theResources.GetString("DCM_theNewLinkMenuItemText", theResourceCulture);
             // A shortcut on an item that owns a dropdown raises that item's Click handler. It does
             // not open one of the child entries, so Ctrl+Shift+L runs theNewLinkMenu_Click.
             this.theNewLinkMenu.ShortcutKeys = Keys.Control | Keys.Shift | Keys.L;
@@ -118,51 +118,51 @@ namespace ZalveRo.Control_Related.Designer
             this.theNewkLinkResponsibleForMenu,
             this.theNewkLinkSupervisesMenu,
             this.theNewkLinkTransformsMenu} );
-            this.theBusinessLinkMenu.Text = theResources.GetString("DCM_theBusinessLinkMenuItemText", BBBABABB531);
+            this.theBusinessLinkMenu.Text = theResources.GetString("DCM_theBusinessLinkMenuItemText", theResourceCulture);
             // theNewkLinkControlsMenu
-            this.theNewkLinkControlsMenu.Text = theResources.GetString("DCM_theNewkLinkControlsMenuItemText", BBBABABB531);
+            this.theNewkLinkControlsMenu.Text = theResources.GetString("DCM_theNewkLinkControlsMenuItemText", theResourceCulture);
             this.theNewkLinkControlsMenu.Click += new System.EventHandler(this.theNewkLinkControlsMenuItem_Click);
             this.theNewkLinkControlsMenu.Image = AAAAABBA504(ItemTypeIDfor.Controls);
             this.theNewkLinkControlsMenu.ImageTransparentColor = Color.Magenta;
             // theNewkLinkGovernsMenu
-            this.theNewkLinkGovernsMenu.Text = theResources.GetString("DCM_theNewkLinkGovernsMenuItemText", BBBABABB531);
+            this.theNewkLinkGovernsMenu.Text = theResources.GetString("DCM_theNewkLinkGovernsMenuItemText", theResourceCulture);
             this.theNewkLinkGovernsMenu.Click += new System.EventHandler(this.theNewkLinkGovernsMenuItem_Click);
             this.theNewkLinkGovernsMenu.Image = AAAAABBA504(ItemTypeIDfor.Governs);
             this.theNewkLinkGovernsMenu.ImageTransparentColor = Color.Magenta;
             // theNewkLinkHandlesMenu
-            this.theNewkLinkHandlesMenu.Text = theResources.GetString("DCM_theNewkLinkHandlesMenuItemText", BBBABABB531);
+            this.theNewkLinkHandlesMenu.Text = theResources.GetString("DCM_theNewkLinkHandlesMenuItemText", theResourceCulture);
             this.theNewkLinkHandlesMenu.Click += new System.EventHandler(this.theNewkLinkHandlesMenuItem_Click);
             this.theNewkLinkHandlesMenu.Image = AAAAABBA504(ItemTypeIDfor.Handles);
             this.theNewkLinkHandlesMenu.ImageTransparentColor = Color.Magenta;
             // theNewkLinkJuristrictionOverMenu
-            this.theNewkLinkJuristrictionOverMenu.Text = theResources.GetString("DCM_theNewkLinkJuristrictionOverMenuItemText", BBBABABB531);
+            this.theNewkLinkJuristrictionOverMenu.Text = theResources.GetString("DCM_theNewkLinkJuristrictionOverMenuItemText", theResourceCulture);
             this.theNewkLinkJuristrictionOverMenu.Click += new System.EventHandler(this.theNewkLinkJuristrictionOverMenuItem_Click);
             // The icon is chosen from the ItemTypeIDfor member passed in, not from the caption, so
             // caption and icon can drift apart if only one is changed.
             this.theNewkLinkJuristrictionOverMenu.Image = AAAAABBA504(ItemTypeIDfor.JuristictionOver);
             this.theNewkLinkJuristrictionOverMenu.ImageTransparentColor = Color.Magenta;
             // theNewkLinkOwnsMenu
-            this.theNewkLinkOwnsMenu.Text = theResources.GetString("DCM_theNewkLinkOwnsMenuItemText", BBBABABB531);
+            this.theNewkLinkOwnsMenu.Text = theResources.GetString("DCM_theNewkLinkOwnsMenuItemText", theResourceCulture);
             this.theNewkLinkOwnsMenu.Click += new System.EventHandler(this.theNewkLinkOwnsMenuItem_Click);
             this.theNewkLinkOwnsMenu.Image = AAAAABBA504(ItemTypeIDfor.Owns);
             this.theNewkLinkOwnsMenu.ImageTransparentColor = Color.Magenta;
             // theNewkLinkReportsToMenu
-            this.theNewkLinkReportsToMenu.Text = theResources.GetString("DCM_theNewkLinkReportsToMenuItemText", BBBABABB531);
+            this.theNewkLinkReportsToMenu.Text = theResources.GetString("DCM_theNewkLinkReportsToMenuItemText", theResourceCulture);
             this.theNewkLinkReportsToMenu.Click += new System.EventHandler(this.theNewkLinkReportsToMenuItem_Click);
             this.theNewkLinkReportsToMenu.Image = AAAAABBA504(ItemTypeIDfor.ReportsTo);
             this.theNewkLinkReportsToMenu.ImageTransparentColor = Color.Magenta;
             // theNewkLinkResponsibleForMenu
-            this.theNewkLinkResponsibleForMenu.Text = theResources.GetString("DCM_theNewkLinkResponsibleForMenuItemText", BBBABABB531);
+            this.theNewkLinkResponsibleForMenu.Text = theResources.GetString("DCM_theNewkLinkResponsibleForMenuItemText", theResourceCulture);
             this.theNewkLinkResponsibleForMenu.Click += new System.EventHandler(this.theNewkLinkResponsibleForMenuItem_Click);
             this.theNewkLinkResponsibleForMenu.Image = AAAAABBA504(ItemTypeIDfor.ResponsibleFor);
             this.theNewkLinkResponsibleForMenu.ImageTransparentColor = Color.Magenta;
             // theNewkLinkSupervisesMenu
-            this.theNewkLinkSupervisesMenu.Text = theResources.GetString("DCM_theNewkLinkSupervisesMenuItemText", BBBABABB531);
+            this.theNewkLinkSupervisesMenu.Text = theResources.GetString("DCM_theNewkLinkSupervisesMenuItemText", theResourceCulture);
             this.theNewkLinkSupervisesMenu.Click += new System.EventHandler(this.theNewkLinkSupervisesMenuItem_Click);
             this.theNewkLinkSupervisesMenu.Image = AAAAABBA504(ItemTypeIDfor.Supervises);
             this.theNewkLinkSupervisesMenu.ImageTransparentColor = Color.Magenta;
             // theNewkLinkTransformsMenu
-            this.theNewkLinkTransformsMenu.Text = theResources.GetString("DCM_theNewkLinkTransformsMenuItemText", BBBABABB531);
+            this.theNewkLinkTransformsMenu.Text = theResources.GetString("DCM_theNewkLinkTransformsMenuItemText", theResourceCulture);
             this.theNewkLinkTransformsMenu.Click += new System.EventHandler(this.theNewkLinkTransformsMenuItem_Click);
             this.theNewkLinkTransformsMenu.Image = AAAAABBA504(ItemTypeIDfor.Transforms);
             this.theNewkLinkTransformsMenu.ImageTransparentColor = Color.Magenta;
@@ -180,45 +180,45 @@ namespace ZalveRo.Control_Related.Designer
             this.theNewLinkRelatesTotMenu,
             this.theNewLinkThentMenu,
             this.theNewLinkTurnsIntotMenu} );
-            this.theLearningLinkMenu.Text = theResources.GetString("DCM_theLearningLinkMenuItemText", BBBABABB531);
+            this.theLearningLinkMenu.Text = theResources.GetString("DCM_theLearningLinkMenuItemText", theResourceCulture);
             // theNewLinkBecomesMenu
-            this.theNewLinkBecomesMenu.Text = theResources.GetString("DCM_theNewLinkBecomesMenuItemText", BBBABABB531);
+            this.theNewLinkBecomesMenu.Text = theResources.GetString("DCM_theNewLinkBecomesMenuItemText", theResourceCulture);
             this.theNewLinkBecomesMenu.Click += new System.EventHandler(this.theNewLinkBecomesMenuItem_Click);
             this.theNewLinkBecomesMenu.Image = AAAAABBA504(ItemTypeIDfor.Becomes);
             this.theNewLinkBecomesMenu.ImageTransparentColor = Color.Magenta;
             // theNewLinkFollowsMenu
-            this.theNewLinkFollowsMenu.Text = theResources.GetString("DCM_theNewLinkFollowsMenuItemText", BBBABABB531);
+            this.theNewLinkFollowsMenu.Text = theResources.GetString("DCM_theNewLinkFollowsMenuItemText", theResourceCulture);
             this.theNewLinkFollowsMenu.Click += new System.EventHandler(this.theNewLinkFollowsMenuItem_Click);
             this.theNewLinkFollowsMenu.Image = AAAAABBA504(ItemTypeIDfor.Follows);
             this.theNewLinkFollowsMenu.ImageTransparentColor = Color.Magenta;
             // theNewLinkKnowsMenu
-            this.theNewLinkKnowsMenu.Text = theResources.GetString("DCM_theNewLinkKnowsMenuItemText", BBBABABB531);
+            this.theNewLinkKnowsMenu.Text = theResources.GetString("DCM_theNewLinkKnowsMenuItemText", theResourceCulture);
             this.theNewLinkKnowsMenu.Click += new System.EventHandler(this.theNewLinkKnowsMenuItem_Click);
             this.theNewLinkKnowsMenu.Image = AAAAABBA504(ItemTypeIDfor.Knows);
             this.theNewLinkKnowsMenu.ImageTransparentColor = Color.Magenta;
             // theNewLinkKnowsAboutMenu
-            this.theNewLinkKnowsAboutMenu.Text = theResources.GetString("DCM_theNewLinkKnowsAboutMenuItemText", BBBABABB531);
+            this.theNewLinkKnowsAboutMenu.Text = theResources.GetString("DCM_theNewLinkKnowsAboutMenuItemText", theResourceCulture);
             this.theNewLinkKnowsAboutMenu.Click += new System.EventHandler(this.theNewLinkKnowsAboutMenuItem_Click);
             this.theNewLinkKnowsAboutMenu.Image = AAAAABBA504(ItemTypeIDfor.KnowsAbout);
             this.theNewLinkKnowsAboutMenu.ImageTransparentColor = Color.Magenta;
             // theNewLinkLinksTotMenu
             this.theNewLinkLinksTotMenu.ShortcutKeys = Keys.Control | Keys.K;
-            this.theNewLinkLinksTotMenu.Text = theResources.GetString("DCM_theNewLinkLinksTotMenuItemText", BBBABABB531);
+            this.theNewLinkLinksTotMenu.Text = theResources.GetString("DCM_theNewLinkLinksTotMenuItemText", theResourceCulture);
             this.theNewLinkLinksTotMenu.Click += new System.EventHandler(this.theNewLinkLinksTotMenuItem_Click);
             this.theNewLinkLinksTotMenu.Image = AAAAABBA504(ItemTypeIDfor.LinksTo);
             this.theNewLinkLinksTotMenu.ImageTransparentColor = Color.Magenta;
             // theNewLinkRelatesTotMenu
-            this.theNewLinkRelatesTotMenu.Text = theResources.GetString("DCM_theNewLinkRelatesTotMenuItemText", BBBABABB531);
+            this.theNewLinkRelatesTotMenu.Text = theResources.GetString("DCM_theNewLinkRelatesTotMenuItemText", theResourceCulture);
             this.theNewLinkRelatesTotMenu.Click += new System.EventHandler(this.theNewLinkRelatesTotMenuItem_Click);
             this.theNewLinkRelatesTotMenu.Image = AAAAABBA504(ItemTypeIDfor.RelatesTo);
             this.theNewLinkRelatesTotMenu.ImageTransparentColor = Color.Magenta;
             // theNewLinkThentMenu
-            this.theNewLinkThentMenu.Text = theResources.GetString("DCM_theNewLinkThentMenuItemText", BBBABABB531);
+            this.theNewLinkThentMenu.Text = theResources.GetString("DCM_theNewLinkThentMenuItemText", theResourceCulture);
             this.theNewLinkThentMenu.Click += new System.EventHandler(this.theNewLinkThentMenuItem_Click);
             this.theNewLinkThentMenu.Image = AAAAABBA504(ItemTypeIDfor.Then);
             this.theNewLinkThentMenu.ImageTransparentColor = Color.Magenta;
             // theNewLinkTurnsIntotMenu
-            this.theNewLinkTurnsIntotMenu.Text = theResources.GetString("DCM_theNewLinkTurnsIntotMenuItemText", BBBABABB531);
+            this.theNewLinkTurnsIntotMenu.Text = theResources.GetString("DCM_theNewLinkTurnsIntotMenuItemText", theResourceCulture);
             this.theNewLinkTurnsIntotMenu.Click += new System.EventHandler(this.theNewLinkTurnsIntotMenuItem_Click);
             this.theNewLinkTurnsIntotMenu.Image = AAAAABBA504(ItemTypeIDfor.TurnsInto);
             this.theNewLinkTurnsIntotMenu.ImageTransparentColor = Color.Magenta;
@@ -245,54 +245,54 @@ namespace ZalveRo.Control_Related.Designer
             this.theUMLLinkMenu.ImageTransparentColor = Color.Magenta;
             this.theUMLLinkMenu.ImageScaling = ToolStripItemImageScaling.None;
             // theNewLinkAggregationMenu
-            this.theNewLinkAggregationMenu.Text = theResources.GetString("DCM_theNewLinkAggregationMenuItemText", BBBABABB531);
+            this.theNewLinkAggregationMenu.Text = theResources.GetString("DCM_theNewLinkAggregationMenuItemText", theResourceCulture);
             this.theNewLinkAggregationMenu.Click += new System.EventHandler(this.theNewLinkAggregationMenuItem_Click);
             this.theNewLinkAggregationMenu.Image = AAAAABBA504(ItemTypeIDfor.Aggregation);
             this.theNewLinkAggregationMenu.ImageTransparentColor = Color.Magenta;
             // theNewLinkAnchorMenu
-            this.theNewLinkAnchorMenu.Text = theResources.GetString("DCM_theNewLinkAnchorMenuItemText", BBBABABB531);
+            this.theNewLinkAnchorMenu.Text = theResources.GetString("DCM_theNewLinkAnchorMenuItemText", theResourceCulture);
             this.theNewLinkAnchorMenu.Click += new System.EventHandler(this.theNewLinkAnchorMenuItem_Click);
             this.theNewLinkAnchorMenu.Image = AAAAABBA504(ItemTypeIDfor.Anchor);
             this.theNewLinkAnchorMenu.ImageTransparentColor = Color.Magenta;
             // theNewLinkAssociationMenu
-            this.theNewLinkAssociationMenu.Text = theResources.GetString("DCM_theNewLinkAssociationMenuItemText", BBBABABB531);
+            this.theNewLinkAssociationMenu.Text = theResources.GetString("DCM_theNewLinkAssociationMenuItemText", theResourceCulture);
             this.theNewLinkAssociationMenu.Click += new System.EventHandler(this.theNewLinkAssociationMenuItem_Click);
             this.theNewLinkAssociationMenu.Image = AAAAABBA504(ItemTypeIDfor.Association);
             this.theNewLinkAssociationMenu.ImageTransparentColor = Color.Magenta;
             // theNewLinkCallMenu
-            this.theNewLinkCallMenu.Text = theResources.GetString("DCM_theNewLinkCallMenuItemText", BBBABABB531);
+            this.theNewLinkCallMenu.Text = theResources.GetString("DCM_theNewLinkCallMenuItemText", theResourceCulture);
             this.theNewLinkCallMenu.Click += new System.EventHandler(this.theNewLinkCallMenuItem_Click);
             this.theNewLinkCallMenu.Image = AAAAABBA504(ItemTypeIDfor.Call);
             this.theNewLinkCallMenu.ImageTransparentColor = Color.Magenta;
             // theNewLinkDependencyMenu
-            this.theNewLinkDependencyMenu.Text = theResources.GetString("DCM_theNewLinkDependencyMenuItemText", BBBABABB531);
+            this.theNewLinkDependencyMenu.Text = theResources.GetString("DCM_theNewLinkDependencyMenuItemText", theResourceCulture);
             this.theNewLinkDependencyMenu.Click += new System.EventHandler(this.theNewLinkDependencyMenuItem_Click);
             // The Dependency entry passes DependencyOrInstantiates, so one item type covers this
             // menu entry under a different name.
             this.theNewLinkDependencyMenu.Image = AAAAABBA504(ItemTypeIDfor.DependencyOrInstantiates);
             this.theNewLinkDependencyMenu.ImageTransparentColor = Color.Magenta;
             // theNewLinkGeneralisationMenu
-            this.theNewLinkGeneralisationMenu.Text = theResources.GetString("DCM_theNewLinkGeneralisationMenuItemText", BBBABABB531);
+            this.theNewLinkGeneralisationMenu.Text = theResources.GetString("DCM_theNewLinkGeneralisationMenuItemText", theResourceCulture);
             this.theNewLinkGeneralisationMenu.Click += new System.EventHandler(this.theNewLinkGeneralisationMenuItem_Click);
             this.theNewLinkGeneralisationMenu.Image = AAAAABBA504(ItemTypeIDfor.Generalisation);
             this.theNewLinkGeneralisationMenu.ImageTransparentColor = Color.Magenta;
             // theNewLinkRealiseMenu
-            this.theNewLinkRealiseMenu.Text = theResources.GetString("DCM_theNewLinkRealiseMenuItemText", BBBABABB531);
+            this.theNewLinkRealiseMenu.Text = theResources.GetString("DCM_theNewLinkRealiseMenuItemText", theResourceCulture);
             this.theNewLinkRealiseMenu.Click += new System.EventHandler(this.theNewLinkRealiseMenuItem_Click);
             this.theNewLinkRealiseMenu.Image = AAAAABBA504(ItemTypeIDfor.Realise);
             this.theNewLinkRealiseMenu.ImageTransparentColor = Color.Magenta;
             // theNewLinkTransitionMenu
-            this.theNewLinkTransitionMenu.Text = theResources.GetString("DCM_theNewLinkTransitionMenuItemText", BBBABABB531);
+            this.theNewLinkTransitionMenu.Text = theResources.GetString("DCM_theNewLinkTransitionMenuItemText", theResourceCulture);
             this.theNewLinkTransitionMenu.Click += new System.EventHandler(this.theNewLinkTransitionMenuItem_Click);
             this.theNewLinkTransitionMenu.Image = AAAAABBA504(ItemTypeIDfor.Transition);
             this.theNewLinkTransitionMenu.ImageTransparentColor = Color.Magenta;
             // theNewLinkUnidirectionalAggregationMenu
-            this.theNewLinkUnidirectionalAggregationMenu.Text = theResources.GetString("DCM_theNewLinkUnidirectionalAggregationMenuItemText", BBBABABB531);
+            this.theNewLinkUnidirectionalAggregationMenu.Text = theResources.GetString("DCM_theNewLinkUnidirectionalAggregationMenuItemText", theResourceCulture);
             this.theNewLinkUnidirectionalAggregationMenu.Click += new System.EventHandler(this.theNewLinkUnidirectionalAggregationMenuItem_Click);
             this.theNewLinkUnidirectionalAggregationMenu.Image = AAAAABBA504(ItemTypeIDfor.UnidirectionalAggregation);
             this.theNewLinkUnidirectionalAggregationMenu.ImageTransparentColor = Color.Magenta;
             // theNewLinkUnidirectionalAssociationMenu
-            this.theNewLinkUnidirectionalAssociationMenu.Text = theResources.GetString("DCM_theNewLinkUnidirectionalAssociationMenuItemText", BBBABABB531);
+            this.theNewLinkUnidirectionalAssociationMenu.Text = theResources.GetString("DCM_theNewLinkUnidirectionalAssociationMenuItemText", theResourceCulture);
             this.theNewLinkUnidirectionalAssociationMenu.Click += new System.EventHandler(this.theNewLinkUnidirectionalAssociationMenuItem_Click);
             this.theNewLinkUnidirectionalAssociationMenu.Image = AAAAABBA504(ItemTypeIDfor.UnidirectionalAssociation);
             this.theNewLinkUnidirectionalAssociationMenu.ImageTransparentColor = Color.Magenta;
@@ -324,39 +324,39 @@ namespace ZalveRo.Control_Related.Designer
             this.theZalveRoLinkMenu.ImageTransparentColor = Color.Magenta;
             this.theZalveRoLinkMenu.ImageScaling = ToolStripItemImageScaling.None;
             // theNewLinkAreSiblingsMenu
-            this.theNewLinkAreSiblingsMenu.Text = theResources.GetString("DCM_theNewLinkAreSiblingsMenuItemText", BBBABABB531);
+            this.theNewLinkAreSiblingsMenu.Text = theResources.GetString("DCM_theNewLinkAreSiblingsMenuItemText", theResourceCulture);
             this.theNewLinkAreSiblingsMenu.Click += new System.EventHandler(this.theNewLinkAreSiblingsMenuItem_Click);
             this.theNewLinkAreSiblingsMenu.Image = AAAAABBA504(ItemTypeIDfor.AreSiblings);
             this.theNewLinkAreSiblingsMenu.ImageTransparentColor = Color.Magenta;
             // theNewLinkContainsMenu
-            this.theNewLinkContainsMenu.Text = theResources.GetString("DCM_theNewLinkContainsMenuItemText", BBBABABB531);
+            this.theNewLinkContainsMenu.Text = theResources.GetString("DCM_theNewLinkContainsMenuItemText", theResourceCulture);
             this.theNewLinkContainsMenu.Click += new System.EventHandler(this.theNewLinkContainsMenuItem_Click);
             this.theNewLinkContainsMenu.Image = AAAAABBA504(ItemTypeIDfor.Contains);
             this.theNewLinkContainsMenu.ImageTransparentColor = Color.Magenta;
             // theNewLinkDependsOnMenu
-            this.theNewLinkDependsOnMenu.Text = theResources.GetString("DCM_theNewLinkDependsOnMenuItemText", BBBABABB531);
+            this.theNewLinkDependsOnMenu.Text = theResources.GetString("DCM_theNewLinkDependsOnMenuItemText", theResourceCulture);
             this.theNewLinkDependsOnMenu.Click += new System.EventHandler(this.theNewLinkDependsOnMenuItem_Click);
             this.theNewLinkDependsOnMenu.Image = AAAAABBA504(ItemTypeIDfor.DependsOn);
             this.theNewLinkDependsOnMenu.ImageTransparentColor = Color.Magenta;
             // theNewLinkIsAParentOfMenu
-            this.theNewLinkIsAParentOfMenu.Text = theResources.GetString("DCM_theNewLinkIsAParentOfMenuItemText", BBBABABB531);
+            this.theNewLinkIsAParentOfMenu.Text = theResources.GetString("DCM_theNewLinkIsAParentOfMenuItemText", theResourceCulture);
             this.theNewLinkIsAParentOfMenu.Click += new System.EventHandler(this.theNewLinkIsAParentOfMenuItem_Click);
             // The member names IsaParentof, IsPartof and IsaTypeof differ in casing from the field
             // names. They must be written exactly as declared.
             this.theNewLinkIsAParentOfMenu.Image = AAAAABBA504(ItemTypeIDfor.IsaParentof);
             this.theNewLinkIsAParentOfMenu.ImageTransparentColor = Color.Magenta;
             // theNewLinkIsAIsAPartOfMenu
-            this.theNewLinkIsAIsAPartOfMenu.Text = theResources.GetString("DCM_theNewLinkIsAIsAPartOfMenuItemText", BBBABABB531);
+            this.theNewLinkIsAIsAPartOfMenu.Text = theResources.GetString("DCM_theNewLinkIsAIsAPartOfMenuItemText", theResourceCulture);
             this.theNewLinkIsAIsAPartOfMenu.Click += new System.EventHandler(this.theNewLinkIsAIsAPartOfMenuItem_Click);
             this.theNewLinkIsAIsAPartOfMenu.Image = AAAAABBA504(ItemTypeIDfor.IsPartof);
             this.theNewLinkIsAIsAPartOfMenu.ImageTransparentColor = Color.Magenta;
             // theNewLinkIsAIsATypeOfMenu
-            this.theNewLinkIsAIsATypeOfMenu.Text = theResources.GetString("DCM_theNewLinkIsAIsATypeOfMenuItemText", BBBABABB531);
+            this.theNewLinkIsAIsATypeOfMenu.Text = theResources.GetString("DCM_theNewLinkIsAIsATypeOfMenuItemText", theResourceCulture);
             this.theNewLinkIsAIsATypeOfMenu.Click += new System.EventHandler(this.theNewLinkIsAIsATypeOfMenuItem_Click);
             this.theNewLinkIsAIsATypeOfMenu.Image = AAAAABBA504(ItemTypeIDfor.IsaTypeof);
             this.theNewLinkIsAIsATypeOfMenu.ImageTransparentColor = Color.Magenta;
             // theNewLinkRequiresMenu
-            this.theNewLinkRequiresMenu.Text = theResources.GetString("DCM_theNewLinkRequiresMenuItemText", BBBABABB531);
+            this.theNewLinkRequiresMenu.Text = theResources.GetString("DCM_theNewLinkRequiresMenuItemText", theResourceCulture);
             this.theNewLinkRequiresMenu.Click += new System.EventHandler(this.theNewLinkRequiresMenuItem_Click);
             this.theNewLinkRequiresMenu.Image = AAAAABBA504(ItemTypeIDfor.Requires);
             this.theNewLinkRequiresMenu.ImageTransparentColor = Color.Magenta;

@@ -376,9 +376,9 @@ namespace ZalveRo.Control_Related.Designer
         private System.Resources.ResourceManager resourceManager { get { return theResources; } }
         private System.Resources.ResourceManager theRegister { get { return theResources; } }
         private System.Resources.ResourceManager globalization { get { return theResources; } }
-        private System.Globalization.CultureInfo currentCulture { get { return BBBABABB531; } }
-        private System.Globalization.CultureInfo theCulture { get { return BBBABABB531; } }
-        private System.Globalization.CultureInfo globalizationCulture { get { return BBBABABB531; } }
+        private System.Globalization.CultureInfo currentCulture { get { return theResourceCulture; } }
+        private System.Globalization.CultureInfo theCulture { get { return theResourceCulture; } }
+        private System.Globalization.CultureInfo globalizationCulture { get { return theResourceCulture; } }
         private ContextMenuStrip newItemMenu { get { return ABBABBAB2705; } }
         private ContextMenuStrip newLinkMenu { get { return ABBABBAA2706; } }
         private ComboBox stereotypeComboBox { get { return ABBBAABB3211; } }
@@ -416,32 +416,32 @@ namespace ZalveRo.Control_Related.Designer
             InitializeComponent();
             BBBABBAB529 = inSettings;
             theResources = inResourceManager;
-            BBBABABB531 = inCultureInfo;
+            theResourceCulture = inCultureInfo;
             // The diagram caption's labels, as the web driver labels the same caption.
-            BBAABABB3123 = theResources.GetString("ItemIDCaption", BBBABABB531);
-            BBAABBAB3121 = theResources.GetString("VersionCaption", BBBABABB531);
-            BBAABBAA3122 = theResources.GetString("LastSaveCaption", BBBABABB531);
+            BBAABABB3123 = theResources.GetString("ItemIDCaption", theResourceCulture);
+            BBAABBAB3121 = theResources.GetString("VersionCaption", theResourceCulture);
+            BBAABBAA3122 = theResources.GetString("LastSaveCaption", theResourceCulture);
             // The designer's questions and messages, under the names of their resources.
-            BBBAAABA3100 = theResources.GetString("DiagramsMayNotBePlacedString", BBBABABB531);
-            BBBAAAAB3101 = theResources.GetString("RestoreDeletedItemMessage", BBBABABB531);
-            BBBAAAAA3102 = theResources.GetString("RestoreDeletedItemMessageCaption", BBBABABB531);
-            BBABBBBB3103 = theResources.GetString("RegenerateLinkNameMessage", BBBABABB531);
-            BBABBBBA3104 = theResources.GetString("RegenerateLinkNameMessageCaption", BBBABABB531);
-            BBABBBAA3106 = theResources.GetString("SavingDiagramString", BBBABABB531);
-            BBABBABA3108 = theResources.GetString("DiagramNotChangedString", BBBABABB531);
-            BBABABBB3111 = theResources.GetString("PreviousString", BBBABABB531);
-            BBABABBA3112 = theResources.GetString("CallingString", BBBABABB531);
-            BBABABAA3114 = theResources.GetString("RotatingString", BBBABABB531);
-            BBABAABB3115 = theResources.GetString("AcquiringString", BBBABABB531);
-            BBABAAAA3118 = theResources.GetString("AppearsOnTheseString", BBBABABB531);
-            BBAABBBB3119 = theResources.GetString("OnlySelectedString", BBBABABB531);
-            BBAABBBA3120 = theResources.GetString("OnlySelectedMessage", BBBABABB531);
-            BBAABABA3124 = theResources.GetString("DiagramItemsSavedString_", BBBABABB531);
-            BBAABAAB3125 = theResources.GetString("InsertDiagramItemChildrenString", BBBABABB531);
-            _LoadingDiagramString = theResources.GetString("LoadingDiagramString", BBBABABB531);
-            _ReloadingDiagramString = theResources.GetString("ReloadingDiagramString", BBBABABB531);
-            _LoadingPreviousDiagramString = theResources.GetString("LoadingPreviousDiagramString", BBBABABB531);
-            _FontNotSupported = theResources.GetString("FontNotSupported", BBBABABB531);
+            BBBAAABA3100 = theResources.GetString("DiagramsMayNotBePlacedString", theResourceCulture);
+            BBBAAAAB3101 = theResources.GetString("RestoreDeletedItemMessage", theResourceCulture);
+            BBBAAAAA3102 = theResources.GetString("RestoreDeletedItemMessageCaption", theResourceCulture);
+            BBABBBBB3103 = theResources.GetString("RegenerateLinkNameMessage", theResourceCulture);
+            BBABBBBA3104 = theResources.GetString("RegenerateLinkNameMessageCaption", theResourceCulture);
+            BBABBBAA3106 = theResources.GetString("SavingDiagramString", theResourceCulture);
+            BBABBABA3108 = theResources.GetString("DiagramNotChangedString", theResourceCulture);
+            BBABABBB3111 = theResources.GetString("PreviousString", theResourceCulture);
+            BBABABBA3112 = theResources.GetString("CallingString", theResourceCulture);
+            BBABABAA3114 = theResources.GetString("RotatingString", theResourceCulture);
+            BBABAABB3115 = theResources.GetString("AcquiringString", theResourceCulture);
+            BBABAAAA3118 = theResources.GetString("AppearsOnTheseString", theResourceCulture);
+            BBAABBBB3119 = theResources.GetString("OnlySelectedString", theResourceCulture);
+            BBAABBBA3120 = theResources.GetString("OnlySelectedMessage", theResourceCulture);
+            BBAABABA3124 = theResources.GetString("DiagramItemsSavedString_", theResourceCulture);
+            BBAABAAB3125 = theResources.GetString("InsertDiagramItemChildrenString", theResourceCulture);
+            _LoadingDiagramString = theResources.GetString("LoadingDiagramString", theResourceCulture);
+            _ReloadingDiagramString = theResources.GetString("ReloadingDiagramString", theResourceCulture);
+            _LoadingPreviousDiagramString = theResources.GetString("LoadingPreviousDiagramString", theResourceCulture);
+            _FontNotSupported = theResources.GetString("FontNotSupported", theResourceCulture);
             InitialiseContextMenu();
             BBAABAAA566 = inDatabaseType;
             BBBABAAA3094 = new ABABBABA2468(inResourceManager, inCultureInfo, inGraphicLocation, inEvaluation);
@@ -1237,7 +1237,7 @@ namespace ZalveRo.Control_Related.Designer
         /// </summary>
         private void ShowLayoutOptions()
         {
-            if (MessageBox.Show(theResources.GetString("ShowLayoutOptions", BBBABABB531) ?? "Arrange the items?", string.Empty, MessageBoxButtons.YesNo) == DialogResult.Yes)
+            if (MessageBox.Show(theResources.GetString("ShowLayoutOptions", theResourceCulture) ?? "Arrange the items?", string.Empty, MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 AutoArrange();
             }

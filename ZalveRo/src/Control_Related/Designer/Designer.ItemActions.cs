@@ -449,7 +449,7 @@ namespace ZalveRo.Control_Related.Designer {
 
 			// Get our AutomaticNamingHandler
 			if (BBAAAABA3132 == null)
-				BBAAAABA3132 = new ZalveRo.Control_Related.Abstract.ControlResources(theResources, BBBABABB531);
+				BBAAAABA3132 = new ZalveRo.Control_Related.Abstract.ControlResources(theResources, theResourceCulture);
 
 			// We need to make sure that the ItemTypes form the Server are loaded...
 			if ((BBBAABAB537.theItemTypeViewTable == null) || (BBBAABAB537.theItemTypeViewTable.Rows.Count == 0))

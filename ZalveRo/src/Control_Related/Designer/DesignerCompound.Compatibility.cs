@@ -15,7 +15,7 @@ namespace ZalveRo.Control_Related.Designer
     {
         private System.Configuration.AppSettingsReader mySettings { get { return BBBABBAB529; } set { BBBABBAB529 = value; } }
         private System.Resources.ResourceManager theResourceManager { get { return theResources; } }
-        private System.Globalization.CultureInfo theCultureInfo { get { return BBBABABB531; } }
+        private System.Globalization.CultureInfo theCultureInfo { get { return theResourceCulture; } }
         private string theChemFolderLocation { get { return theFolderLocation; } }
         private string theGraphicsLocation { get { return theGraphicLocation; } }
         private ToolTip contextToolTip { get { return AABBABBA456; } }

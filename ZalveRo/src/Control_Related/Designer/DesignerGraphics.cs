@@ -432,11 +432,11 @@ namespace ZalveRo.Control_Related.Designer
                     {
                         // The thumbnail goes to the thumbnail folder under the file's own name, so
                         // the PNG of that name keeps the diagram.
-                        AAABAABB2539.SaveImage(theResources, BBBABABB531, false, System.IO.Path.Combine(ABBAABBB663, System.IO.Path.GetFileName(DrawingName)).Replace('\\', System.IO.Path.DirectorySeparatorChar), RenderAsThumb, BBBBBAAB2565, ABBAABBB663);
+                        AAABAABB2539.SaveImage(theResources, theResourceCulture, false, System.IO.Path.Combine(ABBAABBB663, System.IO.Path.GetFileName(DrawingName)).Replace('\\', System.IO.Path.DirectorySeparatorChar), RenderAsThumb, BBBBBAAB2565, ABBAABBB663);
                     }
                     else if (inRenderAs == RenderAs.Appears)
                     {
-                        AAABAABB2539.SaveImage(theResources, BBBABABB531, false, DrawingName, BBBAAABB2587, BBBBBAAB2565, BBBBABBB2567);
+                        AAABAABB2539.SaveImage(theResources, theResourceCulture, false, DrawingName, BBBAAABB2587, BBBBBAAB2565, BBBBABBB2567);
                     }
                 }
                 else

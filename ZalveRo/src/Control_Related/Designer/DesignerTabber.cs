@@ -36,7 +36,7 @@ namespace ZalveRo.Control_Related.Designer
         protected string theDesignerThumbnailFolderLocation = "";
         private System.ComponentModel.IContainer components = null;
         private global::System.Resources.ResourceManager theResourceManager3F { get { return theResources; } set { theResources = value; } }
-        private global::System.Globalization.CultureInfo theCultureInfo2F { get { return BBBABABB531; } set { BBBABABB531 = value; } }
+        private global::System.Globalization.CultureInfo theCultureInfo2F { get { return theResourceCulture; } set { theResourceCulture = value; } }
         private AppSettingsReader theConfigurationAppSettings2F { get { return BBBABBAB529; } set { BBBABBAB529 = value; } }
         private System.Windows.Forms.ToolStripMenuItem theDisplayContextMenuItem = new ToolStripMenuItem();
         private System.Windows.Forms.TabPage theTab01Page = new TabPage();
@@ -121,7 +121,7 @@ namespace ZalveRo.Control_Related.Designer
             theConfigurationAppSettings2F = inConfigurationAppSettings;
             BBBABBAB529 = inConfigurationAppSettings;
             theResources = inResourceManager;
-            BBBABABB531 = inCultureInfo;
+            theResourceCulture = inCultureInfo;
             theGraphicLocation = inGraphicLocation;
             theFolderLocation = inFolderLocation;
             // The thumbnail folder is always a fixed subfolder of the graphic location. For

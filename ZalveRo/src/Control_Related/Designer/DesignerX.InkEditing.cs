@@ -134,12 +134,12 @@ namespace ZalveRo.Control_Related.Designer
 
             if (BAAAABAA2682.Rows.Count > 0)
             {
-                ABAAABBB2999.Text = theResources.GetString("MenuItemCaptionRedo", BBBABABB531)
+                ABAAABBB2999.Text = theResources.GetString("MenuItemCaptionRedo", theResourceCulture)
                     + " [" + BAAAABAA2682.Rows[BAAAABAA2682.Rows.Count - 1]["OperationType"] + "]";
             }
             if (BAAAABAB2681.Rows.Count > 0)
             {
-                ABAABAAA2998.Text = theResources.GetString("MenuItemCaptionUndo", BBBABABB531)
+                ABAABAAA2998.Text = theResources.GetString("MenuItemCaptionUndo", theResourceCulture)
                     + " [" + BAAAABAB2681.Rows[BAAAABAB2681.Rows.Count - 1]["OperationType"] + "]";
             }
 

@@ -60,16 +60,16 @@ namespace ZalveRo.Control_Related.Driver.Real
 		/// </summary>
 		private void AABBBBBB6079()
 		{
-			theNotPublishedCaption = theResources.GetString("NotPublishedCaption", BBBABABB531) ?? theNotPublishedCaption;
-			theDiagramItemCaption = theResources.GetString("DiagramItemCaption", BBBABABB531) ?? theDiagramItemCaption;
-			theFromCaption = theResources.GetString("FromCaption", BBBABABB531) ?? theFromCaption;
-			theDescribedAsCaption = theResources.GetString("DescribedAsCaption", BBBABABB531) ?? theDescribedAsCaption;
-			theToCaption = theResources.GetString("ToCaption", BBBABABB531) ?? theToCaption;
-			theLinksToCaption = theResources.GetString("LinksToCaption", BBBABABB531) ?? theLinksToCaption;
-			theCreatedCaption = theResources.GetString("CreatedCaption", BBBABABB531) ?? theCreatedCaption;
-			theUpdatedCaption = theResources.GetString("UpdatedCaption", BBBABABB531) ?? theUpdatedCaption;
-			theAgeCaption = theResources.GetString("AgeCaption", BBBABABB531) ?? theAgeCaption;
-			theSinceLastUpdateCaption = theResources.GetString("SinceLastUpdateCaption", BBBABABB531) ?? theSinceLastUpdateCaption;
+			theNotPublishedCaption = theResources.GetString("NotPublishedCaption", theResourceCulture) ?? theNotPublishedCaption;
+			theDiagramItemCaption = theResources.GetString("DiagramItemCaption", theResourceCulture) ?? theDiagramItemCaption;
+			theFromCaption = theResources.GetString("FromCaption", theResourceCulture) ?? theFromCaption;
+			theDescribedAsCaption = theResources.GetString("DescribedAsCaption", theResourceCulture) ?? theDescribedAsCaption;
+			theToCaption = theResources.GetString("ToCaption", theResourceCulture) ?? theToCaption;
+			theLinksToCaption = theResources.GetString("LinksToCaption", theResourceCulture) ?? theLinksToCaption;
+			theCreatedCaption = theResources.GetString("CreatedCaption", theResourceCulture) ?? theCreatedCaption;
+			theUpdatedCaption = theResources.GetString("UpdatedCaption", theResourceCulture) ?? theUpdatedCaption;
+			theAgeCaption = theResources.GetString("AgeCaption", theResourceCulture) ?? theAgeCaption;
+			theSinceLastUpdateCaption = theResources.GetString("SinceLastUpdateCaption", theResourceCulture) ?? theSinceLastUpdateCaption;
 		}
 
 		/// <summary>

@@ -244,29 +244,29 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 			BBBABBAB529= inConfigurationAppSettings;
 			theResources= inResourceManager;
-			BBBABABB531= inCultureInfo;
+			theResourceCulture= inCultureInfo;
 			theConnectionString= inConnectionString;
 
 			// Each caption keeps its built-in default unless the resource manager returns a
 			// non-null string for the current culture.
-			if (theResources.GetString("GlossaryCaption", BBBABABB531) != null)
+			if (theResources.GetString("GlossaryCaption", theResourceCulture) != null)
 			{
-				theGlossaryCaption = theResources.GetString("GlossaryCaption", BBBABABB531);
+				theGlossaryCaption = theResources.GetString("GlossaryCaption", theResourceCulture);
 			}
 
-			if (theResources.GetString("ChronologyCaption", BBBABABB531) != null)
+			if (theResources.GetString("ChronologyCaption", theResourceCulture) != null)
 			{
-				theChronologyCaption = theResources.GetString("ChronologyCaption", BBBABABB531);
+				theChronologyCaption = theResources.GetString("ChronologyCaption", theResourceCulture);
 			}
 
-			if (theResources.GetString("GlossaryToolTipCaption", BBBABABB531) != null)
+			if (theResources.GetString("GlossaryToolTipCaption", theResourceCulture) != null)
 			{
-				theGlossaryToolTipCaption = theResources.GetString("GlossaryToolTipCaption", BBBABABB531);
+				theGlossaryToolTipCaption = theResources.GetString("GlossaryToolTipCaption", theResourceCulture);
 			}
 
-			if (theResources.GetString("ChronologyToolTipCaption", BBBABABB531) != null)
+			if (theResources.GetString("ChronologyToolTipCaption", theResourceCulture) != null)
 			{
-				theChronologyToolTipCaption = theResources.GetString("ChronologyToolTipCaption", BBBABABB531);
+				theChronologyToolTipCaption = theResources.GetString("ChronologyToolTipCaption", theResourceCulture);
 			}
 
 			// Whole days since the executing assembly file was last written, rounded by
@@ -322,16 +322,16 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 			// Unlike the captions above, these three are assigned without a null check, so a
 			// missing resource leaves them null rather than keeping the defaults.
-			theItemIDCaption = theResources.GetString("ItemIDCaption", BBBABABB531);
-			theVersionCaption = theResources.GetString("VersionCaption", BBBABABB531);
-			theLastSaveCaption = theResources.GetString("LastSaveCaption", BBBABABB531);
+			theItemIDCaption = theResources.GetString("ItemIDCaption", theResourceCulture);
+			theVersionCaption = theResources.GetString("VersionCaption", theResourceCulture);
+			theLastSaveCaption = theResources.GetString("LastSaveCaption", theResourceCulture);
 
 			// Fill results arrive through the event handler hooked up on the next line, which
 			// stores each returned table in the matching field of BBBAABAB537.
 			theTableFiller = new ABBBBAAA7814(theConnectionString, 0, 0, 0, 0, 0, 0, theApplicationPath, this.theApplicationSetting, inDatabaseType, null);
 			theTableFiller.SendTableSet += new Utility.AAABABBB999.SendTableSetHandler(Common_SendTableSet);
 
-			this.theDesigner = new ZalveRo.Control_Related.Designer.ABABBABA2468(this.theResources, this.BBBABABB531, this.theApplicationPath, inEvaluation);
+			this.theDesigner = new ZalveRo.Control_Related.Designer.ABABBABA2468(this.theResources, this.theResourceCulture, this.theApplicationPath, inEvaluation);
 		}
 
 		#endregion Constructor 
