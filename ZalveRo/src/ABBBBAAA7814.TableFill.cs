@@ -11,7 +11,7 @@ namespace ZalveRo
 	{
         /// <summary>
         /// Fills the table that inFillTableType names, stores the row count or fill result in
-        /// ABBBABAB7817, then raises OnSendTableSet with BBBAABBA536 as the carrier. inParameters
+        /// ABBBABAB7817, then raises OnSendTableSet with theSendInstruction as the carrier. inParameters
         /// only carries values; each case builds its own typed parameters, and a few cases read
         /// ParameterName to pick a procedure.
         /// </summary>
@@ -23,8 +23,8 @@ namespace ZalveRo
             {
                 // The consumer and fill type are set on the shared carrier before any fill, so
                 // listeners can tell which request the event answers.
-                BBBAABBA536.BAAABABA7028 = inConsumer;
-                BBBAABBA536.BAAABAAB7029 = inFillTableType;
+                theSendInstruction.BAAABABA7028 = inConsumer;
+                theSendInstruction.BAAABAAB7029 = inFillTableType;
                 switch( inFillTableType )
                 {
                     // Unknown fills nothing and raises no event.
@@ -38,11 +38,11 @@ namespace ZalveRo
                         // Each ABAAAABB8123 call adds one named parameter, with the type to use
                         // for every supported provider and the value taken from the caller.
                         ABAAAABB8123( "inParentItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spBrowserTable , BBBAABBA536.BAAAABBA7032 );
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spBrowserTable , theSendInstruction.BAAAABBA7032 );
                         // Only the Browser cases record their result in
                         // LastFillResultFor_theBrowserTable.
-                        BBBAABBA536.LastFillResultFor_theBrowserTable = ABBBABAB7817;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
+                        theSendInstruction.LastFillResultFor_theBrowserTable = ABBBABAB7817;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
                         break;
                     }
                     // All the items of a specific type for the Browser.
@@ -50,17 +50,17 @@ namespace ZalveRo
                     {
                         ABAAAABB8123( "inParentItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         ABAAAABB8123( "inItemTypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[1].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spBrowserTableSelect , BBBAABBA536.BAAAABBA7032 );
-                        BBBAABBA536.LastFillResultFor_theBrowserTable = ABBBABAB7817;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spBrowserTableSelect , theSendInstruction.BAAAABBA7032 );
+                        theSendInstruction.LastFillResultFor_theBrowserTable = ABBBABAB7817;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
                         break;
                     }
                     // A single item for the Browser.
                     case FillTableType.BrowserTableTopNode:
                     {
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spBrowserTableTopNode , BBBAABBA536.BAAAABBA7032 );                        
-                        BBBAABBA536.LastFillResultFor_theBrowserTable = ABBBABAB7817;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spBrowserTableTopNode , theSendInstruction.BAAAABBA7032 );                        
+                        theSendInstruction.LastFillResultFor_theBrowserTable = ABBBABAB7817;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
                         break;
                     }
                     // A project's Browser.
@@ -69,10 +69,10 @@ namespace ZalveRo
                         // The entire Browser table is cleared first so the full reload does not
                         // add to earlier rows. The other Browser cases fill into the same table
                         // without clearing it.
-                        BBBAABBA536.BAAAABBA7032.Clear( );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spBrowserEntireTable , BBBAABBA536.BAAAABBA7032 );                        
-                        BBBAABBA536.LastFillResultFor_theBrowserTable = ABBBABAB7817;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
+                        theSendInstruction.BAAAABBA7032.Clear( );
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spBrowserEntireTable , theSendInstruction.BAAAABBA7032 );                        
+                        theSendInstruction.LastFillResultFor_theBrowserTable = ABBBABAB7817;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
                         break;
                     }
                     // A tiny row of one item.
@@ -80,10 +80,10 @@ namespace ZalveRo
                     {
                         // A single updated row goes into its own table, which is cleared first so
                         // it holds just this row.
-                        BBBAABBA536.BAAAABAB7033.Clear();
+                        theSendInstruction.BAAAABAB7033.Clear();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-						ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spBrowserTableWithSingleUpd , BBBAABBA536.BAAAABAB7033 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
+						ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spBrowserTableWithSingleUpd , theSendInstruction.BAAAABAB7033 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
                         break;
                     }
                     // All the permissions for a specific item.
@@ -92,121 +92,121 @@ namespace ZalveRo
                         // A fresh table is filled, handed to listeners during the event, and then
                         // released. Listeners must use or copy it inside their handler, because
                         // the slot is null once the event returns.
-                        BBBAABBA536.BAAAAABB7035 = new TreeDataSet.vForceAcceptanceDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spForceAcceptanceTable , BBBAABBA536.BAAAAABB7035 );                        
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.BAAAAABB7035 = null;
+                        theSendInstruction.BAAAAABB7035 = new TreeDataSet.vForceAcceptanceDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spForceAcceptanceTable , theSendInstruction.BAAAAABB7035 );                        
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.BAAAAABB7035 = null;
                         break;
                     }
                     // Table listing information about item types.
                     case FillTableType.ItemTypeViewTable:
                     {
-                        BBBAABBA536.BAAAABBB7031 = new vItemTypeDataSet.vItemTypeDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTypeViewTable , BBBAABBA536.BAAAABBB7031 );                        
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.BAAAABBB7031 = null;
+                        theSendInstruction.BAAAABBB7031 = new vItemTypeDataSet.vItemTypeDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTypeViewTable , theSendInstruction.BAAAABBB7031 );                        
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.BAAAABBB7031 = null;
                         break;
                     }
                     // Table listing information about item types and giving the item type with the given ID.
                     case FillTableType.ItemTypeViewTableSelect:
                     {
-                        BBBAABBA536.BAAAABBB7031 = new vItemTypeDataSet.vItemTypeDataTable();
+                        theSendInstruction.BAAAABBB7031 = new vItemTypeDataSet.vItemTypeDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTypeTableViewTableSelect , BBBAABBA536.BAAAABBB7031 );                        
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.BAAAABBB7031 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTypeTableViewTableSelect , theSendInstruction.BAAAABBB7031 );                        
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.BAAAABBB7031 = null;
                         break;
                     }
                     // Table with information about number of communication rows.
                     case FillTableType.NumberOfItemsTable:
                     {
-                        BBBAABBA536.BAAAABAA7034 = new TreeDataSet.tNumberOfItemsDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spNumberOfItemTable , BBBAABBA536.BAAAABAA7034 );                        
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.BAAAABAA7034 = null;
+                        theSendInstruction.BAAAABAA7034 = new TreeDataSet.tNumberOfItemsDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spNumberOfItemTable , theSendInstruction.BAAAABAA7034 );                        
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.BAAAABAA7034 = null;
                         break;
                     }
                     // Table with information about diagram.
                     case FillTableType.DiagramTable:
                     {
-                        BBBAABBA536.BAAAAAAB7037 = new tDiagramDataSet.tDiagramDataTable();
+                        theSendInstruction.BAAAAAAB7037 = new tDiagramDataSet.tDiagramDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDiagramTable , BBBAABBA536.BAAAAAAB7037 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.BAAAAAAB7037 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDiagramTable , theSendInstruction.BAAAAAAB7037 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.BAAAAAAB7037 = null;
                         break;
                     }
                     // Table with item types are item can be included in.
                     case FillTableType.ItemTableForDriverForWebTable:
                     {
-                        BBBAABBA536.ABBBBAAB7045 = new vDriverForWebItemDataSet.vItemTableForDriverForWebDataTable();
+                        theSendInstruction.ABBBBAAB7045 = new vDriverForWebItemDataSet.vItemTableForDriverForWebDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTableForDriverForWeb , BBBAABBA536.ABBBBAAB7045 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBBBAAB7045 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTableForDriverForWeb , theSendInstruction.ABBBBAAB7045 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBBBAAB7045 = null;
                         break;
                     }
                     // Table with item names and ID's which the item can be included in.
                     case FillTableType.ItemListTable:
                     {
-                        BBBAABBA536.ABBBBAAA7046 = new tItemListDataSet.vItemListDataTable();
+                        theSendInstruction.ABBBBAAA7046 = new tItemListDataSet.vItemListDataTable();
                         ABAAAABB8123( "inParentItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemListTable , BBBAABBA536.ABBBBAAA7046 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBBBAAA7046 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemListTable , theSendInstruction.ABBBBAAA7046 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBBBAAA7046 = null;
                         break;
                     }
                     // Table with diagram items.
                     case FillTableType.DiagramItemTable:
                     {
-                        BBBAABBA536.AAABAABA2540 = new tDiagramItemDataSet.tDiagramItemDataTable();
+                        theSendInstruction.AAABAABA2540 = new tDiagramItemDataSet.tDiagramItemDataTable();
                         ABAAAABB8123( "inItemIDofDiagram" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDiagramItemTable , BBBAABBA536.AAABAABA2540 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAABAABA2540 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDiagramItemTable , theSendInstruction.AAABAABA2540 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAABAABA2540 = null;
                         break;
                     }
                     // Table with diagram item for one.
                     case FillTableType.DiagramItemForOneTable:
                     {
-                        BBBAABBA536.ABBBBBBA7040 = new tDiagramItemDataSet.tDiagramItemDataTable();
+                        theSendInstruction.ABBBBBBA7040 = new tDiagramItemDataSet.tDiagramItemDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDiagramItemForOneTable , BBBAABBA536.ABBBBBBA7040 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBBBBBA7040 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDiagramItemForOneTable , theSendInstruction.ABBBBBBA7040 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBBBBBA7040 = null;
                         break;
                     }
                     // Table with item names and ID's for diagramitems when building tree.
                     case FillTableType.MiniItemTable:
                     {
-                        BBBAABBA536.ABBBBBBB7039 = new tItemDataSet.tItemDataTable();
+                        theSendInstruction.ABBBBBBB7039 = new tItemDataSet.tItemDataTable();
                         ABAAAABB8123( "inParentItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spMiniItemTable , BBBAABBA536.ABBBBBBB7039 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBBBBBB7039 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spMiniItemTable , theSendInstruction.ABBBBBBB7039 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBBBBBB7039 = null;
                         break;
                     }
                     // Table with item names and ID's for the inverse part of an item.
                     case FillTableType.ParentsTable:
                     {
-                        BBBAABBA536.ABBBBABB7043 = new DesignerDataSet.spWhereDoIAppearDataTable();
+                        theSendInstruction.ABBBBABB7043 = new DesignerDataSet.spWhereDoIAppearDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spParentsTable , BBBAABBA536.ABBBBABB7043 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBBBABB7043 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spParentsTable , theSendInstruction.ABBBBABB7043 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBBBABB7043 = null;
                         break;
                     }
                     // Table with profile related information.
                     case FillTableType.ProfileTable:
                     {
-                        BBBAABBA536.BAAAAAAA7038 = new tItemDataSet.tItemDataTable();
+                        theSendInstruction.BAAAAAAA7038 = new tItemDataSet.tItemDataTable();
                         // The first parameter's name picks the procedure. "inItemID" and
                         // "inStereotypeID" have their own procedures, and any other name is
                         // treated as an item type ID.
                         if( inParameters[0].ParameterName == "inItemID" )
                         {
                             ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                            ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spProfileTable , BBBAABBA536.BAAAAAAA7038 );		
+                            ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spProfileTable , theSendInstruction.BAAAAAAA7038 );		
 							// A result other than 1 triggers one more attempt after 500 ms. The
 							// second result stands whatever it is, and only the item ID branch
 							// retries.
@@ -214,90 +214,90 @@ namespace ZalveRo
 							{
 								// Try again later
 								System.Threading.Thread.Sleep( 500 );
-								ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spProfileTable , BBBAABBA536.BAAAAAAA7038 );		
+								ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spProfileTable , theSendInstruction.BAAAAAAA7038 );		
 							}
                         }
                         else if( inParameters[0].ParameterName == "inStereotypeID" )
                         {
                             ABAAAABB8123( "inStereotypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                            ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spProfileTableForStereotype , BBBAABBA536.BAAAAAAA7038 );		
+                            ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spProfileTableForStereotype , theSendInstruction.BAAAAAAA7038 );		
                         }
                         else
                         {
                             ABAAAABB8123( "inItemTypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                            ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spProfileTableForItemType , BBBAABBA536.BAAAAAAA7038 );		
+                            ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spProfileTableForItemType , theSendInstruction.BAAAAAAA7038 );		
                         }
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.BAAAAAAA7038 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.BAAAAAAA7038 = null;
                         break;
                     }
                     // Table with stereotypepackage for the combobox.
                     case FillTableType.StereotypeTableFortheComboBoxTable:
                     {
-                        BBBAABBA536.ABBBBBAA7042 = new vStereotypeDataSet.vStereotypeDataTable();
+                        theSendInstruction.ABBBBBAA7042 = new vStereotypeDataSet.vStereotypeDataTable();
                         ABAAAABB8123( "inItemTypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spStereotypeTableFortheCB , BBBAABBA536.ABBBBBAA7042 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBBBBAA7042 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spStereotypeTableFortheCB , theSendInstruction.ABBBBBAA7042 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBBBBAA7042 = null;
                         break;
                     }
                     // Table with all the stereotypes.
                     case FillTableType.StereotypeViewTable:
                     {
-                        BBBAABBA536.ABBBABBB7047 = new vStereotypeDataSet.vStereotypeDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spStereotypeViewTable , BBBAABBA536.ABBBABBB7047 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBBABBB7047 = null;
+                        theSendInstruction.ABBBABBB7047 = new vStereotypeDataSet.vStereotypeDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spStereotypeViewTable , theSendInstruction.ABBBABBB7047 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBBABBB7047 = null;
                         break;
                     }
                     // Table with all the diagrams items of item appears on.
                     case FillTableType.DiagramsOfItemTable:
                     {
-                        BBBAABBA536.ABBBBBAB7041 = new DesignerDataSet.tDiagramsOfItemDataTable();
+                        theSendInstruction.ABBBBBAB7041 = new DesignerDataSet.tDiagramsOfItemDataTable();
                         ABAAAABB8123( "inParentItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDiagramsOfItemTable , BBBAABBA536.ABBBBBAB7041 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBBBBAB7041 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDiagramsOfItemTable , theSendInstruction.ABBBBBAB7041 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBBBBAB7041 = null;
                         break;
                     }
                     // Table with diagram items, stereotype etc. when making tree.
                     case FillTableType.DiagramItemHelperTable:
                     {
-                        BBBAABBA536.AAABAAAB2541 = new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable();
+                        theSendInstruction.AAABAAAB2541 = new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable();
                         ABAAAABB8123( "inItemIDofDiagram" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDiagramItemHelperTable , BBBAABBA536.AAABAAAB2541 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAABAAAB2541 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDiagramItemHelperTable , theSendInstruction.AAABAAAB2541 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAABAAAB2541 = null;
                         break;
                     }
                     // Table with document and ID.
                     case FillTableType.DocumentTable:
                     {
-                        BBBAABBA536.ABABBABA7076 = new tDocumentDataSet.tDocumentDataTable();
+                        theSendInstruction.ABABBABA7076 = new tDocumentDataSet.tDocumentDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDocumentTable , BBBAABBA536.ABABBABA7076 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABABBABA7076 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDocumentTable , theSendInstruction.ABABBABA7076 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABABBABA7076 = null;
                         break;
                     }
                     // Table with image path and ID.
                     case FillTableType.ImageTable:
                     {
-                        BBBAABBA536.ABAABBAB7089 = new tImageDataSet.tImageDataTable();
+                        theSendInstruction.ABAABBAB7089 = new tImageDataSet.tImageDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImageTable , BBBAABBA536.ABAABBAB7089 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABAABBAB7089 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImageTable , theSendInstruction.ABAABBAB7089 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABAABBAB7089 = null;
                         break;
                     }
                     // Table with image path and ID.
                     case FillTableType.ImageTableOfID:
                     {
-                        BBBAABBA536.ABAABBAB7089 = new tImageDataSet.tImageDataTable();
+                        theSendInstruction.ABAABBAB7089 = new tImageDataSet.tImageDataTable();
                         ABAAAABB8123( "inImageID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImageTableOfID , BBBAABBA536.ABAABBAB7089 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABAABBAB7089 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImageTableOfID , theSendInstruction.ABAABBAB7089 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABAABBAB7089 = null;
                         break;
                     }
                     // Table with items.
@@ -305,58 +305,58 @@ namespace ZalveRo
                     {
                         // An existing table in this slot is emptied and reused, so rows from an
                         // earlier item do not mix into this fill.
-                        if( BBBAABBA536.ABBBAAAB7053 == null )
-                            BBBAABBA536.ABBBAAAB7053 = new tItemDataSet.tItemDataTable();
+                        if( theSendInstruction.ABBBAAAB7053 == null )
+                            theSendInstruction.ABBBAAAB7053 = new tItemDataSet.tItemDataTable();
                         else
-                            BBBAABBA536.ABBBAAAB7053.Clear( );
+                            theSendInstruction.ABBBAAAB7053.Clear( );
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTable , BBBAABBA536.ABBBAAAB7053 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBBAAAB7053 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTable , theSendInstruction.ABBBAAAB7053 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBBAAAB7053 = null;
                         break;
                     }
                     // Table with items appearing on diagrams.
                     case FillTableType.AppearsViewTable:
                     {
-                        BBBAABBA536.ABBBAAAA7054 = new vAppearsDataSet.vAppearsDataTable();
+                        theSendInstruction.ABBBAAAA7054 = new vAppearsDataSet.vAppearsDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spAppearsViewTable , BBBAABBA536.ABBBAAAA7054 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBBAAAA7054 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spAppearsViewTable , theSendInstruction.ABBBAAAA7054 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBBAAAA7054 = null;
                         break;
                     }
                     // Table with links.
                     case FillTableType.LinksViewTable:
                     {
-                        BBBAABBA536.ABBABBBB7055 = new vLinkDataSet.vLinkDataTable();
+                        theSendInstruction.ABBABBBB7055 = new vLinkDataSet.vLinkDataTable();
                         // The first parameter's name picks the all, from or to variant. An unknown
                         // name leaves the table empty and ABBBABAB7817 unchanged, but the event is
                         // still raised.
                         if( inParameters[0].ParameterName == "inItemID" )
                         {
                             ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                            ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spLinksViewTable , BBBAABBA536.ABBABBBB7055 );
+                            ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spLinksViewTable , theSendInstruction.ABBABBBB7055 );
                         }
                         else if( inParameters[0].ParameterName == "inFromItemID" )
                         {
                             ABAAAABB8123( "inFromItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                            ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spLinksViewTableFrom , BBBAABBA536.ABBABBBB7055 );
+                            ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spLinksViewTableFrom , theSendInstruction.ABBABBBB7055 );
                         }
                         else if( inParameters[0].ParameterName == "inToItemID" )
                         {
                             ABAAAABB8123( "inToItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                            ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spLinksViewTableTo , BBBAABBA536.ABBABBBB7055 );
+                            ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spLinksViewTableTo , theSendInstruction.ABBABBBB7055 );
                         }
                         else
-                            BBBAABBA536.ABBABBBB7055.Clear( );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBABBBB7055 = null;
+                            theSendInstruction.ABBABBBB7055.Clear( );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBABBBB7055 = null;
                         break;
                     }
                     // Table with items for the Lister, filtered on item type, stereotype and search string.
                     case FillTableType.ItemTableForListerTable:
                     {
-                        BBBAABBA536.ABBBABAB7049 = new ListerDataSet.tItemForListerDataTable();
+                        theSendInstruction.ABBBABAB7049 = new ListerDataSet.tItemForListerDataTable();
                         // These engines use one procedure per search mode instead of a single
                         // procedure with a mode argument. MySQL counts only when a connection
                         // exists and its server version starts with "4"; with no connection, MySQL
@@ -407,13 +407,13 @@ namespace ZalveRo
                             // procedures 1, 2 and 3. Any other mode calls nothing, so ABBBABAB7817
                             // keeps its previous value and the table stays empty.
                             if( inParameters[2].Value.ToString( ) == "" )
-                                ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTableForListerTable0 , BBBAABBA536.ABBBABAB7049 );
+                                ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTableForListerTable0 , theSendInstruction.ABBBABAB7049 );
                             else if( Convert.ToInt32( inParameters[3].Value ) == 0 )
-                                ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTableForListerTable1 , BBBAABBA536.ABBBABAB7049 );
+                                ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTableForListerTable1 , theSendInstruction.ABBBABAB7049 );
                             else if( Convert.ToInt32( inParameters[3].Value ) == 1 )
-                                ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTableForListerTable2 , BBBAABBA536.ABBBABAB7049 );
+                                ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTableForListerTable2 , theSendInstruction.ABBBABAB7049 );
                             else if( Convert.ToInt32( inParameters[3].Value ) == 2 )
-                                ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTableForListerTable3 , BBBAABBA536.ABBBABAB7049 );
+                                ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTableForListerTable3 , theSendInstruction.ABBBABAB7049 );
                         }
                         else
                         {
@@ -423,16 +423,16 @@ namespace ZalveRo
                             ABAAAABB8123( "inStereotypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[1].Value );
                             ABAAAABB8123( "inSearchString" , SqlDbType.VarChar , MySql.Data.MySqlClient.MySqlDbType.String , OleDbType.VarChar , NpgsqlTypes.NpgsqlDbType.Varchar , Ingres.Client.IngresType.VarChar , IBM.Data.Informix.IfxType.VarChar , Oracle.DataAccess.Client.OracleDbType.Varchar2 , iAnywhere.Data.SQLAnywhere.SADbType.VarChar , DbType.String , Quavono.Data.Client.QuavonoDbType.VarChar , Convert.ToString( inParameters[2].Value ).ToLower( ).Replace( "*" , "\\*" ) );
                             ABAAAABB8123( "inWithinENum" , SqlDbType.TinyInt , MySql.Data.MySqlClient.MySqlDbType.Enum , OleDbType.TinyInt , NpgsqlTypes.NpgsqlDbType.Smallint , Ingres.Client.IngresType.TinyInt , IBM.Data.Informix.IfxType.SmallInt , Oracle.DataAccess.Client.OracleDbType.Single , iAnywhere.Data.SQLAnywhere.SADbType.TinyInt , DbType.SByte , Quavono.Data.Client.QuavonoDbType.SmallInt , inParameters[3].Value );
-                            ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTableForListerTable , BBBAABBA536.ABBBABAB7049 );
+                            ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTableForListerTable , theSendInstruction.ABBBABAB7049 );
                         }
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBBABAB7049 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBBABAB7049 = null;
                         break;
                     }
                     // Table with the diagrams an item appears on.
                     case FillTableType.AppearsOnDiagramsViewTable:
                     {
-                        BBBAABBA536.ABBBABAA7050 = new ListerDataSet.tItemForListerDataTable();
+                        theSendInstruction.ABBBABAA7050 = new ListerDataSet.tItemForListerDataTable();
                         // For Quavono, the item ID is passed three times and the name twice. The
                         // numeric suffixes give the order the procedure expects.
                         if( BBAABAAA566 == DatabaseType.Quavono )
@@ -448,15 +448,15 @@ namespace ZalveRo
                             ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                             ABAAAABB8123( "inItemName" , SqlDbType.VarChar , MySql.Data.MySqlClient.MySqlDbType.String , OleDbType.VarChar , NpgsqlTypes.NpgsqlDbType.Varchar , Ingres.Client.IngresType.VarChar , IBM.Data.Informix.IfxType.VarChar , Oracle.DataAccess.Client.OracleDbType.Varchar2 , iAnywhere.Data.SQLAnywhere.SADbType.VarChar , DbType.String , Quavono.Data.Client.QuavonoDbType.VarChar , inParameters[1].Value.ToString( ).Replace( "*" , "//*" ) );
                         }
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spAppearsOnDiagramsViewTable , BBBAABBA536.ABBBABAA7050 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBBABAA7050 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spAppearsOnDiagramsViewTable , theSendInstruction.ABBBABAA7050 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBBABAA7050 = null;
                         break;
                     }
                     // Table with items connected to it using links.
                     case FillTableType.LinkedToViewTable:
                     {
-                        BBBAABBA536.ABBBAABB7051 = new ListerDataSet.tItemForListerDataTable();
+                        theSendInstruction.ABBBAABB7051 = new ListerDataSet.tItemForListerDataTable();
                         if( BBAABAAA566 == DatabaseType.Quavono )
                         {
                             ABAAAABB8123( "inItemID01" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
@@ -466,370 +466,370 @@ namespace ZalveRo
                         {
                             ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                         }
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spLinkedToViewTable , BBBAABBA536.ABBBAABB7051 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBBAABB7051 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spLinkedToViewTable , theSendInstruction.ABBBAABB7051 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBBAABB7051 = null;
                         break;
                     }
                     // Table all non-empty controlled images in given model.
                     case FillTableType.ImageExtendedViewTable:
                     {
-                        BBBAABBA536.ABBABBBA7056 = new vImageExtendedDataSet.vImageExtendedDataTable();
+                        theSendInstruction.ABBABBBA7056 = new vImageExtendedDataSet.vImageExtendedDataTable();
                         // No parameters loads every image, and one parameter loads a single image
                         // by ID. With more than one parameter nothing is called and listeners get
                         // an empty table.
                         if( inParameters.Count == 0 )
-                            ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImageExtendedViewTableAll , BBBAABBA536.ABBABBBA7056 );
+                            ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImageExtendedViewTableAll , theSendInstruction.ABBABBBA7056 );
                         else if( inParameters.Count == 1 )
                         {
                             ABAAAABB8123( "inImageID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                            ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImageExtendedViewTable , BBBAABBA536.ABBABBBA7056 );
+                            ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImageExtendedViewTable , theSendInstruction.ABBABBBA7056 );
                         }
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBABBBA7056 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBABBBA7056 = null;
                         break;
                     }
                     // Table with actors.
                     case FillTableType.ActorTable:
                     {
-                        BBBAABBA536.ABBABAAA7062 = new tActorDataSet.tActorDataTable();
+                        theSendInstruction.ABBABAAA7062 = new tActorDataSet.tActorDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spActorTable , BBBAABBA536.ABBABAAA7062 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBABAAA7062 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spActorTable , theSendInstruction.ABBABAAA7062 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBABAAA7062 = null;
                         break;
                     }
                     // Table with classes.
                     case FillTableType.ClassTable:
                     {
-                        BBBAABBA536.ABBABAAB7061 = new tClassDataSet.tClassDataTable();
+                        theSendInstruction.ABBABAAB7061 = new tClassDataSet.tClassDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spClassTable , BBBAABBA536.ABBABAAB7061 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBABAAB7061 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spClassTable , theSendInstruction.ABBABAAB7061 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBABAAB7061 = null;
                         break;
                     }
                     // Table with class type.
                     case FillTableType.ClassTypeLookup:
                     {
-                        BBBAABBA536.ABBABBAA7058 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spLookupClassType , BBBAABBA536.ABBABBAA7058 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBABBAA7058 = null;
+                        theSendInstruction.ABBABBAA7058 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spLookupClassType , theSendInstruction.ABBABBAA7058 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBABBAA7058 = null;
                         break;
                     }
                     // Table with concurrencies.
                     case FillTableType.ConcurrencyLookup:
                     {
-                        BBBAABBA536.ABBABABA7060 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spLookupConcurrency , BBBAABBA536.ABBABABA7060 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBABABA7060 = null;
+                        theSendInstruction.ABBABABA7060 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spLookupConcurrency , theSendInstruction.ABBABABA7060 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBABABA7060 = null;
                         break;
                     }
                     // Table with multiplicities.
                     case FillTableType.MultiplicityLookup:
                     {
-                        BBBAABBA536.ABBABABB7059 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spMultiplicityLookup , BBBAABBA536.ABBABABB7059 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBABABB7059 = null;
+                        theSendInstruction.ABBABABB7059 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spMultiplicityLookup , theSendInstruction.ABBABABB7059 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBABABB7059 = null;
                         break;
                     }
                     // Table with visibilities.
                     case FillTableType.VisibilityLookup:
                     {
-                        BBBAABBA536.ABBAABBA7064 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spVisibilityLookup , BBBAABBA536.ABBAABBA7064 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBAABBA7064 = null;
+                        theSendInstruction.ABBAABBA7064 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spVisibilityLookup , theSendInstruction.ABBAABBA7064 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBAABBA7064 = null;
                         break;
                     }
                     // Image lookup.
                     case FillTableType.ImageLookup:
                     {
-                        BBBAABBA536.ABBAABAB7065 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImageLookup , BBBAABBA536.ABBAABAB7065 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBAABAB7065 = null;
+                        theSendInstruction.ABBAABAB7065 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImageLookup , theSendInstruction.ABBAABAB7065 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBAABAB7065 = null;
                         break;
                     }
                     // Table with stereotypes.
                     case FillTableType.StereotypeLookup:
                     {
-                        BBBAABBA536.ABBAABBB7063 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        theSendInstruction.ABBAABBB7063 = new LookupDataSet.tForFieldComboBoxDataTable();
                         ABAAAABB8123( "inItemTypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spStereotypeLookup , BBBAABBA536.ABBAABBB7063 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBAABBB7063 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spStereotypeLookup , theSendInstruction.ABBAABBB7063 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBAABBB7063 = null;
                         break;
                     }
                     // Table with attributes.
                     case FillTableType.AttributeTable:
                     {
-                        BBBAABBA536.ABBAAABA7068 = new tAttributeDataSet.tAttributeDataTable();
+                        theSendInstruction.ABBAAABA7068 = new tAttributeDataSet.tAttributeDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spAttributeTable , BBBAABBA536.ABBAAABA7068 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBAAABA7068 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spAttributeTable , theSendInstruction.ABBAAABA7068 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBAAABA7068 = null;
                         break;
                     }
                     // Table with return type classification.
                     case FillTableType.ReturnTypeClassificationLookup:
                     {
-                        BBBAABBA536.ABBAABAA7066 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spReturnTypeClassifLookup , BBBAABBA536.ABBAABAA7066 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBAABAA7066 = null;
+                        theSendInstruction.ABBAABAA7066 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spReturnTypeClassifLookup , theSendInstruction.ABBAABAA7066 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBAABAA7066 = null;
                         break;
                     }
                     // Table with containments.
                     case FillTableType.ContainmentLookup:
                     {
-                        BBBAABBA536.ABBAAABB7067 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spLookupContainment , BBBAABBA536.ABBAAABB7067 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBAAABB7067 = null;
+                        theSendInstruction.ABBAAABB7067 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spLookupContainment , theSendInstruction.ABBAAABB7067 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBAAABB7067 = null;
                         break;
                     }
                     // Table with headers.
                     case FillTableType.HeaderLookup:
                     {
-                        BBBAABBA536.ABBAAAAA7070 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spHeaderLookup , BBBAABBA536.ABBAAAAA7070 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBAAAAA7070 = null;
+                        theSendInstruction.ABBAAAAA7070 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spHeaderLookup , theSendInstruction.ABBAAAAA7070 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBAAAAA7070 = null;
                         break;
                     }
                     // Table with footers.
                     case FillTableType.FooterLookup:
                     {
-                        BBBAABBA536.ABABBBBB7071 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spFooterLookup , BBBAABBA536.ABABBBBB7071 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABABBBBB7071 = null;
+                        theSendInstruction.ABABBBBB7071 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spFooterLookup , theSendInstruction.ABABBBBB7071 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABABBBBB7071 = null;
                         break;
                     }
                     // Table with model.
                     case FillTableType.ModelTable:
                     {
-                        BBBAABBA536.ABABBBBA7072 = new tModelDataSet.tModelDataTable();
+                        theSendInstruction.ABABBBBA7072 = new tModelDataSet.tModelDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spModelTable , BBBAABBA536.ABABBBBA7072 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABABBBBA7072 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spModelTable , theSendInstruction.ABABBBBA7072 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABABBBBA7072 = null;
                         break;
                     }
                     // Table with operations.
                     case FillTableType.OperationTable:
                     {
-                        BBBAABBA536.ABBAAAAB7069 = new tOperationDataSet.tOperationDataTable();
+                        theSendInstruction.ABBAAAAB7069 = new tOperationDataSet.tOperationDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spOperationsTable , BBBAABBA536.ABBAAAAB7069 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBAAAAB7069 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spOperationsTable , theSendInstruction.ABBAAAAB7069 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBAAAAB7069 = null;
                         break;
                     }
                     // Table with item type classification.
                     case FillTableType.ItemTypeClassificationLookup:
                     {
-                        BBBAABBA536.ABAABBAA7090 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTypeClassificationLookup , BBBAABBA536.ABAABBAA7090 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABAABBAA7090 = null;
+                        theSendInstruction.ABAABBAA7090 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTypeClassificationLookup , theSendInstruction.ABAABBAA7090 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABAABBAA7090 = null;
                         break;
                     }
                     // Table with item type.
                     case FillTableType.ItemTypeTable:
                     {
-                        BBBAABBA536.ABABABBA7080 = new tItemTypeDataSet.tItemTypeDataTable();
+                        theSendInstruction.ABABABBA7080 = new tItemTypeDataSet.tItemTypeDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTypeTable , BBBAABBA536.ABABABBA7080 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABABABBA7080 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTypeTable , theSendInstruction.ABABABBA7080 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABABABBA7080 = null;
                         break;
                     }
                     // Table with packages.
                     case FillTableType.PackageTable:
                     {
-                        BBBAABBA536.ABABAABB7083 = new tPackageDataSet.tPackageDataTable();
+                        theSendInstruction.ABABAABB7083 = new tPackageDataSet.tPackageDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spPackageTable , BBBAABBA536.ABABAABB7083 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABABAABB7083 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spPackageTable , theSendInstruction.ABABAABB7083 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABABAABB7083 = null;
                         break;
                     }
                     // Table with projects.
                     case FillTableType.ProjectLookup:
                     {
-                        BBBAABBA536.ABAABABB7091 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spProjectLookup , BBBAABBA536.ABAABABB7091 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABAABABB7091 = null;
+                        theSendInstruction.ABAABABB7091 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spProjectLookup , theSendInstruction.ABAABABB7091 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABAABABB7091 = null;
                         break;
                     }
                     // Table with use cases.
                     case FillTableType.UseCaseTable:
                     {
-                        BBBAABBA536.ABAAAAAB7101 = new tUseCaseDataSet.tUseCaseDataTable();
+                        theSendInstruction.ABAAAAAB7101 = new tUseCaseDataSet.tUseCaseDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spUseCaseTable , BBBAABBA536.ABAAAAAB7101 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABAAAAAB7101 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spUseCaseTable , theSendInstruction.ABAAAAAB7101 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABAAAAAB7101 = null;
                         break;
                     }
                     // Table with actors.
                     case FillTableType.ActorLookup:
                     {
-                        BBBAABBA536.ABAAAABA7100 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spActorLookup , BBBAABBA536.ABAAAABA7100 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABAAAABA7100 = null;
+                        theSendInstruction.ABAAAABA7100 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spActorLookup , theSendInstruction.ABAAAABA7100 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABAAAABA7100 = null;
                         break;
                     }
                     // Table with requirementtypes.
                     case FillTableType.RequirementTypeLookup:
                     {
-                        BBBAABBA536.ABAABAAA7094 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spRequirementTypeLookup , BBBAABBA536.ABAABAAA7094 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABAABAAA7094 = null;
+                        theSendInstruction.ABAABAAA7094 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spRequirementTypeLookup , theSendInstruction.ABAABAAA7094 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABAABAAA7094 = null;
                         break;
                     }
                     // Table with goconditions.
                     case FillTableType.GoConditionLookup:
                     {
-                        BBBAABBA536.ABAAABBB7095 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spGoConditionLookup , BBBAABBA536.ABAAABBB7095 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABAAABBB7095 = null;
+                        theSendInstruction.ABAAABBB7095 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spGoConditionLookup , theSendInstruction.ABAAABBB7095 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABAAABBB7095 = null;
                         break;
                     }
                     // Table with expectedtimes.
                     case FillTableType.ExpectedTimeLookup:
                     {
-                        BBBAABBA536.ABAAABAA7098 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spExpectedTimeLookup , BBBAABBA536.ABAAABAA7098 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABAAABAA7098 = null;
+                        theSendInstruction.ABAAABAA7098 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spExpectedTimeLookup , theSendInstruction.ABAAABAA7098 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABAAABAA7098 = null;
                         break;
                     }
                     // Table with releases.
                     case FillTableType.ReleaseLookup:
                     {
-                        BBBAABBA536.ABAAABAB7097 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spReleaseLookup , BBBAABBA536.ABAAABAB7097 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABAAABAB7097 = null;
+                        theSendInstruction.ABAAABAB7097 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spReleaseLookup , theSendInstruction.ABAAABAB7097 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABAAABAB7097 = null;
                         break;
                     }
                     // Table with bookmarkdocuments.
                     case FillTableType.BookmarkDocumentLookup:
                     {
-                        BBBAABBA536.ABAAABBA7096 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spBookmarkDocumentLookup , BBBAABBA536.ABAAABBA7096 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABAAABBA7096 = null;
+                        theSendInstruction.ABAAABBA7096 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spBookmarkDocumentLookup , theSendInstruction.ABAAABBA7096 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABAAABBA7096 = null;
                         break;
                     }
                     // Table with itemtype.
                     case FillTableType.ItemTypeLookup:
                     {
-                        BBBAABBA536.ABAAAABB7099 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTypeLookup , BBBAABBA536.ABAAAABB7099 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABAAAABB7099 = null;
+                        theSendInstruction.ABAAAABB7099 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spItemTypeLookup , theSendInstruction.ABAAAABB7099 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABAAAABB7099 = null;
                         break;
                     }
                     // Table with requirements.
                     case FillTableType.RequirementTable:
                     {
-                        BBBAABBA536.ABAABAAB7093 = new tRequirementDataSet.tRequirementDataTable();
+                        theSendInstruction.ABAABAAB7093 = new tRequirementDataSet.tRequirementDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spRequirementTable , BBBAABBA536.ABAABAAB7093 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABAABAAB7093 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spRequirementTable , theSendInstruction.ABAABAAB7093 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABAABAAB7093 = null;
                         break;
                     }
                     // Table with attributesintheReference.
                     case FillTableType.AttributesForAReferenceTable:
                     {
                         // The item ID selects whose reference-end attributes are returned.
-                        BBBAABBA536.ABAABABA7092 = new AttributesForAReferenceAdapterDataSet.AttributesForAReferenceDataTable();
+                        theSendInstruction.ABAABABA7092 = new AttributesForAReferenceAdapterDataSet.AttributesForAReferenceDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spAttributesForAReferenceTable , BBBAABBA536.ABAABABA7092 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABAABABA7092 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spAttributesForAReferenceTable , theSendInstruction.ABAABABA7092 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABAABABA7092 = null;
                         break;
                     }
                     // Table with parent.
                     case FillTableType.ParentTable:
                     {
-                        BBBAABBA536.AABBBBBA7104 = new tParentDataSet.tParentDataTable();
+                        theSendInstruction.AABBBBBA7104 = new tParentDataSet.tParentDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spParentTable , BBBAABBA536.AABBBBBA7104 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABBBBBA7104 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spParentTable , theSendInstruction.AABBBBBA7104 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABBBBBA7104 = null;
                         break;
                     }
                     // Table with stereotype.
                     case FillTableType.StereotypeTable:
                     {
-                        BBBAABBA536.ABAABBBA7088 = new tStereotypeDataSet.tStereotypeDataTable();
+                        theSendInstruction.ABAABBBA7088 = new tStereotypeDataSet.tStereotypeDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spStereotypeTable , BBBAABBA536.ABAABBBA7088 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABAABBBA7088 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spStereotypeTable , theSendInstruction.ABAABBBA7088 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABAABBBA7088 = null;
                         break;
                     }
                     // Table with searchattributes.
                     case FillTableType.SearchAttributeTable:
                     {
-                        BBBAABBA536.AABBBABB7107 = new tSearchAttributeDataSet.tSearchAttributeDataTable();
+                        theSendInstruction.AABBBABB7107 = new tSearchAttributeDataSet.tSearchAttributeDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spSearchAttributeTable , BBBAABBA536.AABBBABB7107 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABBBABB7107 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spSearchAttributeTable , theSendInstruction.AABBBABB7107 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABBBABB7107 = null;
                         break;
                     }
                     // Table with host.
                     case FillTableType.HostTable:
                     {
-                        BBBAABBA536.AABBBABA7108 = new tHostDataSet.tHostDataTable();
+                        theSendInstruction.AABBBABA7108 = new tHostDataSet.tHostDataTable();
                         // Any first parameter name other than inHostID or inItemID calls no
                         // procedure, and listeners get an empty table.
                         if( inParameters[0].ParameterName == "inHostID" )
                         {
                             ABAAAABB8123( "inHostID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                            ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spHostTable , BBBAABBA536.AABBBABA7108 );
+                            ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spHostTable , theSendInstruction.AABBBABA7108 );
                         }
                         else if( inParameters[0].ParameterName == "inItemID" )
                         {
                             ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                            ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spHostTableOfItemID , BBBAABBA536.AABBBABA7108 );
+                            ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spHostTableOfItemID , theSendInstruction.AABBBABA7108 );
                         }
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABBBABA7108 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABBBABA7108 = null;
                         break;
                     }
                     // Table with importfilter.
                     case FillTableType.ImportFilterTable:
                     {
-                        BBBAABBA536.AABBBAAB7109 = new tImportFilterDataSet.tImportFilterDataTable();
+                        theSendInstruction.AABBBAAB7109 = new tImportFilterDataSet.tImportFilterDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImportFilterTable , BBBAABBA536.AABBBAAB7109 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABBBAAB7109 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImportFilterTable , theSendInstruction.AABBBAAB7109 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABBBAAB7109 = null;
                         break;
                     }
                     // Table with editingForfield.
                     case FillTableType.EditingForFieldTable:
                     {
-                        BBBAABBA536.AABBBAAA7110 = new tEditingForFieldDataSet.tEditingForFieldDataTable();
+                        theSendInstruction.AABBBAAA7110 = new tEditingForFieldDataSet.tEditingForFieldDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spEditingForFieldTable , BBBAABBA536.AABBBAAA7110 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABBBAAA7110 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spEditingForFieldTable , theSendInstruction.AABBBAAA7110 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABBBAAA7110 = null;
                         break;
                     }
                     // Table with indexes.
@@ -839,16 +839,16 @@ namespace ZalveRo
                         // name>.DataSets.theTableFieldsTable.xml" and is not released afterwards.
                         // Later requests reuse it, leave ABBBABAB7817 untouched, and still raise
                         // the event.
-                        if ( BBBAABBA536.AABBAABA7116 == null )
+                        if ( theSendInstruction.AABBAABA7116 == null )
                         {
-							BBBAABBA536.AABBAABA7116 = new vTableFieldsDataSet.vTableFieldsDataTable();
+							theSendInstruction.AABBAABA7116 = new vTableFieldsDataSet.vTableFieldsDataTable();
 							
 							String		loadFromRes = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name + ".DataSets." + "theTableFieldsTable" + ".xml";
 							System.IO.Stream theStream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream( loadFromRes );
 							try
 							{
-								BBBAABBA536.AABBAABA7116.ReadXml( theStream );
-								ABBBABAB7817 = BBBAABBA536.AABBAABA7116.Rows.Count;
+								theSendInstruction.AABBAABA7116.ReadXml( theStream );
+								ABBBABAB7817 = theSendInstruction.AABBAABA7116.Rows.Count;
 							}
 							finally
 							{
@@ -859,57 +859,57 @@ namespace ZalveRo
                         }
                         // The event is raised on every request, including when the cached table
                         // was already loaded.
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
                         break;
                     }
                     // Table with bibliographystyle.
                     case FillTableType.BibliographyStyleTable:
                     {
-                        BBBAABBA536.AABBABBB7111 = new tBibliographyStyleDataSet.tBibliographyStyleDataTable();
+                        theSendInstruction.AABBABBB7111 = new tBibliographyStyleDataSet.tBibliographyStyleDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spBibliographyStyleTable , BBBAABBA536.AABBABBB7111 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABBABBB7111 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spBibliographyStyleTable , theSendInstruction.AABBABBB7111 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABBABBB7111 = null;
                         break;
                     }
                     // Table with figureandtablestyle.
                     case FillTableType.FigureAndTableStyleTable:
                     {
-                        BBBAABBA536.AABBABBA7112 = new tFigureAndTableStyleDataSet.tFigureAndTableStyleDataTable();
+                        theSendInstruction.AABBABBA7112 = new tFigureAndTableStyleDataSet.tFigureAndTableStyleDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spFigureAndTableStyleTable , BBBAABBA536.AABBABBA7112 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABBABBA7112 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spFigureAndTableStyleTable , theSendInstruction.AABBABBA7112 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABBABBA7112 = null;
                         break;
                     }
                     // Table with footnotestyle.
                     case FillTableType.FootnoteStyleTable:
                     {
-                        BBBAABBA536.AABBABAB7113 = new tFootnoteStyleDataSet.tFootnoteStyleDataTable();
+                        theSendInstruction.AABBABAB7113 = new tFootnoteStyleDataSet.tFootnoteStyleDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spFootnoteStyleTable , BBBAABBA536.AABBABAB7113 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABBABAB7113 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spFootnoteStyleTable , theSendInstruction.AABBABAB7113 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABBABAB7113 = null;
                         break;
                     }
                     // Table with citationstyle.
                     case FillTableType.CitationStyleTable:
                     {
-                        BBBAABBA536.AABBABAA7114 = new tCitationStyleDataSet.tCitationStyleDataTable();
+                        theSendInstruction.AABBABAA7114 = new tCitationStyleDataSet.tCitationStyleDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spCitationStyleTable , BBBAABBA536.AABBABAA7114 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABBABAA7114 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spCitationStyleTable , theSendInstruction.AABBABAA7114 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABBABAA7114 = null;
                         break;
                     }
                     // Table with outputstyle.
                     case FillTableType.OutputStyleSetTable:
                     {
-                        BBBAABBA536.AABBAABB7115 = new tOutputStyleSetDataSet.tOutputStyleSetDataTable();
+                        theSendInstruction.AABBAABB7115 = new tOutputStyleSetDataSet.tOutputStyleSetDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spOutputStyleSetTable , BBBAABBA536.AABBAABB7115 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABBAABB7115 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spOutputStyleSetTable , theSendInstruction.AABBAABB7115 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABBAABB7115 = null;
                         break;
                     }
                     // Table with nameorder.
@@ -920,398 +920,398 @@ namespace ZalveRo
                         // underscores shown as spaces, so "A_B" becomes "A B". ABBBABAB7817 ends
                         // up as the number of names.
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABBAAAB7117 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        theSendInstruction.AABBAAAB7117 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( NameOrderType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABBAAAB7117.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AABBAAAB7117.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( NameOrderType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-                            BBBAABBA536.AABBAAAB7117.AddtForFieldComboBoxRow( tempRow );
+                            theSendInstruction.AABBAAAB7117.AddtForFieldComboBoxRow( tempRow );
                         }
                         ABBBABAB7817 = BABABBBA4688;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABBAAAB7117 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABBAAAB7117 = null;
                         break;
                     }
                     // Table with interpretfirstnameas.
                     case FillTableType.InterpretFirstNamesAsLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABBAAAA7118 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        theSendInstruction.AABBAAAA7118 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( InterpretFirstNameAsType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABBAAAA7118.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AABBAAAA7118.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( InterpretFirstNameAsType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-                            BBBAABBA536.AABBAAAA7118.AddtForFieldComboBoxRow( tempRow );
+                            theSendInstruction.AABBAAAA7118.AddtForFieldComboBoxRow( tempRow );
                         }
                         ABBBABAB7817 = BABABBBA4688;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABBAAAA7118 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABBAAAA7118 = null;
                         break;
                     }
                     // Table with separators.
                     case FillTableType.SeparatorsLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABABBBB7119 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        theSendInstruction.AABABBBB7119 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( SeparatorType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABABBBB7119.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AABABBBB7119.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( SeparatorType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-                            BBBAABBA536.AABABBBB7119.AddtForFieldComboBoxRow( tempRow );
+                            theSendInstruction.AABABBBB7119.AddtForFieldComboBoxRow( tempRow );
                         }
                         ABBBABAB7817 = BABABBBA4688;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABABBBB7119 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABABBBB7119 = null;
                         break;
                     }
                     // Table with uppercaseto.
                     case FillTableType.UpperCaseToLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABABBBA7120 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        theSendInstruction.AABABBBA7120 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( UpperCaseToType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABABBBA7120.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AABABBBA7120.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( UpperCaseToType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-                            BBBAABBA536.AABABBBA7120.AddtForFieldComboBoxRow( tempRow );
+                            theSendInstruction.AABABBBA7120.AddtForFieldComboBoxRow( tempRow );
                         }
                         ABBBABAB7817 = BABABBBA4688;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABABBBA7120 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABABBBA7120 = null;
                         break;
                     }
                     // Table with information about reference attribute.
                     case FillTableType.ReferenceAttributeLookup:
                     {
-                        BBBAABBA536.AABABBAB7121 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spReferenceAttributeLookup , BBBAABBA536.AABABBAB7121 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABABBAB7121 = null;
+                        theSendInstruction.AABABBAB7121 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spReferenceAttributeLookup , theSendInstruction.AABABBAB7121 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABABBAB7121 = null;
                         break;
                     }
                     // Table with information about reference type. Whole, part, dependent...
                     case FillTableType.ReferenceTypeLookup:
                     {
-                        BBBAABBA536.AABABBAA7122 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spReferenceTypeLookup , BBBAABBA536.AABABBAA7122 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABABBAA7122 = null;
+                        theSendInstruction.AABABBAA7122 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spReferenceTypeLookup , theSendInstruction.AABABBAA7122 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABABBAA7122 = null;
                         break;
                     }
                     // Table with placement.
                     case FillTableType.FigurePlacementLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABABABB7123 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        theSendInstruction.AABABABB7123 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( ABABBABB6307 ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABABABB7123.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AABABABB7123.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( ABABBABB6307 ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-                            BBBAABBA536.AABABABB7123.AddtForFieldComboBoxRow( tempRow );
+                            theSendInstruction.AABABABB7123.AddtForFieldComboBoxRow( tempRow );
                         }
                         ABBBABAB7817 = BABABBBA4688;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABABABB7123 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABABABB7123 = null;
                         break;
                     }
                     // Table with placement.
                     case FillTableType.CaptionPlacementLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABABABA7124 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        theSendInstruction.AABABABA7124 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( CaptionPlacementType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABABABA7124.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AABABABA7124.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( CaptionPlacementType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-                            BBBAABBA536.AABABABA7124.AddtForFieldComboBoxRow( tempRow );
+                            theSendInstruction.AABABABA7124.AddtForFieldComboBoxRow( tempRow );
                         }
                         ABBBABAB7817 = BABABBBA4688;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABABABA7124 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABABABA7124 = null;
                         break;
                     }
                     // Table with blanklinecount.
                     case FillTableType.BlankLineCountLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABABAAB7125 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        theSendInstruction.AABABAAB7125 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( BlankLineCountType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABABAAB7125.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AABABAAB7125.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( BlankLineCountType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-                            BBBAABBA536.AABABAAB7125.AddtForFieldComboBoxRow( tempRow );
+                            theSendInstruction.AABABAAB7125.AddtForFieldComboBoxRow( tempRow );
                         }
                         ABBBABAB7817 = BABABBBA4688;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABABAAB7125 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABABAAB7125 = null;
                         break;
                     }
                     // Table with importfilterLookup.
                     case FillTableType.ImportFilterLookup:
                     {
-                        BBBAABBA536.AABABAAA7126 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImportFilterLookup , BBBAABBA536.AABABAAA7126 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABABAAA7126 = null;
+                        theSendInstruction.AABABAAA7126 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImportFilterLookup , theSendInstruction.AABABAAA7126 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABABAAA7126 = null;
                         break;
                     }
                     // Table with recordsyntax.
                     case FillTableType.RecordSyntaxLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABAABBB7127 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        theSendInstruction.AABAABBB7127 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( RecordSyntaxType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABAABBB7127.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AABAABBB7127.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( RecordSyntaxType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-                            BBBAABBA536.AABAABBB7127.AddtForFieldComboBoxRow( tempRow );
+                            theSendInstruction.AABAABBB7127.AddtForFieldComboBoxRow( tempRow );
                         }
                         ABBBABAB7817 = BABABBBA4688;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABAABBB7127 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABAABBB7127 = null;
                         break;
                     }
                     // Table with connectiontext.
                     case FillTableType.ConnectionTextLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABAABBA7128 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        theSendInstruction.AABAABBA7128 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( ConnectionTextType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABAABBA7128.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AABAABBA7128.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( ConnectionTextType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-                            BBBAABBA536.AABAABBA7128.AddtForFieldComboBoxRow( tempRow );
+                            theSendInstruction.AABAABBA7128.AddtForFieldComboBoxRow( tempRow );
                         }
                         ABBBABAB7817 = BABABBBA4688;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABAABBA7128 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABAABBA7128 = null;
                         break;
                     }
                     // Table with images used.
                     case FillTableType.ImageUsedViewTable:
                     {
                         // This case reuses the Lister table type for the rows it returns.
-                        BBBAABBA536.ABBBAABA7052 = new ListerDataSet.tItemForListerDataTable();
+                        theSendInstruction.ABBBAABA7052 = new ListerDataSet.tItemForListerDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImageUsedViewTable , BBBAABBA536.ABBBAABA7052 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBBAABA7052 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImageUsedViewTable , theSendInstruction.ABBBAABA7052 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBBAABA7052 = null;
                         break;
                     }
                     // Table with abbreviatedlistType.
                     case FillTableType.AbbreviatedListTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABAABAB7129 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        theSendInstruction.AABAABAB7129 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( AbbreviatedListType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABAABAB7129.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AABAABAB7129.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( AbbreviatedListType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-                            BBBAABBA536.AABAABAB7129.AddtForFieldComboBoxRow( tempRow );
+                            theSendInstruction.AABAABAB7129.AddtForFieldComboBoxRow( tempRow );
                         }
                         ABBBABAB7817 = BABABBBA4688;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABAABAB7129 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABAABAB7129 = null;
                         break;
                     }
                     // Table with nameFormat.
                     case FillTableType.NameFormatTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABAABAA7130 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        theSendInstruction.AABAABAA7130 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( NameFormatType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABAABAA7130.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AABAABAA7130.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( NameFormatType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-                            BBBAABBA536.AABAABAA7130.AddtForFieldComboBoxRow( tempRow );
+                            theSendInstruction.AABAABAA7130.AddtForFieldComboBoxRow( tempRow );
                         }
                         ABBBABAB7817 = BABABBBA4688;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABAABAA7130 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABAABAA7130 = null;
                         break;
                     }
                     // Table with capitalisationType.
                     case FillTableType.CapitalisationTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABAAABB7131 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        theSendInstruction.AABAAABB7131 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( CapitalisationType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABAAABB7131.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AABAAABB7131.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( CapitalisationType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-                            BBBAABBA536.AABAAABB7131.AddtForFieldComboBoxRow( tempRow );
+                            theSendInstruction.AABAAABB7131.AddtForFieldComboBoxRow( tempRow );
                         }
                         ABBBABAB7817 = BABABBBA4688;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABAAABB7131 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABAAABB7131 = null;
                         break;
                     }
                     // Table with initialsType.
                     case FillTableType.InitialsTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABAAABA7132 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        theSendInstruction.AABAAABA7132 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( InitialsType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABAAABA7132.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AABAAABA7132.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( InitialsType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-                            BBBAABBA536.AABAAABA7132.AddtForFieldComboBoxRow( tempRow );
+                            theSendInstruction.AABAAABA7132.AddtForFieldComboBoxRow( tempRow );
                         }
                         ABBBABAB7817 = BABABBBA4688;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABAAABA7132 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABAAABA7132 = null;
                         break;
                     }
                     // Table with capitalisationType.
                     case FillTableType.TitleCapitalisationTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABAAAAB7133 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        theSendInstruction.AABAAAAB7133 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( ABBAAAAA6302 ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABAAAAB7133.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AABAAAAB7133.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( ABBAAAAA6302 ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-                            BBBAABBA536.AABAAAAB7133.AddtForFieldComboBoxRow( tempRow );
+                            theSendInstruction.AABAAAAB7133.AddtForFieldComboBoxRow( tempRow );
                         }
                         ABBBABAB7817 = BABABBBA4688;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABAAAAB7133 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABAAAAB7133 = null;
                         break;
                     }
                     // Table with subsequenthandlingType.
                     case FillTableType.SubsequentHandlingTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AABAAAAA7134 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        theSendInstruction.AABAAAAA7134 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( SubsequentHandlingType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AABAAAAA7134.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AABAAAAA7134.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( SubsequentHandlingType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-                            BBBAABBA536.AABAAAAA7134.AddtForFieldComboBoxRow( tempRow );
+                            theSendInstruction.AABAAAAA7134.AddtForFieldComboBoxRow( tempRow );
                         }
                         ABBBABAB7817 = BABABBBA4688;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AABAAAAA7134 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AABAAAAA7134 = null;
                         break;
                     }
                     // Table with nameFormat.
                     case FillTableType.TitleFormatTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AAABBBBB7135 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        theSendInstruction.AAABBBBB7135 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( TitleFormatType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABBBBB7135.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AAABBBBB7135.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( TitleFormatType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-                            BBBAABBA536.AAABBBBB7135.AddtForFieldComboBoxRow( tempRow );
+                            theSendInstruction.AAABBBBB7135.AddtForFieldComboBoxRow( tempRow );
                         }
                         ABBBABAB7817 = BABABBBA4688;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAABBBBB7135 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAABBBBB7135 = null;
                         break;
                     }
                     // Table with letterformat.
                     case FillTableType.LetterFormatTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AAABBBBA7136 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        theSendInstruction.AAABBBBA7136 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( LetterFormatType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABBBBA7136.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AAABBBBA7136.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( LetterFormatType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-                            BBBAABBA536.AAABBBBA7136.AddtForFieldComboBoxRow( tempRow );
+                            theSendInstruction.AAABBBBA7136.AddtForFieldComboBoxRow( tempRow );
                         }
                         ABBBABAB7817 = BABABBBA4688;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAABBBBA7136 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAABBBBA7136 = null;
                         break;
                     }
                     // Table with citationsortordertype.
                     case FillTableType.CitationSortOrderTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AAABBBAB7137 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        theSendInstruction.AAABBBAB7137 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( CitationSortOrderType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABBBAB7137.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AAABBBAB7137.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( CitationSortOrderType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-                            BBBAABBA536.AAABBBAB7137.AddtForFieldComboBoxRow( tempRow );
+                            theSendInstruction.AAABBBAB7137.AddtForFieldComboBoxRow( tempRow );
                         }
                         ABBBABAB7817 = BABABBBA4688;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAABBBAB7137 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAABBBAB7137 = null;
                         break;
                     }
                     // Table with alphaordertype.
@@ -1319,391 +1319,391 @@ namespace ZalveRo
                     {
                         // The lookup is rebuilt only when the slot is null. The slot is cleared
                         // again after the event.
-                        if ( BBBAABBA536.AAABBBAA7138 == null )
+                        if ( theSendInstruction.AAABBBAA7138 == null )
                         {
                             BABABBBA4688 = 0;
-                            BBBAABBA536.AAABBBAA7138 = new LookupDataSet.tForFieldComboBoxDataTable();							
+                            theSendInstruction.AAABBBAA7138 = new LookupDataSet.tForFieldComboBoxDataTable();							
                             string[] theEnumList = System.Enum.GetNames( typeof( AlphaOrderType ) );
                             for ( int i = 0 ; i < theEnumList.Length ; i++ )
                             {
                                 string theString = theEnumList[i];
                                 BABABBBA4688 ++;
-                                LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABBBAA7138.NewtForFieldComboBoxRow( );
+                                LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AAABBBAA7138.NewtForFieldComboBoxRow( );
                                 tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( AlphaOrderType ), theString ) );
                                 tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-                                BBBAABBA536.AAABBBAA7138.AddtForFieldComboBoxRow( tempRow );
+                                theSendInstruction.AAABBBAA7138.AddtForFieldComboBoxRow( tempRow );
                             }
                             ABBBABAB7817 = BABABBBA4688;
                         }
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAABBBAA7138 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAABBBAA7138 = null;
                         break;
                     }
                     // Table with hangingindenttype.
                     case FillTableType.HangingIndentTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AAABBABA7140 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        theSendInstruction.AAABBABA7140 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( HangingIndentType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABBABA7140.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AAABBABA7140.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( HangingIndentType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-                            BBBAABBA536.AAABBABA7140.AddtForFieldComboBoxRow( tempRow );
+                            theSendInstruction.AAABBABA7140.AddtForFieldComboBoxRow( tempRow );
                         }
                         ABBBABAB7817 = BABABBBA4688;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAABBABA7140 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAABBABA7140 = null;
                         break;
                     }
                     // Table with bibliographysortorder.
                     case FillTableType.BibliographySortOrderTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AAABBABB7139 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        theSendInstruction.AAABBABB7139 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( BibliographySortOrderType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABBABB7139.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AAABBABB7139.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( BibliographySortOrderType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-                            BBBAABBA536.AAABBABB7139.AddtForFieldComboBoxRow( tempRow );
+                            theSendInstruction.AAABBABB7139.AddtForFieldComboBoxRow( tempRow );
                         }
                         ABBBABAB7817 = BABABBBA4688;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAABBABB7139 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAABBABB7139 = null;
                         break;
                     }
                     // Table with globalsortorderType.
                     case FillTableType.GlobalSortOrderTypeLookup:
                     {
-                        if ( BBBAABBA536.AAABBAAB7141 == null )
+                        if ( theSendInstruction.AAABBAAB7141 == null )
                         {
 							BABABBBA4688 = 0;
-							BBBAABBA536.AAABBAAB7141 = new LookupDataSet.tForFieldComboBoxDataTable();
+							theSendInstruction.AAABBAAB7141 = new LookupDataSet.tForFieldComboBoxDataTable();
 							string[] theEnumList = System.Enum.GetNames( typeof( GlobalSortOrderType ) );
 							for ( int i = 0 ; i < theEnumList.Length ; i++ )
 							{
 								string theString = theEnumList[i];
 								BABABBBA4688 ++;
-								LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABBAAB7141.NewtForFieldComboBoxRow( );
+								LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AAABBAAB7141.NewtForFieldComboBoxRow( );
 								tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( GlobalSortOrderType ), theString ) );
 								tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-								BBBAABBA536.AAABBAAB7141.AddtForFieldComboBoxRow( tempRow );
+								theSendInstruction.AAABBAAB7141.AddtForFieldComboBoxRow( tempRow );
 							}
 							ABBBABAB7817 = BABABBBA4688;
 						}
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAABBAAB7141 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAABBAAB7141 = null;
                         break;
                     }
                     // Table with journalnameorder.
                     case FillTableType.JournalNameFormatTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AAABBAAA7142 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        theSendInstruction.AAABBAAA7142 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( BAABABAB3433 ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABBAAA7142.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AAABBAAA7142.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( BAABABAB3433 ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-                            BBBAABBA536.AAABBAAA7142.AddtForFieldComboBoxRow( tempRow );
+                            theSendInstruction.AAABBAAA7142.AddtForFieldComboBoxRow( tempRow );
                         }
                         ABBBABAB7817 = BABABBBA4688;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAABBAAA7142 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAABBAAA7142 = null;
                         break;
                     }
                     // Table with pagenumberformat.
                     case FillTableType.PageNumberFormatTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AAABABBB7143 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        theSendInstruction.AAABABBB7143 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( BAABABBA3432 ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABABBB7143.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AAABABBB7143.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( BAABABBA3432 ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-                            BBBAABBA536.AAABABBB7143.AddtForFieldComboBoxRow( tempRow );
+                            theSendInstruction.AAABABBB7143.AddtForFieldComboBoxRow( tempRow );
                         }
                         ABBBABAB7817 = BABABBBA4688;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAABABBB7143 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAABABBB7143 = null;
                         break;
                     }
                     // Table with anonymousformat.
                     case FillTableType.AnonymousFormatTypeLookup:
                     {
                         BABABBBA4688 = 0;
-                        BBBAABBA536.AAABABBA7144 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        theSendInstruction.AAABABBA7144 = new LookupDataSet.tForFieldComboBoxDataTable();
                         string[] theEnumList = System.Enum.GetNames( typeof( AnonymousFormatType ) );
                         for ( int i = 0 ; i < theEnumList.Length ; i++ )
                         {
                             string theString = theEnumList[i];
                             BABABBBA4688 ++;
-                            LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABABBA7144.NewtForFieldComboBoxRow( );
+                            LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AAABABBA7144.NewtForFieldComboBoxRow( );
                             tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( AnonymousFormatType ), theString ) );
                             tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-                            BBBAABBA536.AAABABBA7144.AddtForFieldComboBoxRow( tempRow );
+                            theSendInstruction.AAABABBA7144.AddtForFieldComboBoxRow( tempRow );
                         }
                         ABBBABAB7817 = BABABBBA4688;
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAABABBA7144 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAABABBA7144 = null;
                         break;
                     }
                     // Table with information about which bibliographyStyle to use.
                     case FillTableType.BibliographyStyleLookup:
                     {
-                        BBBAABBA536.AAABABAB7145 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spBibliographyStyleLookup , BBBAABBA536.AAABABAB7145 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAABABAB7145 = null;
+                        theSendInstruction.AAABABAB7145 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spBibliographyStyleLookup , theSendInstruction.AAABABAB7145 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAABABAB7145 = null;
                         break;
                     }
                     // Table with information about which citationstyle to use.
                     case FillTableType.CitationStyleLookup:
                     {
-                        BBBAABBA536.AAABABAA7146 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spCitationStyleLookup , BBBAABBA536.AAABABAA7146 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAABABAA7146 = null;
+                        theSendInstruction.AAABABAA7146 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spCitationStyleLookup , theSendInstruction.AAABABAA7146 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAABABAA7146 = null;
                         break;
                     }
                     // Table with information about which footnotestyle to use.
                     case FillTableType.FootnoteStyleLookup:
                     {
-                        BBBAABBA536.AAABAABB7147 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spFootnoteStyleLookup , BBBAABBA536.AAABAABB7147 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAABAABB7147 = null;
+                        theSendInstruction.AAABAABB7147 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spFootnoteStyleLookup , theSendInstruction.AAABAABB7147 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAABAABB7147 = null;
                         break;
                     }
                     // Table with information about which figureandtablestyle to use.
                     case FillTableType.FigureAndTableStyleLookup:
                     {
-                        BBBAABBA536.AAABAABA7148 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spFigureAndTableStyleLookup , BBBAABBA536.AAABAABA7148 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAABAABA7148 = null;
+                        theSendInstruction.AAABAABA7148 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spFigureAndTableStyleLookup , theSendInstruction.AAABAABA7148 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAABAABA7148 = null;
                         break;
                     }
                     // Table with useattributetype.
                     case FillTableType.UseAttributeTypeLookup:
                     {
-                        if ( BBBAABBA536.AAABAAAB7149 == null )
+                        if ( theSendInstruction.AAABAAAB7149 == null )
                         {
 							BABABBBA4688 = 0;
-							BBBAABBA536.AAABAAAB7149 = new LookupDataSet.tForFieldComboBoxDataTable();
+							theSendInstruction.AAABAAAB7149 = new LookupDataSet.tForFieldComboBoxDataTable();
 							string[] theEnumList = System.Enum.GetNames( typeof( UseAttributeType ) );
 							for ( int i = 0 ; i < theEnumList.Length ; i++ )
 							{
 								string theString = theEnumList[i];
 								BABABBBA4688 ++;
-								LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABAAAB7149.NewtForFieldComboBoxRow( );
+								LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AAABAAAB7149.NewtForFieldComboBoxRow( );
 								tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( UseAttributeType ), theString ) );
 								tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-								BBBAABBA536.AAABAAAB7149.AddtForFieldComboBoxRow( tempRow );
+								theSendInstruction.AAABAAAB7149.AddtForFieldComboBoxRow( tempRow );
 							}
 							ABBBABAB7817 = BABABBBA4688;
 						}
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAABAAAB7149 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAABAAAB7149 = null;
                         break;
                     }
                     // Table with relationattributetype.
                     case FillTableType.RelationAttributeTypeLookup:
                     {
-                        if ( BBBAABBA536.AAABAAAA7150 == null )
+                        if ( theSendInstruction.AAABAAAA7150 == null )
                         {
 							BABABBBA4688 = 0;
-							BBBAABBA536.AAABAAAA7150 = new LookupDataSet.tForFieldComboBoxDataTable();
+							theSendInstruction.AAABAAAA7150 = new LookupDataSet.tForFieldComboBoxDataTable();
 							string[] theEnumList = System.Enum.GetNames( typeof( RelationAttributeType ) );
 							for ( int i = 0 ; i < theEnumList.Length ; i++ )
 							{
 								string theString = theEnumList[i];
 								BABABBBA4688 ++;
-								LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAABAAAA7150.NewtForFieldComboBoxRow( );
+								LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AAABAAAA7150.NewtForFieldComboBoxRow( );
 								tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( RelationAttributeType ), theString ) );
 								tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-								BBBAABBA536.AAABAAAA7150.AddtForFieldComboBoxRow( tempRow );
+								theSendInstruction.AAABAAAA7150.AddtForFieldComboBoxRow( tempRow );
 							}
 							ABBBABAB7817 = BABABBBA4688;
 						}
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAABAAAA7150 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAABAAAA7150 = null;
                         break;
                     }
                     // Table with positionattributetype.
                     case FillTableType.PositionAttributeTypeLookup:
                     {
-                        if ( BBBAABBA536.AAAABBBB7151 == null )
+                        if ( theSendInstruction.AAAABBBB7151 == null )
                         {
 							BABABBBA4688 = 0;
-							BBBAABBA536.AAAABBBB7151 = new LookupDataSet.tForFieldComboBoxDataTable();
+							theSendInstruction.AAAABBBB7151 = new LookupDataSet.tForFieldComboBoxDataTable();
 							string[] theEnumList = System.Enum.GetNames( typeof( PositionAttributeType ) );
 							for ( int i = 0 ; i < theEnumList.Length ; i++ )
 							{
 								string theString = theEnumList[i];
 								BABABBBA4688 ++;
-								LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAAABBBB7151.NewtForFieldComboBoxRow( );
+								LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AAAABBBB7151.NewtForFieldComboBoxRow( );
 								tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( PositionAttributeType ), theString ) );
 								tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-								BBBAABBA536.AAAABBBB7151.AddtForFieldComboBoxRow( tempRow );
+								theSendInstruction.AAAABBBB7151.AddtForFieldComboBoxRow( tempRow );
 							}
 							ABBBABAB7817 = BABABBBA4688;
 						}
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAAABBBB7151 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAAABBBB7151 = null;
                         break;
                     }
                     // Table with structureattributetype.
                     case FillTableType.StructureAttributeTypeLookup:
                     {
-                        if ( BBBAABBA536.AAAABBBA7152 == null )
+                        if ( theSendInstruction.AAAABBBA7152 == null )
                         {
 							BABABBBA4688 = 0;
-							BBBAABBA536.AAAABBBA7152 = new LookupDataSet.tForFieldComboBoxDataTable();
+							theSendInstruction.AAAABBBA7152 = new LookupDataSet.tForFieldComboBoxDataTable();
 							string[] theEnumList = System.Enum.GetNames( typeof( StructureAttributeType ) );
 							for ( int i = 0 ; i < theEnumList.Length ; i++ )
 							{
 								string theString = theEnumList[i];
 								BABABBBA4688 ++;
-								LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAAABBBA7152.NewtForFieldComboBoxRow( );
+								LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AAAABBBA7152.NewtForFieldComboBoxRow( );
 								tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( StructureAttributeType ), theString ) );
 								tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-								BBBAABBA536.AAAABBBA7152.AddtForFieldComboBoxRow( tempRow );
+								theSendInstruction.AAAABBBA7152.AddtForFieldComboBoxRow( tempRow );
 							}
 							ABBBABAB7817 = BABABBBA4688;
 						}
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAAABBBA7152 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAAABBBA7152 = null;
                         break;
                     }
                     // Table with truncationattributetype.
                     case FillTableType.TruncationAttributeTypeLookup:
                     {
-                        if ( BBBAABBA536.AAAABBAB7153 == null )
+                        if ( theSendInstruction.AAAABBAB7153 == null )
                         {
 							BABABBBA4688 = 0;
-							BBBAABBA536.AAAABBAB7153 = new LookupDataSet.tForFieldComboBoxDataTable();
+							theSendInstruction.AAAABBAB7153 = new LookupDataSet.tForFieldComboBoxDataTable();
 							string[] theEnumList = System.Enum.GetNames( typeof( TruncationAttributeType ) );
 							for ( int i = 0 ; i < theEnumList.Length ; i++ )
 							{
 								string theString = theEnumList[i];
 								BABABBBA4688 ++;
-								LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAAABBAB7153.NewtForFieldComboBoxRow( );
+								LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AAAABBAB7153.NewtForFieldComboBoxRow( );
 								tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( TruncationAttributeType ), theString ) );
 								tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-								BBBAABBA536.AAAABBAB7153.AddtForFieldComboBoxRow( tempRow );
+								theSendInstruction.AAAABBAB7153.AddtForFieldComboBoxRow( tempRow );
 							}
 							ABBBABAB7817 = BABABBBA4688;
 						}
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAAABBAB7153 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAAABBAB7153 = null;
                         break;
                     }
                     // Table with completenessattributetype.
                     case FillTableType.CompletenessAttributeTypeLookup:
                     {
-                        if ( BBBAABBA536.AAAABBAA7154 == null )
+                        if ( theSendInstruction.AAAABBAA7154 == null )
                         {
 							BABABBBA4688 = 0;
-							BBBAABBA536.AAAABBAA7154 = new LookupDataSet.tForFieldComboBoxDataTable();
+							theSendInstruction.AAAABBAA7154 = new LookupDataSet.tForFieldComboBoxDataTable();
 							string[] theEnumList = System.Enum.GetNames( typeof( CompletenessAttributeType ) );
 							for ( int i = 0 ; i < theEnumList.Length ; i++ )
 							{
 								string theString = theEnumList[i];
 								BABABBBA4688 ++;
-								LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAAABBAA7154.NewtForFieldComboBoxRow( );
+								LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AAAABBAA7154.NewtForFieldComboBoxRow( );
 								tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( CompletenessAttributeType ), theString ) );
 								tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-								BBBAABBA536.AAAABBAA7154.AddtForFieldComboBoxRow( tempRow );
+								theSendInstruction.AAAABBAA7154.AddtForFieldComboBoxRow( tempRow );
 							}
 							ABBBABAB7817 = BABABBBA4688;
 						}
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAAABBAA7154 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAAABBAA7154 = null;
                         break;
                     }
                     // Table with information about which host to use.
                     case FillTableType.HostLookup:
                     {
-                        BBBAABBA536.AAAABABB7155 = new LookupDataSet.tForFieldComboBoxDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spHostLookup , BBBAABBA536.AAAABABB7155 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAAABABB7155 = null;
+                        theSendInstruction.AAAABABB7155 = new LookupDataSet.tForFieldComboBoxDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spHostLookup , theSendInstruction.AAAABABB7155 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAAABABB7155 = null;
                         break;
                     }
                     // Table with diagramtype.
                     case FillTableType.DiagramTypeLookup:
                     {
-                        if ( BBBAABBA536.AAAABABA7156 == null )
+                        if ( theSendInstruction.AAAABABA7156 == null )
                         {
 							BABABBBA4688 = 0;
-							BBBAABBA536.AAAABABA7156 = new LookupDataSet.tForFieldComboBoxDataTable();
+							theSendInstruction.AAAABABA7156 = new LookupDataSet.tForFieldComboBoxDataTable();
 							string[] theEnumList = System.Enum.GetNames( typeof( DiagramPaperType ) );
 							for ( int i = 0 ; i < theEnumList.Length ; i++ )
 							{
 								string theString = theEnumList[i];
 								BABABBBA4688 ++;
-								LookupDataSet.ABABAABA4268 tempRow = BBBAABBA536.AAAABABA7156.NewtForFieldComboBoxRow( );
+								LookupDataSet.ABABAABA4268 tempRow = theSendInstruction.AAAABABA7156.NewtForFieldComboBoxRow( );
 								tempRow.ABABAAAA4270 = Convert.ToInt32( Enum.Parse( typeof( DiagramPaperType ), theString ) );
 								tempRow.BBAABBBA304 = theString.Replace( "_" , " " );
-								BBBAABBA536.AAAABABA7156.AddtForFieldComboBoxRow( tempRow );
+								theSendInstruction.AAAABABA7156.AddtForFieldComboBoxRow( tempRow );
 							}
 							ABBBABAB7817 = BABABBBA4688;
 						}
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAAABABA7156 = null;
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAAABABA7156 = null;
                         break;
                     }
                     // Table with stereotypedefaults.
                     case FillTableType.StereotypeDefaultsTable:
                     {
-                        BBBAABBA536.ABBBABBA7048 = new vStereotypeDefaultsDataSet.vStereotypeDefaultsDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spStereotypeDefaultsTable , BBBAABBA536.ABBBABBA7048 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.ABBBABBA7048 = null;
+                        theSendInstruction.ABBBABBA7048 = new vStereotypeDefaultsDataSet.vStereotypeDefaultsDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spStereotypeDefaultsTable , theSendInstruction.ABBBABBA7048 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.ABBBABBA7048 = null;
                         break;
                     }
                     // Table with information about diagram header and footer.
                     case FillTableType.DiagramHeaderTable:
                     {
-                        BBBAABBA536.AAAABAAB7157 = new DriverDataSet.tDiagramHeaderDataTable();
+                        theSendInstruction.AAAABAAB7157 = new DriverDataSet.tDiagramHeaderDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDiagramHeaderTable , BBBAABBA536.AAAABAAB7157 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAAABAAB7157 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDiagramHeaderTable , theSendInstruction.AAAABAAB7157 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAAABAAB7157 = null;
                         break;
                     }
                     // Table with information about diagramitems.
                     case FillTableType.DiagramItemForWordTable:
                     {
-                        BBBAABBA536.AAAABAAA7158 = new DriverDataSet.tDiagramItemForWordDataTable();
+                        theSendInstruction.AAAABAAA7158 = new DriverDataSet.tDiagramItemForWordDataTable();
                         ABAAAABB8123( "inItemID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDiagramItemForWordTable , BBBAABBA536.AAAABAAA7158 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAAABAAA7158 = null;
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spDiagramItemForWordTable , theSendInstruction.AAAABAAA7158 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAAABAAA7158 = null;
                         break;
                     }
                     // Table with information about imagethumbnails.
                     case FillTableType.ImageThumbnailLookup:
                     {
-                        BBBAABBA536.AAAAABBB7159 = new BABABBBB7247.vImageThumnailDataTable();
-                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImageThumbnails , BBBAABBA536.AAAAABBB7159 );
-                        OnSendTableSet( this , BBBAABBA536 ,  new System.EventArgs( ) );
-                        BBBAABBA536.AAAAABBB7159 = null;
+                        theSendInstruction.AAAAABBB7159 = new BABABBBB7247.vImageThumnailDataTable();
+                        ABBBABAB7817 = AABBBABB8131( StoredProcedureType.spImageThumbnails , theSendInstruction.AAAAABBB7159 );
+                        OnSendTableSet( this , theSendInstruction ,  new System.EventArgs( ) );
+                        theSendInstruction.AAAAABBB7159 = null;
                         break;
                     }
                     // Fill types not listed here do nothing and raise no event.

@@ -223,7 +223,7 @@ namespace ZalveRo
             this.ResumeLayout(false);
 
             // This panel identifies itself to the rest of the program as a sourcing consumer.
-            BBBAABBA536.BAAABABA7028 = theConsumerType;
+            theSendInstruction.BAAABABA7028 = theConsumerType;
         }
 
         /// <summary>

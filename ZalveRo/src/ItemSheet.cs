@@ -401,7 +401,7 @@ namespace ZalveRo
 
             // The sheet's own fill instruction is addressed to this viewer, so results routed back
             // through BABBABAB585 land in BBBAABAB537.
-            BBBAABBA536.BAAABABA7028 = ConsumerType.DiagramViewer;
+            theSendInstruction.BAAABABA7028 = ConsumerType.DiagramViewer;
             SetTableName("tItem");
 
             theAttributeFieldSet = new AABBBAAB6853(theResources, theResourceCulture, theDatabaseImageLocation);

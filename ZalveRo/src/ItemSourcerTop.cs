@@ -65,7 +65,7 @@ namespace ZalveRo
 
 			// Tags table requests from this panel so replies can be routed back to the item
 			// sourcer.
-			BBBAABBA536.BAAABABA7028 = ConsumerType.ItemSourcer;
+			theSendInstruction.BAAABABA7028 = ConsumerType.ItemSourcer;
 		}
 
 		/// <summary>

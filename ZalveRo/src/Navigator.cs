@@ -316,7 +316,7 @@ namespace ZalveRo
 			this.Resize += new System.EventHandler(this.Navigator_Resize);
 
 			// consumerType
-			BBBAABBA536.BAAABABA7028 = ConsumerType.AAABBABB4579;
+			theSendInstruction.BAAABABA7028 = ConsumerType.AAABBABB4579;
 
 			AABBABBA456.SetToolTip(this, theResources.GetString("NavigatorTooltip", theResourceCulture));
 
@@ -1141,9 +1141,9 @@ namespace ZalveRo
 		}
 		public void BBABBBAA4386()
 		{
-			BBBAABBA536.BAAABAAA7030 = 100;
-			BBBAABBA536.BAAAAABA7036 = BBBAABAB537.BAAAAABA7036;
-			OnUpdateTable(this, BBBAABBA536, new System.EventArgs());
+			theSendInstruction.BAAABAAA7030 = 100;
+			theSendInstruction.BAAAAABA7036 = BBBAABAB537.BAAAAABA7036;
+			OnUpdateTable(this, theSendInstruction, new System.EventArgs());
 		}
 		private void AddToHistory(vBrowserDataSet.AABBAABA1996 r)
 		{
@@ -1195,8 +1195,8 @@ namespace ZalveRo
 
 				if (theShowMoveTable == true)
 				{
-					BBBAABBA536.BAAABAAA7030 = 100;
-					OnUpdateTable(this, BBBAABBA536, new System.EventArgs());
+					theSendInstruction.BAAABAAA7030 = 100;
+					OnUpdateTable(this, theSendInstruction, new System.EventArgs());
 				}
 
 				// The position is raised last, so a new row sits at the last unflagged position

@@ -46,7 +46,7 @@ namespace ZalveRo {
 			this.Name = "ReferenceSourcer";
 			this.Size = new System.Drawing.Size(520, 424);
 			this.ResumeLayout(false);
-			BBBAABBA536.BAAABABA7028 = thisConsumerType;
+			theSendInstruction.BAAABABA7028 = thisConsumerType;
 		}
 
 		private void InitializeComponent() {			

@@ -96,26 +96,26 @@ namespace ZalveRo
 			theDriver.StoreItemMapping(inItemIDofDiagram, inItemTypeIDfor, inItemIDofDiagram);
 		}
 
-		private void theSenderControls_TangoBubbleInstruction(object sender, ABBBBABB7555 BBBAABBA536, EventArgs e)
+		private void theSenderControls_TangoBubbleInstruction(object sender, ABBBBABB7555 theSendInstruction, EventArgs e)
 		{
 			// Database type, connection string and evaluation flag are read from the base class at
 			// each instruction, so changes take effect on the next request.
 			theDriver.SetDatabaseInformation(theDatabaseType, theConnectionString, theEvaluation);
 
-			switch (BBBAABBA536.TangoExcelInstructionType)
+			switch (theSendInstruction.TangoExcelInstructionType)
 			{
 				// Each case makes a single driver call; this handler raises no progress or status
 				// messages itself.
 				case TangoMicrosoftExcelInstructionType.MatrixCreation:
-					theDriver.CreateMatrix(BBBAABBA536);
+					theDriver.CreateMatrix(theSendInstruction);
 					break;
 
 				case TangoMicrosoftExcelInstructionType.SendFlipper:
-					theDriver.SendFlipperToSpreadsheet(BBBAABBA536);
+					theDriver.SendFlipperToSpreadsheet(theSendInstruction);
 					break;
 
 				case TangoMicrosoftExcelInstructionType.SendDiagram:
-					theDriver.SendDiagram(BBBAABBA536);
+					theDriver.SendDiagram(theSendInstruction);
 					break;
 
 				// NotSet shows a message box and sends nothing; unknown values fall through

@@ -112,14 +112,14 @@ namespace ZalveRo
 			theSenderControls.SetCurrentValue(theTreeNode.Tag.GetHashCode());
 		}
 
-		private void theSenderControls_TangoBubbleInstruction(object sender, ABBBBABB7555 BBBAABBA536, EventArgs e)
+		private void theSenderControls_TangoBubbleInstruction(object sender, ABBBBABB7555 theSendInstruction, EventArgs e)
 		{
-			switch (BBBAABBA536.TangoWebInstructionType)
+			switch (theSendInstruction.TangoWebInstructionType)
 			{
 				// PreviewWeb is accepted but does nothing; any other instruction type, including
 				// NotSet, is ignored silently.
 				case TangoWebInstructionType.ExtractToWeb:
-					theDriver.SendTablesDriverForWeb(BBBAABBA536);
+					theDriver.SendTablesDriverForWeb(theSendInstruction);
 					break;
 
 				case TangoWebInstructionType.PreviewWeb:

@@ -89,19 +89,19 @@ namespace ZalveRo
 			theSenderControls.theExtractDiagramToMSWordButton_Click(this, new EventArgs());
 		}
 
-		private void theSenderControls_TangoBubbleInstruction(object sender, ABBBBABB7555 BBBAABBA536, EventArgs e)
+		private void theSenderControls_TangoBubbleInstruction(object sender, ABBBBABB7555 theSendInstruction, EventArgs e)
 		{
 			// Set again on every instruction so that database settings changed on the base class
 			// since the last call reach the driver.
 			theDriver.SetDatabaseInformation(theDatabaseType, theConnectionString, theEvaluation);
 
-			switch (BBBAABBA536.TangoWordInstructionType)
+			switch (theSendInstruction.TangoWordInstructionType)
 			{
 				case TangoMicrosoftWordInstructionType.Start:
 					// Each step reports once before the driver call and once after it; both
 					// reports pass 0, 0, with 1 on the first report and 0 on the second.
 					OnSendStatusAndProgress(this, "Starting Document...", 0, 0, 1, new EventArgs());
-					theDriver.BBBABABA5652(BBBAABBA536);
+					theDriver.BBBABABA5652(theSendInstruction);
 					// The count is reset after StartDocument returns, so an exception there leaves
 					// the previous count in place.
 					NumberOfDiagramsSent = 0;
@@ -110,7 +110,7 @@ namespace ZalveRo
 
 				case TangoMicrosoftWordInstructionType.SendDiagram:
 					OnSendStatusAndProgress(this, "Sending Diagram to Word Document...", 0, 0, 1, new EventArgs());
-					theDriver.CreatePowerPointData(BBBAABBA536);
+					theDriver.CreatePowerPointData(theSendInstruction);
 					// Counts successful sends only; for example, three sends after a Start report
 					// [1], [2] and [3].
 					NumberOfDiagramsSent++;
@@ -119,14 +119,14 @@ namespace ZalveRo
 
 				case TangoMicrosoftWordInstructionType.Finish:
 					OnSendStatusAndProgress(this, "Finishing Document...", 0, 0, 1, new EventArgs());
-					theDriver.BBBABAAB5653(BBBAABBA536);
+					theDriver.BBBABAAB5653(theSendInstruction);
 					// The save instruction is raised after FinishDocument, so it sees the finished
 					// document settings.
 					if (SaveSend)
 					{
-						OnSaveSendInstruction(this, BBBAABBA536, new EventArgs());
+						OnSaveSendInstruction(this, theSendInstruction, new EventArgs());
 					}
-					OnSendStatusAndProgress(this, "Word Document Finalised. " + BBBAABBA536.ABAAAABB7611, 0, 0, 0, new EventArgs());
+					OnSendStatusAndProgress(this, "Word Document Finalised. " + theSendInstruction.ABAAAABB7611, 0, 0, 0, new EventArgs());
 					break;
 
 				case TangoMicrosoftWordInstructionType.NotSet:

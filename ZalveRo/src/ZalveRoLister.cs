@@ -330,7 +330,7 @@ namespace ZalveRo
       theResultsGroupBox.ResumeLayout(false);
       ResumeLayout(false);
       // Marks requests from this panel so replies can be routed back to it.
-      BBBAABBA536.BAAABABA7028 = ConsumerType.ZalveRoLister;
+      theSendInstruction.BAAABABA7028 = ConsumerType.ZalveRoLister;
     }//public BBBABABB5907(ResourceManager inResourceManager, CultureInfo inCultureInfo)
     protected override void Dispose(bool disposing)
     {

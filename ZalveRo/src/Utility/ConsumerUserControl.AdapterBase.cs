@@ -46,7 +46,7 @@ namespace ZalveRo.Utility
         /// </summary>
         protected DatabaseType BBAABAAA566 = DatabaseType.Unknown;
         protected string ConnectionName = "NOTSET";
-        protected BAAABABB7027 BBBAABBA536 = new BAAABABB7027();
+        protected BAAABABB7027 theSendInstruction = new BAAABABB7027();
         /// <summary>
         /// Supplies the column rows, through GetTableFieldsDataTable, that every builder reads for
         /// the table's schema.

@@ -33,7 +33,7 @@ namespace ZalveRo.Utility
 		/// Two instruction objects per control, each created with the control, so a screen can
 		/// prepare two table requests without allocating new ones.
 		/// </summary>
-		protected BAAABABB7027 BBBAABBA536 = new BAAABABB7027();
+		protected BAAABABB7027 theSendInstruction = new BAAABABB7027();
 		protected BAAABABB7027 BBBAABAB537 = new BAAABABB7027();
 		#endregion sendTableInstructions
 

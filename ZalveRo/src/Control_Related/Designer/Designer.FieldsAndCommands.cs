@@ -393,7 +393,7 @@ namespace ZalveRo.Control_Related.Designer
         /// <summary>
         /// The instruction that sends changed tables to the host.
         /// </summary>
-        private DesignerTables theUpdateParameters { get { return new DesignerTables(BBBAABBA536); } }
+        private DesignerTables theUpdateParameters { get { return new DesignerTables(theSendInstruction); } }
         #endregion
 
 

@@ -43,11 +43,11 @@ namespace ZalveRo.Control_Related.Designer
             OnBubbleMessage(this, "[" + inMessage.Trim() + "] Adding Item with ItemID of " + inItemID.ToString().Trim() + "... Please wait ...", new System.EventArgs());
             //
             #region Create A New Diagram Item Row
-            if (BBBAABBA536.theDiagramItemTable == null)
+            if (theSendInstruction.theDiagramItemTable == null)
             {
-                BBBAABBA536.theDiagramItemTable = new tDiagramItemDataSet.tDiagramItemDataTable();
+                theSendInstruction.theDiagramItemTable = new tDiagramItemDataSet.tDiagramItemDataTable();
             }
-            theDiagramItemRow = BBBAABBA536.theDiagramItemTable.NewtDiagramItemRow();
+            theDiagramItemRow = theSendInstruction.theDiagramItemTable.NewtDiagramItemRow();
             if (ABBBAABA2700 != 0)
             {
                 OnIndicateAction(this, CommandType.AAABABBB3303, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
@@ -278,10 +278,10 @@ namespace ZalveRo.Control_Related.Designer
             AABBBABA3012();
             //
             theDiagramItemRow.ItemIDofDiagram = inItemIDofDiagram;
-            BBBAABBA536.theDiagramItemTable.AddtDiagramItemRow(theDiagramItemRow);
+            theSendInstruction.theDiagramItemTable.AddtDiagramItemRow(theDiagramItemRow);
             //
-            BBBAABBA536.BAAABAAA7030 = 300;
-            OnUpdateTable(this, BBBAABBA536, new System.EventArgs());
+            theSendInstruction.BAAABAAA7030 = 300;
+            OnUpdateTable(this, theSendInstruction, new System.EventArgs());
             // For Access and Oracle, the added row is replaced by the row with the highest
             // DiagramItemID after the update, so later steps work on the stored row and its ID.
             // Other database types go through AABBAABA3276 instead.
@@ -352,11 +352,11 @@ namespace ZalveRo.Control_Related.Designer
             }
             #endregion Fast Attribute, Operation, And State Event Add
             AAAABABB3315(theDiagramItemRow);
-            BBBAABBA536.BAAABAAA7030 = 300;
-            OnUpdateTable(this, BBBAABBA536, new System.EventArgs());
+            theSendInstruction.BAAABAAA7030 = 300;
+            OnUpdateTable(this, theSendInstruction, new System.EventArgs());
             // Both datasets share one table from here on. Later reads through BBBAABAB537 see the
             // added row.
-            BBBAABAB537.theDiagramItemTable = BBBAABBA536.theDiagramItemTable;
+            BBBAABAB537.theDiagramItemTable = theSendInstruction.theDiagramItemTable;
             BABAABAA3162++;
             EndLinkPlacement();
             BABAABBB3159 = theDiagramItemRow.DiagramItemID;
