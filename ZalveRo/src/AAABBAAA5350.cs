@@ -581,13 +581,13 @@ namespace ZalveRo
             switch (inSendTableInstruction.BAAABAAB7029)
             {
                 case FillTableType.HostTable:
-                    BBBAABAB537.AABBBABA7108 = inSendTableInstruction.AABBBABA7108;
+                    theTables.AABBBABA7108 = inSendTableInstruction.AABBBABA7108;
                     break;
                 case FillTableType.HostLookup:
-                    BBBAABAB537.AAAABABB7155 = inSendTableInstruction.AAAABABB7155;
+                    theTables.AAAABABB7155 = inSendTableInstruction.AAAABABB7155;
                     break;
                 case FillTableType.RecordSyntaxLookup:
-                    BBBAABAB537.AABAABBB7127 = inSendTableInstruction.AABAABBB7127;
+                    theTables.AABAABBB7127 = inSendTableInstruction.AABAABBB7127;
                     break;
                 default:
                     break;
@@ -605,13 +605,13 @@ namespace ZalveRo
             // Each table is read right after its OnFillTable call, so the filled table must be
             // delivered through BABBABAB585 before the call returns.
             OnFillTable(this, theConsumerType, FillTableType.RecordSyntaxLookup, AABBABAB457, new EventArgs());
-            Field_ConnectionRecordSyntax.BAABABAA7530(false, BBBAABAB537.AABAABBB7127);
+            Field_ConnectionRecordSyntax.BAABABAA7530(false, theTables.AABAABBB7127);
             OnFillTable(this, theConsumerType, FillTableType.HostLookup, AABBABAB457, new EventArgs());
-            Field_HostSelector.BAABABAA7530(false, BBBAABAB537.AAAABABB7155);
+            Field_HostSelector.BAABABAA7530(false, theTables.AAAABABB7155);
             Field_HostSelector.Visible = true; Field_HostSelector.Enabled = true;
             // Only the first host row is selected, because the loop breaks after one pass. An
             // empty lookup table leaves nothing selected.
-            foreach (LookupDataSet.ABABAABA4268 hostLookupRow in BBBAABAB537.AAAABABB7155)
+            foreach (LookupDataSet.ABABAABA4268 hostLookupRow in theTables.AAAABABB7155)
             {
                 Field_HostSelector.ABBBABBB1927(hostLookupRow.ABABAAAA4270, true);
                 break;
@@ -844,7 +844,7 @@ namespace ZalveRo
             OnFillTable(this, theConsumerType, FillTableType.HostTable, AABBABAB457, new EventArgs());
             // If several rows come back, the fields and theHostRow end up with the last row. If no
             // row comes back, the earlier host and field values are left unchanged.
-            foreach (tHostDataSet.BBAAABBA8248 hostRow in BBBAABAB537.AABBBABA7108)
+            foreach (tHostDataSet.BBAAABBA8248 hostRow in theTables.AABBBABA7108)
             {
                 theHostRow = hostRow;
                 Field_ConnectionServerAddress.ABBBABBB1927(hostRow.BBAAAABB8251, false);

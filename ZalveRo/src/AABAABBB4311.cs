@@ -312,7 +312,7 @@ namespace ZalveRo
             switch (inSendTableInstruction.BAAABAAB7029)
             {
                 case FillTableType.DocumentTable:
-                    BBBAABAB537.ABABBABA7076 = inSendTableInstruction.ABABBABA7076;
+                    theTables.ABABBABA7076 = inSendTableInstruction.ABABBABA7076;
                     break;
             }
         }
@@ -349,7 +349,7 @@ namespace ZalveRo
 
             // An empty result means the item has no document row yet. The panel asks for one to be
             // created, then fills the table again with the same parameter.
-            if (BBBAABAB537.ABABBABA7076.Count == 0)
+            if (theTables.ABABBABA7076.Count == 0)
             {
                 // We want to call the offline data processor to add items and parents
                 OnIndicateAction(this, CommandType.CreateExtraRecord, ItemTypeIDfor.Document, 0, recordId, 0, 0, 0, "", null, new EventArgs());
@@ -365,7 +365,7 @@ namespace ZalveRo
 
             // Every returned row overwrites the same fields. If more than one row comes back, the
             // last row is what stays on screen.
-            foreach (tDocumentDataSet.BABBBBBB1855 tempDocumentRow in BBBAABAB537.ABABBABA7076)
+            foreach (tDocumentDataSet.BABBBBBB1855 tempDocumentRow in theTables.ABABBABA7076)
             {
                 Field_FileDirectory.ABBBABBB1927(tempDocumentRow.BABBABBB1863, false);
                 Field_FileExtension.ABBBABBB1927(tempDocumentRow.BABBABAB1865, false);

@@ -56,9 +56,9 @@ namespace ZalveRo
             switch (inSendTableInstruction.BAAABAAB7029)
             {
                 case FillTableType.GroupTable:
-                    // Hands the returned group rows to BBBAABAB537 so the adjacent panel that
+                    // Hands the returned group rows to theTables so the adjacent panel that
                     // reads them sees the new data.
-                    BBBAABAB537.ABABABBB7079 = inSendTableInstruction.ABABABBB7079;
+                    theTables.ABABABBB7079 = inSendTableInstruction.ABABABBB7079;
                     break;
             }
         }

@@ -372,28 +372,28 @@ namespace ZalveRo
             switch (inSendTableInstruction.BAAABAAB7029)
             {
                 case FillTableType.OutputStyleSetTable:
-                    this.BBBAABAB537.AABBAABB7115 = inSendTableInstruction.AABBAABB7115;
+                    this.theTables.AABBAABB7115 = inSendTableInstruction.AABBAABB7115;
                     break;
                 case FillTableType.JournalNameFormatTypeLookup:
-                    this.BBBAABAB537.AAABBAAA7142 = inSendTableInstruction.AAABBAAA7142;
+                    this.theTables.AAABBAAA7142 = inSendTableInstruction.AAABBAAA7142;
                     break;
                 case FillTableType.PageNumberFormatTypeLookup:
-                    this.BBBAABAB537.AAABABBB7143 = inSendTableInstruction.AAABABBB7143;
+                    this.theTables.AAABABBB7143 = inSendTableInstruction.AAABABBB7143;
                     break;
                 case FillTableType.AnonymousFormatTypeLookup:
-                    this.BBBAABAB537.AAABABBA7144 = inSendTableInstruction.AAABABBA7144;
+                    this.theTables.AAABABBA7144 = inSendTableInstruction.AAABABBA7144;
                     break;
                 case FillTableType.BibliographyStyleLookup:
-                    this.BBBAABAB537.AAABABAB7145 = inSendTableInstruction.AAABABAB7145;
+                    this.theTables.AAABABAB7145 = inSendTableInstruction.AAABABAB7145;
                     break;
                 case FillTableType.CitationStyleLookup:
-                    this.BBBAABAB537.AAABABAA7146 = inSendTableInstruction.AAABABAA7146;
+                    this.theTables.AAABABAA7146 = inSendTableInstruction.AAABABAA7146;
                     break;
                 case FillTableType.FootnoteStyleLookup:
-                    this.BBBAABAB537.AAABAABB7147 = inSendTableInstruction.AAABAABB7147;
+                    this.theTables.AAABAABB7147 = inSendTableInstruction.AAABAABB7147;
                     break;
                 case FillTableType.FigureAndTableStyleLookup:
-                    this.BBBAABAB537.AAABAABA7148 = inSendTableInstruction.AAABAABA7148;
+                    this.theTables.AAABAABA7148 = inSendTableInstruction.AAABAABA7148;
                     break;
             }
         }
@@ -413,25 +413,25 @@ namespace ZalveRo
             this.OnFillTable(this, this.theConsumerType, FillTableType.JournalNameFormatTypeLookup, AABBABAB457, new System.EventArgs());
             // Read the lookup only after its request has returned, because the table is stored
             // into the data set by the handler for that lookup type.
-            Field_JournalNameFormatType.BAABABAA7530(false, this.BBBAABAB537.AAABBAAA7142);
+            Field_JournalNameFormatType.BAABABAA7530(false, this.theTables.AAABBAAA7142);
 
             this.OnFillTable(this, this.theConsumerType, FillTableType.PageNumberFormatTypeLookup, AABBABAB457, new System.EventArgs());
-            Field_PageNumberFormatType.BAABABAA7530(false, this.BBBAABAB537.AAABABBB7143);
+            Field_PageNumberFormatType.BAABABAA7530(false, this.theTables.AAABABBB7143);
 
             this.OnFillTable(this, this.theConsumerType, FillTableType.AnonymousFormatTypeLookup, AABBABAB457, new System.EventArgs());
-            Field_AnonymousWorkType.BAABABAA7530(false, this.BBBAABAB537.AAABABBA7144);
+            Field_AnonymousWorkType.BAABABAA7530(false, this.theTables.AAABABBA7144);
 
             this.OnFillTable(this, this.theConsumerType, FillTableType.BibliographyStyleLookup, AABBABAB457, new System.EventArgs());
-            Field_BibliographyStyleID.BAABABAA7530(false, this.BBBAABAB537.AAABABAB7145);
+            Field_BibliographyStyleID.BAABABAA7530(false, this.theTables.AAABABAB7145);
 
             this.OnFillTable(this, this.theConsumerType, FillTableType.CitationStyleLookup, AABBABAB457, new System.EventArgs());
-            Field_CitationStyleID.BAABABAA7530(false, this.BBBAABAB537.AAABABAA7146);
+            Field_CitationStyleID.BAABABAA7530(false, this.theTables.AAABABAA7146);
 
             this.OnFillTable(this, this.theConsumerType, FillTableType.FootnoteStyleLookup, AABBABAB457, new System.EventArgs());
-            Field_FootnoteStyleID.BAABABAA7530(false, this.BBBAABAB537.AAABAABB7147);
+            Field_FootnoteStyleID.BAABABAA7530(false, this.theTables.AAABAABB7147);
 
             this.OnFillTable(this, this.theConsumerType, FillTableType.FigureAndTableStyleLookup, AABBABAB457, new System.EventArgs());
-            Field_FigureAndTableStyleID.BAABABAA7530(false, this.BBBAABAB537.AAABAABA7148);
+            Field_FigureAndTableStyleID.BAABABAA7530(false, this.theTables.AAABAABA7148);
 
         }
 
@@ -454,7 +454,7 @@ namespace ZalveRo
             this.OnFillTable(this, this.theConsumerType, FillTableType.OutputStyleSetTable, AABBABAB457, new System.EventArgs());
 
             // Hydrate
-            foreach (tOutputStyleSetDataSet.BABAAAAB3421 theRow in this.BBBAABAB537.AABBAABB7115)
+            foreach (tOutputStyleSetDataSet.BABAAAAB3421 theRow in this.theTables.AABBAABB7115)
             {
                 this.Field_BasedUpon.ABBBABBB1927(theRow.BAABBABB3427, inAllowEdit);
                 this.Field_Category.ABBBABBB1927(theRow.BAABBABA3428, inAllowEdit);

@@ -1336,8 +1336,8 @@ namespace ZalveRo {
                 imageList.TransparentColor = System.Drawing.Color.Transparent;
                 imageList.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
                 int counter = 0;
-                int totalRecordCount = BBBAABAB537.AAAAABBB7159.Rows.Count;
-                foreach (BABABBBB7247.BABABABA7252 aRow in BBBAABAB537.AAAAABBB7159) {
+                int totalRecordCount = theTables.AAAAABBB7159.Rows.Count;
+                foreach (BABABBBB7247.BABABABA7252 aRow in theTables.AAAAABBB7159) {
                     counter++;
                     if (counter.ToString().Trim().EndsWith("0")) {
                         System.Windows.Forms.Application.DoEvents();
@@ -1351,14 +1351,14 @@ namespace ZalveRo {
             }
             AABBABAB457.Clear();
             OnFillTable(this, theThisConsumerType, FillTableType.ImageLookup, AABBABAB457, new System.EventArgs());
-            Field_ImageID.BAABABAA7530(false, BBBAABAB537.ABBAABAB7065);
+            Field_ImageID.BAABABAA7530(false, theTables.ABBAABAB7065);
             OnShowStatusAndProgress(this, false, new System.EventArgs());
         }
         public void FillAndLoad() {
             FilledAndLoadedOnce = true;
             AABBABAB457.Clear();
             OnFillTable(this, theThisConsumerType, FillTableType.VisibilityLookup, AABBABAB457, new System.EventArgs());
-            Field_VisibilityID.BAABABAA7530(false, BBBAABAB537.ABBAABBA7064);
+            Field_VisibilityID.BAABABAA7530(false, theTables.ABBAABBA7064);
             ABABABAB937();
         }
 
@@ -1382,7 +1382,7 @@ namespace ZalveRo {
             }
             Field_Documentation.ABBBABBB1927(inDocumentation, inAllowEdit);
             Field_Documentation.Height = this.Height - Field_Documentation.Top - 30;
-            if (inItemTypeID != itemTypeID || BBBAABAB537.ABBAABBB7063 == null) {
+            if (inItemTypeID != itemTypeID || theTables.ABBAABBB7063 == null) {
                 itemTypeID = inItemTypeID;
                 LoadStereotypes();
             }
@@ -1622,19 +1622,19 @@ namespace ZalveRo {
             if (inSendTableInstruction.BAAABABA7028 == ConsumerType.AABBBAAB6853) {
                 switch (inSendTableInstruction.BAAABAAB7029) {
                     case FillTableType.StereotypeViewTable:
-                        BBBAABAB537.ABBBABBB7047 = inSendTableInstruction.ABBBABBB7047;
+                        theTables.ABBBABBB7047 = inSendTableInstruction.ABBBABBB7047;
                         break;
                     case FillTableType.StereotypeLookup:
-                        BBBAABAB537.ABBAABBB7063 = inSendTableInstruction.ABBAABBB7063;
+                        theTables.ABBAABBB7063 = inSendTableInstruction.ABBAABBB7063;
                         break;
                     case FillTableType.ImageLookup:
-                        BBBAABAB537.ABBAABAB7065 = inSendTableInstruction.ABBAABAB7065;
+                        theTables.ABBAABAB7065 = inSendTableInstruction.ABBAABAB7065;
                         break;
                     case FillTableType.VisibilityLookup:
-                        BBBAABAB537.ABBAABBA7064 = inSendTableInstruction.ABBAABBA7064;
+                        theTables.ABBAABBA7064 = inSendTableInstruction.ABBAABBA7064;
                         break;
                     case FillTableType.ImageThumbnailLookup:
-                        BBBAABAB537.AAAAABBB7159 = inSendTableInstruction.AAAAABBB7159;
+                        theTables.AAAAABBB7159 = inSendTableInstruction.AAAAABBB7159;
                         break;
                 }
             } else {
@@ -1769,7 +1769,7 @@ namespace ZalveRo {
             AABBABAB457["inItemTypeID"].Value = System.Convert.ToInt32(itemTypeID);
             OnFillTable(this, theThisConsumerType, FillTableType.StereotypeLookup, AABBABAB457, new System.EventArgs());
             OnShowStatusAndProgress(this, true, new System.EventArgs());
-            Field_StereotypeID.BAABABAA7530(false, BBBAABAB537.ABBAABBB7063);
+            Field_StereotypeID.BAABABAA7530(false, theTables.ABBAABBB7063);
             OnShowStatusAndProgress(this, false, new System.EventArgs());
         }
 

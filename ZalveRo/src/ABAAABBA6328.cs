@@ -151,13 +151,13 @@ namespace ZalveRo
 			switch( inSendTableInstruction.BAAABAAB7029 )
 			{
 				case FillTableType.AttributeTable :
-					BBBAABAB537.ABBAAABA7068 = inSendTableInstruction.ABBAAABA7068;
+					theTables.ABBAAABA7068 = inSendTableInstruction.ABBAAABA7068;
 					break;
 				case FillTableType.ReturnTypeClassificationLookup :
-					BBBAABAB537.ABBAABAA7066 = inSendTableInstruction.ABBAABAA7066;
+					theTables.ABBAABAA7066 = inSendTableInstruction.ABBAABAA7066;
 					break;
 				case FillTableType.ContainmentLookup :
-					BBBAABAB537.ABBAAABB7067 = inSendTableInstruction.ABBAAABB7067;
+					theTables.ABBAAABB7067 = inSendTableInstruction.ABBAAABB7067;
 					break;
 			}
 		}
@@ -175,10 +175,10 @@ namespace ZalveRo
 
 			// Each fill must deliver its table before the next line binds that table to the field.
 			OnFillTable( this, consumerType, FillTableType.ContainmentLookup, AABBABAB457, new System.EventArgs() );
-			Field_ContainmentID.BAABABAA7530( false, BBBAABAB537.ABBAAABB7067 );
+			Field_ContainmentID.BAABABAA7530( false, theTables.ABBAAABB7067 );
 
 			OnFillTable( this, consumerType, FillTableType.ReturnTypeClassificationLookup, AABBABAB457, new System.EventArgs() );
-			Field_ReturnTypeClassificationID.BAABABAA7530( false, BBBAABAB537.ABBAABAA7066 );
+			Field_ReturnTypeClassificationID.BAABABAA7530( false, theTables.ABBAABAA7066 );
 		}
 
 		/// <summary>
@@ -197,7 +197,7 @@ namespace ZalveRo
 			// The attribute table stays null until its first fill. Clearing it stops old rows from
 			// being applied again. If the fill returns no row, the fields keep their previous
 			// values.
-			if( BBBAABAB537.ABBAAABA7068 != null ) BBBAABAB537.ABBAAABA7068.Clear();
+			if( theTables.ABBAAABA7068 != null ) theTables.ABBAAABA7068.Clear();
 			AABBABAB457.Clear();
 			AABBABAB457.Add( "inItemID", System.Data.SqlDbType.Int );
 			AABBABAB457[ "inItemID" ].Value = recordId;
@@ -205,7 +205,7 @@ namespace ZalveRo
 			OnFillTable( this, consumerType, FillTableType.AttributeTable, AABBABAB457, new System.EventArgs() );
 
 			// With several rows, the last row's values win.
-			foreach ( tAttributeDataSet.BBBBABBA5896 tAttributeRow in BBBAABAB537.ABBAAABA7068 )
+			foreach ( tAttributeDataSet.BBBBABBA5896 tAttributeRow in theTables.ABBAAABA7068 )
 			{
 				Field_ReturnTypeClassificationID.ABBBABBB1927( tAttributeRow.AAABAAAA2030, inAllowEdit );
 				Field_ContainmentID.ABBBABBB1927( tAttributeRow.ABBABAAA2454, inAllowEdit );

@@ -378,23 +378,23 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAABAAB7029)
 			{
 				case FillTableType.ImageLookup:
-					BBBAABAB537.ABBAABAB7065 = inSendTableInstruction.ABBAABAB7065;
+					theTables.ABBAABAB7065 = inSendTableInstruction.ABBAABAB7065;
 
 					// The list is rebuilt from the new lookup table, in table order, so that item
 					// indexes follow the table rows. The tooltip shows the row count.
 					theImageSelectorComboBox.Items.Clear();
-					foreach (LookupDataSet.ABABAABA4268 row in BBBAABAB537.ABBAABAB7065)
+					foreach (LookupDataSet.ABABAABA4268 row in theTables.ABBAABAB7065)
 					{
 						theImageSelectorComboBox.Items.Add(row.BBAABBBA304.ToString().Trim());
 					}
-					AABBABBA456.SetToolTip(theImageSelectorComboBox, BBBAABAB537.ABBAABAB7065.Count.ToString().Trim());
+					AABBABBA456.SetToolTip(theImageSelectorComboBox, theTables.ABBAABAB7065.Count.ToString().Trim());
 					break;
 				case FillTableType.ImageTable:
 					// An image table is accepted only when one has been requested. The flag is
 					// cleared after one table is taken, so later unrequested tables are ignored.
 					if (imageTableRequested)
 					{
-						BBBAABAB537.ABAABBAB7089 = inSendTableInstruction.ABAABBAB7089;
+						theTables.ABAABBAB7089 = inSendTableInstruction.ABAABBAB7089;
 						imageTableRequested = false;
 					}
 					break;
@@ -405,7 +405,7 @@ namespace ZalveRo
 		{
 			// A fresh, empty lookup table replaces the old one before the request goes out. Rows
 			// arrive later through BABBABAB585 with FillTableType.ImageLookup.
-			BBBAABAB537.ABBAABAB7065 = new LookupDataSet.tForFieldComboBoxDataTable();
+			theTables.ABBAABAB7065 = new LookupDataSet.tForFieldComboBoxDataTable();
 			AABBABAB457.Clear();
 
 			// consumerType tells responders which control asked, so that the fill-table reply is
@@ -428,7 +428,7 @@ namespace ZalveRo
 			// name, trimmed on both sides.
 			if (theImageSelectorComboBox.SelectedIndex != lastImageIndex)
 			{
-				foreach (LookupDataSet.ABABAABA4268 row in BBBAABAB537.ABBAABAB7065)
+				foreach (LookupDataSet.ABABAABA4268 row in theTables.ABBAABAB7065)
 				{
 					if (!found & row.BBAABBBA304.Trim() == theImageSelectorComboBox.Text.Trim())
 					{
@@ -545,11 +545,11 @@ namespace ZalveRo
 						// The image lookup may not have been requested yet. Requesting it first
 						// ensures that the loop below iterates over a table object rather than
 						// null.
-						if (BBBAABAB537.ABBAABAB7065 == null)
+						if (theTables.ABBAABAB7065 == null)
 						{
 							ABABBBBB5279();
 						}
-						foreach (LookupDataSet.ABABAABA4268 row in BBBAABAB537.ABBAABAB7065)
+						foreach (LookupDataSet.ABABAABA4268 row in theTables.ABBAABAB7065)
 						{
 							// The image id is matched as text because ids arrive as strings in
 							// inText. The loop stops at the first match.
@@ -658,7 +658,7 @@ namespace ZalveRo
 			OnIndicateAction(this, CommandType.ColourSetterSetColourTypeTextureSet, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theZalveRoImageAsTextureRadioButton.Checked.ToString(), null, new EventArgs());
 			// The image list is requested the first time the texture option is chosen, and never
 			// again while the table exists.
-			if (theZalveRoImageAsTextureRadioButton.Checked && BBBAABAB537.ABBAABAB7065 == null)
+			if (theZalveRoImageAsTextureRadioButton.Checked && theTables.ABBAABAB7065 == null)
 			{
 				ABABBBBB5279();
 			}

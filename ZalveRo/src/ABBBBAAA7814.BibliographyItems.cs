@@ -12,71 +12,71 @@ namespace ZalveRo {
             // Prepares the adapter and commands for this table before any row is built. The same
             // ref fields are passed again to the save call at the end.
             this.ABAAABAA8122("tCitationStyle", ref ABABABAB7849, ref AABBBAAA7878, ref AAABBABB7907, ref BBBBBBBA7936, ref BBBAAAAB7965, ref BBAAABAA7994, ref BABAABBB8023, ref BAAABABA8052, ref ABBABBAB8081, ref ABABAAAA8110, false);
-            BBBAABAB537.AABBABAA7114 = new tCitationStyleDataSet.tCitationStyleDataTable();
-            BBBAABAB537.theCitationStyleRow = BBBAABAB537.AABBABAA7114.NewtCitationStyleRow();
+            theTables.AABBABAA7114 = new tCitationStyleDataSet.tCitationStyleDataTable();
+            theTables.theCitationStyleRow = theTables.AABBABAA7114.NewtCitationStyleRow();
             // The item is created first, so the new row's key is the ID of the item just made.
             // Both 1 and 0 are passed as fixed values for every kind of record.
-            BBBAABAB537.theCitationStyleRow.AABBBABA196 = this.ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0,  inName,true, inDocumentation, false);
-            BBBAABAB537.theCitationStyleRow.BAABAAAB365 = 0;
-            BBBAABAB537.theCitationStyleRow.BAABAAAA366 = "";
-            BBBAABAB537.theCitationStyleRow.Year_Format_UseTwoDigitYears = false;
-            BBBAABAB537.theCitationStyleRow.ACIA_InitialsOrFullName = false;
-            BBBAABAB537.theCitationStyleRow.ACIA_InitialsOrFullNameType = 0;
-            BBBAABAB537.theCitationStyleRow.BAAABBBB367 = false;
-            BBBAABAB537.theCitationStyleRow.BAAABBBA368 = false;
-            BBBAABAB537.theCitationStyleRow.BAAABBAB369 = 0;
-            BBBAABAB537.theCitationStyleRow.BAAABBAA370 = false;
-            BBBAABAB537.theCitationStyleRow.BAAABABB371 = 0;
-            BBBAABAB537.theCitationStyleRow.ALASNA_FirstFrom = 0;
-            BBBAABAB537.theCitationStyleRow.ALASNA_FirstTo = 0;
-            BBBAABAB537.theCitationStyleRow.ALASNA_FirstBetween = "";
-            BBBAABAB537.theCitationStyleRow.ALASNA_FirstBeforeLast = "";
-            BBBAABAB537.theCitationStyleRow.ALASNA_SecondFrom = 0;
-            BBBAABAB537.theCitationStyleRow.ALASNA_SecondTo = 0;
-            BBBAABAB537.theCitationStyleRow.ALASNA_SecondBetween = "";
-            BBBAABAB537.theCitationStyleRow.ALASNA_FirstFromBeforeLast = "";
-            BBBAABAB537.theCitationStyleRow.ALAALA_Type = 0;
-            BBBAABAB537.theCitationStyleRow.ALAALA_IfXorMore = 0;
-            BBBAABAB537.theCitationStyleRow.ALAALA_ListFirstX = 0;
-            BBBAABAB537.theCitationStyleRow.ALAALA_AbbreviateWith = "";
-            BBBAABAB537.theCitationStyleRow.ALAALA_AbbreviateWithItalic = false;
-            BBBAABAB537.theCitationStyleRow.ALAALS_Type = 0;
-            BBBAABAB537.theCitationStyleRow.ALAALS_IfXorMore = 0;
-            BBBAABAB537.theCitationStyleRow.ALAALS_ListFirstX = 0;
-            BBBAABAB537.theCitationStyleRow.ALAALS_AbbreviateWith = "";
-            BBBAABAB537.theCitationStyleRow.ALAALS_AbbreviateWithItalic = false;
-            BBBAABAB537.theCitationStyleRow.BAAABABA372 = 0;
-            BBBAABAB537.theCitationStyleRow.BAAABAAB373 = 0;
-            BBBAABAB537.theCitationStyleRow.BAAABAAA374 = 0;
-            BBBAABAB537.theCitationStyleRow.AuthorName_NF_InitialsType = 0;
+            theTables.theCitationStyleRow.AABBBABA196 = this.ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0,  inName,true, inDocumentation, false);
+            theTables.theCitationStyleRow.BAABAAAB365 = 0;
+            theTables.theCitationStyleRow.BAABAAAA366 = "";
+            theTables.theCitationStyleRow.Year_Format_UseTwoDigitYears = false;
+            theTables.theCitationStyleRow.ACIA_InitialsOrFullName = false;
+            theTables.theCitationStyleRow.ACIA_InitialsOrFullNameType = 0;
+            theTables.theCitationStyleRow.BAAABBBB367 = false;
+            theTables.theCitationStyleRow.BAAABBBA368 = false;
+            theTables.theCitationStyleRow.BAAABBAB369 = 0;
+            theTables.theCitationStyleRow.BAAABBAA370 = false;
+            theTables.theCitationStyleRow.BAAABABB371 = 0;
+            theTables.theCitationStyleRow.ALASNA_FirstFrom = 0;
+            theTables.theCitationStyleRow.ALASNA_FirstTo = 0;
+            theTables.theCitationStyleRow.ALASNA_FirstBetween = "";
+            theTables.theCitationStyleRow.ALASNA_FirstBeforeLast = "";
+            theTables.theCitationStyleRow.ALASNA_SecondFrom = 0;
+            theTables.theCitationStyleRow.ALASNA_SecondTo = 0;
+            theTables.theCitationStyleRow.ALASNA_SecondBetween = "";
+            theTables.theCitationStyleRow.ALASNA_FirstFromBeforeLast = "";
+            theTables.theCitationStyleRow.ALAALA_Type = 0;
+            theTables.theCitationStyleRow.ALAALA_IfXorMore = 0;
+            theTables.theCitationStyleRow.ALAALA_ListFirstX = 0;
+            theTables.theCitationStyleRow.ALAALA_AbbreviateWith = "";
+            theTables.theCitationStyleRow.ALAALA_AbbreviateWithItalic = false;
+            theTables.theCitationStyleRow.ALAALS_Type = 0;
+            theTables.theCitationStyleRow.ALAALS_IfXorMore = 0;
+            theTables.theCitationStyleRow.ALAALS_ListFirstX = 0;
+            theTables.theCitationStyleRow.ALAALS_AbbreviateWith = "";
+            theTables.theCitationStyleRow.ALAALS_AbbreviateWithItalic = false;
+            theTables.theCitationStyleRow.BAAABABA372 = 0;
+            theTables.theCitationStyleRow.BAAABAAB373 = 0;
+            theTables.theCitationStyleRow.BAAABAAA374 = 0;
+            theTables.theCitationStyleRow.AuthorName_NF_InitialsType = 0;
             // This field is set twice, here and again below, to the same empty string.
-            BBBAABAB537.theCitationStyleRow.BAAAABAA378 = "";
-            BBBAABAB537.theCitationStyleRow.BAAAABBA376 = false;
-            BBBAABAB537.theCitationStyleRow.BAAAABAB377 = false;
-            BBBAABAB537.theCitationStyleRow.BAAAABAA378 = "";
-            BBBAABAB537.theCitationStyleRow.BAAAAABB379 = false;
-            BBBAABAB537.theCitationStyleRow.BAAAAABA380 = false;
-            BBBAABAB537.theCitationStyleRow.NGRUONFRAC_Together = false;
-            BBBAABAB537.theCitationStyleRow.NGRUONFRAC_TogetherSep = "";
-            BBBAABAB537.theCitationStyleRow.BAAAAAAB381 = 0;
-            BBBAABAB537.theCitationStyleRow.SOCSOWO_01SearchFieldItemID = 0;
-            BBBAABAB537.theCitationStyleRow.SOCSOWO_01AlphaOrderType = 0;
-            BBBAABAB537.theCitationStyleRow.SOCSOWO_02SearchFieldItemID = 0;
-            BBBAABAB537.theCitationStyleRow.SOCSOWO_02AlphaOrderType = 0;
-            BBBAABAB537.theCitationStyleRow.SOCSOWO_03SearchFieldItemID = 0;
-            BBBAABAB537.theCitationStyleRow.SOCSOWO_03AlphaOrderType = 0;
-            BBBAABAB537.theCitationStyleRow.SOCSOWO_04SearchFieldItemID = 0;
-            BBBAABAB537.theCitationStyleRow.SOCSOWO_04AlphaOrderType = 0;
-            BBBAABAB537.theCitationStyleRow.SOCSOWO_05SearchFieldItemID = 0;
-            BBBAABAB537.theCitationStyleRow.SOCSOWO_05AlphaOrderType = 0;
-            BBBAABAB537.theCitationStyleRow.BBBABBAB273 = 0;
-            BBBAABAB537.theCitationStyleRow.BBBABBAA274 = 0;
+            theTables.theCitationStyleRow.BAAAABAA378 = "";
+            theTables.theCitationStyleRow.BAAAABBA376 = false;
+            theTables.theCitationStyleRow.BAAAABAB377 = false;
+            theTables.theCitationStyleRow.BAAAABAA378 = "";
+            theTables.theCitationStyleRow.BAAAAABB379 = false;
+            theTables.theCitationStyleRow.BAAAAABA380 = false;
+            theTables.theCitationStyleRow.NGRUONFRAC_Together = false;
+            theTables.theCitationStyleRow.NGRUONFRAC_TogetherSep = "";
+            theTables.theCitationStyleRow.BAAAAAAB381 = 0;
+            theTables.theCitationStyleRow.SOCSOWO_01SearchFieldItemID = 0;
+            theTables.theCitationStyleRow.SOCSOWO_01AlphaOrderType = 0;
+            theTables.theCitationStyleRow.SOCSOWO_02SearchFieldItemID = 0;
+            theTables.theCitationStyleRow.SOCSOWO_02AlphaOrderType = 0;
+            theTables.theCitationStyleRow.SOCSOWO_03SearchFieldItemID = 0;
+            theTables.theCitationStyleRow.SOCSOWO_03AlphaOrderType = 0;
+            theTables.theCitationStyleRow.SOCSOWO_04SearchFieldItemID = 0;
+            theTables.theCitationStyleRow.SOCSOWO_04AlphaOrderType = 0;
+            theTables.theCitationStyleRow.SOCSOWO_05SearchFieldItemID = 0;
+            theTables.theCitationStyleRow.SOCSOWO_05AlphaOrderType = 0;
+            theTables.theCitationStyleRow.BBBABBAB273 = 0;
+            theTables.theCitationStyleRow.BBBABBAA274 = 0;
             // The row must be added to its table before the save call, or nothing is written.
-            BBBAABAB537.AABBABAA7114.AddtCitationStyleRow(BBBAABAB537.theCitationStyleRow);
+            theTables.AABBABAA7114.AddtCitationStyleRow(theTables.theCitationStyleRow);
             // Writes the table to the database, using the same ref adapter fields that were
             // prepared above.
-            this.ABAAABAB8121(BBBAABAB537.AABBABAA7114, ref ABABABAB7849, ref AABBBAAA7878, ref AAABBABB7907, ref BBBBBBBA7936, ref BBBAAAAB7965, ref BBAAABAA7994, ref BABAABBB8023, ref BAAABABA8052, ref ABBABBAB8081, ref ABABAAAA8110);
-      return BBBAABAB537.theCitationStyleRow.AABBBABA196;
+            this.ABAAABAB8121(theTables.AABBABAA7114, ref ABABABAB7849, ref AABBBAAA7878, ref AAABBABB7907, ref BBBBBBBA7936, ref BBBAAAAB7965, ref BBAAABAA7994, ref BABAABBB8023, ref BAAABABA8052, ref ABBABBAB8081, ref ABABAAAA8110);
+      return theTables.theCitationStyleRow.AABBBABA196;
         }
 
         /// <summary>
@@ -85,63 +85,63 @@ namespace ZalveRo {
         /// </summary>
         private int CreateFootnoteStyle(ItemTypeIDfor inItemTypeID, int inParentItemID, string inName, string inDocumentation) {
             this.ABAAABAA8122("tFootnoteStyle", ref ABABABBA7848, ref AABBBAAB7877, ref AAABBBAA7906, ref BBBBBBBB7935, ref BBBAAABA7964, ref BBAAABAB7993, ref BABABAAA8022, ref BAAABABB8051, ref ABBABBBA8080, ref ABABAAAB8109, false);
-            BBBAABAB537.AABBABAB7113 = new tFootnoteStyleDataSet.tFootnoteStyleDataTable();
-            BBBAABAB537.theFootnoteStyleRow = BBBAABAB537.AABBABAB7113.NewtFootnoteStyleRow();
-            BBBAABAB537.theFootnoteStyleRow.AABBBABA196 = this.ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0,  inName,true, inDocumentation, false);
-            BBBAABAB537.theFootnoteStyleRow.ABBAAAAB6301 = "";
-            BBBAABAB537.theFootnoteStyleRow.ALASNA_FirstFrom = 0;
-            BBBAABAB537.theFootnoteStyleRow.ALASNA_FirstTo = 0;
-            BBBAABAB537.theFootnoteStyleRow.ALASNA_FirstBetween = "";
-            BBBAABAB537.theFootnoteStyleRow.ALASNA_FirstBeforeLast = "";
-            BBBAABAB537.theFootnoteStyleRow.ALASNA_SecondFrom = 0;
-            BBBAABAB537.theFootnoteStyleRow.ALASNA_SecondTo = 0;
-            BBBAABAB537.theFootnoteStyleRow.ALASNA_SecondBetween = "";
-            BBBAABAB537.theFootnoteStyleRow.ALASNA_FirstFromBeforeLast = "";
-            BBBAABAB537.theFootnoteStyleRow.ALAAL_AppearanceType = 0;
-            BBBAABAB537.theFootnoteStyleRow.ALAAL_AppearanceIfXorMore = 0;
-            BBBAABAB537.theFootnoteStyleRow.ALAAL_AppearanceListFirstX = 0;
-            BBBAABAB537.theFootnoteStyleRow.ALAAL_AppearanceAbbreviateWith = "";
-            BBBAABAB537.theFootnoteStyleRow.ALAAL_AAWithItalic = false;
-            BBBAABAB537.theFootnoteStyleRow.ALAAL_SubsHandlingType = 0;
-            BBBAABAB537.theFootnoteStyleRow.ALAAL_SRRAWText = "";
-            BBBAABAB537.theFootnoteStyleRow.ANNF_FirstAuthorNameFormatType = 0;
-            BBBAABAB537.theFootnoteStyleRow.ANNF_OANFType = 0;
-            BBBAABAB537.theFootnoteStyleRow.ANNF_CapitalisationType = 0;
-            BBBAABAB537.theFootnoteStyleRow.ANNF_InitialsType = 0;
-            BBBAABAB537.theFootnoteStyleRow.ELESNE_FirstFrom = 0;
-            BBBAABAB537.theFootnoteStyleRow.ELESNE_FirstTo = 0;
-            BBBAABAB537.theFootnoteStyleRow.ELESNE_FirstBetween = "";
-            BBBAABAB537.theFootnoteStyleRow.ELESNE_FirstBeforeLast = "";
-            BBBAABAB537.theFootnoteStyleRow.ELESNE_SecondFrom = 0;
-            BBBAABAB537.theFootnoteStyleRow.ELESNE_SecondTo = 0;
-            BBBAABAB537.theFootnoteStyleRow.ELESNE_SecondBetween = "";
-            BBBAABAB537.theFootnoteStyleRow.ELESNE_FirstFromBeforeLast = "";
-            BBBAABAB537.theFootnoteStyleRow.ELAELA_Type = 0;
-            BBBAABAB537.theFootnoteStyleRow.ELAELA_IfXorMore = 0;
-            BBBAABAB537.theFootnoteStyleRow.ELAELA_ListFirstX = 0;
-            BBBAABAB537.theFootnoteStyleRow.ELAELA_AbbreviateWith = "";
-            BBBAABAB537.theFootnoteStyleRow.ELAELA_AbbreviateWithItalic = false;
-            BBBAABAB537.theFootnoteStyleRow.ENNF_FirstEditorNameFormatType = 0;
-            BBBAABAB537.theFootnoteStyleRow.ENNF_OENFType = 0;
-            BBBAABAB537.theFootnoteStyleRow.ENNF_CapitalisationType = 0;
-            BBBAABAB537.theFootnoteStyleRow.ENNF_InitialsType = 0;
-            BBBAABAB537.theFootnoteStyleRow.RRRISF_UseShortFormOfReference = false;
-            BBBAABAB537.theFootnoteStyleRow.RRRISF_IncToST = false;
+            theTables.AABBABAB7113 = new tFootnoteStyleDataSet.tFootnoteStyleDataTable();
+            theTables.theFootnoteStyleRow = theTables.AABBABAB7113.NewtFootnoteStyleRow();
+            theTables.theFootnoteStyleRow.AABBBABA196 = this.ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0,  inName,true, inDocumentation, false);
+            theTables.theFootnoteStyleRow.ABBAAAAB6301 = "";
+            theTables.theFootnoteStyleRow.ALASNA_FirstFrom = 0;
+            theTables.theFootnoteStyleRow.ALASNA_FirstTo = 0;
+            theTables.theFootnoteStyleRow.ALASNA_FirstBetween = "";
+            theTables.theFootnoteStyleRow.ALASNA_FirstBeforeLast = "";
+            theTables.theFootnoteStyleRow.ALASNA_SecondFrom = 0;
+            theTables.theFootnoteStyleRow.ALASNA_SecondTo = 0;
+            theTables.theFootnoteStyleRow.ALASNA_SecondBetween = "";
+            theTables.theFootnoteStyleRow.ALASNA_FirstFromBeforeLast = "";
+            theTables.theFootnoteStyleRow.ALAAL_AppearanceType = 0;
+            theTables.theFootnoteStyleRow.ALAAL_AppearanceIfXorMore = 0;
+            theTables.theFootnoteStyleRow.ALAAL_AppearanceListFirstX = 0;
+            theTables.theFootnoteStyleRow.ALAAL_AppearanceAbbreviateWith = "";
+            theTables.theFootnoteStyleRow.ALAAL_AAWithItalic = false;
+            theTables.theFootnoteStyleRow.ALAAL_SubsHandlingType = 0;
+            theTables.theFootnoteStyleRow.ALAAL_SRRAWText = "";
+            theTables.theFootnoteStyleRow.ANNF_FirstAuthorNameFormatType = 0;
+            theTables.theFootnoteStyleRow.ANNF_OANFType = 0;
+            theTables.theFootnoteStyleRow.ANNF_CapitalisationType = 0;
+            theTables.theFootnoteStyleRow.ANNF_InitialsType = 0;
+            theTables.theFootnoteStyleRow.ELESNE_FirstFrom = 0;
+            theTables.theFootnoteStyleRow.ELESNE_FirstTo = 0;
+            theTables.theFootnoteStyleRow.ELESNE_FirstBetween = "";
+            theTables.theFootnoteStyleRow.ELESNE_FirstBeforeLast = "";
+            theTables.theFootnoteStyleRow.ELESNE_SecondFrom = 0;
+            theTables.theFootnoteStyleRow.ELESNE_SecondTo = 0;
+            theTables.theFootnoteStyleRow.ELESNE_SecondBetween = "";
+            theTables.theFootnoteStyleRow.ELESNE_FirstFromBeforeLast = "";
+            theTables.theFootnoteStyleRow.ELAELA_Type = 0;
+            theTables.theFootnoteStyleRow.ELAELA_IfXorMore = 0;
+            theTables.theFootnoteStyleRow.ELAELA_ListFirstX = 0;
+            theTables.theFootnoteStyleRow.ELAELA_AbbreviateWith = "";
+            theTables.theFootnoteStyleRow.ELAELA_AbbreviateWithItalic = false;
+            theTables.theFootnoteStyleRow.ENNF_FirstEditorNameFormatType = 0;
+            theTables.theFootnoteStyleRow.ENNF_OENFType = 0;
+            theTables.theFootnoteStyleRow.ENNF_CapitalisationType = 0;
+            theTables.theFootnoteStyleRow.ENNF_InitialsType = 0;
+            theTables.theFootnoteStyleRow.RRRISF_UseShortFormOfReference = false;
+            theTables.theFootnoteStyleRow.RRRISF_IncToST = false;
             // These two fields are set a second time below with the same values.
-            BBBAABAB537.theFootnoteStyleRow.RSRRICF_RRDWith = false;
-            BBBAABAB537.theFootnoteStyleRow.RSRRICF_RRDWithText = "";
-            BBBAABAB537.theFootnoteStyleRow.RSRRICF_OmitRepeatedData = false;
-            BBBAABAB537.theFootnoteStyleRow.RSRRICF_NoSpecialHandling = false;
-            BBBAABAB537.theFootnoteStyleRow.RSRRICF_RRDWith = false;
-            BBBAABAB537.theFootnoteStyleRow.RSRRICF_RRDWithText = "";
-            BBBAABAB537.theFootnoteStyleRow.RSSRICF_ROTSTitle = false;
-            BBBAABAB537.theFootnoteStyleRow.RSSRICF_NoSpecialHandling = false;
-            BBBAABAB537.theFootnoteStyleRow.ABBAAAAA6302 = 0;
-            BBBAABAB537.theFootnoteStyleRow.BBBABBAA274 = 0;
-            BBBAABAB537.theFootnoteStyleRow.BBBABBAB273 = 0;
-            BBBAABAB537.AABBABAB7113.AddtFootnoteStyleRow(BBBAABAB537.theFootnoteStyleRow);
-            this.ABAAABAB8121(BBBAABAB537.AABBABAB7113, ref ABABABBA7848, ref AABBBAAB7877, ref AAABBBAA7906, ref BBBBBBBB7935, ref BBBAAABA7964, ref BBAAABAB7993, ref BABABAAA8022, ref BAAABABB8051, ref ABBABBBA8080, ref ABABAAAB8109);
-      return BBBAABAB537.theFootnoteStyleRow.AABBBABA196;
+            theTables.theFootnoteStyleRow.RSRRICF_RRDWith = false;
+            theTables.theFootnoteStyleRow.RSRRICF_RRDWithText = "";
+            theTables.theFootnoteStyleRow.RSRRICF_OmitRepeatedData = false;
+            theTables.theFootnoteStyleRow.RSRRICF_NoSpecialHandling = false;
+            theTables.theFootnoteStyleRow.RSRRICF_RRDWith = false;
+            theTables.theFootnoteStyleRow.RSRRICF_RRDWithText = "";
+            theTables.theFootnoteStyleRow.RSSRICF_ROTSTitle = false;
+            theTables.theFootnoteStyleRow.RSSRICF_NoSpecialHandling = false;
+            theTables.theFootnoteStyleRow.ABBAAAAA6302 = 0;
+            theTables.theFootnoteStyleRow.BBBABBAA274 = 0;
+            theTables.theFootnoteStyleRow.BBBABBAB273 = 0;
+            theTables.AABBABAB7113.AddtFootnoteStyleRow(theTables.theFootnoteStyleRow);
+            this.ABAAABAB8121(theTables.AABBABAB7113, ref ABABABBA7848, ref AABBBAAB7877, ref AAABBBAA7906, ref BBBBBBBB7935, ref BBBAAABA7964, ref BBAAABAB7993, ref BABABAAA8022, ref BAAABABB8051, ref ABBABBBA8080, ref ABABAAAB8109);
+      return theTables.theFootnoteStyleRow.AABBBABA196;
         }
 
         /// <summary>
@@ -150,30 +150,30 @@ namespace ZalveRo {
         /// </summary>
         private int CreateOutputStyleSet(ItemTypeIDfor inItemTypeID, int inParentItemID, string inName, string inDocumentation) {
             this.ABAAABAA8122("tOutputStyleSet", ref ABABABAA7850, ref AABBABBB7879, ref AAABBABA7908, ref BBBBBBAB7937, ref BBBAAAAA7966, ref BBAAAABB7995, ref BABAABBA8024, ref BAAABAAB8053, ref ABBABBAA8082, ref ABAABBBB8111, false);
-            BBBAABAB537.AABBAABB7115 = new tOutputStyleSetDataSet.tOutputStyleSetDataTable();
-            BBBAABAB537.theOutputStyleSetRow = BBBAABAB537.AABBAABB7115.NewtOutputStyleSetRow();
-            BBBAABAB537.theOutputStyleSetRow.AABBBABA196 = this.ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0,  inName,true, inDocumentation, false);
-            BBBAABAB537.theOutputStyleSetRow.BAABAABA364 = 0;
-            BBBAABAB537.theOutputStyleSetRow.BAABBBBA3424 = 0;
-            BBBAABAB537.theOutputStyleSetRow.BAABBBAB3425 = 0;
-            BBBAABAB537.theOutputStyleSetRow.BAABBBAA3426 = 0;
-            BBBAABAB537.theOutputStyleSetRow.BAABBABB3427 = "";
-            BBBAABAB537.theOutputStyleSetRow.BAABBABA3428 = "";
-            BBBAABAB537.theOutputStyleSetRow.BAABBAAA3430 = 0;
-            BBBAABAB537.theOutputStyleSetRow.BAABABBB3431 = "";
-            BBBAABAB537.theOutputStyleSetRow.BAABABBA3432 = 0;
-            BBBAABAB537.theOutputStyleSetRow.BAABABAB3433 = 0;
-            BBBAABAB537.theOutputStyleSetRow.JN_AJAOnly = false;
-            BBBAABAB537.theOutputStyleSetRow.JournalName_RemovePeriods = false;
-            BBBAABAB537.theOutputStyleSetRow.BAABABAA3434 = 0;
-            BBBAABAB537.theOutputStyleSetRow.BAABAABB3435 = false;
-            BBBAABAB537.theOutputStyleSetRow.Comments = "";
-            BBBAABAB537.theOutputStyleSetRow.BAABBAAB3429 = "";
-            BBBAABAB537.theOutputStyleSetRow.BBBABBAA274 = 0;
-            BBBAABAB537.theOutputStyleSetRow.BBBABBAB273 = 0;
-            BBBAABAB537.AABBAABB7115.AddtOutputStyleSetRow(BBBAABAB537.theOutputStyleSetRow);
-            this.ABAAABAB8121(BBBAABAB537.AABBAABB7115, ref ABABABAA7850, ref AABBABBB7879, ref AAABBABA7908, ref BBBBBBAB7937, ref BBBAAAAA7966, ref BBAAAABB7995, ref BABAABBA8024, ref BAAABAAB8053, ref ABBABBAA8082, ref ABAABBBB8111);
-      return BBBAABAB537.theOutputStyleSetRow.AABBBABA196;
+            theTables.AABBAABB7115 = new tOutputStyleSetDataSet.tOutputStyleSetDataTable();
+            theTables.theOutputStyleSetRow = theTables.AABBAABB7115.NewtOutputStyleSetRow();
+            theTables.theOutputStyleSetRow.AABBBABA196 = this.ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0,  inName,true, inDocumentation, false);
+            theTables.theOutputStyleSetRow.BAABAABA364 = 0;
+            theTables.theOutputStyleSetRow.BAABBBBA3424 = 0;
+            theTables.theOutputStyleSetRow.BAABBBAB3425 = 0;
+            theTables.theOutputStyleSetRow.BAABBBAA3426 = 0;
+            theTables.theOutputStyleSetRow.BAABBABB3427 = "";
+            theTables.theOutputStyleSetRow.BAABBABA3428 = "";
+            theTables.theOutputStyleSetRow.BAABBAAA3430 = 0;
+            theTables.theOutputStyleSetRow.BAABABBB3431 = "";
+            theTables.theOutputStyleSetRow.BAABABBA3432 = 0;
+            theTables.theOutputStyleSetRow.BAABABAB3433 = 0;
+            theTables.theOutputStyleSetRow.JN_AJAOnly = false;
+            theTables.theOutputStyleSetRow.JournalName_RemovePeriods = false;
+            theTables.theOutputStyleSetRow.BAABABAA3434 = 0;
+            theTables.theOutputStyleSetRow.BAABAABB3435 = false;
+            theTables.theOutputStyleSetRow.Comments = "";
+            theTables.theOutputStyleSetRow.BAABBAAB3429 = "";
+            theTables.theOutputStyleSetRow.BBBABBAA274 = 0;
+            theTables.theOutputStyleSetRow.BBBABBAB273 = 0;
+            theTables.AABBAABB7115.AddtOutputStyleSetRow(theTables.theOutputStyleSetRow);
+            this.ABAAABAB8121(theTables.AABBAABB7115, ref ABABABAA7850, ref AABBABBB7879, ref AAABBABA7908, ref BBBBBBAB7937, ref BBBAAAAA7966, ref BBAAAABB7995, ref BABAABBA8024, ref BAAABAAB8053, ref ABBABBAA8082, ref ABAABBBB8111);
+      return theTables.theOutputStyleSetRow.AABBBABA196;
         }
 
         /// <summary>
@@ -181,25 +181,25 @@ namespace ZalveRo {
         /// </summary>
         private int CreateFigureAndTableStyle(ItemTypeIDfor inItemTypeID, int inParentItemID, string inName, string inDocumentation) {
             this.ABAAABAA8122("tFigureAndTableStyle", ref ABABABBB7847, ref AABBBABA7876, ref AAABBBAB7905, ref AAAAAAAA7934, ref BBBAAABB7963, ref BBAAABBA7992, ref BABABAAB8021, ref BAAABBAA8050, ref ABBABBBB8079, ref ABABAABA8108, false);
-            BBBAABAB537.AABBABBA7112 = new tFigureAndTableStyleDataSet.tFigureAndTableStyleDataTable();
-            BBBAABAB537.theFigureAndTableStyleRow = BBBAABAB537.AABBABBA7112.NewtFigureAndTableStyleRow();
-            BBBAABAB537.theFigureAndTableStyleRow.AABBBABA196 = this.ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0,  inName,true, inDocumentation, false);
-            BBBAABAB537.theFigureAndTableStyleRow.ABABBABB6307 = 0;
-            BBBAABAB537.theFigureAndTableStyleRow.ABABBABA6308 = 0;
-            BBBAABAB537.theFigureAndTableStyleRow.ABABBAAB6309 = false;
-            BBBAABAB537.theFigureAndTableStyleRow.ABABBAAA6310 = 0;
-            BBBAABAB537.theFigureAndTableStyleRow.ABABABBB6311 = 0;
-            BBBAABAB537.theFigureAndTableStyleRow.ABABABBA6312 = false;
-            BBBAABAB537.theFigureAndTableStyleRow.ABABABAB6313 = 0;
-            BBBAABAB537.theFigureAndTableStyleRow.ABABABAA6314 = false;
-            BBBAABAB537.theFigureAndTableStyleRow.ABABAABB6315 = 0;
-            BBBAABAB537.theFigureAndTableStyleRow.ABABAABA6316 = false;
-            BBBAABAB537.theFigureAndTableStyleRow.ABABAAAB6317 = false;
-            BBBAABAB537.theFigureAndTableStyleRow.BBBABBAA274 = 0;
-            BBBAABAB537.theFigureAndTableStyleRow.BBBABBAB273 = 0;
-            BBBAABAB537.AABBABBA7112.AddtFigureAndTableStyleRow(BBBAABAB537.theFigureAndTableStyleRow);
-            this.ABAAABAB8121(BBBAABAB537.AABBABBA7112, ref ABABABBB7847, ref AABBBABA7876, ref AAABBBAB7905, ref AAAAAAAA7934, ref BBBAAABB7963, ref BBAAABBA7992, ref BABABAAB8021, ref BAAABBAA8050, ref ABBABBBB8079, ref ABABAABA8108);
-      return BBBAABAB537.theFigureAndTableStyleRow.AABBBABA196;
+            theTables.AABBABBA7112 = new tFigureAndTableStyleDataSet.tFigureAndTableStyleDataTable();
+            theTables.theFigureAndTableStyleRow = theTables.AABBABBA7112.NewtFigureAndTableStyleRow();
+            theTables.theFigureAndTableStyleRow.AABBBABA196 = this.ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0,  inName,true, inDocumentation, false);
+            theTables.theFigureAndTableStyleRow.ABABBABB6307 = 0;
+            theTables.theFigureAndTableStyleRow.ABABBABA6308 = 0;
+            theTables.theFigureAndTableStyleRow.ABABBAAB6309 = false;
+            theTables.theFigureAndTableStyleRow.ABABBAAA6310 = 0;
+            theTables.theFigureAndTableStyleRow.ABABABBB6311 = 0;
+            theTables.theFigureAndTableStyleRow.ABABABBA6312 = false;
+            theTables.theFigureAndTableStyleRow.ABABABAB6313 = 0;
+            theTables.theFigureAndTableStyleRow.ABABABAA6314 = false;
+            theTables.theFigureAndTableStyleRow.ABABAABB6315 = 0;
+            theTables.theFigureAndTableStyleRow.ABABAABA6316 = false;
+            theTables.theFigureAndTableStyleRow.ABABAAAB6317 = false;
+            theTables.theFigureAndTableStyleRow.BBBABBAA274 = 0;
+            theTables.theFigureAndTableStyleRow.BBBABBAB273 = 0;
+            theTables.AABBABBA7112.AddtFigureAndTableStyleRow(theTables.theFigureAndTableStyleRow);
+            this.ABAAABAB8121(theTables.AABBABBA7112, ref ABABABBB7847, ref AABBBABA7876, ref AAABBBAB7905, ref AAAAAAAA7934, ref BBBAAABB7963, ref BBAAABBA7992, ref BABABAAB8021, ref BAAABBAA8050, ref ABBABBBB8079, ref ABABAABA8108);
+      return theTables.theFigureAndTableStyleRow.AABBBABA196;
         }
 
         /// <summary>
@@ -208,18 +208,18 @@ namespace ZalveRo {
         /// </summary>
         private int CreateEditingForField(ItemTypeIDfor inItemTypeID, int inParentItemID, string inName, string inDocumentation) {
             this.ABAAABAA8122("tEditingForField", ref ABABBAAB7845, ref AABBBBAA7874, ref AAABBBBB7903, ref AAAAAABA7932, ref BBBAABAB7961, ref BBAABAAA7990, ref BABABABB8019, ref BAAABBBA8048, ref ABBBAAAB8077, ref ABABABAA8106, false);
-            BBBAABAB537.AABBBAAA7110 = new tEditingForFieldDataSet.tEditingForFieldDataTable();
-            BBBAABAB537.theEditingForFieldRow = BBBAABAB537.AABBBAAA7110.NewtEditingForFieldRow();
-            BBBAABAB537.theEditingForFieldRow.AABBBABA196 = this.ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0,  inName,true, inDocumentation, false);
-            BBBAABAB537.theEditingForFieldRow.BBBABABB2067 = 0;
-            BBBAABAB537.theEditingForFieldRow.BBBABABA2068 = 0;
-            BBBAABAB537.theEditingForFieldRow.BBBABAAB2069 = 0;
-            BBBAABAB537.theEditingForFieldRow.BBBABAAA2070 = "";
-            BBBAABAB537.theEditingForFieldRow.BBBABBAB273 = 0;
-            BBBAABAB537.theEditingForFieldRow.BBBABBAA274 = 0;
-            BBBAABAB537.AABBBAAA7110.AddtEditingForFieldRow(BBBAABAB537.theEditingForFieldRow);
-            this.ABAAABAB8121(BBBAABAB537.AABBBAAA7110, ref ABABBAAB7845, ref AABBBBAA7874, ref AAABBBBB7903, ref AAAAAABA7932, ref BBBAABAB7961, ref BBAABAAA7990, ref BABABABB8019, ref BAAABBBA8048, ref ABBBAAAB8077, ref ABABABAA8106);
-      return BBBAABAB537.theEditingForFieldRow.AABBBABA196;
+            theTables.AABBBAAA7110 = new tEditingForFieldDataSet.tEditingForFieldDataTable();
+            theTables.theEditingForFieldRow = theTables.AABBBAAA7110.NewtEditingForFieldRow();
+            theTables.theEditingForFieldRow.AABBBABA196 = this.ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0,  inName,true, inDocumentation, false);
+            theTables.theEditingForFieldRow.BBBABABB2067 = 0;
+            theTables.theEditingForFieldRow.BBBABABA2068 = 0;
+            theTables.theEditingForFieldRow.BBBABAAB2069 = 0;
+            theTables.theEditingForFieldRow.BBBABAAA2070 = "";
+            theTables.theEditingForFieldRow.BBBABBAB273 = 0;
+            theTables.theEditingForFieldRow.BBBABBAA274 = 0;
+            theTables.AABBBAAA7110.AddtEditingForFieldRow(theTables.theEditingForFieldRow);
+            this.ABAAABAB8121(theTables.AABBBAAA7110, ref ABABBAAB7845, ref AABBBBAA7874, ref AAABBBBB7903, ref AAAAAABA7932, ref BBBAABAB7961, ref BBAABAAA7990, ref BABABABB8019, ref BAAABBBA8048, ref ABBBAAAB8077, ref ABABABAA8106);
+      return theTables.theEditingForFieldRow.AABBBABA196;
         }
 
         /// <summary>
@@ -227,21 +227,21 @@ namespace ZalveRo {
         /// </summary>
         private int CreateSearchAttribute(ItemTypeIDfor inItemTypeID, int inParentItemID, string inName, string inDocumentation) {
             this.ABAAABAA8122("tSearchAttribute", ref ABABBABB7843, ref AABBBBBB7871, ref AABAAABA7900, ref AAAAABAB7929, ref BBBABAAA7958, ref BBAABABB7987, ref BABABBBA8016, ref BAABAAAB8045, ref ABBBABAA8074, ref ABABABBB8103, false);
-            BBBAABAB537.AABBBABB7107 = new tSearchAttributeDataSet.tSearchAttributeDataTable();
-            BBBAABAB537.theSearchAttributeRow = BBBAABAB537.AABBBABB7107.NewtSearchAttributeRow();
-            BBBAABAB537.theSearchAttributeRow.AABBBABA196 = this.ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0,  inName,true, inDocumentation, false);
+            theTables.AABBBABB7107 = new tSearchAttributeDataSet.tSearchAttributeDataTable();
+            theTables.theSearchAttributeRow = theTables.AABBBABB7107.NewtSearchAttributeRow();
+            theTables.theSearchAttributeRow.AABBBABA196 = this.ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0,  inName,true, inDocumentation, false);
             // The use attribute defaults to 1016, and every other Z39.50 attribute defaults to 0.
-            BBBAABAB537.theSearchAttributeRow.Z39_50Use = 1016;
-            BBBAABAB537.theSearchAttributeRow.Z39_50Relation = 0;
-            BBBAABAB537.theSearchAttributeRow.Z39_50Position = 0;
-            BBBAABAB537.theSearchAttributeRow.Z39_50Structure = 0;
-            BBBAABAB537.theSearchAttributeRow.Z39_50Truncation = 0;
-            BBBAABAB537.theSearchAttributeRow.Z39_50Completeness = 0;
-            BBBAABAB537.theSearchAttributeRow.BBBABBAB273 = 0;
-            BBBAABAB537.theSearchAttributeRow.BBBABBAA274 = 0;
-            BBBAABAB537.AABBBABB7107.AddtSearchAttributeRow(BBBAABAB537.theSearchAttributeRow);
-            this.ABAAABAB8121(BBBAABAB537.AABBBABB7107, ref ABABBABB7843, ref AABBBBBB7871, ref AABAAABA7900, ref AAAAABAB7929, ref BBBABAAA7958, ref BBAABABB7987, ref BABABBBA8016, ref BAABAAAB8045, ref ABBBABAA8074, ref ABABABBB8103);
-      return BBBAABAB537.theSearchAttributeRow.AABBBABA196;
+            theTables.theSearchAttributeRow.Z39_50Use = 1016;
+            theTables.theSearchAttributeRow.Z39_50Relation = 0;
+            theTables.theSearchAttributeRow.Z39_50Position = 0;
+            theTables.theSearchAttributeRow.Z39_50Structure = 0;
+            theTables.theSearchAttributeRow.Z39_50Truncation = 0;
+            theTables.theSearchAttributeRow.Z39_50Completeness = 0;
+            theTables.theSearchAttributeRow.BBBABBAB273 = 0;
+            theTables.theSearchAttributeRow.BBBABBAA274 = 0;
+            theTables.AABBBABB7107.AddtSearchAttributeRow(theTables.theSearchAttributeRow);
+            this.ABAAABAB8121(theTables.AABBBABB7107, ref ABABBABB7843, ref AABBBBBB7871, ref AABAAABA7900, ref AAAAABAB7929, ref BBBABAAA7958, ref BBAABABB7987, ref BABABBBA8016, ref BAABAAAB8045, ref ABBBABAA8074, ref ABABABBB8103);
+      return theTables.theSearchAttributeRow.AABBBABA196;
         }
 
         /// <summary>
@@ -274,7 +274,7 @@ namespace ZalveRo {
             this.ABAAABAA8122("tReference", ref ABABAABA7852, ref AABBABAB7881, ref AAABBAAA7910, ref BBBBBABB7939, ref BBABBBBA7968, ref BBAAAAAB7997, ref BABAABAA8026, ref BAAAABBB8055, ref ABBABABA8084, ref ABAABBAB8113, false);
             int referenceItemID = 0;
             referenceItemID = this.ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0,  inName,true, inDocumentation, false);
-            BBBAABAB537.ABBABBAB7057 = new vReferenceAttributesDataSet.vReferenceAttributesDataTable();
+            theTables.ABBABBAB7057 = new vReferenceAttributesDataSet.vReferenceAttributesDataTable();
             int fillCount = 0;
             int attributeItemID;
             vReferenceAttributesDataSet.BAABBAAA6246 attributeRow;
@@ -357,8 +357,8 @@ namespace ZalveRo {
                 "\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\tWHERE     (tStereotype.ItemTypeID = 85)";
             // The adapter is cast to the common base type, so the fill is the same for every
             // provider. fillCount holds the number of rows loaded.
-            fillCount = ((System.Data.Common.DbDataAdapter)ABABBBAB7841).Fill(BBBAABAB537.ABBABBAB7057);
-            System.Collections.IEnumerator enumerator = BBBAABAB537.ABBABBAB7057.GetEnumerator();
+            fillCount = ((System.Data.Common.DbDataAdapter)ABABBBAB7841).Fill(theTables.ABBABBAB7057);
+            System.Collections.IEnumerator enumerator = theTables.ABBABBAB7057.GetEnumerator();
             try {
                 // Each defined attribute gets one attribute item under the new reference. With
                 // three defined attributes, three items are created, each with an empty name and
@@ -412,19 +412,19 @@ namespace ZalveRo {
         /// </summary>
         private int CreateModel(ItemTypeIDfor inItemTypeID, string inName, string inDocumentation) {
             this.ABAAABAA8122("tModel", ref ABBAABAB7833, ref ABAABAAB7861, ref AABABBAA7890, ref AAAABBBB7919, ref BBBBAABA7948, ref BBABABAB7977, ref BABBBAAA8006, ref BAABBABB8035, ref ABBBBBBA8064, ref ABBAAAAB8093, false);
-            BBBAABAB537.ABABBBBA7072 = new tModelDataSet.tModelDataTable();
-            BBBAABAB537.theModelRow = BBBAABAB537.ABABBBBA7072.NewtModelRow();
+            theTables.ABABBBBA7072 = new tModelDataSet.tModelDataTable();
+            theTables.theModelRow = theTables.ABABBBBA7072.NewtModelRow();
             // This text field is given its empty value before the item is created.
-            BBBAABAB537.theModelRow.BABABBBA7760 = "";
-            BBBAABAB537.theModelRow.AABBBABA196 = this.ABAAAAAA8126(inItemTypeID, 0, 1, 0,  inName,true, inDocumentation, false);
-            BBBAABAB537.theModelRow.BBBABBAB273 = 0;
-            BBBAABAB537.theModelRow.BBBABBAA274 = 0;
-            BBBAABAB537.ABABBBBA7072.AddtModelRow(BBBAABAB537.theModelRow);
-            this.ABAAABAB8121(BBBAABAB537.ABABBBBA7072, ref ABBAABAB7833, ref ABAABAAB7861, ref AABABBAA7890, ref AAAABBBB7919, ref BBBBAABA7948, ref BBABABAB7977, ref BABBBAAA8006, ref BAABBABB8035, ref ABBBBBBA8064, ref ABBAAAAB8093);
+            theTables.theModelRow.BABABBBA7760 = "";
+            theTables.theModelRow.AABBBABA196 = this.ABAAAAAA8126(inItemTypeID, 0, 1, 0,  inName,true, inDocumentation, false);
+            theTables.theModelRow.BBBABBAB273 = 0;
+            theTables.theModelRow.BBBABBAA274 = 0;
+            theTables.ABABBBBA7072.AddtModelRow(theTables.theModelRow);
+            this.ABAAABAB8121(theTables.ABABBBBA7072, ref ABBAABAB7833, ref ABAABAAB7861, ref AABABBAA7890, ref AAAABBBB7919, ref BBBBAABA7948, ref BBABABAB7977, ref BABBBAAA8006, ref BAABBABB8035, ref ABBBBBBA8064, ref ABBAAAAB8093);
             // This is read after the save, so it holds whatever value the row has once it has been
             // written.
-            ABBBAAAB7821 = BBBAABAB537.theModelRow.BABABBBB7759;
-      return BBBAABAB537.theModelRow.AABBBABA196;
+            ABBBAAAB7821 = theTables.theModelRow.BABABBBB7759;
+      return theTables.theModelRow.AABBBABA196;
         }
 
         /// <summary>

@@ -572,7 +572,7 @@ namespace ZalveRo
 		/// </summary>
 		private void CompleteImageUpdate()
 		{
-			ABAAABAB8121(BBBAABAB537.ABAABBAB7089, ref msImageAdapter, ref mySqlImageAdapter, ref msAccessImageAdapter, ref postGreSQLImageAdapter, ref sqLiteImageAdapter, ref informixImageAdapter, ref oracleImageAdapter, ref ingresImageAdapter, ref sybaseImageAdapter, ref quavonoImageAdapter);
+			ABAAABAB8121(theTables.ABAABBAB7089, ref msImageAdapter, ref mySqlImageAdapter, ref msAccessImageAdapter, ref postGreSQLImageAdapter, ref sqLiteImageAdapter, ref informixImageAdapter, ref oracleImageAdapter, ref ingresImageAdapter, ref sybaseImageAdapter, ref quavonoImageAdapter);
 		}
 
 		/// <summary>
@@ -582,11 +582,11 @@ namespace ZalveRo
 		/// </summary>
 		private void UpdateImageInSituWithNewThumbnailAndImageID()
 		{
-			if (BBBAABAB537.theImageRow.itemImageID != theImageID)
+			if (theTables.theImageRow.itemImageID != theImageID)
 			{
-				BBBAABAB537.theImageRow.itemImageID = theImageID;
+				theTables.theImageRow.itemImageID = theImageID;
 			}
-			BBBAABAB537.theImageRow.ThumbnailImageBlob = ImageByteArray(theImage, "image/png");
+			theTables.theImageRow.ThumbnailImageBlob = ImageByteArray(theImage, "image/png");
 		}
 		#endregion
 

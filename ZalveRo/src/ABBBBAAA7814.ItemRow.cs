@@ -24,10 +24,10 @@ namespace ZalveRo
 			tItemDataSet.tItemRow profileItem;
 			// Only the first profile row is used. If the profile table is empty, theItemProfileRow
 			// keeps whatever row it held before.
-			foreach(tItemDataSet.tItemRow profileItem_currentItem in this.BBBAABAB537.BAAAAAAA7038)
+			foreach(tItemDataSet.tItemRow profileItem_currentItem in this.theTables.BAAAAAAA7038)
 			{
 				profileItem = profileItem_currentItem;
-				this.BBBAABAB537.theItemProfileRow = profileItem;
+				this.theTables.theItemProfileRow = profileItem;
 				break;
 			}
 			this.ABAAABAA8122("tItem", ref this.ABBABAAA7830, ref this.ABAABBAA7858, ref this.AABABBBB7887, ref this.AAABAABA7916, ref this.BBBBABAB7945, ref this.BBABBAAA7974, ref this.BABBBABB8003, ref this.BAABBBBA8032, ref this.BAAAAAAB8061, ref this.ABBAABAA8090, false);
@@ -49,10 +49,10 @@ namespace ZalveRo
 				}
 			}
 			// Loaded here because the image fallback below reads from the stereotype view.
-			if (this.BBBAABAB537.ABBBABBB7047 == null)
+			if (this.theTables.ABBBABBB7047 == null)
 			{ this.ReloadStereotypeView(); }
-			this.BBBAABAB537.ABBBAAAB7053 = new tItemDataSet.tItemDataTable();
-			tItemDataSet.tItemRow insertedItem = this.BBBAABAB537.ABBBAAAB7053.NewtItemRow();
+			this.theTables.ABBBAAAB7053 = new tItemDataSet.tItemDataTable();
+			tItemDataSet.tItemRow insertedItem = this.theTables.ABBBAAAB7053.NewtItemRow();
 			insertedItem.ItemTypeID = (ushort)itemTypeId;
 			insertedItem.StereotypeID = this.ABBBAAAA7822;
 			insertedItem.ParentItemID = inParentItemID;
@@ -61,35 +61,35 @@ namespace ZalveRo
 			insertedItem.ABBABABB403 = this.ABBBBBBA4480;
 			insertedItem.BAABBBAA4194 = 0;
 			insertedItem.BAABBABB4195 = 0;
-			insertedItem.BAABBABA4196 = this.BBBAABAB537.theItemProfileRow.BAABBABA4196;
-			insertedItem.BABAAAAA2398 = this.BBBAABAB537.theItemProfileRow.BABAAAAA2398;
-			insertedItem.BAABABBB4199 = this.BBBAABAB537.theItemProfileRow.BAABABBB4199;
+			insertedItem.BAABBABA4196 = this.theTables.theItemProfileRow.BAABBABA4196;
+			insertedItem.BABAAAAA2398 = this.theTables.theItemProfileRow.BABAAAAA2398;
+			insertedItem.BAABABBB4199 = this.theTables.theItemProfileRow.BAABABBB4199;
 			insertedItem.BABAAAAA4190 = 0;
 			// An inImageID of 0 means "use the profile's image".
 			if (inImageID == 0)
 			{
-				insertedItem.ImageID = this.BBBAABAB537.theItemProfileRow.ImageID;
+				insertedItem.ImageID = this.theTables.theItemProfileRow.ImageID;
 			}
 			else
 			{
 				insertedItem.ImageID = inImageID;
 			}
-			insertedItem.BABABAAB3413 = this.BBBAABAB537.theItemProfileRow.BABABAAB3413;
+			insertedItem.BABABAAB3413 = this.theTables.theItemProfileRow.BABABAAB3413;
 			
 			// This runs only when neither the caller nor the profile gave an image. If more than
 			// one stereotype row matches, the last one wins.
 			if (insertedItem.ImageID == 0)
 			{
-				System.Data.DataRow[]foundRows = this.BBBAABAB537.ABBBABBB7047.Select("StereotypeID = " + this.ABBBAAAA7822.ToString().Trim());
+				System.Data.DataRow[]foundRows = this.theTables.ABBBABBB7047.Select("StereotypeID = " + this.ABBBAAAA7822.ToString().Trim());
 				foreach(vStereotypeDataSet.BBBBABBA7688 foundRow in foundRows)
 				{
 					insertedItem.ImageID = foundRow.ImageID;
 				}
 			}
-			insertedItem.BAABBBBB4191 = this.BBBAABAB537.theItemProfileRow.BAABBBBB4191;
-			insertedItem.BAABABBA4200 = this.BBBAABAB537.theItemProfileRow.BAABABBA4200;
-			insertedItem.BAABBBBA4192 = this.BBBAABAB537.theItemProfileRow.BAABBBBA4192;
-			insertedItem.BAABBBAB4193 = this.BBBAABAB537.theItemProfileRow.BAABBBAB4193;
+			insertedItem.BAABBBBB4191 = this.theTables.theItemProfileRow.BAABBBBB4191;
+			insertedItem.BAABABBA4200 = this.theTables.theItemProfileRow.BAABABBA4200;
+			insertedItem.BAABBBBA4192 = this.theTables.theItemProfileRow.BAABBBBA4192;
+			insertedItem.BAABBBAB4193 = this.theTables.theItemProfileRow.BAABBBAB4193;
 			insertedItem.BAABBAAB4197 = 0;
 			insertedItem.CreatedByUserID = 0;
 			insertedItem.BAABBAAA4198 = 0;
@@ -109,62 +109,62 @@ namespace ZalveRo
 			insertedItem.BAABABAB4201 = "";
 			insertedItem.BAABAABB4203 = "";
 			insertedItem.BAABABAA4202 = "";
-			insertedItem.BBABBBBB2079 = this.BBBAABAB537.theItemProfileRow.BBABBBBB2079;
-			insertedItem.BAABAABA4204 = this.BBBAABAB537.theItemProfileRow.BAABAABA4204;
+			insertedItem.BBABBBBB2079 = this.theTables.theItemProfileRow.BBABBBBB2079;
+			insertedItem.BAABAABA4204 = this.theTables.theItemProfileRow.BAABAABA4204;
 			insertedItem.Deleted = false;
-			insertedItem.BBABBAAB2085 = this.BBBAABAB537.theItemProfileRow.BBABBAAB2085;
-			insertedItem.BBABBAAA2086 = this.BBBAABAB537.theItemProfileRow.BBABBAAA2086;
-			insertedItem.BBAABABA2100 = this.BBBAABAB537.theItemProfileRow.BBAABABA2100;
-			insertedItem.BAABAAAB4205 = this.BBBAABAB537.theItemProfileRow.BAABAAAB4205;
-			insertedItem.BBABABBB2087 = this.BBBAABAB537.theItemProfileRow.BBABABBB2087;
-			insertedItem.BBABABBA2088 = this.BBBAABAB537.theItemProfileRow.BBABABBA2088;
-			insertedItem.BBABABAB2089 = this.BBBAABAB537.theItemProfileRow.BBABABAB2089;
-			insertedItem.BBABABAA2090 = this.BBBAABAB537.theItemProfileRow.BBABABAA2090;
-			insertedItem.BBABAABB2091 = this.BBBAABAB537.theItemProfileRow.BBABAABB2091;
-			insertedItem.BBABAABA2092 = this.BBBAABAB537.theItemProfileRow.BBABAABA2092;
-			insertedItem.BBABAAAB2093 = this.BBBAABAB537.theItemProfileRow.BBABAAAB2093;
-			insertedItem.BBABAAAA2094 = this.BBBAABAB537.theItemProfileRow.BBABAAAA2094;
-			insertedItem.BBAABBBB2095 = this.BBBAABAB537.theItemProfileRow.BBAABBBB2095;
-			insertedItem.BBAABBBA2096 = this.BBBAABAB537.theItemProfileRow.BBAABBBA2096;
-			insertedItem.BBAABBAB2097 = this.BBBAABAB537.theItemProfileRow.BBAABBAB2097;
-			insertedItem.BBAABABB2099 = this.BBBAABAB537.theItemProfileRow.BBAABABB2099;
-			insertedItem.BBAABBAA2098 = this.BBBAABAB537.theItemProfileRow.BBAABBAA2098;
-			insertedItem.BBAABAAB2101 = this.BBBAABAB537.theItemProfileRow.BBAABAAB2101;
-			insertedItem.BBAABAAA2102 = this.BBBAABAB537.theItemProfileRow.BBAABAAA2102;
-			insertedItem.BBAAABBB2103 = this.BBBAABAB537.theItemProfileRow.BBAAABBB2103;
-			insertedItem.BBAAABBA2104 = this.BBBAABAB537.theItemProfileRow.BBAAABBA2104;
-			insertedItem.BBAAABAB2105 = this.BBBAABAB537.theItemProfileRow.BBAAABAB2105;
-			insertedItem.BBAAABAA2106 = this.BBBAABAB537.theItemProfileRow.BBAAABAA2106;
-			insertedItem.BBAAAABB2107 = this.BBBAABAB537.theItemProfileRow.BBAAAABB2107;
-			insertedItem.BBAAAABA2108 = this.BBBAABAB537.theItemProfileRow.BBAAAABA2108;
-			insertedItem.BBAAAAAB2109 = this.BBBAABAB537.theItemProfileRow.BBAAAAAB2109;
-			insertedItem.BBAAAAAA2110 = this.BBBAABAB537.theItemProfileRow.BBAAAAAA2110;
-			insertedItem.BABBBBBB2111 = this.BBBAABAB537.theItemProfileRow.BABBBBBB2111;
-			insertedItem.BABBBBAB2113 = this.BBBAABAB537.theItemProfileRow.BABBBBAB2113;
-			insertedItem.BABBBBBA2112 = this.BBBAABAB537.theItemProfileRow.BABBBBBA2112;
-			insertedItem.BABBBBAA2114 = this.BBBAABAB537.theItemProfileRow.BABBBBAA2114;
-			insertedItem.BABBBABB2115 = this.BBBAABAB537.theItemProfileRow.BABBBABB2115;
-			insertedItem.BABBBABA2116 = this.BBBAABAB537.theItemProfileRow.BABBBABA2116;
-			insertedItem.BABBBAAB2117 = this.BBBAABAB537.theItemProfileRow.BABBBAAB2117;
-			insertedItem.BABBBAAA2118 = this.BBBAABAB537.theItemProfileRow.BABBBAAA2118;
-			insertedItem.BABBABBB2119 = this.BBBAABAB537.theItemProfileRow.BABBABBB2119;
-			insertedItem.BABBABBA2120 = this.BBBAABAB537.theItemProfileRow.BABBABBA2120;
-			insertedItem.BABBABAB2121 = this.BBBAABAB537.theItemProfileRow.BABBABAB2121;
-			insertedItem.BABBABAA2122 = this.BBBAABAB537.theItemProfileRow.BABBABAA2122;
-			insertedItem.BABBAABB2123 = this.BBBAABAB537.theItemProfileRow.BABBAABB2123;
-			insertedItem.BABBAABA2124 = this.BBBAABAB537.theItemProfileRow.BABBAABA2124;
-			insertedItem.BABBAAAA2126 = this.BBBAABAB537.theItemProfileRow.BABBAAAA2126;
-			insertedItem.BABBAAAB2125 = this.BBBAABAB537.theItemProfileRow.BABBAAAB2125;
-			insertedItem.FontSize = this.BBBAABAB537.theItemProfileRow.FontSize;
-			insertedItem.Font = this.BBBAABAB537.theItemProfileRow.Font;
-			insertedItem.FontItalic = this.BBBAABAB537.theItemProfileRow.FontItalic;
-			insertedItem.FontUnderline = this.BBBAABAB537.theItemProfileRow.FontUnderline;
-			insertedItem.FontStrikeThrough = this.BBBAABAB537.theItemProfileRow.FontStrikeThrough;
-			insertedItem.BABABBBB2127 = this.BBBAABAB537.theItemProfileRow.BABABBBB2127;
-			insertedItem.BABABABB2131 = this.BBBAABAB537.theItemProfileRow.BABABABB2131;
-			insertedItem.BABABABA2132 = this.BBBAABAB537.theItemProfileRow.BABABABA2132;
-			insertedItem.BABABAAB2133 = this.BBBAABAB537.theItemProfileRow.BABABAAB2133;
-			insertedItem.BABABAAA2134 = this.BBBAABAB537.theItemProfileRow.BABABAAA2134;
+			insertedItem.BBABBAAB2085 = this.theTables.theItemProfileRow.BBABBAAB2085;
+			insertedItem.BBABBAAA2086 = this.theTables.theItemProfileRow.BBABBAAA2086;
+			insertedItem.BBAABABA2100 = this.theTables.theItemProfileRow.BBAABABA2100;
+			insertedItem.BAABAAAB4205 = this.theTables.theItemProfileRow.BAABAAAB4205;
+			insertedItem.BBABABBB2087 = this.theTables.theItemProfileRow.BBABABBB2087;
+			insertedItem.BBABABBA2088 = this.theTables.theItemProfileRow.BBABABBA2088;
+			insertedItem.BBABABAB2089 = this.theTables.theItemProfileRow.BBABABAB2089;
+			insertedItem.BBABABAA2090 = this.theTables.theItemProfileRow.BBABABAA2090;
+			insertedItem.BBABAABB2091 = this.theTables.theItemProfileRow.BBABAABB2091;
+			insertedItem.BBABAABA2092 = this.theTables.theItemProfileRow.BBABAABA2092;
+			insertedItem.BBABAAAB2093 = this.theTables.theItemProfileRow.BBABAAAB2093;
+			insertedItem.BBABAAAA2094 = this.theTables.theItemProfileRow.BBABAAAA2094;
+			insertedItem.BBAABBBB2095 = this.theTables.theItemProfileRow.BBAABBBB2095;
+			insertedItem.BBAABBBA2096 = this.theTables.theItemProfileRow.BBAABBBA2096;
+			insertedItem.BBAABBAB2097 = this.theTables.theItemProfileRow.BBAABBAB2097;
+			insertedItem.BBAABABB2099 = this.theTables.theItemProfileRow.BBAABABB2099;
+			insertedItem.BBAABBAA2098 = this.theTables.theItemProfileRow.BBAABBAA2098;
+			insertedItem.BBAABAAB2101 = this.theTables.theItemProfileRow.BBAABAAB2101;
+			insertedItem.BBAABAAA2102 = this.theTables.theItemProfileRow.BBAABAAA2102;
+			insertedItem.BBAAABBB2103 = this.theTables.theItemProfileRow.BBAAABBB2103;
+			insertedItem.BBAAABBA2104 = this.theTables.theItemProfileRow.BBAAABBA2104;
+			insertedItem.BBAAABAB2105 = this.theTables.theItemProfileRow.BBAAABAB2105;
+			insertedItem.BBAAABAA2106 = this.theTables.theItemProfileRow.BBAAABAA2106;
+			insertedItem.BBAAAABB2107 = this.theTables.theItemProfileRow.BBAAAABB2107;
+			insertedItem.BBAAAABA2108 = this.theTables.theItemProfileRow.BBAAAABA2108;
+			insertedItem.BBAAAAAB2109 = this.theTables.theItemProfileRow.BBAAAAAB2109;
+			insertedItem.BBAAAAAA2110 = this.theTables.theItemProfileRow.BBAAAAAA2110;
+			insertedItem.BABBBBBB2111 = this.theTables.theItemProfileRow.BABBBBBB2111;
+			insertedItem.BABBBBAB2113 = this.theTables.theItemProfileRow.BABBBBAB2113;
+			insertedItem.BABBBBBA2112 = this.theTables.theItemProfileRow.BABBBBBA2112;
+			insertedItem.BABBBBAA2114 = this.theTables.theItemProfileRow.BABBBBAA2114;
+			insertedItem.BABBBABB2115 = this.theTables.theItemProfileRow.BABBBABB2115;
+			insertedItem.BABBBABA2116 = this.theTables.theItemProfileRow.BABBBABA2116;
+			insertedItem.BABBBAAB2117 = this.theTables.theItemProfileRow.BABBBAAB2117;
+			insertedItem.BABBBAAA2118 = this.theTables.theItemProfileRow.BABBBAAA2118;
+			insertedItem.BABBABBB2119 = this.theTables.theItemProfileRow.BABBABBB2119;
+			insertedItem.BABBABBA2120 = this.theTables.theItemProfileRow.BABBABBA2120;
+			insertedItem.BABBABAB2121 = this.theTables.theItemProfileRow.BABBABAB2121;
+			insertedItem.BABBABAA2122 = this.theTables.theItemProfileRow.BABBABAA2122;
+			insertedItem.BABBAABB2123 = this.theTables.theItemProfileRow.BABBAABB2123;
+			insertedItem.BABBAABA2124 = this.theTables.theItemProfileRow.BABBAABA2124;
+			insertedItem.BABBAAAA2126 = this.theTables.theItemProfileRow.BABBAAAA2126;
+			insertedItem.BABBAAAB2125 = this.theTables.theItemProfileRow.BABBAAAB2125;
+			insertedItem.FontSize = this.theTables.theItemProfileRow.FontSize;
+			insertedItem.Font = this.theTables.theItemProfileRow.Font;
+			insertedItem.FontItalic = this.theTables.theItemProfileRow.FontItalic;
+			insertedItem.FontUnderline = this.theTables.theItemProfileRow.FontUnderline;
+			insertedItem.FontStrikeThrough = this.theTables.theItemProfileRow.FontStrikeThrough;
+			insertedItem.BABABBBB2127 = this.theTables.theItemProfileRow.BABABBBB2127;
+			insertedItem.BABABABB2131 = this.theTables.theItemProfileRow.BABABABB2131;
+			insertedItem.BABABABA2132 = this.theTables.theItemProfileRow.BABABABA2132;
+			insertedItem.BABABAAB2133 = this.theTables.theItemProfileRow.BABABAAB2133;
+			insertedItem.BABABAAA2134 = this.theTables.theItemProfileRow.BABABAAA2134;
 			// Image items always show their image, whatever the profile says.
 			if (itemTypeId == ItemTypeIDfor.Image)
 			{
@@ -172,21 +172,21 @@ namespace ZalveRo
 			}
 			else
 			{
-				insertedItem.DisplayImage = this.BBBAABAB537.theItemProfileRow.DisplayImage;
+				insertedItem.DisplayImage = this.theTables.theItemProfileRow.DisplayImage;
 			}
-			insertedItem.BABAABBA2136 = this.BBBAABAB537.theItemProfileRow.BABAABBA2136;
-			insertedItem.BABAABAB2137 = this.BBBAABAB537.theItemProfileRow.BABAABAB2137;
-			insertedItem.BABAABAA2138 = this.BBBAABAB537.theItemProfileRow.BABAABAA2138;
+			insertedItem.BABAABBA2136 = this.theTables.theItemProfileRow.BABAABBA2136;
+			insertedItem.BABAABAB2137 = this.theTables.theItemProfileRow.BABAABAB2137;
+			insertedItem.BABAABAA2138 = this.theTables.theItemProfileRow.BABAABAA2138;
 			// Created and Updated are read separately, so they can differ by a few ticks.
 			insertedItem.Created = DateTime.Now;
 			insertedItem.Updated = DateTime.Now;
 			insertedItem.BBBABBAB273 = 0;
 			insertedItem.BBBABBAA274 = 0;
-			this.BBBAABAB537.ABBBAAAB7053.AddtItemRow(insertedItem);
+			this.theTables.ABBBAAAB7053.AddtItemRow(insertedItem);
 			// After this call, engines that write the generated key back into the row have set
 			// insertedItem.ItemID. Access and Oracle have instead stored it in ABBABBBB7823
 			// through the handlers.
-			this.ABAAABAB8121(this.BBBAABAB537.ABBBAAAB7053, ref this.ABBABAAA7830, ref this.ABAABBAA7858, ref this.AABABBBB7887, ref this.AAABAABA7916, ref this.BBBBABAB7945, ref this.BBABBAAA7974, ref this.BABBBABB8003, ref this.BAABBBBA8032, ref this.BAAAAAAB8061, ref this.ABBAABAA8090);
+			this.ABAAABAB8121(this.theTables.ABBBAAAB7053, ref this.ABBABAAA7830, ref this.ABAABBAA7858, ref this.AABABBBB7887, ref this.AAABAABA7916, ref this.BBBBABAB7945, ref this.BBABBAAA7974, ref this.BABBBABB8003, ref this.BAABBBBA8032, ref this.BAAAAAAB8061, ref this.ABBAABAA8090);
 			if (BBAABAAA566 == DatabaseType.Oracle)
 			{
 				this.BABBBABB8003.RowUpdated -= new OracleRowUpdatedEventHandler(this.ItemOracleAdapter_RowUpdated);
@@ -200,7 +200,7 @@ namespace ZalveRo
 					// put back so the adapter's select can be reused unchanged.
 					string currentCommand = AABABBBB7887.SelectCommand.CommandText;
 					this.AABABBBB7887.SelectCommand.CommandText = this.AABABBBB7887.SelectCommand.CommandText.Replace("@@IDENTITY",this.ABBABBBB7823.ToString());
-					this.AABABBBB7887.Fill(this.BBBAABAB537.ABBBAAAB7053);
+					this.AABABBBB7887.Fill(this.theTables.ABBBAAAB7053);
 					this.AABABBBB7887.SelectCommand.CommandText = currentCommand;
 					this.AABABBBB7887.RowUpdated -= new OleDbRowUpdatedEventHandler(this.ItemMicrosoftAccessAdapter_RowUpdated);
 				}

@@ -119,8 +119,8 @@ namespace ZalveRo
 			int newID = 0;
 			// A fresh table is created on each call, so the table holds only the row added here
 			// when it is handed to the save step.
-			BBBAABAB537.ABAABBBA7088 = new ZalveRo.tStereotypeDataSet.tStereotypeDataTable();
-			BBBAABAB537.theStereotypeRow = BBBAABAB537.ABAABBBA7088.NewtStereotypeRow();
+			theTables.ABAABBBA7088 = new ZalveRo.tStereotypeDataSet.tStereotypeDataTable();
+			theTables.theStereotypeRow = theTables.ABAABBBA7088.NewtStereotypeRow();
 			// The base item is created first because its ID becomes the key of the stereotype row;
 			// the row is built before that call but filled only afterwards.
 			newID = ABAAAAAA8126(
@@ -133,18 +133,18 @@ namespace ZalveRo
 				, inDocumentation
 				, false);
 			// The stereotype row shares the ID of the base item, tying the two records together.
-			BBBAABAB537.theStereotypeRow.AABBBABA196 = newID;
-			BBBAABAB537.theStereotypeRow.ABABABBA424 = false;
-			BBBAABAB537.theStereotypeRow.ABABABBB423 = false; ;
-			BBBAABAB537.theStereotypeRow.AABBBAAA198 = 0;
-			BBBAABAB537.theStereotypeRow.ABABBBAA418 = false;
-			BBBAABAB537.theStereotypeRow.BBBABBAB273 = 0;
-			BBBAABAB537.theStereotypeRow.BBBABBAA274 = 0;
-			BBBAABAB537.ABAABBBA7088.AddtStereotypeRow( BBBAABAB537.theStereotypeRow );
+			theTables.theStereotypeRow.AABBBABA196 = newID;
+			theTables.theStereotypeRow.ABABABBA424 = false;
+			theTables.theStereotypeRow.ABABABBB423 = false; ;
+			theTables.theStereotypeRow.AABBBAAA198 = 0;
+			theTables.theStereotypeRow.ABABBBAA418 = false;
+			theTables.theStereotypeRow.BBBABBAB273 = 0;
+			theTables.theStereotypeRow.BBBABBAA274 = 0;
+			theTables.ABAABBBA7088.AddtStereotypeRow( theTables.theStereotypeRow );
 			// Saves the table through the same set of references that were prepared for
 			// "tStereotype" above; the references must match the table name or the row would go to
 			// the wrong table.
-			ABAAABAB8121(BBBAABAB537.ABAABBBA7088
+			ABAAABAB8121(theTables.ABAABBBA7088
 				, ref ABBAAAAA7838
 				, ref ABAAABAA7866
 				, ref AABAABBB7895
@@ -208,8 +208,8 @@ namespace ZalveRo
 			// The table and row set up here are replaced inside ABAAAAAB8125, so the row that gets
 			// saved is the one built there.
 			int newID = 0;
-			BBBAABAB537.ABABBABA7076 = new ZalveRo.tDocumentDataSet.tDocumentDataTable();
-			BBBAABAB537.theDocumentRow = BBBAABAB537.ABABBABA7076.NewtDocumentRow();
+			theTables.ABABBABA7076 = new ZalveRo.tDocumentDataSet.tDocumentDataTable();
+			theTables.theDocumentRow = theTables.ABABBABA7076.NewtDocumentRow();
 			newID = ABAAAAAA8126(
 				inItemType
 				, inParentItemID
@@ -243,38 +243,38 @@ namespace ZalveRo
 				ref ABBABABB8083,
 				ref ABAABBBA8112,
 				false);
-			BBBAABAB537.ABABBABA7076 = new ZalveRo.tDocumentDataSet.tDocumentDataTable();
-			BBBAABAB537.theDocumentRow = BBBAABAB537.ABABBABA7076.NewtDocumentRow();
-			BBBAABAB537.theDocumentRow.AABBBABA196 = inItemID;
-			BBBAABAB537.theDocumentRow.BABBBBAB1857 = 0;
-			BBBAABAB537.theDocumentRow.BABAAABA348 = 0;
-			BBBAABAB537.theDocumentRow.BABBBBAA1858 = false;
-			BBBAABAB537.theDocumentRow.BABBBABB1859 = string.Empty;
-			BBBAABAB537.theDocumentRow.BABBBABA1860 = false;
-			BBBAABAB537.theDocumentRow.BABBBAAB1861 = string.Empty;
-			BBBAABAB537.theDocumentRow.BABBBAAA1862 = string.Empty;
-			BBBAABAB537.theDocumentRow.BABBABBB1863 = string.Empty;
-			BBBAABAB537.theDocumentRow.BABBABBA1864 = string.Empty;
-			BBBAABAB537.theDocumentRow.BABBABAB1865 = string.Empty;
+			theTables.ABABBABA7076 = new ZalveRo.tDocumentDataSet.tDocumentDataTable();
+			theTables.theDocumentRow = theTables.ABABBABA7076.NewtDocumentRow();
+			theTables.theDocumentRow.AABBBABA196 = inItemID;
+			theTables.theDocumentRow.BABBBBAB1857 = 0;
+			theTables.theDocumentRow.BABAAABA348 = 0;
+			theTables.theDocumentRow.BABBBBAA1858 = false;
+			theTables.theDocumentRow.BABBBABB1859 = string.Empty;
+			theTables.theDocumentRow.BABBBABA1860 = false;
+			theTables.theDocumentRow.BABBBAAB1861 = string.Empty;
+			theTables.theDocumentRow.BABBBAAA1862 = string.Empty;
+			theTables.theDocumentRow.BABBABBB1863 = string.Empty;
+			theTables.theDocumentRow.BABBABBA1864 = string.Empty;
+			theTables.theDocumentRow.BABBABAB1865 = string.Empty;
 			// Both date columns are set from separate calls to DateTime.Now, so they can differ by
 			// a few ticks.
-			BBBAABAB537.theDocumentRow.BABBABAA1866 = System.DateTime.Now;
-			BBBAABAB537.theDocumentRow.BABBAABB1867 = 0;
-			BBBAABAB537.theDocumentRow.BABBAABA1868 = string.Empty;
-			BBBAABAB537.theDocumentRow.BABBAAAB1869 = 0;
-			BBBAABAB537.theDocumentRow.BABAAAAB349 = String.Empty;
-			BBBAABAB537.theDocumentRow.BABAAAAA350 = String.Empty;
-			BBBAABAB537.theDocumentRow.BAABBBBB351 = DateTime.Now;
-			BBBAABAB537.theDocumentRow.BAABBBBA352 = string.Empty;
-			BBBAABAB537.theDocumentRow.BABABBBA1872 = 0;
+			theTables.theDocumentRow.BABBABAA1866 = System.DateTime.Now;
+			theTables.theDocumentRow.BABBAABB1867 = 0;
+			theTables.theDocumentRow.BABBAABA1868 = string.Empty;
+			theTables.theDocumentRow.BABBAAAB1869 = 0;
+			theTables.theDocumentRow.BABAAAAB349 = String.Empty;
+			theTables.theDocumentRow.BABAAAAA350 = String.Empty;
+			theTables.theDocumentRow.BAABBBBB351 = DateTime.Now;
+			theTables.theDocumentRow.BAABBBBA352 = string.Empty;
+			theTables.theDocumentRow.BABABBBA1872 = 0;
 			// An empty byte array is stored instead of null.
-			BBBAABAB537.theDocumentRow.BABABBAB1873 = new byte[0];
-			BBBAABAB537.theDocumentRow.BBBABBAB273 = 0;
-			BBBAABAB537.theDocumentRow.BBBABBAA274 = 0;
-			BBBAABAB537.theDocumentRow.BABBAAAA1870 = string.Empty;
-			BBBAABAB537.theDocumentRow.BABABBBB1871 = false;
-			BBBAABAB537.ABABBABA7076.AddtDocumentRow( BBBAABAB537.theDocumentRow );
-			ABAAABAB8121(BBBAABAB537.ABABBABA7076
+			theTables.theDocumentRow.BABABBAB1873 = new byte[0];
+			theTables.theDocumentRow.BBBABBAB273 = 0;
+			theTables.theDocumentRow.BBBABBAA274 = 0;
+			theTables.theDocumentRow.BABBAAAA1870 = string.Empty;
+			theTables.theDocumentRow.BABABBBB1871 = false;
+			theTables.ABABBABA7076.AddtDocumentRow( theTables.theDocumentRow );
+			ABAAABAB8121(theTables.ABABBABA7076
 				, ref ABABAABB7851
 				, ref AABBABBA7880
 				, ref AAABBAAB7909
@@ -388,8 +388,8 @@ namespace ZalveRo
 				ref ABABBBAB8097,
 				false);
 			int newID = 0;
-			BBBAABAB537.ABAABAAB7093 = new ZalveRo.tRequirementDataSet.tRequirementDataTable();
-			BBBAABAB537.theRequirementRow = BBBAABAB537.ABAABAAB7093.NewtRequirementRow();
+			theTables.ABAABAAB7093 = new ZalveRo.tRequirementDataSet.tRequirementDataTable();
+			theTables.theRequirementRow = theTables.ABAABAAB7093.NewtRequirementRow();
 			// The base item must exist before the requirement row so its ID can key the row.
 			newID = ABAAAAAA8126(
 				inItemType
@@ -400,51 +400,51 @@ namespace ZalveRo
 				, true
 				, inDocumentation
 				, false);
-			BBBAABAB537.theRequirementRow.AABBBABA196 = newID;
-			BBBAABAB537.theRequirementRow.BABBBBAB4929 = 0;
-			BBBAABAB537.theRequirementRow.BABBBBAA4930 = 0;
+			theTables.theRequirementRow.AABBBABA196 = newID;
+			theTables.theRequirementRow.BABBBBAB4929 = 0;
+			theTables.theRequirementRow.BABBBBAA4930 = 0;
 			// Unlike the document default of 0, a requirement starts this column at 1.
-			BBBAABAB537.theRequirementRow.BABAAABA348 = 1;
-			BBBAABAB537.theRequirementRow.BABBBABB4931 = 0;
-			BBBAABAB537.theRequirementRow.BABBBABA4932 = 0;
-			BBBAABAB537.theRequirementRow.BABBBAAB4933 = 0;
-			BBBAABAB537.theRequirementRow.BABBBAAA4934 = 0;
-			BBBAABAB537.theRequirementRow.BABBABBB4935 = 0;
-			BBBAABAB537.theRequirementRow.BABBABBA4936 = 0;
-			BBBAABAB537.theRequirementRow.Tag = 0;
-			BBBAABAB537.theRequirementRow.BABBABAA4938 = 0;
-			BBBAABAB537.theRequirementRow.BABBAABB4939 = string.Empty;
-			BBBAABAB537.theRequirementRow.BABBAABA4940 = 0;
-			BBBAABAB537.theRequirementRow.BABBAAAB4941 = string.Empty;
-			BBBAABAB537.theRequirementRow.BABBAAAA4942 = string.Empty;
-			BBBAABAB537.theRequirementRow.BABAAAAB349 = String.Empty;
-			BBBAABAB537.theRequirementRow.BABAAAAA350 = String.Empty;
-			BBBAABAB537.theRequirementRow.BAABBBBB351 = DateTime.Now;
-			BBBAABAB537.theRequirementRow.BAABBBBA352 = string.Empty;
-			BBBAABAB537.theRequirementRow.BABABBBB4943 = DateTime.Now;
-			BBBAABAB537.theRequirementRow.BABABBBA4944 = false;
-			BBBAABAB537.theRequirementRow.BABABBAB4945 = false;
+			theTables.theRequirementRow.BABAAABA348 = 1;
+			theTables.theRequirementRow.BABBBABB4931 = 0;
+			theTables.theRequirementRow.BABBBABA4932 = 0;
+			theTables.theRequirementRow.BABBBAAB4933 = 0;
+			theTables.theRequirementRow.BABBBAAA4934 = 0;
+			theTables.theRequirementRow.BABBABBB4935 = 0;
+			theTables.theRequirementRow.BABBABBA4936 = 0;
+			theTables.theRequirementRow.Tag = 0;
+			theTables.theRequirementRow.BABBABAA4938 = 0;
+			theTables.theRequirementRow.BABBAABB4939 = string.Empty;
+			theTables.theRequirementRow.BABBAABA4940 = 0;
+			theTables.theRequirementRow.BABBAAAB4941 = string.Empty;
+			theTables.theRequirementRow.BABBAAAA4942 = string.Empty;
+			theTables.theRequirementRow.BABAAAAB349 = String.Empty;
+			theTables.theRequirementRow.BABAAAAA350 = String.Empty;
+			theTables.theRequirementRow.BAABBBBB351 = DateTime.Now;
+			theTables.theRequirementRow.BAABBBBA352 = string.Empty;
+			theTables.theRequirementRow.BABABBBB4943 = DateTime.Now;
+			theTables.theRequirementRow.BABABBBA4944 = false;
+			theTables.theRequirementRow.BABABBAB4945 = false;
 			// This flag alone starts as true; the other flags of a new requirement start as false.
-			BBBAABAB537.theRequirementRow.BABABBAA4946 = true;
-			BBBAABAB537.theRequirementRow.BABABBBA1872 = 0;
-			BBBAABAB537.theRequirementRow.BABABABB4947 = string.Empty;
-			BBBAABAB537.theRequirementRow.BABABABA4948 = string.Empty;
-			BBBAABAB537.theRequirementRow.BABABAAB4949 = string.Empty;
-			BBBAABAB537.theRequirementRow.BABABAAA4950 = string.Empty;
-			BBBAABAB537.theRequirementRow.BABAABBB4951 = string.Empty;
-			BBBAABAB537.theRequirementRow.BABAABBA4952 = string.Empty;
-			BBBAABAB537.theRequirementRow.BABAABAB4953 = string.Empty;
-			BBBAABAB537.theRequirementRow.BABAABAA4954 = string.Empty;
-			BBBAABAB537.theRequirementRow.BABAAABB4955 = string.Empty;
-			BBBAABAB537.theRequirementRow.BABAAABA4956 = false;
-			BBBAABAB537.theRequirementRow.BABAAAAB4957 = false;
-			BBBAABAB537.theRequirementRow.BABBABAB4937 = 0;
-			BBBAABAB537.theRequirementRow.BBBABBAB273 = 0;
-			BBBAABAB537.theRequirementRow.BBBABBAA274 = 0;
-			BBBAABAB537.ABAABAAB7093.AddtRequirementRow( BBBAABAB537.theRequirementRow );
+			theTables.theRequirementRow.BABABBAA4946 = true;
+			theTables.theRequirementRow.BABABBBA1872 = 0;
+			theTables.theRequirementRow.BABABABB4947 = string.Empty;
+			theTables.theRequirementRow.BABABABA4948 = string.Empty;
+			theTables.theRequirementRow.BABABAAB4949 = string.Empty;
+			theTables.theRequirementRow.BABABAAA4950 = string.Empty;
+			theTables.theRequirementRow.BABAABBB4951 = string.Empty;
+			theTables.theRequirementRow.BABAABBA4952 = string.Empty;
+			theTables.theRequirementRow.BABAABAB4953 = string.Empty;
+			theTables.theRequirementRow.BABAABAA4954 = string.Empty;
+			theTables.theRequirementRow.BABAAABB4955 = string.Empty;
+			theTables.theRequirementRow.BABAAABA4956 = false;
+			theTables.theRequirementRow.BABAAAAB4957 = false;
+			theTables.theRequirementRow.BABBABAB4937 = 0;
+			theTables.theRequirementRow.BBBABBAB273 = 0;
+			theTables.theRequirementRow.BBBABBAA274 = 0;
+			theTables.ABAABAAB7093.AddtRequirementRow( theTables.theRequirementRow );
 			
 			// Saves the requirement table, which holds only the new row.
-			ABAAABAB8121(BBBAABAB537.ABAABAAB7093
+			ABAAABAB8121(theTables.ABAABAAB7093
 				, ref ABBAAAAB7837
 				, ref ABAAABAB7865
 				, ref AABABAAA7894
@@ -480,8 +480,8 @@ namespace ZalveRo
 				, ref ABABBABA8100
 				, false);
 			int newID = 0;
-			BBBAABAB537.AABBBBBB7103 = new ZalveRo.tBenefitDataSet.tBenefitDataTable();
-			BBBAABAB537.theBenefitRow = BBBAABAB537.AABBBBBB7103.NewtBenefitRow();
+			theTables.AABBBBBB7103 = new ZalveRo.tBenefitDataSet.tBenefitDataTable();
+			theTables.theBenefitRow = theTables.AABBBBBB7103.NewtBenefitRow();
 			// The base item is created first and its ID keys the benefit row.
 			newID = ABAAAAAA8126(
 				inItemType
@@ -492,24 +492,24 @@ namespace ZalveRo
 				, true
 				, inDocumentation
 				, false);
-			BBBAABAB537.theBenefitRow.AABBBABA196 = newID;
-			BBBAABAB537.theBenefitRow.AABBAAAA7374 = 0;
-			BBBAABAB537.theBenefitRow.AABABBBB7375 = 0;
-			BBBAABAB537.theBenefitRow.AABABBBA7376 = 0;
+			theTables.theBenefitRow.AABBBABA196 = newID;
+			theTables.theBenefitRow.AABBAAAA7374 = 0;
+			theTables.theBenefitRow.AABABBBB7375 = 0;
+			theTables.theBenefitRow.AABABBBA7376 = 0;
 			// Text columns of a new benefit start as empty strings, not null.
-			BBBAABAB537.theBenefitRow.AABABBAB7377 = "";
-			BBBAABAB537.theBenefitRow.AABABBAA7378 = "";
-			BBBAABAB537.theBenefitRow.AABABABB7379 = "";
-			BBBAABAB537.theBenefitRow.AABABABA7380 = "";
-			BBBAABAB537.theBenefitRow.AABABAAB7381 = "";
-			BBBAABAB537.theBenefitRow.AABABAAA7382 = "";
-			BBBAABAB537.theBenefitRow.AABAABBB7383 = "";
-			BBBAABAB537.theBenefitRow.AABAABBA7384 = "";
-			BBBAABAB537.theBenefitRow.BBBABBAB273 = 0;
-			BBBAABAB537.theBenefitRow.BBBABBAA274 = 0;
-			BBBAABAB537.AABBBBBB7103.AddtBenefitRow( BBBAABAB537.theBenefitRow );
+			theTables.theBenefitRow.AABABBAB7377 = "";
+			theTables.theBenefitRow.AABABBAA7378 = "";
+			theTables.theBenefitRow.AABABABB7379 = "";
+			theTables.theBenefitRow.AABABABA7380 = "";
+			theTables.theBenefitRow.AABABAAB7381 = "";
+			theTables.theBenefitRow.AABABAAA7382 = "";
+			theTables.theBenefitRow.AABAABBB7383 = "";
+			theTables.theBenefitRow.AABAABBA7384 = "";
+			theTables.theBenefitRow.BBBABBAB273 = 0;
+			theTables.theBenefitRow.BBBABBAA274 = 0;
+			theTables.AABBBBBB7103.AddtBenefitRow( theTables.theBenefitRow );
 
-			ABAAABAB8121(BBBAABAB537.AABBBBBB7103
+			ABAAABAB8121(theTables.AABBBBBB7103
 				, ref ABABBBBA7840
 				, ref ABAAAABA7868
 				, ref AABAABAB7897
@@ -543,11 +543,11 @@ namespace ZalveRo
 				ref ABBBBBAB8065,
 				ref ABBAAAAA8094,
 				false);
-			BBBAABAB537.ABBABAAB7061 = new ZalveRo.tClassDataSet.tClassDataTable();
-			BBBAABAB537.theClassRow = BBBAABAB537.ABBABAAB7061.NewtClassRow();
+			theTables.ABBABAAB7061 = new ZalveRo.tClassDataSet.tClassDataTable();
+			theTables.theClassRow = theTables.ABBABAAB7061.NewtClassRow();
 			// The base item's ID is written straight into the row key, and that key is what the
 			// method returns.
-			BBBAABAB537.theClassRow.AABBBABA196 = ABAAAAAA8126(
+			theTables.theClassRow.AABBBABA196 = ABAAAAAA8126(
 				inItemType
 				, inParentItemID
 				, 1
@@ -558,17 +558,17 @@ namespace ZalveRo
 				, false);
 			// These three columns default to 1 for a class; an actor also sets the column between
 			// them.
-			BBBAABAB537.theClassRow.ABBBBABB387 = 1;
-			BBBAABAB537.theClassRow.ABBBBAAB389 = 1;
-			BBBAABAB537.theClassRow.ABBBBAAA390 = 1;
-			BBBAABAB537.theClassRow.SpaceSetting = "";
-			BBBAABAB537.theClassRow.ABBBABBB391 = false;
-			BBBAABAB537.theClassRow.ABBBABBA392 = false;
-			BBBAABAB537.theClassRow.ABBBABAB393 = false;
-			BBBAABAB537.theClassRow.BBBABBAB273 = 0;
-			BBBAABAB537.theClassRow.BBBABBAA274 = 0;
-			BBBAABAB537.ABBABAAB7061.AddtClassRow( BBBAABAB537.theClassRow );
-			ABAAABAB8121(BBBAABAB537.ABBABAAB7061
+			theTables.theClassRow.ABBBBABB387 = 1;
+			theTables.theClassRow.ABBBBAAB389 = 1;
+			theTables.theClassRow.ABBBBAAA390 = 1;
+			theTables.theClassRow.SpaceSetting = "";
+			theTables.theClassRow.ABBBABBB391 = false;
+			theTables.theClassRow.ABBBABBA392 = false;
+			theTables.theClassRow.ABBBABAB393 = false;
+			theTables.theClassRow.BBBABBAB273 = 0;
+			theTables.theClassRow.BBBABBAA274 = 0;
+			theTables.ABBABAAB7061.AddtClassRow( theTables.theClassRow );
+			ABAAABAB8121(theTables.ABBABAAB7061
 				, ref ABBAABAA7834
 				, ref ABAABAAA7862
 				, ref AABABABB7891
@@ -580,7 +580,7 @@ namespace ZalveRo
 				, ref ABBBBBAB8065
 				, ref ABBAAAAA8094);
 			// Returns the key read back from the row after saving, which is the base item's ID.
-			return BBBAABAB537.theClassRow.AABBBABA196;
+			return theTables.theClassRow.AABBBABA196;
 		}
 		
 		private int CreateAttribute(
@@ -603,10 +603,10 @@ namespace ZalveRo
 				ref BAAAAABA8060,
 				ref ABBAABAB8089,
 				false);
-			BBBAABAB537.ABBAAABA7068 = new ZalveRo.tAttributeDataSet.tAttributeDataTable();
-			BBBAABAB537.theAttributeRow = BBBAABAB537.ABBAAABA7068.NewtAttributeRow();
+			theTables.ABBAAABA7068 = new ZalveRo.tAttributeDataSet.tAttributeDataTable();
+			theTables.theAttributeRow = theTables.ABBAAABA7068.NewtAttributeRow();
 			// The base item's ID keys the attribute row and is the value returned.
-			BBBAABAB537.theAttributeRow.AABBBABA196 = ABAAAAAA8126(
+			theTables.theAttributeRow.AABBBABA196 = ABAAAAAA8126(
 				inItemType
 				, inParentItemID
 				, 1
@@ -616,16 +616,16 @@ namespace ZalveRo
 				, inDocumentation
 				, false);
 			// A new attribute starts this column at 1; the same column is set to 1 for operations.
-			BBBAABAB537.theAttributeRow.AAABAAAA2030 = 1;
-			BBBAABAB537.theAttributeRow.ABBABAAA2454 = 0;
-			BBBAABAB537.theAttributeRow.ABBAABBB2455 = "";
-			BBBAABAB537.theAttributeRow.ABBABABA2452 = "";
-			BBBAABAB537.theAttributeRow.ABBAABBA2456 = false;
-			BBBAABAB537.theAttributeRow.ABBAABAB2457 = false;
-			BBBAABAB537.theAttributeRow.BBBABBAB273 = 0;
-			BBBAABAB537.theAttributeRow.BBBABBAA274 = 0;
-			BBBAABAB537.ABBAAABA7068.AddtAttributeRow( BBBAABAB537.theAttributeRow );
-			ABAAABAB8121(BBBAABAB537.ABBAAABA7068
+			theTables.theAttributeRow.AAABAAAA2030 = 1;
+			theTables.theAttributeRow.ABBABAAA2454 = 0;
+			theTables.theAttributeRow.ABBAABBB2455 = "";
+			theTables.theAttributeRow.ABBABABA2452 = "";
+			theTables.theAttributeRow.ABBAABBA2456 = false;
+			theTables.theAttributeRow.ABBAABAB2457 = false;
+			theTables.theAttributeRow.BBBABBAB273 = 0;
+			theTables.theAttributeRow.BBBABBAA274 = 0;
+			theTables.ABBAAABA7068.AddtAttributeRow( theTables.theAttributeRow );
+			ABAAABAB8121(theTables.ABBAAABA7068
 				, ref ABBABAAB7829
 				, ref ABAABBAB7857
 				, ref AABBAAAA7886
@@ -636,7 +636,7 @@ namespace ZalveRo
 				, ref BAABBBBB8031
 				, ref BAAAAABA8060
 				, ref ABBAABAB8089);
-			return BBBAABAB537.theAttributeRow.AABBBABA196;
+			return theTables.theAttributeRow.AABBBABA196;
 		}
 		
 		private int CreateOperation(
@@ -659,10 +659,10 @@ namespace ZalveRo
 				ref ABBBBBAA8066,
 				ref ABABBBBB8095,
 				false);
-			BBBAABAB537.ABBAAAAB7069 = new ZalveRo.tOperationDataSet.tOperationDataTable();
-			BBBAABAB537.theOperationRow = BBBAABAB537.ABBAAAAB7069.NewtOperationRow();
+			theTables.ABBAAAAB7069 = new ZalveRo.tOperationDataSet.tOperationDataTable();
+			theTables.theOperationRow = theTables.ABBAAAAB7069.NewtOperationRow();
 			// The base item's ID keys the operation row and is the value returned.
-			BBBAABAB537.theOperationRow.AABBBABA196 = ABAAAAAA8126(
+			theTables.theOperationRow.AABBBABA196 = ABAAAAAA8126(
 				inItemType
 				, inParentItemID
 				, 1
@@ -671,24 +671,24 @@ namespace ZalveRo
 				, true
 				, inDocumentation
 				, false);
-			BBBAABAB537.theOperationRow.AAABAAAA2030 = 1;
-			BBBAABAB537.theOperationRow.ABBBBAAA390 = 1;
-			BBBAABAB537.theOperationRow.ABBAABBB2455 = "";
-			BBBAABAB537.theOperationRow.AABAAAAA5854 = "";
-			BBBAABAB537.theOperationRow.AAABBBBB5855 = "";
-			BBBAABAB537.theOperationRow.AAABBBBA5856 = "";
-			BBBAABAB537.theOperationRow.AAABBBAB5857 = "";
-			BBBAABAB537.theOperationRow.AAABBBAA5858 = "";
-			BBBAABAB537.theOperationRow.BBBBABBB1799 = "";
-			BBBAABAB537.theOperationRow.BBBBABAA1802 = "";
-			BBBAABAB537.theOperationRow.AAABBABB5859 = "";
+			theTables.theOperationRow.AAABAAAA2030 = 1;
+			theTables.theOperationRow.ABBBBAAA390 = 1;
+			theTables.theOperationRow.ABBAABBB2455 = "";
+			theTables.theOperationRow.AABAAAAA5854 = "";
+			theTables.theOperationRow.AAABBBBB5855 = "";
+			theTables.theOperationRow.AAABBBBA5856 = "";
+			theTables.theOperationRow.AAABBBAB5857 = "";
+			theTables.theOperationRow.AAABBBAA5858 = "";
+			theTables.theOperationRow.BBBBABBB1799 = "";
+			theTables.theOperationRow.BBBBABAA1802 = "";
+			theTables.theOperationRow.AAABBABB5859 = "";
 			// This column is assigned the same empty string twice; the second assignment has no
 			// further effect.
-			BBBAABAB537.theOperationRow.BBBBABAA1802 = "";
-			BBBAABAB537.theOperationRow.BBBABBAB273 = 0;
-			BBBAABAB537.theOperationRow.BBBABBAA274 = 0;
-			BBBAABAB537.ABBAAAAB7069.AddtOperationRow( BBBAABAB537.theOperationRow );
-			ABAAABAB8121(BBBAABAB537.ABBAAAAB7069
+			theTables.theOperationRow.BBBBABAA1802 = "";
+			theTables.theOperationRow.BBBABBAB273 = 0;
+			theTables.theOperationRow.BBBABBAA274 = 0;
+			theTables.ABBAAAAB7069.AddtOperationRow( theTables.theOperationRow );
+			ABAAABAB8121(theTables.ABBAAAAB7069
 				, ref ABBAAABB7835
 				, ref ABAAABBB7863
 				, ref AABABABA7892
@@ -699,7 +699,7 @@ namespace ZalveRo
 				, ref BAABBAAB8037
 				, ref ABBBBBAA8066
 				, ref ABABBBBB8095);
-			return BBBAABAB537.theOperationRow.AABBBABA196;
+			return theTables.theOperationRow.AABBBABA196;
 		}
 		
 		private int CreateActor(
@@ -722,10 +722,10 @@ namespace ZalveRo
 				ref ABBBBABB8067,
 				ref ABABBBBA8096,
 				false);
-			BBBAABAB537.ABBABAAA7062 = new ZalveRo.tActorDataSet.tActorDataTable();
-			BBBAABAB537.theActorRow = BBBAABAB537.ABBABAAA7062.NewtActorRow();
+			theTables.ABBABAAA7062 = new ZalveRo.tActorDataSet.tActorDataTable();
+			theTables.theActorRow = theTables.ABBABAAA7062.NewtActorRow();
 			// The base item's ID keys the actor row and is the value returned.
-			BBBAABAB537.theActorRow.AABBBABA196 = ABAAAAAA8126(
+			theTables.theActorRow.AABBBABA196 = ABAAAAAA8126(
 				inItemType
 				, inParentItemID
 				, 1
@@ -736,18 +736,18 @@ namespace ZalveRo
 				, false);
 			// All four of these columns default to 1 for an actor, where a class sets only three
 			// of them.
-			BBBAABAB537.theActorRow.ABBBBABB387 = 1;
-			BBBAABAB537.theActorRow.ABBBBABA388 = 1;
-			BBBAABAB537.theActorRow.ABBBBAAB389 = 1;
-			BBBAABAB537.theActorRow.ABBBBAAA390 = 1;
-			BBBAABAB537.theActorRow.SpaceSetting = "";
-			BBBAABAB537.theActorRow.ABBBABBB391 = false;
-			BBBAABAB537.theActorRow.ABBBABBA392 = false;
-			BBBAABAB537.theActorRow.ABBBABAB393 = false;
-			BBBAABAB537.theActorRow.BBBABBAB273 = 0;
-			BBBAABAB537.theActorRow.BBBABBAA274 = 0;
-			BBBAABAB537.ABBABAAA7062.AddtActorRow( BBBAABAB537.theActorRow );
-			ABAAABAB8121(BBBAABAB537.ABBABAAA7062
+			theTables.theActorRow.ABBBBABB387 = 1;
+			theTables.theActorRow.ABBBBABA388 = 1;
+			theTables.theActorRow.ABBBBAAB389 = 1;
+			theTables.theActorRow.ABBBBAAA390 = 1;
+			theTables.theActorRow.SpaceSetting = "";
+			theTables.theActorRow.ABBBABBB391 = false;
+			theTables.theActorRow.ABBBABBA392 = false;
+			theTables.theActorRow.ABBBABAB393 = false;
+			theTables.theActorRow.BBBABBAB273 = 0;
+			theTables.theActorRow.BBBABBAA274 = 0;
+			theTables.ABBABAAA7062.AddtActorRow( theTables.theActorRow );
+			ABAAABAB8121(theTables.ABBABAAA7062
 				, ref ABBAAABA7836
 				, ref ABAAABBA7864
 				, ref AABABAAB7893
@@ -760,7 +760,7 @@ namespace ZalveRo
 				, ref ABABBBBA8096);
 			
 			// Returns the base item's ID as read back from the actor row.
-			return BBBAABAB537.theActorRow.AABBBABA196;
+			return theTables.theActorRow.AABBBABA196;
 		}
 	}
 }

@@ -18,25 +18,25 @@ namespace ZalveRo
         // same order, or the save works on a different set than the one prepared here.
         ABAAABAA8122("tPackage", ref ABBAABBB7831, ref ABAABABB7859, ref AABABBBA7888, ref AAABAAAB7917, ref BBBBABAA7946, ref BBABABBB7975, ref BABBBABA8004, ref BAABBBAB8033, ref BAAAAAAA8062, ref ABBAAABB8091, false);
 
-      BBBAABAB537.ABABAABB7083 = new tPackageDataSet.tPackageDataTable();
+      theTables.ABABAABB7083 = new tPackageDataSet.tPackageDataTable();
       
-      BBBAABAB537.thePackageRow = BBBAABAB537.ABABAABB7083.NewtPackageRow();
+      theTables.thePackageRow = theTables.ABABAABB7083.NewtPackageRow();
 
       // The id returned by ABAAAAAA8126 becomes the key of the type row, so this call must come
       // before AddtPackageRow; the same id is what the method returns.
-      BBBAABAB537.thePackageRow.AABBBABA196 = ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+      theTables.thePackageRow.AABBBABA196 = ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 
-      BBBAABAB537.thePackageRow.BBBAABAB3353 = 0;
-      BBBAABAB537.thePackageRow.BABAABAA3418 = false;
-      BBBAABAB537.thePackageRow.BBBABBAB273 = 0;
-      BBBAABAB537.thePackageRow.BBBABBAA274 = 0;
+      theTables.thePackageRow.BBBAABAB3353 = 0;
+      theTables.thePackageRow.BABAABAA3418 = false;
+      theTables.thePackageRow.BBBABBAB273 = 0;
+      theTables.thePackageRow.BBBABBAA274 = 0;
       // The row is added to a freshly created table, so the table holds exactly one row when it is
       // passed to ABAAABAB8121.
-      BBBAABAB537.ABABAABB7083.AddtPackageRow(BBBAABAB537.thePackageRow);
-      ABAAABAB8121(BBBAABAB537.ABABAABB7083, ref ABBAABBB7831, ref ABAABABB7859, ref AABABBBA7888, ref AAABAAAB7917, ref BBBBABAA7946, ref BBABABBB7975, ref BABBBABA8004, ref BAABBBAB8033, ref BAAAAAAA8062, ref ABBAAABB8091);
+      theTables.ABABAABB7083.AddtPackageRow(theTables.thePackageRow);
+      ABAAABAB8121(theTables.ABABAABB7083, ref ABBAABBB7831, ref ABAABABB7859, ref AABABBBA7888, ref AAABAAAB7917, ref BBBBABAA7946, ref BBABABBB7975, ref BABBBABA8004, ref BAABBBAB8033, ref BAAAAAAA8062, ref ABBAAABB8091);
       // The returned id is read from the row, so it is the same id that ABAAAAAA8126 gave before
       // the save.
-      return BBBAABAB537.thePackageRow.AABBBABA196;
+      return theTables.thePackageRow.AABBBABA196;
     }
 
 	 private int CreateUseCase(ItemTypeIDfor inItemTypeID, int inParentItemID, string inName, string inDocumentation) {
@@ -56,42 +56,42 @@ namespace ZalveRo
 			, ref ABBAABBA8088
 			, false);
 
-      BBBAABAB537.ABAAAAAB7101 = new tUseCaseDataSet.tUseCaseDataTable();
+      theTables.ABAAAAAB7101 = new tUseCaseDataSet.tUseCaseDataTable();
       
-      BBBAABAB537.theUseCaseRow = BBBAABAB537.ABAAAAAB7101.NewtUseCaseRow();
+      theTables.theUseCaseRow = theTables.ABAAAAAB7101.NewtUseCaseRow();
 
       // The new use case gets the caller's name and documentation as given; unlike the diagram, an
       // empty name is not replaced.
-      BBBAABAB537.theUseCaseRow.AABBBABA196 = ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+      theTables.theUseCaseRow.AABBBABA196 = ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 
-      BBBAABAB537.theUseCaseRow.BBBBBBAA1794 = "";
-      BBBAABAB537.theUseCaseRow.ABBBABBB391 = false;
+      theTables.theUseCaseRow.BBBBBBAA1794 = "";
+      theTables.theUseCaseRow.ABBBABBB391 = false;
 
       
         // Every column gets an explicit value here, so the added row carries no unset fields when
         // it is saved.
-        BBBAABAB537.theUseCaseRow.BBBBBBAB1793 = BAAAAABA4476;
-        BBBAABAB537.theUseCaseRow.BBBBBBAA1794 = "";
-        BBBAABAB537.theUseCaseRow.ABBBABBB391 = false;
-        BBBAABAB537.theUseCaseRow.BBBBBABB1795 = false;
-        BBBAABAB537.theUseCaseRow.BBBBBABA1796 = false;
-        BBBAABAB537.theUseCaseRow.BBBBBAAB1797 = 0;
-        BBBAABAB537.theUseCaseRow.BBBBBAAA1798 = 0;
-        BBBAABAB537.theUseCaseRow.BBBBABBB1799 = "";
-        BBBAABAB537.theUseCaseRow.BBBBABBA1800 = "";
-        BBBAABAB537.theUseCaseRow.BBBBABAB1801 = "";
-        BBBAABAB537.theUseCaseRow.BBBBABAA1802 = "";
-        BBBAABAB537.theUseCaseRow.BBBBAABB1803 = "";
-        BBBAABAB537.theUseCaseRow.BBBBAABA1804 = "";
-        BBBAABAB537.theUseCaseRow.BBBBAAAB1805 = "";
-        BBBAABAB537.theUseCaseRow.BBBBAAAA1806 = "";
-        BBBAABAB537.theUseCaseRow.BBBABBBB1807 = "";
-        BBBAABAB537.theUseCaseRow.BBBABBBA1808 = "";
+        theTables.theUseCaseRow.BBBBBBAB1793 = BAAAAABA4476;
+        theTables.theUseCaseRow.BBBBBBAA1794 = "";
+        theTables.theUseCaseRow.ABBBABBB391 = false;
+        theTables.theUseCaseRow.BBBBBABB1795 = false;
+        theTables.theUseCaseRow.BBBBBABA1796 = false;
+        theTables.theUseCaseRow.BBBBBAAB1797 = 0;
+        theTables.theUseCaseRow.BBBBBAAA1798 = 0;
+        theTables.theUseCaseRow.BBBBABBB1799 = "";
+        theTables.theUseCaseRow.BBBBABBA1800 = "";
+        theTables.theUseCaseRow.BBBBABAB1801 = "";
+        theTables.theUseCaseRow.BBBBABAA1802 = "";
+        theTables.theUseCaseRow.BBBBAABB1803 = "";
+        theTables.theUseCaseRow.BBBBAABA1804 = "";
+        theTables.theUseCaseRow.BBBBAAAB1805 = "";
+        theTables.theUseCaseRow.BBBBAAAA1806 = "";
+        theTables.theUseCaseRow.BBBABBBB1807 = "";
+        theTables.theUseCaseRow.BBBABBBA1808 = "";
       
-      BBBAABAB537.theUseCaseRow.BBBABBAB273 = 0;
-      BBBAABAB537.theUseCaseRow.BBBABBAA274 = 0;
-      BBBAABAB537.ABAAAAAB7101.AddtUseCaseRow(BBBAABAB537.theUseCaseRow);
-      ABAAABAB8121(BBBAABAB537.ABAAAAAB7101, ref ABBABABA7828
+      theTables.theUseCaseRow.BBBABBAB273 = 0;
+      theTables.theUseCaseRow.BBBABBAA274 = 0;
+      theTables.ABAAAAAB7101.AddtUseCaseRow(theTables.theUseCaseRow);
+      ABAAABAB8121(theTables.ABAAAAAB7101, ref ABBABABA7828
 			, ref ABAABBBA7856
 			, ref AABBAAAB7885
 			, ref AAABABAA7914
@@ -101,7 +101,7 @@ namespace ZalveRo
 			, ref BABAAAAA8030
 			, ref BAAAAABB8059
 			, ref ABBAABBA8088);
-      return BBBAABAB537.theUseCaseRow.AABBBABA196;
+      return theTables.theUseCaseRow.AABBBABA196;
     }
 
 	 /// <summary>
@@ -123,20 +123,20 @@ namespace ZalveRo
 			, ref ABBAAABA8092
 			, false);
 
-      BBBAABAB537.ABAAAAAA7102 = new tURLDataSet.tURLDataTable();
+      theTables.ABAAAAAA7102 = new tURLDataSet.tURLDataTable();
       
-      BBBAABAB537.theURLRow = BBBAABAB537.ABAAAAAA7102.NewtURLRow();
+      theTables.theURLRow = theTables.ABAAAAAA7102.NewtURLRow();
 
-      BBBAABAB537.theURLRow.AABBBABA196 = ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+      theTables.theURLRow.AABBBABA196 = ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 
       // Path starts empty; any address is filled in later and never at creation.
-      BBBAABAB537.theURLRow.Path = "";
+      theTables.theURLRow.Path = "";
 
       
-      BBBAABAB537.theURLRow.BBBABBAB273 = 0;
-      BBBAABAB537.theURLRow.BBBABBAA274 = 0;
-      BBBAABAB537.ABAAAAAA7102.AddtURLRow(BBBAABAB537.theURLRow);
-      ABAAABAB8121(BBBAABAB537.ABAAAAAA7102, ref ABBAABBA7832
+      theTables.theURLRow.BBBABBAB273 = 0;
+      theTables.theURLRow.BBBABBAA274 = 0;
+      theTables.ABAAAAAA7102.AddtURLRow(theTables.theURLRow);
+      ABAAABAB8121(theTables.ABAAAAAA7102, ref ABBAABBA7832
 			, ref ABAABABA7860
 			, ref AABABBAB7889
 			, ref AAABAAAA7918
@@ -146,7 +146,7 @@ namespace ZalveRo
 			, ref BAABBBAA8034
 			, ref ABBBBBBB8063
 			, ref ABBAAABA8092);
-      return BBBAABAB537.theURLRow.AABBBABA196;
+      return theTables.theURLRow.AABBBABA196;
     }
 
 	 /// <summary>
@@ -171,10 +171,10 @@ namespace ZalveRo
       if (inName == string.Empty) {
          // The view table is filled only when it has not been loaded yet, so later diagrams reuse
          // the rows already read instead of filling again.
-         if (BBBAABAB537.BAAAABBB7031 == null) {
+         if (theTables.BAAAABBB7031 == null) {
             AABBABAB457.Clear(); OnFillTable(this, BAAAAABB1915, FillTableType.ItemTypeViewTable, AABBABAB457, new System.EventArgs()); }
 
-         foreach (vItemTypeDataSet.AAAAABAA3834 theItemTypeViewRow in BBBAABAB537.BAAAABBB7031) {
+         foreach (vItemTypeDataSet.AAAAABAA3834 theItemTypeViewRow in theTables.BAAAABBB7031) {
             // Both sides are cast to Int16, so the match is made at 16-bit width and only the low
             // 16 bits of each value take part.
             if ((Int16) theItemTypeViewRow.AABBBAAA198 == (Int16) inItemTypeID) {
@@ -206,41 +206,41 @@ namespace ZalveRo
 			, ref ABBABAAA8086
 			, true);
 
-      BBBAABAB537.BAAAAAAB7037 = new tDiagramDataSet.tDiagramDataTable();
+      theTables.BAAAAAAB7037 = new tDiagramDataSet.tDiagramDataTable();
       
-      BBBAABAB537.theDiagramRow = BBBAABAB537.BAAAAAAB7037.NewtDiagramRow();
+      theTables.theDiagramRow = theTables.BAAAAAAB7037.NewtDiagramRow();
 
       // Unlike the other kinds, the diagram passes the image id and true as the last argument,
       // which ties the new record to the image created above.
-      BBBAABAB537.theDiagramRow.AABBBABA196 = ABAAAAAA8126(inItemTypeID, inParentItemID, 1, imageItemID, inName, true, inDocumentation, true);
+      theTables.theDiagramRow.AABBBABA196 = ABAAAAAA8126(inItemTypeID, inParentItemID, 1, imageItemID, inName, true, inDocumentation, true);
 
       
-        BBBAABAB537.theDiagramRow.BAABAAAA5486 = 0;
-        BBBAABAB537.theDiagramRow.BAABAABB5483 = 0;
-        BBBAABAB537.theDiagramRow.BAABAABA5484 = 0;
-        BBBAABAB537.theDiagramRow.BAABAAAB5485 = 0;
-        BBBAABAB537.theDiagramRow.ABBBBAAA902 = 0;
-        BBBAABAB537.theDiagramRow.ABBBBAAB901 = 0;
-        BBBAABAB537.theDiagramRow.BBBAAABA2588 = 1;
-        BBBAABAB537.theDiagramRow.BAAABBBB5487 = false;
-        BBBAABAB537.theDiagramRow.BAAABBBA5488 = true;
-        BBBAABAB537.theDiagramRow.BBABBBBB2079 = false;
-        BBBAABAB537.theDiagramRow.BAAABBAB5489 = "";
-        BBBAABAB537.theDiagramRow.BAAABBAA5490 = 0;
-        BBBAABAB537.theDiagramRow.BAAABABB5491 = 0;
-        BBBAABAB537.theDiagramRow.BAAABABA5492 = true;
-        BBBAABAB537.theDiagramRow.BAAABAAB5493 = BAAAAAAA4478;
-        BBBAABAB537.theDiagramRow.BAAABAAA5494 = "English";
-        BBBAABAB537.theDiagramRow.BAAAABBB5495 = "";
-        BBBAABAB537.theDiagramRow.BAAAABBA5496 = "";
-        BBBAABAB537.theDiagramRow.BAAAABAB5497 = DateTime.Now;
-        BBBAABAB537.theDiagramRow.BAAAABAA5498 = 0;
-        BBBAABAB537.theDiagramRow.BAAAAABB5499 = true;
+        theTables.theDiagramRow.BAABAAAA5486 = 0;
+        theTables.theDiagramRow.BAABAABB5483 = 0;
+        theTables.theDiagramRow.BAABAABA5484 = 0;
+        theTables.theDiagramRow.BAABAAAB5485 = 0;
+        theTables.theDiagramRow.ABBBBAAA902 = 0;
+        theTables.theDiagramRow.ABBBBAAB901 = 0;
+        theTables.theDiagramRow.BBBAAABA2588 = 1;
+        theTables.theDiagramRow.BAAABBBB5487 = false;
+        theTables.theDiagramRow.BAAABBBA5488 = true;
+        theTables.theDiagramRow.BBABBBBB2079 = false;
+        theTables.theDiagramRow.BAAABBAB5489 = "";
+        theTables.theDiagramRow.BAAABBAA5490 = 0;
+        theTables.theDiagramRow.BAAABABB5491 = 0;
+        theTables.theDiagramRow.BAAABABA5492 = true;
+        theTables.theDiagramRow.BAAABAAB5493 = BAAAAAAA4478;
+        theTables.theDiagramRow.BAAABAAA5494 = "English";
+        theTables.theDiagramRow.BAAAABBB5495 = "";
+        theTables.theDiagramRow.BAAAABBA5496 = "";
+        theTables.theDiagramRow.BAAAABAB5497 = DateTime.Now;
+        theTables.theDiagramRow.BAAAABAA5498 = 0;
+        theTables.theDiagramRow.BAAAAABB5499 = true;
       
-      BBBAABAB537.theDiagramRow.BBBABBAB273 = 0;
-      BBBAABAB537.theDiagramRow.BBBABBAA274 = 0;
-      BBBAABAB537.BAAAAAAB7037.AddtDiagramRow(BBBAABAB537.theDiagramRow);
-      ABAAABAB8121(BBBAABAB537.BAAAAAAB7037, ref ABBABBAA7826
+      theTables.theDiagramRow.BBBABBAB273 = 0;
+      theTables.theDiagramRow.BBBABBAA274 = 0;
+      theTables.BAAAAAAB7037.AddtDiagramRow(theTables.theDiagramRow);
+      ABAAABAB8121(theTables.BAAAAAAB7037, ref ABBABBAA7826
 			, ref ABABAAAA7854
 			, ref AABBAABB7883
 			, ref AAABABBA7912
@@ -261,7 +261,7 @@ namespace ZalveRo
 			, ref BABBBBBB7999
 			, ref BABAAABA8028
 			, ref BAAAABAB8057);
-      return BBBAABAB537.theDiagramRow.AABBBABA196;
+      return theTables.theDiagramRow.AABBBABA196;
     }
 
 	 /// <summary>
@@ -283,35 +283,35 @@ namespace ZalveRo
 			, ref ABBAABBB8087
 			, false);
 
-      BBBAABAB537.ABABABAB7081 = new tLinkDataSet.tLinkDataTable();
+      theTables.ABABABAB7081 = new tLinkDataSet.tLinkDataTable();
       
-      BBBAABAB537.theLinkRow = BBBAABAB537.ABABABAB7081.NewtLinkRow();
+      theTables.theLinkRow = theTables.ABABABAB7081.NewtLinkRow();
 
-      BBBAABAB537.theLinkRow.AABBBABA196 = ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+      theTables.theLinkRow.AABBBABA196 = ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 
       // These two ids are copied as given, with no check here that the items exist.
-      BBBAABAB537.theLinkRow.AAABAAAA5870 = inFromItemID;
-      BBBAABAB537.theLinkRow.AAAABBBB5871 = inToItemID;
-      BBBAABAB537.theLinkRow.AAAABBAB5873 = 0;
-      BBBAABAB537.theLinkRow.AAAABBAA5874 = 0;
-      BBBAABAB537.theLinkRow.AAAABBBA5872 = 0;
+      theTables.theLinkRow.AAABAAAA5870 = inFromItemID;
+      theTables.theLinkRow.AAAABBBB5871 = inToItemID;
+      theTables.theLinkRow.AAAABBAB5873 = 0;
+      theTables.theLinkRow.AAAABBAA5874 = 0;
+      theTables.theLinkRow.AAAABBBA5872 = 0;
       // This column alone starts at 1 instead of 0; keep it that way so new links match the
       // existing defaults.
-      BBBAABAB537.theLinkRow.AAABABBA5864 = 1;
-      BBBAABAB537.theLinkRow.AAAABABB5875 = "";
-      BBBAABAB537.theLinkRow.ABBAABAB2457 = false;
-      BBBAABAB537.theLinkRow.AAAAABBB5879 = "";
-      BBBAABAB537.theLinkRow.AAAABAAB5877 = "";
-      BBBAABAB537.theLinkRow.AAAABABA5876 = "";
-      BBBAABAB537.theLinkRow.AAAABAAA5878 = "";
-      BBBAABAB537.theLinkRow.TransitionSendArguments = "";
-      BBBAABAB537.theLinkRow.TransitionSendTarget = "";
-      BBBAABAB537.theLinkRow.TransitionSendEvent = "";
+      theTables.theLinkRow.AAABABBA5864 = 1;
+      theTables.theLinkRow.AAAABABB5875 = "";
+      theTables.theLinkRow.ABBAABAB2457 = false;
+      theTables.theLinkRow.AAAAABBB5879 = "";
+      theTables.theLinkRow.AAAABAAB5877 = "";
+      theTables.theLinkRow.AAAABABA5876 = "";
+      theTables.theLinkRow.AAAABAAA5878 = "";
+      theTables.theLinkRow.TransitionSendArguments = "";
+      theTables.theLinkRow.TransitionSendTarget = "";
+      theTables.theLinkRow.TransitionSendEvent = "";
 
-      BBBAABAB537.theLinkRow.BBBABBAB273 = 0;
-      BBBAABAB537.theLinkRow.BBBABBAA274 = 0;
-      BBBAABAB537.ABABABAB7081.AddtLinkRow(BBBAABAB537.theLinkRow);
-      ABAAABAB8121(BBBAABAB537.ABABABAB7081, ref ABBABABB7827
+      theTables.theLinkRow.BBBABBAB273 = 0;
+      theTables.theLinkRow.BBBABBAA274 = 0;
+      theTables.ABABABAB7081.AddtLinkRow(theTables.theLinkRow);
+      ABAAABAB8121(theTables.ABABABAB7081, ref ABBABABB7827
 			, ref ABAABBBB7855
 			, ref AABBAABA7884
 			, ref AAABABAB7913
@@ -321,7 +321,7 @@ namespace ZalveRo
 			, ref BABAAAAB8029
 			, ref BAAAABAA8058
 			, ref ABBAABBB8087);
-      return BBBAABAB537.theLinkRow.AABBBABA196;
+      return theTables.theLinkRow.AABBBABA196;
     }
 
 	 /// <summary>
@@ -364,36 +364,36 @@ namespace ZalveRo
 
       // A new data table is made on every call, so rows from an earlier host creation are never
       // saved a second time.
-      BBBAABAB537.AABBBABA7108 = new tHostDataSet.tHostDataTable();
+      theTables.AABBBABA7108 = new tHostDataSet.tHostDataTable();
       
-      BBBAABAB537.theHostRow = BBBAABAB537.AABBBABA7108.NewtHostRow();
+      theTables.theHostRow = theTables.AABBBABA7108.NewtHostRow();
 
-      BBBAABAB537.theHostRow.AABBBABA196 = ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+      theTables.theHostRow.AABBBABA196 = ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 
-      BBBAABAB537.theHostRow.BBBABABB2067 = 0;
-      BBBAABAB537.theHostRow.BBAAABAA8250 = "";
-      BBBAABAB537.theHostRow.BBAAAABB8251 = "";
-      BBBAABAB537.theHostRow.BBAAAABA8252 = "";
-      BBBAABAB537.theHostRow.BBAAAAAB8253 = "";
-      BBBAABAB537.theHostRow.BBAAAAAA8254 = "";
-      BBBAABAB537.theHostRow.BABBBBBB8255 = "";
-      BBBAABAB537.theHostRow.BABBBBBA8256 = 0;
-      BBBAABAB537.theHostRow.BABBBBAB8257 = 0;
-      BBBAABAB537.theHostRow.BABBBBAA8258 = false;
-      BBBAABAB537.theHostRow.BABBBABB8259 = false;
-      BBBAABAB537.theHostRow.BABBBABA8260 = false;
-      BBBAABAB537.theHostRow.BABBBAAB8261 = false;
-      BBBAABAB537.theHostRow.BABBBAAA8262 = "";
-      BBBAABAB537.theHostRow.BABBABBB8263 = "";
-      BBBAABAB537.theHostRow.BABBABBA8264 = "";
-      BBBAABAB537.theHostRow.BABBABAB8265 = "";
-      BBBAABAB537.theHostRow.ConnectionBatchDownload = false;
-      BBBAABAB537.theHostRow.EndNote_ConnectionName = "";
+      theTables.theHostRow.BBBABABB2067 = 0;
+      theTables.theHostRow.BBAAABAA8250 = "";
+      theTables.theHostRow.BBAAAABB8251 = "";
+      theTables.theHostRow.BBAAAABA8252 = "";
+      theTables.theHostRow.BBAAAAAB8253 = "";
+      theTables.theHostRow.BBAAAAAA8254 = "";
+      theTables.theHostRow.BABBBBBB8255 = "";
+      theTables.theHostRow.BABBBBBA8256 = 0;
+      theTables.theHostRow.BABBBBAB8257 = 0;
+      theTables.theHostRow.BABBBBAA8258 = false;
+      theTables.theHostRow.BABBBABB8259 = false;
+      theTables.theHostRow.BABBBABA8260 = false;
+      theTables.theHostRow.BABBBAAB8261 = false;
+      theTables.theHostRow.BABBBAAA8262 = "";
+      theTables.theHostRow.BABBABBB8263 = "";
+      theTables.theHostRow.BABBABBA8264 = "";
+      theTables.theHostRow.BABBABAB8265 = "";
+      theTables.theHostRow.ConnectionBatchDownload = false;
+      theTables.theHostRow.EndNote_ConnectionName = "";
       
-      BBBAABAB537.theHostRow.BBBABBAB273 = 0;
-      BBBAABAB537.theHostRow.BBBABBAA274 = 0;
-      BBBAABAB537.AABBBABA7108.AddtHostRow(BBBAABAB537.theHostRow);
-      ABAAABAB8121(BBBAABAB537.AABBBABA7108, ref HostAdapter
+      theTables.theHostRow.BBBABBAB273 = 0;
+      theTables.theHostRow.BBBABBAA274 = 0;
+      theTables.AABBBABA7108.AddtHostRow(theTables.theHostRow);
+      ABAAABAB8121(theTables.AABBBABA7108, ref HostAdapter
 			, ref AABBBBBA7872
 			, ref AABAAAAB7901
 			, ref AAAAABAA7930
@@ -403,7 +403,7 @@ namespace ZalveRo
 			, ref BAABAAAA8046
 			, ref ABBBAABB8075
 			, ref ABABABBA8104);
-      return BBBAABAB537.theHostRow.AABBBABA196;
+      return theTables.theHostRow.AABBBABA196;
     }
 
 	 /// <summary>
@@ -425,67 +425,67 @@ namespace ZalveRo
 			, ref ABABABAB8105
 			, false);
 
-      BBBAABAB537.AABBBAAB7109 = new tImportFilterDataSet.tImportFilterDataTable();
+      theTables.AABBBAAB7109 = new tImportFilterDataSet.tImportFilterDataTable();
       
-      BBBAABAB537.theImportFilterRow = BBBAABAB537.AABBBAAB7109.NewtImportFilterRow();
+      theTables.theImportFilterRow = theTables.AABBBAAB7109.NewtImportFilterRow();
 
-      BBBAABAB537.theImportFilterRow.AABBBABA196 = ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+      theTables.theImportFilterRow.AABBBABA196 = ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 
       
-        BBBAABAB537.theImportFilterRow.BAABBABB3427 = "";
-        BBBAABAB537.theImportFilterRow.BAABBABA3428 = "";
-        BBBAABAB537.theImportFilterRow.Comments = "";
-        BBBAABAB537.theImportFilterRow.BAABBAAB3429 = "";
-        BBBAABAB537.theImportFilterRow.ParsingOfAuthor_NameOrder = 0;
-        BBBAABAB537.theImportFilterRow.BABAABBA7768 = 0;
-        BBBAABAB537.theImportFilterRow.PoANS_Between = 0;
-        BBBAABAB537.theImportFilterRow.PoANS_BetweenOtherValue = "";
-        BBBAABAB537.theImportFilterRow.PoANS_LastAndFirstNames = 0;
-        BBBAABAB537.theImportFilterRow.PoANS_LaFNOValue = "";
-        BBBAABAB537.theImportFilterRow.PoAPDiAF_Discard = false;
+        theTables.theImportFilterRow.BAABBABB3427 = "";
+        theTables.theImportFilterRow.BAABBABA3428 = "";
+        theTables.theImportFilterRow.Comments = "";
+        theTables.theImportFilterRow.BAABBAAB3429 = "";
+        theTables.theImportFilterRow.ParsingOfAuthor_NameOrder = 0;
+        theTables.theImportFilterRow.BABAABBA7768 = 0;
+        theTables.theImportFilterRow.PoANS_Between = 0;
+        theTables.theImportFilterRow.PoANS_BetweenOtherValue = "";
+        theTables.theImportFilterRow.PoANS_LastAndFirstNames = 0;
+        theTables.theImportFilterRow.PoANS_LaFNOValue = "";
+        theTables.theImportFilterRow.PoAPDiAF_Discard = false;
         // Item id fields start at 0, meaning no target item is chosen yet.
-        BBBAABAB537.theImportFilterRow.PoAPDiAF_ImportIntoItemID = 0;
-        BBBAABAB537.theImportFilterRow.ParsingOfEditor_NameOrder = 0;
-        BBBAABAB537.theImportFilterRow.BABAABAB7769 = 0;
-        BBBAABAB537.theImportFilterRow.PoENSB_ = 0;
-        BBBAABAB537.theImportFilterRow.PoENSB_OtherValue = "";
-        BBBAABAB537.theImportFilterRow.BABAABAA7770 = 0;
-        BBBAABAB537.theImportFilterRow.BABAAABB7771 = "";
-        BBBAABAB537.theImportFilterRow.PoEPDiEF_Discard = false;
-        BBBAABAB537.theImportFilterRow.PoEPDiEF_ImportIntoItemID = 0;
-        BBBAABAB537.theImportFilterRow.PoS_JASTag = "";
-        BBBAABAB537.theImportFilterRow.PoS_USParsing = false;
-        BBBAABAB537.theImportFilterRow.PoS_ISIntoItemID = 0;
-        BBBAABAB537.theImportFilterRow.MARCR_PDFAMARCRecord = false;
-        BBBAABAB537.theImportFilterRow.MARCR_MARCSFDelim = "";
-        BBBAABAB537.theImportFilterRow.MARCRecord_DataStartsInColumn = 0;
-        BBBAABAB537.theImportFilterRow.MARCR_I001TaANumbers = false;
-        BBBAABAB537.theImportFilterRow.MARCR_FF_FCi_Data = false;
-        BBBAABAB537.theImportFilterRow.MARCR_FF_FCi_FieldDesignator = false;
-        BBBAABAB537.theImportFilterRow.RL_SRId = false;
-        BBBAABAB537.theImportFilterRow.RL_BLSRecords = false;
-        BBBAABAB537.theImportFilterRow.RecordLayout_UsesTags = false;
-        BBBAABAB537.theImportFilterRow.RecordLayout_FirstTagString = "";
-        BBBAABAB537.theImportFilterRow.RecordLayout_LastTagString = "";
-        BBBAABAB537.theImportFilterRow.RL_EREWith = false;
-        BBBAABAB537.theImportFilterRow.RL_EREWithString = "";
-        BBBAABAB537.theImportFilterRow.RL_ERSWith = false;
-        BBBAABAB537.theImportFilterRow.RL_ERSWithString = "";
-        BBBAABAB537.theImportFilterRow.BABAAABA7772 = 0;
-        BBBAABAB537.theImportFilterRow.DRT_VId_Tag = "";
-        BBBAABAB537.theImportFilterRow.DRT_VId_Text = "";
-        BBBAABAB537.theImportFilterRow.DRT_DId_Tag = "";
-        BBBAABAB537.theImportFilterRow.DRT_DId_Text = "";
-        BBBAABAB537.theImportFilterRow.CL_IIndents = false;
-        BBBAABAB537.theImportFilterRow.CL_CMBIndented = false;
-        BBBAABAB537.theImportFilterRow.CL_SIndentId = false;
-        BBBAABAB537.theImportFilterRow.CL_ISCount = 0;
-        BBBAABAB537.theImportFilterRow.ContinuationLines_ExceptionSet = "";
+        theTables.theImportFilterRow.PoAPDiAF_ImportIntoItemID = 0;
+        theTables.theImportFilterRow.ParsingOfEditor_NameOrder = 0;
+        theTables.theImportFilterRow.BABAABAB7769 = 0;
+        theTables.theImportFilterRow.PoENSB_ = 0;
+        theTables.theImportFilterRow.PoENSB_OtherValue = "";
+        theTables.theImportFilterRow.BABAABAA7770 = 0;
+        theTables.theImportFilterRow.BABAAABB7771 = "";
+        theTables.theImportFilterRow.PoEPDiEF_Discard = false;
+        theTables.theImportFilterRow.PoEPDiEF_ImportIntoItemID = 0;
+        theTables.theImportFilterRow.PoS_JASTag = "";
+        theTables.theImportFilterRow.PoS_USParsing = false;
+        theTables.theImportFilterRow.PoS_ISIntoItemID = 0;
+        theTables.theImportFilterRow.MARCR_PDFAMARCRecord = false;
+        theTables.theImportFilterRow.MARCR_MARCSFDelim = "";
+        theTables.theImportFilterRow.MARCRecord_DataStartsInColumn = 0;
+        theTables.theImportFilterRow.MARCR_I001TaANumbers = false;
+        theTables.theImportFilterRow.MARCR_FF_FCi_Data = false;
+        theTables.theImportFilterRow.MARCR_FF_FCi_FieldDesignator = false;
+        theTables.theImportFilterRow.RL_SRId = false;
+        theTables.theImportFilterRow.RL_BLSRecords = false;
+        theTables.theImportFilterRow.RecordLayout_UsesTags = false;
+        theTables.theImportFilterRow.RecordLayout_FirstTagString = "";
+        theTables.theImportFilterRow.RecordLayout_LastTagString = "";
+        theTables.theImportFilterRow.RL_EREWith = false;
+        theTables.theImportFilterRow.RL_EREWithString = "";
+        theTables.theImportFilterRow.RL_ERSWith = false;
+        theTables.theImportFilterRow.RL_ERSWithString = "";
+        theTables.theImportFilterRow.BABAAABA7772 = 0;
+        theTables.theImportFilterRow.DRT_VId_Tag = "";
+        theTables.theImportFilterRow.DRT_VId_Text = "";
+        theTables.theImportFilterRow.DRT_DId_Tag = "";
+        theTables.theImportFilterRow.DRT_DId_Text = "";
+        theTables.theImportFilterRow.CL_IIndents = false;
+        theTables.theImportFilterRow.CL_CMBIndented = false;
+        theTables.theImportFilterRow.CL_SIndentId = false;
+        theTables.theImportFilterRow.CL_ISCount = 0;
+        theTables.theImportFilterRow.ContinuationLines_ExceptionSet = "";
       
-      BBBAABAB537.theImportFilterRow.BBBABBAB273 = 0;
-      BBBAABAB537.theImportFilterRow.BBBABBAA274 = 0;
-      BBBAABAB537.AABBBAAB7109.AddtImportFilterRow(BBBAABAB537.theImportFilterRow);
-      ABAAABAB8121(BBBAABAB537.AABBBAAB7109, ref ABABBABA7844
+      theTables.theImportFilterRow.BBBABBAB273 = 0;
+      theTables.theImportFilterRow.BBBABBAA274 = 0;
+      theTables.AABBBAAB7109.AddtImportFilterRow(theTables.theImportFilterRow);
+      ABAAABAB8121(theTables.AABBBAAB7109, ref ABABBABA7844
 			, ref AABBBBAB7873
 			, ref AABAAAAA7902
 			, ref AAAAAABB7931
@@ -495,7 +495,7 @@ namespace ZalveRo
 			, ref BAAABBBB8047
 			, ref ABBBAABA8076
 			, ref ABABABAB8105);
-      return BBBAABAB537.theImportFilterRow.AABBBABA196;
+      return theTables.theImportFilterRow.AABBBABA196;
     }
 
 	 /// <summary>
@@ -516,77 +516,77 @@ namespace ZalveRo
 			, ref ABABAABB8107
 			, false);
 
-      BBBAABAB537.AABBABBB7111 = new tBibliographyStyleDataSet.tBibliographyStyleDataTable();
+      theTables.AABBABBB7111 = new tBibliographyStyleDataSet.tBibliographyStyleDataTable();
       
-      BBBAABAB537.theBibliographyStyleRow = BBBAABAB537.AABBABBB7111.NewtBibliographyStyleRow();
+      theTables.theBibliographyStyleRow = theTables.AABBABBB7111.NewtBibliographyStyleRow();
 
-      BBBAABAB537.theBibliographyStyleRow.AABBBABA196 = ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
+      theTables.theBibliographyStyleRow.AABBBABA196 = ABAAAAAA8126(inItemTypeID, inParentItemID, 1, 0, inName, true, inDocumentation, false);
 
       
-        BBBAABAB537.theBibliographyStyleRow.ALASNA_FirstFrom = 0;
-        BBBAABAB537.theBibliographyStyleRow.ALASNA_FirstTo = 0;
-        BBBAABAB537.theBibliographyStyleRow.ALASNA_FirstBetween = "";
-        BBBAABAB537.theBibliographyStyleRow.ALASNA_FirstBeforeLast = "";
-        BBBAABAB537.theBibliographyStyleRow.ALASNA_SecondFrom = 0;
-        BBBAABAB537.theBibliographyStyleRow.ALASNA_SecondTo = 0;
-        BBBAABAB537.theBibliographyStyleRow.ALASNA_SecondBetween = "";
-        BBBAABAB537.theBibliographyStyleRow.ALASNA_FirstFromBeforeLast = "";
-        BBBAABAB537.theBibliographyStyleRow.ALAAL_AppearanceType = 0;
-        BBBAABAB537.theBibliographyStyleRow.ALAAL_AppearanceIfXorMore = 0;
-        BBBAABAB537.theBibliographyStyleRow.ALAAL_AppearanceListFirstX = 0;
-        BBBAABAB537.theBibliographyStyleRow.ALAAL_AppearanceAbbreviateWith = "";
-        BBBAABAB537.theBibliographyStyleRow.ALAAL_AAWithItalic = false;
-        BBBAABAB537.theBibliographyStyleRow.ALAAL_SubsHandlingType = 0;
-        BBBAABAB537.theBibliographyStyleRow.ALAAL_SRRAWText = "";
-        BBBAABAB537.theBibliographyStyleRow.ANNF_FirstAuthorNameFormatType = 0;
-        BBBAABAB537.theBibliographyStyleRow.ANNF_OANFType = 0;
-        BBBAABAB537.theBibliographyStyleRow.ANNF_CapitalisationType = 0;
-        BBBAABAB537.theBibliographyStyleRow.ANNF_InitialsType = 0;
-        BBBAABAB537.theBibliographyStyleRow.ELESNE_FirstFrom = 0;
-        BBBAABAB537.theBibliographyStyleRow.ELESNE_FirstTo = 0;
-        BBBAABAB537.theBibliographyStyleRow.ELESNE_FirstBetween = "";
-        BBBAABAB537.theBibliographyStyleRow.ELESNE_FirstBeforeLast = "";
-        BBBAABAB537.theBibliographyStyleRow.ELESNE_SecondFrom = 0;
-        BBBAABAB537.theBibliographyStyleRow.ELESNE_SecondTo = 0;
-        BBBAABAB537.theBibliographyStyleRow.ELESNE_SecondBetween = "";
-        BBBAABAB537.theBibliographyStyleRow.ELESNE_FirstFromBeforeLast = "";
-        BBBAABAB537.theBibliographyStyleRow.ELAELApp_Type = 0;
-        BBBAABAB537.theBibliographyStyleRow.ELAELApp_IfXorMore = 0;
-        BBBAABAB537.theBibliographyStyleRow.ELAELApp_ListFirstX = 0;
-        BBBAABAB537.theBibliographyStyleRow.ELAELApp_AbbreviateWith = "";
-        BBBAABAB537.theBibliographyStyleRow.ELAELApp_AbbreviateWithItalic = false;
-        BBBAABAB537.theBibliographyStyleRow.ENNF_FirstEditorNameFormatType = 0;
-        BBBAABAB537.theBibliographyStyleRow.ENNF_OENFType = 0;
-        BBBAABAB537.theBibliographyStyleRow.ENNF_CapitalisationType = 0;
-        BBBAABAB537.theBibliographyStyleRow.ENNF_InitialsType = 0;
-        BBBAABAB537.theBibliographyStyleRow.Layout_StartEachReferenceWith = "";
-        BBBAABAB537.theBibliographyStyleRow.Layout_EndEachReferenceWith = "";
-        BBBAABAB537.theBibliographyStyleRow.SOBSO_Type = 0;
+        theTables.theBibliographyStyleRow.ALASNA_FirstFrom = 0;
+        theTables.theBibliographyStyleRow.ALASNA_FirstTo = 0;
+        theTables.theBibliographyStyleRow.ALASNA_FirstBetween = "";
+        theTables.theBibliographyStyleRow.ALASNA_FirstBeforeLast = "";
+        theTables.theBibliographyStyleRow.ALASNA_SecondFrom = 0;
+        theTables.theBibliographyStyleRow.ALASNA_SecondTo = 0;
+        theTables.theBibliographyStyleRow.ALASNA_SecondBetween = "";
+        theTables.theBibliographyStyleRow.ALASNA_FirstFromBeforeLast = "";
+        theTables.theBibliographyStyleRow.ALAAL_AppearanceType = 0;
+        theTables.theBibliographyStyleRow.ALAAL_AppearanceIfXorMore = 0;
+        theTables.theBibliographyStyleRow.ALAAL_AppearanceListFirstX = 0;
+        theTables.theBibliographyStyleRow.ALAAL_AppearanceAbbreviateWith = "";
+        theTables.theBibliographyStyleRow.ALAAL_AAWithItalic = false;
+        theTables.theBibliographyStyleRow.ALAAL_SubsHandlingType = 0;
+        theTables.theBibliographyStyleRow.ALAAL_SRRAWText = "";
+        theTables.theBibliographyStyleRow.ANNF_FirstAuthorNameFormatType = 0;
+        theTables.theBibliographyStyleRow.ANNF_OANFType = 0;
+        theTables.theBibliographyStyleRow.ANNF_CapitalisationType = 0;
+        theTables.theBibliographyStyleRow.ANNF_InitialsType = 0;
+        theTables.theBibliographyStyleRow.ELESNE_FirstFrom = 0;
+        theTables.theBibliographyStyleRow.ELESNE_FirstTo = 0;
+        theTables.theBibliographyStyleRow.ELESNE_FirstBetween = "";
+        theTables.theBibliographyStyleRow.ELESNE_FirstBeforeLast = "";
+        theTables.theBibliographyStyleRow.ELESNE_SecondFrom = 0;
+        theTables.theBibliographyStyleRow.ELESNE_SecondTo = 0;
+        theTables.theBibliographyStyleRow.ELESNE_SecondBetween = "";
+        theTables.theBibliographyStyleRow.ELESNE_FirstFromBeforeLast = "";
+        theTables.theBibliographyStyleRow.ELAELApp_Type = 0;
+        theTables.theBibliographyStyleRow.ELAELApp_IfXorMore = 0;
+        theTables.theBibliographyStyleRow.ELAELApp_ListFirstX = 0;
+        theTables.theBibliographyStyleRow.ELAELApp_AbbreviateWith = "";
+        theTables.theBibliographyStyleRow.ELAELApp_AbbreviateWithItalic = false;
+        theTables.theBibliographyStyleRow.ENNF_FirstEditorNameFormatType = 0;
+        theTables.theBibliographyStyleRow.ENNF_OENFType = 0;
+        theTables.theBibliographyStyleRow.ENNF_CapitalisationType = 0;
+        theTables.theBibliographyStyleRow.ENNF_InitialsType = 0;
+        theTables.theBibliographyStyleRow.Layout_StartEachReferenceWith = "";
+        theTables.theBibliographyStyleRow.Layout_EndEachReferenceWith = "";
+        theTables.theBibliographyStyleRow.SOBSO_Type = 0;
         // The five sort slots all start with item id 0 and order type 0, so no search field is
         // selected by default.
-        BBBAABAB537.theBibliographyStyleRow.SOBSOWO_01SearchFieldItemID = 0;
-        BBBAABAB537.theBibliographyStyleRow.SOBSOWO_01AlphaOrderType = 0;
-        BBBAABAB537.theBibliographyStyleRow.SOBSOWO_02SearchFieldItemID = 0;
-        BBBAABAB537.theBibliographyStyleRow.SOBSOWO_02AlphaOrderType = 0;
-        BBBAABAB537.theBibliographyStyleRow.SOBSOWO_03SearchFieldItemID = 0;
-        BBBAABAB537.theBibliographyStyleRow.SOBSOWO_03AlphaOrderType = 0;
-        BBBAABAB537.theBibliographyStyleRow.SOBSOWO_04SearchFieldItemID = 0;
-        BBBAABAB537.theBibliographyStyleRow.SOBSOWO_04AlphaOrderType = 0;
-        BBBAABAB537.theBibliographyStyleRow.SOBSOWO_05SearchFieldItemID = 0;
-        BBBAABAB537.theBibliographyStyleRow.SOBSOWO_05AlphaOrderType = 0;
-        BBBAABAB537.theBibliographyStyleRow.SOBSOWO_GlobalSearchOrder = 0;
-        BBBAABAB537.theBibliographyStyleRow.ABAABBAA6322 = false;
-        BBBAABAB537.theBibliographyStyleRow.ABBAAAAA6302 = 0;
-        BBBAABAB537.theBibliographyStyleRow.Layout_HangingIndentType = 0;
+        theTables.theBibliographyStyleRow.SOBSOWO_01SearchFieldItemID = 0;
+        theTables.theBibliographyStyleRow.SOBSOWO_01AlphaOrderType = 0;
+        theTables.theBibliographyStyleRow.SOBSOWO_02SearchFieldItemID = 0;
+        theTables.theBibliographyStyleRow.SOBSOWO_02AlphaOrderType = 0;
+        theTables.theBibliographyStyleRow.SOBSOWO_03SearchFieldItemID = 0;
+        theTables.theBibliographyStyleRow.SOBSOWO_03AlphaOrderType = 0;
+        theTables.theBibliographyStyleRow.SOBSOWO_04SearchFieldItemID = 0;
+        theTables.theBibliographyStyleRow.SOBSOWO_04AlphaOrderType = 0;
+        theTables.theBibliographyStyleRow.SOBSOWO_05SearchFieldItemID = 0;
+        theTables.theBibliographyStyleRow.SOBSOWO_05AlphaOrderType = 0;
+        theTables.theBibliographyStyleRow.SOBSOWO_GlobalSearchOrder = 0;
+        theTables.theBibliographyStyleRow.ABAABBAA6322 = false;
+        theTables.theBibliographyStyleRow.ABBAAAAA6302 = 0;
+        theTables.theBibliographyStyleRow.Layout_HangingIndentType = 0;
       
       // These two columns are set on every kind just before the row is added; here they appear in
       // the reverse order, which has no effect because both are plain assignments.
-      BBBAABAB537.theBibliographyStyleRow.BBBABBAA274 = 0;
-      BBBAABAB537.theBibliographyStyleRow.BBBABBAB273 = 0;
-      BBBAABAB537.AABBABBB7111.AddtBibliographyStyleRow(BBBAABAB537.theBibliographyStyleRow);
+      theTables.theBibliographyStyleRow.BBBABBAA274 = 0;
+      theTables.theBibliographyStyleRow.BBBABBAB273 = 0;
+      theTables.AABBABBB7111.AddtBibliographyStyleRow(theTables.theBibliographyStyleRow);
       // The table passed here must be the one that received the row above, or the new style is not
       // saved.
-      ABAAABAB8121(BBBAABAB537.AABBABBB7111, ref ABABBAAA7846
+      ABAAABAB8121(theTables.AABBABBB7111, ref ABABBAAA7846
 			, ref AABBBABB7875
 			, ref AAABBBBA7904
 			, ref AAAAAAAB7933
@@ -596,7 +596,7 @@ namespace ZalveRo
 			, ref BAAABBAB8049
 			, ref ABBBAAAA8078
 			, ref ABABAABB8107);
-      return BBBAABAB537.theBibliographyStyleRow.AABBBABA196;
+      return theTables.theBibliographyStyleRow.AABBBABA196;
     }
 
     

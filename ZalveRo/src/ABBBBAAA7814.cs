@@ -328,7 +328,7 @@ namespace ZalveRo
 			// The table fields lookup is cleared and refilled whenever that property is null. This
 			// runs before the adapter is built, so it also happens on calls that reuse an existing
 			// adapter.
-			if ( BBBAABAB537.AABBAABA7116 == null )
+			if ( theTables.AABBAABA7116 == null )
 			{
 				AABBABAB457.Clear();
 				OnFillTable(this

@@ -169,16 +169,16 @@ namespace ZalveRo
       switch (inSendTableInstruction.BAAABAAB7029)
       {
         case FillTableType.ClassTypeLookup:
-          BBBAABAB537.ABBABBAA7058 = inSendTableInstruction.ABBABBAA7058;
+          theTables.ABBABBAA7058 = inSendTableInstruction.ABBABBAA7058;
           break;
         case FillTableType.MultiplicityLookup:
-          BBBAABAB537.ABBABABB7059 = inSendTableInstruction.ABBABABB7059;
+          theTables.ABBABABB7059 = inSendTableInstruction.ABBABABB7059;
           break;
         case FillTableType.ActorTable:
-          BBBAABAB537.ABBABAAA7062 = inSendTableInstruction.ABBABAAA7062;
+          theTables.ABBABAAA7062 = inSendTableInstruction.ABBABAAA7062;
           break;
         case FillTableType.ConcurrencyLookup:
-          BBBAABAB537.ABBABABA7060 = inSendTableInstruction.ABBABABA7060;
+          theTables.ABBABABA7060 = inSendTableInstruction.ABBABABA7060;
           break;
       }
     }
@@ -198,15 +198,15 @@ namespace ZalveRo
       AABBABAB457.Clear();
 
       // OnFillTable is expected to answer synchronously through BABBABAB585, which stores the
-      // table on BBBAABAB537 before the next line reads it.
+      // table on theTables before the next line reads it.
       OnFillTable(this, MyConsumerType, FillTableType.ClassTypeLookup,    this.AABBABAB457, new EventArgs());
-      this.Field_ClassTypeID.BAABABAA7530(false, BBBAABAB537.ABBABBAA7058);     //IndAndRecalc is false since RecSel will happen in Load data.
+      this.Field_ClassTypeID.BAABABAA7530(false, theTables.ABBABBAA7058);     //IndAndRecalc is false since RecSel will happen in Load data.
 
       OnFillTable(this, MyConsumerType, FillTableType.MultiplicityLookup,    this.AABBABAB457, new EventArgs());
-      this.Field_MultiplicityID.BAABABAA7530(false, BBBAABAB537.ABBABABB7059);  //IndAndRecalc is false since RecSel will happen in Load data.
+      this.Field_MultiplicityID.BAABABAA7530(false, theTables.ABBABABB7059);  //IndAndRecalc is false since RecSel will happen in Load data.
 
       OnFillTable(this, MyConsumerType, FillTableType.ConcurrencyLookup,    this.AABBABAB457, new EventArgs());
-      this.Field_ConcurrencyID.BAABABAA7530(false, BBBAABAB537.ABBABABA7060);  //IndAndRecalc is false since RecSel will happen in Load data.
+      this.Field_ConcurrencyID.BAABABAA7530(false, theTables.ABBABABA7060);  //IndAndRecalc is false since RecSel will happen in Load data.
     }
 
     public bool ABBBABBB1927(int inItemID, bool inAllowEdit)
@@ -232,7 +232,7 @@ namespace ZalveRo
 	    // Every returned row is applied to the same controls, so if the table holds more than one
 	    // row the last one wins; if it is empty the controls keep whatever the previous record
 	    // left in them.
-	    foreach (tActorDataSet.ABBBBBBA384 r in BBBAABAB537.ABBABAAA7062)
+	    foreach (tActorDataSet.ABBBBBBA384 r in theTables.ABBABAAA7062)
 	    {
 	      this.Field_Abstract.ABBBABBB1927(r.ABBBABBB391, inAllowEdit);
         this.Field_ClassTypeID.ABBBABBB1927(r.ABBBBABB387, inAllowEdit);

@@ -113,10 +113,10 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAABAAB7029)
 			{
 				case FillTableType.StereotypeTable:
-					BBBAABAB537.ABAABBBA7088 = inSendTableInstruction.ABAABBBA7088;
+					theTables.ABAABBBA7088 = inSendTableInstruction.ABAABBBA7088;
 					break;
 				case FillTableType.ItemTypeLookup:
-					BBBAABAB537.ABAAAABB7099 = inSendTableInstruction.ABAAAABB7099;
+					theTables.ABAAAABB7099 = inSendTableInstruction.ABAAAABB7099;
 					break;
 			}
 		}
@@ -126,7 +126,7 @@ namespace ZalveRo
 			FilledAndLoadedOnce = true;
 			AABBABAB457.Clear();
 			OnFillTable(this, consumerType, FillTableType.ItemTypeLookup, AABBABAB457, new EventArgs());
-			Field_ItemTypeID.BAABABAA7530(false, BBBAABAB537.ABAAAABB7099);
+			Field_ItemTypeID.BAABABAA7530(false, theTables.ABAAAABB7099);
 		}
 
 		/// <summary>
@@ -157,7 +157,7 @@ namespace ZalveRo
 			OnFillTable(this, consumerType, FillTableType.StereotypeTable, AABBABAB457, new EventArgs());
 
 			// load data into fields
-			foreach (tStereotypeDataSet.ABABBBBA416 currentRow in BBBAABAB537.ABAABBBA7088)
+			foreach (tStereotypeDataSet.ABABBBBA416 currentRow in theTables.ABAABBBA7088)
 			{
 				// Every returned row overwrites the fields, so with several rows the last one
 				// wins. With no rows the fields keep the values they already showed.

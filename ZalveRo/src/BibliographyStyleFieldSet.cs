@@ -1076,40 +1076,40 @@ namespace ZalveRo {
                 case FillTableType.BibliographyStyleTable:
                     // This is the table LoadRecord iterates, so a delivery here replaces the rows
                     // shown on the next load.
-                    BBBAABAB537.AABBABBB7111 = inSendTableInstruction.AABBABBB7111;
+                    theTables.AABBABBB7111 = inSendTableInstruction.AABBABBB7111;
                     break;
                 case FillTableType.AbbreviatedListTypeLookup:
-                    BBBAABAB537.AABAABAB7129 = inSendTableInstruction.AABAABAB7129;
+                    theTables.AABAABAB7129 = inSendTableInstruction.AABAABAB7129;
                     break;
                 case FillTableType.NameFormatTypeLookup:
-                    BBBAABAB537.AABAABAA7130 = inSendTableInstruction.AABAABAA7130;
+                    theTables.AABAABAA7130 = inSendTableInstruction.AABAABAA7130;
                     break;
                 case FillTableType.InitialsTypeLookup:
-                    BBBAABAB537.AABAAABA7132 = inSendTableInstruction.AABAAABA7132;
+                    theTables.AABAAABA7132 = inSendTableInstruction.AABAAABA7132;
                     break;
                 case FillTableType.CapitalisationTypeLookup:
-                    BBBAABAB537.AABAAABB7131 = inSendTableInstruction.AABAAABB7131;
+                    theTables.AABAAABB7131 = inSendTableInstruction.AABAAABB7131;
                     break;
                 case FillTableType.TitleCapitalisationTypeLookup:
-                    BBBAABAB537.AABAAAAB7133 = inSendTableInstruction.AABAAAAB7133;
+                    theTables.AABAAAAB7133 = inSendTableInstruction.AABAAAAB7133;
                     break;
                 case FillTableType.SubsequentHandlingTypeLookup:
-                    BBBAABAB537.AABAAAAA7134 = inSendTableInstruction.AABAAAAA7134;
+                    theTables.AABAAAAA7134 = inSendTableInstruction.AABAAAAA7134;
                     break;
                 case FillTableType.ReferenceAttributeLookup:
-                    BBBAABAB537.AABABBAB7121 = inSendTableInstruction.AABABBAB7121;
+                    theTables.AABABBAB7121 = inSendTableInstruction.AABABBAB7121;
                     break;
                 case FillTableType.AlphaOrderTypeLookup:
-                    BBBAABAB537.AAABBBAA7138 = inSendTableInstruction.AAABBBAA7138;
+                    theTables.AAABBBAA7138 = inSendTableInstruction.AAABBBAA7138;
                     break;
                 case FillTableType.HangingIndentTypeLookup:
-                    BBBAABAB537.AAABBABA7140 = inSendTableInstruction.AAABBABA7140;
+                    theTables.AAABBABA7140 = inSendTableInstruction.AAABBABA7140;
                     break;
                 case FillTableType.BibliographySortOrderTypeLookup:
-                    BBBAABAB537.AAABBABB7139 = inSendTableInstruction.AAABBABB7139;
+                    theTables.AAABBABB7139 = inSendTableInstruction.AAABBABB7139;
                     break;
                 case FillTableType.GlobalSortOrderTypeLookup:
-                    BBBAABAB537.AAABBAAB7141 = inSendTableInstruction.AAABBAAB7141;
+                    theTables.AAABBAAB7141 = inSendTableInstruction.AAABBAAB7141;
                     break;
             }
             
@@ -1142,9 +1142,9 @@ namespace ZalveRo {
             // One lookup table feeds both the author and the editor abbreviated-list choices, so
             // both drop-downs always offer the same options.
             this.Field_ALAAL_AppearanceType.BAABABAA7530(false,
-                this.BBBAABAB537.AABAABAB7129);
+                this.theTables.AABAABAB7129);
             this.Field_ELAELApp_Type.BAABABAA7530(false,
-                this.BBBAABAB537.AABAABAB7129);
+                this.theTables.AABAABAB7129);
 
             // The parameter collection is not cleared before this call, so it reuses whatever the
             // previous call left. Every lookup call here runs with the list empty, because
@@ -1159,13 +1159,13 @@ namespace ZalveRo {
             // All four name-format lists, first and other author and first and other editor, share
             // the single NameFormatTypeLookup table.
             this.Field_ANNF_FirstAuthorNameFormatType.BAABABAA7530(false,
-                this.BBBAABAB537.AABAABAA7130);
+                this.theTables.AABAABAA7130);
             this.Field_ENNF_FirstEditorNameFormatType.BAABABAA7530(false,
-                this.BBBAABAB537.AABAABAA7130);
+                this.theTables.AABAABAA7130);
             this.Field_ANNF_OANFType.BAABABAA7530(false,
-                this.BBBAABAB537.AABAABAA7130);
+                this.theTables.AABAABAA7130);
             this.Field_ENNF_OENFType.BAABABAA7530(false,
-                this.BBBAABAB537.AABAABAA7130);
+                this.theTables.AABAABAA7130);
 
             this.AABBABAB457.Clear();
             this.OnFillTable(
@@ -1176,9 +1176,9 @@ namespace ZalveRo {
                 new System.EventArgs());
 
             this.Field_ANNF_CapitalisationType.BAABABAA7530(false,
-                this.BBBAABAB537.AABAAABB7131);
+                this.theTables.AABAAABB7131);
             this.Field_ENNF_CapitalisationType.BAABABAA7530(false,
-                this.BBBAABAB537.AABAAABB7131);
+                this.theTables.AABAAABB7131);
 
             this.OnFillTable(
                 this,
@@ -1188,9 +1188,9 @@ namespace ZalveRo {
                 new System.EventArgs());
 
             this.Field_ANNF_InitialsType.BAABABAA7530(false,
-                this.BBBAABAB537.AABAAABA7132);
+                this.theTables.AABAAABA7132);
             this.Field_ENNF_InitialsType.BAABABAA7530(false,
-                this.BBBAABAB537.AABAAABA7132);
+                this.theTables.AABAAABA7132);
 
             this.AABBABAB457.Clear();
             this.OnFillTable(
@@ -1201,7 +1201,7 @@ namespace ZalveRo {
                 new System.EventArgs());
 
             this.Field_TitleCapitalisationType.BAABABAA7530(false,
-                this.BBBAABAB537.AABAAAAB7133);
+                this.theTables.AABAAAAB7133);
 
             this.OnFillTable(
                 this,
@@ -1212,7 +1212,7 @@ namespace ZalveRo {
 
 
             this.Field_ALAAL_SubsHandlingType.BAABABAA7530(false,
-                this.BBBAABAB537.AABAAAAA7134);
+                this.theTables.AABAAAAA7134);
 
             this.AABBABAB457.Clear();
             this.OnFillTable(
@@ -1225,15 +1225,15 @@ namespace ZalveRo {
             // All five sort-field pickers offer the same reference attributes, so nothing here
             // stops the same attribute being chosen in more than one slot.
             this.Field_SOBSOWO_01SearchFieldItemID.BAABABAA7530(false,
-                this.BBBAABAB537.AABABBAB7121);
+                this.theTables.AABABBAB7121);
             this.Field_SOBSOWO_02SearchFieldItemID.BAABABAA7530(false,
-                this.BBBAABAB537.AABABBAB7121);
+                this.theTables.AABABBAB7121);
             this.Field_SOBSOWO_03SearchFieldItemID.BAABABAA7530(false,
-                this.BBBAABAB537.AABABBAB7121);
+                this.theTables.AABABBAB7121);
             this.Field_SOBSOWO_04SearchFieldItemID.BAABABAA7530(false,
-                this.BBBAABAB537.AABABBAB7121);
+                this.theTables.AABABBAB7121);
             this.Field_SOBSOWO_05SearchFieldItemID.BAABABAA7530(false,
-                this.BBBAABAB537.AABABBAB7121);
+                this.theTables.AABABBAB7121);
 
             this.OnFillTable(
                 this,
@@ -1245,15 +1245,15 @@ namespace ZalveRo {
             // All five alpha-order pickers share the one AlphaOrderTypeLookup table, in step with
             // the five search-field pickers above.
             this.Field_SOBSOWO_01AlphaOrderType.BAABABAA7530(false,
-                this.BBBAABAB537.AAABBBAA7138);
+                this.theTables.AAABBBAA7138);
             this.Field_SOBSOWO_02AlphaOrderType.BAABABAA7530(false,
-                this.BBBAABAB537.AAABBBAA7138);
+                this.theTables.AAABBBAA7138);
             this.Field_SOBSOWO_03AlphaOrderType.BAABABAA7530(false,
-                this.BBBAABAB537.AAABBBAA7138);
+                this.theTables.AAABBBAA7138);
             this.Field_SOBSOWO_04AlphaOrderType.BAABABAA7530(false,
-                this.BBBAABAB537.AAABBBAA7138);
+                this.theTables.AAABBBAA7138);
             this.Field_SOBSOWO_05AlphaOrderType.BAABABAA7530(false,
-                this.BBBAABAB537.AAABBBAA7138);
+                this.theTables.AAABBBAA7138);
 
             this.OnFillTable(
                 this,
@@ -1263,7 +1263,7 @@ namespace ZalveRo {
                 new System.EventArgs());
 
             this.Field_Layout_HangingIndentType.BAABABAA7530(false,
-                this.BBBAABAB537.AAABBABA7140);
+                this.theTables.AAABBABA7140);
 
             this.OnFillTable(
                 this,
@@ -1273,7 +1273,7 @@ namespace ZalveRo {
                 new System.EventArgs());
 
             this.Field_SOBSO_Type.BAABABAA7530(false,
-                this.BBBAABAB537.AAABBABB7139);
+                this.theTables.AAABBABB7139);
 
             this.OnFillTable(
                 this,
@@ -1283,7 +1283,7 @@ namespace ZalveRo {
                 new System.EventArgs());
 
             this.Field_SOBSOWO_GlobalSearchOrder.BAABABAA7530(false,
-                this.BBBAABAB537.AAABBAAB7141);
+                this.theTables.AAABBAAB7141);
 
 
 
@@ -1323,7 +1323,7 @@ namespace ZalveRo {
             // One control set displays the rows. If the fill returns more than one row, each row
             // overwrites the controls and the last row wins. If it returns no rows, the controls
             // keep whatever the previous record put in them, and the method still returns true.
-            foreach(tBibliographyStyleDataSet.tBibliographyStyleRow styleRow in this.BBBAABAB537.AABBABBB7111)
+            foreach(tBibliographyStyleDataSet.tBibliographyStyleRow styleRow in this.theTables.AABBABBB7111)
             {
 
 

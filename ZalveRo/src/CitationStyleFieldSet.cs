@@ -1015,47 +1015,47 @@ namespace ZalveRo
             switch (inSendTableInstruction.BAAABAAB7029)
             {
                 case FillTableType.CitationStyleTable:
-                    BBBAABAB537.AABBABAA7114 = inSendTableInstruction.AABBABAA7114;
+                    theTables.AABBABAA7114 = inSendTableInstruction.AABBABAA7114;
                     break;
 
                 case FillTableType.AbbreviatedListTypeLookup:
-                    BBBAABAB537.AABAABAB7129 = inSendTableInstruction.AABAABAB7129;
+                    theTables.AABAABAB7129 = inSendTableInstruction.AABAABAB7129;
                     break;
 
                 case FillTableType.NameFormatTypeLookup:
-                    BBBAABAB537.AABAABAA7130 = inSendTableInstruction.AABAABAA7130;
+                    theTables.AABAABAA7130 = inSendTableInstruction.AABAABAA7130;
                     break;
 
                 case FillTableType.InitialsTypeLookup:
-                    BBBAABAB537.AABAAABA7132 = inSendTableInstruction.AABAAABA7132;
+                    theTables.AABAAABA7132 = inSendTableInstruction.AABAAABA7132;
                     break;
 
                 case FillTableType.CapitalisationTypeLookup:
-                    BBBAABAB537.AABAAABB7131 = inSendTableInstruction.AABAAABB7131;
+                    theTables.AABAAABB7131 = inSendTableInstruction.AABAAABB7131;
                     break;
 
                 case FillTableType.TitleCapitalisationTypeLookup:
-                    BBBAABAB537.AABAAAAB7133 = inSendTableInstruction.AABAAAAB7133;
+                    theTables.AABAAAAB7133 = inSendTableInstruction.AABAAAAB7133;
                     break;
 
                 case FillTableType.TitleFormatTypeLookup:
-                    BBBAABAB537.AAABBBBB7135 = inSendTableInstruction.AAABBBBB7135;
+                    theTables.AAABBBBB7135 = inSendTableInstruction.AAABBBBB7135;
                     break;
 
                 case FillTableType.LetterFormatTypeLookup:
-                    BBBAABAB537.AAABBBBA7136 = inSendTableInstruction.AAABBBBA7136;
+                    theTables.AAABBBBA7136 = inSendTableInstruction.AAABBBBA7136;
                     break;
 
                 case FillTableType.CitationSortOrderTypeLookup:
-                    BBBAABAB537.AAABBBAB7137 = inSendTableInstruction.AAABBBAB7137;
+                    theTables.AAABBBAB7137 = inSendTableInstruction.AAABBBAB7137;
                     break;
 
                 case FillTableType.ReferenceAttributeLookup:
-                    BBBAABAB537.AABABBAB7121 = inSendTableInstruction.AABABBAB7121;
+                    theTables.AABABBAB7121 = inSendTableInstruction.AABABBAB7121;
                     break;
 
                 case FillTableType.AlphaOrderTypeLookup:
-                    BBBAABAB537.AAABBBAA7138 = inSendTableInstruction.AAABBBAA7138;
+                    theTables.AAABBBAA7138 = inSendTableInstruction.AAABBBAA7138;
                     break;
 
                 default:
@@ -1080,45 +1080,45 @@ namespace ZalveRo
             OnFillTable(this, theConsumerType, FillTableType.AbbreviatedListTypeLookup, AABBABAB457, new EventArgs());
             // The same abbreviated-list lookup table feeds both the first-appearance and the
             // subsequent-appearance type boxes.
-            Field_ALAALA_Type.BAABABAA7530(false, BBBAABAB537.AABAABAB7129);
-            Field_ALAALS_Type.BAABABAA7530(false, BBBAABAB537.AABAABAB7129);
+            Field_ALAALA_Type.BAABABAA7530(false, theTables.AABAABAB7129);
+            Field_ALAALS_Type.BAABABAA7530(false, theTables.AABAABAB7129);
 
             OnFillTable(this, theConsumerType, FillTableType.NameFormatTypeLookup, AABBABAB457, new EventArgs());
             // The first-author and other-author format boxes share one name format lookup table.
-            Field_ANNF_FirstAuthorNameFormatType.BAABABAA7530(false, BBBAABAB537.AABAABAA7130);
-            Field_ANNF_OANFType.BAABABAA7530(false, BBBAABAB537.AABAABAA7130);
+            Field_ANNF_FirstAuthorNameFormatType.BAABABAA7530(false, theTables.AABAABAA7130);
+            Field_ANNF_OANFType.BAABABAA7530(false, theTables.AABAABAA7130);
 
             OnFillTable(this, theConsumerType, FillTableType.CapitalisationTypeLookup, AABBABAB457, new EventArgs());
-            Field_ANNF_CapitalisationType.BAABABAA7530(false, BBBAABAB537.AABAAABB7131);
+            Field_ANNF_CapitalisationType.BAABABAA7530(false, theTables.AABAAABB7131);
 
             OnFillTable(this, theConsumerType, FillTableType.InitialsTypeLookup, AABBABAB457, new EventArgs());
             // The initials lookup also fills the ambiguous citations name format box.
-            Field_ANNF_InitialsType.BAABABAA7530(false, BBBAABAB537.AABAAABA7132);
-            Field_ACIA_InitialsOrFullNameType.BAABABAA7530(false, BBBAABAB537.AABAAABA7132);
+            Field_ANNF_InitialsType.BAABABAA7530(false, theTables.AABAAABA7132);
+            Field_ACIA_InitialsOrFullNameType.BAABABAA7530(false, theTables.AABAAABA7132);
 
             OnFillTable(this, theConsumerType, FillTableType.TitleFormatTypeLookup, AABBABAB457, new EventArgs());
-            Field_ACATFDWBSAuthorType.BAABABAA7530(false, BBBAABAB537.AAABBBBB7135);
+            Field_ACATFDWBSAuthorType.BAABABAA7530(false, theTables.AAABBBBB7135);
 
             OnFillTable(this, theConsumerType, FillTableType.LetterFormatTypeLookup, AABBABAB457, new EventArgs());
-            Field_ACALATYearType.BAABABAA7530(false, BBBAABAB537.AAABBBBA7136);
+            Field_ACALATYearType.BAABABAA7530(false, theTables.AAABBBBA7136);
 
             OnFillTable(this, theConsumerType, FillTableType.CitationSortOrderTypeLookup, AABBABAB457, new EventArgs());
-            Field_SOCSOType.BAABABAA7530(false, BBBAABAB537.AAABBBAB7137);
+            Field_SOCSOType.BAABABAA7530(false, theTables.AAABBBAB7137);
 
             OnFillTable(this, theConsumerType, FillTableType.ReferenceAttributeLookup, AABBABAB457, new EventArgs());
             // All five sort-by attribute boxes bind the one reference attribute table.
-            Field_SOCSOWO_01SearchFieldItemID.BAABABAA7530(false, BBBAABAB537.AABABBAB7121);
-            Field_SOCSOWO_02SearchFieldItemID.BAABABAA7530(false, BBBAABAB537.AABABBAB7121);
-            Field_SOCSOWO_03SearchFieldItemID.BAABABAA7530(false, BBBAABAB537.AABABBAB7121);
-            Field_SOCSOWO_04SearchFieldItemID.BAABABAA7530(false, BBBAABAB537.AABABBAB7121);
-            Field_SOCSOWO_05SearchFieldItemID.BAABABAA7530(false, BBBAABAB537.AABABBAB7121);
+            Field_SOCSOWO_01SearchFieldItemID.BAABABAA7530(false, theTables.AABABBAB7121);
+            Field_SOCSOWO_02SearchFieldItemID.BAABABAA7530(false, theTables.AABABBAB7121);
+            Field_SOCSOWO_03SearchFieldItemID.BAABABAA7530(false, theTables.AABABBAB7121);
+            Field_SOCSOWO_04SearchFieldItemID.BAABABAA7530(false, theTables.AABABBAB7121);
+            Field_SOCSOWO_05SearchFieldItemID.BAABABAA7530(false, theTables.AABABBAB7121);
 
             OnFillTable(this, theConsumerType, FillTableType.AlphaOrderTypeLookup, AABBABAB457, new EventArgs());
-            Field_SOCSOWO_01AlphaOrderType.BAABABAA7530(false, BBBAABAB537.AAABBBAA7138);
-            Field_SOCSOWO_02AlphaOrderType.BAABABAA7530(false, BBBAABAB537.AAABBBAA7138);
-            Field_SOCSOWO_03AlphaOrderType.BAABABAA7530(false, BBBAABAB537.AAABBBAA7138);
-            Field_SOCSOWO_04AlphaOrderType.BAABABAA7530(false, BBBAABAB537.AAABBBAA7138);
-            Field_SOCSOWO_05AlphaOrderType.BAABABAA7530(false, BBBAABAB537.AAABBBAA7138);
+            Field_SOCSOWO_01AlphaOrderType.BAABABAA7530(false, theTables.AAABBBAA7138);
+            Field_SOCSOWO_02AlphaOrderType.BAABABAA7530(false, theTables.AAABBBAA7138);
+            Field_SOCSOWO_03AlphaOrderType.BAABABAA7530(false, theTables.AAABBBAA7138);
+            Field_SOCSOWO_04AlphaOrderType.BAABABAA7530(false, theTables.AAABBBAA7138);
+            Field_SOCSOWO_05AlphaOrderType.BAABABAA7530(false, theTables.AAABBBAA7138);
         }
 
 
@@ -1152,7 +1152,7 @@ namespace ZalveRo
             // Each returned row is written into the same fields. With several rows the last one
             // wins. With no rows every field keeps what it showed before.
             foreach (tCitationStyleDataSet.CitationStyleDataRow theRow in
-                BBBAABAB537.AABBABAA7114)
+                theTables.AABBABAA7114)
             {
                 Field_ALASNA_FirstFrom.ABBBABBB1927(theRow.ALASNA_FirstFrom, inAllowEdit);
                 Field_ALASNA_FirstTo.ABBBABBB1927(theRow.ALASNA_FirstTo, inAllowEdit);

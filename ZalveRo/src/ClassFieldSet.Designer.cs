@@ -147,13 +147,13 @@ namespace ZalveRo
             FilledAndLoadedOnce = true;
             AABBABAB457.Clear();
             this.OnFillTable(this, this.theConsumerType, FillTableType.ClassTypeLookup, AABBABAB457, new EventArgs());
-            this.Field_ClassTypeID.BAABABAA7530(false, this.BBBAABAB537.ABBABBAA7058);
+            this.Field_ClassTypeID.BAABABAA7530(false, this.theTables.ABBABBAA7058);
 
             this.OnFillTable(this, this.theConsumerType, FillTableType.MultiplicityLookup, AABBABAB457, new EventArgs());
-            this.Field_MultiplicityID.BAABABAA7530(false, this.BBBAABAB537.ABBABABB7059);
+            this.Field_MultiplicityID.BAABABAA7530(false, this.theTables.ABBABABB7059);
 
             this.OnFillTable(this, this.theConsumerType, FillTableType.ConcurrencyLookup, AABBABAB457, new EventArgs());
-            this.Field_ConcurrencyID.BAABABAA7530(false, this.BBBAABAB537.ABBABABA7060);
+            this.Field_ConcurrencyID.BAABABAA7530(false, this.theTables.ABBABABA7060);
         }
 
         /// <summary>
@@ -168,16 +168,16 @@ namespace ZalveRo
             switch (inSendTableInstruction.BAAABAAB7029)
             {
                 case FillTableType.ClassTypeLookup:
-                    this.BBBAABAB537.ABBABBAA7058 = inSendTableInstruction.ABBABBAA7058;
+                    this.theTables.ABBABBAA7058 = inSendTableInstruction.ABBABBAA7058;
                     break;
                 case FillTableType.MultiplicityLookup:
-                    this.BBBAABAB537.ABBABABB7059 = inSendTableInstruction.ABBABABB7059;
+                    this.theTables.ABBABABB7059 = inSendTableInstruction.ABBABABB7059;
                     break;
                 case FillTableType.ConcurrencyLookup:
-                    this.BBBAABAB537.ABBABABA7060 = inSendTableInstruction.ABBABABA7060;
+                    this.theTables.ABBABABA7060 = inSendTableInstruction.ABBABABA7060;
                     break;
                 case FillTableType.ClassTable:
-                    this.BBBAABAB537.ABBABAAB7061 = inSendTableInstruction.ABBABAAB7061;
+                    this.theTables.ABBABAAB7061 = inSendTableInstruction.ABBABAAB7061;
                     break;
             }
         }
@@ -202,7 +202,7 @@ namespace ZalveRo
             this.OnFillTable(this, this.theConsumerType, FillTableType.ClassTable, AABBABAB457, new EventArgs());
 
             // Load the specific part of the set we are for...
-            foreach (tClassDataSet.tClassRow ryRow in this.BBBAABAB537.ABBABAAB7061)
+            foreach (tClassDataSet.tClassRow ryRow in this.theTables.ABBABAAB7061)
             {
                 this.Field_Abstract.ABBBABBB1927(ryRow.Abstract, inAllowEdit);
                 this.Field_ClassTypeID.ABBBABBB1927(ryRow.ClassTypeID, inAllowEdit);

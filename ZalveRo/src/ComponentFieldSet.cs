@@ -62,7 +62,7 @@ namespace ZalveRo
 			switch(inSendTableInstruction.BAAABAAB7029)
 			{
 				case FillTableType.ComponentTable:
-					BBBAABAB537.ABABBBAB7073=inSendTableInstruction.ABABBBAB7073;
+					theTables.ABABBBAB7073=inSendTableInstruction.ABABBBAB7073;
 					break;
 			}
 		}

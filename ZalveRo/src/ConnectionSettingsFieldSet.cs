@@ -34,7 +34,7 @@ namespace ZalveRo
             this.OnFillTable(this, this.ConsumerType, FillTableType.ImportFilterLookup, this.AABBABAB457, new EventArgs());
 
             // Set Combo Box Fields
-            this.Field_ImportFilterID.BAABABAA7530(false, this.BBBAABAB537.AABABAAA7126);
+            this.Field_ImportFilterID.BAABABAA7530(false, this.theTables.AABABAAA7126);
             
             // The first selection is made before the handler is attached. If SelectInBrowser
             // raises BrowserSelectionChanged, that first change does not reach
@@ -52,7 +52,7 @@ namespace ZalveRo
             
             // The same pattern applies here: the list is taken from the table stored for
             // ConnectionTextLookup by the fill just above.
-            this.Field_ConnectionText.BAABABAA7530(false, this.BBBAABAB537.AABAABBA7128);
+            this.Field_ConnectionText.BAABABAA7530(false, this.theTables.AABAABBA7128);
             
             // The parameters are not cleared again before this fill. They are still empty from the
             // clear before the ConnectionTextLookup fill, and that only holds while no fill in
@@ -60,7 +60,7 @@ namespace ZalveRo
             this.OnFillTable(this, this.ConsumerType, FillTableType.RecordSyntaxLookup, this.AABBABAB457, new EventArgs());
 
             // Set Combo Box Fields
-            this.Field_ConnectionRecordSyntax.BAABABAA7530(false, this.BBBAABAB537.AABAABBB7127);
+            this.Field_ConnectionRecordSyntax.BAABABAA7530(false, this.theTables.AABAABBB7127);
         }
         
         #endregion
@@ -79,35 +79,35 @@ namespace ZalveRo
                 inSendTableInstruction.BAAABABA7028,
                 inSendTableInstruction.BAAABAAB7029);
             
-            // Each table type overwrites only its own table in BBBAABAB537. A second send of
+            // Each table type overwrites only its own table in theTables. A second send of
             // the same type replaces the first.
             switch (inSendTableInstruction.BAAABAAB7029)
             {
                 // The host table is the one LoadItem reads its field values from.
                 case FillTableType.HostTable:
                     
-                    this.BBBAABAB537.AABBBABA7108 =
+                    this.theTables.AABBBABA7108 =
                         inSendTableInstruction.AABBBABA7108;
                     
                     break;
                 
                 case FillTableType.ImportFilterLookup:
                 
-                    this.BBBAABAB537.AABABAAA7126 =
+                    this.theTables.AABABAAA7126 =
                         inSendTableInstruction.AABABAAA7126;
                     
                     break;
                 
                 case FillTableType.ConnectionTextLookup:
                 
-                    this.BBBAABAB537.AABAABBA7128 =
+                    this.theTables.AABAABBA7128 =
                         inSendTableInstruction.AABAABBA7128;
                     
                     break;
                 
                 case FillTableType.RecordSyntaxLookup:
                 
-                    this.BBBAABAB537.AABAABBB7127 =
+                    this.theTables.AABAABBB7127 =
                         inSendTableInstruction.AABAABBB7127;
                     
                     break;
@@ -155,7 +155,7 @@ namespace ZalveRo
             
             // Every returned row is applied in turn. With several rows the last one's values
             // remain, and with none the fields keep whatever they showed before.
-            foreach (tHostDataSet.tbl_cHostRow theHostRow in this.BBBAABAB537.AABBBABA7108)
+            foreach (tHostDataSet.tbl_cHostRow theHostRow in this.theTables.AABBBABA7108)
             {
                 // The import filter list was filled in FillAndLoad, so this identifier can be
                 // matched against its entries.

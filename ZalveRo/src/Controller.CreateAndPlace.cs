@@ -75,19 +75,19 @@ namespace ZalveRo
                 switch (inSendTableInstruction.BAAABAAB7029)
                 {
                     case FillTableType.TableFieldsTable:
-                        BBBAABAB537.AABBAABA7116 = inSendTableInstruction.AABBAABA7116;
+                        theTables.AABBAABA7116 = inSendTableInstruction.AABBAABA7116;
                         break;
                     case FillTableType.StereotypeViewTable:
-                        BBBAABAB537.ABBBABBB7047 = inSendTableInstruction.ABBBABBB7047;
+                        theTables.ABBBABBB7047 = inSendTableInstruction.ABBBABBB7047;
                         break;
                     case FillTableType.StereotypeDefaultsTable:
-                        BBBAABAB537.ABBBABBA7048 = inSendTableInstruction.ABBBABBA7048;
+                        theTables.ABBBABBA7048 = inSendTableInstruction.ABBBABBA7048;
                         break;
                     case FillTableType.ProfileTable:
-                        BBBAABAB537.BAAAAAAA7038 = inSendTableInstruction.BAAAAAAA7038;
+                        theTables.BAAAAAAA7038 = inSendTableInstruction.BAAAAAAA7038;
                         break;
                     case FillTableType.ItemTypeViewTable:
-                        BBBAABAB537.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
+                        theTables.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
                         break;
                 }
             }
@@ -140,14 +140,14 @@ namespace ZalveRo
             int defaultStereotypeID = 0;
             // The defaults table is loaded only once, on first use. After that the cached table in
             // the workspace is used.
-            if (BBBAABAB537.ABBBABBA7048 == null)
+            if (theTables.ABBBABBA7048 == null)
             {
                 AABBABAB457.Clear();
                 OnFillTable(this, BAAAAABB1915, FillTableType.StereotypeDefaultsTable, AABBABAB457, new EventArgs());
             }
             // A row whose ItemTypeID equals the enum value gives the stereotype, and the first
             // match wins.
-            foreach (vStereotypeDefaultsDataSet.vStereotypeDefaultsRow vStereotypeDefaultsRow in BBBAABAB537.ABBBABBA7048)
+            foreach (vStereotypeDefaultsDataSet.vStereotypeDefaultsRow vStereotypeDefaultsRow in theTables.ABBBABBA7048)
             {
                 if (vStereotypeDefaultsRow.ItemTypeID == (ushort)inItemTypeID)
                 {
@@ -172,55 +172,55 @@ namespace ZalveRo
             // for the two tables.
             ABAAABAA8122("tSend", ref msSendAdapter, ref mySqlSendAdapter, ref msAccessSendAdapter, ref postGreSQLSendAdapter, ref sqLiteSendAdapter, ref informixSendAdapter, ref oracleSendAdapter, ref ingresSendAdapter, ref sybaseSendAdapter, ref quavonoSendAdapter, false);
             int theInsertedItemID = 0;
-            BBBAABAB537.theSendTable = new tSendDataSet.tSendDataTable();
-            BBBAABAB537.theSendRow = BBBAABAB537.theSendTable.NewtSendRow();
+            theTables.theSendTable = new tSendDataSet.tSendDataTable();
+            theTables.theSendRow = theTables.theSendTable.NewtSendRow();
             // The stereotype is stored in the field SendStereotypeID, which HandleSendInstruction
             // later passes to OnInsertNode. It must be set before that call.
             SendStereotypeID = GetDefaultStereoTypeID(ItemTypeIDfor.Send);
             switch (theTyangoInstruction.theTypeOfSend)
             {
                 case TyangoInstructionType.NewXSend:
-                    BBBAABAB537.theSendRow.TyangoActionID = (int)TyangoActionType.SendTyango;
+                    theTables.theSendRow.TyangoActionID = (int)TyangoActionType.SendTyango;
                     break;
                 case TyangoInstructionType.NewXHDFSend:
-                    BBBAABAB537.theSendRow.TyangoActionID = (int)TyangoActionType.HierarchicalDelimitedFlatSend;
+                    theTables.theSendRow.TyangoActionID = (int)TyangoActionType.HierarchicalDelimitedFlatSend;
                     break;
                 case TyangoInstructionType.NewXMLSend:
-                    BBBAABAB537.theSendRow.TyangoActionID = (int)TyangoActionType.SendXML;
+                    theTables.theSendRow.TyangoActionID = (int)TyangoActionType.SendXML;
                     break;
             }
             // The item is created first because the send row is keyed by the item id (itemSendID).
             theInsertedItemID = ABAAAAAA8126(ItemTypeIDfor.Send, inParentItemID, 1, 0, inName, true, inDocumentation, false);
-            BBBAABAB537.theSendRow.itemSendID = theInsertedItemID;
-            BBBAABAB537.theSendRow.TyangoActionID = 0;
-            BBBAABAB537.theSendRow.SendSource = theTyangoInstruction.theSendSource;
-            BBBAABAB537.theSendRow.AssociativeChildrenDepth = theTyangoInstruction.AssociativeChildrenDepth;
-            BBBAABAB537.theSendRow.IsTypeSelectable = true;
-            BBBAABAB537.theSendRow.chkExtraColumn = theTyangoInstruction.theExtraColumn;
-            BBBAABAB537.theSendRow.IsMigrating = true;
-            BBBAABAB537.theSendRow.SendStartPoint = theTyangoInstruction.theStartPoint;
-            BBBAABAB537.theSendRow.SeparatorDelimiter = theTyangoInstruction.theSeparatorDelimiter;
-            BBBAABAB537.theSendRow.TextDelimiter = theTyangoInstruction.theTextDelimiter;
-            BBBAABAB537.theSendRow.XMLTagText = theTyangoInstruction.theXMLTagText;
-            BBBAABAB537.theSendRow.IsCreating = theTyangoInstruction.IsCreating;
-            BBBAABAB537.theSendRow.DropTables = theTyangoInstruction.DropTables;
-            BBBAABAB537.theSendRow.OverrideStrings = theTyangoInstruction.OverrideStrings;
-            BBBAABAB537.theSendRow.OverrideSpaces = theTyangoInstruction.OverrideSpaces;
-            BBBAABAB537.theSendRow.AscOrDesc = theTyangoInstruction.AscOrDesc;
-            BBBAABAB537.theSendRow.IsLog = true;
-            BBBAABAB537.theSendRow.IsOverrideTableNames = theTyangoInstruction.IsOverrideTableNames;
-            BBBAABAB537.theSendRow.IsLoadSettings = theTyangoInstruction.IsLoadSettings;
-            BBBAABAB537.theSendRow.OverrideIdentity = theTyangoInstruction.OverrideIdentity;
-            BBBAABAB537.theSendRow.IsActive = true;
-            BBBAABAB537.theSendRow.CreatedByUserID = 1;
-            BBBAABAB537.theSendRow.OwnedByUserID = 1;
-            BBBAABAB537.theSendRow.Created = System.DateTime.Now;
-            BBBAABAB537.theSendRow.Modified = System.DateTime.Now;
-            BBBAABAB537.theSendRow.BackColorRed = 0;
-            BBBAABAB537.theSendRow.BackColorGreen = 0;
-            BBBAABAB537.theSendTable.AddtSendRow(BBBAABAB537.theSendRow);
+            theTables.theSendRow.itemSendID = theInsertedItemID;
+            theTables.theSendRow.TyangoActionID = 0;
+            theTables.theSendRow.SendSource = theTyangoInstruction.theSendSource;
+            theTables.theSendRow.AssociativeChildrenDepth = theTyangoInstruction.AssociativeChildrenDepth;
+            theTables.theSendRow.IsTypeSelectable = true;
+            theTables.theSendRow.chkExtraColumn = theTyangoInstruction.theExtraColumn;
+            theTables.theSendRow.IsMigrating = true;
+            theTables.theSendRow.SendStartPoint = theTyangoInstruction.theStartPoint;
+            theTables.theSendRow.SeparatorDelimiter = theTyangoInstruction.theSeparatorDelimiter;
+            theTables.theSendRow.TextDelimiter = theTyangoInstruction.theTextDelimiter;
+            theTables.theSendRow.XMLTagText = theTyangoInstruction.theXMLTagText;
+            theTables.theSendRow.IsCreating = theTyangoInstruction.IsCreating;
+            theTables.theSendRow.DropTables = theTyangoInstruction.DropTables;
+            theTables.theSendRow.OverrideStrings = theTyangoInstruction.OverrideStrings;
+            theTables.theSendRow.OverrideSpaces = theTyangoInstruction.OverrideSpaces;
+            theTables.theSendRow.AscOrDesc = theTyangoInstruction.AscOrDesc;
+            theTables.theSendRow.IsLog = true;
+            theTables.theSendRow.IsOverrideTableNames = theTyangoInstruction.IsOverrideTableNames;
+            theTables.theSendRow.IsLoadSettings = theTyangoInstruction.IsLoadSettings;
+            theTables.theSendRow.OverrideIdentity = theTyangoInstruction.OverrideIdentity;
+            theTables.theSendRow.IsActive = true;
+            theTables.theSendRow.CreatedByUserID = 1;
+            theTables.theSendRow.OwnedByUserID = 1;
+            theTables.theSendRow.Created = System.DateTime.Now;
+            theTables.theSendRow.Modified = System.DateTime.Now;
+            theTables.theSendRow.BackColorRed = 0;
+            theTables.theSendRow.BackColorGreen = 0;
+            theTables.theSendTable.AddtSendRow(theTables.theSendRow);
             // Completing the adapters writes the single new row in theSendTable to the database.
-            ABAAABAB8121(BBBAABAB537.theSendTable, ref msSendAdapter, ref mySqlSendAdapter, ref msAccessSendAdapter, ref postGreSQLSendAdapter, ref sqLiteSendAdapter, ref informixSendAdapter, ref oracleSendAdapter, ref ingresSendAdapter, ref sybaseSendAdapter, ref quavonoSendAdapter);
+            ABAAABAB8121(theTables.theSendTable, ref msSendAdapter, ref mySqlSendAdapter, ref msAccessSendAdapter, ref postGreSQLSendAdapter, ref sqLiteSendAdapter, ref informixSendAdapter, ref oracleSendAdapter, ref ingresSendAdapter, ref sybaseSendAdapter, ref quavonoSendAdapter);
             return theInsertedItemID;
         }
 
@@ -351,10 +351,10 @@ namespace ZalveRo
                 msAccessImageAdapter.RowUpdated += new OleDbRowUpdatedEventHandler(ImageMicrosoftAccessAdapter_RowUpdated);
             }
             int theInsertedItemID = 0;
-            BBBAABAB537.ABAABBAB7089 = new tImageDataSet.tImageDataTable();
-            BBBAABAB537.theImageRow = BBBAABAB537.ABAABBAB7089.NewtImageRow();
-            BBBAABAB537.theImageRow.itemID = theInsertedItemID;
-            BBBAABAB537.theImageRow.ImageBlob = inByteArray;
+            theTables.ABAABBAB7089 = new tImageDataSet.tImageDataTable();
+            theTables.theImageRow = theTables.ABAABBAB7089.NewtImageRow();
+            theTables.theImageRow.itemID = theInsertedItemID;
+            theTables.theImageRow.ImageBlob = inByteArray;
             // Load the Image
             try
             {
@@ -383,19 +383,19 @@ namespace ZalveRo
             }
             theImage = theUnknownImage.GetThumbnailImage(imageWidth, imageHeight, myCallback, System.IntPtr.Zero);
             // Write the Image Blob
-            BBBAABAB537.theImageRow.ThumbnailImageBlob = ImageByteArray(theImage, "image/png");
-            BBBAABAB537.theImageRow.BackColorRed = 0;
-            BBBAABAB537.theImageRow.BackColorGreen = 0;
-            BBBAABAB537.ABAABBAB7089.AddtImageRow(BBBAABAB537.theImageRow);
+            theTables.theImageRow.ThumbnailImageBlob = ImageByteArray(theImage, "image/png");
+            theTables.theImageRow.BackColorRed = 0;
+            theTables.theImageRow.BackColorGreen = 0;
+            theTables.ABAABBAB7089.AddtImageRow(theTables.theImageRow);
             if (BBAABAAA566 == DatabaseType.MicrosoftSQLServer)
             {
-                this.msImageAdapter.Update(BBBAABAB537.ABAABBAB7089);
-                theImageID = BBBAABAB537.theImageRow.itemImageID;
+                this.msImageAdapter.Update(theTables.ABAABBAB7089);
+                theImageID = theTables.theImageRow.itemImageID;
             }
             else if (BBAABAAA566 == DatabaseType.MySQL)
             {
-                this.mySqlImageAdapter.Update(BBBAABAB537.ABAABBAB7089);
-                theImageID = BBBAABAB537.theImageRow.itemImageID;
+                this.mySqlImageAdapter.Update(theTables.ABAABBAB7089);
+                theImageID = theTables.theImageRow.itemImageID;
             }
             else if (BBAABAAA566 == DatabaseType.MicrosoftAccess)
             {
@@ -403,61 +403,61 @@ namespace ZalveRo
                 // then changed so that @@IDENTITY is replaced by that literal id, and Fill reloads
                 // the row with its key. The original text is put back so the shared adapter keeps
                 // its generic query.
-                this.msAccessImageAdapter.Update(BBBAABAB537.ABAABBAB7089);
+                this.msAccessImageAdapter.Update(theTables.ABAABBAB7089);
                 string theOriginalSQL = msAccessImageAdapter.SelectCommand.CommandText;
                 msAccessImageAdapter.SelectCommand.CommandText = msAccessImageAdapter.SelectCommand.CommandText.Replace("@@IDENTITY", theImageID.ToString());
-                this.msAccessImageAdapter.Fill(BBBAABAB537.ABAABBAB7089);
+                this.msAccessImageAdapter.Fill(theTables.ABAABBAB7089);
                 this.msAccessImageAdapter.RowUpdated -= new OleDbRowUpdatedEventHandler(ImageMicrosoftAccessAdapter_RowUpdated);
                 msAccessImageAdapter.SelectCommand.CommandText = theOriginalSQL;
             }
             else if (BBAABAAA566 == DatabaseType.PostGreSQL)
             {
-                this.postGreSQLImageAdapter.Update(BBBAABAB537.ABAABBAB7089);
-                theImageID = BBBAABAB537.theImageRow.itemImageID;
+                this.postGreSQLImageAdapter.Update(theTables.ABAABBAB7089);
+                theImageID = theTables.theImageRow.itemImageID;
             }
             else if (BBAABAAA566 == DatabaseType.Ingres)
             {
-                this.ingresImageAdapter.Update(BBBAABAB537.ABAABBAB7089);
-                theImageID = BBBAABAB537.theImageRow.itemImageID;
+                this.ingresImageAdapter.Update(theTables.ABAABBAB7089);
+                theImageID = theTables.theImageRow.itemImageID;
             }
             else if (BBAABAAA566 == DatabaseType.Informix)
             {
-                this.informixImageAdapter.Update(BBBAABAB537.ABAABBAB7089);
-                theImageID = BBBAABAB537.theImageRow.itemImageID;
+                this.informixImageAdapter.Update(theTables.ABAABBAB7089);
+                theImageID = theTables.theImageRow.itemImageID;
             }
             else if (BBAABAAA566 == DatabaseType.Oracle)
             {
                 // No itemImageID is copied from the row here. theImageID comes from the sequence
                 // value read in ImageOracleAdapter_RowUpdated.
-                this.oracleImageAdapter.Update(BBBAABAB537.ABAABBAB7089);
+                this.oracleImageAdapter.Update(theTables.ABAABBAB7089);
                 oracleImageAdapter.RowUpdated -= new OracleRowUpdatedEventHandler(ImageOracleAdapter_RowUpdated);
             }
             else if (BBAABAAA566 == DatabaseType.Sybase)
             {
-                this.sybaseImageAdapter.Update(BBBAABAB537.ABAABBAB7089);
-                theImageID = BBBAABAB537.theImageRow.itemImageID;
+                this.sybaseImageAdapter.Update(theTables.ABAABBAB7089);
+                theImageID = theTables.theImageRow.itemImageID;
             }
             else if (BBAABAAA566 == DatabaseType.SQLite)
             {
-                this.sqLiteImageAdapter.Update(BBBAABAB537.ABAABBAB7089);
-                theImageID = BBBAABAB537.theImageRow.itemImageID;
+                this.sqLiteImageAdapter.Update(theTables.ABAABBAB7089);
+                theImageID = theTables.theImageRow.itemImageID;
             }
             else if (BBAABAAA566 == DatabaseType.Quavono)
             {
-                this.quavonoImageAdapter.Update(BBBAABAB537.ABAABBAB7089);
-                theImageID = BBBAABAB537.theImageRow.itemImageID;
+                this.quavonoImageAdapter.Update(theTables.ABAABBAB7089);
+                theImageID = theTables.theImageRow.itemImageID;
             }
             // The item row is created only after the image is stored, because it is written with
             // theImageID. That is why the image row first carries itemID 0 and gets the real item
             // id afterwards.
             theInsertedItemID = ABAAAAAA8126(inItemTypeID, inParentItemID, 1, theImageID, inName, true, inDocumentation, false);
-            BBBAABAB537.theImageRow.itemID = theInsertedItemID;
+            theTables.theImageRow.itemID = theInsertedItemID;
             CreateBasicUpdateItemAdapters();
             ABAABAAA8118();
             // Parameters are added in this order, item id first and then image id, and the routine
             // call relies on that order.
             ABAAAABA8124("inItemID", SqlDbType.Int, MySqlDbType.Int32, OleDbType.Integer, NpgsqlTypes.NpgsqlDbType.Integer, Ingres.Client.IngresType.Int, IBM.Data.Informix.IfxType.Integer, Oracle.DataAccess.Client.OracleDbType.Int32, SADbType.Integer, DbType.Int32, Quavono.Data.Client.QuavonoDbType.Int, theInsertedItemID);
-            ABAAAABA8124("inImageID", SqlDbType.Int, MySqlDbType.Int32, OleDbType.Integer, NpgsqlTypes.NpgsqlDbType.Integer, Ingres.Client.IngresType.Int, IBM.Data.Informix.IfxType.Integer, Oracle.DataAccess.Client.OracleDbType.Int32, SADbType.Integer, DbType.Int32, Quavono.Data.Client.QuavonoDbType.Int, BBBAABAB537.theImageRow.itemImageID);
+            ABAAAABA8124("inImageID", SqlDbType.Int, MySqlDbType.Int32, OleDbType.Integer, NpgsqlTypes.NpgsqlDbType.Integer, Ingres.Client.IngresType.Int, IBM.Data.Informix.IfxType.Integer, Oracle.DataAccess.Client.OracleDbType.Int32, SADbType.Integer, DbType.Int32, Quavono.Data.Client.QuavonoDbType.Int, theTables.theImageRow.itemImageID);
             // Finally Tell the UpdateItem to update the imageID
             if (BBAABAAA566 == DatabaseType.Oracle)
             {
@@ -500,7 +500,7 @@ namespace ZalveRo
             // new item id.
             if (inReturnImageID)
             {
-                return BBBAABAB537.theImageRow.itemImageID;
+                return theTables.theImageRow.itemImageID;
             }
             return theInsertedItemID;
         }

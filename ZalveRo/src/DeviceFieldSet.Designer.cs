@@ -52,7 +52,7 @@ namespace ZalveRo
             switch (inSendTableInstruction.BAAABAAB7029)
             {
                 case FillTableType.DeviceTable:
-                    this.BBBAABAB537.ABABBBAA7074 = inSendTableInstruction.ABABBBAA7074;
+                    this.theTables.ABABBBAA7074 = inSendTableInstruction.ABABBBAA7074;
                     break;
             }
         }

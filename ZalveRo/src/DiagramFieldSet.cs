@@ -177,16 +177,16 @@ namespace ZalveRo
 			switch(inSendTableInstruction.BAAABAAB7029)
 			{
 				case FillTableType.DiagramTable:
-					BBBAABAB537.BAAAAAAB7037=inSendTableInstruction.BAAAAAAB7037;
+					theTables.BAAAAAAB7037=inSendTableInstruction.BAAAAAAB7037;
 					break;
 				case FillTableType.HeaderLookup:
-					BBBAABAB537.ABBAAAAA7070=inSendTableInstruction.ABBAAAAA7070;
+					theTables.ABBAAAAA7070=inSendTableInstruction.ABBAAAAA7070;
 					break;
 				case FillTableType.FooterLookup:
-					BBBAABAB537.ABABBBBB7071=inSendTableInstruction.ABABBBBB7071;
+					theTables.ABABBBBB7071=inSendTableInstruction.ABABBBBB7071;
 					break;
 				case FillTableType.DiagramTypeLookup:
-					BBBAABAB537.AAAABABA7156=inSendTableInstruction.AAAABABA7156;
+					theTables.AAAABABA7156=inSendTableInstruction.AAAABABA7156;
 					break;
 			}
 		}
@@ -199,7 +199,7 @@ namespace ZalveRo
 			// Each lookup table must be in Tables before SetShowUnassigned hands it to its field,
 			// so every fill request comes before the lines that use it.
 			this.OnFillTable(this,consumerType,FillTableType.HeaderLookup,AABBABAB457,new EventArgs());
-				this.Field_HeaderItemID.BAABABAA7530(false,BBBAABAB537.ABBAAAAA7070);
+				this.Field_HeaderItemID.BAABABAA7530(false,theTables.ABBAAAAA7070);
 				this.Field_HeaderItemID.BAABABAB7529();
 				// This handler is attached only here, and FillAndLoad runs only while
 				// FilledAndLoadedOnce is false; calling it a second time would attach the handler
@@ -207,12 +207,12 @@ namespace ZalveRo
 				this.Field_HeaderItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
 		
 			this.OnFillTable(this,consumerType,FillTableType.FooterLookup,AABBABAB457,new EventArgs());
-				this.Field_FooterItemID.BAABABAA7530(false,BBBAABAB537.ABABBBBB7071);
+				this.Field_FooterItemID.BAABABAA7530(false,theTables.ABABBBBB7071);
 				this.Field_FooterItemID.BAABABAB7529();
 				this.Field_FooterItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
 
 			this.OnFillTable(this,consumerType,FillTableType.DiagramTypeLookup,AABBABAB457,new EventArgs());
-				this.Field_DiagramType.BAABABAA7530(false,BBBAABAB537.AAAABABA7156);
+				this.Field_DiagramType.BAABABAA7530(false,theTables.AAAABABA7156);
 
 		}
 
@@ -235,12 +235,12 @@ namespace ZalveRo
 			AABBABAB457["inItemID"].Value=recordId;
 
 			// The fill request is expected to come back through ReceiveTable and set
-			// BBBAABAB537.BAAAAAAB7037 before the loop below reads it.
+			// theTables.BAAAAAAB7037 before the loop below reads it.
 			this.OnFillTable(this,consumerType,FillTableType.DiagramTable,AABBABAB457,new EventArgs());
 		
 			// If no row matches the item ID, the fields keep whatever the previous load showed;
 			// with several rows, the last one wins.
-			foreach(tDiagramDataSet.tDiagramRow Lv_Row in BBBAABAB537.BAAAAAAB7037)
+			foreach(tDiagramDataSet.tDiagramRow Lv_Row in theTables.BAAAAAAB7037)
 			{
 				this.Field_AlphaOrderDisplay.ABBBABBB1927(Lv_Row.I_AlphaOrderDisplay,inAllowEdit);
 				this.Field_FooterItemID.ABBBABBB1927(Lv_Row.FooterItemID,inAllowEdit);

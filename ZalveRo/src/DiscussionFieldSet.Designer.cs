@@ -52,7 +52,7 @@ namespace ZalveRo
             switch (inSendTableInstruction.BAAABAAB7029)
             {
                 case FillTableType.DiscussionTable:
-                    this.BBBAABAB537.ABABBABB7075 = inSendTableInstruction.ABABBABB7075;
+                    this.theTables.ABABBABB7075 = inSendTableInstruction.ABABBABB7075;
                     break;
             }
         }

@@ -27,7 +27,7 @@ namespace ZalveRo
             // Load ticks are recorded for every table type that arrives, including any type the
             // switch below does not handle.
             RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
-            // Each case stores the delivered table on BBBAABAB537. FillAndLoad and
+            // Each case stores the delivered table on theTables. FillAndLoad and
             // LoadRecord read these members right after each OnFillTable call, so a table type
             // must be stored here before it can be used there. Table types not listed are ignored
             // and leave the request unchanged.
@@ -38,22 +38,22 @@ namespace ZalveRo
                     {
                     // This replaces the style table from any earlier LoadRecord, so only the rows
                     // for the latest item ID are kept.
-                    BBBAABAB537.AABBABBA7112 = inSendTableInstruction.AABBABBA7112;
+                    theTables.AABBABBA7112 = inSendTableInstruction.AABBABBA7112;
                     break;
                     }
                 case FillTableType.FigurePlacementLookup:
                     {
-                    BBBAABAB537.AABABABB7123 = inSendTableInstruction.AABABABB7123;
+                    theTables.AABABABB7123 = inSendTableInstruction.AABABABB7123;
                     break;
                     }
                 case FillTableType.CaptionPlacementLookup:
                     {
-                    BBBAABAB537.AABABABA7124 = inSendTableInstruction.AABABABA7124;
+                    theTables.AABABABA7124 = inSendTableInstruction.AABABABA7124;
                     break;
                     }
                 case FillTableType.BlankLineCountLookup:
                     {
-                    BBBAABAB537.AABABAAB7125 = inSendTableInstruction.AABABAAB7125;
+                    theTables.AABABAAB7125 = inSendTableInstruction.AABABAAB7125;
                     break;
                     }
                 }
@@ -82,11 +82,11 @@ namespace ZalveRo
             // 
             // Populate and set defaults on figure placement type fields
             Field_FigurePlacementType.BAABABAA7530(false, //inSorted
-                BBBAABAB537.AABABABB7123);
+                theTables.AABABABB7123);
             // Figures and tables take their choices from the same placement lookup, so both fields
             // list the same options.
             Field_TablePlacementType.BAABABAA7530(false, //inSorted
-                BBBAABAB537.AABABABB7123);
+                theTables.AABABABB7123);
             // 
             // Fill the caption placement fields
             OnFillTable(this, // Sender
@@ -97,10 +97,10 @@ namespace ZalveRo
             // 
             // Populate and set defaults on caption placement type fields
             Field_FigureCaptionPlaceType.BAABABAA7530(false, //inSorted
-                BBBAABAB537.AABABABA7124);
+                theTables.AABABABA7124);
             // Caption placement also uses one shared lookup for figures and tables.
             Field_TableCaptionPlaceType.BAABABAA7530(false, //inSorted
-                BBBAABAB537.AABABABA7124);
+                theTables.AABABABA7124);
             // 
             // Fill the blank lines count fields
             OnFillTable(this, // Sender
@@ -111,11 +111,11 @@ namespace ZalveRo
             // 
             // Populate and set defaults on blank lines count type fields
             Field_SWAEAABType.BAABABAA7530(false, //inSorted
-                BBBAABAB537.AABABAAB7125);
+                theTables.AABABAAB7125);
             // In-text spacing and end-list spacing use the same blank line count lookup, so both
             // fields list the same counts.
             Field_SIAABType.BAABABAA7530(false, //inSorted
-                BBBAABAB537.AABABAAB7125);
+                theTables.AABABAAB7125);
             }
 
         /// <summary>
@@ -158,7 +158,7 @@ namespace ZalveRo
             // Iterate through the rows of the figure and table style table
             foreach (tFigureAndTableStyleDataSet.tFigureAndTableStyleRow
                 LocalFigureAndTableStyleRow in
-                BBBAABAB537.AABBABBA7112)
+                theTables.AABBABBA7112)
                 {
                 // Set column values of the table style
                 // Determine the figure placement

@@ -996,7 +996,7 @@ namespace ZalveRo
 
 		/// <summary>
 		/// This receives a table the host has filled and stores it in the matching slot of
-		/// BBBAABAB537, replacing any earlier table of that kind. Fill types not listed here are
+		/// theTables, replacing any earlier table of that kind. Fill types not listed here are
 		/// ignored after their load time is recorded.
 		/// </summary>
 		public void BABBABAB585(BAAABABB7027 inSendTableInstruction)
@@ -1007,38 +1007,38 @@ namespace ZalveRo
 			{
 				case FillTableType.FootnoteStyleTable:
 				{
-					BBBAABAB537.AABBABAB7113 = inSendTableInstruction.AABBABAB7113;
+					theTables.AABBABAB7113 = inSendTableInstruction.AABBABAB7113;
 					break;
 				}
 				case FillTableType.AbbreviatedListTypeLookup:
 				{
-					BBBAABAB537.AABAABAB7129 = inSendTableInstruction.AABAABAB7129;
+					theTables.AABAABAB7129 = inSendTableInstruction.AABAABAB7129;
 					break;
 				}
 				case FillTableType.NameFormatTypeLookup:
 				{
-					BBBAABAB537.AABAABAA7130 = inSendTableInstruction.AABAABAA7130;
+					theTables.AABAABAA7130 = inSendTableInstruction.AABAABAA7130;
 					break;
 				}
 				case FillTableType.InitialsTypeLookup:
 				{
-					BBBAABAB537.AABAAABA7132 = inSendTableInstruction.AABAAABA7132;
+					theTables.AABAAABA7132 = inSendTableInstruction.AABAAABA7132;
 					break;
 				}
 
 				case FillTableType.CapitalisationTypeLookup:
 				{
-					BBBAABAB537.AABAAABB7131 = inSendTableInstruction.AABAAABB7131;
+					theTables.AABAAABB7131 = inSendTableInstruction.AABAAABB7131;
 					break;
 				}
 				case FillTableType.TitleCapitalisationTypeLookup:
 				{
-					BBBAABAB537.AABAAAAB7133 = inSendTableInstruction.AABAAAAB7133;
+					theTables.AABAAAAB7133 = inSendTableInstruction.AABAAAAB7133;
 					break;
 				}
 				case FillTableType.SubsequentHandlingTypeLookup:
 				{
-					BBBAABAB537.AABAAAAA7134 = inSendTableInstruction.AABAAAAA7134;
+					theTables.AABAAAAA7134 = inSendTableInstruction.AABAAAAA7134;
 					break;
 				}
 
@@ -1053,28 +1053,28 @@ namespace ZalveRo
 			// still skip FillAndLoad and the combos stay unbound.
 			FilledAndLoadedOnce = true; //don't do it again
 			AABBABAB457.Clear();
-			// Each lookup is requested and then bound at once from BBBAABAB537. Binding before its
+			// Each lookup is requested and then bound at once from theTables. Binding before its
 			// request returns would bind the previous, or an empty, table. The parameter
 			// collection is left empty because lookups take no arguments.
 			OnFillTable(this, theConsumerType, FillTableType.AbbreviatedListTypeLookup, AABBABAB457, new EventArgs());
 			//Lookup tables here
-			Field_ALAALA_Type.BAABABAA7530(false, BBBAABAB537.AABAABAB7129);
-			Field_ELAELA_Type.BAABABAA7530(false, BBBAABAB537.AABAABAB7129);
+			Field_ALAALA_Type.BAABABAA7530(false, theTables.AABAABAB7129);
+			Field_ELAELA_Type.BAABABAA7530(false, theTables.AABAABAB7129);
 			OnFillTable(this, theConsumerType, FillTableType.NameFormatTypeLookup, AABBABAB457, new EventArgs());
-			Field_ANNF_FirstAuthorNameFormatType.BAABABAA7530(false, BBBAABAB537.AABAABAA7130);
-			Field_ENNF_FirstEditorNameFormatType.BAABABAA7530(false, BBBAABAB537.AABAABAA7130);
-			Field_ANNF_OANFType.BAABABAA7530(false, BBBAABAB537.AABAABAA7130);
-			Field_ENNF_OENFType.BAABABAA7530(false, BBBAABAB537.AABAABAA7130);
+			Field_ANNF_FirstAuthorNameFormatType.BAABABAA7530(false, theTables.AABAABAA7130);
+			Field_ENNF_FirstEditorNameFormatType.BAABABAA7530(false, theTables.AABAABAA7130);
+			Field_ANNF_OANFType.BAABABAA7530(false, theTables.AABAABAA7130);
+			Field_ENNF_OENFType.BAABABAA7530(false, theTables.AABAABAA7130);
 			OnFillTable(this, theConsumerType, FillTableType.CapitalisationTypeLookup, AABBABAB457, new EventArgs());
-			Field_ANNF_CapitalisationType.BAABABAA7530(false, BBBAABAB537.AABAAABB7131);
-			Field_ENNF_CapitalisationType.BAABABAA7530(false, BBBAABAB537.AABAAABB7131);
+			Field_ANNF_CapitalisationType.BAABABAA7530(false, theTables.AABAAABB7131);
+			Field_ENNF_CapitalisationType.BAABABAA7530(false, theTables.AABAAABB7131);
 			OnFillTable(this, theConsumerType, FillTableType.InitialsTypeLookup, AABBABAB457, new EventArgs());
-			Field_ANNF_InitialsType.BAABABAA7530(false, BBBAABAB537.AABAAABA7132);
-			Field_ENNF_InitialsType.BAABABAA7530(false, BBBAABAB537.AABAAABA7132);
+			Field_ANNF_InitialsType.BAABABAA7530(false, theTables.AABAAABA7132);
+			Field_ENNF_InitialsType.BAABABAA7530(false, theTables.AABAAABA7132);
 			OnFillTable(this, theConsumerType, FillTableType.TitleCapitalisationTypeLookup, AABBABAB457, new EventArgs());
-			Field_TitleCapitalisationType.BAABABAA7530(false, BBBAABAB537.AABAAAAB7133);
+			Field_TitleCapitalisationType.BAABABAA7530(false, theTables.AABAAAAB7133);
 			OnFillTable(this, theConsumerType, FillTableType.SubsequentHandlingTypeLookup, AABBABAB457, new EventArgs());
-			Field_ALAALS_HandlingType.BAABABAA7530(false, BBBAABAB537.AABAAAAA7134);	
+			Field_ALAALS_HandlingType.BAABABAA7530(false, theTables.AABAAAAA7134);	
 		}
 		
 		public bool ABBBABBB1927(int inItemID, bool inAllowEdit)
@@ -1092,12 +1092,12 @@ namespace ZalveRo
 			AABBABAB457.Clear();
 			AABBABAB457.Add("inItemID", System.Data.SqlDbType.Int);
 			AABBABAB457["inItemID"].Value = recordId;
-			// BBBAABAB537.AABBABAB7113 is read right after this call, so the fill has to complete
+			// theTables.AABBABAB7113 is read right after this call, so the fill has to complete
 			// synchronously through BABBABAB585 before OnFillTable returns.
 			OnFillTable(this, theConsumerType, FillTableType.FootnoteStyleTable, AABBABAB457, new EventArgs());
 			// Zero rows leaves every field and every cached flag as the previous record set them.
 			// More than one row means the last row's values win.
-			foreach (tFootnoteStyleDataSet.tFootnoteStyleRow row in BBBAABAB537.AABBABAB7113)
+			foreach (tFootnoteStyleDataSet.tFootnoteStyleRow row in theTables.AABBABAB7113)
 			{
 				Field_ALASNA_FirstFrom.ABBBABBB1927(row.ALASNA_FirstFrom, inAllowEdit);
 				Field_ALASNA_FirstTo.ABBBABBB1927(row.ALASNA_FirstTo, inAllowEdit);

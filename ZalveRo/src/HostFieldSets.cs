@@ -51,7 +51,7 @@ namespace ZalveRo
 			this.RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 			if (inSendTableInstruction.BAAABAAB7029 == FillTableType.DocumentTypeTable)
 			{
-				this.BBBAABAB537.ABABBAAA7078 = inSendTableInstruction.ABABBAAA7078;
+				this.theTables.ABABBAAA7078 = inSendTableInstruction.ABABBAAA7078;
 			}
 		}
 	}
@@ -74,7 +74,7 @@ namespace ZalveRo
 			this.RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 			if (inSendTableInstruction.BAAABAAB7029 == FillTableType.LinkTable)
 			{
-				this.BBBAABAB537.ABABABAB7081 = inSendTableInstruction.ABABABAB7081;
+				this.theTables.ABABABAB7081 = inSendTableInstruction.ABABABAB7081;
 			}
 		}
 	}
@@ -97,7 +97,7 @@ namespace ZalveRo
 			this.RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 			if (inSendTableInstruction.BAAABAAB7029 == FillTableType.ModelTable)
 			{
-				this.BBBAABAB537.ABABBBBA7072 = inSendTableInstruction.ABABBBBA7072;
+				this.theTables.ABABBBBA7072 = inSendTableInstruction.ABABBBBA7072;
 			}
 		}
 
@@ -132,7 +132,7 @@ namespace ZalveRo
 			this.RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 			if (inSendTableInstruction.BAAABAAB7029 == FillTableType.ObjectTable)
 			{
-				this.BBBAABAB537.ABABABAA7082 = inSendTableInstruction.ABABABAA7082;
+				this.theTables.ABABABAA7082 = inSendTableInstruction.ABABABAA7082;
 			}
 		}
 	}
@@ -155,7 +155,7 @@ namespace ZalveRo
 			this.RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 			if (inSendTableInstruction.BAAABAAB7029 == FillTableType.ProfileTable)
 			{
-				this.BBBAABAB537.BAAAAAAA7038 = inSendTableInstruction.BAAAAAAA7038;
+				this.theTables.BAAAAAAA7038 = inSendTableInstruction.BAAAAAAA7038;
 			}
 		}
 	}
@@ -178,7 +178,7 @@ namespace ZalveRo
 			this.RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 			if (inSendTableInstruction.BAAABAAB7029 == FillTableType.ProjectTable)
 			{
-				this.BBBAABAB537.ABABAAAB7085 = inSendTableInstruction.ABABAAAB7085;
+				this.theTables.ABABAAAB7085 = inSendTableInstruction.ABABAAAB7085;
 			}
 		}
 	}
@@ -201,7 +201,7 @@ namespace ZalveRo
 			this.RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
 			if (inSendTableInstruction.BAAABAAB7029 == FillTableType.RoleTable)
 			{
-				this.BBBAABAB537.ABAABBBB7087 = inSendTableInstruction.ABAABBBB7087;
+				this.theTables.ABAABBBB7087 = inSendTableInstruction.ABAABBBB7087;
 			}
 		}
 	}

@@ -131,7 +131,7 @@ namespace ZalveRo
             switch (inSendTableInstruction.BAAABAAB7029)
             {
                 case FillTableType.ImageTable:
-                    this.BBBAABAB537.ABAABBAB7089 = inSendTableInstruction.ABAABBAB7089;
+                    this.theTables.ABAABBAB7089 = inSendTableInstruction.ABAABBAB7089;
                     break;
             }
         }
@@ -153,7 +153,7 @@ namespace ZalveRo
             this.OnFillTable(this, this.theConsumerType, FillTableType.ImageTable, AABBABAB457, new EventArgs());
 
             // Load the specific part of the set we are for...
-            foreach (tImageDataSet.tImageRow ryRow in this.BBBAABAB537.ABAABBAB7089)
+            foreach (tImageDataSet.tImageRow ryRow in this.theTables.ABAABBAB7089)
             {
                 // PictureOfImage must hold bytes that Image.FromStream can decode, otherwise this
                 // line throws.

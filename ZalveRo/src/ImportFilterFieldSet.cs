@@ -992,25 +992,25 @@ namespace ZalveRo
 			switch ( inSendTableInstruction.BAAABAAB7029 )
 			{
 				case FillTableType.ImportFilterTable:
-					BBBAABAB537.AABBBAAB7109			= inSendTableInstruction.AABBBAAB7109;
+					theTables.AABBBAAB7109			= inSendTableInstruction.AABBBAAB7109;
 					break;
 				case FillTableType.NameOrderLookup:
-					BBBAABAB537.AABBAAAB7117				= inSendTableInstruction.AABBAAAB7117;
+					theTables.AABBAAAB7117				= inSendTableInstruction.AABBAAAB7117;
 					break;
 				case FillTableType.InterpretFirstNamesAsLookup:
-					BBBAABAB537.AABBAAAA7118	= inSendTableInstruction.AABBAAAA7118;
+					theTables.AABBAAAA7118	= inSendTableInstruction.AABBAAAA7118;
 					break;
 				case FillTableType.SeparatorsLookup:
-					BBBAABAB537.AABABBBB7119		= inSendTableInstruction.AABABBBB7119;
+					theTables.AABABBBB7119		= inSendTableInstruction.AABABBBB7119;
 					break;
 				case FillTableType.UpperCaseToLookup:
-					BBBAABAB537.AABABBBA7120				= inSendTableInstruction.AABABBBA7120;
+					theTables.AABABBBA7120				= inSendTableInstruction.AABABBBA7120;
 					break;
 				case FillTableType.ReferenceAttributeLookup:
-					BBBAABAB537.AABABBAB7121		= inSendTableInstruction.AABABBAB7121;
+					theTables.AABABBAB7121		= inSendTableInstruction.AABABBAB7121;
 					break;
 				case FillTableType.ReferenceTypeLookup:
-					BBBAABAB537.AABABBAA7122			= inSendTableInstruction.AABABBAA7122;
+					theTables.AABABBAA7122			= inSendTableInstruction.AABABBAA7122;
 					break;
 			}
 		}
@@ -1033,34 +1033,34 @@ namespace ZalveRo
 			// theFillTableInstruction, so every request must come before the combo boxes that use
 			// its list.
 			OnFillTable(this, consumerType, FillTableType.NameOrderLookup, AABBABAB457, new EventArgs());
-			Field_ParsingOfAuthor_NameOrder.BAABABAA7530(false,BBBAABAB537.AABBAAAB7117);
-			Field_ParsingOfEditor_NameOrder.BAABABAA7530(false,BBBAABAB537.AABBAAAB7117);
+			Field_ParsingOfAuthor_NameOrder.BAABABAA7530(false,theTables.AABBAAAB7117);
+			Field_ParsingOfEditor_NameOrder.BAABABAA7530(false,theTables.AABBAAAB7117);
 
 			OnFillTable(this, consumerType, FillTableType.InterpretFirstNamesAsLookup, AABBABAB457, new EventArgs());
-			Field_POAIFNamesAs.BAABABAA7530(false,BBBAABAB537.AABBAAAA7118);
-			Field_PoEIFNamesAs.BAABABAA7530(false,BBBAABAB537.AABBAAAA7118);
+			Field_POAIFNamesAs.BAABABAA7530(false,theTables.AABBAAAA7118);
+			Field_PoEIFNamesAs.BAABABAA7530(false,theTables.AABBAAAA7118);
 
 			// One separator lookup feeds all four separator combo boxes, for authors and editors
 			// and for both between-names and last/first splits.
 			OnFillTable(this, consumerType, FillTableType.SeparatorsLookup, AABBABAB457, new EventArgs());
-			Field_PoANS_Between.BAABABAA7530(false,BBBAABAB537.AABABBBB7119);
-			Field_PoANS_LastAndFirstNames.BAABABAA7530(false,BBBAABAB537.AABABBBB7119);
-			Field_PoENSB_.BAABABAA7530(false,BBBAABAB537.AABABBBB7119);
-			Field_PoENSLaFNames.BAABABAA7530(false,BBBAABAB537.AABABBBB7119);
+			Field_PoANS_Between.BAABABAA7530(false,theTables.AABABBBB7119);
+			Field_PoANS_LastAndFirstNames.BAABABAA7530(false,theTables.AABABBBB7119);
+			Field_PoENSB_.BAABABAA7530(false,theTables.AABABBBB7119);
+			Field_PoENSLaFNames.BAABABAA7530(false,theTables.AABABBBB7119);
 
 			OnFillTable(this, consumerType, FillTableType.ReferenceAttributeLookup, AABBABAB457, new EventArgs());
-			Field_PoS_ISIntoItemID.BAABABAA7530(false,BBBAABAB537.AABABBAB7121);
+			Field_PoS_ISIntoItemID.BAABABAA7530(false,theTables.AABABBAB7121);
 			Field_PoS_ISIntoItemID.BAABABAB7529();
 			Field_PoS_ISIntoItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(Common_SelectInBrowser);
-			Field_PoEPDiEF_ImportIntoItemID.BAABABAA7530(false,BBBAABAB537.AABABBAB7121);
+			Field_PoEPDiEF_ImportIntoItemID.BAABABAA7530(false,theTables.AABABBAB7121);
 			Field_PoEPDiEF_ImportIntoItemID.BAABABAB7529();
 			Field_PoEPDiEF_ImportIntoItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(Common_SelectInBrowser);
-			Field_PoAPDiAF_ImportIntoItemID.BAABABAA7530(false,BBBAABAB537.AABABBAB7121);
+			Field_PoAPDiAF_ImportIntoItemID.BAABABAA7530(false,theTables.AABABBAB7121);
 			Field_PoAPDiAF_ImportIntoItemID.BAABABAB7529();
 			Field_PoAPDiAF_ImportIntoItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(Common_SelectInBrowser);
 
 			OnFillTable(this, consumerType, FillTableType.ReferenceTypeLookup, AABBABAB457, new EventArgs());
-			Field_DefaultReferenceTypeItemID.BAABABAA7530(false,BBBAABAB537.AABABBAA7122);
+			Field_DefaultReferenceTypeItemID.BAABABAA7530(false,theTables.AABABBAA7122);
 			Field_DefaultReferenceTypeItemID.BAABABAB7529();
 			Field_DefaultReferenceTypeItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(Common_SelectInBrowser);
 
@@ -1092,7 +1092,7 @@ namespace ZalveRo
 			// request returns no rows, no field is loaded or enabled, yet the method still returns
 			// true.
 			OnFillTable(this, consumerType, FillTableType.ImportFilterTable, AABBABAB457, new EventArgs());
-			foreach ( tImportFilterDataSet.tImportFilterRow theTImportFilterRow in BBBAABAB537.AABBBAAB7109)
+			foreach ( tImportFilterDataSet.tImportFilterRow theTImportFilterRow in theTables.AABBBAAB7109)
 			{
 				Field_BasedUpon.ABBBABBB1927(theTImportFilterRow.BasedUpon, inAllowEdit);
 				Field_Category.ABBBABBB1927(theTImportFilterRow.Category, inAllowEdit);

@@ -400,7 +400,7 @@ namespace ZalveRo
 			this.ResumeLayout(false);
 
             // The sheet's own fill instruction is addressed to this viewer, so results routed back
-            // through BABBABAB585 land in BBBAABAB537.
+            // through BABBABAB585 land in theTables.
             theSendInstruction.BAAABABA7028 = ConsumerType.DiagramViewer;
             SetTableName("tItem");
 
@@ -687,7 +687,7 @@ namespace ZalveRo
 
 		/// <summary>
 		/// Routes a filled table to its consumer. Results addressed to this viewer are stored in
-		/// BBBAABAB537. The item table is also re-addressed to the field set and passed on,
+		/// theTables. The item table is also re-addressed to the field set and passed on,
 		/// and image tables go to the painter. Tables for other consumers go straight to the field
 		/// set.
 		/// </summary>
@@ -700,24 +700,24 @@ namespace ZalveRo
 				switch (inSendTableInstruction.BAAABAAB7029)
 				{
 					case FillTableType.ItemTable:
-						BBBAABAB537.ABBBAAAB7053 = inSendTableInstruction.ABBBAAAB7053;
+						theTables.ABBBAAAB7053 = inSendTableInstruction.ABBBAAAB7053;
 						inSendTableInstruction.BAAABABA7028 = ConsumerType.AABBBAAB6853;
 						theAttributeFieldSet.BABBABAB585(inSendTableInstruction);
 						break;
 					case FillTableType.ItemTypeViewTable:
-						BBBAABAB537.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
+						theTables.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
 						break;
 					case FillTableType.ItemTypeViewTableSelect:
-						BBBAABAB537.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
+						theTables.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
 						break;
 					case FillTableType.AppearsOnDiagramsViewTable:
-						BBBAABAB537.ABBBABAA7050 = inSendTableInstruction.ABBBABAA7050;
+						theTables.ABBBABAA7050 = inSendTableInstruction.ABBBABAA7050;
 						break;
 					case FillTableType.LinkedToViewTable:
-                        BBBAABAB537.ABBBAABB7051 = inSendTableInstruction.ABBBAABB7051;
+                        theTables.ABBBAABB7051 = inSendTableInstruction.ABBBAABB7051;
 						break;
 					case FillTableType.ImageUsedViewTable:
-                        BBBAABAB537.ABBBAABA7052 = inSendTableInstruction.ABBBAABA7052;
+                        theTables.ABBBAABA7052 = inSendTableInstruction.ABBBAABA7052;
 						break;
                     case FillTableType.ImageLookup:
 						thePainter.BABBABAB585(inSendTableInstruction);
@@ -791,7 +791,7 @@ namespace ZalveRo
             AABBABAB457["inItemName"].Value = theCurrentItemName.Trim();
 
             // The fill runs synchronously through the owner, which stores the result in
-            // BBBAABAB537 before the tree is built.
+            // theTables before the tree is built.
             OnFillTable(this, ConsumerType.DiagramViewer, FillTableType.AppearsOnDiagramsViewTable, AABBABAB457, new EventArgs());
 
             TreeNode theRootTreeNode = new TreeNode("Appears on...");
@@ -799,9 +799,9 @@ namespace ZalveRo
             theRootTreeNode.Tag = "Appears " + DateTime.Now.Ticks.ToString();
             theAppearsListerTree.AAAABABA3060();
             // The tree is cleared regardless. With no rows it stays empty and gets no root node.
-            if (BBBAABAB537.ABBBABAA7050.Rows.Count > 0)
+            if (theTables.ABBBABAA7050.Rows.Count > 0)
             {
-                theAppearsListerTree.ABAAAAAB5565(theRootTreeNode, ListerSourceType.Appears, BBBAABAB537.ABBBABAA7050);
+                theAppearsListerTree.ABAAAAAB5565(theRootTreeNode, ListerSourceType.Appears, theTables.ABBBABAA7050);
             }
             #endregion
             AppearsLoaded = true;
@@ -819,9 +819,9 @@ namespace ZalveRo
             TreeNode theRootTreeNode = new TreeNode(AppearsText);
             theRootTreeNode.Tag = PageLinkedTo.Text + " " + DateTime.Now.Ticks.ToString();
             theLinkedToListerTree.AAAABABA3060();
-            if (BBBAABAB537.ABBBAABB7051.Rows.Count > 0)
+            if (theTables.ABBBAABB7051.Rows.Count > 0)
             {
-                theLinkedToListerTree.ABAAAAAB5565(theRootTreeNode, ListerSourceType.LinkedTo, BBBAABAB537.ABBBAABB7051);
+                theLinkedToListerTree.ABAAAAAB5565(theRootTreeNode, ListerSourceType.LinkedTo, theTables.ABBBAABB7051);
             }
             #endregion
             LinkToLoaded = true;
@@ -839,9 +839,9 @@ namespace ZalveRo
             TreeNode theRootTreeNode = new TreeNode("Image Used By");
             theRootTreeNode.Tag = "Used By " + DateTime.Now.Ticks.ToString();
             theImageUsedListerTree.AAAABABA3060();
-            if (BBBAABAB537.ABBBAABA7052.Rows.Count > 0)
+            if (theTables.ABBBAABA7052.Rows.Count > 0)
             {
-                theImageUsedListerTree.ABAAAAAB5565(theRootTreeNode, ListerSourceType.ImageUsed, BBBAABAB537.ABBBAABA7052);
+                theImageUsedListerTree.ABAAAAAB5565(theRootTreeNode, ListerSourceType.ImageUsed, theTables.ABBBAABA7052);
             }
             #endregion
             ImageUsedLoaded = true;
@@ -859,7 +859,7 @@ namespace ZalveRo
             // thePainter_IndicateAction, which would otherwise write it straight back.
             theAppearanceBeingLoaded = true;
             tItemDataSet.tItemRow theItemRow;
-            DataRow[] theItemRows = BBBAABAB537.ABBBAAAB7053.Select("ItemID = " + inItemID.ToString());
+            DataRow[] theItemRows = theTables.ABBBAAAB7053.Select("ItemID = " + inItemID.ToString());
             for (int RowNo = 0; (RowNo < theItemRows.Length); ++RowNo)
             {
                 theItemRow = (tItemDataSet.tItemRow)theItemRows[RowNo];
@@ -999,7 +999,7 @@ namespace ZalveRo
             OnFillTable(this, ConsumerType.DiagramViewer, FillTableType.ItemTable, AABBABAB457, new EventArgs());
 
             // Count of zero means the fill found no item with this ID.
-            if (BBBAABAB537.ABBBAAAB7053.Count == 0)
+            if (theTables.ABBBAAAB7053.Count == 0)
             {
                 MessageBox.Show("Item with ID of " + inItemID.ToString().Trim() + " does not exist within the database");
             }
@@ -1007,7 +1007,7 @@ namespace ZalveRo
             {
                 // Only the first row is taken, and the ID and name come from the row rather than
                 // the argument.
-                foreach (tItemDataSet.tItemRow theRow in BBBAABAB537.ABBBAAAB7053)
+                foreach (tItemDataSet.tItemRow theRow in theTables.ABBBAAAB7053)
                 {
                     CurrentItemRow = theRow;
                     recordId = theRow.ItemID;
@@ -1024,7 +1024,7 @@ namespace ZalveRo
                 }
                 #region itemTypeView
                 // The type view table is fetched once and reused for later items.
-                if (BBBAABAB537.BAAAABBB7031 == null)
+                if (theTables.BAAAABBB7031 == null)
                 {
                     AABBABAB457.Clear();
                     OnFillTable(this, ConsumerType.DiagramViewer, FillTableType.ItemTypeViewTable, AABBABAB457, new EventArgs());
@@ -1032,7 +1032,7 @@ namespace ZalveRo
 
                 // The pages the item type shows are kept in their Enabled flag: Mono ignores a
                 // TabPage's Visible, so it could not be read back.
-                foreach (vItemTypeDataSet.AAAAABAA3834 theRow in BBBAABAB537.BAAAABBB7031)
+                foreach (vItemTypeDataSet.AAAAABAA3834 theRow in theTables.BAAAABBB7031)
                 {
                     if ((ItemTypeIDfor)theRow.AABBBAAA198 == inItemType)
                     {

@@ -328,16 +328,16 @@ namespace ZalveRo
 				// A fill for this table replaces the reference outright, so any field already
 				// bound to the previous table object must be rebound.
 				case FillTableType.ItemTypeTable:
-					BBBAABAB537.ABABABBA7080 = inSendTableInstruction.ABABABBA7080;
+					theTables.ABABABBA7080 = inSendTableInstruction.ABABABBA7080;
 					break;
 				case FillTableType.ItemTypeClassificationLookup:
-					BBBAABAB537.ABAABBAA7090 = inSendTableInstruction.ABAABBAA7090;
+					theTables.ABAABBAA7090 = inSendTableInstruction.ABAABBAA7090;
 					break;
 				case FillTableType.HeaderLookup:
-					BBBAABAB537.ABBAAAAA7070 = inSendTableInstruction.ABBAAAAA7070;
+					theTables.ABBAAAAA7070 = inSendTableInstruction.ABBAAAAA7070;
 					break;
 				case FillTableType.FooterLookup:
-					BBBAABAB537.ABABBBBB7071 = inSendTableInstruction.ABABBBBB7071;
+					theTables.ABABBBBB7071 = inSendTableInstruction.ABABBBBB7071;
 					break;
 			}
 		}
@@ -348,15 +348,15 @@ namespace ZalveRo
 			// Set before the fills so a LoadData reached while filling does not start this setup
 			// again.
 			FilledAndLoadedOnce = true;
-			if (((object) BBBAABAB537.ABBAAAAA7070 == null))
+			if (((object) theTables.ABBAAAAA7070 == null))
 			{
-				BBBAABAB537.ABBAAAAA7070 = (new LookupDataSet.tForFieldComboBoxDataTable());
+				theTables.ABBAAAAA7070 = (new LookupDataSet.tForFieldComboBoxDataTable());
 			}
 			else
 			{
 				// The existing table is reused and emptied so rows from an earlier fill are not
 				// mixed with the new ones.
-				BBBAABAB537.ABBAAAAA7070.Clear();
+				theTables.ABBAAAAA7070.Clear();
 			}
 			((System.Data.SqlClient.SqlParameterCollection) AABBABAB457).Clear();
 			OnFillTable(this, theConsumerType, FillTableType.HeaderLookup
@@ -364,35 +364,35 @@ namespace ZalveRo
 			// Bound only after the fill, because ReceiveTable may have replaced the DataTables
 			// reference during OnFillTable. Binding earlier could leave the field showing the old,
 			// cleared table.
-			Field_DefaultHeaderItemID.BAABABAA7530(false, BBBAABAB537.ABBAAAAA7070);
+			Field_DefaultHeaderItemID.BAABABAA7530(false, theTables.ABBAAAAA7070);
 			Field_DefaultHeaderItemID.BAABABAB7529();
 			Field_DefaultHeaderItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(Common_SelectInBrowser);
-			if (((object) BBBAABAB537.ABABBBBB7071 == null))
+			if (((object) theTables.ABABBBBB7071 == null))
 			{
-				BBBAABAB537.ABABBBBB7071 = (new LookupDataSet.tForFieldComboBoxDataTable());
+				theTables.ABABBBBB7071 = (new LookupDataSet.tForFieldComboBoxDataTable());
 			}
 			else
 			{
-				BBBAABAB537.ABABBBBB7071.Clear();
+				theTables.ABABBBBB7071.Clear();
 			}
 			((System.Data.SqlClient.SqlParameterCollection) AABBABAB457).Clear();
 			OnFillTable(this, theConsumerType, FillTableType.FooterLookup
 			, AABBABAB457, new System.EventArgs());
-			Field_DefaultFooterItemID.BAABABAA7530(false, BBBAABAB537.ABABBBBB7071);
+			Field_DefaultFooterItemID.BAABABAA7530(false, theTables.ABABBBBB7071);
 			Field_DefaultFooterItemID.BAABABAB7529();
 			Field_DefaultFooterItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(Common_SelectInBrowser);
-			if (((object) BBBAABAB537.ABAABBAA7090 == null))
+			if (((object) theTables.ABAABBAA7090 == null))
 			{
-				BBBAABAB537.ABAABBAA7090 = (new LookupDataSet.tForFieldComboBoxDataTable());
+				theTables.ABAABBAA7090 = (new LookupDataSet.tForFieldComboBoxDataTable());
 			}
 			else
 			{
-				BBBAABAB537.ABAABBAA7090.Clear();
+				theTables.ABAABBAA7090.Clear();
 			}
 			((System.Data.SqlClient.SqlParameterCollection) AABBABAB457).Clear();
 			OnFillTable(this, theConsumerType, FillTableType.ItemTypeClassificationLookup
 			, AABBABAB457, new System.EventArgs());
-			Field_ItemTypeClassificationID.BAABABAA7530(false, BBBAABAB537.ABAABBAA7090);
+			Field_ItemTypeClassificationID.BAABABAA7530(false, theTables.ABAABBAA7090);
 		}
 
 		/// <summary>
@@ -408,15 +408,15 @@ namespace ZalveRo
 				FillAndLoad();
 			}
 			recordId = inItemID;
-			if (((object) BBBAABAB537.ABABABBA7080 == null))
+			if (((object) theTables.ABABABBA7080 == null))
 			{
-				BBBAABAB537.ABABABBA7080 = (new tItemTypeDataSet.tItemTypeDataTable());
+				theTables.ABABABBA7080 = (new tItemTypeDataSet.tItemTypeDataTable());
 			}
 			else
 			{
 				// Emptied so an item with no row does not keep the previous item's values in the
 				// table.
-				BBBAABAB537.ABABABBA7080.Clear();
+				theTables.ABABABBA7080.Clear();
 			}
 			((System.Data.SqlClient.SqlParameterCollection) AABBABAB457).Clear();
 			AABBABAB457.Add("inItemID", System.Data.SqlDbType.Int);
@@ -424,7 +424,7 @@ namespace ZalveRo
 			AABBABAB457["inItemID"].Value = (recordId);
 			OnFillTable(this, theConsumerType, FillTableType.ItemTypeTable
 			, AABBABAB457, new System.EventArgs());
-			foreach (tItemTypeDataSet.tItemTypeRow record in BBBAABAB537.ABABABBA7080)
+			foreach (tItemTypeDataSet.tItemTypeRow record in theTables.ABABABBA7080)
 			{
 				Field_Container.ABBBABBB1927(record.Container, inAllowEdit);
 				Field_CreateDocumentation.ABBBABBB1927(record.CreateDocumentation, inAllowEdit);

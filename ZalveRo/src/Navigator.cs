@@ -93,7 +93,7 @@ namespace ZalveRo
 		{
 			theDatabaseType = inDatabaseType;
 
-			BBBAABAB537.BAAAAABA7036 = new tMoveDataSet.tMoveDataTable();
+			theTables.BAAAAABA7036 = new tMoveDataSet.tMoveDataTable();
 
 			theResources = inResourceManager;
 			theResourceCulture = inCultureInfo;
@@ -1096,7 +1096,7 @@ namespace ZalveRo
 			// The counter is raised before each compare, so row k matches position k (the first
 			// row is position 1, as AddToHistory counts them). Rows AddToHistory has flagged are
 			// passed over and not counted.
-			foreach (tMoveDataSet.ABABAAAB6829 SametMoveRow in BBBAABAB537.BAAAAABA7036)
+			foreach (tMoveDataSet.ABABAAAB6829 SametMoveRow in theTables.BAAAAABA7036)
 			{
 				if (SametMoveRow.AAABAABA1772)
 				{
@@ -1133,7 +1133,7 @@ namespace ZalveRo
 		{
 			// Forward is allowed only while the position is below the count of unflagged rows.
 			// With 4 such rows and position 4, Forward does nothing.
-			if (theMovePosition < BBBAABAB537.BAAAAABA7036.Select("AAABAABA1772 = false").Length)
+			if (theMovePosition < theTables.BAAAAABA7036.Select("AAABAABA1772 = false").Length)
 			{
 				theMoveForward = true;
 				this.MoveInHistory();
@@ -1142,7 +1142,7 @@ namespace ZalveRo
 		public void BBABBBAA4386()
 		{
 			theSendInstruction.BAAABAAA7030 = 100;
-			theSendInstruction.BAAAAABA7036 = BBBAABAB537.BAAAAABA7036;
+			theSendInstruction.BAAAAABA7036 = theTables.BAAAAABA7036;
 			OnUpdateTable(this, theSendInstruction, new System.EventArgs());
 		}
 		private void AddToHistory(vBrowserDataSet.AABBAABA1996 r)
@@ -1162,10 +1162,10 @@ namespace ZalveRo
 				// A fresh selection made while stepped back marks every unflagged row after the
 				// current position with the first flag field set to true and links it to the current
 				// move ID. The rows are kept and only flagged.
-				if (theMovePosition < BBBAABAB537.BAAAAABA7036.Count)
+				if (theMovePosition < theTables.BAAAAABA7036.Count)
 				{
 					tCounter = 0;
-					foreach (tMoveDataSet.ABABAAAB6829 SametMoveRow in BBBAABAB537.BAAAAABA7036)
+					foreach (tMoveDataSet.ABABAAAB6829 SametMoveRow in theTables.BAAAAABA7036)
 					{
 						if (SametMoveRow.AAABAABA1772)
 						{
@@ -1182,7 +1182,7 @@ namespace ZalveRo
 
 				// Each new row remembers the move ID it came from before theCurrentMoveID is set
 				// to the new row's own ID, so the rows form a chain back to earlier moves.
-				tMoveRow2 = BBBAABAB537.BAAAAABA7036.NewtMoveRow();
+				tMoveRow2 = theTables.BAAAAABA7036.NewtMoveRow();
 				theMoveCount++;
 				tMoveRow2.AABBBABA196 = r.AABBBABA196;
 				tMoveRow2.BBBBABBB263 = theMoveGroupID;
@@ -1190,7 +1190,7 @@ namespace ZalveRo
 				tMoveRow2.AAABAABA1772 = false;
 				tMoveRow2.ABAABBBA6832 = theCurrentMoveID;
 
-				BBBAABAB537.BAAAAABA7036.AddtMoveRow(tMoveRow2);
+				theTables.BAAAAABA7036.AddtMoveRow(tMoveRow2);
 				theCurrentMoveID = tMoveRow2.ABAABBBB6831;
 
 				if (theShowMoveTable == true)

@@ -22,7 +22,7 @@ namespace ZalveRo {
             RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
             switch (inSendTableInstruction.BAAABAAB7029) {
                 case (FillTableType.DocumentHistoryTable):
-                    BBBAABAB537.ABABBAAB7077 = inSendTableInstruction.ABABBAAB7077;
+                    theTables.ABABBAAB7077 = inSendTableInstruction.ABABBAAB7077;
                     break;
                 default:
                     break;

@@ -247,16 +247,16 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAABAAB7029)
 			{
 				case FillTableType.ConcurrencyLookup:
-					this.BBBAABAB537.ABBABABA7060 = inSendTableInstruction.ABBABABA7060;
+					this.theTables.ABBABABA7060 = inSendTableInstruction.ABBABABA7060;
 					break;
 				case FillTableType.ReturnTypeClassificationLookup:
-					this.BBBAABAB537.ABBAABAA7066 = inSendTableInstruction.ABBAABAA7066;
+					this.theTables.ABBAABAA7066 = inSendTableInstruction.ABBAABAA7066;
 					break;
 				case FillTableType.OperationTable:
-					this.BBBAABAB537.ABBAAAAB7069 = inSendTableInstruction.ABBAAAAB7069;
+					this.theTables.ABBAAAAB7069 = inSendTableInstruction.ABBAAAAB7069;
 					break;
 				case FillTableType.ContainmentLookup:
-					this.BBBAABAB537.ABBAAABB7067 = inSendTableInstruction.ABBAAABB7067;
+					this.theTables.ABBAAABB7067 = inSendTableInstruction.ABBAAABB7067;
 					break;
 			}
 		}
@@ -269,9 +269,9 @@ namespace ZalveRo
 			// Each OnFillTable must deliver its table through SendTable before it returns;
 			// otherwise the Load on the next line binds the old or empty lookup table.
 			OnFillTable(this, ConsumerType, FillTableType.ConcurrencyLookup, AABBABAB457, EventArgs.Empty);			
-			Field_ConcurrencyID.BAABABAA7530(false, BBBAABAB537.ABBABABA7060);
+			Field_ConcurrencyID.BAABABAA7530(false, theTables.ABBABABA7060);
 			OnFillTable(this, ConsumerType, FillTableType.ReturnTypeClassificationLookup, AABBABAB457, EventArgs.Empty);			
-			Field_ReturnTypeClassificationID.BAABABAA7530(false, BBBAABAB537.ABBAABAA7066);
+			Field_ReturnTypeClassificationID.BAABABAA7530(false, theTables.ABBAABAA7066);
 		}
 		/// <summary>
 		/// Shows the operation with the given id. Always returns true, even when no row was found.
@@ -295,7 +295,7 @@ namespace ZalveRo
 
 			// With no matching row the fields keep the previous record's values; with several rows
 			// the last one wins.
-			foreach (tOperationDataSet.tOperationRow r in BBBAABAB537.ABBAAAAB7069)
+			foreach (tOperationDataSet.tOperationRow r in theTables.ABBAAAAB7069)
 			{
 				Field_ConcurrencyID.ABBBABBB1927(r.ConcurrencyID, inAllowEdit);
 				Field_Exceptions.ABBBABBB1927(r.Exceptions, inAllowEdit);

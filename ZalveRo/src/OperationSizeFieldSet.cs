@@ -50,7 +50,7 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAABAAB7029)
 			{
 				case FillTableType.ObjectFlowTable:
-					this.BBBAABAB537.ABABAAAA7086 = inSendTableInstruction.ABABAAAA7086;
+					this.theTables.ABABAAAA7086 = inSendTableInstruction.ABABAAAA7086;
 					break;
 			}
 		}

@@ -91,10 +91,10 @@ namespace ZalveRo
 				// Table types other than these two are ignored, so the cached tables stay as they
 				// were.
 				case FillTableType.PackageTable:
-					BBBAABAB537.ABABAABB7083=inSendTableInstruction.ABABAABB7083;
+					theTables.ABABAABB7083=inSendTableInstruction.ABABAABB7083;
 					break;
 				case FillTableType.ProjectLookup:
-					BBBAABAB537.ABAABABB7091=inSendTableInstruction.ABAABABB7091;
+					theTables.ABAABABB7091=inSendTableInstruction.ABAABABB7091;
 					break;
 			}
 		}
@@ -111,7 +111,7 @@ namespace ZalveRo
 			// The lookup table must be in place before the project field is filled from it.
 			OnFillTable(this,m_eConsumerType,FillTableType.ProjectLookup,AABBABAB457,new EventArgs());
 			
-			Field_ProjectID.BAABABAA7530(false,BBBAABAB537.ABAABABB7091);
+			Field_ProjectID.BAABABAA7530(false,theTables.ABAABABB7091);
 			Field_ProjectID.BAABABAB7529();
 			Field_ProjectID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(Common_SelectInBrowser);
 		}
@@ -134,7 +134,7 @@ namespace ZalveRo
 
 			// One record is expected per ID. If several come back, the last one wins. If none do,
 			// the fields keep their previous values.
-			foreach(tPackageDataSet.tPackageRow currentRow in BBBAABAB537.ABABAABB7083)
+			foreach(tPackageDataSet.tPackageRow currentRow in theTables.ABABAABB7083)
 			{
 				Field_ProjectID.ABBBABBB1927(currentRow.ProjectID,inAllowEdit);
 				Field_GlobalSetting.ABBBABBB1927(currentRow.GlobalSetting,inAllowEdit);

@@ -52,7 +52,7 @@ namespace ZalveRo
             switch (inSendTableInstruction.BAAABAAB7029)
             {
                 case FillTableType.ProcessTable:
-                    this.BBBAABAB537.ABABAABA7084 = inSendTableInstruction.ABABAABA7084;
+                    this.theTables.ABABAABA7084 = inSendTableInstruction.ABABAABA7084;
                     break;
             }
         }

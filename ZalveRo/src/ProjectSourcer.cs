@@ -46,7 +46,7 @@ namespace ZalveRo
             {
                 case FillTableType.ProjectTable:
                     // Keeps the reference handed over; a later ProjectTable load replaces it.
-                    BBBAABAB537.ABABAAAB7085 = inSendTableInstruction.ABABAAAB7085;
+                    theTables.ABABAAAB7085 = inSendTableInstruction.ABABAAAB7085;
                     break;
                 default:
                     break;

@@ -207,7 +207,7 @@ namespace ZalveRo {
             this.RecordLoadTicks (inSendTableInstruction.BAAABABA7028,inSendTableInstruction.BAAABAAB7029);
             switch (inSendTableInstruction.BAAABAAB7029) {
                 case FillTableType.AttributesForAReferenceTable:
-                    this.BBBAABAB537.ABAABABA7092 = inSendTableInstruction.ABAABABA7092;
+                    this.theTables.ABAABABA7092 = inSendTableInstruction.ABAABABA7092;
                     break;
             }
         }
@@ -278,7 +278,7 @@ namespace ZalveRo {
             // Controls[i] is indexed before i is incremented, and the switch uses the value after
             // the increment. So row 0 sets the tag of Controls[0] and loads theFieldTextBox001,
             // which keep matching only while the index-to-box order from the constructor holds.
-            foreach (AttributesForAReferenceAdapterDataSet.AttributesForAReferenceRow item in this.BBBAABAB537.ABAABABA7092) {
+            foreach (AttributesForAReferenceAdapterDataSet.AttributesForAReferenceRow item in this.theTables.ABAABABA7092) {
                 // Each box carries its attribute tag, which replaces the name given at
                 // construction.
                 this.Controls[i].Tag = item.Tag;             
@@ -496,7 +496,7 @@ namespace ZalveRo {
             for (int i = 0; i < 60; i++) {
                 if (Controls[i] == sender) {
                     int j = 0;
-                    foreach (AttributesForAReferenceAdapterDataSet.AttributesForAReferenceRow item in this.BBBAABAB537.ABAABABA7092) {
+                    foreach (AttributesForAReferenceAdapterDataSet.AttributesForAReferenceRow item in this.theTables.ABAABABA7092) {
                         // Whichever attribute box was edited, the update always writes the Name
                         // field of tItem for that row's item. The edited text becomes the item's
                         // name.

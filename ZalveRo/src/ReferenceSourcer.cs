@@ -292,7 +292,7 @@ this.theNewReferencesButton.TextImageRelation = System.Windows.Forms.TextImageRe
             RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
             switch (inSendTableInstruction.BAAABAAB7029) {
                 case FillTableType.ImageExtendedViewTable:
-                    BBBAABAB537.ABBABBBA7056 = inSendTableInstruction.ABBABBBA7056;
+                    theTables.ABBABBBA7056 = inSendTableInstruction.ABBABBBA7056;
                     break;
                 default:
                     break;

@@ -604,24 +604,24 @@ namespace ZalveRo {
 			switch (inSendTableInstruction.BAAABAAB7029)
 			{
 				case FillTableType.RequirementTable:
-					BBBAABAB537.ABAABAAB7093 = inSendTableInstruction.ABAABAAB7093;
+					theTables.ABAABAAB7093 = inSendTableInstruction.ABAABAAB7093;
 					break;
 				case FillTableType.RequirementTypeLookup:
-					BBBAABAB537.ABAABAAA7094 = inSendTableInstruction.ABAABAAA7094;
+					theTables.ABAABAAA7094 = inSendTableInstruction.ABAABAAA7094;
 					break;
 				case FillTableType.GoConditionLookup:
-					BBBAABAB537.ABAAABBB7095 = inSendTableInstruction.ABAAABBB7095;
+					theTables.ABAAABBB7095 = inSendTableInstruction.ABAAABBB7095;
 					break;
 				case FillTableType.ExpectedTimeLookup:
-					BBBAABAB537.ABAAABAA7098 = inSendTableInstruction.ABAAABAA7098;
+					theTables.ABAAABAA7098 = inSendTableInstruction.ABAAABAA7098;
 					break;
 				// The bookmark document lookup is stored in the document status data set slot, and
 				// Field_BookmarkDocumentID reads from that same slot.
 				case FillTableType.BookmarkDocumentLookup:
-					BBBAABAB537.ABAAABBA7096 = inSendTableInstruction.ABAAABBA7096;
+					theTables.ABAAABBA7096 = inSendTableInstruction.ABAAABBA7096;
 					break;
 				case FillTableType.ReleaseLookup:
-					BBBAABAB537.ABAAABAB7097 = inSendTableInstruction.ABAAABAB7097;
+					theTables.ABAAABAB7097 = inSendTableInstruction.ABAAABAB7097;
 					break;
 			}
 		}
@@ -642,11 +642,11 @@ namespace ZalveRo {
 			OnFillTable(this, ConsumerType_, FillTableType.RequirementTypeLookup, AABBABAB457, new EventArgs());
 			// Requirement type gets no AddEmptyRow and no select button handler, unlike the other
 			// lookups, so it offers no blank choice.
-			Field_RequirementTypeID.BAABABAA7530(false, BBBAABAB537.ABAABAAA7094);
+			Field_RequirementTypeID.BAABABAA7530(false, theTables.ABAABAAA7094);
 
 			// tGoConditionDataSet_
 			OnFillTable(this, ConsumerType_, FillTableType.GoConditionLookup, AABBABAB457, new EventArgs());
-			Field_GoConditionID.BAABABAA7530(false, BBBAABAB537.ABAAABBB7095);
+			Field_GoConditionID.BAABABAA7530(false, theTables.ABAAABBB7095);
 			Field_GoConditionID.BAABABAB7529();
 			Field_GoConditionID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
 
@@ -654,28 +654,28 @@ namespace ZalveRo {
 			OnFillTable(this, ConsumerType_, FillTableType.ExpectedTimeLookup, AABBABAB457, new EventArgs());
 			// Testing, development and approval time all bind the same ExpectedTime data set. A
 			// single fetch serves all three fields.
-			Field_TestingExpectedTimeID.BAABABAA7530(false, BBBAABAB537.ABAAABAA7098);
+			Field_TestingExpectedTimeID.BAABABAA7530(false, theTables.ABAAABAA7098);
 			Field_TestingExpectedTimeID.BAABABAB7529();
 			Field_TestingExpectedTimeID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
-			Field_DevelopmentExpectedTimeID.BAABABAA7530(false, BBBAABAB537.ABAAABAA7098);
+			Field_DevelopmentExpectedTimeID.BAABABAA7530(false, theTables.ABAAABAA7098);
 			Field_DevelopmentExpectedTimeID.BAABABAB7529();
 			Field_DevelopmentExpectedTimeID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
-			Field_ApprovalExpectTimeID.BAABABAA7530(false, BBBAABAB537.ABAAABAA7098);
+			Field_ApprovalExpectTimeID.BAABABAA7530(false, theTables.ABAAABAA7098);
 			Field_ApprovalExpectTimeID.BAABABAB7529();
 			Field_ApprovalExpectTimeID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
 
 			// tReleaseDataSet_
 			OnFillTable(this, ConsumerType_, FillTableType.ReleaseLookup, AABBABAB457, new EventArgs());
 			// Due release and postpone-until release share one Release data set fetch.
-			Field_DueInReleaseID.BAABABAA7530(false, BBBAABAB537.ABAAABAB7097);
+			Field_DueInReleaseID.BAABABAA7530(false, theTables.ABAAABAB7097);
 			Field_DueInReleaseID.BAABABAB7529();
 			Field_DueInReleaseID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
-			Field_PostPoneUntilReleaseID.BAABABAA7530(false, BBBAABAB537.ABAAABAB7097);
+			Field_PostPoneUntilReleaseID.BAABABAA7530(false, theTables.ABAAABAB7097);
 			Field_PostPoneUntilReleaseID.BAABABAB7529();
 			Field_PostPoneUntilReleaseID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
 
 			OnFillTable(this, ConsumerType_, FillTableType.BookmarkDocumentLookup, AABBABAB457, new EventArgs());
-			Field_BookmarkDocumentID.BAABABAA7530(false, BBBAABAB537.ABAAABBA7096);
+			Field_BookmarkDocumentID.BAABABAA7530(false, theTables.ABAAABBA7096);
 			Field_BookmarkDocumentID.BAABABAB7529();
 			Field_BookmarkDocumentID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
 		}
@@ -701,7 +701,7 @@ namespace ZalveRo {
 			// The loop loads whatever rows the last RequirementTable fill left in the data set.
 			// With no row, every field keeps its previous values. With several rows, the last row
 			// wins.
-			foreach(tRequirementDataSet.tRequirementRow dRow in BBBAABAB537.ABAABAAB7093)
+			foreach(tRequirementDataSet.tRequirementRow dRow in theTables.ABAABAAB7093)
 			{
 				Field_ImpactOfDelay.ABBBABBB1927(dRow.ImpactOfDelay, inAllowEdit);
 				Field_MethodOfImplementation.ABBBABBB1927(dRow.MethodOfImplementation, inAllowEdit);

@@ -56,7 +56,7 @@ namespace ZalveRo
 			switch (theFillTableType)
 			{
                 case FillTableType.RoleTable:					
-                    this.BBBAABAB537.ABAABBBB7087 = inSendTableInstruction.ABAABBBB7087;
+                    this.theTables.ABAABBBB7087 = inSendTableInstruction.ABAABBBB7087;
 					break;
 			}
 		}

@@ -149,25 +149,25 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAABAAB7029)
 			{
 				case FillTableType.SearchAttributeTable:
-					BBBAABAB537.AABBBABB7107 = inSendTableInstruction.AABBBABB7107;
+					theTables.AABBBABB7107 = inSendTableInstruction.AABBBABB7107;
 					break;
 				case FillTableType.UseAttributeTypeLookup:
-					BBBAABAB537.AAABAAAB7149 = inSendTableInstruction.AAABAAAB7149;
+					theTables.AAABAAAB7149 = inSendTableInstruction.AAABAAAB7149;
 					break;
 				case FillTableType.RelationAttributeTypeLookup:
-					BBBAABAB537.AAABAAAA7150 = inSendTableInstruction.AAABAAAA7150;
+					theTables.AAABAAAA7150 = inSendTableInstruction.AAABAAAA7150;
 					break;
 				case FillTableType.PositionAttributeTypeLookup:
-					BBBAABAB537.AAAABBBB7151 = inSendTableInstruction.AAAABBBB7151;
+					theTables.AAAABBBB7151 = inSendTableInstruction.AAAABBBB7151;
 					break;
 				case FillTableType.StructureAttributeTypeLookup:
-					BBBAABAB537.AAAABBBA7152 = inSendTableInstruction.AAAABBBA7152;
+					theTables.AAAABBBA7152 = inSendTableInstruction.AAAABBBA7152;
 					break;
 				case FillTableType.TruncationAttributeTypeLookup:
-					BBBAABAB537.AAAABBAB7153 = inSendTableInstruction.AAAABBAB7153;
+					theTables.AAAABBAB7153 = inSendTableInstruction.AAAABBAB7153;
 					break;
 				case FillTableType.CompletenessAttributeTypeLookup:
-					BBBAABAB537.AAAABBAA7154 = inSendTableInstruction.AAAABBAA7154;
+					theTables.AAAABBAA7154 = inSendTableInstruction.AAAABBAA7154;
 					break;
 				default:
 					break;
@@ -186,22 +186,22 @@ namespace ZalveRo
 			OnFillTable(this, consumerType, FillTableType.UseAttributeTypeLookup, AABBABAB457, EventArgs.Empty);
 			// FillLookup reads FieldSetData right after the request, so the matching table must
 			// already be stored by ReceiveTable at that point.
-			Field_Z39_50Use.BAABABAA7530(false, BBBAABAB537.AAABAAAB7149);
+			Field_Z39_50Use.BAABABAA7530(false, theTables.AAABAAAB7149);
 			
 			OnFillTable(this, consumerType, FillTableType.RelationAttributeTypeLookup, AABBABAB457, EventArgs.Empty);
-			Field_Z39_50Relation.BAABABAA7530(false, BBBAABAB537.AAABAAAA7150);
+			Field_Z39_50Relation.BAABABAA7530(false, theTables.AAABAAAA7150);
 
 			OnFillTable(this, consumerType, FillTableType.PositionAttributeTypeLookup, AABBABAB457, EventArgs.Empty);
-			Field_Z39_50Position.BAABABAA7530(false, BBBAABAB537.AAAABBBB7151);
+			Field_Z39_50Position.BAABABAA7530(false, theTables.AAAABBBB7151);
 
 			OnFillTable(this, consumerType, FillTableType.StructureAttributeTypeLookup, AABBABAB457, EventArgs.Empty);
-			Field_Z39_50Structure.BAABABAA7530(false, BBBAABAB537.AAAABBBA7152);
+			Field_Z39_50Structure.BAABABAA7530(false, theTables.AAAABBBA7152);
 
 			OnFillTable(this, consumerType, FillTableType.TruncationAttributeTypeLookup, AABBABAB457, EventArgs.Empty);
-			Field_Z39_50Truncation.BAABABAA7530(false, BBBAABAB537.AAAABBAB7153);
+			Field_Z39_50Truncation.BAABABAA7530(false, theTables.AAAABBAB7153);
 
 			OnFillTable(this, consumerType, FillTableType.CompletenessAttributeTypeLookup, AABBABAB457, EventArgs.Empty);
-			Field_Z39_50Completeness.BAABABAA7530(false, BBBAABAB537.AAAABBAA7154);
+			Field_Z39_50Completeness.BAABABAA7530(false, theTables.AAAABBAA7154);
 		}
 
 		public bool ABBBABBB1927(int inItemID, bool inAllowEdit)
@@ -224,7 +224,7 @@ namespace ZalveRo
 			// Each row overwrites all six fields, so if several rows come back, the last one is
 			// what is shown. If no rows come back, the fields keep the values from the previous
 			// item.
-			foreach (tSearchAttributeDataSet.tSearchAttributeRow row in BBBAABAB537.AABBBABB7107)
+			foreach (tSearchAttributeDataSet.tSearchAttributeRow row in theTables.AABBBABB7107)
 			{
 				Field_Z39_50Use.ABBBABBB1927(row.Z39_50Use, inAllowEdit);
 				Field_Z39_50Relation.ABBBABBB1927(row.Z39_50Relation, inAllowEdit);

@@ -1046,45 +1046,45 @@ namespace ZalveRo
             switch (inSendTableInstruction.BAAABAAB7029)
             {
                 case FillTableType.StereotypeViewTable:        //stereotype
-                    BBBAABAB537.ABBBABBB7047 = inSendTableInstruction.ABBBABBB7047;
+                    theTables.ABBBABBB7047 = inSendTableInstruction.ABBBABBB7047;
                     break;
                 case FillTableType.BrowserTable:               //BrowserItem children
-                    BBBAABAB537.BAAAABBA7032 = inSendTableInstruction.BAAAABBA7032;
-                    BBBAABAB537.LastFillResultFor_theBrowserTable = inSendTableInstruction.LastFillResultFor_theBrowserTable;
+                    theTables.BAAAABBA7032 = inSendTableInstruction.BAAAABBA7032;
+                    theTables.LastFillResultFor_theBrowserTable = inSendTableInstruction.LastFillResultFor_theBrowserTable;
                     break;
                 case FillTableType.BrowserTableSelect:         //Set the Free/Grapped/Placed status for BrowserItem children
-                    BBBAABAB537.BAAAABBA7032 = inSendTableInstruction.BAAAABBA7032;
-                    BBBAABAB537.LastFillResultFor_theBrowserTable = inSendTableInstruction.LastFillResultFor_theBrowserTable;
+                    theTables.BAAAABBA7032 = inSendTableInstruction.BAAAABBA7032;
+                    theTables.LastFillResultFor_theBrowserTable = inSendTableInstruction.LastFillResultFor_theBrowserTable;
                     break;
                 case FillTableType.BrowserTableTopNode:        //opBrowserItems children
-                    BBBAABAB537.BAAAABBA7032 = inSendTableInstruction.BAAAABBA7032;
-                    BBBAABAB537.LastFillResultFor_theBrowserTable = inSendTableInstruction.LastFillResultFor_theBrowserTable;
+                    theTables.BAAAABBA7032 = inSendTableInstruction.BAAAABBA7032;
+                    theTables.LastFillResultFor_theBrowserTable = inSendTableInstruction.LastFillResultFor_theBrowserTable;
                     break;
                 case FillTableType.BrowserTableEntire:         //Entire BrowserTable
-                    BBBAABAB537.BAAAABBA7032 = inSendTableInstruction.BAAAABBA7032;
-                    BBBAABAB537.LastFillResultFor_theBrowserTable = inSendTableInstruction.LastFillResultFor_theBrowserTable;
+                    theTables.BAAAABBA7032 = inSendTableInstruction.BAAAABBA7032;
+                    theTables.LastFillResultFor_theBrowserTable = inSendTableInstruction.LastFillResultFor_theBrowserTable;
                     break;
                 case FillTableType.BrowserTableWithSingleUpdatedRecord:         //Only fetch one item
-                    BBBAABAB537.BAAAABAB7033 = inSendTableInstruction.BAAAABAB7033;
+                    theTables.BAAAABAB7033 = inSendTableInstruction.BAAAABAB7033;
                     break;
                 case FillTableType.ForceAcceptanceTable:       //forceAcceptance for children
-                    BBBAABAB537.BAAAAABB7035 = inSendTableInstruction.BAAAAABB7035;
+                    theTables.BAAAAABB7035 = inSendTableInstruction.BAAAAABB7035;
                     break;
                 case FillTableType.ItemTypeViewTable:          //ItemType() children
-                    BBBAABAB537.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
+                    theTables.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
                     break;
                 case FillTableType.ItemTypeViewTableSelect:    //ItemType() children
-                    BBBAABAB537.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
+                    theTables.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
                     break;
                 case FillTableType.NumberOfItemsTable:         //Number of Items children
-                    BBBAABAB537.BAAAABAA7034 = inSendTableInstruction.BAAAABAA7034;
+                    theTables.BAAAABAA7034 = inSendTableInstruction.BAAAABAA7034;
                     break;
             }
         }//BABBABAB585
         //___________________________________________________________________ OnlyOneElement
         public bool OnlyOneElement()
         {
-            return (BBBAABAB537.BAAAABBA7032.Count == 1);
+            return (theTables.BAAAABBA7032.Count == 1);
         }//OnlyOneElement
         //___________________________________________________________________ LoadNumberOfItems
         private void LoadNumberOfItems()
@@ -1092,11 +1092,11 @@ namespace ZalveRo
             theLoadedNodeCount = 0;
             AABBABAB457.Clear();
             OnFillTable(this, ConsumerType.theTree, FillTableType.NumberOfItemsTable, AABBABAB457, new EventArgs());
-            if (BBBAABAB537.BAAAABAA7034 == null)
+            if (theTables.BAAAABAA7034 == null)
             {
                 return;
             }
-            foreach (TreeDataSet.ABBAABBB5527 theCountRow in BBBAABAB537.BAAAABAA7034)
+            foreach (TreeDataSet.ABBAABBB5527 theCountRow in theTables.BAAAABAA7034)
             {
                 theNumberOfItems = theCountRow.ABBBAAAA2702;
             }
@@ -1114,14 +1114,14 @@ namespace ZalveRo
             AABBABAB457.Clear();
             OnFillTable(this, ConsumerType.theTree, FillTableType.ItemTypeViewTable, AABBABAB457, new EventArgs());
             OnFillTable(this, ConsumerType.theTree, FillTableType.ForceAcceptanceTable, AABBABAB457, new EventArgs());
-            BBBAABAB537.BAAAABBA7032.Clear();
+            theTables.BAAAABBA7032.Clear();
             AABBABAB457.Clear();
             OnFillTable(this, ConsumerType.theTree, FillTableType.BrowserTableTopNode, AABBABAB457, new EventArgs());
 
             theTopNode.Tag = 0;
             theTopNode.ImageIndex = 0;
             vBrowserDataSet.AABBAABA1996 theTopRow;
-            foreach (System.Data.DataRow TheRowAsDataRow in BBBAABAB537.BAAAABBA7032.Select("ItemID = 0"))
+            foreach (System.Data.DataRow TheRowAsDataRow in theTables.BAAAABBA7032.Select("ItemID = 0"))
             {
                 theTopRow = (vBrowserDataSet.AABBAABA1996)TheRowAsDataRow;
                 theTopNode.Text = (theTopRow.Name).ToString().Trim();
@@ -1179,7 +1179,7 @@ namespace ZalveRo
         private bool HasForce(ItemTypeIDfor inItemTypeID)
         {
             bool result = false;
-            foreach (System.Data.DataRow TheRowAsDataRow in BBBAABAB537.BAAAAABB7035.Select("ItemTypeID = " + ((ushort)inItemTypeID).ToString()))
+            foreach (System.Data.DataRow TheRowAsDataRow in theTables.BAAAAABB7035.Select("ItemTypeID = " + ((ushort)inItemTypeID).ToString()))
             {
                 TreeDataSet.BAAAABBA2424 theForceRow = (TreeDataSet.BAAAABBA2424)TheRowAsDataRow;
 
@@ -1234,7 +1234,7 @@ namespace ZalveRo
             string theFromName = "";
             string theToName = "";
 
-            foreach (System.Data.DataRow TheRowAsDataRow in BBBAABAB537.BAAAABBA7032.Select("ItemID = " + inFromItemID.ToString() + " OR ItemID = " + inToItemID.ToString()))
+            foreach (System.Data.DataRow TheRowAsDataRow in theTables.BAAAABBA7032.Select("ItemID = " + inFromItemID.ToString() + " OR ItemID = " + inToItemID.ToString()))
             {
                 vBrowserDataSet.AABBAABA1996 theItemRow = (vBrowserDataSet.AABBAABA1996)TheRowAsDataRow;
 
@@ -1247,13 +1247,13 @@ namespace ZalveRo
                     theToName = (theItemRow.Name).ToString().Trim();
                 }
             }
-            return theDefaultNameBuilder.GetAssociationCaption(inItemTypeID, inFromItemID, inToItemID, theFromName, theToName, BBBAABAB537.BAAAABBB7031);
+            return theDefaultNameBuilder.GetAssociationCaption(inItemTypeID, inFromItemID, inToItemID, theFromName, theToName, theTables.BAAAABBB7031);
         }//BBBAAABB4379
         //___________________________________________________________________ AAABAABA5100
         public void AAABAABA5100(int inItemID, ItemTypeIDfor inItemTypeID, int inStereotypeID, int inParentItemID, string inName, int inFromItemID, int inToItemID, int inFromDiagramItemID, int inToDiagramItemID)
         {
             bool theItemTypeFound = false;
-            vBrowserDataSet.AABBAABA1996 theNewRow = BBBAABAB537.BAAAABBA7032.NewvBrowserRow();
+            vBrowserDataSet.AABBAABA1996 theNewRow = theTables.BAAAABBA7032.NewvBrowserRow();
             theNewRow.BBAAAABA1852 = HasForce(inItemTypeID);
             theNewRow.AABBBABA196 = inItemID;
             theNewRow.AABBBAAA198 = (ushort)inItemTypeID;
@@ -1270,7 +1270,7 @@ namespace ZalveRo
                 theNewRow.Name = BBBAAABB4379(inItemTypeID, inFromItemID, inToItemID);
             }
 
-            foreach (System.Data.DataRow TheRowAsDataRow in BBBAABAB537.BAAAABBB7031.Select("ItemTypeID = " + ((ushort)inItemTypeID).ToString().Trim()))
+            foreach (System.Data.DataRow TheRowAsDataRow in theTables.BAAAABBB7031.Select("ItemTypeID = " + ((ushort)inItemTypeID).ToString().Trim()))
             {
                 vItemTypeDataSet.AAAAABAA3834 theItemTypeRow = (vItemTypeDataSet.AAAAABAA3834)TheRowAsDataRow;
                 theNewRow.BBAAAABB1851 = theItemTypeRow.BBAAAABB1851;
@@ -1282,13 +1282,13 @@ namespace ZalveRo
             }
             theNewRow.AABBAAAA1998 = 1;
 
-            if (BBBAABAB537.ABBBABBB7047 == null)
+            if (theTables.ABBBABBB7047 == null)
             {
                 AABBABAB457.Clear();
                 OnFillTable(this, ConsumerType.theTree, FillTableType.StereotypeViewTable, AABBABAB457, new EventArgs());
             }
             theNewRow.AABBABAB201 = "";
-            foreach (System.Data.DataRow TheRowAsDataRow in BBBAABAB537.ABBBABBB7047.Select("StereotypeID = " + inStereotypeID.ToString().Trim()))
+            foreach (System.Data.DataRow TheRowAsDataRow in theTables.ABBBABBB7047.Select("StereotypeID = " + inStereotypeID.ToString().Trim()))
             {
                 vStereotypeDataSet.BBBBABBA7688 theStereotypeRow = (vStereotypeDataSet.BBBBABBA7688)TheRowAsDataRow;
 
@@ -1297,7 +1297,7 @@ namespace ZalveRo
                 break;
             }
 
-            BBBAABAB537.BAAAABBA7032.Rows.Add(theNewRow);
+            theTables.BAAAABBA7032.Rows.Add(theNewRow);
 
             TreeNode theNewNode = null;
             if (inItemTypeID == ItemTypeIDfor.Model)     //Nothing above the Model
@@ -1388,7 +1388,7 @@ namespace ZalveRo
         private int FindFirstDiagramChildID(int inItemID)
         {
             int result = 0;
-            foreach (System.Data.DataRow TheRowAsDataRow in BBBAABAB537.BAAAABBA7032.Select("ParentItemID = " + inItemID.ToString()))
+            foreach (System.Data.DataRow TheRowAsDataRow in theTables.BAAAABBA7032.Select("ParentItemID = " + inItemID.ToString()))
             {
                 vBrowserDataSet.AABBAABA1996 theChildRow = (vBrowserDataSet.AABBAABA1996)TheRowAsDataRow;
                 if (AAABAABB491((ItemTypeIDfor)theChildRow.AABBBAAA198))
@@ -1441,13 +1441,13 @@ namespace ZalveRo
                     AABBABAB457.Add("inParentItemID", SqlDbType.Int);
                     AABBABAB457["inParentItemID"].Value = TheParentItemID;
                     OnFillTable(this, ConsumerType.theTree, FillTableType.BrowserTable, AABBABAB457, new EventArgs());
-                    if (BBBAABAB537.LastFillResultFor_theBrowserTable > 0)
+                    if (theTables.LastFillResultFor_theBrowserTable > 0)
                     {
                         LoadBrowserParts(e.Node);
                     }
                     if (!hasSignalledElements)
                     {
-                        if (BBBAABAB537.BAAAABBA7032.Count > 1)
+                        if (theTables.BAAAABBA7032.Count > 1)
                         {
                             OnHasElements(this, new EventArgs());
                             hasSignalledElements = true;
@@ -1459,7 +1459,7 @@ namespace ZalveRo
         //___________________________________________________________________ AddDiagramNodes
         private void AddDiagramNodes(TreeNode theNode, int inParentItemID)
         {
-            foreach (System.Data.DataRow TheRowAsDataRow in BBBAABAB537.BAAAABBA7032.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0", null, System.Data.DataViewRowState.CurrentRows))
+            foreach (System.Data.DataRow TheRowAsDataRow in theTables.BAAAABBA7032.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0", null, System.Data.DataViewRowState.CurrentRows))
             {
                 vBrowserDataSet.AABBAABA1996 theChildRow = (vBrowserDataSet.AABBAABA1996)TheRowAsDataRow;
 
@@ -1478,7 +1478,7 @@ namespace ZalveRo
         //___________________________________________________________________ AddContainerNodes
         private void AddContainerNodes(TreeNode theNode, int inParentItemID)
         {
-            foreach (System.Data.DataRow TheRowAsDataRow in BBBAABAB537.BAAAABBA7032.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND (ItemTypeID = " + Convert.ToInt32(ItemTypeIDfor.Package) + " OR ItemTypeID = " + Convert.ToInt32(ItemTypeIDfor.Folder) + ")", null, System.Data.DataViewRowState.CurrentRows))
+            foreach (System.Data.DataRow TheRowAsDataRow in theTables.BAAAABBA7032.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND (ItemTypeID = " + Convert.ToInt32(ItemTypeIDfor.Package) + " OR ItemTypeID = " + Convert.ToInt32(ItemTypeIDfor.Folder) + ")", null, System.Data.DataViewRowState.CurrentRows))
             {
                 vBrowserDataSet.AABBAABA1996 theChildRow = (vBrowserDataSet.AABBAABA1996)TheRowAsDataRow;
 
@@ -1489,7 +1489,7 @@ namespace ZalveRo
         //___________________________________________________________________ AddAttributeNodes
         private void AddAttributeNodes(TreeNode theNode, int inParentItemID)
         {
-            foreach (System.Data.DataRow TheRowAsDataRow in BBBAABAB537.BAAAABBA7032.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + Convert.ToInt32(ItemTypeIDfor.Attribute), null, System.Data.DataViewRowState.CurrentRows))
+            foreach (System.Data.DataRow TheRowAsDataRow in theTables.BAAAABBA7032.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + Convert.ToInt32(ItemTypeIDfor.Attribute), null, System.Data.DataViewRowState.CurrentRows))
             {
                 vBrowserDataSet.AABBAABA1996 theChildRow = (vBrowserDataSet.AABBAABA1996)TheRowAsDataRow;
 
@@ -1500,7 +1500,7 @@ namespace ZalveRo
         //___________________________________________________________________ AddOperationNodes
         private void AddOperationNodes(TreeNode theNode, int inParentItemID)
         {
-            foreach (System.Data.DataRow TheRowAsDataRow in BBBAABAB537.BAAAABBA7032.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + Convert.ToInt32(ItemTypeIDfor.Operation), null, System.Data.DataViewRowState.CurrentRows))
+            foreach (System.Data.DataRow TheRowAsDataRow in theTables.BAAAABBA7032.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0 AND ItemTypeID = " + Convert.ToInt32(ItemTypeIDfor.Operation), null, System.Data.DataViewRowState.CurrentRows))
             {
                 vBrowserDataSet.AABBAABA1996 theChildRow = (vBrowserDataSet.AABBAABA1996)TheRowAsDataRow;
 
@@ -1511,7 +1511,7 @@ namespace ZalveRo
         //___________________________________________________________________ AddRemainingNodes
         private void AddRemainingNodes(TreeNode theNode, int inParentItemID)
         {
-            foreach (System.Data.DataRow TheRowAsDataRow in BBBAABAB537.BAAAABBA7032.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0", null, System.Data.DataViewRowState.CurrentRows))
+            foreach (System.Data.DataRow TheRowAsDataRow in theTables.BAAAABBA7032.Select("ParentItemID =" + inParentItemID.ToString() + " AND InTreeView = 0", null, System.Data.DataViewRowState.CurrentRows))
             {
                 vBrowserDataSet.AABBAABA1996 theChildRow = (vBrowserDataSet.AABBAABA1996)TheRowAsDataRow;
 
@@ -1569,7 +1569,7 @@ namespace ZalveRo
 
                             e.Node.Text = ((object)e.Label).ToString().Trim();
 
-                            foreach (vBrowserDataSet.AABBAABA1996 theItemRow in BBBAABAB537.BAAAABBA7032)
+                            foreach (vBrowserDataSet.AABBAABA1996 theItemRow in theTables.BAAAABBA7032)
                             {
                                 if (theItemRow.AABBBABA196 == e.Node.Tag.GetHashCode())
                                 {
@@ -1612,7 +1612,7 @@ namespace ZalveRo
             OnShowStatusAndProgress(this, true, new EventArgs());
             LoadChildNodes(e.Node, e);
 
-            foreach (System.Data.DataRow TheRowAsDataRow in BBBAABAB537.BAAAABBA7032.Select("ItemID = " + ThisDiagramID.ToString()))
+            foreach (System.Data.DataRow TheRowAsDataRow in theTables.BAAAABBA7032.Select("ItemID = " + ThisDiagramID.ToString()))
             {
                 vBrowserDataSet.AABBAABA1996 theItemRow = (vBrowserDataSet.AABBAABA1996)TheRowAsDataRow;
 
@@ -1662,7 +1662,7 @@ namespace ZalveRo
                 {
                     bool OldOneIsContainerOrHasForce = false;
                     bool NewOneIsContainerOrHasForce = false;
-                    foreach (System.Data.DataRow TheRowAsDataRow in BBBAABAB537.BAAAABBA7032.Select("ItemID = " + inTreeNodeToRelocate.Tag.GetHashCode().ToString()))
+                    foreach (System.Data.DataRow TheRowAsDataRow in theTables.BAAAABBA7032.Select("ItemID = " + inTreeNodeToRelocate.Tag.GetHashCode().ToString()))
                     {
                         vBrowserDataSet.AABBAABA1996 theOldRow = (vBrowserDataSet.AABBAABA1996)TheRowAsDataRow;
                         if (theOldRow.BBAAAABA1852 == true)
@@ -1673,7 +1673,7 @@ namespace ZalveRo
                     }
                     if (OldOneIsContainerOrHasForce == false)
                     {
-                        foreach (System.Data.DataRow TheRowAsDataRow in BBBAABAB537.BAAAABBA7032.Select("ItemID = " + inNewParentTreeNode.Tag.GetHashCode().ToString()))
+                        foreach (System.Data.DataRow TheRowAsDataRow in theTables.BAAAABBA7032.Select("ItemID = " + inNewParentTreeNode.Tag.GetHashCode().ToString()))
                         {
                             vBrowserDataSet.AABBAABA1996 theNewRow = (vBrowserDataSet.AABBAABA1996)TheRowAsDataRow;
                             if (theNewRow.Container == true)
@@ -1761,7 +1761,7 @@ namespace ZalveRo
             theDraggedNode = (TreeNode)e.Item; //Start the drag'n'drop on the items...
             if (!AAABAABB491((ItemTypeIDfor)theDraggedNode.ImageIndex))
             {
-                foreach (vBrowserDataSet.AABBAABA1996 theItemRow in BBBAABAB537.BAAAABBA7032)
+                foreach (vBrowserDataSet.AABBAABA1996 theItemRow in theTables.BAAAABBA7032)
                 {
                     if (theItemRow.AABBBABA196 == theDraggedNode.Tag.GetHashCode())
                     {
@@ -1778,7 +1778,7 @@ namespace ZalveRo
             int SelectedItemID = System.Convert.ToInt32(ABABBBBA5024.SelectedNode.Tag);
             bool LookingForItem = true;
             int PreviousItemID = System.Convert.ToInt32(ABABBBBA5024.TopNode.Tag);
-            foreach (vBrowserDataSet.AABBAABA1996 theItemRow in BBBAABAB537.BAAAABBA7032)
+            foreach (vBrowserDataSet.AABBAABA1996 theItemRow in theTables.BAAAABBA7032)
             {
                 if (theItemRow.AABBBABA196 == SelectedItemID)
                 {
@@ -1803,7 +1803,7 @@ namespace ZalveRo
             SelectedItemID = System.Convert.ToInt32(ABABBBBA5024.SelectedNode.Tag);
             bool LookingForItem = false;
             PreviousItemID = System.Convert.ToInt32(ABABBBBA5024.TopNode.Tag);
-            foreach (vBrowserDataSet.AABBAABA1996 theItemRow in BBBAABAB537.BAAAABBA7032)
+            foreach (vBrowserDataSet.AABBAABA1996 theItemRow in theTables.BAAAABBA7032)
             {
                 if (LookingForItem == true)
                 {
@@ -1821,7 +1821,7 @@ namespace ZalveRo
         public void ReloadCurrentTreeNode()
         {
             int CurrentItemID = System.Convert.ToInt32(ABABBBBA5024.SelectedNode.Tag);
-            foreach (System.Data.DataRow TheRowAsDataRow in BBBAABAB537.BAAAABBA7032.Select("ItemID = " + ABABBBBA5024.SelectedNode.Tag.ToString()))
+            foreach (System.Data.DataRow TheRowAsDataRow in theTables.BAAAABBA7032.Select("ItemID = " + ABABBBBA5024.SelectedNode.Tag.ToString()))
             {
                 vBrowserDataSet.AABBAABA1996 theCurrentRow = (vBrowserDataSet.AABBAABA1996)TheRowAsDataRow;
 
@@ -1829,9 +1829,9 @@ namespace ZalveRo
                 AABBABAB457.Add("inItemID", SqlDbType.Int);
                 AABBABAB457["inItemID"].Value = CurrentItemID;
                 OnFillTable(this, ConsumerType.theTree, FillTableType.BrowserTableWithSingleUpdatedRecord, AABBABAB457, new EventArgs());
-                if (BBBAABAB537.BAAAABAB7033.Rows.Count == 1)
+                if (theTables.BAAAABAB7033.Rows.Count == 1)
                 {
-                    foreach (vBrowserDataSet.AABBAABA1996 theUpdatedRow in BBBAABAB537.BAAAABAB7033)
+                    foreach (vBrowserDataSet.AABBAABA1996 theUpdatedRow in theTables.BAAAABAB7033)
                     {
                         theCurrentRow.Name = theUpdatedRow.Name;
                         theCurrentRow.AABBABBA200 = theUpdatedRow.AABBABBA200;
@@ -1904,7 +1904,7 @@ namespace ZalveRo
         {   //Locate the container of the Specified Item
             bool ItemIsaContainer = false;
             int result = 0;
-            foreach (System.Data.DataRow TheRowAsDataRow in BBBAABAB537.BAAAABBA7032.Select("ItemID = " + inItemID.ToString()))
+            foreach (System.Data.DataRow TheRowAsDataRow in theTables.BAAAABBA7032.Select("ItemID = " + inItemID.ToString()))
             {
                 vBrowserDataSet.AABBAABA1996 theItemRow = (vBrowserDataSet.AABBAABA1996)TheRowAsDataRow;
 

@@ -467,12 +467,12 @@ namespace ZalveRo
             {
                 case FillTableType.UseCaseTable:
                 {
-                    BBBAABAB537.ABAAAAAB7101 = inSendTableInstruction.ABAAAAAB7101;
+                    theTables.ABAAAAAB7101 = inSendTableInstruction.ABAAAAAB7101;
 					return;
                 }
                 case FillTableType.ActorLookup:
                 {
-                    BBBAABAB537.ABAAAABA7100 = inSendTableInstruction.ABAAAABA7100;
+                    theTables.ABAAAABA7100 = inSendTableInstruction.ABAAAABA7100;
                     return;
                 }
             }
@@ -491,7 +491,7 @@ namespace ZalveRo
             // ChangeDataSource gets the old or empty table.
             OnFillTable(this, GetMyProvider, FillTableType.ActorLookup, AABBABAB457, new System.EventArgs());
 
-            Field_MainActorItemID.BAABABAA7530(false, BBBAABAB537.ABAAAABA7100);
+            Field_MainActorItemID.BAABABAA7530(false, theTables.ABAAAABA7100);
             Field_MainActorItemID.BAABABAB7529();
             Field_MainActorItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(Common_SelectInBrowser);
         }
@@ -520,7 +520,7 @@ namespace ZalveRo
 
             // If no row comes back, the fields keep the values of the previously loaded record. If
             // several come back, the last row wins.
-            foreach (tUseCaseDataSet.tUseCaseRow theRow in BBBAABAB537.ABAAAAAB7101.Rows)
+            foreach (tUseCaseDataSet.tUseCaseRow theRow in theTables.ABAAAAAB7101.Rows)
             {
 				Field_Abstract.ABBBABBB1927(         theRow.Abstract,        inAllowEdit);
 				Field_AlternateFlow01.ABBBABBB1927(        theRow.AlternateFlow01,       inAllowEdit);

@@ -94,7 +94,7 @@ namespace ZalveRo
 			switch (inSendTableInstruction.BAAABAAB7029)
 			{
 				case FillTableType.EditingForFieldTable:
-					BBBAABAB537.AABBBAAA7110 = inSendTableInstruction.AABBBAAA7110;
+					theTables.AABBBAAA7110 = inSendTableInstruction.AABBBAAA7110;
 					break;
 				// Any other table type is dropped without being cached.
 				default:

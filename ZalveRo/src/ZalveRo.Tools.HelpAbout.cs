@@ -45,7 +45,7 @@ namespace ZalveRo
 
 				// The table-field list is filled only when it is null. The Oracle tinyint step
 				// below reads it.
-				if (BBBAABAB537.AABBAABA7116 == null)
+				if (theTables.AABBAABA7116 == null)
 				{
 					AABBABAB457.Clear();
 					this.OnFillTable(this,BAAAAABB1915,FillTableType.TableFieldsTable,AABBABAB457,new System.EventArgs());
@@ -466,7 +466,7 @@ namespace ZalveRo
 								if (initialData.Rows.Count > 0)
 								{
 									//tinyint values read back as signed bytes are negative, so shift them up by 256
-									System.Data.DataRow[] tinyIntColumns  = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + tables[tableIndex].TableName + "' AND DATA_TYPE = 'tinyint'");
+									System.Data.DataRow[] tinyIntColumns  = theTables.AABBAABA7116.Select("TABLE_NAME='" + tables[tableIndex].TableName + "' AND DATA_TYPE = 'tinyint'");
 
 									int columnIndex = 0;
 									while (columnIndex < tinyIntColumns.Length)

@@ -478,7 +478,7 @@ namespace ZalveRo
       }//if (inSendTableInstruction.BAAABAAB7029 != FillTableType.ItemTableForListerTable)
       RecordLoadTicks(inSendTableInstruction.BAAABABA7028, inSendTableInstruction.BAAABAAB7029);
       // This table is the one ShowSearchResults passes to the result tree.
-      BBBAABAB537.ABBBABAB7049 = inSendTableInstruction.ABBBABAB7049;
+      theTables.ABBBABAB7049 = inSendTableInstruction.ABBBABAB7049;
     }//public void BABBABAB585(BAAABABB7027 inSendTableInstruction)
     /// <summary>
     /// Builds and adds one search result. The item table is refetched only when ReloadItemTable is
@@ -502,13 +502,13 @@ namespace ZalveRo
         OnSendStatusAndProgress(this, theResources.GetString("ReloadTheItemTableText", theResourceCulture), 0, 0, 0, new System.EventArgs());
         // The table object is created once and then only cleared. The table holder keeps the same
         // instance between searches.
-        if (BBBAABAB537.ABBBABAB7049 == null)
+        if (theTables.ABBBABAB7049 == null)
         {
-          BBBAABAB537.ABBBABAB7049 = new ListerDataSet.tItemForListerDataTable();
+          theTables.ABBBABAB7049 = new ListerDataSet.tItemForListerDataTable();
         }
         else
         {
-          BBBAABAB537.ABBBABAB7049.Clear();
+          theTables.ABBBABAB7049.Clear();
         }
         // Parameters are rebuilt from scratch on every reload, so nothing left over from the
         // previous search can remain.
@@ -633,7 +633,7 @@ namespace ZalveRo
         }
       }
       // The result tree receives the same table instance each time, refilled in place.
-      theFinderResultListerTree.ABAAAAAB5565(criteriaTreeNode, theSourceType, BBBAABAB537.ABBBABAB7049);
+      theFinderResultListerTree.ABAAAAAB5565(criteriaTreeNode, theSourceType, theTables.ABBBABAB7049);
       theFinderResultListerTree.Enabled = true;
       theClearButton.Enabled = true;
       OnShowStatusAndProgress(this, false, new System.EventArgs());

@@ -51,7 +51,7 @@ namespace ZalveRo.Utility
         /// Supplies the column rows, through GetTableFieldsDataTable, that every builder reads for
         /// the table's schema.
         /// </summary>
-        protected BAAABABB7027 BBBAABAB537 = new BAAABABB7027();
+        protected BAAABABB7027 theTables = new BAAABABB7027();
 
         public AAABABBB999()
         {
@@ -968,7 +968,7 @@ namespace ZalveRo.Utility
             vTableFieldsDataSet.GetTableFieldsRow myRow;
             // The table name is placed inside single quotes in a DataTable filter expression. A
             // name that contains a quote breaks the filter and makes Select throw.
-            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1028,7 +1028,7 @@ namespace ZalveRo.Utility
             MySqlDbType myEnumDataType = MySqlDbType.VarChar;
             inAdapter.InsertCommand = new MySqlCommand("", inConnection);
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1078,7 +1078,7 @@ namespace ZalveRo.Utility
             inAdapter.InsertCommand = new OleDbCommand("", inConnection);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1127,7 +1127,7 @@ namespace ZalveRo.Utility
             inAdapter.InsertCommand = new NpgsqlCommand("", inConnection);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1177,7 +1177,7 @@ namespace ZalveRo.Utility
             inAdapter.InsertCommand = new OracleCommand("", inConnection);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
             string myColumnName = "";
 
             for (int i = 0; i < allRows.Length; i++)
@@ -1249,7 +1249,7 @@ namespace ZalveRo.Utility
             inAdapter.InsertCommand = new System.Data.SQLite.SQLiteCommand("", inConnection);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1296,7 +1296,7 @@ namespace ZalveRo.Utility
             inAdapter.InsertCommand = new QuavonoCommand("", inConnection);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1356,7 +1356,7 @@ namespace ZalveRo.Utility
             returnAdapter.SelectCommand = new SqlCommand("", AAABAABA1004);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1413,7 +1413,7 @@ namespace ZalveRo.Utility
             // The rows are read again so that update parameters are added only after the insert
             // loop has finished. Columns 2..n get Current-version parameters that match the SET
             // list.
-            allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1435,7 +1435,7 @@ namespace ZalveRo.Utility
             // parameters. @Original_ binds the Original row version for the WHERE clause. The
             // plain "@" key parameter also binds the Original version, so the trailing select
             // finds the row by its key as it was loaded.
-            allRows = BBBAABAB537.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = theTables.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1494,7 +1494,7 @@ namespace ZalveRo.Utility
             returnAdapter.SelectCommand = new MySqlCommand("", AAABAAAB1005);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1546,7 +1546,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1564,7 +1564,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = theTables.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1626,7 +1626,7 @@ namespace ZalveRo.Utility
             returnAdapter.DeleteCommand = new OleDbCommand("", AAABAAAA1006);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1674,7 +1674,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1695,7 +1695,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = theTables.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1757,7 +1757,7 @@ namespace ZalveRo.Utility
             returnAdapter.SelectCommand = new Npgsql.NpgsqlCommand("", AAAABBBB1007);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1811,7 +1811,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1830,7 +1830,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = theTables.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1883,7 +1883,7 @@ namespace ZalveRo.Utility
             returnAdapter.SelectCommand = new IngresCommand("", AAAABABB1011);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1930,7 +1930,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -1948,7 +1948,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = theTables.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2000,7 +2000,7 @@ namespace ZalveRo.Utility
             returnAdapter.SelectCommand = new IfxCommand("", AAAABBAB1009);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2046,7 +2046,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2064,7 +2064,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = theTables.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2124,7 +2124,7 @@ namespace ZalveRo.Utility
             returnAdapter.SelectCommand.BindByName = true;
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2202,7 +2202,7 @@ namespace ZalveRo.Utility
             // Every column, including the key, gets a Current-version update parameter named after
             // the column. The WHERE ":key" therefore uses the key's current value, not its
             // original one.
-            allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2257,7 +2257,7 @@ namespace ZalveRo.Utility
             returnAdapter.SelectCommand = new SACommand("", AAAABABA1012);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2305,7 +2305,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2323,7 +2323,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = theTables.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2376,7 +2376,7 @@ namespace ZalveRo.Utility
             returnAdapter.SelectCommand = new System.Data.SQLite.SQLiteCommand("", AAAABBBA1008);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2424,7 +2424,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2442,7 +2442,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = theTables.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2495,7 +2495,7 @@ namespace ZalveRo.Utility
             returnAdapter.SelectCommand = new QuavonoCommand("", AAAABAAB1013);
 
             vTableFieldsDataSet.GetTableFieldsRow myRow;
-            System.Data.DataRow[] allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            System.Data.DataRow[] allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2545,7 +2545,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
+            allRows = theTables.AABBAABA7116.Select("TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {
@@ -2563,7 +2563,7 @@ namespace ZalveRo.Utility
                 }
             }
 
-            allRows = BBBAABAB537.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
+            allRows = theTables.AABBAABA7116.Select("ORDINAL_POSITION = 1 AND TABLE_NAME='" + inTableName + "'");
 
             for (int i = 0; i < allRows.Length; i++)
             {

@@ -34,7 +34,7 @@ namespace ZalveRo.Utility
 		/// prepare two table requests without allocating new ones.
 		/// </summary>
 		protected BAAABABB7027 theSendInstruction = new BAAABABB7027();
-		protected BAAABABB7027 BBBAABAB537 = new BAAABABB7027();
+		protected BAAABABB7027 theTables = new BAAABABB7027();
 		#endregion sendTableInstructions
 
 		private System.ComponentModel.IContainer components = null;

@@ -41,7 +41,7 @@ namespace ZalveRo.Control_Related.Designer
 			{
 				return;
 			}
-			System.Collections.IEnumerator enumerator = BBBAABAB537.theDiagramItemTable.GetEnumerator();
+			System.Collections.IEnumerator enumerator = theTables.theDiagramItemTable.GetEnumerator();
 			tDiagramItemDataSet.tDiagramItemRow item;
 			try
 			{
@@ -74,7 +74,7 @@ namespace ZalveRo.Control_Related.Designer
 			{
 				return;
 			}
-			System.Collections.IEnumerator enumerator = BBBAABAB537.theDiagramItemTable.GetEnumerator();
+			System.Collections.IEnumerator enumerator = theTables.theDiagramItemTable.GetEnumerator();
 			tDiagramItemDataSet.tDiagramItemRow item;
 			try
 			{
@@ -105,7 +105,7 @@ namespace ZalveRo.Control_Related.Designer
 			{
 				return;
 			}
-			System.Collections.IEnumerator enumerator = BBBAABAB537.theDiagramItemTable.GetEnumerator();
+			System.Collections.IEnumerator enumerator = theTables.theDiagramItemTable.GetEnumerator();
 			tDiagramItemDataSet.tDiagramItemRow item;
 			try
 			{
@@ -200,7 +200,7 @@ namespace ZalveRo.Control_Related.Designer
 			BABBBAAA3142 = 10000;
 			BABBABBB3143 = 0;
 			BABBABBA3144 = 0;
-			System.Collections.IEnumerator enumerator = BBBAABAB537.theDiagramItemTable.GetEnumerator();
+			System.Collections.IEnumerator enumerator = theTables.theDiagramItemTable.GetEnumerator();
 			tDiagramItemDataSet.tDiagramItemRow item;
 			try
 			{
@@ -275,7 +275,7 @@ namespace ZalveRo.Control_Related.Designer
 				return;
 			}
 			CalculateSelectionBounds();
-			System.Collections.IEnumerator enumerator = BBBAABAB537.theDiagramItemTable.GetEnumerator();
+			System.Collections.IEnumerator enumerator = theTables.theDiagramItemTable.GetEnumerator();
 			tDiagramItemDataSet.tDiagramItemRow item;
 			try
 			{
@@ -353,7 +353,7 @@ namespace ZalveRo.Control_Related.Designer
 				return;
 			}
 			CalculateSelectionBounds();
-			System.Collections.IEnumerator enumerator = BBBAABAB537.theDiagramItemTable.GetEnumerator();
+			System.Collections.IEnumerator enumerator = theTables.theDiagramItemTable.GetEnumerator();
 			tDiagramItemDataSet.tDiagramItemRow item;
 			try
 			{
@@ -446,7 +446,7 @@ namespace ZalveRo.Control_Related.Designer
 			ABBBAABB2699 = inItemType;
 			// Each helper row for this diagram item that is still marked unselected adds one more
 			// to the selection count.
-			System.Data.DataRow[] rows = BBBAABAB537.AAABAAAB2541.Select("CurrentlySelected = 0 AND DiagramItemID = " + inDiagramItemID.ToString().Trim());
+			System.Data.DataRow[] rows = theTables.AAABAAAB2541.Select("CurrentlySelected = 0 AND DiagramItemID = " + inDiagramItemID.ToString().Trim());
 			for (int index = 0; index < rows.Length; index++)
 			{
 				ABBBAABA2700++;
@@ -456,7 +456,7 @@ namespace ZalveRo.Control_Related.Designer
 		private void SelectItem(int inItemID)
 		{
 			// Deleted rows are skipped. An item that is already selected is not counted again.
-			System.Data.DataRow[] rows = BBBAABAB537.theDiagramItemTable.Select("Deleted = 0 AND ItemID = " + inItemID.ToString());
+			System.Data.DataRow[] rows = theTables.theDiagramItemTable.Select("Deleted = 0 AND ItemID = " + inItemID.ToString());
 			tDiagramItemDataSet.tDiagramItemRow item;
 			for (int index = 0; index < rows.Length; index++)
 			{
@@ -482,7 +482,7 @@ namespace ZalveRo.Control_Related.Designer
 			// The count restarts at zero because every non-deleted row is marked selected,
 			// including rows that were already selected.
 			ABBBAABA2700 = 0;
-			System.Data.DataRow[] rows = BBBAABAB537.theDiagramItemTable.Select("Deleted = 0");
+			System.Data.DataRow[] rows = theTables.theDiagramItemTable.Select("Deleted = 0");
 			tDiagramItemDataSet.tDiagramItemRow item;
 			for (int index = 0; index < rows.Length; index++)
 			{
@@ -500,7 +500,7 @@ namespace ZalveRo.Control_Related.Designer
 
 		private void SelectAllLines()
 		{
-			System.Data.DataRow[] rows = BBBAABAB537.theDiagramItemTable.Select("Deleted=0 AND LineOnly=1");
+			System.Data.DataRow[] rows = theTables.theDiagramItemTable.Select("Deleted=0 AND LineOnly=1");
 			tDiagramItemDataSet.tDiagramItemRow item;
 			for (int index = 0; index < rows.Length; index++)
 			{
@@ -528,7 +528,7 @@ namespace ZalveRo.Control_Related.Designer
 		private bool ClearSelection()
 		{
 			bool anyCleared = false;
-			System.Data.DataRow[] rows = BBBAABAB537.AAABAAAB2541.Select("CurrentlySelected = 1");
+			System.Data.DataRow[] rows = theTables.AAABAAAB2541.Select("CurrentlySelected = 1");
 			vDiagramItemHelperDataSet.AABBBBAB193 helperRow;
 			for (int index = 0; index < rows.Length; index++)
 			{
@@ -573,7 +573,7 @@ namespace ZalveRo.Control_Related.Designer
 		{
 			// Both the table and the parameter list start empty, so the fill runs with no leftover
 			// rows or parameters.
-			BBBAABAB537.ABBBABBB7047.Clear();
+			theTables.ABBBABBB7047.Clear();
 			((System.Data.Common.DbParameterCollection)AABBABAB457).Clear();
 			OnFillTable(this, BAAAAABB1915, FillTableType.StereotypeViewTable, AABBABAB457, new EventArgs());
 		}

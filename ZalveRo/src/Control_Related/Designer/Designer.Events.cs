@@ -52,9 +52,9 @@ namespace ZalveRo.Control_Related.Designer
             vDiagramItemHelperDataSet.AABBBBAB193 helper_row;
             // The non-short-circuit & always evaluates both operands, so AAABAABA2540 is read even
             // when no handler is attached to ABABBAAB933.
-            if ((ex != null) & (BBBAABAB537.theDiagramItemTable != null))
+            if ((ex != null) & (theTables.theDiagramItemTable != null))
             {
-                foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.theDiagramItemTable)
+                foreach (tDiagramItemDataSet.tDiagramItemRow row in theTables.theDiagramItemTable)
                 {
                     helper_row = FindHelperRow(row.DiagramItemID);
                     if (helper_row != null)
@@ -121,7 +121,7 @@ namespace ZalveRo.Control_Related.Designer
         private void SetSelectedWrapMode(ABBBABBA7560 inColorType,
             byte inWrapMode, bool inRender)
         {
-            foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.theDiagramItemTable)
+            foreach (tDiagramItemDataSet.tDiagramItemRow row in theTables.theDiagramItemTable)
                 if (AABBAAAA718(row.DiagramItemID))
                 {
                     switch (inColorType)
@@ -163,7 +163,7 @@ namespace ZalveRo.Control_Related.Designer
         private void SetSelectedImage(ABBBABBA7560 inColorType,
              int inImageItemID, bool inRender)
         {
-            foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.theDiagramItemTable)
+            foreach (tDiagramItemDataSet.tDiagramItemRow row in theTables.theDiagramItemTable)
                 if (AABBAAAA718(row.DiagramItemID))
                 {
                     switch (inColorType)
@@ -203,7 +203,7 @@ namespace ZalveRo.Control_Related.Designer
             // is selected.
             if (ABBBAABA2700 != 0)
             {
-                foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.theDiagramItemTable)
+                foreach (tDiagramItemDataSet.tDiagramItemRow row in theTables.theDiagramItemTable)
                     if (AABBAAAA718(row.DiagramItemID))
                     {
                         row.PenWidth = inPenWidth;
@@ -219,7 +219,7 @@ namespace ZalveRo.Control_Related.Designer
         {
             if (ABBBAABA2700 != 0)
             {
-                foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.theDiagramItemTable)
+                foreach (tDiagramItemDataSet.tDiagramItemRow row in theTables.theDiagramItemTable)
                     if (AABBAAAA718(row.DiagramItemID))
                     {
                         // When BBBAAAAA2078 is true, only BBABABBA2088 takes the setting.
@@ -273,7 +273,7 @@ namespace ZalveRo.Control_Related.Designer
             // Nothing is raised when ABBBAABA2700 is 0.
             if (ABBBAABA2700 != 0)
             {
-                foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.theDiagramItemTable)
+                foreach (tDiagramItemDataSet.tDiagramItemRow row in theTables.theDiagramItemTable)
                     if (AABBAAAA718(row.DiagramItemID))
                     {
                         // One change-parent notification is raised per selected row, all with the

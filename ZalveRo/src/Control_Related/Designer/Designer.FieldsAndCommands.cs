@@ -385,11 +385,11 @@ namespace ZalveRo.Control_Related.Designer
         /// <summary>
         /// The tables the host fills, under the names the older parts give them.
         /// </summary>
-        private DesignerTables theGlobals { get { return new DesignerTables(BBBAABAB537); } }
-        private DesignerTables SharedCachePreceedingObject { get { return new DesignerTables(BBBAABAB537); } }
-        private DesignerTables _diagramItemDataSet { get { return new DesignerTables(BBBAABAB537); } }
-        private DesignerTables BrowserAndItemsBrokerDataset { get { return new DesignerTables(BBBAABAB537); } }
-        private DesignerTables myDiagram { get { return new DesignerTables(BBBAABAB537); } }
+        private DesignerTables theGlobals { get { return new DesignerTables(theTables); } }
+        private DesignerTables SharedCachePreceedingObject { get { return new DesignerTables(theTables); } }
+        private DesignerTables _diagramItemDataSet { get { return new DesignerTables(theTables); } }
+        private DesignerTables BrowserAndItemsBrokerDataset { get { return new DesignerTables(theTables); } }
+        private DesignerTables myDiagram { get { return new DesignerTables(theTables); } }
         /// <summary>
         /// The instruction that sends changed tables to the host.
         /// </summary>
@@ -506,17 +506,17 @@ namespace ZalveRo.Control_Related.Designer
         /// </summary>
         public void ProcessTableInstruction(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction)
         {
-            if (inSendTableInstruction.BAAAAAAB7037 != null) BBBAABAB537.BAAAAAAB7037 = inSendTableInstruction.BAAAAAAB7037;
-            if (inSendTableInstruction.theDiagramItemTable != null) BBBAABAB537.theDiagramItemTable = inSendTableInstruction.theDiagramItemTable;
-            if (inSendTableInstruction.AAABAAAB2541 != null) BBBAABAB537.AAABAAAB2541 = inSendTableInstruction.AAABAAAB2541;
-            if (inSendTableInstruction.BAAAAAAA7038 != null) BBBAABAB537.BAAAAAAA7038 = inSendTableInstruction.BAAAAAAA7038;
-            if (inSendTableInstruction.ABBBBBBB7039 != null) BBBAABAB537.ABBBBBBB7039 = inSendTableInstruction.ABBBBBBB7039;
-            if (inSendTableInstruction.ABBBBBAB7041 != null) BBBAABAB537.ABBBBBAB7041 = inSendTableInstruction.ABBBBBAB7041;
-            if (inSendTableInstruction.ABBBBBAA7042 != null) BBBAABAB537.ABBBBBAA7042 = inSendTableInstruction.ABBBBBAA7042;
-            if (inSendTableInstruction.ABBBBABB7043 != null) BBBAABAB537.ABBBBABB7043 = inSendTableInstruction.ABBBBABB7043;
-            if (inSendTableInstruction.ABBBABBB7047 != null) BBBAABAB537.ABBBABBB7047 = inSendTableInstruction.ABBBABBB7047;
-            if (inSendTableInstruction.ABAABBAB7089 != null) BBBAABAB537.ABAABBAB7089 = inSendTableInstruction.ABAABBAB7089;
-            if (inSendTableInstruction.theItemTypeViewTable != null) BBBAABAB537.theItemTypeViewTable = inSendTableInstruction.theItemTypeViewTable;
+            if (inSendTableInstruction.BAAAAAAB7037 != null) theTables.BAAAAAAB7037 = inSendTableInstruction.BAAAAAAB7037;
+            if (inSendTableInstruction.theDiagramItemTable != null) theTables.theDiagramItemTable = inSendTableInstruction.theDiagramItemTable;
+            if (inSendTableInstruction.AAABAAAB2541 != null) theTables.AAABAAAB2541 = inSendTableInstruction.AAABAAAB2541;
+            if (inSendTableInstruction.BAAAAAAA7038 != null) theTables.BAAAAAAA7038 = inSendTableInstruction.BAAAAAAA7038;
+            if (inSendTableInstruction.ABBBBBBB7039 != null) theTables.ABBBBBBB7039 = inSendTableInstruction.ABBBBBBB7039;
+            if (inSendTableInstruction.ABBBBBAB7041 != null) theTables.ABBBBBAB7041 = inSendTableInstruction.ABBBBBAB7041;
+            if (inSendTableInstruction.ABBBBBAA7042 != null) theTables.ABBBBBAA7042 = inSendTableInstruction.ABBBBBAA7042;
+            if (inSendTableInstruction.ABBBBABB7043 != null) theTables.ABBBBABB7043 = inSendTableInstruction.ABBBBABB7043;
+            if (inSendTableInstruction.ABBBABBB7047 != null) theTables.ABBBABBB7047 = inSendTableInstruction.ABBBABBB7047;
+            if (inSendTableInstruction.ABAABBAB7089 != null) theTables.ABAABBAB7089 = inSendTableInstruction.ABAABBAB7089;
+            if (inSendTableInstruction.theItemTypeViewTable != null) theTables.theItemTypeViewTable = inSendTableInstruction.theItemTypeViewTable;
         }
         public void BABBABAB585(ZalveRo.Utility.BAAABABB7027 inSendTableInstruction) { ProcessTableInstruction(inSendTableInstruction); }
 
@@ -527,7 +527,7 @@ namespace ZalveRo.Control_Related.Designer
         /// </summary>
         protected new vDiagramItemHelperDataSet.AABBBBAB193 FindHelperRow(int inDiagramItemID)
         {
-            foreach (vDiagramItemHelperDataSet.AABBBBAB193 row in BBBAABAB537.AAABAAAB2541.Select("DiagramItemID =" + inDiagramItemID.ToString()))
+            foreach (vDiagramItemHelperDataSet.AABBBBAB193 row in theTables.AAABAAAB2541.Select("DiagramItemID =" + inDiagramItemID.ToString()))
             {
                 return row;
             }
@@ -539,7 +539,7 @@ namespace ZalveRo.Control_Related.Designer
         /// </summary>
         protected new bool AABBAAAA718(int inDiagramItemID)
         {
-            return BBBAABAB537.AAABAAAB2541.Select("CurrentlySelected = 1 AND DiagramItemID = " + inDiagramItemID.ToString()).Length > 0;
+            return theTables.AAABAAAB2541.Select("CurrentlySelected = 1 AND DiagramItemID = " + inDiagramItemID.ToString()).Length > 0;
         }
 
         /// <summary>
@@ -550,7 +550,7 @@ namespace ZalveRo.Control_Related.Designer
         /// </summary>
         private void Designer_MouseDown(object sender, MouseEventArgs e)
         {
-            if (e.Button != MouseButtons.Left || BBBAABBA2584 != DesignerModeType.Normal || BBBAABAB537.theDiagramItemTable == null)
+            if (e.Button != MouseButtons.Left || BBBAABBA2584 != DesignerModeType.Normal || theTables.theDiagramItemTable == null)
             {
                 return;
             }
@@ -558,7 +558,7 @@ namespace ZalveRo.Control_Related.Designer
             BBBAABAB3097 = e.Y;
             AAABAAAA2542 = true;
             Execute(CommandType.DesignerMouseDown, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, false);
-            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in BBBAABAB537.theDiagramItemTable.Select("Deleted = 0", "AppearanceOrder DESC"))
+            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in theTables.theDiagramItemTable.Select("Deleted = 0", "AppearanceOrder DESC"))
             {
                 vDiagramItemHelperDataSet.AABBBBAB193 lHelperRow = FindHelperRow(lRow.DiagramItemID);
                 if (lHelperRow == null)
@@ -627,7 +627,7 @@ namespace ZalveRo.Control_Related.Designer
                 AtSaveEventTestingForLineRelinking();
                 if (BBABBBAA2594 != 0)
                 {
-                    foreach (tDiagramItemDataSet.tDiagramItemRow lRow in BBBAABAB537.theDiagramItemTable.Select("DiagramItemID = " + BBABBBBA2592.ToString()))
+                    foreach (tDiagramItemDataSet.tDiagramItemRow lRow in theTables.theDiagramItemTable.Select("DiagramItemID = " + BBABBBBA2592.ToString()))
                     {
                         if (BAABBBAA3170 == RelinkEndType.From)
                         {
@@ -658,7 +658,7 @@ namespace ZalveRo.Control_Related.Designer
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            if (NumberOfLoadDiagram > 0 && CurrentRecordsExist() && BBBAABAB537.theDiagramItemTable != null)
+            if (NumberOfLoadDiagram > 0 && CurrentRecordsExist() && theTables.theDiagramItemTable != null)
             {
                 Save(e.Graphics, false, true, false, false, showItemIDs, false, string.Empty, RenderAs.Appears, false, false, BBBAAABA2588, RenderFileType.PNG);
             }
@@ -706,7 +706,7 @@ namespace ZalveRo.Control_Related.Designer
         /// </summary>
         private void ABAABABA3252()
         {
-            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in BBBAABAB537.theDiagramItemTable.Select("Deleted = 0"))
+            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in theTables.theDiagramItemTable.Select("Deleted = 0"))
             {
                 theHelperRow = FindHelperRow(lRow.DiagramItemID);
                 if (theHelperRow != null && (theHelperRow.AABBBAAA198 == 140 || theHelperRow.AABBBAAA198 == 141))
@@ -721,7 +721,7 @@ namespace ZalveRo.Control_Related.Designer
         /// </summary>
         private void ABAAAABB3259(int inParentDiagramItemID, int inDeltaX, int inDeltaY)
         {
-            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in BBBAABAB537.theDiagramItemTable.Select("Deleted = 0 AND ParentDiagramItemID = " + inParentDiagramItemID.ToString()))
+            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in theTables.theDiagramItemTable.Select("Deleted = 0 AND ParentDiagramItemID = " + inParentDiagramItemID.ToString()))
             {
                 lRow.X += inDeltaX;
                 lRow.Y += inDeltaY;
@@ -796,7 +796,7 @@ namespace ZalveRo.Control_Related.Designer
         /// Tells the toolbar where the pointer is on the diagram.
         /// </summary>
         private void OnScaleChanged() { OnInformXZY(this, (int)((BBBAABBA3096 + BAAABAAB3189) / BBBAAABA2588), (int)((BBBAABAB3097 + BAAABABA3188) / BBBAAABA2588), BBBAABAA3098, new EventArgs()); }
-        private bool CurrentRecordsExist() { return BBBAABAB537.BAAAAAAB7037 != null && BBBAABAB537.BAAAAAAB7037.Count > 0; }
+        private bool CurrentRecordsExist() { return theTables.BAAAAAAB7037 != null && theTables.BAAAAAAB7037.Count > 0; }
         private bool IsSequenceHeaderType(ItemTypeIDfor inItemTypeIDfor) { return AAABAAAB493(inItemTypeIDfor); }
         private bool HasLifeline(ItemTypeIDfor inItemTypeIDfor) { return AAABAAAB493(inItemTypeIDfor); }
         private bool IsMouseOnLifeline(tDiagramItemDataSet.tDiagramItemRow theRow) { return IsMouseInColumnBelowItem(theRow); }
@@ -815,7 +815,7 @@ namespace ZalveRo.Control_Related.Designer
         private void relinkJustFoundSelectionCount()
         {
             ABBABBBA2704 = 0;
-            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in BBBAABAB537.theDiagramItemTable.Select("Deleted = 0 AND LineOnly = 1"))
+            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in theTables.theDiagramItemTable.Select("Deleted = 0 AND LineOnly = 1"))
             {
                 if (AABBAAAA718(lRow.DiagramItemID))
                 {
@@ -841,9 +841,9 @@ namespace ZalveRo.Control_Related.Designer
         private void replaceInkFile()
         {
             TheItemAsText = System.Text.Encoding.ASCII.GetString(ABBBBBAB2689.Ink.Save(PersistenceFormat.Base64InkSerializedFormat));
-            if (BBBAABAB537.theDiagramRow != null)
+            if (theTables.theDiagramRow != null)
             {
-                BBBAABAB537.theDiagramRow.DIAGRAMDESCRIPTION = TheItemAsText;
+                theTables.theDiagramRow.DIAGRAMDESCRIPTION = TheItemAsText;
             }
         }
         private void ClearModInk() { ABBBBBAB2689.Ink.DeleteStrokes(); }
@@ -994,7 +994,7 @@ namespace ZalveRo.Control_Related.Designer
         /// </summary>
         private void AutoSizeSelected()
         {
-            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in BBBAABAB537.theDiagramItemTable.Select("Deleted = 0"))
+            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in theTables.theDiagramItemTable.Select("Deleted = 0"))
             {
                 if (AABBAAAA718(lRow.DiagramItemID))
                 {
@@ -1025,7 +1025,7 @@ namespace ZalveRo.Control_Related.Designer
                 inStep = 1;
             }
             AddToUndoRedoStack(inCommandType, ItemTypeIDfor.Unknown, 0, inStep, 0, 0, string.Empty, BBBBABAA2570, BBBAAABA2588, true, string.Empty, string.Empty, false, inDescription);
-            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in BBBAABAB537.theDiagramItemTable.Select("Deleted = 0"))
+            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in theTables.theDiagramItemTable.Select("Deleted = 0"))
             {
                 if (AABBAAAA718(lRow.DiagramItemID))
                 {
@@ -1061,7 +1061,7 @@ namespace ZalveRo.Control_Related.Designer
                 inStep = 1;
             }
             AddToUndoRedoStack(inCommandType, ItemTypeIDfor.Unknown, 0, inStep, 0, 0, string.Empty, BBBBABAA2570, BBBAAABA2588, true, string.Empty, string.Empty, false, inDescription);
-            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in BBBAABAB537.theDiagramItemTable.Select("Deleted = 0 AND LineOnly = 0"))
+            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in theTables.theDiagramItemTable.Select("Deleted = 0 AND LineOnly = 0"))
             {
                 if (AABBAAAA718(lRow.DiagramItemID))
                 {
@@ -1095,7 +1095,7 @@ namespace ZalveRo.Control_Related.Designer
                 return;
             }
             AddToUndoRedoStack(inCommandType, ItemTypeIDfor.Unknown, 0, inAngle, 0, 0, string.Empty, BBBBABAA2570, BBBAAABA2588, true, string.Empty, string.Empty, false, inAngle.ToString());
-            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in BBBAABAB537.theDiagramItemTable.Select("Deleted = 0 AND LineOnly = 0"))
+            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in theTables.theDiagramItemTable.Select("Deleted = 0 AND LineOnly = 0"))
             {
                 if (AABBAAAA718(lRow.DiagramItemID))
                 {
@@ -1130,7 +1130,7 @@ namespace ZalveRo.Control_Related.Designer
         /// </summary>
         private void SetTransparency(byte inAlpha)
         {
-            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in BBBAABAB537.theDiagramItemTable.Select("Deleted = 0"))
+            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in theTables.theDiagramItemTable.Select("Deleted = 0"))
             {
                 if (AABBAAAA718(lRow.DiagramItemID))
                 {
@@ -1153,7 +1153,7 @@ namespace ZalveRo.Control_Related.Designer
         private void DistributeSelected(bool inHorizontally)
         {
             System.Collections.Generic.List<tDiagramItemDataSet.tDiagramItemRow> lRows = new System.Collections.Generic.List<tDiagramItemDataSet.tDiagramItemRow>();
-            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in BBBAABAB537.theDiagramItemTable.Select("Deleted = 0 AND LineOnly = 0"))
+            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in theTables.theDiagramItemTable.Select("Deleted = 0 AND LineOnly = 0"))
             {
                 if (AABBAAAA718(lRow.DiagramItemID))
                 {
@@ -1189,7 +1189,7 @@ namespace ZalveRo.Control_Related.Designer
             int lX = 10;
             int lY = 10;
             int lRowHeight = 0;
-            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in BBBAABAB537.theDiagramItemTable.Select("Deleted = 0 AND LineOnly = 0 AND ParentDiagramItemID = 0", "AppearanceOrder"))
+            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in theTables.theDiagramItemTable.Select("Deleted = 0 AND LineOnly = 0 AND ParentDiagramItemID = 0", "AppearanceOrder"))
             {
                 if (ABBBAABA2700 == 0 || AABBAAAA718(lRow.DiagramItemID))
                 {
@@ -1218,7 +1218,7 @@ namespace ZalveRo.Control_Related.Designer
         /// </summary>
         private void TidyDiagram()
         {
-            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in BBBAABAB537.theDiagramItemTable.Select("Deleted = 0 AND LineOnly = 0"))
+            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in theTables.theDiagramItemTable.Select("Deleted = 0 AND LineOnly = 0"))
             {
                 lRow.X = (lRow.X + BBBAABAA2586 / 2) / BBBAABAA2586 * BBBAABAA2586;
                 lRow.Y = (lRow.Y + BBBAABAA2586 / 2) / BBBAABAA2586 * BBBAABAA2586;
@@ -1251,7 +1251,7 @@ namespace ZalveRo.Control_Related.Designer
             CalculateSelectionBounds();
             int lDeltaX = (int)((BBBAABBA3096 + BAAABAAB3189) / BBBAAABA2588) - BABBBBAA3138;
             int lDeltaY = (int)((BBBAABAB3097 + BAAABABA3188) / BBBAAABA2588) - BABBBABA3140;
-            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in BBBAABAB537.theDiagramItemTable.Select("Deleted = 0"))
+            foreach (tDiagramItemDataSet.tDiagramItemRow lRow in theTables.theDiagramItemTable.Select("Deleted = 0"))
             {
                 if (AABBAAAA718(lRow.DiagramItemID))
                 {

@@ -42,7 +42,7 @@ namespace ZalveRo.Control_Related.Designer {
 
 			if (ABBBAABA2700 != 0)
 			{
-					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.theDiagramItemTable)
+					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in theTables.theDiagramItemTable)
 					{
 						theHelperRow = FindHelperRow(currentRow.DiagramItemID);
 						// Items with type 140 or 141 are skipped by every reorder method here, so
@@ -56,7 +56,7 @@ namespace ZalveRo.Control_Related.Designer {
 						}
 
 					}
-					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.theDiagramItemTable)
+					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in theTables.theDiagramItemTable)
 					{
 						theHelperRow = FindHelperRow(currentRow.DiagramItemID);
 						// Unselected rows are offset by the count of selected rows. With 2
@@ -85,7 +85,7 @@ namespace ZalveRo.Control_Related.Designer {
 					// Walking in ascending appearance order keeps the relative order inside each
 					// group. Unselected rows are numbered first, then selected rows continue the
 					// same counter, so the result is dense from 0 with selected items highest.
-					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.theDiagramItemTable.Select(null, "AppearanceOrder"))
+					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in theTables.theDiagramItemTable.Select(null, "AppearanceOrder"))
 					{
 						theHelperRow = FindHelperRow(currentRow.DiagramItemID);
 						if ((theHelperRow.AABABABB211 == 0) && ((ushort)theHelperRow.AABBBAAA198 != 140) && ((ushort)theHelperRow.AABBBAAA198 != 141))
@@ -95,7 +95,7 @@ namespace ZalveRo.Control_Related.Designer {
 						}
 
 					}
-					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.theDiagramItemTable.Select(null, "AppearanceOrder"))
+					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in theTables.theDiagramItemTable.Select(null, "AppearanceOrder"))
 					{
 						theHelperRow = FindHelperRow(currentRow.DiagramItemID);
 						if ((theHelperRow.AABABABB211 == 1) && ((ushort)theHelperRow.AABBBAAA198 != 140) && ((ushort)theHelperRow.AABBBAAA198 != 141))
@@ -122,7 +122,7 @@ namespace ZalveRo.Control_Related.Designer {
 					// row moves down by the number of selected rows already passed. Example:
 					// orders A0(sel) B1 C2 give A1 B0 C2. The raw values can collide, so
 					// normalising afterwards is required.
-					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.theDiagramItemTable.Select(null, "AppearanceOrder"))
+					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in theTables.theDiagramItemTable.Select(null, "AppearanceOrder"))
 					{
 						theHelperRow = FindHelperRow(currentRow.DiagramItemID);
 
@@ -161,7 +161,7 @@ namespace ZalveRo.Control_Related.Designer {
 					// Descending walk, mirroring MoveDownOne. A selected row moves down by one
 					// plus the number of selected rows already seen, and unselected rows move up
 					// by that count. Example: A0 B1 C2(sel) give C1 B2 A0.
-					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.theDiagramItemTable.Select(null, "AppearanceOrder DESC"))
+					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in theTables.theDiagramItemTable.Select(null, "AppearanceOrder DESC"))
 					{
 						theHelperRow = FindHelperRow(currentRow.DiagramItemID);
 
@@ -198,7 +198,7 @@ namespace ZalveRo.Control_Related.Designer {
 
 			// Only rows outside types 140 and 141 get a new number. The skipped rows keep their
 			// old value, which may then equal a renumbered row.
-			foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.theDiagramItemTable.Select(null, "AppearanceOrder"))
+			foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in theTables.theDiagramItemTable.Select(null, "AppearanceOrder"))
 			{
 				theHelperRow = FindHelperRow(currentRow.DiagramItemID);
 
@@ -220,7 +220,7 @@ namespace ZalveRo.Control_Related.Designer {
 
 					/* FOR DIAGRAMS */
 
-						foreach(tDiagramDataSet.BAABABBA5480 currentSelectedRow in BBBAABAB537.BAAAAAAB7037)
+						foreach(tDiagramDataSet.BAABABBA5480 currentSelectedRow in theTables.BAAAAAAB7037)
 						{
 							// The same command value both selects this branch and becomes the new
 							// flag, so any other command in this branch stores false.
@@ -253,7 +253,7 @@ namespace ZalveRo.Control_Related.Designer {
 
 					/* FOR DIAGRAM ITEMS */
 
-					foreach(tDiagramItemDataSet.tDiagramItemRow currentSelectedItem in BBBAABAB537.theDiagramItemTable)
+					foreach(tDiagramItemDataSet.tDiagramItemRow currentSelectedItem in theTables.theDiagramItemTable)
 					{
 
 							if (AABBAAAA718(currentSelectedItem.DiagramItemID))
@@ -313,7 +313,7 @@ namespace ZalveRo.Control_Related.Designer {
 		#region Method: ToggleTargetItem
 		private void ToggleTargetItem ()
 		{
-					foreach(tDiagramItemDataSet.tDiagramItemRow theTargetDiagramItem in BBBAABAB537.theDiagramItemTable.Select("DiagramItemID = " + BABAABBB3159))
+					foreach(tDiagramItemDataSet.tDiagramItemRow theTargetDiagramItem in theTables.theDiagramItemTable.Select("DiagramItemID = " + BABAABBB3159))
 					{
 						// The loop only tests that a row with this id exists. The row itself is
 						// never used, and the call runs at most once.
@@ -326,7 +326,7 @@ namespace ZalveRo.Control_Related.Designer {
 		#region Method: DrillThroughTargetItem
 		private void DrillThroughTargetItem ()
 		{
-					foreach(tDiagramItemDataSet.tDiagramItemRow theTargetDiagramItem in BBBAABAB537.theDiagramItemTable.Select("DiagramItemID = " + BABAABBB3159))
+					foreach(tDiagramItemDataSet.tDiagramItemRow theTargetDiagramItem in theTables.theDiagramItemTable.Select("DiagramItemID = " + BABAABBB3159))
 					{
 						ABBAABAA3226();
 						break;
@@ -339,7 +339,7 @@ namespace ZalveRo.Control_Related.Designer {
 		{
 			if (ABBBAABA2700 != 0) // No rows in diagram
 			{
-					foreach(tDiagramItemDataSet.tDiagramItemRow currentSelectedItem in BBBAABAB537.theDiagramItemTable.Select("LineOnly = 1"))
+					foreach(tDiagramItemDataSet.tDiagramItemRow currentSelectedItem in theTables.theDiagramItemTable.Select("LineOnly = 1"))
 					{
 						// The helper row is looked up and then discarded, so this loop changes no
 						// data. Only the redraw below has an effect.
@@ -362,7 +362,7 @@ namespace ZalveRo.Control_Related.Designer {
 			bool theChange = false;
 
 			// Only the first matching row is changed. With no match, nothing is redrawn.
-			foreach(tDiagramItemDataSet.tDiagramItemRow theTargetDiagramItem in BBBAABAB537.theDiagramItemTable.Select("DiagramItemID = " + ABBBABAA2698))
+			foreach(tDiagramItemDataSet.tDiagramItemRow theTargetDiagramItem in theTables.theDiagramItemTable.Select("DiagramItemID = " + ABBBABAA2698))
 			{
 				theTargetDiagramItem.DisplayStereotypeLabel = true;
 
@@ -389,7 +389,7 @@ namespace ZalveRo.Control_Related.Designer {
 			int tempNumber = 0;
 
 			// Iterate through all the DiagramItemsDD's and switch the From, To links around
-			foreach (tDiagramItemDataSet.tDiagramItemRow currentItem in BBBAABAB537.theDiagramItemTable.Select("LineOnly = 1"))
+			foreach (tDiagramItemDataSet.tDiagramItemRow currentItem in theTables.theDiagramItemTable.Select("LineOnly = 1"))
 			{
 				theHelperRow = FindHelperRow(currentItem.DiagramItemID);
 
@@ -431,7 +431,7 @@ namespace ZalveRo.Control_Related.Designer {
 
 			// Returns at most one row. If the id is absent, the item id stays 0 and the name stays
 			// empty, and both are still passed to the naming call.
-			foreach (tDiagramItemDataSet.tDiagramItemRow currentItem in BBBAABAB537.theDiagramItemTable.Select("DiagramItemID = " + inFromDiagramItemID))
+			foreach (tDiagramItemDataSet.tDiagramItemRow currentItem in theTables.theDiagramItemTable.Select("DiagramItemID = " + inFromDiagramItemID))
 			{
 				theFromItemID = currentItem.ItemID;
 				vDiagramItemHelperDataSet.AABBBBAB193 theFromHelperRow = FindHelperRow(currentItem.DiagramItemID);
@@ -439,7 +439,7 @@ namespace ZalveRo.Control_Related.Designer {
 				break;
 			}
 
-			foreach (tDiagramItemDataSet.tDiagramItemRow currentItem in BBBAABAB537.theDiagramItemTable.Select("DiagramItemID = " + inToDiagramItemID))
+			foreach (tDiagramItemDataSet.tDiagramItemRow currentItem in theTables.theDiagramItemTable.Select("DiagramItemID = " + inToDiagramItemID))
 			{
 				theToItemID = currentItem.ItemID;
 				vDiagramItemHelperDataSet.AABBBBAB193 theToHelperRow = FindHelperRow(currentItem.DiagramItemID);
@@ -452,13 +452,13 @@ namespace ZalveRo.Control_Related.Designer {
 				BBAAAABA3132 = new ZalveRo.Control_Related.Abstract.ControlResources(theResources, theResourceCulture);
 
 			// We need to make sure that the ItemTypes form the Server are loaded...
-			if ((BBBAABAB537.theItemTypeViewTable == null) || (BBBAABAB537.theItemTypeViewTable.Rows.Count == 0))
+			if ((theTables.theItemTypeViewTable == null) || (theTables.theItemTypeViewTable.Rows.Count == 0))
 			{
 				AABBABAB457.Clear();
 				OnFillTable(this, ConsumerType.AAABBAAB4581, FillTableType.ItemTypeViewTable, AABBABAB457, new System.EventArgs());
 			}
 
-			theName = BBAAAABA3132.GetAssociationCaption(inItemType, theFromItemID, theToItemID, theFromDiagramItemName, theToDiagramItemName, BBBAABAB537.theItemTypeViewTable);
+			theName = BBAAAABA3132.GetAssociationCaption(inItemType, theFromItemID, theToItemID, theFromDiagramItemName, theToDiagramItemName, theTables.theItemTypeViewTable);
 
 			// Name change
 			OnChangeItemName(this, inItemType, inItemID, theName, new System.EventArgs());
@@ -471,7 +471,7 @@ namespace ZalveRo.Control_Related.Designer {
 		#region Method: RenameSelectedLink
 		private void RenameSelectedLink ()
 		{
-			foreach (tDiagramItemDataSet.tDiagramItemRow currentItem in BBBAABAB537.theDiagramItemTable)
+			foreach (tDiagramItemDataSet.tDiagramItemRow currentItem in theTables.theDiagramItemTable)
 			{
 				theHelperRow = FindHelperRow(currentItem.DiagramItemID);
 
@@ -524,7 +524,7 @@ namespace ZalveRo.Control_Related.Designer {
 				AABBABAB457["inParentItemID"].Value = BABABAAA3158;
 				OnFillTable(this, BAAAAABB1915, FillTableType.DiagramsOfItemTable, AABBABAB457, new System.EventArgs());
 
-				if (BBBAABAB537.ABBBBBAB7041.Count > 0)
+				if (theTables.ABBBBBAB7041.Count > 0)
 				{
 					// There is at least one child Diagram to select
 					theHasChildDiagrams = true;
@@ -547,7 +547,7 @@ namespace ZalveRo.Control_Related.Designer {
 			{ 
 					// toggle the open/collapse of the selected DiagramItem (e.g. IsParent)
 
-					foreach(tDiagramItemDataSet.tDiagramItemRow currentRow in BBBAABAB537.theDiagramItemTable.Select("DiagramItemID = " + BABAABBB3159, "", System.Data.DataViewRowState.CurrentRows))
+					foreach(tDiagramItemDataSet.tDiagramItemRow currentRow in theTables.theDiagramItemTable.Select("DiagramItemID = " + BABAABBB3159, "", System.Data.DataViewRowState.CurrentRows))
 					{
 
 						if (ABBAABBA3224(currentRow.Deleted, currentRow.DisplayStereotypeLabel, currentRow.DiagramItemID, currentRow.X, currentRow.Y, currentRow.Width, currentRow.RowHeight, currentRow.LineOnly, currentRow.DisplayLabel))
@@ -634,7 +634,7 @@ namespace ZalveRo.Control_Related.Designer {
 			{
 					// Single quotes are doubled so the typed name fits inside the quoted DataTable
 					// filter literal.
-					foreach (vStereotypeDataSet.BBBBABBA7688 currentRow in BBBAABAB537.ABBBBBAA7042.Select("StereotypeName = '" + ABBBAABB3211.Text.Replace("'", "''") + "'"))					
+					foreach (vStereotypeDataSet.BBBBABBA7688 currentRow in theTables.ABBBBBAA7042.Select("StereotypeName = '" + ABBBAABB3211.Text.Replace("'", "''") + "'"))					
 					{
 						// The Tag holds the current stereotype id. An empty Tag, or a choice equal
 						// to the current id, sends no change. A non-numeric Tag makes

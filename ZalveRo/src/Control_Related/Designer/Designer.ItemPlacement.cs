@@ -185,7 +185,7 @@ namespace ZalveRo.Control_Related.Designer
             // If the first profile fill returns no rows, the UI is pumped and the fill is retried
             // once, one second later. If it is still empty, the loop below does not run and
             // theItemProfileRow keeps the row left from an earlier fill.
-            if (BBBAABAB537.BAAAAAAA7038.Count == 0)
+            if (theTables.BAAAAAAA7038.Count == 0)
             {
                 System.Windows.Forms.Application.DoEvents();
                 System.Threading.Thread.Sleep(1000);
@@ -194,66 +194,66 @@ namespace ZalveRo.Control_Related.Designer
                 OnFillTable(this, BAAAAABB1915, FillTableType.ProfileTable, AABBABAB457, new System.EventArgs());
             }
             // Only the first profile row is used; any further rows are ignored.
-            foreach (tItemDataSet.tItemRow profileRow in BBBAABAB537.BAAAAAAA7038)
+            foreach (tItemDataSet.tItemRow profileRow in theTables.BAAAAAAA7038)
             {
-                BBBAABAB537.theItemProfileRow = profileRow;
+                theTables.theItemProfileRow = profileRow;
                 break;
             }
             //
-            theDiagramItemRow.LineColourFillType = BBBAABAB537.theItemProfileRow.LineColourFillType;
-            theDiagramItemRow.LineColourA = BBBAABAB537.theItemProfileRow.LineColourA;
-            theDiagramItemRow.LineColourR = BBBAABAB537.theItemProfileRow.LineColourR;
-            theDiagramItemRow.LineColourG = BBBAABAB537.theItemProfileRow.LineColourG;
-            theDiagramItemRow.LineColourB = BBBAABAB537.theItemProfileRow.LineColourB;
-            theDiagramItemRow.LineColourAto = BBBAABAB537.theItemProfileRow.LineColourAto;
-            theDiagramItemRow.LineColourRto = BBBAABAB537.theItemProfileRow.LineColourRto;
-            theDiagramItemRow.LineColourGto = BBBAABAB537.theItemProfileRow.LineColourGto;
-            theDiagramItemRow.LineColourBto = BBBAABAB537.theItemProfileRow.LineColourBto;
-            theDiagramItemRow.LineColourGradientAngle = BBBAABAB537.theItemProfileRow.LineColourGradientAngle;
-            theDiagramItemRow.LineColourTextureImageID = BBBAABAB537.theItemProfileRow.LineColourTextureImageID;
-            theDiagramItemRow.LineColourTextureWrapType = BBBAABAB537.theItemProfileRow.LineColourTextureWrapType;
-            theDiagramItemRow.LineColourTextureZoomFactor = BBBAABAB537.theItemProfileRow.LineColourTextureZoomFactor;
-            theDiagramItemRow.FillColourFillType = BBBAABAB537.theItemProfileRow.FillColourFillType;
-            theDiagramItemRow.FillColourA = BBBAABAB537.theItemProfileRow.FillColourA;
-            theDiagramItemRow.FillColourR = BBBAABAB537.theItemProfileRow.FillColourR;
-            theDiagramItemRow.FillColourG = BBBAABAB537.theItemProfileRow.FillColourG;
-            theDiagramItemRow.FillColourB = BBBAABAB537.theItemProfileRow.FillColourB;
-            theDiagramItemRow.FillColourAto = BBBAABAB537.theItemProfileRow.FillColourAto;
-            theDiagramItemRow.FillColourRto = BBBAABAB537.theItemProfileRow.FillColourRto;
-            theDiagramItemRow.FillColourGto = BBBAABAB537.theItemProfileRow.FillColourGto;
-            theDiagramItemRow.FillColourBto = BBBAABAB537.theItemProfileRow.FillColourBto;
-            theDiagramItemRow.FillColourGradientAngle = BBBAABAB537.theItemProfileRow.FillColourGradientAngle;
-            theDiagramItemRow.FillColourTextureImageID = BBBAABAB537.theItemProfileRow.FillColourTextureImageID;
-            theDiagramItemRow.FillColourTextureWrapType = BBBAABAB537.theItemProfileRow.FillColourTextureWrapType;
-            theDiagramItemRow.FillColourTextureZoomFactor = BBBAABAB537.theItemProfileRow.FillColourTextureZoomFactor;
-            theDiagramItemRow.TextColourFillType = BBBAABAB537.theItemProfileRow.TextColourFillType;
-            theDiagramItemRow.TextColourA = BBBAABAB537.theItemProfileRow.TextColourA;
-            theDiagramItemRow.TextColourR = BBBAABAB537.theItemProfileRow.TextColourR;
-            theDiagramItemRow.TextColourG = BBBAABAB537.theItemProfileRow.TextColourG;
-            theDiagramItemRow.TextColourB = BBBAABAB537.theItemProfileRow.TextColourB;
-            theDiagramItemRow.TextColourAto = BBBAABAB537.theItemProfileRow.TextColourAto;
-            theDiagramItemRow.TextColourRto = BBBAABAB537.theItemProfileRow.TextColourRto;
-            theDiagramItemRow.TextColourGto = BBBAABAB537.theItemProfileRow.TextColourGto;
-            theDiagramItemRow.TextColourBto = BBBAABAB537.theItemProfileRow.TextColourBto;
-            theDiagramItemRow.TextColourGradientAngle = BBBAABAB537.theItemProfileRow.TextColourGradientAngle;
-            theDiagramItemRow.TextColourTextureImageID = BBBAABAB537.theItemProfileRow.TextColourTextureImageID;
-            theDiagramItemRow.TextColourTextureWrapType = BBBAABAB537.theItemProfileRow.TextColourTextureWrapType;
-            theDiagramItemRow.TextColourTextureZoomFactor = BBBAABAB537.theItemProfileRow.TextColourTextureZoomFactor;
+            theDiagramItemRow.LineColourFillType = theTables.theItemProfileRow.LineColourFillType;
+            theDiagramItemRow.LineColourA = theTables.theItemProfileRow.LineColourA;
+            theDiagramItemRow.LineColourR = theTables.theItemProfileRow.LineColourR;
+            theDiagramItemRow.LineColourG = theTables.theItemProfileRow.LineColourG;
+            theDiagramItemRow.LineColourB = theTables.theItemProfileRow.LineColourB;
+            theDiagramItemRow.LineColourAto = theTables.theItemProfileRow.LineColourAto;
+            theDiagramItemRow.LineColourRto = theTables.theItemProfileRow.LineColourRto;
+            theDiagramItemRow.LineColourGto = theTables.theItemProfileRow.LineColourGto;
+            theDiagramItemRow.LineColourBto = theTables.theItemProfileRow.LineColourBto;
+            theDiagramItemRow.LineColourGradientAngle = theTables.theItemProfileRow.LineColourGradientAngle;
+            theDiagramItemRow.LineColourTextureImageID = theTables.theItemProfileRow.LineColourTextureImageID;
+            theDiagramItemRow.LineColourTextureWrapType = theTables.theItemProfileRow.LineColourTextureWrapType;
+            theDiagramItemRow.LineColourTextureZoomFactor = theTables.theItemProfileRow.LineColourTextureZoomFactor;
+            theDiagramItemRow.FillColourFillType = theTables.theItemProfileRow.FillColourFillType;
+            theDiagramItemRow.FillColourA = theTables.theItemProfileRow.FillColourA;
+            theDiagramItemRow.FillColourR = theTables.theItemProfileRow.FillColourR;
+            theDiagramItemRow.FillColourG = theTables.theItemProfileRow.FillColourG;
+            theDiagramItemRow.FillColourB = theTables.theItemProfileRow.FillColourB;
+            theDiagramItemRow.FillColourAto = theTables.theItemProfileRow.FillColourAto;
+            theDiagramItemRow.FillColourRto = theTables.theItemProfileRow.FillColourRto;
+            theDiagramItemRow.FillColourGto = theTables.theItemProfileRow.FillColourGto;
+            theDiagramItemRow.FillColourBto = theTables.theItemProfileRow.FillColourBto;
+            theDiagramItemRow.FillColourGradientAngle = theTables.theItemProfileRow.FillColourGradientAngle;
+            theDiagramItemRow.FillColourTextureImageID = theTables.theItemProfileRow.FillColourTextureImageID;
+            theDiagramItemRow.FillColourTextureWrapType = theTables.theItemProfileRow.FillColourTextureWrapType;
+            theDiagramItemRow.FillColourTextureZoomFactor = theTables.theItemProfileRow.FillColourTextureZoomFactor;
+            theDiagramItemRow.TextColourFillType = theTables.theItemProfileRow.TextColourFillType;
+            theDiagramItemRow.TextColourA = theTables.theItemProfileRow.TextColourA;
+            theDiagramItemRow.TextColourR = theTables.theItemProfileRow.TextColourR;
+            theDiagramItemRow.TextColourG = theTables.theItemProfileRow.TextColourG;
+            theDiagramItemRow.TextColourB = theTables.theItemProfileRow.TextColourB;
+            theDiagramItemRow.TextColourAto = theTables.theItemProfileRow.TextColourAto;
+            theDiagramItemRow.TextColourRto = theTables.theItemProfileRow.TextColourRto;
+            theDiagramItemRow.TextColourGto = theTables.theItemProfileRow.TextColourGto;
+            theDiagramItemRow.TextColourBto = theTables.theItemProfileRow.TextColourBto;
+            theDiagramItemRow.TextColourGradientAngle = theTables.theItemProfileRow.TextColourGradientAngle;
+            theDiagramItemRow.TextColourTextureImageID = theTables.theItemProfileRow.TextColourTextureImageID;
+            theDiagramItemRow.TextColourTextureWrapType = theTables.theItemProfileRow.TextColourTextureWrapType;
+            theDiagramItemRow.TextColourTextureZoomFactor = theTables.theItemProfileRow.TextColourTextureZoomFactor;
             // An empty or blank profile font is replaced by a default family. The replacement is
             // also written back to the profile row itself.
-            if (BBBAABAB537.theItemProfileRow.Font.Trim() == string.Empty) {BBBAABAB537.theItemProfileRow.Font = "Microsoft Sans Serif";}
-            theDiagramItemRow.Font = BBBAABAB537.theItemProfileRow.Font;
-            theDiagramItemRow.FontSize = BBBAABAB537.theItemProfileRow.FontSize;
+            if (theTables.theItemProfileRow.Font.Trim() == string.Empty) {theTables.theItemProfileRow.Font = "Microsoft Sans Serif";}
+            theDiagramItemRow.Font = theTables.theItemProfileRow.Font;
+            theDiagramItemRow.FontSize = theTables.theItemProfileRow.FontSize;
             // Bold is always off on a new item, whatever the profile says.
             theDiagramItemRow.FontBold = false;
-            theDiagramItemRow.FontItalic = BBBAABAB537.theItemProfileRow.FontItalic;
-            theDiagramItemRow.FontStrikeThrough = BBBAABAB537.theItemProfileRow.FontStrikeThrough;
-            theDiagramItemRow.FontUnderline = BBBAABAB537.theItemProfileRow.FontUnderline;
-            theDiagramItemRow.DisplayLabel = BBBAABAB537.theItemProfileRow.DisplayLabel;
-            theDiagramItemRow.PenWidth = BBBAABAB537.theItemProfileRow.PenWidth;
+            theDiagramItemRow.FontItalic = theTables.theItemProfileRow.FontItalic;
+            theDiagramItemRow.FontStrikeThrough = theTables.theItemProfileRow.FontStrikeThrough;
+            theDiagramItemRow.FontUnderline = theTables.theItemProfileRow.FontUnderline;
+            theDiagramItemRow.DisplayLabel = theTables.theItemProfileRow.DisplayLabel;
+            theDiagramItemRow.PenWidth = theTables.theItemProfileRow.PenWidth;
             // This is fixed at 2 rather than taken from the profile.
             theDiagramItemRow.NumberOfRows = 2;
-            theDiagramItemRow.Depth = BBBAABAB537.theItemProfileRow.Depth;
+            theDiagramItemRow.Depth = theTables.theItemProfileRow.Depth;
             // This is the reverse of the sequence-diagram test at the top. Outside sequence
             // diagrams, such items get both flags set; everything else gets both cleared.
             if (BBBAABAB2585 != CurrentDiagramType.SequenceDiagram & AAABAAAB493(inItemTypeID))
@@ -266,13 +266,13 @@ namespace ZalveRo.Control_Related.Designer
                 theDiagramItemRow.DisplayAttributes = false;
                 theDiagramItemRow.DisplayOperations = false;
             }
-            theDiagramItemRow.DisplayStereotypeLabel = BBBAABAB537.theItemProfileRow.DisplayStereotypeLabel;
-            theDiagramItemRow.DisplayImage = BBBAABAB537.theItemProfileRow.DisplayImage;
-            theDiagramItemRow.DisplayShading = BBBAABAB537.theItemProfileRow.DisplayShading;
-            theDiagramItemRow.DisplayDotPoint = BBBAABAB537.theItemProfileRow.DisplayDotPoint;
-            theDiagramItemRow.UseLineColour = BBBAABAB537.theItemProfileRow.UseLineColour;
-            theDiagramItemRow.UseFillColour = BBBAABAB537.theItemProfileRow.UseFillColour;
-            theDiagramItemRow.ImageID = BBBAABAB537.theItemProfileRow.ImageID;
+            theDiagramItemRow.DisplayStereotypeLabel = theTables.theItemProfileRow.DisplayStereotypeLabel;
+            theDiagramItemRow.DisplayImage = theTables.theItemProfileRow.DisplayImage;
+            theDiagramItemRow.DisplayShading = theTables.theItemProfileRow.DisplayShading;
+            theDiagramItemRow.DisplayDotPoint = theTables.theItemProfileRow.DisplayDotPoint;
+            theDiagramItemRow.UseLineColour = theTables.theItemProfileRow.UseLineColour;
+            theDiagramItemRow.UseFillColour = theTables.theItemProfileRow.UseFillColour;
+            theDiagramItemRow.ImageID = theTables.theItemProfileRow.ImageID;
             #endregion Add theItemProfileRow
             ABBBAABA2700++;
             AABBBABA3012();
@@ -288,7 +288,7 @@ namespace ZalveRo.Control_Related.Designer
             if ((BBAABAAA566 == DatabaseType.MicrosoftAccess | BBAABAAA566 == DatabaseType.Oracle))
             {
                 AABBABAA3274();
-                DataRow[] rows = BBBAABAB537.theDiagramItemTable.Select(string.Empty, "DiagramItemID DESC");
+                DataRow[] rows = theTables.theDiagramItemTable.Select(string.Empty, "DiagramItemID DESC");
                 foreach (tDiagramItemDataSet.tDiagramItemRow otherRow in rows)
                 {
                     System.Console.WriteLine("theRow." + theDiagramItemRow.DiagramItemID.ToString () + " : theOtherRow.DiagramItemID = " + otherRow.DiagramItemID.ToString ());
@@ -307,7 +307,7 @@ namespace ZalveRo.Control_Related.Designer
             if ((X == 0 & Y == 0 & inAngle == 0 & BBBAABBA3096 == 0 & BBBAABAB3097 == 0) & BBBAABAA3098 == 0)
             {
                 int itemCount = 0;
-                DataRow[] rows = BBBAABAB537.theDiagramItemTable.Select("Deleted = 0");
+                DataRow[] rows = theTables.theDiagramItemTable.Select("Deleted = 0");
                 foreach (tDiagramItemDataSet.tDiagramItemRow otherRow in rows)
                 {
                     if (otherRow.DiagramItemID != theDiagramItemRow.DiagramItemID) {itemCount++;
@@ -354,14 +354,14 @@ namespace ZalveRo.Control_Related.Designer
             AAAABABB3315(theDiagramItemRow);
             theSendInstruction.BAAABAAA7030 = 300;
             OnUpdateTable(this, theSendInstruction, new System.EventArgs());
-            // Both datasets share one table from here on. Later reads through BBBAABAB537 see the
+            // Both datasets share one table from here on. Later reads through theTables see the
             // added row.
-            BBBAABAB537.theDiagramItemTable = theSendInstruction.theDiagramItemTable;
+            theTables.theDiagramItemTable = theSendInstruction.theDiagramItemTable;
             BABAABAA3162++;
             EndLinkPlacement();
             BABAABBB3159 = theDiagramItemRow.DiagramItemID;
             theDiagramItemRow.ElementChanged = false;
-            OnDiagramHasItems(this, BBBAABAB537.theDiagramItemTable.Count, false, new System.EventArgs());
+            OnDiagramHasItems(this, theTables.theDiagramItemTable.Count, false, new System.EventArgs());
             if (AAABAAAB493(inItemTypeID))
             {
                 OnBubbleMessage(this, BBAABAAB3125, new System.EventArgs());
@@ -372,13 +372,13 @@ namespace ZalveRo.Control_Related.Designer
                 AABBABAB457.Add(("inParentItemID"), System.Data.SqlDbType.Int); (((System.Data.IDataParameter)AABBABAB457["inParentItemID"]).Value) = (inItemID);
                 OnFillTable(this, BAAAAABB1915, FillTableType.MiniItemTable, AABBABAB457, new System.EventArgs());
                 //
-                if (BBBAABAB537.ABBBBBBB7039.Count > 0)
+                if (theTables.ABBBBBBB7039.Count > 0)
                 {
                     // These counts are Int16, so they can hold at most 32767 children of each
                     // kind.
                     Int16 inNoOfAttributesBeingAdded = 0;
                     Int16 inNoOfOperationsBeingAdded = 0;
-                    foreach (tItemDataSet.tItemRow miniItemRow in BBBAABAB537.ABBBBBBB7039)
+                    foreach (tItemDataSet.tItemRow miniItemRow in theTables.ABBBBBBB7039)
                     {
                         // Only attributes and operations are added as children. Each is added
                         // through a recursive call with no position, so it is placed automatically
@@ -418,7 +418,7 @@ namespace ZalveRo.Control_Related.Designer
             }
             // The row reported is the one with the highest DiagramItemID. For an item with
             // children, that may be the last child rather than the item itself.
-            DataRow[] latestRows = BBBAABAB537.theDiagramItemTable.Select (null, "DiagramItemID DESC");
+            DataRow[] latestRows = theTables.theDiagramItemTable.Select (null, "DiagramItemID DESC");
             foreach (tDiagramItemDataSet.tDiagramItemRow otherRow in latestRows)
             {
                 theOtherDiagramItemRow = otherRow;
@@ -449,13 +449,13 @@ namespace ZalveRo.Control_Related.Designer
                 BAABBAAB3173 = BAABAAAA3182;
                 BAABBAAA3174 = ABBBABAA2698;
                 //
-                DataRow[] rows = BBBAABAB537.theDiagramItemTable.Select("DiagramItemID = " + BAABBAAB3173.ToString());
+                DataRow[] rows = theTables.theDiagramItemTable.Select("DiagramItemID = " + BAABBAAB3173.ToString());
                 foreach (tDiagramItemDataSet.tDiagramItemRow row in rows)
                 {
                     row.ElementChanged = true;
                     break;
                 }
-                rows = BBBAABAB537.theDiagramItemTable.Select("DiagramItemID = " + BAABBAAA3174.ToString());
+                rows = theTables.theDiagramItemTable.Select("DiagramItemID = " + BAABBAAA3174.ToString());
                 foreach (tDiagramItemDataSet.tDiagramItemRow row in rows)
                 {
                     row.ElementChanged = true;
@@ -521,7 +521,7 @@ namespace ZalveRo.Control_Related.Designer
         //
         private void ClearDiagramItems()
         {
-            BBBAABAB537.theDiagramItemTable.Clear();
+            theTables.theDiagramItemTable.Clear();
             // These restart at 100 so that automatic placement has a starting point for the empty
             // diagram.
             ABBBAABA908 = 100;
@@ -541,9 +541,9 @@ namespace ZalveRo.Control_Related.Designer
             bool isModified = (AABBAABA3020 | BABBABAB3145);
             if (!isModified)
             {
-                if (BBBAABAB537.theDiagramItemTable != null)
+                if (theTables.theDiagramItemTable != null)
                 {
-                    foreach (tDiagramItemDataSet.tDiagramItemRow row in BBBAABAB537.theDiagramItemTable)
+                    foreach (tDiagramItemDataSet.tDiagramItemRow row in theTables.theDiagramItemTable)
                     {
                         if (!isModified & row.ElementChanged) { isModified = true; break; }
                     }
@@ -558,7 +558,7 @@ namespace ZalveRo.Control_Related.Designer
         {
             // Non-short-circuit & is used, so IsDiagramModified always runs. A save needs items,
             // changes and a non-zero current diagram ID.
-            if (BBBAABAB537.theDiagramItemTable.Count > 0 & IsDiagramModified() & BBBBABAA2570 != 0) { AABBAAAB3277(false); }
+            if (theTables.theDiagramItemTable.Count > 0 & IsDiagramModified() & BBBBABAA2570 != 0) { AABBAAAB3277(false); }
         }
         //
         /////////////////////////////////////////////////////////////////////////////////////
@@ -586,7 +586,7 @@ namespace ZalveRo.Control_Related.Designer
                 BBAABAAA3126 = inDiagramName;
                 // The zoom is shown as a percentage, so 1.25 shows as 125%. The trailing braces
                 // hold the current row count of the diagram items.
-                BBAAABBB3127 = " (" + BBAABABB3123 + ": " + inItemIDstring + " | " + BBAABBAB3121 + ": " + inVersionMajor + "." + inVersionMinor + " | \r\n\r\n" + BBAABBAA3122 + ": " + inLastSave + " [" + (inZoom*100).ToString() + "%] {" + BBBAABAB537.theDiagramItemTable.Rows.Count.ToString() + "})";
+                BBAAABBB3127 = " (" + BBAABABB3123 + ": " + inItemIDstring + " | " + BBAABBAB3121 + ": " + inVersionMajor + "." + inVersionMinor + " | \r\n\r\n" + BBAABBAA3122 + ": " + inLastSave + " [" + (inZoom*100).ToString() + "%] {" + theTables.theDiagramItemTable.Rows.Count.ToString() + "})";
                 //
                 SizeF textSize = new SizeF();
                 textSize = TextRenderer.MeasureText(BBAABAAA3126, new Font(FontFamily.GenericSansSerif, 16));
@@ -616,11 +616,11 @@ namespace ZalveRo.Control_Related.Designer
             OnFillTable(this, BAAAAABB1915, FillTableType.ProfileTable, AABBABAB457, new System.EventArgs());
             // The row is nulled before the loop, so an empty fill leaves it null here instead of
             // keeping an older row.
-            BBBAABAB537.theDiagramProfileRow = null;
-            foreach (tItemDataSet.tItemRow profileRow in BBBAABAB537.BAAAAAAA7038)
+            theTables.theDiagramProfileRow = null;
+            foreach (tItemDataSet.tItemRow profileRow in theTables.BAAAAAAA7038)
             {
-                BBBAABAB537.theDiagramProfileRow = profileRow;
-                if (BBBAABAB537.theDiagramProfileRow.ImageID == 0) { System.Console.WriteLine("Designer:RefreshTheDiagramProfileRow: ImageID is 0, meaning it has not been set"); }
+                theTables.theDiagramProfileRow = profileRow;
+                if (theTables.theDiagramProfileRow.ImageID == 0) { System.Console.WriteLine("Designer:RefreshTheDiagramProfileRow: ImageID is 0, meaning it has not been set"); }
                 break;
             }
         }

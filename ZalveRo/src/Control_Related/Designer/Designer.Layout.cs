@@ -57,7 +57,7 @@ namespace ZalveRo.Control_Related.Designer
                             theRow.NumberOfAttributes = 0;
                             theRow.NumberOfOperations = 0;
 
-                            foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.theDiagramItemTable.Select("ParentDiagramItemID = " + theRow.DiagramItemID.ToString()))
+                            foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in theTables.theDiagramItemTable.Select("ParentDiagramItemID = " + theRow.DiagramItemID.ToString()))
                             {
                                 lRow = currentLRow;
 
@@ -151,7 +151,7 @@ namespace ZalveRo.Control_Related.Designer
         private void UpdateChangedItems()
         {
             tDiagramItemDataSet.tDiagramItemRow lRow = null;
-            foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.theDiagramItemTable.Select("ElementChanged AND NOT Deleted"))
+            foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in theTables.theDiagramItemTable.Select("ElementChanged AND NOT Deleted"))
             {
                 lRow = currentLRow;
                 UpdateItemCenter(lRow);
@@ -188,7 +188,7 @@ namespace ZalveRo.Control_Related.Designer
                 // The filter matches both end items. When both ends are the same item, both blocks
                 // below run for that one row. When an end item is not found, that end keeps the
                 // value it had before this call.
-                foreach (tDiagramItemDataSet.tDiagramItemRow currentRow1 in BBBAABAB537.theDiagramItemTable.Select("DiagramItemID = " + theLine.FromDiagramItemID + " OR DiagramItemID = " + theLine.ToDiagramItemID))
+                foreach (tDiagramItemDataSet.tDiagramItemRow currentRow1 in theTables.theDiagramItemTable.Select("DiagramItemID = " + theLine.FromDiagramItemID + " OR DiagramItemID = " + theLine.ToDiagramItemID))
                 {
                     currentRow = currentRow1;
                     // The aFound guard means only the first matching row fills end A.
@@ -365,7 +365,7 @@ namespace ZalveRo.Control_Related.Designer
             ABBBAAAA2702 = 0;
             ABBABBBB2703 = 0;
             ABBBAAAB2701 = 0;
-            foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.theDiagramItemTable)
+            foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in theTables.theDiagramItemTable)
             {
                 tDiagramItemDataSet.tDiagramItemRow lRow = currentLRow;
                 // The branches are exclusive and Deleted is tested first, so a deleted row with
@@ -409,13 +409,13 @@ namespace ZalveRo.Control_Related.Designer
             }
 
             // With no rows, BBAAABBA3128 is cleared, so the minimum below is skipped.
-            if (((BBBAABAB537.theDiagramItemTable == null) || (BBBAABAB537.theDiagramItemTable.Count == 0)))
+            if (((theTables.theDiagramItemTable == null) || (theTables.theDiagramItemTable.Count == 0)))
             {
                 BBAAABBA3128 = false;
             }
             else
             {
-                foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.theDiagramItemTable.Select("Deleted = 0"))
+                foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in theTables.theDiagramItemTable.Select("Deleted = 0"))
                 {
                     tDiagramItemDataSet.tDiagramItemRow lRow = currentLRow;
                     // Rows with BBBAAAAA2078 set only count when BABAABAA2134 is also set.
@@ -614,7 +614,7 @@ namespace ZalveRo.Control_Related.Designer
             {
                 // Every row with AABABABB211 == 1 gets the same absolute angle, not an angle added
                 // to its own. Depend and InclusiveDependency rows are never rotated.
-                foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.theDiagramItemTable.Select("Deleted=0", "AppearanceOrder Desc"))
+                foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in theTables.theDiagramItemTable.Select("Deleted=0", "AppearanceOrder Desc"))
                 {
                     lRow = currentLRow;
                     lChildHelperRow = FindHelperRow(lRow.DiagramItemID);
@@ -653,7 +653,7 @@ namespace ZalveRo.Control_Related.Designer
 
                 if (((lCalcWidth != 0 || lCalcHeight != 0 || lCalcAngle != 0)))
                 {
-                    foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in BBBAABAB537.theDiagramItemTable.Select("Deleted=0", "AppearanceOrder Desc"))
+                    foreach (tDiagramItemDataSet.tDiagramItemRow currentLRow in theTables.theDiagramItemTable.Select("Deleted=0", "AppearanceOrder Desc"))
                     {
                         lRow = currentLRow;
                         lChildHelperRow = FindHelperRow(lRow.DiagramItemID);
@@ -817,10 +817,10 @@ namespace ZalveRo.Control_Related.Designer
 
         private void LoadDiagramRows()
         {
-            if (!(BBBAABAB537.BAAAAAAB7037 == null))
+            if (!(theTables.BAAAAAAB7037 == null))
             {
                 // Only the first diagram row is used, because the loop breaks after it.
-                foreach (tDiagramDataSet.BAABABBA5480 currentLRowA in BBBAABAB537.BAAAAAAB7037)
+                foreach (tDiagramDataSet.BAABABBA5480 currentLRowA in theTables.BAAAAAAB7037)
                 {
                     tDiagramDataSet.BAABABBA5480 lRowA = currentLRowA;
                     AABBABBA3272(BBBABBAB3089, lRowA.AABBBABA196.ToString().Trim(), lRowA.BAAABBAA5490.ToString().Trim(), lRowA.BAAABABB5491.ToString().Trim(), lRowA.BAAAABAB5497.ToString().Trim(), BBBAAABA2588);

@@ -35,11 +35,11 @@ namespace ZalveRo.Control_Related.Designer
 					{
 						System.IO.StringWriter currentStateXML;
 						currentStateXML = new StringWriter();
-						this.BBBAABAB537.theDiagramItemTable.WriteXml(currentStateXML);
+						this.theTables.theDiagramItemTable.WriteXml(currentStateXML);
 						row.PreviousItems = currentStateXML.ToString();
 						// A new writer keeps the items XML out of the links snapshot.
 						currentStateXML = new StringWriter();
-						this.BBBAABAB537.AAABAAAB2541.WriteXml(currentStateXML);
+						this.theTables.AAABAAAB2541.WriteXml(currentStateXML);
 						row.PreviousLinks = currentStateXML.ToString();
 					}
 					else
@@ -70,10 +70,10 @@ namespace ZalveRo.Control_Related.Designer
 				{
 					System.IO.StringWriter currentStateXML;
 					currentStateXML = new StringWriter();
-					this.BBBAABAB537.theDiagramItemTable.WriteXml(currentStateXML);
+					this.theTables.theDiagramItemTable.WriteXml(currentStateXML);
 					row.PreviousItems = currentStateXML.ToString();
 					currentStateXML = new StringWriter();
-					this.BBBAABAB537.AAABAAAB2541.WriteXml(currentStateXML);
+					this.theTables.AAABAAAB2541.WriteXml(currentStateXML);
 					row.PreviousLinks = currentStateXML.ToString();
 				}
 				else

@@ -204,9 +204,9 @@ namespace ZalveRo.Control_Related.Designer
 			// table means no event at all, not an event with zero items.
 			if (DiagramHasItems != null)
 			{
-				if (BBBAABAB537.theDiagramItemTable != null)
+				if (theTables.theDiagramItemTable != null)
 				{
-					foreach (tDiagramItemDataSet.tDiagramItemRow diagramItem in BBBAABAB537.theDiagramItemTable)
+					foreach (tDiagramItemDataSet.tDiagramItemRow diagramItem in theTables.theDiagramItemTable)
 					{
 						// Items are scanned in table order. Scanning stops at the first item with
 						// no helper row or as soon as the flag is true, so items after that point
@@ -237,7 +237,7 @@ namespace ZalveRo.Control_Related.Designer
 		{
 			vDiagramItemHelperDataSet.AABBBBAB193	helperRow	= null;
 			/// This looks horrid, but there is only one row returned
-			foreach (vDiagramItemHelperDataSet.AABBBBAB193 row in BBBAABAB537.AAABAAAB2541.Select("DiagramItemID =" + inDiagramItemID.ToString()))
+			foreach (vDiagramItemHelperDataSet.AABBBBAB193 row in theTables.AAABAAAB2541.Select("DiagramItemID =" + inDiagramItemID.ToString()))
 			{
 				helperRow	= row;
 				// Only the first match is kept; with no match the method returns null, and callers
@@ -258,7 +258,7 @@ namespace ZalveRo.Control_Related.Designer
 			// Both conditions must hold in the filter: a row for another item, or an unselected
 			// row for this one, leaves the result false.
 			foreach ( vDiagramItemHelperDataSet.AABBBBAB193	row in 
-				BBBAABAB537.AAABAAAB2541.Select( "CurrentlySelected = 1 AND DiagramItemID = " 
+				theTables.AAABAAAB2541.Select( "CurrentlySelected = 1 AND DiagramItemID = " 
 				+ inDiagramItemID.ToString() ) )
 			{
 				// Any match makes the result true, so duplicate rows for one item give the same

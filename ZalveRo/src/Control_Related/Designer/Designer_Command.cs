@@ -253,7 +253,7 @@ namespace ZalveRo.Control_Related.Designer
                     this.itemSnapshotBeforeMouseDown = string.Empty;
                     this.linkSnapshotBeforeMouseDown = string.Empty;
                     // The drag or resize has ended: no row stays marked as being dragged.
-                    foreach (vDiagramItemHelperDataSet.AABBBBAB193 lHelperRow in this.BBBAABAB537.AAABAAAB2541.Select("BeingDragged = 1"))
+                    foreach (vDiagramItemHelperDataSet.AABBBBAB193 lHelperRow in this.theTables.AAABAAAB2541.Select("BeingDragged = 1"))
                     {
                         lHelperRow.AABABABA212 = 0;
                     }

@@ -41,7 +41,7 @@ namespace ZalveRo.Control_Related.Driver.Real
       {
         // This row is only a holder for the previous node's links; it is never added to the table
         // by this branch.
-        theLastContentRow = BBBAABAB537.AABBBBAB7105.NewtContentRow();
+        theLastContentRow = theTables.AABBBBAB7105.NewtContentRow();
         if (AABBBAAA454.BBBAAABB4891(LocalStringBuilder1))
         {
           // A tag that fails the numeric check becomes 0 instead of throwing in Convert.ToInt32.
@@ -69,7 +69,7 @@ namespace ZalveRo.Control_Related.Driver.Real
       }
 
 
-      theContentRow = BBBAABAB537.AABBBBAB7105.NewtContentRow();
+      theContentRow = theTables.AABBBBAB7105.NewtContentRow();
 
       // Page numbers rise by one per node in depth-first order, so a root with two leaf children
       // yields pages n+1, n+2, n+3.
@@ -142,7 +142,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
       imageIndex = theStartingTreeNode.ImageIndex;
       theContentRow.ABAABBAB6577 = "";
-      if (BBBAABAB537.BAAAABBB7031 == null)
+      if (theTables.BAAAABBB7031 == null)
       {
         theContentRow.ABAABBAB6577 = "";
         theContentRow.AABBBAAA198 = 0;
@@ -151,7 +151,7 @@ namespace ZalveRo.Control_Related.Driver.Real
       {
         // ItemTypeID is taken from the node's image index; only the first matching row is used,
         // and with no match the type stays empty.
-        foreach (DataRow localstereotypeRow in BBBAABAB537.BAAAABBB7031.Select
+        foreach (DataRow localstereotypeRow in theTables.BAAAABBB7031.Select
           ("ItemTypeID = " + imageIndex))
         {
           // There is only one row here:
@@ -189,7 +189,7 @@ namespace ZalveRo.Control_Related.Driver.Real
           FillTableType.ItemTableForDriverForWebTable,
           AABBABAB457);
 
-        foreach (vDriverForWebItemDataSet.BABBBBAB5441 localaliasReaderRow in BBBAABAB537.ABBBBAAB7045)
+        foreach (vDriverForWebItemDataSet.BABBBBAB5441 localaliasReaderRow in theTables.ABBBBAAB7045)
         {
 
           ///////////////////////
@@ -199,7 +199,7 @@ namespace ZalveRo.Control_Related.Driver.Real
           theContentRow.Updated = localaliasReaderRow.Updated;
 
           // The stereotype view is filled once, on first need, and then reused by later nodes.
-          if (BBBAABAB537.ABBBABBB7047 == null)
+          if (theTables.ABBBABBB7047 == null)
           {
             AABBABAB457.Clear();
             this.theTableFiller.AABBABBB8135
@@ -209,7 +209,7 @@ namespace ZalveRo.Control_Related.Driver.Real
           }
 
           // StereotypeID is placed in the filter unquoted, so it must be numeric.
-          foreach (DataRow localstereotypeviewRow in BBBAABAB537.
+          foreach (DataRow localstereotypeviewRow in theTables.
             ABBBABBB7047.Select("StereotypeID = " + localaliasReaderRow.AABBABBA200.ToString()))
           {
             localstereotypeviewReaderRow = (vStereotypeDataSet.BBBBABBA7688)localstereotypeviewRow;
@@ -224,7 +224,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
       // The row is added before the children are walked, so parents always precede their children
       // in the table.
-      BBBAABAB537.AABBBBAB7105.AddtContentRow(theContentRow);
+      theTables.AABBBBAB7105.AddtContentRow(theContentRow);
 
       // Storing this row makes it the previous row for the next call, including the first child.
       theLastContentRow = theContentRow;
@@ -349,7 +349,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
       // The rows are sorted by creation time, so rows from the same day are next to each other and
       // a change of day key starts a new day.
-      selectedRows = BBBAABAB537.AABBBBAB7105.Select(null, "Created",
+      selectedRows = theTables.AABBBBAB7105.Select(null, "Created",
         DataViewRowState.ModifiedCurrent |
         DataViewRowState.Added | DataViewRowState.Unchanged);
 
@@ -400,7 +400,7 @@ namespace ZalveRo.Control_Related.Driver.Real
           // Every row is scanned for each day and only that day's rows are kept, so the cost grows
           // with days times rows.
           foreach (tContentDataSet.ABABABBA6568 itemRow in
-            BBBAABAB537.AABBBBAB7105.Select(null, "Created"))
+            theTables.AABBBBAB7105.Select(null, "Created"))
           {
 
             if (dayRow.Created.Date == itemRow.Created.Date)
@@ -440,7 +440,7 @@ namespace ZalveRo.Control_Related.Driver.Real
             "</OBJECT>\r\n");
 
           foreach (tContentDataSet.ABABABBA6568 itemRow in
-            BBBAABAB537.AABBBBAB7105.Select(null, "Thing"))
+            theTables.AABBBBAB7105.Select(null, "Thing"))
           {
 
             if (dayRow.Created.Date == itemRow.Created.Date)
@@ -492,7 +492,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
       // Rows whose Updated equals Created are left out, so items never changed after creation get
       // no Updated day.
-      selectedRows = BBBAABAB537.AABBBBAB7105.Select(
+      selectedRows = theTables.AABBBBAB7105.Select(
         "Updated <> Created", "Updated", DataViewRowState.ModifiedCurrent |
         DataViewRowState.Added | DataViewRowState.Unchanged);
 
@@ -539,7 +539,7 @@ namespace ZalveRo.Control_Related.Driver.Real
             "</OBJECT>\r\n");
 
           foreach (tContentDataSet.ABABABBA6568 itemRow in
-            BBBAABAB537.AABBBBAB7105.Select
+            theTables.AABBBBAB7105.Select
             ("Updated <> Created", "Updated"))
           {
 
@@ -580,7 +580,7 @@ namespace ZalveRo.Control_Related.Driver.Real
             "</OBJECT>\r\n");
 
           foreach (tContentDataSet.ABABABBA6568 itemRow in
-            BBBAABAB537.AABBBBAB7105.Select
+            theTables.AABBBBAB7105.Select
             ("Updated <> Created", "Thing"))
           {
 
@@ -685,13 +685,13 @@ namespace ZalveRo.Control_Related.Driver.Real
       schemaWriter.Close();
 
       // selectedRows is selected again here, so this export covers every current content row.
-      selectedRows = BBBAABAB537.AABBBBAB7105.Select(null, "Created",
+      selectedRows = theTables.AABBBBAB7105.Select(null, "Created",
         DataViewRowState.ModifiedCurrent |
         DataViewRowState.Added | DataViewRowState.Unchanged);
       this.ABAABABA6068(helpBasePath + "Content.xml",
         "Contents for Send ", "Content",
-        BBBAABAB537.AABBBBAB7105.Columns.Count,
-        selectedRows, BBBAABAB537.AABBBBAB7105.Columns);
+        theTables.AABBBBAB7105.Columns.Count,
+        selectedRows, theTables.AABBBBAB7105.Columns);
     }
 
     /// <summary>
@@ -709,7 +709,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
       // The added, current, modified and unchanged rows are all included, so deleted rows are left
       // out.
-      DataRow[] selectedRows = BBBAABAB537.AABBBBAB7105.Select(inSelectString, inSortString,
+      DataRow[] selectedRows = theTables.AABBBBAB7105.Select(inSelectString, inSortString,
         DataViewRowState.Added | DataViewRowState.CurrentRows |
         DataViewRowState.ModifiedCurrent | DataViewRowState.Unchanged);
 
@@ -789,7 +789,7 @@ namespace ZalveRo.Control_Related.Driver.Real
       // Sorting by ItemType keeps each type together, so one heading is written when the type
       // changes.
       foreach (DataRow localcontentRow in
-        BBBAABAB537.AABBBBAB7105.Select(null, "ItemType,Stereotype",
+        theTables.AABBBBAB7105.Select(null, "ItemType,Stereotype",
         DataViewRowState.Added | DataViewRowState.CurrentRows |
         DataViewRowState.ModifiedCurrent | DataViewRowState.Unchanged))
       {
@@ -844,7 +844,7 @@ namespace ZalveRo.Control_Related.Driver.Real
       string lastLetter = "";
 
       foreach (DataRow localcontentRow in
-        BBBAABAB537.AABBBBAB7105.Select(null, "StartsWithLetter",
+        theTables.AABBBBAB7105.Select(null, "StartsWithLetter",
         DataViewRowState.Added | DataViewRowState.CurrentRows |
         DataViewRowState.ModifiedCurrent | DataViewRowState.Unchanged))
       {

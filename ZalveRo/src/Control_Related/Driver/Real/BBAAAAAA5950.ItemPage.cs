@@ -93,7 +93,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                 theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.ItemTableForDriverForWebTable, AABBABAB457);
 
                 // Only one row is expected. If several come back, the last one's values win.
-                foreach (vDriverForWebItemDataSet.BABBBBAB5441 lRow in BBBAABAB537.ABBBBAAB7045)       //should only be one..
+                foreach (vDriverForWebItemDataSet.BABBBBAB5441 lRow in theTables.ABBBBAAB7045)       //should only be one..
                 {
                     UniqueName      = theTextUtility.BBABAABA4908(lRow.Name);
                     lItemName       = theTextUtility.BBABAABA4908(lRow.AABBABBB199);
@@ -180,11 +180,11 @@ namespace ZalveRo.Control_Related.Driver.Real
 
                             theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.ParentTable, AABBABAB457);
 
-                            if (BBBAABAB537.AABBBBBA7104.Count == 1)
+                            if (theTables.AABBBBBA7104.Count == 1)
                             {
                                 lLevel += 1;
 
-                                foreach (tParentDataSet.BAABBAAA4966 lParentData in BBBAABAB537.AABBBBBA7104)       //going to be only one...
+                                foreach (tParentDataSet.BAABBAAA4966 lParentData in theTables.AABBBBBA7104)       //going to be only one...
                                 {
                                     // Only the first level reached is the direct parent, so only
                                     // its description is kept in lparentDescription.
@@ -243,12 +243,12 @@ namespace ZalveRo.Control_Related.Driver.Real
                     theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.ItemTableForDriverForWebTable, AABBABAB457);
 
                     // Detail sections are written only when exactly one item row comes back.
-                    if (BBBAABAB537.ABBBBAAB7045.Rows.Count == 1)
+                    if (theTables.ABBBBAAB7045.Rows.Count == 1)
                     {
                         bool lInformationWeWant = false;
                         string lImageToGo = "";
 
-                        foreach (vDriverForWebItemDataSet.BABBBBAB5441 lRow in BBBAABAB537.ABBBBAAB7045) // should only be one
+                        foreach (vDriverForWebItemDataSet.BABBBBAB5441 lRow in theTables.ABBBBAAB7045) // should only be one
                         {
                             lItemType = (ItemTypeIDfor)lRow.AABBBAAA198;
                             lIsTextualType = theTextUtility.AAABAABB491(lItemType);
@@ -269,10 +269,10 @@ namespace ZalveRo.Control_Related.Driver.Real
                                 // The image table may already hold the row from an earlier page.
                                 // The image query runs only when no row with this ImageID is
                                 // present.
-                                if (null != BBBAABAB537.ABBABBBA7056)
+                                if (null != theTables.ABBABBBA7056)
                                 {
                                     DataRow[] lFoundRows;
-                                    lFoundRows = BBBAABAB537.ABBABBBA7056.Select("ImageID = " + lRow.BBBBABBB2055 );
+                                    lFoundRows = theTables.ABBABBBA7056.Select("ImageID = " + lRow.BBBBABBB2055 );
 
                                     foreach (vImageExtendedDataSet.BAABAABA6508 lImageRow in lFoundRows)
                                     {
@@ -298,7 +298,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                                 if(!(File.Exists(lImageToGo)))
                                 {
                                     DataRow[] lFoundRows;
-                                    lFoundRows = BBBAABAB537.ABBABBBA7056.Select("ImageID = " + lRow.BBBBABBB2055);
+                                    lFoundRows = theTables.ABBABBBA7056.Select("ImageID = " + lRow.BBBBABBB2055);
 
                                     foreach (vImageExtendedDataSet.BAABAABA6508 lImageRow in lFoundRows)
                                     {
@@ -353,7 +353,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
                                 FillDocumentTable(lRow.AABBBABA196);
 
-                                foreach (tDocumentDataSet.BABBBBBB1855 lDoco in BBBAABAB537.ABABBABA7076)
+                                foreach (tDocumentDataSet.BABBBBBB1855 lDoco in theTables.ABABBABA7076)
                                 {
                                     if (System.IO.File.Exists(theSharedDocumentsFolder + "\\" + lDoco.BABBABBA1864))
                                     {
@@ -394,13 +394,13 @@ namespace ZalveRo.Control_Related.Driver.Real
                         theScale = 1.0f;
 
                         DataRow[] lFoundRows;
-                        lFoundRows = BBBAABAB537.BAAAAAAB7037.Select("ItemID = " + inStringItemID);
+                        lFoundRows = theTables.BAAAAAAB7037.Select("ItemID = " + inStringItemID);
 
                         foreach (tDiagramDataSet.BAABABBA5480 lDiagram in lFoundRows)
                         {
                             theScale = (float)lDiagram.BBBAAABA2588;
 
-                            BBBAABAB537.theDiagramRow = lDiagram;
+                            theTables.theDiagramRow = lDiagram;
 
                             break;
                         }
@@ -413,11 +413,11 @@ namespace ZalveRo.Control_Related.Driver.Real
 
                         // The profile row is reset to null so that an item with no profile does
                         // not keep the previous page's row.
-                        BBBAABAB537.theDiagramProfileRow = null;
+                        theTables.theDiagramProfileRow = null;
 
-                        foreach (tItemDataSet.tItemRow lProfile in BBBAABAB537.BAAAAAAA7038)
+                        foreach (tItemDataSet.tItemRow lProfile in theTables.BAAAAAAA7038)
                         {
-                            BBBAABAB537.theDiagramProfileRow = lProfile;
+                            theTables.theDiagramProfileRow = lProfile;
                             break;
                         }
 
@@ -468,7 +468,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                         // descending and then by Y and X. Where areas overlap, browsers give the
                         // click to the first matching AREA in the map, so this order decides which
                         // item wins.
-                        foreach (tDiagramItemDataSet.tDiagramItemRow lDiagramItem in BBBAABAB537.AAABAABA2540.Select("Deleted = 0", "AppearanceOrder DESC,Y,X ", DataViewRowState.CurrentRows))
+                        foreach (tDiagramItemDataSet.tDiagramItemRow lDiagramItem in theTables.AAABAABA2540.Select("Deleted = 0", "AppearanceOrder DESC,Y,X ", DataViewRowState.CurrentRows))
                         {
                             vDiagramItemHelperDataSet.AABBBBAB193 lHelper = FindHelperRow(lDiagramItem.DiagramItemID);
 
@@ -507,7 +507,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                                         bool lBest = false;
 
                                         DataRow[] lFoundRows2;
-                                        lFoundRows2 = BBBAABAB537.AABBBBAB7105.Select("ItemID = " + lDiagramItem.ItemID.ToString().Trim() + "");
+                                        lFoundRows2 = theTables.AABBBBAB7105.Select("ItemID = " + lDiagramItem.ItemID.ToString().Trim() + "");
 
                                         foreach (tContentDataSet.ABABABBA6568 lDiagItem in lFoundRows2)
                                         {
@@ -515,7 +515,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                                             // The filter string is "Diagram AND ImageID = n", so
                                             // it keeps only rows whose Diagram column is true and
                                             // whose image matches.
-                                            lFoundRows3 = BBBAABAB537.AABBBBAB7105.Select("Diagram" + " AND " + "ImageID = " + lDiagItem.BBBBABBB2055.ToString().Trim() + "");
+                                            lFoundRows3 = theTables.AABBBBAB7105.Select("Diagram" + " AND " + "ImageID = " + lDiagItem.BBBBABBB2055.ToString().Trim() + "");
 
                                             foreach (tContentDataSet.ABABABBA6568 lItem in lFoundRows3)
                                             {
@@ -587,7 +587,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
                         // The child list section appears only when the item has at least one child
                         // row.
-                        if (BBBAABAB537.ABBBBAAA7046.Count > 0)
+                        if (theTables.ABBBBAAA7046.Count > 0)
                         {
                             lTempBuilder.Append(AABBBABA6084(inExtra, inWebPublishType));
                         }
@@ -601,7 +601,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
                             theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.AppearsViewTable, AABBABAB457);
 
-                            if (BBBAABAB537.ABBBAAAA7054.Rows.Count > 0)
+                            if (theTables.ABBBAAAA7054.Rows.Count > 0)
                             {
                                 lTempBuilder.Append(AABBBABB6083(UniqueName, inExtra, inWebPublishType));
                             }
@@ -616,7 +616,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                             theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.LinksViewTable, AABBABAB457);
 
                             // The links section for this kind of item needs exactly one link row.
-                            if (BBBAABAB537.ABBABBBB7055.Rows.Count == 1)
+                            if (theTables.ABBABBBB7055.Rows.Count == 1)
                             {
                                 lTempBuilder.Append(LinkBothWaysTable(UniqueName, inExtra, inWebPublishType));
                             }
@@ -632,7 +632,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
                                 theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.LinksViewTable, AABBABAB457);
 
-                                if (BBBAABAB537.ABBABBBB7055.Rows.Count > 0)
+                                if (theTables.ABBABBBB7055.Rows.Count > 0)
                                 {
                                     lTempBuilder.Append(LinkedFromTable(UniqueName + BreakTag + theLinkedToByCaption, inExtra, inWebPublishType));
                                 }
@@ -643,7 +643,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
                                 theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.LinksViewTable, AABBABAB457);
 
-                                if (BBBAABAB537.ABBABBBB7055.Rows.Count > 0)
+                                if (theTables.ABBABBBB7055.Rows.Count > 0)
                                 {
                                     lTempBuilder.Append(LinksToTable(UniqueName + " " + theLinksToCaption, inExtra, inWebPublishType));
                                 }

@@ -76,7 +76,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 			tContentDataSet.ABABABBA6568 TheContentRow;
             // The filter is built by string concatenation, so inID must be numeric text such as
             // "42" for the expression to parse.
-            DataRow[] TheContentRows = BBBAABAB537.AABBBBAB7105.Select("ItemID = " + inID);
+            DataRow[] TheContentRows = theTables.AABBBBAB7105.Select("ItemID = " + inID);
             for (int Count = 0; Count < TheContentRows.Length; Count++)
             {
                 TheContentRow = (tContentDataSet.ABABABBA6568) TheContentRows[Count];
@@ -122,7 +122,7 @@ namespace ZalveRo.Control_Related.Driver.Real
             string theReturnString = "";
             // This scans every content row in a straight loop, so each call costs one pass over
             // the table.
-            foreach (tContentDataSet.ABABABBA6568 TheContentRow in BBBAABAB537.AABBBBAB7105.Rows)
+            foreach (tContentDataSet.ABABABBA6568 TheContentRow in theTables.AABBBBAB7105.Rows)
             {
                 int TheItemID = TheContentRow.AABBBABA196;
 
@@ -158,9 +158,9 @@ namespace ZalveRo.Control_Related.Driver.Real
             var IsEven = true;
             var theColourString = CellOn;
             
-            if (BBBAABAB537.ABBBAAAA7054.Rows.Count > 0)
+            if (theTables.ABBBAAAA7054.Rows.Count > 0)
             {
-                foreach (vAppearsDataSet.ABBBAAAA2446 TheAppearsRow in BBBAABAB537.ABBBAAAA7054.Rows)
+                foreach (vAppearsDataSet.ABBBAAAA2446 TheAppearsRow in theTables.ABBBAAAA7054.Rows)
                 {
                     // Only adjacent rows with the same item id are merged, so this relies on the
                     // rows arriving grouped by item id.
@@ -275,11 +275,11 @@ namespace ZalveRo.Control_Related.Driver.Real
             bool IsEven = true;
             string theColourString = CellOn;
 
-            if (BBBAABAB537.ABBBBAAA7046.Rows.Count > 0)
+            if (theTables.ABBBBAAA7046.Rows.Count > 0)
             {
                 // Sorting by ThingType and then Name fixes the order in which items are listed and
                 // numbered.
-                DataRow[] TheContainsRows = BBBAABAB537.ABBBBAAA7046.Select(null, "ThingType,Name", DataViewRowState.CurrentRows);
+                DataRow[] TheContainsRows = theTables.ABBBBAAA7046.Select(null, "ThingType,Name", DataViewRowState.CurrentRows);
 
                 foreach (tItemListDataSet.BAABAAAA3438 ItemListRow in TheContainsRows)
                 {
@@ -474,11 +474,11 @@ namespace ZalveRo.Control_Related.Driver.Real
             StringBuilder theReturnString = new StringBuilder("");
             int countThisDiagram = 0;
 
-            if (BBBAABAB537.ABBBBABA7044.Rows.Count > 0)
+            if (theTables.ABBBBABA7044.Rows.Count > 0)
             {
                 // Diagrams are listed alphabetically by DiagramItemName, and numbering starts at
                 // 1.
-                DataRow[] TheContentRows = BBBAABAB537.ABBBBABA7044.Select(null, "DiagramItemName", DataViewRowState.CurrentRows);
+                DataRow[] TheContentRows = theTables.ABBBBABA7044.Select(null, "DiagramItemName", DataViewRowState.CurrentRows);
 
                 foreach (tDiagramListDataSet.AABBBBAB7361 theDiagramRow in TheContentRows)
                 {
@@ -684,10 +684,10 @@ namespace ZalveRo.Control_Related.Driver.Real
 
             // The hyperlink table is created on first use and cleared on later calls, so it only
             // ever holds links for this text.
-            if (null == BBBAABAB537.AABBBBAA7106)
-                BBBAABAB537.AABBBBAA7106 = new tHyperlinkDataSet.tHyperlinkDataTable();
+            if (null == theTables.AABBBBAA7106)
+                theTables.AABBBBAA7106 = new tHyperlinkDataSet.tHyperlinkDataTable();
             else
-                BBBAABAB537.AABBBBAA7106.Clear();
+                theTables.AABBBBAA7106.Clear();
 
             thePhraseTable.Clear();
 
@@ -770,7 +770,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
                     // Single quotes are doubled so that phrases such as "Bob's" do not break the
                     // filter expression.
-                    DataRow[] ThePhraseRows = BBBAABAB537.AABBBBAB7105.Select("Thing = '" + phraseRow.Word.Trim().Replace("'", "''") + "'");
+                    DataRow[] ThePhraseRows = theTables.AABBBBAB7105.Select("Thing = '" + phraseRow.Word.Trim().Replace("'", "''") + "'");
 
                     for (wcount = 0; wcount < ThePhraseRows.Length; wcount++)
                     {
@@ -778,9 +778,9 @@ namespace ZalveRo.Control_Related.Driver.Real
 
                         Test1 = Test1 + "[" + phraseRow.Word.Trim() + "]:[" + zTestRowContent.ABAABBBB6575.Trim() + "]" + BBBBBBAA2;
 
-                        foreach (tContentDataSet.ABABABBA6568 TheContentRow in BBBAABAB537.AABBBBAB7105.Select("ItemID = " + zTestRowContent.AABBBABA196))
+                        foreach (tContentDataSet.ABABABBA6568 TheContentRow in theTables.AABBBBAB7105.Select("ItemID = " + zTestRowContent.AABBBABA196))
                         {
-                            theHyperlinkRow = BBBAABAB537.AABBBBAA7106.NewtHyperlinkRow();
+                            theHyperlinkRow = theTables.AABBBBAA7106.NewtHyperlinkRow();
                             theHyperlinkRow.BAAAAABA2428 = TheContentRow.BAAAAABA2428;
                             theHyperlinkRow.Phrase = phraseRow.Word;
                             theHyperlinkRow.Graphic = TheContentRow.Graphic;
@@ -789,7 +789,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                             theHyperlinkRow.ABBAABBB6295 = TheContentRow.ABBAABBB6295;
                             theHyperlinkRow.ABBAABBA6296 = TheContentRow.ABBAABBA6296;
                             theHyperlinkRow.AABBBABA196 = System.Convert.ToInt32(TheContentRow.AABBBABA196);
-                            BBBAABAB537.AABBBBAA7106.AddtHyperlinkRow(theHyperlinkRow);
+                            theTables.AABBBBAA7106.AddtHyperlinkRow(theHyperlinkRow);
                             // Only the first content row for each matching item becomes a
                             // hyperlink row.
                             break;

@@ -56,9 +56,9 @@ namespace ZalveRo.Control_Related.Driver.Real
 			if (!searchText.StartsWith(this.thePeriod))
 				searchText = this.thePeriod + searchText;
 
-			foreach (tHyperlinkDataSet.ABBABABB6291 hyperlinkRow in BBBAABAB537.AABBBBAA7106)
+			foreach (tHyperlinkDataSet.ABBABABB6291 hyperlinkRow in theTables.AABBBBAA7106)
 			{
-				tContentDataSet.tContentDataTable theContentTable = BBBAABAB537.AABBBBAB7105;
+				tContentDataSet.tContentDataTable theContentTable = theTables.AABBBBAB7105;
 
 				// Each phrase is searched once for every content row that has its ItemID.
 				DataRow[] theReducedRows = theContentTable.Select("ItemID = " + hyperlinkRow.AABBBABA196.ToString());
@@ -161,7 +161,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 			// Both the collected phrases and the hyperlink rows are cleared here. Each call uses
 			// up what was collected, so they must be filled again before the next call.
 			this.thePhraseTable.Clear();
-			BBBAABAB537.AABBBBAA7106.Clear();
+			theTables.AABBBBAA7106.Clear();
 
 			return returnString;
 		}
@@ -259,9 +259,9 @@ namespace ZalveRo.Control_Related.Driver.Real
 			string returnString = "";
 			string tableString = "";
 
-			if (BBBAABAB537.ABBABBBB7055.Rows.Count > 0)
+			if (theTables.ABBABBBB7055.Rows.Count > 0)
 			{
-				foreach (vLinkDataSet.BBBBAABA7692 theRow in BBBAABAB537.ABBABBBB7055)
+				foreach (vLinkDataSet.BBBBAABA7692 theRow in theTables.ABBABBBB7055)
 				{
 					string linkToString =
 						 this.GetItemLink(theRow.AAAABBBB5871.ToString().Trim(), inExtra, true, inWebPublishType);
@@ -306,9 +306,9 @@ namespace ZalveRo.Control_Related.Driver.Real
 			string returnString = "";
 			string tableString = "";
 
-			if (BBBAABAB537.ABBABBBB7055.Rows.Count > 0)
+			if (theTables.ABBABBBB7055.Rows.Count > 0)
 			{
-				foreach (vLinkDataSet.BBBBAABA7692 theRow in BBBAABAB537.ABBABBBB7055)
+				foreach (vLinkDataSet.BBBBAABA7692 theRow in theTables.ABBABBBB7055)
 				{
 
 					string linkToString =
@@ -347,9 +347,9 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 			// The paired table is built only when there is exactly one link row. Any other count
 			// gives an empty string.
-			if (BBBAABAB537.ABBABBBB7055.Rows.Count == 1)
+			if (theTables.ABBABBBB7055.Rows.Count == 1)
 			{
-				foreach (vLinkDataSet.BBBBAABA7692 theRow in BBBAABAB537.ABBABBBB7055)
+				foreach (vLinkDataSet.BBBBAABA7692 theRow in theTables.ABBABBBB7055)
 				{
 					string linkToString =
 						this.GetItemLink(theRow.AAABAAAA5870.ToString().Trim(), inExtra, true, inWebPublishType);
@@ -411,7 +411,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 			string returnString = "";
 			if (WebPublishType.ABBAABBA2456 == inWebPublishType)
 			{
-				DataRow[] theReducedRows = BBBAABAB537.AABBBBAB7105.Select("ItemID = " + inItemIDString);
+				DataRow[] theReducedRows = theTables.AABBBBAB7105.Select("ItemID = " + inItemIDString);
 
 				for (int i = 0; i < theReducedRows.Length; i++)
 				{
@@ -502,7 +502,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 			Microsoft.Ink.Strokes theStrokes = null;
 			Microsoft.Ink.Ink theInk = new Microsoft.Ink.Ink();
 
-			foreach (tDiagramDataSet.BAABABBA5480 theDiagramRow in BBBAABAB537.BAAAAAAB7037)
+			foreach (tDiagramDataSet.BAABABBA5480 theDiagramRow in theTables.BAAAAAAB7037)
 			{
 				this.theScale = (float)theDiagramRow.BBBAAABA2588;
 				// These placeholder texts are cleared before the ink is loaded.
@@ -529,13 +529,13 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 			// The render sizes its picture from these before it draws, so they grow here to the
 			// items' right and bottom edges, as the render's own extents grow while it draws them.
-			foreach (tDiagramItemDataSet.tDiagramItemRow theItemRow in BBBAABAB537.AAABAABA2540.Select("Deleted = 0 AND LineOnly = 0"))
+			foreach (tDiagramItemDataSet.tDiagramItemRow theItemRow in theTables.AAABAABA2540.Select("Deleted = 0 AND LineOnly = 0"))
 			{
 				this.BBABABBB2599 = Math.Max(this.BBABABBB2599, theItemRow.X + theItemRow.Width);
 				this.BBABABBA2600 = Math.Max(this.BBABABBA2600, theItemRow.Y + theItemRow.Height);
 			}
 
-			theDesigner.doRender(BBBAABAB537.AAABAABA2540, BBBAABAB537.AAABAAAB2541, BBBAABAB537.theDiagramRow, BBBAABAB537.theDiagramProfileRow,
+			theDesigner.doRender(theTables.AAABAABA2540, theTables.AAABAAAB2541, theTables.theDiagramRow, theTables.theDiagramProfileRow,
 					flagA, flagB,
 
 					flagC, flagD,

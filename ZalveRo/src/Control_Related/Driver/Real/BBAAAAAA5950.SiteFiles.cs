@@ -45,7 +45,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 		{
 			vDiagramItemHelperDataSet.AABBBBAB193 returnHelper = null;
 
-			foreach (vDiagramItemHelperDataSet.AABBBBAB193 lHelperRow in BBBAABAB537.AAABAAAB2541.Select("DiagramItemID = " + inDiagramItemID.ToString().Trim()))
+			foreach (vDiagramItemHelperDataSet.AABBBBAB193 lHelperRow in theTables.AAABAAAB2541.Select("DiagramItemID = " + inDiagramItemID.ToString().Trim()))
 			{
 				returnHelper = lHelperRow;
 				break;
@@ -170,7 +170,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 				lPage.Append(TableBorder1On + BBBBBBAA2);
 
-				foreach (tContentDataSet.ABABABBA6568 lRow in BBBAABAB537.AABBBBAB7105.Select((inSelectString == "") ? null : inSelectString, lSortString))
+				foreach (tContentDataSet.ABABABBA6568 lRow in theTables.AABBBBAB7105.Select((inSelectString == "") ? null : inSelectString, lSortString))
 				{
 					string lLink = GetItemLink(lRow.AABBBABA196.ToString(), "", true, inWebPublishType);
 
@@ -213,7 +213,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 			StringBuilder lTable = new StringBuilder();
 			string lLastItemType = "";
 
-			foreach (tContentDataSet.ABABABBA6568 lRow in BBBAABAB537.AABBBBAB7105.Select(null, "ItemType,Thing"))
+			foreach (tContentDataSet.ABABABBA6568 lRow in theTables.AABBBBAB7105.Select(null, "ItemType,Thing"))
 			{
 				if (lLastItemType != lRow.ABAABBAB6577.Trim())
 				{
@@ -228,7 +228,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 			string lLastLetter = "";
 
-			foreach (tContentDataSet.ABABABBA6568 lRow in BBBAABAB537.AABBBBAB7105.Select(null, "StartsWithLetter"))
+			foreach (tContentDataSet.ABABABBA6568 lRow in theTables.AABBBBAB7105.Select(null, "StartsWithLetter"))
 			{
 				if (lRow.ABAABBBA6576 != lLastLetter && AAAABAAB501(lRow.ABAABBBA6576) == true)
 				{
@@ -250,7 +250,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 		{
 			string lLast = "";
 
-			foreach (tContentDataSet.ABABABBA6568 lRow in BBBAABAB537.AABBBBAB7105.Select(null, "ItemType"))
+			foreach (tContentDataSet.ABABABBA6568 lRow in theTables.AABBBBAB7105.Select(null, "ItemType"))
 			{
 				if (lLast != lRow.ABAABBAB6577.Trim())
 				{
@@ -261,7 +261,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 			lLast = "";
 
-			foreach (tContentDataSet.ABABABBA6568 lRow in BBBAABAB537.AABBBBAB7105.Select(null, "StartsWithLetter"))
+			foreach (tContentDataSet.ABABABBA6568 lRow in theTables.AABBBBAB7105.Select(null, "StartsWithLetter"))
 			{
 				if (lRow.ABAABBBA6576 != lLast && AAAABAAB501(lRow.ABAABBBA6576) == true)
 				{

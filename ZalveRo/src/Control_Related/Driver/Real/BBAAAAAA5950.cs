@@ -327,7 +327,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 			theLastSaveCaption = theResources.GetString("LastSaveCaption", theResourceCulture);
 
 			// Fill results arrive through the event handler hooked up on the next line, which
-			// stores each returned table in the matching field of BBBAABAB537.
+			// stores each returned table in the matching field of theTables.
 			theTableFiller = new ABBBBAAA7814(theConnectionString, 0, 0, 0, 0, 0, 0, theApplicationPath, this.theApplicationSetting, inDatabaseType, null);
 			theTableFiller.SendTableSet += new Utility.AAABABBB999.SendTableSetHandler(Common_SendTableSet);
 
@@ -350,121 +350,121 @@ namespace ZalveRo.Control_Related.Driver.Real
 			{
 				case FillTableType.ItemTypeViewTable :
 				{
-					this.BBBAABAB537.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
+					this.theTables.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
 					break;
 				}
 
 				case FillTableType.ItemTypeViewTableSelect :
 				{
-					this.BBBAABAB537.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
+					this.theTables.BAAAABBB7031 = inSendTableInstruction.BAAAABBB7031;
 					break;
 				}
 
 				case FillTableType.StereotypeViewTable :
 				{
-					this.BBBAABAB537.ABBBABBB7047 = inSendTableInstruction.ABBBABBB7047;
+					this.theTables.ABBBABBB7047 = inSendTableInstruction.ABBBABBB7047;
 					break;
 				}
 
 				case FillTableType.DiagramTable :
 				{
-					this.BBBAABAB537.BAAAAAAB7037 = inSendTableInstruction.BAAAAAAB7037;
+					this.theTables.BAAAAAAB7037 = inSendTableInstruction.BAAAAAAB7037;
 					break;
 				}
 
 				case FillTableType.DiagramItemTable :
 				{
-					this.BBBAABAB537.AAABAABA2540 = inSendTableInstruction.AAABAABA2540;
+					this.theTables.AAABAABA2540 = inSendTableInstruction.AAABAABA2540;
 					break;
 				}
 
 				case FillTableType.DiagramItemHelperTable :
 				{
-					this.BBBAABAB537.AAABAAAB2541 = inSendTableInstruction.AAABAAAB2541;
+					this.theTables.AAABAAAB2541 = inSendTableInstruction.AAABAAAB2541;
 					break;
 				}
 
 				case FillTableType.ItemTableForDriverForWebTable :
 				{
-					this.BBBAABAB537.ABBBBAAB7045 = inSendTableInstruction.ABBBBAAB7045;
+					this.theTables.ABBBBAAB7045 = inSendTableInstruction.ABBBBAAB7045;
 					break;
 				}
 
 				case FillTableType.ItemListTable :
 				{
-					this.BBBAABAB537.ABBBBAAA7046 = inSendTableInstruction.ABBBBAAA7046;
+					this.theTables.ABBBBAAA7046 = inSendTableInstruction.ABBBBAAA7046;
 					break;
 				}
 
 				case FillTableType.DiagramItemForOneTable :
 				{
-					this.BBBAABAB537.ABBBBBBA7040 = inSendTableInstruction.ABBBBBBA7040;
+					this.theTables.ABBBBBBA7040 = inSendTableInstruction.ABBBBBBA7040;
 					break;
 				}
 
 				case FillTableType.MiniItemTable :
 				{
-					this.BBBAABAB537.ABBBBBBB7039 = inSendTableInstruction.ABBBBBBB7039;
+					this.theTables.ABBBBBBB7039 = inSendTableInstruction.ABBBBBBB7039;
 					break;
 				}
 
 				case FillTableType.ParentsTable :
 				{
-					this.BBBAABAB537.ABBBBABB7043 = inSendTableInstruction.ABBBBABB7043;
+					this.theTables.ABBBBABB7043 = inSendTableInstruction.ABBBBABB7043;
 					break;
 				}
 
 				case FillTableType.ProfileTable :
 				{
-					this.BBBAABAB537.BAAAAAAA7038 = inSendTableInstruction.BAAAAAAA7038;
+					this.theTables.BAAAAAAA7038 = inSendTableInstruction.BAAAAAAA7038;
 					break;
 				}
 
 				case FillTableType.StereotypeTableFortheComboBoxTable :
 				{
-					this.BBBAABAB537.ABBBBBAA7042 = inSendTableInstruction.ABBBBBAA7042;
+					this.theTables.ABBBBBAA7042 = inSendTableInstruction.ABBBBBAA7042;
 					break;
 				}
 
 				case FillTableType.ImageExtendedViewTable :
 				{
-					this.BBBAABAB537.ABBABBBA7056 = inSendTableInstruction.ABBABBBA7056;
+					this.theTables.ABBABBBA7056 = inSendTableInstruction.ABBABBBA7056;
 					break;
 				}
 
 				case FillTableType.ImageTableOfID :
 				{
-					this.BBBAABAB537.ABAABBAB7089 = inSendTableInstruction.ABAABBAB7089;
+					this.theTables.ABAABBAB7089 = inSendTableInstruction.ABAABBAB7089;
 					break;
 				}
 
 				case FillTableType.DiagramsOfItemTable :
 				{
-					this.BBBAABAB537.ABBBBBAB7041 = inSendTableInstruction.ABBBBBAB7041;
+					this.theTables.ABBBBBAB7041 = inSendTableInstruction.ABBBBBAB7041;
 					break;
 				}
 
 				case FillTableType.AppearsViewTable :
 				{
-					this.BBBAABAB537.ABBBAAAA7054 = inSendTableInstruction.ABBBAAAA7054;
+					this.theTables.ABBBAAAA7054 = inSendTableInstruction.ABBBAAAA7054;
 					break;
 				}
 
 				case FillTableType.LinksViewTable :
 				{
-					this.BBBAABAB537.ABBABBBB7055 = inSendTableInstruction.ABBABBBB7055;
+					this.theTables.ABBABBBB7055 = inSendTableInstruction.ABBABBBB7055;
 					break;
 				}
 
 				case FillTableType.ParentTable :
 				{
-					this.BBBAABAB537.AABBBBBA7104 = inSendTableInstruction.AABBBBBA7104;
+					this.theTables.AABBBBBA7104 = inSendTableInstruction.AABBBBBA7104;
 					break;
 				}
 
 				case FillTableType.DocumentTable :
 				{
-					this.BBBAABAB537.ABABBABA7076 = inSendTableInstruction.ABABBABA7076;
+					this.theTables.ABABBABA7076 = inSendTableInstruction.ABABBABA7076;
 					break;
 				}
 
@@ -508,7 +508,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 			// AABBBBBB5567 is expected to be set by the OnNeedTreeNode handler; when it stays null,
 			// or the content table has been released, no sitemap is written.
-			if (this.AABBBBBB5567 != null && this.BBBAABAB537.AABBBBAB7105 != null)
+			if (this.AABBBBBB5567 != null && this.theTables.AABBBBAB7105 != null)
 			{
 				this.theRootItemID = Convert.ToInt32(this.AABBBBBB5567.Tag.ToString().Trim());
 				this.WriteSiteMapFiles(driverFile, this.AABBBBBB5567, "http://www.glossarysite.example/ZalveRo");
@@ -538,7 +538,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 			// Deleted rows are excluded. The sort keeps each stereotype's rows together, so a
 			// change in the trimmed stereotype name marks the start of a new file.
-			DataRow[] theDataRows = this.BBBAABAB537.AABBBBAB7105.Select(null, "ItemType,Stereotype", System.Data.DataViewRowState.Added | System.Data.DataViewRowState.ModifiedCurrent | System.Data.DataViewRowState.Unchanged);
+			DataRow[] theDataRows = this.theTables.AABBBBAB7105.Select(null, "ItemType,Stereotype", System.Data.DataViewRowState.Added | System.Data.DataViewRowState.ModifiedCurrent | System.Data.DataViewRowState.Unchanged);
 			foreach (DataRow entry in theDataRows)
 			{
 				tContentDataSet.ABABABBA6568 aRow = (tContentDataSet.ABABABBA6568)entry;
@@ -635,7 +635,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 		private void FillDocumentTable(int inItemID)
 		{
-			this.BBBAABAB537.ABABBABA7076= new tDocumentDataSet.tDocumentDataTable();
+			this.theTables.ABABBABA7076= new tDocumentDataSet.tDocumentDataTable();
 
 			SqlParameterCollection theParameters = null;
 
@@ -661,8 +661,8 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 			// The hyperlink and content tables are recreated for each run, so rows from an earlier
 			// build do not carry over.
-			this.BBBAABAB537.AABBBBAA7106 = new tHyperlinkDataSet.tHyperlinkDataTable();
-			this.BBBAABAB537.AABBBBAB7105 = new tContentDataSet.tContentDataTable();
+			this.theTables.AABBBBAA7106 = new tHyperlinkDataSet.tHyperlinkDataTable();
+			this.theTables.AABBBBAB7105 = new tContentDataSet.tContentDataTable();
 
 			this.AABBABAB457.Clear();
 			// ImageExtendedViewTable is filled with the shared, freshly cleared parameter
@@ -732,7 +732,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 				aImage = (System.Drawing.Bitmap) this.AAAAABAB505("ZalveRo.Graphics.Images.SI_Strip.bmp");
 				this.AAAAABAA506(aImage, System.Drawing.Color.Magenta, System.Drawing.Color.WhiteSmoke).Save(target.Replace('\\', Path.DirectorySeparatorChar), System.Drawing.Imaging.ImageFormat.Bmp);
 
-				foreach (vItemTypeDataSet.AAAAABAA3834 entry in this.BBBAABAB537.BAAAABBB7031)
+				foreach (vItemTypeDataSet.AAAAABAA3834 entry in this.theTables.BAAAABBB7031)
 				{
 					target = this.theSharedImagesFolder + @"\_" + entry.AABBBAAA198.ToString().Trim() + ".png";
 					// Existing item-type icons are not overwritten, so files left from an earlier
@@ -769,7 +769,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 					string lCurrentPhrase = "";
 
 					// Rows with a blank phrase get no sort letter and no date fields.
-					foreach (tContentDataSet.ABABABBA6568 aRow in this.BBBAABAB537.AABBBBAB7105)
+					foreach (tContentDataSet.ABABABBA6568 aRow in this.theTables.AABBBBAB7105)
 					{
 						if (aRow.ABAABBBB6575.Trim() != "")
 						{
@@ -823,7 +823,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 			OnShowStatusAndProgress(this, false, new System.EventArgs());
 			// The content table is released after the build. SendSiteMap run afterwards finds
 			// AABBBBAB7105 null and writes nothing.
-			this.BBBAABAB537.AABBBBAB7105 = null;
+			this.theTables.AABBBBAB7105 = null;
 		}
 		#endregion Methods 
 	}

@@ -65,10 +65,10 @@ namespace ZalveRo.Control_Related.Driver.Real
 			switch (inSendTableInstruction.BAAABAAB7029)
 			{
 				case FillTableType.DiagramHeaderTable:
-					BBBAABAB537.AAAABAAB7157=inSendTableInstruction.AAAABAAB7157;
+					theTables.AAAABAAB7157=inSendTableInstruction.AAAABAAB7157;
 					break;
 				case FillTableType.DiagramItemForWordTable:
-					BBBAABAB537.AAAABAAA7158=inSendTableInstruction.AAAABAAA7158;
+					theTables.AAAABAAA7158=inSendTableInstruction.AAAABAAA7158;
 					break;
 			}
 		}

@@ -33,10 +33,10 @@ namespace ZalveRo.Control_Related.Driver.Real
 			switch (inSendTableInstruction.BAAABAAB7029)
 			{
 				case FillTableType.DiagramHeaderTable:
-					BBBAABAB537.AAAABAAB7157 = inSendTableInstruction.AAAABAAB7157;
+					theTables.AAAABAAB7157 = inSendTableInstruction.AAAABAAB7157;
 					break;
 				case FillTableType.DiagramItemForWordTable:
-					BBBAABAB537.AAAABAAA7158 = inSendTableInstruction.AAAABAAA7158;
+					theTables.AAAABAAA7158 = inSendTableInstruction.AAAABAAA7158;
 					break;
 			}
 		}
@@ -73,9 +73,9 @@ namespace ZalveRo.Control_Related.Driver.Real
 			OnFillTable(this, BAAAAABB1915, FillTableType.DiagramItemForWordTable, AABBABAB457, new EventArgs());
 
 			string theTitle = "";
-			if (BBBAABAB537.AAAABAAB7157 != null && BBBAABAB537.AAAABAAB7157.Count > 0)
+			if (theTables.AAAABAAB7157 != null && theTables.AAAABAAB7157.Count > 0)
 			{
-				theTitle = ((DriverDataSet.ABBBAAAA398)BBBAABAB537.AAAABAAB7157.Rows[0]).ABBABBBA400.Trim();
+				theTitle = ((DriverDataSet.ABBBAAAA398)theTables.AAAABAAB7157.Rows[0]).ABBABBBA400.Trim();
 			}
 			StartSlide(theTitle);
 			if (BABABABA596.BBAABAAA6966)
@@ -96,12 +96,12 @@ namespace ZalveRo.Control_Related.Driver.Real
 			}
 			thePresentation.Append("</draw:page>" + NewLine);
 
-			if (BABABABA596.BBAAAABB6971 && BBBAABAB537.AAAABAAA7158 != null)
+			if (BABABABA596.BBAAAABB6971 && theTables.AAAABAAA7158 != null)
 			{
 				StartSlide(theTitle);
 				thePresentation.Append("<draw:frame svg:x=\"1cm\" svg:y=\"3cm\" svg:width=\"26cm\" svg:height=\"17cm\"><draw:text-box>" + NewLine);
 				int ctr = 0;
-				foreach (DataRow v in BBBAABAB537.AAAABAAA7158.Select("", "Name"))
+				foreach (DataRow v in theTables.AAAABAAA7158.Select("", "Name"))
 				{
 					DriverDataSet.ABBAABAA410 t = (DriverDataSet.ABBAABAA410)v;
 					if (AABBBBAB5569((ItemTypeIDfor)t.AABBBAAA198))

@@ -50,7 +50,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 			// An empty header result returns false and appends nothing, not even the closing
 			// markup, which tells the caller to skip the rest of the body.
-			if (BBBAABAB537.AAAABAAB7157.Count > 0)
+			if (theTables.AAAABAAB7157.Count > 0)
 			{
 				BBABBAAB5669("", "", false, "");
 				if(BABABABA596.BABBBBBB6975)
@@ -58,7 +58,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 					// The header table is written only when exactly one diagram row came back, so
 					// with several rows only the blank paragraph and the closing markup are
 					// written.
-					if (BBBAABAB537.AAAABAAB7157.Count == 1)
+					if (theTables.AAAABAAB7157.Count == 1)
 					{
 
 						AAABABAA5610.Append(AABBAAAB5581);
@@ -76,7 +76,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 						AAABABAA5610.Append(AABABBAA5586);
 						AAABABAA5610.Append(AABABABB5587);
 
-						foreach (DriverDataSet.ABBBAAAA398 v in BBBAABAB537.AAAABAAB7157)
+						foreach (DriverDataSet.ABBBAAAA398 v in theTables.AAAABAAB7157)
 						{
 							// The Diagram and Parent headings link to the item by its ItemID
 							// filter when linking is enabled, while the Documentation heading
@@ -264,11 +264,11 @@ namespace ZalveRo.Control_Related.Driver.Real
 		{
             FillDiagramItemTable();
 
-            if (BBBAABAB537.AAAABAAA7158.Count > 0)
+            if (theTables.AAAABAAA7158.Count > 0)
 			{
                 // The progress total is the item count plus one, e.g. 12 qualifying rows give a
                 // maximum of 13.
-                Int32 diagramItemCount=AABBBBAA5570(BBBAABAB537.AAAABAAA7158)+1;
+                Int32 diagramItemCount=AABBBBAA5570(theTables.AAAABAAA7158)+1;
                 if (BABABABA596.BBAAAABB6971)
 				{
                     AAABABAA5610.Append(AABBAAAB5581);
@@ -301,7 +301,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
                     // The rows are sorted by Name with no filter, so the table order is
                     // alphabetical and independent of storage order.
-                    foreach (System.Data.DataRow v in BBBAABAB537.AAAABAAA7158.Select("", "Name"))
+                    foreach (System.Data.DataRow v in theTables.AAAABAAA7158.Select("", "Name"))
                     {
                         DriverDataSet.ABBAABAA410 t = (DriverDataSet.ABBAABAA410)v;
                         // Rows whose type fails this test are skipped and do not advance the
@@ -352,7 +352,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                     // unsorted, and still counted for progress.
                     Int32 ctr = 0;
 
-                    foreach (DriverDataSet.ABBAABAA410 v in BBBAABAB537.AAAABAAA7158)
+                    foreach (DriverDataSet.ABBAABAA410 v in theTables.AAAABAAA7158)
                     {
                         if (AABBBBAB5569((ItemTypeIDfor)v.AABBBAAA198))
                         {

@@ -31,10 +31,10 @@ namespace ZalveRo.Control_Related.Driver.Real
 			switch (inSendTableInstruction.BAAABAAB7029)
 			{
 				case FillTableType.DiagramHeaderTable:
-					BBBAABAB537.AAAABAAB7157 = inSendTableInstruction.AAAABAAB7157;
+					theTables.AAAABAAB7157 = inSendTableInstruction.AAAABAAB7157;
 					break;
 				case FillTableType.DiagramItemForWordTable:
-					BBBAABAB537.AAAABAAA7158 = inSendTableInstruction.AAAABAAA7158;
+					theTables.AAAABAAA7158 = inSendTableInstruction.AAAABAAA7158;
 					break;
 			}
 		}
@@ -54,16 +54,16 @@ namespace ZalveRo.Control_Related.Driver.Real
 			OnFillTable(this, BAAAAABB1915, FillTableType.DiagramItemForWordTable, AABBABAB457, new EventArgs());
 
 			string theSheetName = "Diagram";
-			if (BBBAABAB537.AAAABAAB7157 != null && BBBAABAB537.AAAABAAB7157.Count > 0)
+			if (theTables.AAAABAAB7157 != null && theTables.AAAABAAB7157.Count > 0)
 			{
-				theSheetName = ((DriverDataSet.ABBBAAAA398)BBBAABAB537.AAAABAAB7157.Rows[0]).ABBABBBA400.Trim();
+				theSheetName = ((DriverDataSet.ABBBAAAA398)theTables.AAAABAAB7157.Rows[0]).ABBABBBA400.Trim();
 			}
 			StartWorkbook();
 			StartSheet(theSheetName);
 			AddRow(BABABABA596.theIncludeDocumentationForColumn ? new string[] { "Item", "Type", "Documentation" } : new string[] { "Item", "Type" });
-			if (BBBAABAB537.AAAABAAA7158 != null)
+			if (theTables.AAAABAAA7158 != null)
 			{
-				foreach (DataRow v in BBBAABAB537.AAAABAAA7158.Select("", "Name"))
+				foreach (DataRow v in theTables.AAAABAAA7158.Select("", "Name"))
 				{
 					DriverDataSet.ABBAABAA410 t = (DriverDataSet.ABBAABAA410)v;
 					if (AABBBBAB5569((ItemTypeIDfor)t.AABBBAAA198))
