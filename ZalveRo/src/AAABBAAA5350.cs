@@ -613,7 +613,7 @@ namespace ZalveRo
             // empty lookup table leaves nothing selected.
             foreach (LookupDataSet.ABABAABA4268 hostLookupRow in theTables.AAAABABB7155)
             {
-                Field_HostSelector.ABBBABBB1927(hostLookupRow.ABABAAAA4270, true);
+                Field_HostSelector.LoadData(hostLookupRow.ABABAAAA4270, true);
                 break;
             }
             Field_HostSelector.BAABABAB7529();
@@ -847,12 +847,12 @@ namespace ZalveRo
             foreach (tHostDataSet.BBAAABBA8248 hostRow in theTables.AABBBABA7108)
             {
                 theHostRow = hostRow;
-                Field_ConnectionServerAddress.ABBBABBB1927(hostRow.BBAAAABB8251, false);
-                Field_ConnectionDatabaseName.ABBBABBB1927(hostRow.BBAAAAAB8253, false);
-                Field_ConnectionPortIdentifier.ABBBABBB1927(hostRow.BABBBBBB8255, false);
-                Field_ConnectionRecordSyntax.ABBBABBB1927(hostRow.BABBBBBA8256, false);
-                Field_ConnectionUserIdentifierString.ABBBABBB1927(hostRow.BABBBAAA8262, false);
-                Field_ConnectionPasswordString.ABBBABBB1927(hostRow.BABBABBB8263, false);
+                Field_ConnectionServerAddress.LoadData(hostRow.BBAAAABB8251, false);
+                Field_ConnectionDatabaseName.LoadData(hostRow.BBAAAAAB8253, false);
+                Field_ConnectionPortIdentifier.LoadData(hostRow.BABBBBBB8255, false);
+                Field_ConnectionRecordSyntax.LoadData(hostRow.BABBBBBA8256, false);
+                Field_ConnectionUserIdentifierString.LoadData(hostRow.BABBBAAA8262, false);
+                Field_ConnectionPasswordString.LoadData(hostRow.BABBABBB8263, false);
             }
         }
 

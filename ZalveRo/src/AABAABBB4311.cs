@@ -328,7 +328,7 @@ namespace ZalveRo
         /// The panel always returns true. The edit flag is not used here, and every field is loaded
         /// read-only.
         /// </summary>
-        public bool ABBBABBB1927(int inItemID, bool inAllowEdit)
+        public bool LoadData(int inItemID, bool inAllowEdit)
         {
             // The first load marks the panel as filled. Later loads skip this step.
             if (!FilledAndLoadedOnce)
@@ -367,15 +367,15 @@ namespace ZalveRo
             // last row is what stays on screen.
             foreach (tDocumentDataSet.BABBBBBB1855 tempDocumentRow in theTables.ABABBABA7076)
             {
-                Field_FileDirectory.ABBBABBB1927(tempDocumentRow.BABBABBB1863, false);
-                Field_FileExtension.ABBBABBB1927(tempDocumentRow.BABBABAB1865, false);
-                Field_FileFlags.ABBBABBB1927(tempDocumentRow.BABBAABA1868, false);
-                Field_FileName.ABBBABBB1927(tempDocumentRow.BABBABBA1864, false);
+                Field_FileDirectory.LoadData(tempDocumentRow.BABBABBB1863, false);
+                Field_FileExtension.LoadData(tempDocumentRow.BABBABAB1865, false);
+                Field_FileFlags.LoadData(tempDocumentRow.BABBAABA1868, false);
+                Field_FileName.LoadData(tempDocumentRow.BABBABBA1864, false);
                 // The size and version values are shown as their default ToString text. The date
                 // is shown as long date, a space, then long time.
-                Field_FileSize.ABBBABBB1927(tempDocumentRow.BABBAABB1867.ToString(), false);
-                Field_FileVersion.ABBBABBB1927(tempDocumentRow.BABBAAAB1869.ToString(), false);
-                Field_FileDateTime.ABBBABBB1927(tempDocumentRow.BABBABAA1866.ToLongDateString() + " " + tempDocumentRow.BABBABAA1866.ToLongTimeString(), false);
+                Field_FileSize.LoadData(tempDocumentRow.BABBAABB1867.ToString(), false);
+                Field_FileVersion.LoadData(tempDocumentRow.BABBAAAB1869.ToString(), false);
+                Field_FileDateTime.LoadData(tempDocumentRow.BABBABAA1866.ToLongDateString() + " " + tempDocumentRow.BABBABAA1866.ToLongTimeString(), false);
                 // An empty file name means no file is stored, so preview and clear are disabled
                 // until one is checked in.
                 if (tempDocumentRow.BABBABBA1864 == string.Empty)
@@ -407,7 +407,7 @@ namespace ZalveRo
             OnIndicateAction(this, CommandType.CheckinDocument, ItemTypeIDfor.Document, 0, recordId, 0, 0, 0, "", null, new EventArgs());
             // The panel reloads after check-in so the file details and button states match the
             // stored item.
-            ABBBABBB1927(recordId, false);
+            LoadData(recordId, false);
         }
         private void theCheckOutGlassButton_Click(object sender, EventArgs e)
         {
@@ -416,7 +416,7 @@ namespace ZalveRo
             if (MessageBox.Show("Do you want checkout for this document to allow changes?", "Confirm Checkout?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 OnIndicateAction(this, CommandType.CheckoutDocument, ItemTypeIDfor.Document, 0, recordId, 0, 0, 0, "", null, new EventArgs());
-                ABBBABBB1927(recordId, false);
+                LoadData(recordId, false);
             }
         }
         private void theUndoCheckOutGlassButton_Click(object sender, EventArgs e)
@@ -425,7 +425,7 @@ namespace ZalveRo
             {
                 OnIndicateAction(this, CommandType.UndoDocumentCheckout, ItemTypeIDfor.Document, 0, recordId, 0, 0, 0, "", null, new EventArgs());
 
-                ABBBABBB1927(recordId, false);
+                LoadData(recordId, false);
             }
         }
         private void theClearFileContentsGlassButton_Click(object sender, EventArgs e)
@@ -433,7 +433,7 @@ namespace ZalveRo
             if (MessageBox.Show("Clear File from this ZalveRo Document Item?", "Clear?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 OnIndicateAction(this, CommandType.ClearFileFromDocument, ItemTypeIDfor.Document, 0, recordId, 0, 0, 0, "", null, new EventArgs());
-                ABBBABBB1927(recordId, false);
+                LoadData(recordId, false);
             }
         }
         #endregion

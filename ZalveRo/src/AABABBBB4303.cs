@@ -436,7 +436,7 @@ namespace ZalveRo
         }
 
         // Business Methods
-        public bool ABBBABBB1927(int AAAAABAB7417, bool inAllowEdit)
+        public bool LoadData(int AAAAABAB7417, bool inAllowEdit)
         {
 
             // Lookups are filled before the record so that each selection field already holds its
@@ -456,25 +456,25 @@ namespace ZalveRo
             // Hydrate
             foreach (tOutputStyleSetDataSet.BABAAAAB3421 theRow in this.theTables.AABBAABB7115)
             {
-                this.Field_BasedUpon.ABBBABBB1927(theRow.BAABBABB3427, inAllowEdit);
-                this.Field_Category.ABBBABBB1927(theRow.BAABBABA3428, inAllowEdit);
-                this.Field_Limitations.ABBBABBB1927(theRow.BAABBAAB3429, inAllowEdit);
-                this.Field_Comments.ABBBABBB1927(theRow.Comments, inAllowEdit);
-                this.Field_CitationStyleID.ABBBABBB1927(theRow.BAABAABA364, inAllowEdit);
-                this.Field_BibliographyStyleID.ABBBABBB1927(theRow.BAABBBBA3424, inAllowEdit);
-                this.Field_FootnoteStyleID.ABBBABBB1927(theRow.BAABBBAB3425, inAllowEdit);
-                this.Field_FigureAndTableStyleID.ABBBABBB1927(theRow.BAABBBAA3426, inAllowEdit);
+                this.Field_BasedUpon.LoadData(theRow.BAABBABB3427, inAllowEdit);
+                this.Field_Category.LoadData(theRow.BAABBABA3428, inAllowEdit);
+                this.Field_Limitations.LoadData(theRow.BAABBAAB3429, inAllowEdit);
+                this.Field_Comments.LoadData(theRow.Comments, inAllowEdit);
+                this.Field_CitationStyleID.LoadData(theRow.BAABAABA364, inAllowEdit);
+                this.Field_BibliographyStyleID.LoadData(theRow.BAABBBBA3424, inAllowEdit);
+                this.Field_FootnoteStyleID.LoadData(theRow.BAABBBAB3425, inAllowEdit);
+                this.Field_FigureAndTableStyleID.LoadData(theRow.BAABBBAA3426, inAllowEdit);
                 // Set the handling type before working out whether the insert-text box is enabled,
                 // so both reflect the same row.
-                this.Field_AnonymousWorkType.ABBBABBB1927(theRow.BAABBAAA3430, inAllowEdit);
+                this.Field_AnonymousWorkType.LoadData(theRow.BAABBAAA3430, inAllowEdit);
                 // Trim the stored type before passing it on, because the enable check compares the
                 // exact string "4" and stray spaces would leave the box disabled.
                 this.SetInsertTextEnabled(theRow.BAABBAAA3430.ToString().Trim());
-                this.Field_AnonymousWorkInsertText.ABBBABBB1927(theRow.BAABABBB3431, inAllowEdit);
-                this.Field_PageNumberFormatType.ABBBABBB1927(theRow.BAABABBA3432, inAllowEdit);
-                this.Field_JournalNameFormatType.ABBBABBB1927(theRow.BAABABAB3433, inAllowEdit);
-                this.Field_JN_AJAOnly.ABBBABBB1927(theRow.JN_AJAOnly, inAllowEdit);
-                this.Field_JournalName_RemovePeriods.ABBBABBB1927(theRow.JournalName_RemovePeriods, inAllowEdit);
+                this.Field_AnonymousWorkInsertText.LoadData(theRow.BAABABBB3431, inAllowEdit);
+                this.Field_PageNumberFormatType.LoadData(theRow.BAABABBA3432, inAllowEdit);
+                this.Field_JournalNameFormatType.LoadData(theRow.BAABABAB3433, inAllowEdit);
+                this.Field_JN_AJAOnly.LoadData(theRow.JN_AJAOnly, inAllowEdit);
+                this.Field_JournalName_RemovePeriods.LoadData(theRow.JournalName_RemovePeriods, inAllowEdit);
 
             }
 

@@ -1362,7 +1362,7 @@ namespace ZalveRo {
             ABABABAB937();
         }
 
-        public bool ABBBABBB1927(int inThisItemID, int inParentItemID, string inName, bool inDeleted, int inVisibilityID, int inStereotypeID, int inImageID, bool inAllowLoading, string inDocumentation, ItemTypeIDfor inItemTypeID, bool inAllowEdit) {
+        public bool LoadData(int inThisItemID, int inParentItemID, string inName, bool inDeleted, int inVisibilityID, int inStereotypeID, int inImageID, bool inAllowLoading, string inDocumentation, ItemTypeIDfor inItemTypeID, bool inAllowEdit) {
             theParentItemID = inParentItemID;
             this.theParentGlassButton.Enabled = inThisItemID != 0;
             this.theParentGlassButton.Visible = this.theParentGlassButton.Enabled;
@@ -1372,22 +1372,22 @@ namespace ZalveRo {
                 Field_ImageID.Visible = false;
             }
             recordId = inThisItemID;
-            Field_Name.ABBBABBB1927(inName, inAllowEdit);
-            Field_Deleted.ABBBABBB1927(inDeleted, inAllowEdit);
+            Field_Name.LoadData(inName, inAllowEdit);
+            Field_Deleted.LoadData(inDeleted, inAllowEdit);
             if (AAABAABA492(inItemTypeID)) {
-                Field_VisibilityID.ABBBABBB1927(inVisibilityID, inAllowEdit);
+                Field_VisibilityID.LoadData(inVisibilityID, inAllowEdit);
                 Field_VisibilityID.Visible = true;
             } else {
                 Field_VisibilityID.Visible = false;
             }
-            Field_Documentation.ABBBABBB1927(inDocumentation, inAllowEdit);
+            Field_Documentation.LoadData(inDocumentation, inAllowEdit);
             Field_Documentation.Height = this.Height - Field_Documentation.Top - 30;
             if (inItemTypeID != itemTypeID || theTables.ABBAABBB7063 == null) {
                 itemTypeID = inItemTypeID;
                 LoadStereotypes();
             }
-            Field_StereotypeID.ABBBABBB1927(inStereotypeID, inAllowEdit);
-            Field_AllowLoading.ABBBABBB1927(inAllowLoading, inAllowEdit);
+            Field_StereotypeID.LoadData(inStereotypeID, inAllowEdit);
+            Field_AllowLoading.LoadData(inAllowLoading, inAllowEdit);
             HideUnrelatedFieldSets(inItemTypeID);
             // A field set hidden while the sheet took its size keeps its old place under Mono; each
             // takes the place its bottom anchor gives it (its top as far above the sheet's bottom as
@@ -1398,80 +1398,80 @@ namespace ZalveRo {
                 }
             }
             if (AAABAAAB493(inItemTypeID)) {
-                _theClassFieldSet.ABBBABBB1927(inThisItemID, inAllowEdit);
+                _theClassFieldSet.LoadData(inThisItemID, inAllowEdit);
                 _theClassFieldSet.Visible = true;
                 _theClassFieldSet.Enabled = true;
                 Field_Documentation.Height = this._theClassFieldSet.Top - Field_Documentation.Top;
             } else if (!AAABAABB491(inItemTypeID)) {
                 switch (inItemTypeID) {
                     case ItemTypeIDfor.Actor:
-                        _theActorFieldSet.ABBBABBB1927(inThisItemID, inAllowEdit);
+                        _theActorFieldSet.LoadData(inThisItemID, inAllowEdit);
                         _theActorFieldSet.Visible = true;
                         _theActorFieldSet.Enabled = true;
                         Field_Documentation.Height = this._theActorFieldSet.Top - Field_Documentation.Top;
                         break;
                     case ItemTypeIDfor.Document:
-                        _theDocumentFieldSet.ABBBABBB1927(inThisItemID, inAllowEdit);
+                        _theDocumentFieldSet.LoadData(inThisItemID, inAllowEdit);
                         _theDocumentFieldSet.Visible = true;
                         _theDocumentFieldSet.Enabled = true;
                         Field_Documentation.Height = this._theDocumentFieldSet.Top - Field_Documentation.Top;
                         break;
                     case ItemTypeIDfor.ABAABBAB6577:
-                        _theItemTypeFieldSet.ABBBABBB1927(inThisItemID, inAllowEdit);
+                        _theItemTypeFieldSet.LoadData(inThisItemID, inAllowEdit);
                         _theItemTypeFieldSet.Visible = true;
                         _theItemTypeFieldSet.Enabled = true;
                         Field_Documentation.Height = this._theItemTypeFieldSet.Top - Field_Documentation.Top;
                         break;
                     case ItemTypeIDfor.Attribute:
-                        _theAttributeFieldSet.ABBBABBB1927(inThisItemID, inAllowEdit);
+                        _theAttributeFieldSet.LoadData(inThisItemID, inAllowEdit);
                         _theAttributeFieldSet.Visible = true;
                         _theAttributeFieldSet.Enabled = true;
                         Field_Documentation.Height = this._theAttributeFieldSet.Top - Field_Documentation.Top;
                         break;
                     case ItemTypeIDfor.BBABBBBA288:
-                        _theStereotypeFieldSet.ABBBABBB1927(inThisItemID, inAllowEdit);
+                        _theStereotypeFieldSet.LoadData(inThisItemID, inAllowEdit);
                         _theStereotypeFieldSet.Visible = true;
                         _theStereotypeFieldSet.Enabled = true;
                         Field_Documentation.Height = this._theStereotypeFieldSet.Top - Field_Documentation.Top;
                         break;
                     case ItemTypeIDfor.Package:
-                        _thePackageFieldSet.ABBBABBB1927(inThisItemID, inAllowEdit);
+                        _thePackageFieldSet.LoadData(inThisItemID, inAllowEdit);
                         _thePackageFieldSet.Visible = true;
                         _thePackageFieldSet.Enabled = true;
                         Field_Documentation.Height = this._thePackageFieldSet.Top - Field_Documentation.Top;
                         break;
                     case ItemTypeIDfor.Operation:
-                        _theOperationFieldSet.ABBBABBB1927(inThisItemID, inAllowEdit);
+                        _theOperationFieldSet.LoadData(inThisItemID, inAllowEdit);
                         _theOperationFieldSet.Visible = true;
                         _theOperationFieldSet.Enabled = true;
                         Field_Documentation.Height = this._theOperationFieldSet.Top - Field_Documentation.Top;
                         break;
                     case ItemTypeIDfor.UseCase:
-                        _theUseCaseFieldSet.ABBBABBB1927(inThisItemID, inAllowEdit);
+                        _theUseCaseFieldSet.LoadData(inThisItemID, inAllowEdit);
                         _theUseCaseFieldSet.Visible = true;
                         _theUseCaseFieldSet.Enabled = true;
                         Field_Documentation.Height = this._theUseCaseFieldSet.Top - Field_Documentation.Top;
                         break;
                     case ItemTypeIDfor.Model:
-                        _theModelFieldSet.ABBBABBB1927(inThisItemID, inAllowEdit);
+                        _theModelFieldSet.LoadData(inThisItemID, inAllowEdit);
                         _theModelFieldSet.Visible = true;
                         _theModelFieldSet.Enabled = true;
                         Field_Documentation.Height = this._theModelFieldSet.Top - Field_Documentation.Top;
                         break;
                     case ItemTypeIDfor.Requirement:
-                        _theRequirementFieldSet.ABBBABBB1927(inThisItemID, inAllowEdit);
+                        _theRequirementFieldSet.LoadData(inThisItemID, inAllowEdit);
                         _theRequirementFieldSet.Visible = true;
                         _theRequirementFieldSet.Enabled = true;
                         Field_Documentation.Height = this._theRequirementFieldSet.Top - Field_Documentation.Top;
                         break;
                     case ItemTypeIDfor.Image:
-                        _theImageFieldSet.ABBBABBB1927(inThisItemID, inAllowEdit);
+                        _theImageFieldSet.LoadData(inThisItemID, inAllowEdit);
                         _theImageFieldSet.Visible = true;
                         _theImageFieldSet.Enabled = true;
                         Field_Documentation.Height = this._theImageFieldSet.Top - Field_Documentation.Top;
                         break;
                     case ItemTypeIDfor.ABBAABBA6296:
-                        _theReferenceFieldSet.ABBBABBB1927(inThisItemID, inAllowEdit);
+                        _theReferenceFieldSet.LoadData(inThisItemID, inAllowEdit);
                         Field_Documentation.Height = this._theReferenceFieldSet.Top - Field_Documentation.Top;
                         _theReferenceFieldSet.Visible = true;
                         _theReferenceFieldSet.Enabled = true;
@@ -1481,55 +1481,55 @@ namespace ZalveRo {
                     case ItemTypeIDfor.GroupType:
                         break;
                     case ItemTypeIDfor.SearchAttribute:
-                        _theSearchAttributeFieldSet.ABBBABBB1927(inThisItemID, inAllowEdit);
+                        _theSearchAttributeFieldSet.LoadData(inThisItemID, inAllowEdit);
                         Field_Documentation.Height = this._theSearchAttributeFieldSet.Top - Field_Documentation.Top;
                         _theSearchAttributeFieldSet.Visible = true;
                         _theSearchAttributeFieldSet.Enabled = true;
                         break;
                     case ItemTypeIDfor.Host:
-                        _theHostFieldSet.ABBBABBB1927(inThisItemID, inAllowEdit);
+                        _theHostFieldSet.LoadData(inThisItemID, inAllowEdit);
                         Field_Documentation.Height = this._theHostFieldSet.Top - Field_Documentation.Top;
                         _theHostFieldSet.Visible = true;
                         _theHostFieldSet.Enabled = true;
                         break;
                     case ItemTypeIDfor.ImportFilter:
-                        _theImportFilterFieldSet.ABBBABBB1927(inThisItemID, inAllowEdit);
+                        _theImportFilterFieldSet.LoadData(inThisItemID, inAllowEdit);
                         Field_Documentation.Height = this._theImportFilterFieldSet.Top - Field_Documentation.Top;
                         _theImportFilterFieldSet.Visible = true;
                         _theImportFilterFieldSet.Enabled = true;
                         break;
                     case ItemTypeIDfor.EditingForField:
-                        _theEditingForFieldFieldSet.ABBBABBB1927(inThisItemID, inAllowEdit);
+                        _theEditingForFieldFieldSet.LoadData(inThisItemID, inAllowEdit);
                         Field_Documentation.Height = this._theEditingForFieldFieldSet.Top - Field_Documentation.Top;
                         _theEditingForFieldFieldSet.Visible = true;
                         _theEditingForFieldFieldSet.Enabled = true;
                         break;
                     case ItemTypeIDfor.BibliographyStyle:
-                        _theBibliographyStyleFieldSet.ABBBABBB1927(inThisItemID, inAllowEdit);
+                        _theBibliographyStyleFieldSet.LoadData(inThisItemID, inAllowEdit);
                         Field_Documentation.Height = this._theBibliographyStyleFieldSet.Top - Field_Documentation.Top;
                         _theBibliographyStyleFieldSet.Visible = true;
                         _theBibliographyStyleFieldSet.Enabled = true;
                         break;
                     case ItemTypeIDfor.FigureAndTableStyle:
-                        _theFigureAndTableStyleFieldSet.ABBBABBB1927(inThisItemID, inAllowEdit);
+                        _theFigureAndTableStyleFieldSet.LoadData(inThisItemID, inAllowEdit);
                         Field_Documentation.Height = this._theFigureAndTableStyleFieldSet.Top - Field_Documentation.Top;
                         _theFigureAndTableStyleFieldSet.Visible = true;
                         _theFigureAndTableStyleFieldSet.Enabled = true;
                         break;
                     case ItemTypeIDfor.FootnoteStyle:
-                        _theFootnoteStyleFieldSet.ABBBABBB1927(inThisItemID, inAllowEdit);
+                        _theFootnoteStyleFieldSet.LoadData(inThisItemID, inAllowEdit);
                         Field_Documentation.Height = this._theFootnoteStyleFieldSet.Top - Field_Documentation.Top;
                         _theFootnoteStyleFieldSet.Visible = true;
                         _theFootnoteStyleFieldSet.Enabled = true;
                         break;
                     case ItemTypeIDfor.CitationStyle:
-                        _theCitationStyleFieldSet.ABBBABBB1927(inThisItemID, inAllowEdit);
+                        _theCitationStyleFieldSet.LoadData(inThisItemID, inAllowEdit);
                         Field_Documentation.Height = this._theCitationStyleFieldSet.Top - Field_Documentation.Top;
                         _theCitationStyleFieldSet.Visible = true;
                         _theCitationStyleFieldSet.Enabled = true;
                         break;
                     case ItemTypeIDfor.OutputStyleSet:
-                        _theOutputStyleSetFieldSet.ABBBABBB1927(inThisItemID, inAllowEdit);
+                        _theOutputStyleSetFieldSet.LoadData(inThisItemID, inAllowEdit);
                         Field_Documentation.Height = this._theOutputStyleSetFieldSet.Top - Field_Documentation.Top;
                         _theOutputStyleSetFieldSet.Visible = true;
                         _theOutputStyleSetFieldSet.Enabled = true;
@@ -1558,7 +1558,7 @@ namespace ZalveRo {
                 Field_ImageID.Visible = false;
             } else {
                 Field_VisibilityID.Visible = false;
-                Field_ImageID.ABBBABBB1927(inImageID, inAllowEdit);
+                Field_ImageID.LoadData(inImageID, inAllowEdit);
                 Field_ImageID.Visible = true;
             }
             return true;

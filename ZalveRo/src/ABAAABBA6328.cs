@@ -163,7 +163,7 @@ namespace ZalveRo
 		}
 
 		/// <summary>
-		/// The flag is set first, so ABBBABBB1927 will not refill the lookups even if this call
+		/// The flag is set first, so LoadData will not refill the lookups even if this call
 		/// fails partway.
 		/// </summary>
 		public void FillAndLoad()
@@ -185,7 +185,7 @@ namespace ZalveRo
 		/// Loads the item with the given ID into every field and always returns true. Lookups are
 		/// filled on the first call only.
 		/// </summary>
-		public bool ABBBABBB1927( int inItemID, bool inAllowEdit )
+		public bool LoadData( int inItemID, bool inAllowEdit )
 		{
 			if( !FilledAndLoadedOnce )
 			{
@@ -207,12 +207,12 @@ namespace ZalveRo
 			// With several rows, the last row's values win.
 			foreach ( tAttributeDataSet.BBBBABBA5896 tAttributeRow in theTables.ABBAAABA7068 )
 			{
-				Field_ReturnTypeClassificationID.ABBBABBB1927( tAttributeRow.AAABAAAA2030, inAllowEdit );
-				Field_ContainmentID.ABBBABBB1927( tAttributeRow.ABBABAAA2454, inAllowEdit );
-				Field_ReturnType.ABBBABBB1927( tAttributeRow.ABBAABBB2455, inAllowEdit );
-				Field_InitialValue.ABBBABBB1927( tAttributeRow.ABBABABA2452, inAllowEdit );
-				Field_Static.ABBBABBB1927( tAttributeRow.ABBAABBA2456, inAllowEdit );
-				Field_Derived.ABBBABBB1927( tAttributeRow.ABBAABAB2457, inAllowEdit );
+				Field_ReturnTypeClassificationID.LoadData( tAttributeRow.AAABAAAA2030, inAllowEdit );
+				Field_ContainmentID.LoadData( tAttributeRow.ABBABAAA2454, inAllowEdit );
+				Field_ReturnType.LoadData( tAttributeRow.ABBAABBB2455, inAllowEdit );
+				Field_InitialValue.LoadData( tAttributeRow.ABBABABA2452, inAllowEdit );
+				Field_Static.LoadData( tAttributeRow.ABBAABBA2456, inAllowEdit );
+				Field_Derived.LoadData( tAttributeRow.ABBAABAB2457, inAllowEdit );
 			}
 
 			return true;

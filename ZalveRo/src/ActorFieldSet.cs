@@ -190,7 +190,7 @@ namespace ZalveRo
     public void FillAndLoad()
     // Description:  Fills controls and then loads data.
     {
-      // Set before filling, so a call to ABBBABBB1927 made while the lookups are still loading
+      // Set before filling, so a call to LoadData made while the lookups are still loading
       // does not start a second fill.
       this.FilledAndLoadedOnce = true;
 
@@ -209,7 +209,7 @@ namespace ZalveRo
       this.Field_ConcurrencyID.BAABABAA7530(false, theTables.ABBABABA7060);  //IndAndRecalc is false since RecSel will happen in Load data.
     }
 
-    public bool ABBBABBB1927(int inItemID, bool inAllowEdit)
+    public bool LoadData(int inItemID, bool inAllowEdit)
     // Description:  This routine fills the field set with the pertinent record.
     {
       // Lookup lists must be filled before a record is loaded, otherwise the selector fields would
@@ -234,13 +234,13 @@ namespace ZalveRo
 	    // left in them.
 	    foreach (tActorDataSet.ABBBBBBA384 r in theTables.ABBABAAA7062)
 	    {
-	      this.Field_Abstract.ABBBABBB1927(r.ABBBABBB391, inAllowEdit);
-        this.Field_ClassTypeID.ABBBABBB1927(r.ABBBBABB387, inAllowEdit);
-        this.Field_ConcurrencyID.ABBBABBB1927(r.ABBBBAAA390, inAllowEdit);
-        this.Field_MultiplicityID.ABBBABBB1927(r.ABBBBAAB389, inAllowEdit);
-        this.Field_Persistent.ABBBABBB1927(r.ABBBABAB393, inAllowEdit);
-        this.Field_ShowInherited.ABBBABBB1927(r.ABBBABBA392, inAllowEdit);
-        this.Field_SpaceSetting.ABBBABBB1927(r.SpaceSetting, inAllowEdit);
+	      this.Field_Abstract.LoadData(r.ABBBABBB391, inAllowEdit);
+        this.Field_ClassTypeID.LoadData(r.ABBBBABB387, inAllowEdit);
+        this.Field_ConcurrencyID.LoadData(r.ABBBBAAA390, inAllowEdit);
+        this.Field_MultiplicityID.LoadData(r.ABBBBAAB389, inAllowEdit);
+        this.Field_Persistent.LoadData(r.ABBBABAB393, inAllowEdit);
+        this.Field_ShowInherited.LoadData(r.ABBBABBA392, inAllowEdit);
+        this.Field_SpaceSetting.LoadData(r.SpaceSetting, inAllowEdit);
 	    }
 
 	    // Always true, even when no row was found for the item ID.

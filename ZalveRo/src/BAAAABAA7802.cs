@@ -136,7 +136,7 @@ namespace ZalveRo
 		/// </summary>
 		/// <param name="AAAAABAB7417"></param>
 		/// <param name="inAllowEdit">Passed on to every field when its value is loaded.</param>
-		public bool ABBBABBB1927(int AAAAABAB7417, bool inAllowEdit)
+		public bool LoadData(int AAAAABAB7417, bool inAllowEdit)
 		{
 			// The item type lookup is filled only on the first load. Later loads reuse the list
 			// already given to the item type field.
@@ -161,10 +161,10 @@ namespace ZalveRo
 			{
 				// Every returned row overwrites the fields, so with several rows the last one
 				// wins. With no rows the fields keep the values they already showed.
-				Field_ConfigurationElement.ABBBABBB1927(currentRow.ABABABBA424, inAllowEdit);
-				Field_DefaultStereotype.ABBBABBB1927(currentRow.ABABABBB423, inAllowEdit);
-				Field_ItemTypeID.ABBBABBB1927(currentRow.AABBBAAA198, inAllowEdit);
-				Field_PureUML.ABBBABBB1927(currentRow.ABABBBAA418, inAllowEdit);
+				Field_ConfigurationElement.LoadData(currentRow.ABABABBA424, inAllowEdit);
+				Field_DefaultStereotype.LoadData(currentRow.ABABABBB423, inAllowEdit);
+				Field_ItemTypeID.LoadData(currentRow.AABBBAAA198, inAllowEdit);
+				Field_PureUML.LoadData(currentRow.ABABBBAA418, inAllowEdit);
 			}
 
 			return true;

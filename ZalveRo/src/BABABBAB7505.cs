@@ -253,7 +253,7 @@ namespace ZalveRo
 		}
 
 
-		public bool ABBBABBB1927(int inValue, bool inAllowEdit)
+		public bool LoadData(int inValue, bool inAllowEdit)
 		{
 			// Raised while the value is set from code, so the SelectedIndexChanged handler stays
 			// silent and does not report the programmatic change back as a user edit. Cleared

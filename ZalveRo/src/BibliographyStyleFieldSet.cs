@@ -1293,7 +1293,7 @@ namespace ZalveRo {
         /// <summary>
         /// Load this record
         /// </summary>
-        public bool ABBBABBB1927(int inItemID, bool inAllowEdit)
+        public bool LoadData(int inItemID, bool inAllowEdit)
         {
 
             // The lookup lists are filled lazily, on the first load only. Every later LoadRecord
@@ -1329,67 +1329,67 @@ namespace ZalveRo {
 
 
                 // Now load the controls...
-                this.Field_ALASNA_FirstFrom.ABBBABBB1927((decimal)styleRow.ALASNA_FirstFrom, inAllowEdit);
+                this.Field_ALASNA_FirstFrom.LoadData((decimal)styleRow.ALASNA_FirstFrom, inAllowEdit);
                 // The range fields take decimal values, so the row's integer columns are cast
                 // here. The integer and list fields below take the column values as they are.
-                this.Field_ALASNA_FirstTo.ABBBABBB1927((decimal)styleRow.ALASNA_FirstTo, inAllowEdit);
-                this.Field_ALASNA_FirstBetween.ABBBABBB1927(styleRow.ALASNA_FirstBetween, inAllowEdit);
-                this.Field_ALASNA_FirstBeforeLast.ABBBABBB1927(styleRow.ALASNA_FirstBeforeLast, inAllowEdit);
-                this.Field_ALASNA_SecondFrom.ABBBABBB1927((decimal)styleRow.ALASNA_SecondFrom, inAllowEdit);
-                this.Field_ALASNA_SecondTo.ABBBABBB1927((decimal)styleRow.ALASNA_SecondTo, inAllowEdit);
-                this.Field_ALASNA_SecondBetween.ABBBABBB1927(styleRow.ALASNA_SecondBetween, inAllowEdit);
-                this.Field_ALASNA_FirstFromBeforeLast.ABBBABBB1927(styleRow.ALASNA_FirstFromBeforeLast, inAllowEdit);
-                this.Field_ALAAL_AppearanceType.ABBBABBB1927(styleRow.ALAAL_AppearanceType, inAllowEdit);
-                this.Field_ALAAL_AppearanceIfXorMore.ABBBABBB1927((decimal)styleRow.ALAAL_AppearanceIfXorMore, inAllowEdit);
-                this.Field_ALAAL_AppearanceListFirstX.ABBBABBB1927((decimal)styleRow.ALAAL_AppearanceListFirstX, inAllowEdit);
-                this.Field_ALAAL_AppearanceAbbreviateWith.ABBBABBB1927(styleRow.ALAAL_AppearanceAbbreviateWith, inAllowEdit);
-                this.Field_ALAAL_AAWithItalic.ABBBABBB1927(styleRow.ALAAL_AAWithItalic, inAllowEdit);
-                this.Field_ALAAL_SubsHandlingType.ABBBABBB1927(styleRow.ALAAL_SubsHandlingType, inAllowEdit);
-                this.Field_ALAAL_SRRAWText.ABBBABBB1927(styleRow.ALAAL_SRRAWText, inAllowEdit);
-                this.Field_ANNF_FirstAuthorNameFormatType.ABBBABBB1927(styleRow.ANNF_FirstAuthorNameFormatType, inAllowEdit);
-                this.Field_ANNF_OANFType.ABBBABBB1927(styleRow.ANNF_OANFType, inAllowEdit);
-                this.Field_ANNF_CapitalisationType.ABBBABBB1927(styleRow.ANNF_CapitalisationType, inAllowEdit);
-                this.Field_ANNF_InitialsType.ABBBABBB1927(styleRow.ANNF_InitialsType, inAllowEdit);
-                this.Field_ELESNE_FirstFrom.ABBBABBB1927((decimal)styleRow.ELESNE_FirstFrom, inAllowEdit);
-                this.Field_ELESNE_FirstTo.ABBBABBB1927((decimal)styleRow.ELESNE_FirstTo, inAllowEdit);
-                this.Field_ELESNE_FirstBetween.ABBBABBB1927(styleRow.ELESNE_FirstBetween, inAllowEdit);
-                this.Field_ELESNE_FirstBeforeLast.ABBBABBB1927(styleRow.ELESNE_FirstBeforeLast, inAllowEdit);
-                this.Field_ELESNE_SecondFrom.ABBBABBB1927((decimal)styleRow.ELESNE_SecondFrom, inAllowEdit);
-                this.Field_ELESNE_SecondTo.ABBBABBB1927((decimal)styleRow.ELESNE_SecondTo, inAllowEdit);
-                this.Field_ELESNE_SecondBetween.ABBBABBB1927(styleRow.ELESNE_SecondBetween, inAllowEdit);
-                this.Field_ELESNE_FirstFromBeforeLast.ABBBABBB1927(styleRow.ELESNE_FirstFromBeforeLast, inAllowEdit);
-                this.Field_ELAELApp_Type.ABBBABBB1927(styleRow.ELAELApp_Type, inAllowEdit);
-                this.Field_ELAELApp_IfXorMore.ABBBABBB1927((decimal)styleRow.ELAELApp_IfXorMore, inAllowEdit);
-                this.Field_ELAELApp_ListFirstX.ABBBABBB1927((decimal)styleRow.ELAELApp_ListFirstX, inAllowEdit);
-                this.Field_ELAELApp_AbbreviateWith.ABBBABBB1927(styleRow.ELAELApp_AbbreviateWith, inAllowEdit);
-                this.Field_ELAELApp_AbbreviateWithItalic.ABBBABBB1927(styleRow.ELAELApp_AbbreviateWithItalic, inAllowEdit);
-                this.Field_ENNF_FirstEditorNameFormatType.ABBBABBB1927(styleRow.ENNF_FirstEditorNameFormatType, inAllowEdit);
-                this.Field_ENNF_OENFType.ABBBABBB1927(styleRow.ENNF_OENFType, inAllowEdit);
-                this.Field_ENNF_CapitalisationType.ABBBABBB1927(styleRow.ENNF_CapitalisationType, inAllowEdit);
-                this.Field_ENNF_InitialsType.ABBBABBB1927(styleRow.ENNF_InitialsType, inAllowEdit);
-                this.Field_Layout_StartEachReferenceWith.ABBBABBB1927(styleRow.Layout_StartEachReferenceWith, inAllowEdit);
-                this.Field_Layout_EndEachReferenceWith.ABBBABBB1927(styleRow.Layout_EndEachReferenceWith, inAllowEdit);
-                this.Field_Layout_HangingIndentType.ABBBABBB1927(styleRow.Layout_HangingIndentType, inAllowEdit);
-                this.Field_SOBSO_Type.ABBBABBB1927(styleRow.SOBSO_Type, inAllowEdit);
+                this.Field_ALASNA_FirstTo.LoadData((decimal)styleRow.ALASNA_FirstTo, inAllowEdit);
+                this.Field_ALASNA_FirstBetween.LoadData(styleRow.ALASNA_FirstBetween, inAllowEdit);
+                this.Field_ALASNA_FirstBeforeLast.LoadData(styleRow.ALASNA_FirstBeforeLast, inAllowEdit);
+                this.Field_ALASNA_SecondFrom.LoadData((decimal)styleRow.ALASNA_SecondFrom, inAllowEdit);
+                this.Field_ALASNA_SecondTo.LoadData((decimal)styleRow.ALASNA_SecondTo, inAllowEdit);
+                this.Field_ALASNA_SecondBetween.LoadData(styleRow.ALASNA_SecondBetween, inAllowEdit);
+                this.Field_ALASNA_FirstFromBeforeLast.LoadData(styleRow.ALASNA_FirstFromBeforeLast, inAllowEdit);
+                this.Field_ALAAL_AppearanceType.LoadData(styleRow.ALAAL_AppearanceType, inAllowEdit);
+                this.Field_ALAAL_AppearanceIfXorMore.LoadData((decimal)styleRow.ALAAL_AppearanceIfXorMore, inAllowEdit);
+                this.Field_ALAAL_AppearanceListFirstX.LoadData((decimal)styleRow.ALAAL_AppearanceListFirstX, inAllowEdit);
+                this.Field_ALAAL_AppearanceAbbreviateWith.LoadData(styleRow.ALAAL_AppearanceAbbreviateWith, inAllowEdit);
+                this.Field_ALAAL_AAWithItalic.LoadData(styleRow.ALAAL_AAWithItalic, inAllowEdit);
+                this.Field_ALAAL_SubsHandlingType.LoadData(styleRow.ALAAL_SubsHandlingType, inAllowEdit);
+                this.Field_ALAAL_SRRAWText.LoadData(styleRow.ALAAL_SRRAWText, inAllowEdit);
+                this.Field_ANNF_FirstAuthorNameFormatType.LoadData(styleRow.ANNF_FirstAuthorNameFormatType, inAllowEdit);
+                this.Field_ANNF_OANFType.LoadData(styleRow.ANNF_OANFType, inAllowEdit);
+                this.Field_ANNF_CapitalisationType.LoadData(styleRow.ANNF_CapitalisationType, inAllowEdit);
+                this.Field_ANNF_InitialsType.LoadData(styleRow.ANNF_InitialsType, inAllowEdit);
+                this.Field_ELESNE_FirstFrom.LoadData((decimal)styleRow.ELESNE_FirstFrom, inAllowEdit);
+                this.Field_ELESNE_FirstTo.LoadData((decimal)styleRow.ELESNE_FirstTo, inAllowEdit);
+                this.Field_ELESNE_FirstBetween.LoadData(styleRow.ELESNE_FirstBetween, inAllowEdit);
+                this.Field_ELESNE_FirstBeforeLast.LoadData(styleRow.ELESNE_FirstBeforeLast, inAllowEdit);
+                this.Field_ELESNE_SecondFrom.LoadData((decimal)styleRow.ELESNE_SecondFrom, inAllowEdit);
+                this.Field_ELESNE_SecondTo.LoadData((decimal)styleRow.ELESNE_SecondTo, inAllowEdit);
+                this.Field_ELESNE_SecondBetween.LoadData(styleRow.ELESNE_SecondBetween, inAllowEdit);
+                this.Field_ELESNE_FirstFromBeforeLast.LoadData(styleRow.ELESNE_FirstFromBeforeLast, inAllowEdit);
+                this.Field_ELAELApp_Type.LoadData(styleRow.ELAELApp_Type, inAllowEdit);
+                this.Field_ELAELApp_IfXorMore.LoadData((decimal)styleRow.ELAELApp_IfXorMore, inAllowEdit);
+                this.Field_ELAELApp_ListFirstX.LoadData((decimal)styleRow.ELAELApp_ListFirstX, inAllowEdit);
+                this.Field_ELAELApp_AbbreviateWith.LoadData(styleRow.ELAELApp_AbbreviateWith, inAllowEdit);
+                this.Field_ELAELApp_AbbreviateWithItalic.LoadData(styleRow.ELAELApp_AbbreviateWithItalic, inAllowEdit);
+                this.Field_ENNF_FirstEditorNameFormatType.LoadData(styleRow.ENNF_FirstEditorNameFormatType, inAllowEdit);
+                this.Field_ENNF_OENFType.LoadData(styleRow.ENNF_OENFType, inAllowEdit);
+                this.Field_ENNF_CapitalisationType.LoadData(styleRow.ENNF_CapitalisationType, inAllowEdit);
+                this.Field_ENNF_InitialsType.LoadData(styleRow.ENNF_InitialsType, inAllowEdit);
+                this.Field_Layout_StartEachReferenceWith.LoadData(styleRow.Layout_StartEachReferenceWith, inAllowEdit);
+                this.Field_Layout_EndEachReferenceWith.LoadData(styleRow.Layout_EndEachReferenceWith, inAllowEdit);
+                this.Field_Layout_HangingIndentType.LoadData(styleRow.Layout_HangingIndentType, inAllowEdit);
+                this.Field_SOBSO_Type.LoadData(styleRow.SOBSO_Type, inAllowEdit);
                 // This runs right after the sort-order type is loaded and before the five
                 // field/alpha pairs. That way the enabled state of those ten controls always
                 // matches the stored type, even when no ChangedValue event fires during loading.
                 // Trim is needed because the check in SetSortOrderFieldsEnabled compares against
                 // "5" exactly.
                 this.SetSortOrderFieldsEnabled(styleRow.SOBSO_Type.ToString().Trim());
-                this.Field_SOBSOWO_01SearchFieldItemID.ABBBABBB1927(styleRow.SOBSOWO_01SearchFieldItemID, inAllowEdit);
-                this.Field_SOBSOWO_01AlphaOrderType.ABBBABBB1927(styleRow.SOBSOWO_01AlphaOrderType, inAllowEdit);
-                this.Field_SOBSOWO_02SearchFieldItemID.ABBBABBB1927(styleRow.SOBSOWO_02SearchFieldItemID, inAllowEdit);
-                this.Field_SOBSOWO_02AlphaOrderType.ABBBABBB1927(styleRow.SOBSOWO_02AlphaOrderType, inAllowEdit);
-                this.Field_SOBSOWO_03SearchFieldItemID.ABBBABBB1927(styleRow.SOBSOWO_03SearchFieldItemID, inAllowEdit);
-                this.Field_SOBSOWO_03AlphaOrderType.ABBBABBB1927(styleRow.SOBSOWO_03AlphaOrderType, inAllowEdit);
-                this.Field_SOBSOWO_04SearchFieldItemID.ABBBABBB1927(styleRow.SOBSOWO_04SearchFieldItemID, inAllowEdit);
-                this.Field_SOBSOWO_04AlphaOrderType.ABBBABBB1927(styleRow.SOBSOWO_04AlphaOrderType, inAllowEdit);
-                this.Field_SOBSOWO_05SearchFieldItemID.ABBBABBB1927(styleRow.SOBSOWO_05SearchFieldItemID, inAllowEdit);
-                this.Field_SOBSOWO_05AlphaOrderType.ABBBABBB1927(styleRow.SOBSOWO_05AlphaOrderType, inAllowEdit);
-                this.Field_SOBSOWO_GlobalSearchOrder.ABBBABBB1927(styleRow.SOBSOWO_GlobalSearchOrder, inAllowEdit);
-                this.Field_SOSEWAOWBTSAuthor.ABBBABBB1927(styleRow.SOSEWAOWBTSAuthor, inAllowEdit);
-                this.Field_TitleCapitalisationType.ABBBABBB1927(styleRow.TitleCapitalisationType, inAllowEdit);
+                this.Field_SOBSOWO_01SearchFieldItemID.LoadData(styleRow.SOBSOWO_01SearchFieldItemID, inAllowEdit);
+                this.Field_SOBSOWO_01AlphaOrderType.LoadData(styleRow.SOBSOWO_01AlphaOrderType, inAllowEdit);
+                this.Field_SOBSOWO_02SearchFieldItemID.LoadData(styleRow.SOBSOWO_02SearchFieldItemID, inAllowEdit);
+                this.Field_SOBSOWO_02AlphaOrderType.LoadData(styleRow.SOBSOWO_02AlphaOrderType, inAllowEdit);
+                this.Field_SOBSOWO_03SearchFieldItemID.LoadData(styleRow.SOBSOWO_03SearchFieldItemID, inAllowEdit);
+                this.Field_SOBSOWO_03AlphaOrderType.LoadData(styleRow.SOBSOWO_03AlphaOrderType, inAllowEdit);
+                this.Field_SOBSOWO_04SearchFieldItemID.LoadData(styleRow.SOBSOWO_04SearchFieldItemID, inAllowEdit);
+                this.Field_SOBSOWO_04AlphaOrderType.LoadData(styleRow.SOBSOWO_04AlphaOrderType, inAllowEdit);
+                this.Field_SOBSOWO_05SearchFieldItemID.LoadData(styleRow.SOBSOWO_05SearchFieldItemID, inAllowEdit);
+                this.Field_SOBSOWO_05AlphaOrderType.LoadData(styleRow.SOBSOWO_05AlphaOrderType, inAllowEdit);
+                this.Field_SOBSOWO_GlobalSearchOrder.LoadData(styleRow.SOBSOWO_GlobalSearchOrder, inAllowEdit);
+                this.Field_SOSEWAOWBTSAuthor.LoadData(styleRow.SOSEWAOWBTSAuthor, inAllowEdit);
+                this.Field_TitleCapitalisationType.LoadData(styleRow.TitleCapitalisationType, inAllowEdit);
             }
 
             // This returns true whatever the fill produced, including when no row was found for

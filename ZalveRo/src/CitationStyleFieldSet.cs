@@ -1127,7 +1127,7 @@ namespace ZalveRo
         /// whether the fields can be edited. Lookups are loaded on first use, so the combos have
         /// their items before a value is selected in them. It always returns true.
         /// </summary>
-        public bool ABBBABBB1927(int inItemID,
+        public bool LoadData(int inItemID,
             bool inAllowEdit
             )
         {
@@ -1154,65 +1154,65 @@ namespace ZalveRo
             foreach (tCitationStyleDataSet.CitationStyleDataRow theRow in
                 theTables.AABBABAA7114)
             {
-                Field_ALASNA_FirstFrom.ABBBABBB1927(theRow.ALASNA_FirstFrom, inAllowEdit);
-                Field_ALASNA_FirstTo.ABBBABBB1927(theRow.ALASNA_FirstTo, inAllowEdit);
-                Field_ALASNA_FirstBetween.ABBBABBB1927(theRow.ALASNA_FirstBetween, inAllowEdit);
-                Field_ALASNA_FirstBeforeLast.ABBBABBB1927(theRow.ALASNA_FirstBeforeLast, inAllowEdit);
-                Field_ALASNA_SecondFrom.ABBBABBB1927(theRow.ALASNA_SecondFrom, inAllowEdit);
-                Field_ALASNA_SecondTo.ABBBABBB1927(theRow.ALASNA_SecondTo, inAllowEdit);
-                Field_ALASNA_SecondBetween.ABBBABBB1927(theRow.ALASNA_SecondBetween, inAllowEdit);
-                Field_ALASNA_FirstFromBeforeLast.ABBBABBB1927(theRow.ALASNA_FirstFromBeforeLast, inAllowEdit);
+                Field_ALASNA_FirstFrom.LoadData(theRow.ALASNA_FirstFrom, inAllowEdit);
+                Field_ALASNA_FirstTo.LoadData(theRow.ALASNA_FirstTo, inAllowEdit);
+                Field_ALASNA_FirstBetween.LoadData(theRow.ALASNA_FirstBetween, inAllowEdit);
+                Field_ALASNA_FirstBeforeLast.LoadData(theRow.ALASNA_FirstBeforeLast, inAllowEdit);
+                Field_ALASNA_SecondFrom.LoadData(theRow.ALASNA_SecondFrom, inAllowEdit);
+                Field_ALASNA_SecondTo.LoadData(theRow.ALASNA_SecondTo, inAllowEdit);
+                Field_ALASNA_SecondBetween.LoadData(theRow.ALASNA_SecondBetween, inAllowEdit);
+                Field_ALASNA_FirstFromBeforeLast.LoadData(theRow.ALASNA_FirstFromBeforeLast, inAllowEdit);
 
-                Field_ANNF_FirstAuthorNameFormatType.ABBBABBB1927(theRow.AuthorName_NF_FirstAuthorNameFormatType, inAllowEdit);
-                Field_ANNF_OANFType.ABBBABBB1927(theRow.AuthorName_NF_OANFType, inAllowEdit);
-                Field_ANNF_CapitalisationType.ABBBABBB1927(theRow.AuthorName_NF_CapitalisationType, inAllowEdit);
-                Field_ANNF_InitialsType.ABBBABBB1927(theRow.AuthorName_NF_InitialsType, inAllowEdit);
+                Field_ANNF_FirstAuthorNameFormatType.LoadData(theRow.AuthorName_NF_FirstAuthorNameFormatType, inAllowEdit);
+                Field_ANNF_OANFType.LoadData(theRow.AuthorName_NF_OANFType, inAllowEdit);
+                Field_ANNF_CapitalisationType.LoadData(theRow.AuthorName_NF_CapitalisationType, inAllowEdit);
+                Field_ANNF_InitialsType.LoadData(theRow.AuthorName_NF_InitialsType, inAllowEdit);
 
-                Field_ACIA_InitialsOrFullName.ABBBABBB1927(theRow.ACIA_InitialsOrFullName, inAllowEdit);
-                Field_ACIA_InitialsOrFullNameType.ABBBABBB1927(theRow.ACIA_InitialsOrFullNameType, inAllowEdit);
-                Field_ACAMAUCIUnique.ABBBABBB1927(theRow.ACAMAUCIUnique, inAllowEdit);
-                Field_ACATFDWBSAuthor.ABBBABBB1927(theRow.ACATFDWBSAuthor, inAllowEdit);
-                Field_ACATFDWBSAuthorType.ABBBABBB1927(theRow.ACATFDWBSAuthorType, inAllowEdit);
-                Field_ACALATYear.ABBBABBB1927(theRow.ACALATYear, inAllowEdit);
-                Field_ACALATYearType.ABBBABBB1927(theRow.ACALATYearType, inAllowEdit);
+                Field_ACIA_InitialsOrFullName.LoadData(theRow.ACIA_InitialsOrFullName, inAllowEdit);
+                Field_ACIA_InitialsOrFullNameType.LoadData(theRow.ACIA_InitialsOrFullNameType, inAllowEdit);
+                Field_ACAMAUCIUnique.LoadData(theRow.ACAMAUCIUnique, inAllowEdit);
+                Field_ACATFDWBSAuthor.LoadData(theRow.ACATFDWBSAuthor, inAllowEdit);
+                Field_ACATFDWBSAuthorType.LoadData(theRow.ACATFDWBSAuthorType, inAllowEdit);
+                Field_ACALATYear.LoadData(theRow.ACALATYear, inAllowEdit);
+                Field_ACALATYearType.LoadData(theRow.ACALATYearType, inAllowEdit);
               
-                Field_ALAALA_Type.ABBBABBB1927(theRow.ALAALA_Type, inAllowEdit);
-                Field_ALAALA_IfXorMore.ABBBABBB1927(theRow.ALAALA_IfXorMore, inAllowEdit);
-                Field_ALAALA_ListFirstX.ABBBABBB1927(theRow.ALAALA_ListFirstX, inAllowEdit);
-                Field_ALAALA_AbbreviateWith.ABBBABBB1927(theRow.ALAALA_AbbreviateWith, inAllowEdit);
-                Field_ALAALA_AbbreviateWithItalic.ABBBABBB1927(theRow.ALAALA_AbbreviateWithItalic, inAllowEdit);
+                Field_ALAALA_Type.LoadData(theRow.ALAALA_Type, inAllowEdit);
+                Field_ALAALA_IfXorMore.LoadData(theRow.ALAALA_IfXorMore, inAllowEdit);
+                Field_ALAALA_ListFirstX.LoadData(theRow.ALAALA_ListFirstX, inAllowEdit);
+                Field_ALAALA_AbbreviateWith.LoadData(theRow.ALAALA_AbbreviateWith, inAllowEdit);
+                Field_ALAALA_AbbreviateWithItalic.LoadData(theRow.ALAALA_AbbreviateWithItalic, inAllowEdit);
           
-                Field_ALAALS_Type.ABBBABBB1927(theRow.ALAALS_Type, inAllowEdit);
-                Field_ALAALS_IfXorMore.ABBBABBB1927(theRow.ALAALS_IfXorMore, inAllowEdit);
-                Field_ALAALS_ListFirstX.ABBBABBB1927(theRow.ALAALS_ListFirstX, inAllowEdit);
-                Field_ALAALS_AbbreviateWith.ABBBABBB1927(theRow.ALAALS_AbbreviateWith, inAllowEdit);
-                Field_ALAALS_AbbreviateWithItalic.ABBBABBB1927(theRow.ALAALS_AbbreviateWithItalic, inAllowEdit);
+                Field_ALAALS_Type.LoadData(theRow.ALAALS_Type, inAllowEdit);
+                Field_ALAALS_IfXorMore.LoadData(theRow.ALAALS_IfXorMore, inAllowEdit);
+                Field_ALAALS_ListFirstX.LoadData(theRow.ALAALS_ListFirstX, inAllowEdit);
+                Field_ALAALS_AbbreviateWith.LoadData(theRow.ALAALS_AbbreviateWith, inAllowEdit);
+                Field_ALAALS_AbbreviateWithItalic.LoadData(theRow.ALAALS_AbbreviateWithItalic, inAllowEdit);
 
                
-                Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName.ABBBABBB1927(theRow.AuthorName_NF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName, inAllowEdit);
-                Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.ABBBABBB1927(theRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors, inAllowEdit);
-                Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith.ABBBABBB1927(theRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith, inAllowEdit);
-                Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText.ABBBABBB1927(theRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText, inAllowEdit);
-                Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes.ABBBABBB1927(theRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes, inAllowEdit);
+                Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName.LoadData(theRow.AuthorName_NF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName, inAllowEdit);
+                Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.LoadData(theRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors, inAllowEdit);
+                Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith.LoadData(theRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWith, inAllowEdit);
+                Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText.LoadData(theRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_SeparateTheseCitationsWithText, inAllowEdit);
+                Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes.LoadData(theRow.AuthorName_ConsecutiveCitationsByTheSameAuthor_ExcludeSuffixes, inAllowEdit);
 
-                Field_NARUNRFCCitations.ABBBABBB1927(theRow.Numbering_ReferencesAsNumberedRangesWhereRelatedForCitations, inAllowEdit);
-                Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether.ABBBABBB1927(theRow.NGRUONFRAC_Together, inAllowEdit);
-                Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText.ABBBABBB1927(theRow.NGRUONFRAC_TogetherSep, inAllowEdit);
+                Field_NARUNRFCCitations.LoadData(theRow.Numbering_ReferencesAsNumberedRangesWhereRelatedForCitations, inAllowEdit);
+                Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogether.LoadData(theRow.NGRUONFRAC_Together, inAllowEdit);
+                Field_Numbering_GroupedReferences_UseOneNumberForReferencesAlwaysCitedTogetherSeparationText.LoadData(theRow.NGRUONFRAC_TogetherSep, inAllowEdit);
 
-                Field_SOCSOType.ABBBABBB1927(theRow.SOCSOType, inAllowEdit);
+                Field_SOCSOType.LoadData(theRow.SOCSOType, inAllowEdit);
                 // The sort type value is trimmed and compared as text, so the enabled state of the
                 // sort-by rows matches the loaded record before their values are shown.
                 ShowHideSortOrderByOptions(theRow.SOCSOType.ToString().Trim());
-                Field_SOCSOWO_01SearchFieldItemID.ABBBABBB1927(theRow.SOCSOWO_01SearchFieldItemID, inAllowEdit);
-                Field_SOCSOWO_01AlphaOrderType.ABBBABBB1927(theRow.SOCSOWO_01AlphaOrderType, inAllowEdit);
-                Field_SOCSOWO_02SearchFieldItemID.ABBBABBB1927(theRow.SOCSOWO_02SearchFieldItemID, inAllowEdit);
-                Field_SOCSOWO_02AlphaOrderType.ABBBABBB1927(theRow.SOCSOWO_02AlphaOrderType, inAllowEdit);
-                Field_SOCSOWO_03SearchFieldItemID.ABBBABBB1927(theRow.SOCSOWO_03SearchFieldItemID, inAllowEdit);
-                Field_SOCSOWO_03AlphaOrderType.ABBBABBB1927(theRow.SOCSOWO_03AlphaOrderType, inAllowEdit);
-                Field_SOCSOWO_04SearchFieldItemID.ABBBABBB1927(theRow.SOCSOWO_04SearchFieldItemID, inAllowEdit);
-                Field_SOCSOWO_04AlphaOrderType.ABBBABBB1927(theRow.SOCSOWO_04AlphaOrderType, inAllowEdit);
-                Field_SOCSOWO_05SearchFieldItemID.ABBBABBB1927(theRow.SOCSOWO_05SearchFieldItemID, inAllowEdit);
-                Field_SOCSOWO_05AlphaOrderType.ABBBABBB1927(theRow.SOCSOWO_05AlphaOrderType, inAllowEdit);
+                Field_SOCSOWO_01SearchFieldItemID.LoadData(theRow.SOCSOWO_01SearchFieldItemID, inAllowEdit);
+                Field_SOCSOWO_01AlphaOrderType.LoadData(theRow.SOCSOWO_01AlphaOrderType, inAllowEdit);
+                Field_SOCSOWO_02SearchFieldItemID.LoadData(theRow.SOCSOWO_02SearchFieldItemID, inAllowEdit);
+                Field_SOCSOWO_02AlphaOrderType.LoadData(theRow.SOCSOWO_02AlphaOrderType, inAllowEdit);
+                Field_SOCSOWO_03SearchFieldItemID.LoadData(theRow.SOCSOWO_03SearchFieldItemID, inAllowEdit);
+                Field_SOCSOWO_03AlphaOrderType.LoadData(theRow.SOCSOWO_03AlphaOrderType, inAllowEdit);
+                Field_SOCSOWO_04SearchFieldItemID.LoadData(theRow.SOCSOWO_04SearchFieldItemID, inAllowEdit);
+                Field_SOCSOWO_04AlphaOrderType.LoadData(theRow.SOCSOWO_04AlphaOrderType, inAllowEdit);
+                Field_SOCSOWO_05SearchFieldItemID.LoadData(theRow.SOCSOWO_05SearchFieldItemID, inAllowEdit);
+                Field_SOCSOWO_05AlphaOrderType.LoadData(theRow.SOCSOWO_05AlphaOrderType, inAllowEdit);
             }
             return true;
         }

@@ -188,7 +188,7 @@ namespace ZalveRo
         /// <param name="inParentID">The ID of the parent record.</param>
         /// <param name="inAllowEdit"></param>
         /// <returns></returns>
-        public bool ABBBABBB1927(int inParentID, bool inAllowEdit)
+        public bool LoadData(int inParentID, bool inAllowEdit)
         {
             if (!this.FilledAndLoadedOnce)
             {
@@ -204,13 +204,13 @@ namespace ZalveRo
             // Load the specific part of the set we are for...
             foreach (tClassDataSet.tClassRow ryRow in this.theTables.ABBABAAB7061)
             {
-                this.Field_Abstract.ABBBABBB1927(ryRow.Abstract, inAllowEdit);
-                this.Field_ClassTypeID.ABBBABBB1927(ryRow.ClassTypeID, inAllowEdit);
-                this.Field_ConcurrencyID.ABBBABBB1927(ryRow.ConcurrencyID, inAllowEdit);
-                this.Field_MultiplicityID.ABBBABBB1927(ryRow.MultiplicityID, inAllowEdit);
-                this.Field_Persistent.ABBBABBB1927(ryRow.Persistent, inAllowEdit);
-                this.Field_ShowInherited.ABBBABBB1927(ryRow.ShowInherited, inAllowEdit);
-                this.Field_SpaceSetting.ABBBABBB1927(ryRow.SpaceSetting, inAllowEdit);
+                this.Field_Abstract.LoadData(ryRow.Abstract, inAllowEdit);
+                this.Field_ClassTypeID.LoadData(ryRow.ClassTypeID, inAllowEdit);
+                this.Field_ConcurrencyID.LoadData(ryRow.ConcurrencyID, inAllowEdit);
+                this.Field_MultiplicityID.LoadData(ryRow.MultiplicityID, inAllowEdit);
+                this.Field_Persistent.LoadData(ryRow.Persistent, inAllowEdit);
+                this.Field_ShowInherited.LoadData(ryRow.ShowInherited, inAllowEdit);
+                this.Field_SpaceSetting.LoadData(ryRow.SpaceSetting, inAllowEdit);
             }
 
             return true;

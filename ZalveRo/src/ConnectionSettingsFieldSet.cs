@@ -126,7 +126,7 @@ namespace ZalveRo
         /// <param name="inItemIdentifier">The item ID to load.</param>
         /// <param name="inAllowEdit">Whether or not editing is allowed.</param>
         /// <returns>Boolean indicating success.</returns>
-        public new bool ABBBABBB1927(int inItemIdentifier, bool inAllowEdit)
+        public new bool LoadData(int inItemIdentifier, bool inAllowEdit)
         {
             // The lookup lists must be filled before loading. Otherwise the list fields below
             // would be loaded with values that have no entries to show.
@@ -159,28 +159,28 @@ namespace ZalveRo
             {
                 // The import filter list was filled in FillAndLoad, so this identifier can be
                 // matched against its entries.
-                this.Field_ImportFilterID.ABBBABBB1927(theHostRow.ImportFilterID, inAllowEdit);
-                this.Field_ConnectionServer.ABBBABBB1927(theHostRow.ConnectionServer, inAllowEdit);
-                this.Field_ConnectionServerAddress.ABBBABBB1927(theHostRow.ConnectionServerAddress, inAllowEdit);
-                this.Field_ConnectionDatabase.ABBBABBB1927(theHostRow.ConnectionDatabase, inAllowEdit);
-                this.Field_ConnectionDatabaseName.ABBBABBB1927(theHostRow.ConnectionDatabaseName, inAllowEdit);
-                this.Field_ConnectionElementSet.ABBBABBB1927(theHostRow.ConnectionElementSet, inAllowEdit);
-                this.Field_ConnectionPortIdentifier.ABBBABBB1927(theHostRow.ConnectionPortIdentifier, inAllowEdit);
+                this.Field_ImportFilterID.LoadData(theHostRow.ImportFilterID, inAllowEdit);
+                this.Field_ConnectionServer.LoadData(theHostRow.ConnectionServer, inAllowEdit);
+                this.Field_ConnectionServerAddress.LoadData(theHostRow.ConnectionServerAddress, inAllowEdit);
+                this.Field_ConnectionDatabase.LoadData(theHostRow.ConnectionDatabase, inAllowEdit);
+                this.Field_ConnectionDatabaseName.LoadData(theHostRow.ConnectionDatabaseName, inAllowEdit);
+                this.Field_ConnectionElementSet.LoadData(theHostRow.ConnectionElementSet, inAllowEdit);
+                this.Field_ConnectionPortIdentifier.LoadData(theHostRow.ConnectionPortIdentifier, inAllowEdit);
                 // The record syntax list was filled in FillAndLoad before this load.
-                this.Field_ConnectionRecordSyntax.ABBBABBB1927(theHostRow.ConnectionRecordSyntax, inAllowEdit);
+                this.Field_ConnectionRecordSyntax.LoadData(theHostRow.ConnectionRecordSyntax, inAllowEdit);
                 // The connection text list was filled in FillAndLoad before this load.
-                this.Field_ConnectionText.ABBBABBB1927(theHostRow.ConnectionText, inAllowEdit);
+                this.Field_ConnectionText.LoadData(theHostRow.ConnectionText, inAllowEdit);
                 // The check box fields are loaded before the strings they govern, but each field
                 // is loaded on its own and none depends on another here.
-                this.Field_ConnectionUseUserIdentifier.ABBBABBB1927(theHostRow.ConnectionUseUserIdentifier, inAllowEdit);
-                this.Field_ConnectionUsePassword.ABBBABBB1927(theHostRow.ConnectionUsePassword, inAllowEdit);
-                this.Field_ConnectionUseGroupIdentifier.ABBBABBB1927(theHostRow.ConnectionUseGroupIdentifier, inAllowEdit);
-                this.Field_ConnectionUseCustom.ABBBABBB1927(theHostRow.ConnectionUseCustom, inAllowEdit);
-                this.Field_ConnectionUserIdentifierString.ABBBABBB1927(theHostRow.ConnectionUserIdentifierString, inAllowEdit);
-                this.Field_ConnectionPasswordString.ABBBABBB1927(theHostRow.ConnectionPasswordString, inAllowEdit);
-                this.Field_ConnectionGroupIdentifier.ABBBABBB1927(theHostRow.ConnectionGroupIdentifier, inAllowEdit);
-                this.Field_ConnectionCustomString.ABBBABBB1927(theHostRow.ConnectionCustomString, inAllowEdit);
-                this.Field_ConnectionBatchDownload.ABBBABBB1927(theHostRow.ConnectionBatchDownload, inAllowEdit);
+                this.Field_ConnectionUseUserIdentifier.LoadData(theHostRow.ConnectionUseUserIdentifier, inAllowEdit);
+                this.Field_ConnectionUsePassword.LoadData(theHostRow.ConnectionUsePassword, inAllowEdit);
+                this.Field_ConnectionUseGroupIdentifier.LoadData(theHostRow.ConnectionUseGroupIdentifier, inAllowEdit);
+                this.Field_ConnectionUseCustom.LoadData(theHostRow.ConnectionUseCustom, inAllowEdit);
+                this.Field_ConnectionUserIdentifierString.LoadData(theHostRow.ConnectionUserIdentifierString, inAllowEdit);
+                this.Field_ConnectionPasswordString.LoadData(theHostRow.ConnectionPasswordString, inAllowEdit);
+                this.Field_ConnectionGroupIdentifier.LoadData(theHostRow.ConnectionGroupIdentifier, inAllowEdit);
+                this.Field_ConnectionCustomString.LoadData(theHostRow.ConnectionCustomString, inAllowEdit);
+                this.Field_ConnectionBatchDownload.LoadData(theHostRow.ConnectionBatchDownload, inAllowEdit);
             }
             
             // The result is true whether or not a host row was found, so callers cannot use it to

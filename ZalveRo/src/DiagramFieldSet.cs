@@ -216,7 +216,7 @@ namespace ZalveRo
 
 		}
 
-		public bool ABBBABBB1927(int inItemID,bool inAllowEdit)
+		public bool LoadData(int inItemID,bool inAllowEdit)
 		{
 			SuspendLayout();
 
@@ -242,15 +242,15 @@ namespace ZalveRo
 			// with several rows, the last one wins.
 			foreach(tDiagramDataSet.tDiagramRow Lv_Row in theTables.BAAAAAAB7037)
 			{
-				this.Field_AlphaOrderDisplay.ABBBABBB1927(Lv_Row.I_AlphaOrderDisplay,inAllowEdit);
-				this.Field_FooterItemID.ABBBABBB1927(Lv_Row.FooterItemID,inAllowEdit);
-				this.Field_HeaderItemID.ABBBABBB1927(Lv_Row.HeaderItemID,inAllowEdit);
-				this.Field_DiagramType.ABBBABBB1927(Lv_Row.I_DiagramTypeLookupItemID,inAllowEdit);
+				this.Field_AlphaOrderDisplay.LoadData(Lv_Row.I_AlphaOrderDisplay,inAllowEdit);
+				this.Field_FooterItemID.LoadData(Lv_Row.FooterItemID,inAllowEdit);
+				this.Field_HeaderItemID.LoadData(Lv_Row.HeaderItemID,inAllowEdit);
+				this.Field_DiagramType.LoadData(Lv_Row.I_DiagramTypeLookupItemID,inAllowEdit);
 
 				// The numeric fields take decimal, so the row values are cast before loading.
-				this.Field_HorizontalScrollBar.ABBBABBB1927((decimal)Lv_Row.I_HorizontalScrollBar,inAllowEdit);
-				this.Field_ScaleFactor.ABBBABBB1927((decimal)Lv_Row.I_ScaleFactor,inAllowEdit);
-				this.Field_VerticalScrollBar.ABBBABBB1927((decimal)Lv_Row.I_VerticalScrollBar,inAllowEdit);
+				this.Field_HorizontalScrollBar.LoadData((decimal)Lv_Row.I_HorizontalScrollBar,inAllowEdit);
+				this.Field_ScaleFactor.LoadData((decimal)Lv_Row.I_ScaleFactor,inAllowEdit);
+				this.Field_VerticalScrollBar.LoadData((decimal)Lv_Row.I_VerticalScrollBar,inAllowEdit);
 			}
 		
 			ResumeLayout(false);

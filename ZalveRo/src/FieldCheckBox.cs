@@ -102,7 +102,7 @@ namespace ZalveRo
 		}
 		#endregion
 
-		public bool ABBBABBB1927(bool inValue, bool inAllowEdit)
+		public bool LoadData(bool inValue, bool inAllowEdit)
 		{
 			theLinkLabel.Enabled = inAllowEdit;
 			theControl.Checked = inValue;
@@ -141,7 +141,7 @@ namespace ZalveRo
 
 		private void theControl_CheckedChanged(object sender, EventArgs e)
 		{
-			// Fires on every toggle, including programmatic ones from ABBBABBB1927, with "True" or
+			// Fires on every toggle, including programmatic ones from LoadData, with "True" or
 			// "False", separate from the "1"/"0" record update.
 			OnChangedValue(this, theControl.Checked.ToString(), new System.EventArgs());
 		}

@@ -102,7 +102,7 @@ namespace ZalveRo
 		}
 		#endregion
 
-		public bool ABBBABBB1927(decimal inValue, bool inAllowEdit)
+		public bool LoadData(decimal inValue, bool inAllowEdit)
 		{
 			theLinkLabel.Enabled = inAllowEdit;
 			theControl.Value = inValue;

@@ -126,7 +126,7 @@ namespace ZalveRo
 			theText = theControl.Text;
 		}
 
-		public bool ABBBABBB1927(string inValue, bool inAllowEdit)
+		public bool LoadData(string inValue, bool inAllowEdit)
 		{
 			Enabled = inAllowEdit;
 			theLinkLabel.Enabled = inAllowEdit;
@@ -192,7 +192,7 @@ namespace ZalveRo
 
             // Appends below the current text with a blank line between, then clears the last value
             // so the forced validation below always reports the combined text.
-            ABBBABBB1927(theControl.Text + "\r\n\r\n" + inValue, true);
+            LoadData(theControl.Text + "\r\n\r\n" + inValue, true);
             lastValueOfLongText = string.Empty;
             theControl_Validated(this, new System.EventArgs());
 
@@ -251,7 +251,7 @@ namespace ZalveRo
 
         public void BBABAABA5164(string inValue)
         {
-            ABBBABBB1927(inValue, true);
+            LoadData(inValue, true);
             // Unlike BBABAAAB5165, this keeps the new text as the baseline, so no update is
             // reported.
             lastValueOfLongText = inValue;
@@ -259,7 +259,7 @@ namespace ZalveRo
 
         public void BBABAAAB5165(string inValue)
         {
-            ABBBABBB1927(inValue, true);
+            LoadData(inValue, true);
             // Clearing the baseline forces the following validation to report the new text even
             // when it equals the old value.
             lastValueOfLongText = string.Empty;

@@ -122,7 +122,7 @@ namespace ZalveRo
         /// LoadRecord fills the figure and table style record of the given item
         /// and loads its values into all relevant controls and fields.
         /// </summary>
-        public bool ABBBABBB1927(int inItemID, bool inAllowEdit)
+        public bool LoadData(int inItemID, bool inAllowEdit)
             {
             // 
             // Initialise the lookup fields of the record
@@ -162,38 +162,38 @@ namespace ZalveRo
                 {
                 // Set column values of the table style
                 // Determine the figure placement
-                Field_FigurePlacementType.ABBBABBB1927(LocalFigureAndTableStyleRow.FigurePlacementType, inAllowEdit);
+                Field_FigurePlacementType.LoadData(LocalFigureAndTableStyleRow.FigurePlacementType, inAllowEdit);
                 // 
                 // Determine the figure caption placement
-                Field_FigureCaptionPlaceType.ABBBABBB1927(LocalFigureAndTableStyleRow.FigureCaptionPlaceType, inAllowEdit);
+                Field_FigureCaptionPlaceType.LoadData(LocalFigureAndTableStyleRow.FigureCaptionPlaceType, inAllowEdit);
                 // 
                 // Determine whether figure label and caption go on separate lines
-                Field_FCPLACOSLines.ABBBABBB1927(LocalFigureAndTableStyleRow.FCPLACOSLines, inAllowEdit);
+                Field_FCPLACOSLines.LoadData(LocalFigureAndTableStyleRow.FCPLACOSLines, inAllowEdit);
                 // 
                 // Determine the table placement
-                Field_TablePlacementType.ABBBABBB1927(LocalFigureAndTableStyleRow.TablePlacementType, inAllowEdit);
+                Field_TablePlacementType.LoadData(LocalFigureAndTableStyleRow.TablePlacementType, inAllowEdit);
                 // 
                 // Determine the table caption placement
-                Field_TableCaptionPlaceType.ABBBABBB1927(LocalFigureAndTableStyleRow.TableCaptionPlaceType, inAllowEdit);
+                Field_TableCaptionPlaceType.LoadData(LocalFigureAndTableStyleRow.TableCaptionPlaceType, inAllowEdit);
                 // 
                 // Determine whether table label and caption go on separate lines
-                Field_TCPLACOSLines.ABBBABBB1927(LocalFigureAndTableStyleRow.TCPLACOSLines, inAllowEdit);
+                Field_TCPLACOSLines.LoadData(LocalFigureAndTableStyleRow.TCPLACOSLines, inAllowEdit);
                 // 
                 // Determine the in text spacing of figures and tables
-                Field_SIAABType.ABBBABBB1927(LocalFigureAndTableStyleRow.SIAABType, inAllowEdit);
+                Field_SIAABType.LoadData(LocalFigureAndTableStyleRow.SIAABType, inAllowEdit);
                 // 
                 // Determine whether to separate with page breaks or
                 // with an attempt to put the figures at the end with following text
-                Field_SWAESEWAPBreak.ABBBABBB1927(LocalFigureAndTableStyleRow.SWAESEWAPBreak, inAllowEdit);
+                Field_SWAESEWAPBreak.LoadData(LocalFigureAndTableStyleRow.SWAESEWAPBreak, inAllowEdit);
                 // 
                 // Determine the end list spacing of figures and tables
-                Field_SWAEAABType.ABBBABBB1927(LocalFigureAndTableStyleRow.SWAEAABType, inAllowEdit);
+                Field_SWAEAABType.LoadData(LocalFigureAndTableStyleRow.SWAEAABType, inAllowEdit);
                 // 
                 // Determine whether to place a period after the label
-                Field_CPPAPATLabel.ABBBABBB1927(LocalFigureAndTableStyleRow.CPPAPATLabel, inAllowEdit);
+                Field_CPPAPATLabel.LoadData(LocalFigureAndTableStyleRow.CPPAPATLabel, inAllowEdit);
                 // 
                 // Determine whether to place a period after the caption
-                Field_CPPAPATCaption.ABBBABBB1927(LocalFigureAndTableStyleRow.CPPAPATCaption, inAllowEdit);
+                Field_CPPAPATCaption.LoadData(LocalFigureAndTableStyleRow.CPPAPATCaption, inAllowEdit);
                 }
             // This always returns true. If the style table has no rows, no field is loaded and
             // each keeps its earlier value. If it has several rows, each row loads every field in

@@ -13,7 +13,7 @@ namespace ZalveRo
 
 	/// <summary>
 	/// This is the settings panel for one footnote style record. FillAndLoad binds the lookup lists
-	/// once. ABBBABBB1927 then loads one record into the tab fields and applies the
+	/// once. LoadData then loads one record into the tab fields and applies the
 	/// repeated-citation enabling rules. Each field edit is written back through its own handler.
 	/// </summary>
 	public class BABBAAAA3918 : BAAABBAA1906
@@ -1077,7 +1077,7 @@ namespace ZalveRo
 			Field_ALAALS_HandlingType.BAABABAA7530(false, theTables.AABAAAAA7134);	
 		}
 		
-		public bool ABBBABBB1927(int inItemID, bool inAllowEdit)
+		public bool LoadData(int inItemID, bool inAllowEdit)
 		{
 			// The lookup lists must be bound before the row values are pushed into the combo
 			// fields below; otherwise a stored type value has no list entry to select.
@@ -1099,54 +1099,54 @@ namespace ZalveRo
 			// More than one row means the last row's values win.
 			foreach (tFootnoteStyleDataSet.tFootnoteStyleRow row in theTables.AABBABAB7113)
 			{
-				Field_ALASNA_FirstFrom.ABBBABBB1927(row.ALASNA_FirstFrom, inAllowEdit);
-				Field_ALASNA_FirstTo.ABBBABBB1927(row.ALASNA_FirstTo, inAllowEdit);
-				Field_ALASNA_FirstBetween.ABBBABBB1927(row.ALASNA_FirstBetween, inAllowEdit);
-				Field_ALASNA_FirstBeforeLast.ABBBABBB1927(row.ALASNA_FirstBeforeLast, inAllowEdit);
-				Field_ALASNA_SecondFrom.ABBBABBB1927(row.ALASNA_SecondFrom, inAllowEdit);
-				Field_ALASNA_SecondTo.ABBBABBB1927(row.ALASNA_SecondTo, inAllowEdit);
-				Field_ALASNA_SecondBetween.ABBBABBB1927(row.ALASNA_SecondBetween, inAllowEdit);
-				Field_ALASNA_FirstFromBeforeLast.ABBBABBB1927(row.ALASNA_FirstFromBeforeLast, inAllowEdit);
-				Field_ALAALA_Type.ABBBABBB1927(row.ALAAL_AppearanceType, inAllowEdit);
-				Field_ALAALA_IfXorMore.ABBBABBB1927(row.ALAAL_AppearanceIfXorMore, inAllowEdit);
-				Field_ALAALA_ListFirstX.ABBBABBB1927(row.ALAAL_AppearanceListFirstX, inAllowEdit);
-				Field_ALAALA_AbbreviateWith.ABBBABBB1927(row.ALAAL_AppearanceAbbreviateWith, inAllowEdit);
-				Field_ALAALA_AbbreviateWithItalic.ABBBABBB1927(row.ALAAL_AAWithItalic, inAllowEdit);
-				Field_ALAALS_HandlingType.ABBBABBB1927(row.ALAAL_SubsHandlingType, inAllowEdit);
-				Field_ALAALS_ReplaceRepeatedAuthorsWithText.ABBBABBB1927(row.ALAAL_SRRAWText, inAllowEdit);
-				Field_ANNF_FirstAuthorNameFormatType.ABBBABBB1927(row.ANNF_FirstAuthorNameFormatType, inAllowEdit);
-				Field_ANNF_OANFType.ABBBABBB1927(row.ANNF_OANFType, inAllowEdit);
-				Field_ANNF_CapitalisationType.ABBBABBB1927(row.ANNF_CapitalisationType, inAllowEdit);
-				Field_ANNF_InitialsType.ABBBABBB1927(row.ANNF_InitialsType, inAllowEdit);
+				Field_ALASNA_FirstFrom.LoadData(row.ALASNA_FirstFrom, inAllowEdit);
+				Field_ALASNA_FirstTo.LoadData(row.ALASNA_FirstTo, inAllowEdit);
+				Field_ALASNA_FirstBetween.LoadData(row.ALASNA_FirstBetween, inAllowEdit);
+				Field_ALASNA_FirstBeforeLast.LoadData(row.ALASNA_FirstBeforeLast, inAllowEdit);
+				Field_ALASNA_SecondFrom.LoadData(row.ALASNA_SecondFrom, inAllowEdit);
+				Field_ALASNA_SecondTo.LoadData(row.ALASNA_SecondTo, inAllowEdit);
+				Field_ALASNA_SecondBetween.LoadData(row.ALASNA_SecondBetween, inAllowEdit);
+				Field_ALASNA_FirstFromBeforeLast.LoadData(row.ALASNA_FirstFromBeforeLast, inAllowEdit);
+				Field_ALAALA_Type.LoadData(row.ALAAL_AppearanceType, inAllowEdit);
+				Field_ALAALA_IfXorMore.LoadData(row.ALAAL_AppearanceIfXorMore, inAllowEdit);
+				Field_ALAALA_ListFirstX.LoadData(row.ALAAL_AppearanceListFirstX, inAllowEdit);
+				Field_ALAALA_AbbreviateWith.LoadData(row.ALAAL_AppearanceAbbreviateWith, inAllowEdit);
+				Field_ALAALA_AbbreviateWithItalic.LoadData(row.ALAAL_AAWithItalic, inAllowEdit);
+				Field_ALAALS_HandlingType.LoadData(row.ALAAL_SubsHandlingType, inAllowEdit);
+				Field_ALAALS_ReplaceRepeatedAuthorsWithText.LoadData(row.ALAAL_SRRAWText, inAllowEdit);
+				Field_ANNF_FirstAuthorNameFormatType.LoadData(row.ANNF_FirstAuthorNameFormatType, inAllowEdit);
+				Field_ANNF_OANFType.LoadData(row.ANNF_OANFType, inAllowEdit);
+				Field_ANNF_CapitalisationType.LoadData(row.ANNF_CapitalisationType, inAllowEdit);
+				Field_ANNF_InitialsType.LoadData(row.ANNF_InitialsType, inAllowEdit);
 
-				Field_ELESNE_FirstFrom.ABBBABBB1927(row.ELESNE_FirstFrom, inAllowEdit);
-				Field_ELESNE_FirstTo.ABBBABBB1927(row.ELESNE_FirstTo, inAllowEdit);
-				Field_ELESNE_FirstBetween.ABBBABBB1927(row.ELESNE_FirstBetween, inAllowEdit);
-				Field_ELESNE_FirstBeforeLast.ABBBABBB1927(row.ELESNE_FirstBeforeLast, inAllowEdit);
-				Field_ELESNE_SecondFrom.ABBBABBB1927(row.ELESNE_SecondFrom, inAllowEdit);
-				Field_ELESNE_SecondTo.ABBBABBB1927(row.ELESNE_SecondTo, inAllowEdit);
-				Field_ELESNE_SecondBetween.ABBBABBB1927(row.ELESNE_SecondBetween, inAllowEdit);
-				Field_ELESNE_FirstFromBeforeLast.ABBBABBB1927(row.ELESNE_FirstFromBeforeLast, inAllowEdit);
-				Field_ELAELA_Type.ABBBABBB1927(row.ELAELA_Type, inAllowEdit);
-				Field_ELAELA_IfXorMore.ABBBABBB1927(row.ELAELA_IfXorMore, inAllowEdit);
-				Field_ELAELA_ListFirstX.ABBBABBB1927(row.ELAELA_ListFirstX, inAllowEdit);
-				Field_ELAELA_AbbreviateWith.ABBBABBB1927(row.ELAELA_AbbreviateWith, inAllowEdit);
-				Field_ELAELA_AbbreviateWithItalic.ABBBABBB1927(row.ELAELA_AbbreviateWithItalic, inAllowEdit);
-				Field_ENNF_FirstEditorNameFormatType.ABBBABBB1927(row.ENNF_FirstEditorNameFormatType, inAllowEdit);
-				Field_ENNF_OENFType.ABBBABBB1927(row.ENNF_OENFType, inAllowEdit);
-				Field_ENNF_CapitalisationType.ABBBABBB1927(row.ENNF_CapitalisationType, inAllowEdit);
-				Field_ENNF_InitialsType.ABBBABBB1927(row.ENNF_InitialsType, inAllowEdit);
-				Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference.ABBBABBB1927(row.RRRISF_UseShortFormOfReference, inAllowEdit);
-				Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncToST.ABBBABBB1927(row.RRRISF_IncToST, inAllowEdit);
-				Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith.ABBBABBB1927(row.RSRRICF_RRDWith, inAllowEdit);
-				Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWithText.ABBBABBB1927(row.RSRRICF_RRDWithText, inAllowEdit);
-				Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData.ABBBABBB1927(row.RSRRICF_OmitRepeatedData, inAllowEdit);
-				Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling.ABBBABBB1927(row.RSRRICF_NoSpecialHandling, inAllowEdit);
-				Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWith.ABBBABBB1927(row.RSSRICF_RRDWith, inAllowEdit);
-				Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWithText.ABBBABBB1927(row.RSSRICF_RRDWithText, inAllowEdit);
-				Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ROTSTitle.ABBBABBB1927(row.RSSRICF_ROTSTitle, inAllowEdit);
-				Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling.ABBBABBB1927(row.RSSRICF_NoSpecialHandling, inAllowEdit);
-				Field_TitleCapitalisationType.ABBBABBB1927(row.TitleCapitalisationType, inAllowEdit);
+				Field_ELESNE_FirstFrom.LoadData(row.ELESNE_FirstFrom, inAllowEdit);
+				Field_ELESNE_FirstTo.LoadData(row.ELESNE_FirstTo, inAllowEdit);
+				Field_ELESNE_FirstBetween.LoadData(row.ELESNE_FirstBetween, inAllowEdit);
+				Field_ELESNE_FirstBeforeLast.LoadData(row.ELESNE_FirstBeforeLast, inAllowEdit);
+				Field_ELESNE_SecondFrom.LoadData(row.ELESNE_SecondFrom, inAllowEdit);
+				Field_ELESNE_SecondTo.LoadData(row.ELESNE_SecondTo, inAllowEdit);
+				Field_ELESNE_SecondBetween.LoadData(row.ELESNE_SecondBetween, inAllowEdit);
+				Field_ELESNE_FirstFromBeforeLast.LoadData(row.ELESNE_FirstFromBeforeLast, inAllowEdit);
+				Field_ELAELA_Type.LoadData(row.ELAELA_Type, inAllowEdit);
+				Field_ELAELA_IfXorMore.LoadData(row.ELAELA_IfXorMore, inAllowEdit);
+				Field_ELAELA_ListFirstX.LoadData(row.ELAELA_ListFirstX, inAllowEdit);
+				Field_ELAELA_AbbreviateWith.LoadData(row.ELAELA_AbbreviateWith, inAllowEdit);
+				Field_ELAELA_AbbreviateWithItalic.LoadData(row.ELAELA_AbbreviateWithItalic, inAllowEdit);
+				Field_ENNF_FirstEditorNameFormatType.LoadData(row.ENNF_FirstEditorNameFormatType, inAllowEdit);
+				Field_ENNF_OENFType.LoadData(row.ENNF_OENFType, inAllowEdit);
+				Field_ENNF_CapitalisationType.LoadData(row.ENNF_CapitalisationType, inAllowEdit);
+				Field_ENNF_InitialsType.LoadData(row.ENNF_InitialsType, inAllowEdit);
+				Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_UseShortFormOfReference.LoadData(row.RRRISF_UseShortFormOfReference, inAllowEdit);
+				Field_RepeatedCitations_IfReferenceRepeatsinSubsequentFootnote_IncToST.LoadData(row.RRRISF_IncToST, inAllowEdit);
+				Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith.LoadData(row.RSRRICF_RRDWith, inAllowEdit);
+				Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWithText.LoadData(row.RSRRICF_RRDWithText, inAllowEdit);
+				Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_OmitRepeatedData.LoadData(row.RSRRICF_OmitRepeatedData, inAllowEdit);
+				Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_NoSpecialHandling.LoadData(row.RSRRICF_NoSpecialHandling, inAllowEdit);
+				Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWith.LoadData(row.RSSRICF_RRDWith, inAllowEdit);
+				Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_RRDWithText.LoadData(row.RSSRICF_RRDWithText, inAllowEdit);
+				Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_ROTSTitle.LoadData(row.RSSRICF_ROTSTitle, inAllowEdit);
+				Field_RepeatedCitations_IfSameSourceRepeatsinConsecutiveFootnotes_NoSpecialHandling.LoadData(row.RSSRICF_NoSpecialHandling, inAllowEdit);
+				Field_TitleCapitalisationType.LoadData(row.TitleCapitalisationType, inAllowEdit);
 
 				// These cached flags drive repeatedCitationsEnableDisable_FN. They have to be
 				// copied from the row here because loading a value into a field is not relied on

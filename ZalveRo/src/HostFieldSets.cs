@@ -104,7 +104,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Fetches the model record of the item; a model has no columns to show beyond its ids.
 		/// </summary>
-		public bool ABBBABBB1927(int inItemID, bool inAllowEdit)
+		public bool LoadData(int inItemID, bool inAllowEdit)
 		{
 			this.recordId = inItemID;
 			this.AABBABAB457.Clear();

@@ -142,7 +142,7 @@ namespace ZalveRo
         /// <param name="inParentID"></param>
         /// <param name="inAllowEdit"></param>
         /// <returns></returns>
-        public bool ABBBABBB1927(int inParentID, bool inAllowEdit)
+        public bool LoadData(int inParentID, bool inAllowEdit)
         {
             // Layout is held off while the picture is swapped. It is resumed before returning.
             this.SuspendLayout();
@@ -265,7 +265,7 @@ namespace ZalveRo
 
                     // Reload from the database so the picture box shows what ImageTable holds
                     // after the two updates above. Editing is re-enabled at the same time.
-                    this.ABBBABBB1927(recordId, true);
+                    this.LoadData(recordId, true);
                 }
             }
         }

@@ -1073,7 +1073,7 @@ namespace ZalveRo
 		/// Loads one import filter by item id into every control, then sets which dependent
 		/// controls are enabled to match the stored values.
 		/// </summary>
-		public bool ABBBABBB1927(int inItemID, bool inAllowEdit )
+		public bool LoadData(int inItemID, bool inAllowEdit )
 		{
 			// The lookup lists and findTheReference handlers are set up only on the first load.
 			// This flag keeps later loads from adding the same handlers again.
@@ -1094,60 +1094,60 @@ namespace ZalveRo
 			OnFillTable(this, consumerType, FillTableType.ImportFilterTable, AABBABAB457, new EventArgs());
 			foreach ( tImportFilterDataSet.tImportFilterRow theTImportFilterRow in theTables.AABBBAAB7109)
 			{
-				Field_BasedUpon.ABBBABBB1927(theTImportFilterRow.BasedUpon, inAllowEdit);
-				Field_Category.ABBBABBB1927(theTImportFilterRow.Category, inAllowEdit);
-				Field_Comments.ABBBABBB1927(theTImportFilterRow.Comments, inAllowEdit);
-				Field_Limitations.ABBBABBB1927(theTImportFilterRow.Limitations, inAllowEdit);
-				Field_ParsingOfAuthor_NameOrder.ABBBABBB1927(theTImportFilterRow.ParsingOfAuthor_NameOrder, inAllowEdit);
-				Field_POAIFNamesAs.ABBBABBB1927(theTImportFilterRow.POAIFNamesAs, inAllowEdit);
-				Field_PoANS_Between.ABBBABBB1927(theTImportFilterRow.PoANS_Between, inAllowEdit);
-				Field_PoANS_BetweenOtherValue.ABBBABBB1927(theTImportFilterRow.PoANS_BetweenOtherValue, inAllowEdit);
-				Field_PoANS_LastAndFirstNames.ABBBABBB1927(theTImportFilterRow.PoANS_LastAndFirstNames, inAllowEdit);
-				Field_PoANS_LaFNOValue.ABBBABBB1927(theTImportFilterRow.PoANS_LaFNOValue, inAllowEdit);
-				Field_PoAPDiAF_Discard.ABBBABBB1927(theTImportFilterRow.PoAPDiAF_Discard, inAllowEdit);
-				Field_PoAPDiAF_ImportIntoItemID.ABBBABBB1927(theTImportFilterRow.PoAPDiAF_ImportIntoItemID, inAllowEdit);
-				Field_ParsingOfEditor_NameOrder.ABBBABBB1927(theTImportFilterRow.ParsingOfEditor_NameOrder, inAllowEdit);
-				Field_PoEIFNamesAs.ABBBABBB1927(theTImportFilterRow.PoEIFNamesAs, inAllowEdit);
-				Field_PoENSB_.ABBBABBB1927(theTImportFilterRow.PoENSB_, inAllowEdit);
-				Field_PoENSB_OtherValue.ABBBABBB1927(theTImportFilterRow.PoENSB_OtherValue, inAllowEdit);
-				Field_PoENSLaFNames.ABBBABBB1927(theTImportFilterRow.PoENSLaFNames, inAllowEdit);
-				Field_PoENSLaFNamesOtherValue.ABBBABBB1927(theTImportFilterRow.PoENSLaFNamesOtherValue, inAllowEdit);
-				Field_PoEPDiEF_Discard.ABBBABBB1927(theTImportFilterRow.PoEPDiEF_Discard, inAllowEdit);
-				Field_PoEPDiEF_ImportIntoItemID.ABBBABBB1927(theTImportFilterRow.PoEPDiEF_ImportIntoItemID, inAllowEdit);
+				Field_BasedUpon.LoadData(theTImportFilterRow.BasedUpon, inAllowEdit);
+				Field_Category.LoadData(theTImportFilterRow.Category, inAllowEdit);
+				Field_Comments.LoadData(theTImportFilterRow.Comments, inAllowEdit);
+				Field_Limitations.LoadData(theTImportFilterRow.Limitations, inAllowEdit);
+				Field_ParsingOfAuthor_NameOrder.LoadData(theTImportFilterRow.ParsingOfAuthor_NameOrder, inAllowEdit);
+				Field_POAIFNamesAs.LoadData(theTImportFilterRow.POAIFNamesAs, inAllowEdit);
+				Field_PoANS_Between.LoadData(theTImportFilterRow.PoANS_Between, inAllowEdit);
+				Field_PoANS_BetweenOtherValue.LoadData(theTImportFilterRow.PoANS_BetweenOtherValue, inAllowEdit);
+				Field_PoANS_LastAndFirstNames.LoadData(theTImportFilterRow.PoANS_LastAndFirstNames, inAllowEdit);
+				Field_PoANS_LaFNOValue.LoadData(theTImportFilterRow.PoANS_LaFNOValue, inAllowEdit);
+				Field_PoAPDiAF_Discard.LoadData(theTImportFilterRow.PoAPDiAF_Discard, inAllowEdit);
+				Field_PoAPDiAF_ImportIntoItemID.LoadData(theTImportFilterRow.PoAPDiAF_ImportIntoItemID, inAllowEdit);
+				Field_ParsingOfEditor_NameOrder.LoadData(theTImportFilterRow.ParsingOfEditor_NameOrder, inAllowEdit);
+				Field_PoEIFNamesAs.LoadData(theTImportFilterRow.PoEIFNamesAs, inAllowEdit);
+				Field_PoENSB_.LoadData(theTImportFilterRow.PoENSB_, inAllowEdit);
+				Field_PoENSB_OtherValue.LoadData(theTImportFilterRow.PoENSB_OtherValue, inAllowEdit);
+				Field_PoENSLaFNames.LoadData(theTImportFilterRow.PoENSLaFNames, inAllowEdit);
+				Field_PoENSLaFNamesOtherValue.LoadData(theTImportFilterRow.PoENSLaFNamesOtherValue, inAllowEdit);
+				Field_PoEPDiEF_Discard.LoadData(theTImportFilterRow.PoEPDiEF_Discard, inAllowEdit);
+				Field_PoEPDiEF_ImportIntoItemID.LoadData(theTImportFilterRow.PoEPDiEF_ImportIntoItemID, inAllowEdit);
 				// The journal source tag list is fixed here rather than read from a lookup table,
 				// so the stored value is shown among these choices.
 				Field_PoS_JASTag.BAABAABB7531(theTImportFilterRow.PoS_JASTag,new object[]{"{NONE}","PT -","AB -","AN -","AU -","AV -","DE-","FS -","PN -","SO -","TI -","UP -", "YR -" },  inAllowEdit);
-				Field_PoS_USParsing.ABBBABBB1927(theTImportFilterRow.PoS_USParsing, inAllowEdit);
-				Field_PoS_ISIntoItemID.ABBBABBB1927(theTImportFilterRow.PoS_ISIntoItemID, inAllowEdit);
-				Field_MARCR_PDFAMARCRecord.ABBBABBB1927(theTImportFilterRow.MARCR_PDFAMARCRecord, inAllowEdit);
-				Field_MARCR_MARCSFDelim.ABBBABBB1927(theTImportFilterRow.MARCR_MARCSFDelim, inAllowEdit);
+				Field_PoS_USParsing.LoadData(theTImportFilterRow.PoS_USParsing, inAllowEdit);
+				Field_PoS_ISIntoItemID.LoadData(theTImportFilterRow.PoS_ISIntoItemID, inAllowEdit);
+				Field_MARCR_PDFAMARCRecord.LoadData(theTImportFilterRow.MARCR_PDFAMARCRecord, inAllowEdit);
+				Field_MARCR_MARCSFDelim.LoadData(theTImportFilterRow.MARCR_MARCSFDelim, inAllowEdit);
 				// BABBBABA4676 takes decimal values, so the stored column number is cast here. The
 				// list of choices was filled with 0 to 255 in FillAndLoad.
-				Field_MARCRecord_DataStartsInColumn.ABBBABBB1927((decimal)theTImportFilterRow.MARCRecord_DataStartsInColumn, inAllowEdit);
-				Field_MARCR_I001TaANumbers.ABBBABBB1927(theTImportFilterRow.MARCR_I001TaANumbers, inAllowEdit);
-				Field_MARCR_FF_FCi_Data.ABBBABBB1927(theTImportFilterRow.MARCR_FF_FCi_Data, inAllowEdit);
-				Field_MARCR_FF_FCi_FieldDesignator.ABBBABBB1927(theTImportFilterRow.MARCR_FF_FCi_FieldDesignator, inAllowEdit);
+				Field_MARCRecord_DataStartsInColumn.LoadData((decimal)theTImportFilterRow.MARCRecord_DataStartsInColumn, inAllowEdit);
+				Field_MARCR_I001TaANumbers.LoadData(theTImportFilterRow.MARCR_I001TaANumbers, inAllowEdit);
+				Field_MARCR_FF_FCi_Data.LoadData(theTImportFilterRow.MARCR_FF_FCi_Data, inAllowEdit);
+				Field_MARCR_FF_FCi_FieldDesignator.LoadData(theTImportFilterRow.MARCR_FF_FCi_FieldDesignator, inAllowEdit);
 				// After the fields are filled, the Manage calls below set the enabled state from
 				// the row, because loading a value may not raise ChangedValue.
-				Field_RL_SRId.ABBBABBB1927(theTImportFilterRow.RL_SRId, inAllowEdit);
-				Field_RL_BLSRecords.ABBBABBB1927(theTImportFilterRow.RL_BLSRecords, inAllowEdit);
-				Field_RecordLayout_UsesTags.ABBBABBB1927(theTImportFilterRow.RecordLayout_UsesTags, inAllowEdit);
-				Field_RecordLayout_FirstTagString.ABBBABBB1927(theTImportFilterRow.RecordLayout_FirstTagString, inAllowEdit);
-				Field_RecordLayout_LastTagString.ABBBABBB1927(theTImportFilterRow.RecordLayout_LastTagString, inAllowEdit);
-				Field_RL_EREWith.ABBBABBB1927(theTImportFilterRow.RL_EREWith, inAllowEdit);
-				Field_RL_EREWithString.ABBBABBB1927(theTImportFilterRow.RL_EREWithString, inAllowEdit);
-				Field_RL_ERSWith.ABBBABBB1927(theTImportFilterRow.RL_ERSWith, inAllowEdit);
-				Field_RL_ERSWithString.ABBBABBB1927(theTImportFilterRow.RL_ERSWithString, inAllowEdit);
-				Field_DefaultReferenceTypeItemID.ABBBABBB1927(theTImportFilterRow.DefaultReferenceTypeItemID, inAllowEdit);
-				Field_DRT_VId_Tag.ABBBABBB1927(theTImportFilterRow.DRT_VId_Tag, inAllowEdit);
-				Field_DRT_VId_Text.ABBBABBB1927(theTImportFilterRow.DRT_VId_Text, inAllowEdit);
-				Field_DRT_DId_Tag.ABBBABBB1927(theTImportFilterRow.DRT_DId_Tag, inAllowEdit);
-				Field_DRT_DId_Text.ABBBABBB1927(theTImportFilterRow.DRT_DId_Text, inAllowEdit);
-				Field_CL_IIndents.ABBBABBB1927(theTImportFilterRow.CL_IIndents, inAllowEdit);
-				Field_CL_CMBIndented.ABBBABBB1927(theTImportFilterRow.CL_CMBIndented, inAllowEdit);
-				Field_CL_SIndentId.ABBBABBB1927(theTImportFilterRow.CL_SIndentId, inAllowEdit);
+				Field_RL_SRId.LoadData(theTImportFilterRow.RL_SRId, inAllowEdit);
+				Field_RL_BLSRecords.LoadData(theTImportFilterRow.RL_BLSRecords, inAllowEdit);
+				Field_RecordLayout_UsesTags.LoadData(theTImportFilterRow.RecordLayout_UsesTags, inAllowEdit);
+				Field_RecordLayout_FirstTagString.LoadData(theTImportFilterRow.RecordLayout_FirstTagString, inAllowEdit);
+				Field_RecordLayout_LastTagString.LoadData(theTImportFilterRow.RecordLayout_LastTagString, inAllowEdit);
+				Field_RL_EREWith.LoadData(theTImportFilterRow.RL_EREWith, inAllowEdit);
+				Field_RL_EREWithString.LoadData(theTImportFilterRow.RL_EREWithString, inAllowEdit);
+				Field_RL_ERSWith.LoadData(theTImportFilterRow.RL_ERSWith, inAllowEdit);
+				Field_RL_ERSWithString.LoadData(theTImportFilterRow.RL_ERSWithString, inAllowEdit);
+				Field_DefaultReferenceTypeItemID.LoadData(theTImportFilterRow.DefaultReferenceTypeItemID, inAllowEdit);
+				Field_DRT_VId_Tag.LoadData(theTImportFilterRow.DRT_VId_Tag, inAllowEdit);
+				Field_DRT_VId_Text.LoadData(theTImportFilterRow.DRT_VId_Text, inAllowEdit);
+				Field_DRT_DId_Tag.LoadData(theTImportFilterRow.DRT_DId_Tag, inAllowEdit);
+				Field_DRT_DId_Text.LoadData(theTImportFilterRow.DRT_DId_Text, inAllowEdit);
+				Field_CL_IIndents.LoadData(theTImportFilterRow.CL_IIndents, inAllowEdit);
+				Field_CL_CMBIndented.LoadData(theTImportFilterRow.CL_CMBIndented, inAllowEdit);
+				Field_CL_SIndentId.LoadData(theTImportFilterRow.CL_SIndentId, inAllowEdit);
 				// Cast to decimal for BABBBABA4676, as with the MARC column.
-				Field_CL_ISCount.ABBBABBB1927((decimal)theTImportFilterRow.CL_ISCount, inAllowEdit);
+				Field_CL_ISCount.LoadData((decimal)theTImportFilterRow.CL_ISCount, inAllowEdit);
 				// The stored separator values are turned into strings and trimmed, so padded
 				// column values still parse as SeparatorType names.
 				ManageSeparatorOtherField(Field_PoANS_BetweenOtherValue, theTImportFilterRow.PoANS_Between.ToString().Trim());

@@ -742,7 +742,7 @@ namespace ZalveRo
         {
             if (CurrentItemRow != null)
             {
-                theAttributeFieldSet.ABBBABBB1927(
+                theAttributeFieldSet.LoadData(
                                     CurrentItemRow.ItemID,
                                     CurrentItemRow.ParentItemID,
                                     CurrentItemRow.Name,

@@ -401,7 +401,7 @@ namespace ZalveRo
 		/// subscriptions, from repeating. Always returns true. If the fill yields no row, the
 		/// fields keep whatever they showed before. If it yields several rows, the last one wins.
 		/// </summary>
-		public bool ABBBABBB1927(int inItemID, bool inAllowEdit)
+		public bool LoadData(int inItemID, bool inAllowEdit)
 		{
 			if (!(FilledAndLoadedOnce))
 			{
@@ -426,24 +426,24 @@ namespace ZalveRo
 			, AABBABAB457, new System.EventArgs());
 			foreach (tItemTypeDataSet.tItemTypeRow record in theTables.ABABABBA7080)
 			{
-				Field_Container.ABBBABBB1927(record.Container, inAllowEdit);
-				Field_CreateDocumentation.ABBBABBB1927(record.CreateDocumentation, inAllowEdit);
-				Field_CreateString.ABBBABBB1927(record.CreateString, inAllowEdit);
-				Field_DefaultFooterItemID.ABBBABBB1927(record.DefaultFooterItemID, inAllowEdit);
-				Field_DefaultHeaderItemID.ABBBABBB1927(record.DefaultHeaderItemID, inAllowEdit);
-				Field_ItemTypeClassificationID.ABBBABBB1927(record.ItemTypeClassificationID, inAllowEdit);
-				Field_Name.ABBBABBB1927(record.Name, inAllowEdit);
-				Field_ShowAppearsTabPage.ABBBABBB1927(record.ShowAppearsTabPage, inAllowEdit);
-				Field_ShowAttributesTabPage.ABBBABBB1927(record.ShowAttributesTabPage, inAllowEdit);
-				Field_ShowComponentsTabPage.ABBBABBB1927(record.ShowComponentsTabPage, inAllowEdit);
-				Field_ShowDiagramsTabPage.ABBBABBB1927(record.ShowDiagramsTabPage, inAllowEdit);
-				Field_ShowFilesTabPage.ABBBABBB1927(record.ShowFilesTabPage, inAllowEdit);
-				Field_ShowFormalArgumentsTabPage.ABBBABBB1927(record.ShowFormalArgumentsTabPage, inAllowEdit);
-				Field_ShowGeneralTabPage.ABBBABBB1927(record.ShowGeneralTabPage, inAllowEdit);
-				Field_ShowLinkedToTabPage.ABBBABBB1927(record.ShowLinkedToTabPage, inAllowEdit);
-				Field_ShowNestedTabPage.ABBBABBB1927(record.ShowNestedTabPage, inAllowEdit);
-				Field_ShowOperationsTabPage.ABBBABBB1927(record.ShowOperationsTabPage, inAllowEdit);
-				Field_ShowColoursTabPage.ABBBABBB1927(record.ShowColoursTabPage, inAllowEdit);
+				Field_Container.LoadData(record.Container, inAllowEdit);
+				Field_CreateDocumentation.LoadData(record.CreateDocumentation, inAllowEdit);
+				Field_CreateString.LoadData(record.CreateString, inAllowEdit);
+				Field_DefaultFooterItemID.LoadData(record.DefaultFooterItemID, inAllowEdit);
+				Field_DefaultHeaderItemID.LoadData(record.DefaultHeaderItemID, inAllowEdit);
+				Field_ItemTypeClassificationID.LoadData(record.ItemTypeClassificationID, inAllowEdit);
+				Field_Name.LoadData(record.Name, inAllowEdit);
+				Field_ShowAppearsTabPage.LoadData(record.ShowAppearsTabPage, inAllowEdit);
+				Field_ShowAttributesTabPage.LoadData(record.ShowAttributesTabPage, inAllowEdit);
+				Field_ShowComponentsTabPage.LoadData(record.ShowComponentsTabPage, inAllowEdit);
+				Field_ShowDiagramsTabPage.LoadData(record.ShowDiagramsTabPage, inAllowEdit);
+				Field_ShowFilesTabPage.LoadData(record.ShowFilesTabPage, inAllowEdit);
+				Field_ShowFormalArgumentsTabPage.LoadData(record.ShowFormalArgumentsTabPage, inAllowEdit);
+				Field_ShowGeneralTabPage.LoadData(record.ShowGeneralTabPage, inAllowEdit);
+				Field_ShowLinkedToTabPage.LoadData(record.ShowLinkedToTabPage, inAllowEdit);
+				Field_ShowNestedTabPage.LoadData(record.ShowNestedTabPage, inAllowEdit);
+				Field_ShowOperationsTabPage.LoadData(record.ShowOperationsTabPage, inAllowEdit);
+				Field_ShowColoursTabPage.LoadData(record.ShowColoursTabPage, inAllowEdit);
 			}
 			return true;
 		}

@@ -276,7 +276,7 @@ namespace ZalveRo
 		/// <summary>
 		/// Shows the operation with the given id. Always returns true, even when no row was found.
 		/// </summary>
-		public bool ABBBABBB1927(int inID, bool inAllowEdit)
+		public bool LoadData(int inID, bool inAllowEdit)
 		{
 			// Lookups have to be loaded before the two lookup fields can show the ids read below.
 			if (!FilledAndLoadedOnce)
@@ -297,17 +297,17 @@ namespace ZalveRo
 			// the last one wins.
 			foreach (tOperationDataSet.tOperationRow r in theTables.ABBAAAAB7069)
 			{
-				Field_ConcurrencyID.ABBBABBB1927(r.ConcurrencyID, inAllowEdit);
-				Field_Exceptions.ABBBABBB1927(r.Exceptions, inAllowEdit);
-				Field_OperationSize.ABBBABBB1927(r.OperationSize, inAllowEdit);
-				Field_OperationTime.ABBBABBB1927(r.OperationTime, inAllowEdit);
-				Field_PostConditions.ABBBABBB1927(r.PostConditions, inAllowEdit);
-				Field_PreConditions.ABBBABBB1927(r.PreConditions, inAllowEdit);
-				Field_Protocol.ABBBABBB1927(r.Protocol, inAllowEdit);
-				Field_Qualifications.ABBBABBB1927(r.Qualifications, inAllowEdit);
-				Field_ReturnType.ABBBABBB1927(r.ReturnType, inAllowEdit);
-				Field_ReturnTypeClassificationID.ABBBABBB1927(r.ReturnTypeClassificationID, inAllowEdit);
-				Field_Semantics.ABBBABBB1927(r.Semantics, inAllowEdit);
+				Field_ConcurrencyID.LoadData(r.ConcurrencyID, inAllowEdit);
+				Field_Exceptions.LoadData(r.Exceptions, inAllowEdit);
+				Field_OperationSize.LoadData(r.OperationSize, inAllowEdit);
+				Field_OperationTime.LoadData(r.OperationTime, inAllowEdit);
+				Field_PostConditions.LoadData(r.PostConditions, inAllowEdit);
+				Field_PreConditions.LoadData(r.PreConditions, inAllowEdit);
+				Field_Protocol.LoadData(r.Protocol, inAllowEdit);
+				Field_Qualifications.LoadData(r.Qualifications, inAllowEdit);
+				Field_ReturnType.LoadData(r.ReturnType, inAllowEdit);
+				Field_ReturnTypeClassificationID.LoadData(r.ReturnTypeClassificationID, inAllowEdit);
+				Field_Semantics.LoadData(r.Semantics, inAllowEdit);
 			}
 
 			return true;

@@ -118,7 +118,7 @@ namespace ZalveRo
 		#endregion
 
 		#region FillFields
-		public bool ABBBABBB1927(int inItemID ,bool inAllowEdit)
+		public bool LoadData(int inItemID ,bool inAllowEdit)
 		{
 			SuspendLayout();
 			if(!FilledAndLoadedOnce)
@@ -136,8 +136,8 @@ namespace ZalveRo
 			// the fields keep their previous values.
 			foreach(tPackageDataSet.tPackageRow currentRow in theTables.ABABAABB7083)
 			{
-				Field_ProjectID.ABBBABBB1927(currentRow.ProjectID,inAllowEdit);
-				Field_GlobalSetting.ABBBABBB1927(currentRow.GlobalSetting,inAllowEdit);
+				Field_ProjectID.LoadData(currentRow.ProjectID,inAllowEdit);
+				Field_GlobalSetting.LoadData(currentRow.GlobalSetting,inAllowEdit);
 			}
 			ResumeLayout(false);
 			return true;

@@ -257,7 +257,7 @@ namespace ZalveRo {
         /// Fills the attribute table for the item, then gives the Nth row to the Nth box in row
         /// order. Always returns true.
         /// </summary>
-        public bool ABBBABBB1927(int inItemID, bool inAllowEdit) {
+        public bool LoadData(int inItemID, bool inAllowEdit) {
             this.SuspendLayout();
             if (this.FilledAndLoadedOnce==false) {
                 this.FillAndLoad();
@@ -289,184 +289,184 @@ namespace ZalveRo {
                 // because only sixty controls are added.
                 switch (i) {
                     case 1:
-                        this.theFieldTextBox001.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox001.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 2:
-                        this.theFieldTextBox002.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox002.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 3:
-                        this.theFieldTextBox003.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox003.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 4:
-                        this.theFieldTextBox004.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox004.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 5:
-                        this.theFieldTextBox005.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox005.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 6:
-                        this.theFieldTextBox006.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox006.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 7:
-                        this.theFieldTextBox007.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox007.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 8:
-                        this.theFieldTextBox008.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox008.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 9:
-                        this.theFieldTextBox009.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox009.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 10:
-                        this.theFieldTextBox010.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox010.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 11:
-                        this.theFieldTextBox011.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox011.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 12:
-                        this.theFieldTextBox012.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox012.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 13:
-                        this.theFieldTextBox013.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox013.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 14:
-                        this.theFieldTextBox014.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox014.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 15:
-                        this.theFieldTextBox015.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox015.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 16:
-                        this.theFieldTextBox016.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox016.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 17:
-                        this.theFieldTextBox017.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox017.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 18:
-                        this.theFieldTextBox018.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox018.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 19:
-                        this.theFieldTextBox019.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox019.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 20:
-                        this.theFieldTextBox020.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox020.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 21:
-                        this.theFieldTextBox021.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox021.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 22:
-                        this.theFieldTextBox022.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox022.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 23:
-                        this.theFieldTextBox023.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox023.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 24:
-                        this.theFieldTextBox024.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox024.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 25:
-                        this.theFieldTextBox025.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox025.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 26:
-                        this.theFieldTextBox026.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox026.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 27:
-                        this.theFieldTextBox027.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox027.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 28:
-                        this.theFieldTextBox028.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox028.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 29:
-                        this.theFieldTextBox029.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox029.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 30:
-                        this.theFieldTextBox030.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox030.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 31:
-                        this.theFieldTextBox031.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox031.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 32:
-                        this.theFieldTextBox032.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox032.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 33:
-                        this.theFieldTextBox033.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox033.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 34:
-                        this.theFieldTextBox034.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox034.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 35:
-                        this.theFieldTextBox035.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox035.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 36:
-                        this.theFieldTextBox036.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox036.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 37:
-                        this.theFieldTextBox037.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox037.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 38:
-                        this.theFieldTextBox038.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox038.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 39:
-                        this.theFieldTextBox039.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox039.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 40:
-                        this.theFieldTextBox040.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox040.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 41:
-                        this.theFieldTextBox041.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox041.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 42:
-                        this.theFieldTextBox042.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox042.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 43:
-                        this.theFieldTextBox043.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox043.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 44:
-                        this.theFieldTextBox044.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox044.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 45:
-                        this.theFieldTextBox045.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox045.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 46:
-                        this.theFieldTextBox046.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox046.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 47:
-                        this.theFieldTextBox047.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox047.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 48:
-                        this.theFieldTextBox048.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox048.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 49:
-                        this.theFieldTextBox049.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox049.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 50:
-                        this.theFieldTextBox050.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox050.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 51:
-                        this.theFieldTextBox051.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox051.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 52:
-                        this.theFieldTextBox052.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox052.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 53:
-                        this.theFieldTextBox053.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox053.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 54:
-                        this.theFieldTextBox054.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox054.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 55:
-                        this.theFieldTextBox055.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox055.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 56:
-                        this.theFieldTextBox056.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox056.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 57:
-                        this.theFieldTextBox057.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox057.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 58:
-                        this.theFieldTextBox058.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox058.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 59:
-                        this.theFieldTextBox059.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox059.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                         break;
                     case 60:
-                        this.theFieldTextBox060.ABBBABBB1927(item.Name, inAllowEdit); //- Name, must be passed in.
+                        this.theFieldTextBox060.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.
                     break;
                 }
             }

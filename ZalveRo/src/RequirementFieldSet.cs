@@ -684,7 +684,7 @@ namespace ZalveRo {
 		/// Always returns true. SuspendLayout here is balanced by the ResumeLayout(false) at the
 		/// end, so the many LoadValue calls cause no layout pass until every field is set.
 		/// </summary>
-		public bool ABBBABBB1927(int inItemID, bool inAllowEdit)
+		public bool LoadData(int inItemID, bool inAllowEdit)
 		{
 			this.SuspendLayout();
 			// Lookup lists must be in place before the record loads, so that each BABABBAB7505
@@ -703,38 +703,38 @@ namespace ZalveRo {
 			// wins.
 			foreach(tRequirementDataSet.tRequirementRow dRow in theTables.ABAABAAB7093)
 			{
-				Field_ImpactOfDelay.ABBBABBB1927(dRow.ImpactOfDelay, inAllowEdit);
-				Field_MethodOfImplementation.ABBBABBB1927(dRow.MethodOfImplementation, inAllowEdit);
-				Field_ReasonFor.ABBBABBB1927(dRow.ReasonFor, inAllowEdit);
+				Field_ImpactOfDelay.LoadData(dRow.ImpactOfDelay, inAllowEdit);
+				Field_MethodOfImplementation.LoadData(dRow.MethodOfImplementation, inAllowEdit);
+				Field_ReasonFor.LoadData(dRow.ReasonFor, inAllowEdit);
 				// SuspectDateTime, Flags, LastChildTag and DocumentPosition are not strings in the
 				// row, so they go through ToString().Trim() before display. The other text fields
 				// pass their string column straight through.
-				Field_SuspectDateTime.ABBBABBB1927(dRow.SuspectDateTime.ToString().Trim(), inAllowEdit);
-				Field_Flags.ABBBABBB1927(dRow.Flags.ToString().Trim(), inAllowEdit);
-				Field_CustomerImpactOfDoing.ABBBABBB1927(dRow.CustomerImpactOfDoing, inAllowEdit);
-				Field_ProjectImpactOfDoing.ABBBABBB1927(dRow.ProjectImpactOfDoing, inAllowEdit);
-				Field_BusinessImpactOfDoing.ABBBABBB1927(dRow.BusinessImpactOfDoing, inAllowEdit);
-				Field_CustomerImpactOfNotDoing.ABBBABBB1927(dRow.CustomerImpactOfNotDoing, inAllowEdit);
-				Field_ProjectImpactOfNotDoing.ABBBABBB1927(dRow.ProjectImpactOfNotDoing, inAllowEdit);
-				Field_BusinessImpactOfNotDoing.ABBBABBB1927(dRow.BusinessImpactOfNotDoing, inAllowEdit);
-				Field_RequirementPrefix.ABBBABBB1927(dRow.RequirementPrefix, inAllowEdit);
-				Field_LastChildTag.ABBBABBB1927(dRow.LastChildTag.ToString().Trim(), inAllowEdit);
-				Field_BookmarkName.ABBBABBB1927(dRow.BookmarkName, inAllowEdit);
-				Field_DocumentPosition.ABBBABBB1927(dRow.DocumentPosition.ToString().Trim(), inAllowEdit);
-				Field_LongTagNumber.ABBBABBB1927(dRow.LongTagNumber, inAllowEdit);
-				Field_RequirementTypeID.ABBBABBB1927(dRow.RequirementTypeID, inAllowEdit);
-				Field_GoConditionID.ABBBABBB1927(dRow.GoConditionID, inAllowEdit);
-				Field_TestingExpectedTimeID.ABBBABBB1927(dRow.TestingExpectedTimeID, inAllowEdit);
-				Field_DevelopmentExpectedTimeID.ABBBABBB1927(dRow.DevelopmentExpectedTimeID, inAllowEdit);
-				Field_ApprovalExpectTimeID.ABBBABBB1927(dRow.ApprovalExpectTimeID, inAllowEdit);
-				Field_DueInReleaseID.ABBBABBB1927(dRow.DueInReleaseID, inAllowEdit);
-				Field_PostPoneUntilReleaseID.ABBBABBB1927(dRow.PostPoneUntilReleaseID, inAllowEdit);
-				Field_BookmarkDocumentID.ABBBABBB1927(dRow.BookmarkDocumentID, inAllowEdit);
-				Field_PostPone.ABBBABBB1927(dRow.PostPone, inAllowEdit);
-				Field_Negotiable.ABBBABBB1927(dRow.Negotiable, inAllowEdit);
-				Field_IsUnambiguous.ABBBABBB1927(dRow.IsUnambiguous, inAllowEdit);
-				Field_IsTraceable.ABBBABBB1927(dRow.IsTraceable, inAllowEdit);
-				Field_IsVerifiable.ABBBABBB1927(dRow.IsVerifiable, inAllowEdit);
+				Field_SuspectDateTime.LoadData(dRow.SuspectDateTime.ToString().Trim(), inAllowEdit);
+				Field_Flags.LoadData(dRow.Flags.ToString().Trim(), inAllowEdit);
+				Field_CustomerImpactOfDoing.LoadData(dRow.CustomerImpactOfDoing, inAllowEdit);
+				Field_ProjectImpactOfDoing.LoadData(dRow.ProjectImpactOfDoing, inAllowEdit);
+				Field_BusinessImpactOfDoing.LoadData(dRow.BusinessImpactOfDoing, inAllowEdit);
+				Field_CustomerImpactOfNotDoing.LoadData(dRow.CustomerImpactOfNotDoing, inAllowEdit);
+				Field_ProjectImpactOfNotDoing.LoadData(dRow.ProjectImpactOfNotDoing, inAllowEdit);
+				Field_BusinessImpactOfNotDoing.LoadData(dRow.BusinessImpactOfNotDoing, inAllowEdit);
+				Field_RequirementPrefix.LoadData(dRow.RequirementPrefix, inAllowEdit);
+				Field_LastChildTag.LoadData(dRow.LastChildTag.ToString().Trim(), inAllowEdit);
+				Field_BookmarkName.LoadData(dRow.BookmarkName, inAllowEdit);
+				Field_DocumentPosition.LoadData(dRow.DocumentPosition.ToString().Trim(), inAllowEdit);
+				Field_LongTagNumber.LoadData(dRow.LongTagNumber, inAllowEdit);
+				Field_RequirementTypeID.LoadData(dRow.RequirementTypeID, inAllowEdit);
+				Field_GoConditionID.LoadData(dRow.GoConditionID, inAllowEdit);
+				Field_TestingExpectedTimeID.LoadData(dRow.TestingExpectedTimeID, inAllowEdit);
+				Field_DevelopmentExpectedTimeID.LoadData(dRow.DevelopmentExpectedTimeID, inAllowEdit);
+				Field_ApprovalExpectTimeID.LoadData(dRow.ApprovalExpectTimeID, inAllowEdit);
+				Field_DueInReleaseID.LoadData(dRow.DueInReleaseID, inAllowEdit);
+				Field_PostPoneUntilReleaseID.LoadData(dRow.PostPoneUntilReleaseID, inAllowEdit);
+				Field_BookmarkDocumentID.LoadData(dRow.BookmarkDocumentID, inAllowEdit);
+				Field_PostPone.LoadData(dRow.PostPone, inAllowEdit);
+				Field_Negotiable.LoadData(dRow.Negotiable, inAllowEdit);
+				Field_IsUnambiguous.LoadData(dRow.IsUnambiguous, inAllowEdit);
+				Field_IsTraceable.LoadData(dRow.IsTraceable, inAllowEdit);
+				Field_IsVerifiable.LoadData(dRow.IsVerifiable, inAllowEdit);
 			}
 			this.ResumeLayout(false);
 			return true;

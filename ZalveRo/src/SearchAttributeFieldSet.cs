@@ -204,7 +204,7 @@ namespace ZalveRo
 			Field_Z39_50Completeness.BAABABAA7530(false, theTables.AAAABBAA7154);
 		}
 
-		public bool ABBBABBB1927(int inItemID, bool inAllowEdit)
+		public bool LoadData(int inItemID, bool inAllowEdit)
 		{
 			// The choice lists are filled only on the first load. Values can only be matched
 			// against a list once it has been filled.
@@ -226,12 +226,12 @@ namespace ZalveRo
 			// item.
 			foreach (tSearchAttributeDataSet.tSearchAttributeRow row in theTables.AABBBABB7107)
 			{
-				Field_Z39_50Use.ABBBABBB1927(row.Z39_50Use, inAllowEdit);
-				Field_Z39_50Relation.ABBBABBB1927(row.Z39_50Relation, inAllowEdit);
-				Field_Z39_50Position.ABBBABBB1927(row.Z39_50Position, inAllowEdit);
-				Field_Z39_50Structure.ABBBABBB1927(row.Z39_50Structure, inAllowEdit);
-				Field_Z39_50Truncation.ABBBABBB1927(row.Z39_50Truncation, inAllowEdit);
-				Field_Z39_50Completeness.ABBBABBB1927(row.Z39_50Completeness, inAllowEdit);
+				Field_Z39_50Use.LoadData(row.Z39_50Use, inAllowEdit);
+				Field_Z39_50Relation.LoadData(row.Z39_50Relation, inAllowEdit);
+				Field_Z39_50Position.LoadData(row.Z39_50Position, inAllowEdit);
+				Field_Z39_50Structure.LoadData(row.Z39_50Structure, inAllowEdit);
+				Field_Z39_50Truncation.LoadData(row.Z39_50Truncation, inAllowEdit);
+				Field_Z39_50Completeness.LoadData(row.Z39_50Completeness, inAllowEdit);
 			}
 	
 			// This always returns true. Neither an empty result nor a failed fill is reported

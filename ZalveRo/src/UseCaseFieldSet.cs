@@ -499,7 +499,7 @@ namespace ZalveRo
         /// <summary>
         /// Loads the given use case record into the fields.
         /// </summary>
-        public bool ABBBABBB1927(int inItemID, bool inAllowEdit)
+        public bool LoadData(int inItemID, bool inAllowEdit)
         {
             // Layout stays suspended while every field is loaded, then resumes without an
             // immediate relayout.
@@ -522,23 +522,23 @@ namespace ZalveRo
             // several come back, the last row wins.
             foreach (tUseCaseDataSet.tUseCaseRow theRow in theTables.ABAAAAAB7101.Rows)
             {
-				Field_Abstract.ABBBABBB1927(         theRow.Abstract,        inAllowEdit);
-				Field_AlternateFlow01.ABBBABBB1927(        theRow.AlternateFlow01,       inAllowEdit);
-				Field_AlternateFlow02.ABBBABBB1927(        theRow.AlternateFlow02,       inAllowEdit);
-				Field_AlternateFlow03.ABBBABBB1927(        theRow.AlternateFlow03,       inAllowEdit);
-				Field_AsIs.ABBBABBB1927(                   theRow.AsIs,       inAllowEdit);
-				Field_ToBe.ABBBABBB1927(                   theRow.ToBe,       inAllowEdit);
+				Field_Abstract.LoadData(         theRow.Abstract,        inAllowEdit);
+				Field_AlternateFlow01.LoadData(        theRow.AlternateFlow01,       inAllowEdit);
+				Field_AlternateFlow02.LoadData(        theRow.AlternateFlow02,       inAllowEdit);
+				Field_AlternateFlow03.LoadData(        theRow.AlternateFlow03,       inAllowEdit);
+				Field_AsIs.LoadData(                   theRow.AsIs,       inAllowEdit);
+				Field_ToBe.LoadData(                   theRow.ToBe,       inAllowEdit);
 				// These columns are cast to decimal because that is the overload the single-line
 				// field takes. The cast fails if the column holds anything that is not a decimal.
-				Field_CostToConsume.ABBBABBB1927(   (decimal) theRow.CostToConsume, inAllowEdit);
-				Field_CostToProvide.ABBBABBB1927(   (decimal) theRow.CostToProvide, inAllowEdit);
-				Field_FinishesWhen.ABBBABBB1927(           theRow.FinishesWhen,       inAllowEdit);
-				Field_MainActorItemID.ABBBABBB1927(        theRow.MainActorItemID,       inAllowEdit);
-				Field_NormalFlow.ABBBABBB1927(             theRow.NormalFlow,       inAllowEdit);
-				Field_PostConditions.ABBBABBB1927(         theRow.PostConditions,       inAllowEdit);
-				Field_PreConditions.ABBBABBB1927(          theRow.PreConditions,       inAllowEdit);
-				Field_Rank.ABBBABBB1927(                   theRow.Rank,       inAllowEdit); 
-				Field_StartsWhen.ABBBABBB1927(             theRow.StartsWhen,       inAllowEdit);
+				Field_CostToConsume.LoadData(   (decimal) theRow.CostToConsume, inAllowEdit);
+				Field_CostToProvide.LoadData(   (decimal) theRow.CostToProvide, inAllowEdit);
+				Field_FinishesWhen.LoadData(           theRow.FinishesWhen,       inAllowEdit);
+				Field_MainActorItemID.LoadData(        theRow.MainActorItemID,       inAllowEdit);
+				Field_NormalFlow.LoadData(             theRow.NormalFlow,       inAllowEdit);
+				Field_PostConditions.LoadData(         theRow.PostConditions,       inAllowEdit);
+				Field_PreConditions.LoadData(          theRow.PreConditions,       inAllowEdit);
+				Field_Rank.LoadData(                   theRow.Rank,       inAllowEdit); 
+				Field_StartsWhen.LoadData(             theRow.StartsWhen,       inAllowEdit);
             }
 
 

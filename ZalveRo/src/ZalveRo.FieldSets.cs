@@ -108,7 +108,7 @@ namespace ZalveRo
 			FilledAndLoadedOnce = true;
 		}
 
-		public bool ABBBABBB1927(int inItemID, bool inAllowEdit)
+		public bool LoadData(int inItemID, bool inAllowEdit)
 		{
 			if (FilledAndLoadedOnce == false)
 			{

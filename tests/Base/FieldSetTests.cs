@@ -26,7 +26,7 @@ namespace ZalveRo.Tests.Base
             public void LoadRecord(int inItemID, bool inDeleted)
             {
                 recordId = inItemID;
-                Field_Deleted.ABBBABBB1927(inDeleted, true);
+                Field_Deleted.LoadData(inDeleted, true);
             }
 
             private void Field_Deleted_UpdateRecord(object sender, string inMessage, EventArgs e)

@@ -24,7 +24,7 @@ namespace ZalveRo.Tests.Base
                 field.UpdateRecord += (sender, inMessage, e) => { reportedBy = sender; reported = inMessage; reports++; };
 
                 // Loading the record sets the value an edit is compared with.
-                field.ABBBABBB1927(false, true);
+                field.LoadData(false, true);
                 CheckBox box = field.Controls.OfType<CheckBox>().Single();
                 box.Focus();
                 box.Checked = true;

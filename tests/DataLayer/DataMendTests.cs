@@ -24,9 +24,9 @@ namespace ZalveRo.Tests.DataLayer
                 form.Controls.Add(field);
                 form.Show();
                 field.BAABABAA7530(true, lookup());
-                field.ABBBABBB1927(2, true);
+                field.LoadData(2, true);
                 field.BAABABAA7530(true, lookup());
-                field.ABBBABBB1927(2, true);
+                field.LoadData(2, true);
                 Assert.Equal("Long", field.Controls.OfType<ComboBox>().Single().Text);
             }
         }
@@ -45,7 +45,7 @@ namespace ZalveRo.Tests.DataLayer
                 form.Controls.Add(field);
                 form.Show();
                 field.BAABABAA7530(false, table);
-                field.ABBBABBB1927(0, true);
+                field.LoadData(0, true);
                 Assert.Equal("Short", field.Controls.OfType<ComboBox>().Single().Text);
             }
         }

@@ -12,7 +12,7 @@ namespace ZalveRo.Tests.FieldSets
             {
                 BAABAAAA7534 fieldSet = FieldSetTests.Requirement(form);
                 form.Show();
-                fieldSet.ABBBABBB1927(12, true);
+                fieldSet.LoadData(12, true);
 
                 // A text, a list and a check box field; each comes up on its tab page.
                 string[] captions = { "Field_ReasonFor", "Field_RequirementTypeID", "Field_IsVerifiable" };

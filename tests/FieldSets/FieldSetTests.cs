@@ -10,7 +10,7 @@ namespace ZalveRo.Tests.FieldSets
 {
     /// <summary>
     /// Field sets as the item sheet's host drives them: its FillTable answered with the tables
-    /// through BABBABAB585, the record loaded through ABBBABBB1927, edits caught from UpdateField.
+    /// through BABBABAB585, the record loaded through LoadData, edits caught from UpdateField.
     /// </summary>
     public class FieldSetTests
     {
@@ -96,7 +96,7 @@ namespace ZalveRo.Tests.FieldSets
                 form.Controls.Add(next);
                 form.Show();
 
-                fieldSet.ABBBABBB1927(7, true);
+                fieldSet.LoadData(7, true);
 
                 RichTextBox text = Inner<RichTextBox>(fieldSet, "Field_ALASNA_FirstBetween");
                 CheckBox check = Inner<CheckBox>(fieldSet, "Field_ALAALA_AbbreviateWithItalic");
@@ -157,7 +157,7 @@ namespace ZalveRo.Tests.FieldSets
                 form.Controls.Add(next);
                 form.Show();
 
-                fieldSet.ABBBABBB1927(12, true);
+                fieldSet.LoadData(12, true);
                 RichTextBox reason = Inner<RichTextBox>(fieldSet, "Field_ReasonFor");
                 Assert.Equal("Customers ask", reason.Text);
                 Assert.True(Inner<CheckBox>(fieldSet, "Field_PostPone").Checked);
@@ -179,7 +179,7 @@ namespace ZalveRo.Tests.FieldSets
                 BAABAAAA7534 fieldSet = Requirement(form);
                 form.Show();
 
-                fieldSet.ABBBABBB1927(12, false);
+                fieldSet.LoadData(12, false);
 
                 Assert.False(Inner<RichTextBox>(fieldSet, "Field_ReasonFor").Enabled);
                 Assert.False(Inner<CheckBox>(fieldSet, "Field_PostPone").Enabled);

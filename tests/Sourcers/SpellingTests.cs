@@ -40,7 +40,7 @@ namespace ZalveRo.Tests.Sourcers
                 BBABABAB5161 field = new BBABABAB5161();
                 form.Controls.Add(field);
                 form.Show();
-                field.ABBBABBB1927("teh pump starts", true);
+                field.LoadData("teh pump starts", true);
                 RichTextBox text = field.Controls.OfType<RichTextBox>().Single();
                 text.Select(0, 0);
                 ((ContextMenuStrip)text.ContextMenuStrip).Items.Cast<ToolStripItem>().OfType<ToolStripMenuItem>().Single(i => i.Text == "Check Spelling").PerformClick();

@@ -121,7 +121,7 @@ namespace ZalveRo.Control_Related.Abstract
             if ((this.theLookupDataSet.ItemTypeTable != null) && (theItemTypeIDInt != Convert.ToInt32(inCommandString)))
             {
               theItemTypeIDInt = Convert.ToInt32(inCommandString);
-              theItemTypeComboBox.ABBBABBB1927(Convert.ToInt32(inCommandString), true);
+              theItemTypeComboBox.LoadData(Convert.ToInt32(inCommandString), true);
               // Here the stereotypes are refilled without a blank entry, whatever
               // includeBlankLines says.
               FillStereotypeSelector(false, inCommandString);
@@ -140,7 +140,7 @@ namespace ZalveRo.Control_Related.Abstract
             // Before any stereotype table has arrived, a stereotype ID is ignored.
             if ((this.theLookupDataSet.StereotypeTable != null) && (theStereotypeIDInt != Convert.ToInt32(inCommandString)))
             {
-              theStereotypeComboBox.ABBBABBB1927(Convert.ToInt32(inCommandString), true);
+              theStereotypeComboBox.LoadData(Convert.ToInt32(inCommandString), true);
             }
           }
           break;
