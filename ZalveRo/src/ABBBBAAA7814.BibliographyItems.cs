@@ -283,61 +283,61 @@ namespace ZalveRo {
           // reuse an adapter that has already been built, while the other types get a new one on
           // every call. Only the SQL Server field is used below, so it must not be null whatever
           // the database type.
-          if( BBAABAAA566 == DatabaseType.MicrosoftSQLServer && ReferenceEquals ( ABABBBAB7841, null))
+          if( theDatabaseType == DatabaseType.MicrosoftSQLServer && ReferenceEquals ( ABABBBAB7841, null))
           {
             ABABBBAB7841 = this.BBBBABBA1032("vReferenceAttributes");
           }
           else
           {
-            if( BBAABAAA566 == DatabaseType.MySQL && ReferenceEquals ( ABAAAAAB7869, null))
+            if( theDatabaseType == DatabaseType.MySQL && ReferenceEquals ( ABAAAAAB7869, null))
             {
               ABAAAAAB7869 = this.BBBBABAB1033("vReferenceAttributes");
             }
             else
             {
-              if( BBAABAAA566 == DatabaseType.MicrosoftAccess && ReferenceEquals ( AABAABAA7898, null))
+              if( theDatabaseType == DatabaseType.MicrosoftAccess && ReferenceEquals ( AABAABAA7898, null))
               {
                 AABAABAA7898 = this.BBBBABAA1034("vReferenceAttributes");
               }
               else
               {
-                if( BBAABAAA566 == DatabaseType.PostGreSQL)
+                if( theDatabaseType == DatabaseType.PostGreSQL)
                 {
                   AAAAABBB7927 = this.BBBBAABB1035("vReferenceAttributes");
                 }
                 else
                 {
-                  if( BBAABAAA566 == DatabaseType.Ingres)
+                  if( theDatabaseType == DatabaseType.Ingres)
                   {
                     BAABAABB8043 = this.BBBBAABA1036("vReferenceAttributes");
                   }
                   else
                   {
-                    if( BBAABAAA566 == DatabaseType.Informix)
+                    if( theDatabaseType == DatabaseType.Informix)
                     {
                       BBAABBAB7985 = this.BBBBAAAB1037("vReferenceAttributes");
                     }
                     else
                     {
-                      if( BBAABAAA566 == DatabaseType.Oracle)
+                      if( theDatabaseType == DatabaseType.Oracle)
                       {
                         BABBAAAA8014 = this.BBBBAAAA1038("vReferenceAttributes");
                       }
                       else
                       {
-                        if( BBAABAAA566 == DatabaseType.Sybase)
+                        if( theDatabaseType == DatabaseType.Sybase)
                         {
                           ABBBABBA8072 = this.BBBABBBB1039("vReferenceAttributes");
                         }
                         else
                         {
-                          if( BBAABAAA566 == DatabaseType.SQLite)
+                          if( theDatabaseType == DatabaseType.SQLite)
                           {
                             BBBABABA7956 = this.BBBABBBA1040("vReferenceAttributes");
                           }
                           else
                           {
-                            if( BBAABAAA566 == DatabaseType.Quavono)
+                            if( theDatabaseType == DatabaseType.Quavono)
                             {
                               ABABBAAB8101 = this.BBBABBAB1041("vReferenceAttributes");
                             }

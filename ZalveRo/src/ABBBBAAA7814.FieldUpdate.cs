@@ -37,7 +37,7 @@ namespace ZalveRo
 
                 if (inFieldUpdateInstruction.BAAABABB1907.ToUpper().Trim() == "TITEM")
                 {
-                    if (BBAABAAA566 == DatabaseType.MicrosoftSQLServer)
+                    if (theDatabaseType == DatabaseType.MicrosoftSQLServer)
                     {
                         if (inFieldUpdateInstruction.BABBABAA4682.Trim() == "")
                         {
@@ -48,7 +48,7 @@ namespace ZalveRo
                             tempFieldList = inFieldUpdateInstruction.BABBABAA4682.Trim() + "=" + inFieldUpdateInstruction.BABBAABB4683.Trim() + ", " + AABBBBAB8129();
                         }
                     }
-                    else if (BBAABAAA566 == DatabaseType.MySQL)
+                    else if (theDatabaseType == DatabaseType.MySQL)
                     {
                         if (inFieldUpdateInstruction.BABBABAA4682.Trim() == "")
                         {
@@ -61,7 +61,7 @@ namespace ZalveRo
                             tempFieldList = inFieldUpdateInstruction.BABBABAA4682.Trim() + "=" + inFieldUpdateInstruction.BABBAABB4683.Trim() + ", Updated = NOW()";
                         }
                     }
-                    else if (BBAABAAA566 == DatabaseType.MicrosoftAccess)
+                    else if (theDatabaseType == DatabaseType.MicrosoftAccess)
                     {
                         if (inFieldUpdateInstruction.BABBABAA4682.Trim() == "")
                         {
@@ -74,7 +74,7 @@ namespace ZalveRo
                             tempFieldList = inFieldUpdateInstruction.BABBABAA4682.Trim() + "=" + inFieldUpdateInstruction.BABBAABB4683.Trim() + ", Updated = NOW()";
                         }
                     }
-                    else if (BBAABAAA566 == DatabaseType.PostGreSQL)
+                    else if (theDatabaseType == DatabaseType.PostGreSQL)
                     {
                         if (inFieldUpdateInstruction.BABBABAA4682.Trim() == "")
                         {
@@ -87,7 +87,7 @@ namespace ZalveRo
                             tempFieldList = "\"" + inFieldUpdateInstruction.BABBABAA4682.Trim() + "\"=" + inFieldUpdateInstruction.BABBAABB4683.Trim() + ", \"Updated\" = now()";
                         }
                     }
-                    else if (BBAABAAA566 == DatabaseType.Ingres)
+                    else if (theDatabaseType == DatabaseType.Ingres)
                     {
                         if (inFieldUpdateInstruction.BABBABAA4682.Trim() == "")
                         {
@@ -100,7 +100,7 @@ namespace ZalveRo
                             tempFieldList = inFieldUpdateInstruction.BABBABAA4682.Trim() + "=" + inFieldUpdateInstruction.BABBAABB4683.Trim() + ", Updated = NOW()";
                         }
                     }
-                    else if (BBAABAAA566 == DatabaseType.Informix)
+                    else if (theDatabaseType == DatabaseType.Informix)
                     {
                         if (inFieldUpdateInstruction.BABBABAA4682.Trim() == "")
                         {
@@ -113,7 +113,7 @@ namespace ZalveRo
                             tempFieldList = inFieldUpdateInstruction.BABBABAA4682.Trim() + "=" + inFieldUpdateInstruction.BABBAABB4683.Trim() + ", Updated = NOW()";
                         }
                     }
-                    else if (BBAABAAA566 == DatabaseType.Oracle)
+                    else if (theDatabaseType == DatabaseType.Oracle)
                     {
                         if (inFieldUpdateInstruction.BABBABAA4682.Trim() == "")
                         {
@@ -124,7 +124,7 @@ namespace ZalveRo
                             tempFieldList = "\"" + inFieldUpdateInstruction.BABBABAA4682.Trim() + "\"=" + inFieldUpdateInstruction.BABBAABB4683.Trim() + ", \"Updated\" = SYSDATE";
                         }
                     }
-                    else if (BBAABAAA566 == DatabaseType.Sybase)
+                    else if (theDatabaseType == DatabaseType.Sybase)
                     {
                         if (inFieldUpdateInstruction.BABBABAA4682.Trim() == "")
                         {
@@ -137,7 +137,7 @@ namespace ZalveRo
                             tempFieldList = inFieldUpdateInstruction.BABBABAA4682.Trim() + "=" + inFieldUpdateInstruction.BABBAABB4683.Trim() + ", Updated = NOW()";
                         }
                     }
-                    else if (BBAABAAA566 == DatabaseType.SQLite)
+                    else if (theDatabaseType == DatabaseType.SQLite)
                     {
                         if (inFieldUpdateInstruction.BABBABAA4682.Trim() == "")
                         {
@@ -148,7 +148,7 @@ namespace ZalveRo
                             tempFieldList = inFieldUpdateInstruction.BABBABAA4682.Trim() + "=" + inFieldUpdateInstruction.BABBAABB4683.Trim() + ", Updated = datetime(\"NOW\")";
                         }
                     }
-                    else if (BBAABAAA566 ==DatabaseType.Quavono)
+                    else if (theDatabaseType ==DatabaseType.Quavono)
                     {
                         if (inFieldUpdateInstruction.BABBABAA4682.Trim() == "")
                         {
@@ -162,7 +162,7 @@ namespace ZalveRo
                 }
                 else
                 {
-                    if (BBAABAAA566 == DatabaseType.PostGreSQL)
+                    if (theDatabaseType == DatabaseType.PostGreSQL)
                     {
                         tempFieldList = "\"" + inFieldUpdateInstruction.BABBABAA4682.Trim() + "\"=" + inFieldUpdateInstruction.BABBAABB4683.Trim();
                     }
@@ -172,44 +172,44 @@ namespace ZalveRo
                     }
                 }
 
-                if(BBAABAAA566 == DatabaseType.MicrosoftSQLServer)
+                if(theDatabaseType == DatabaseType.MicrosoftSQLServer)
                 {
                     BBABABBB1063.UpdateCommand.CommandText = @"UPDATE " + inFieldUpdateInstruction.BAAABABB1907.Trim() + @" SET " + tempFieldList + @" WHERE ItemID = " + inFieldUpdateInstruction.ABAABBBB4271.ToString();
                 }
-            	else if(BBAABAAA566 == DatabaseType.MySQL)
+            	else if(theDatabaseType == DatabaseType.MySQL)
                 {
                     BBABABBA1064.UpdateCommand.CommandText = @"UPDATE " + inFieldUpdateInstruction.BAAABABB1907.Trim() + @" SET " + tempFieldList + @" WHERE ItemID = " + inFieldUpdateInstruction.ABAABBBB4271.ToString();
                 }
-            	else if(BBAABAAA566 == DatabaseType.MicrosoftAccess)
+            	else if(theDatabaseType == DatabaseType.MicrosoftAccess)
                 {
                 	BBABABAB1065.UpdateCommand.CommandText = @"UPDATE [" + inFieldUpdateInstruction.BAAABABB1907.Trim() + @"] SET " + tempFieldList + @" WHERE ItemID = " + inFieldUpdateInstruction.ABAABBBB4271.ToString();
                 }
-                else if(BBAABAAA566 == DatabaseType.PostGreSQL)
+                else if(theDatabaseType == DatabaseType.PostGreSQL)
             	{
                 	BBABABAA1066.UpdateCommand.CommandText = @"UPDATE """ + inFieldUpdateInstruction.BAAABABB1907.Trim() + @""" SET " + tempFieldList + @" WHERE ""ItemID"" = " + inFieldUpdateInstruction.ABAABBBB4271.ToString();
                 }
-                else if(BBAABAAA566 == DatabaseType.Ingres)
+                else if(theDatabaseType == DatabaseType.Ingres)
             	{
                 	BBABAAAA1070.UpdateCommand.CommandText = @"UPDATE " + inFieldUpdateInstruction.BAAABABB1907.Trim() + @" SET " + tempFieldList + @" WHERE ItemID = " + inFieldUpdateInstruction.ABAABBBB4271.ToString();
                 }
-                else if(BBAABAAA566 == DatabaseType.Informix)
+                else if(theDatabaseType == DatabaseType.Informix)
             	{
                 	BBABAABA1068.UpdateCommand.CommandText = @"UPDATE " + inFieldUpdateInstruction.BAAABABB1907.Trim() + @" SET " + tempFieldList + @" WHERE ItemID = " + inFieldUpdateInstruction.ABAABBBB4271.ToString();
                 }
-                else if(BBAABAAA566 == DatabaseType.Oracle)
+                else if(theDatabaseType == DatabaseType.Oracle)
             	{
                 	BBABAAAB1069.UpdateCommand.CommandText = @"UPDATE """ + inFieldUpdateInstruction.BAAABABB1907.Trim() + @""" SET " + tempFieldList + @" WHERE ""ItemID"" = " + inFieldUpdateInstruction.ABAABBBB4271.ToString();
                 }
-                else if(BBAABAAA566 == DatabaseType.Sybase)
+                else if(theDatabaseType == DatabaseType.Sybase)
             	{
                 	BBAABBBB1071.UpdateCommand.CommandText = @"UPDATE " + inFieldUpdateInstruction.BAAABABB1907.Trim() + @" SET " + tempFieldList + @" WHERE ItemID = " + inFieldUpdateInstruction.ABAABBBB4271.ToString();
                 	
                 }
-                else if(BBAABAAA566 == DatabaseType.SQLite)
+                else if(theDatabaseType == DatabaseType.SQLite)
             	{
                 	BBABAABB1067.UpdateCommand.CommandText = @"UPDATE " + inFieldUpdateInstruction.BAAABABB1907.Trim() + @" SET " + tempFieldList + @" WHERE ItemID = " + inFieldUpdateInstruction.ABAABBBB4271.ToString();
                 }
-                else if(BBAABAAA566 == DatabaseType.Quavono)
+                else if(theDatabaseType == DatabaseType.Quavono)
             	{
                 	BBAABBBA1072.UpdateCommand.CommandText = @"UPDATE " + inFieldUpdateInstruction.BAAABABB1907.Trim() + @" SET " + tempFieldList + @" WHERE ItemID = " + inFieldUpdateInstruction.ABAABBBB4271.ToString();
                 }
@@ -218,7 +218,7 @@ namespace ZalveRo
             {
                 // It is byte array data.
 
-                if(BBAABAAA566 == DatabaseType.MicrosoftSQLServer)
+                if(theDatabaseType == DatabaseType.MicrosoftSQLServer)
                 {
 	                System.Data.SqlClient.SqlParameter aByterray = new System.Data.SqlClient.SqlParameter("@theByteArray",System.Data.SqlDbType.Image);
 	                aByterray.Value = inFieldUpdateInstruction.ABBBABAA3722;
@@ -226,14 +226,14 @@ namespace ZalveRo
                     BBABABBB1063.UpdateCommand.CommandText = @"UPDATE " + inFieldUpdateInstruction.BAAABABB1907.Trim() + @" SET " + tempFieldList + @" WHERE ItemID = " + inFieldUpdateInstruction.ABAABBBB4271.ToString();
                     BBABABBB1063.UpdateCommand.Parameters.Add(aByterray);
                 }
-                else if(BBAABAAA566 == DatabaseType.MySQL)
+                else if(theDatabaseType == DatabaseType.MySQL)
                 {
 	                tempFieldList = inFieldUpdateInstruction.BABBABAA4682.Trim() + " = ?inByteArray";
                     BBABABBA1064.UpdateCommand.CommandText = @"UPDATE " + inFieldUpdateInstruction.BAAABABB1907.Trim() + @" SET " + tempFieldList + @" WHERE ItemID = " + inFieldUpdateInstruction.ABAABBBB4271.ToString();
                     BBABABBA1064.UpdateCommand.Parameters.Add("?inByteArray", MySql.Data.MySqlClient.MySqlDbType.LongBlob);
                     BBABABBA1064.UpdateCommand.Parameters[0].Value = inFieldUpdateInstruction.ABBBABAA3722;
                 }
-                else if(BBAABAAA566 == DatabaseType.MicrosoftAccess)
+                else if(theDatabaseType == DatabaseType.MicrosoftAccess)
                 {
                 	System.Data.OleDb.OleDbParameter aByterray = new System.Data.OleDb.OleDbParameter("@ByteArray",System.Data.OleDb.OleDbType.Binary);
 	                aByterray.Value = inFieldUpdateInstruction.ABBBABAA3722;
@@ -241,7 +241,7 @@ namespace ZalveRo
                     BBABABAB1065.UpdateCommand.CommandText = @"UPDATE " + inFieldUpdateInstruction.BAAABABB1907.Trim() + @" SET " + tempFieldList + @" WHERE [ItemID] = " + inFieldUpdateInstruction.ABAABBBB4271.ToString();
                 	BBABABAB1065.UpdateCommand.Parameters.Add(aByterray);
                 }
-                else if(BBAABAAA566 == DatabaseType.PostGreSQL)
+                else if(theDatabaseType == DatabaseType.PostGreSQL)
             	{
                 	Npgsql.NpgsqlParameter aByterray = new Npgsql.NpgsqlParameter("@theByteArray",System.Data.DbType.Binary);
 	                aByterray.Value = inFieldUpdateInstruction.ABBBABAA3722;
@@ -249,7 +249,7 @@ namespace ZalveRo
                     BBABABAA1066.UpdateCommand.CommandText = @"UPDATE """ + inFieldUpdateInstruction.BAAABABB1907.Trim() + @""" SET " + tempFieldList + @" WHERE ""ItemID"" = " + inFieldUpdateInstruction.ABAABBBB4271.ToString();
                     BBABABAA1066.UpdateCommand.Parameters.Add(aByterray);
                 }
-                else if(BBAABAAA566 == DatabaseType.Ingres)
+                else if(theDatabaseType == DatabaseType.Ingres)
             	{
                 	Ingres.Client.IngresParameter aByterray = new Ingres.Client.IngresParameter("@theByteArray",System.Data.DbType.Binary);
 	                aByterray.Value = inFieldUpdateInstruction.ABBBABAA3722;
@@ -257,7 +257,7 @@ namespace ZalveRo
                     BBABAAAA1070.UpdateCommand.CommandText = @"UPDATE " + inFieldUpdateInstruction.BAAABABB1907.Trim() + @" SET " + tempFieldList + @" WHERE ItemID = " + inFieldUpdateInstruction.ABAABBBB4271.ToString();
                     BBABAAAA1070.UpdateCommand.Parameters.Add(aByterray);
                 }
-            	else if(BBAABAAA566 == DatabaseType.Informix)
+            	else if(theDatabaseType == DatabaseType.Informix)
             	{
                 	IBM.Data.Informix.IfxParameter aByterray = new IBM.Data.Informix.IfxParameter("@theByteArray",IBM.Data.Informix.IfxType.Blob);
 	                aByterray.Value = inFieldUpdateInstruction.ABBBABAA3722;
@@ -265,7 +265,7 @@ namespace ZalveRo
                     BBABAABA1068.UpdateCommand.CommandText = @"UPDATE " + inFieldUpdateInstruction.BAAABABB1907.Trim() + @" SET " + tempFieldList + @" WHERE ItemID = " + inFieldUpdateInstruction.ABAABBBB4271.ToString();
                     BBABAABA1068.UpdateCommand.Parameters.Add(aByterray);
                 }
-            	else if(BBAABAAA566 == DatabaseType.Oracle)
+            	else if(theDatabaseType == DatabaseType.Oracle)
             	{
                 	Oracle.DataAccess.Client.OracleParameter aByterray = new Oracle.DataAccess.Client.OracleParameter("@theByteArray",Oracle.DataAccess.Client.OracleDbType.Blob);
 	                aByterray.Value = inFieldUpdateInstruction.ABBBABAA3722;
@@ -273,7 +273,7 @@ namespace ZalveRo
                     BBABAAAB1069.UpdateCommand.CommandText = @"UPDATE """ + inFieldUpdateInstruction.BAAABABB1907.Trim() + @""" SET " + tempFieldList + @" WHERE ""ItemID"" = " + inFieldUpdateInstruction.ABAABBBB4271.ToString();
                     BBABAAAB1069.UpdateCommand.Parameters.Add(aByterray);
                 }
-            	else if(BBAABAAA566 == DatabaseType.Sybase)
+            	else if(theDatabaseType == DatabaseType.Sybase)
             	{
                 	iAnywhere.Data.SQLAnywhere.SAParameter aByterray = new iAnywhere.Data.SQLAnywhere.SAParameter("@theByteArray",SADbType.Image);
 	                aByterray.Value = inFieldUpdateInstruction.ABBBABAA3722;
@@ -281,7 +281,7 @@ namespace ZalveRo
                     BBAABBBB1071.UpdateCommand.CommandText = @"UPDATE " + inFieldUpdateInstruction.BAAABABB1907.Trim() + @" SET " + tempFieldList + @" WHERE ItemID = " + inFieldUpdateInstruction.ABAABBBB4271.ToString();
                     BBAABBBB1071.UpdateCommand.Parameters.Add(aByterray);
                 }
-            	else if(BBAABAAA566 == DatabaseType.SQLite)
+            	else if(theDatabaseType == DatabaseType.SQLite)
             	{
                 	System.Data.SQLite.SQLiteParameter aByterray = new System.Data.SQLite.SQLiteParameter("@theByteArray",System.Data.DbType.Binary);
 	                aByterray.Value = inFieldUpdateInstruction.ABBBABAA3722;
@@ -289,7 +289,7 @@ namespace ZalveRo
                     BBABAABB1067.UpdateCommand.CommandText = @"UPDATE " + inFieldUpdateInstruction.BAAABABB1907.Trim() + @" SET " + tempFieldList + @" WHERE ItemID = " + inFieldUpdateInstruction.ABAABBBB4271.ToString();
                     BBABAABB1067.UpdateCommand.Parameters.Add(aByterray);
                 }
-            	else if(BBAABAAA566 == DatabaseType.Quavono)
+            	else if(theDatabaseType == DatabaseType.Quavono)
             	{
                 	Quavono.Data.Client.QuavonoParameter aByterray = new Quavono.Data.Client.QuavonoParameter("@theByteArray",Quavono.Data.Client.QuavonoDbType.Blob);
 	                aByterray.Value = inFieldUpdateInstruction.ABBBABAA3722;
@@ -303,7 +303,7 @@ namespace ZalveRo
 
 	        AABBABAB8137();
 
-            if (BBAABAAA566 == DatabaseType.MicrosoftSQLServer)
+            if (theDatabaseType == DatabaseType.MicrosoftSQLServer)
             {
     	        BBABABBB1063.UpdateCommand.CommandType = System.Data.CommandType.Text;
 
@@ -337,7 +337,7 @@ namespace ZalveRo
                     AAABAABA1004.Close();
                 }
             }
-            else if(BBAABAAA566 == DatabaseType.MySQL)
+            else if(theDatabaseType == DatabaseType.MySQL)
             {
                 BBABABBA1064.UpdateCommand.CommandType = System.Data.CommandType.Text;
                 
@@ -371,7 +371,7 @@ namespace ZalveRo
                     AAABAAAB1005.Close();
                 }
             }
-            else if(BBAABAAA566 == DatabaseType.MicrosoftAccess)
+            else if(theDatabaseType == DatabaseType.MicrosoftAccess)
             {
                 BBABABAB1065.UpdateCommand.CommandType = System.Data.CommandType.Text;
                 
@@ -401,7 +401,7 @@ namespace ZalveRo
                 {
                 }
             }
-            else if(BBAABAAA566 == DatabaseType.PostGreSQL)
+            else if(theDatabaseType == DatabaseType.PostGreSQL)
             {
                 BBABABAA1066.UpdateCommand.CommandType = System.Data.CommandType.Text;
                 
@@ -435,7 +435,7 @@ namespace ZalveRo
                     AAAABBBB1007.Close();
                 }
             }
-            else if(BBAABAAA566 == DatabaseType.Ingres)
+            else if(theDatabaseType == DatabaseType.Ingres)
             {
                 BBABAAAA1070.UpdateCommand.CommandType = System.Data.CommandType.Text;
                 
@@ -468,7 +468,7 @@ namespace ZalveRo
                     AAAABABB1011.Close();
                 }
             }
-            else if(BBAABAAA566 == DatabaseType.Informix)
+            else if(theDatabaseType == DatabaseType.Informix)
             {
                 BBABAABA1068.UpdateCommand.CommandType = System.Data.CommandType.Text;
                 
@@ -501,7 +501,7 @@ namespace ZalveRo
                     AAAABBAB1009.Close();
                 }
             }
-            else if(BBAABAAA566 == DatabaseType.Oracle)
+            else if(theDatabaseType == DatabaseType.Oracle)
             {
                 BBABAAAB1069.UpdateCommand.CommandType = System.Data.CommandType.Text;
                 
@@ -531,7 +531,7 @@ namespace ZalveRo
                     inReloadCurrentTreeNode = false;
                 }
             }
-            else if(BBAABAAA566 == DatabaseType.Sybase)
+            else if(theDatabaseType == DatabaseType.Sybase)
             {
                 BBAABBBB1071.UpdateCommand.CommandType = System.Data.CommandType.Text;
                 
@@ -564,7 +564,7 @@ namespace ZalveRo
                     AAAABABA1012.Close();
                 }
             }
-            else if(BBAABAAA566 == DatabaseType.SQLite)
+            else if(theDatabaseType == DatabaseType.SQLite)
             {
                 BBABAABB1067.UpdateCommand.CommandType = System.Data.CommandType.Text;
                 
@@ -597,7 +597,7 @@ namespace ZalveRo
                     AAAABBBA1008.Close();
                 }
             }
-            else if(BBAABAAA566 == DatabaseType.Quavono)
+            else if(theDatabaseType == DatabaseType.Quavono)
             {
                 BBAABBBA1072.UpdateCommand.CommandType = System.Data.CommandType.Text;
                 

@@ -32,7 +32,7 @@ namespace ZalveRo
 			}
 			this.ABAAABAA8122("tItem", ref this.ABBABAAA7830, ref this.ABAABBAA7858, ref this.AABABBBB7887, ref this.AAABAABA7916, ref this.BBBBABAB7945, ref this.BBABBAAA7974, ref this.BABBBABB8003, ref this.BAABBBBA8032, ref this.BAAAAAAB8061, ref this.ABBAABAA8090, false);
 			//Required to be able to retrieve the new ID
-			if (BBAABAAA566 == DatabaseType.Oracle)
+			if (theDatabaseType == DatabaseType.Oracle)
 			{
 				// The handler has to be attached before the update, because it reads the new key
 				// while the insert runs. It is detached again after the update so that later
@@ -41,7 +41,7 @@ namespace ZalveRo
 			}
 			else
 			{
-				if (BBAABAAA566 == DatabaseType.MicrosoftAccess)
+				if (theDatabaseType == DatabaseType.MicrosoftAccess)
 				{
 					// Same reason as for Oracle: the Access autonumber is captured in the handler
 					// during the insert and detached afterwards.
@@ -187,13 +187,13 @@ namespace ZalveRo
 			// insertedItem.ItemID. Access and Oracle have instead stored it in ABBABBBB7823
 			// through the handlers.
 			this.ABAAABAB8121(this.theTables.ABBBAAAB7053, ref this.ABBABAAA7830, ref this.ABAABBAA7858, ref this.AABABBBB7887, ref this.AAABAABA7916, ref this.BBBBABAB7945, ref this.BBABBAAA7974, ref this.BABBBABB8003, ref this.BAABBBBA8032, ref this.BAAAAAAB8061, ref this.ABBAABAA8090);
-			if (BBAABAAA566 == DatabaseType.Oracle)
+			if (theDatabaseType == DatabaseType.Oracle)
 			{
 				this.BABBBABB8003.RowUpdated -= new OracleRowUpdatedEventHandler(this.ItemOracleAdapter_RowUpdated);
 			}
 			else
 			{
-				if (BBAABAAA566 == DatabaseType.MicrosoftAccess)
+				if (theDatabaseType == DatabaseType.MicrosoftAccess)
 				{
 					// The Access select command is refilled with @@IDENTITY replaced by the
 					// captured key, so newItemTable picks up the stored row. The original text is
@@ -208,7 +208,7 @@ namespace ZalveRo
 			if (inImageThumbnail == true)
 			{
 				string updateStatement = "";
-				if (BBAABAAA566 == DatabaseType.MicrosoftSQLServer)
+				if (theDatabaseType == DatabaseType.MicrosoftSQLServer)
 				{
 					// This uses the image key that was passed in, not the one resolved above from
 					// the profile or stereotype.
@@ -216,13 +216,13 @@ namespace ZalveRo
 				}
 				else
 				{
-					if (BBAABAAA566 == DatabaseType.MySQL)
+					if (theDatabaseType == DatabaseType.MySQL)
 					{
 						updateStatement = "UPDATE tItem SET DisplayImage = 1, ImageID = " + inImageID.ToString() + " WHERE ItemID = " + inParentItemID.ToString();
 					}
 					else
 					{
-						if (BBAABAAA566 == DatabaseType.MicrosoftAccess)
+						if (theDatabaseType == DatabaseType.MicrosoftAccess)
 						{
 							// Access takes a boolean literal here, where most other engines take
 							// 1.
@@ -230,7 +230,7 @@ namespace ZalveRo
 						}
 						else
 						{
-							if (BBAABAAA566 == DatabaseType.PostGreSQL)
+							if (theDatabaseType == DatabaseType.PostGreSQL)
 							{
 								// PostgreSQL needs the 1::bit cast to assign to a bit column. Its
 								// identifiers are quoted because quoted names keep their case.
@@ -238,19 +238,19 @@ namespace ZalveRo
 							}
 							else
 							{
-								if (BBAABAAA566 == DatabaseType.Ingres)
+								if (theDatabaseType == DatabaseType.Ingres)
 								{
 									updateStatement = "UPDATE tItem SET DisplayImage = 1, ImageID = " + inImageID.ToString() + " WHERE ItemID = " + inParentItemID.ToString();
 								}
 								else
 								{
-									if (BBAABAAA566 == DatabaseType.Informix)
+									if (theDatabaseType == DatabaseType.Informix)
 									{
 										updateStatement = "UPDATE tItem SET DisplayImage = 1, ImageID = " + inImageID.ToString() + " WHERE ItemID = " + inParentItemID.ToString();
 									}
 									else
 									{
-										if (BBAABAAA566 == DatabaseType.Oracle)
+										if (theDatabaseType == DatabaseType.Oracle)
 										{
 											// Oracle identifiers are quoted so they match the
 											// case-sensitive names.
@@ -258,19 +258,19 @@ namespace ZalveRo
 										}
 										else
 										{
-											if (BBAABAAA566 == DatabaseType.Sybase)
+											if (theDatabaseType == DatabaseType.Sybase)
 											{
 												updateStatement = "UPDATE tItem SET DisplayImage = 1, ImageID = " + inImageID.ToString() + " WHERE ItemID = " + inParentItemID.ToString();
 											}
 											else
 											{
-												if (BBAABAAA566 == DatabaseType.SQLite)
+												if (theDatabaseType == DatabaseType.SQLite)
 												{
 													updateStatement = "UPDATE tItem SET DisplayImage = 1, ImageID = " + inImageID.ToString() + " WHERE ItemID = " + inParentItemID.ToString();
 												}
 												else
 												{
-													if (BBAABAAA566 == DatabaseType.Quavono)
+													if (theDatabaseType == DatabaseType.Quavono)
 													{
 														updateStatement = "UPDATE tItem SET DisplayImage = 1, ImageID = " + inImageID.ToString() + " WHERE ItemID = " + inParentItemID.ToString();
 													}
@@ -293,7 +293,7 @@ namespace ZalveRo
 
 			// Access and Oracle return the key captured in the RowUpdated handlers. The other
 			// engines return the key written back into the inserted row.
-			if ((BBAABAAA566 == DatabaseType.MicrosoftAccess) || (BBAABAAA566 == DatabaseType.Oracle))  // returns identity.
+			if ((theDatabaseType == DatabaseType.MicrosoftAccess) || (theDatabaseType == DatabaseType.Oracle))  // returns identity.
 			{				
 				return this.ABBABBBB7823;
 			}

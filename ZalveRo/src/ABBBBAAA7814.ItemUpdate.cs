@@ -126,13 +126,13 @@ namespace ZalveRo
         #endregion
         /// <summary>
         /// Builds one UPDATE on tItem for the item ABAABBBB4271, in the dialect of the current
-        /// database type BBAABAAA566. It then runs BBAABAAB1077 and BBAABAAA1078 in that order.
+        /// theDatabaseType. It then runs BBAABAAB1077 and BBAABAAA1078 in that order.
         /// AAAAABAB7161 selects whether the name, the parent or the stereotype column is written.
         /// Every branch also sets Updated to the current time, so the row records the change.
         /// </summary>
         public void AABBBBBA8128(ZalveRo.Utility.AAAAABBA7160 inRunCommandInstruction)
         {
-            // Stays empty when the instruction is Unknown or when BBAABAAA566 matches none of the
+            // Stays empty when the instruction is Unknown or when theDatabaseType matches none of the
             // database types tested below.
             string sqlText = "";
             bool isDatabase = false;
@@ -146,7 +146,7 @@ namespace ZalveRo
                 case UpdateDetail.Name:
                     // SQL Server is the only database that gets its timestamp from
                     // SqlServerUpdatedClause. The others use a server-side time function.
-                    isDatabase = BBAABAAA566 == DatabaseType.MicrosoftSQLServer;
+                    isDatabase = theDatabaseType == DatabaseType.MicrosoftSQLServer;
                     if (isDatabase
                         == true)
                     {
@@ -163,7 +163,7 @@ namespace ZalveRo
                         // example, a\b'c is written as 'a\\b''c'. Doing the quote step first would
                         // give the same result here, because neither replacement creates the
                         // other's character.
-                        isDatabase = BBAABAAA566 == DatabaseType.MySQL;
+                        isDatabase = theDatabaseType == DatabaseType.MySQL;
                         if (isDatabase == true)
                         {
                             // Only this branch doubles backslashes. The other dialects keep them
@@ -176,7 +176,7 @@ namespace ZalveRo
                             // Access uses square brackets around identifiers. Only the table and
                             // the set column are bracketed, while Updated and ItemID are left
                             // bare.
-                            isDatabase = BBAABAAA566 == DatabaseType.MicrosoftAccess;
+                            isDatabase = theDatabaseType == DatabaseType.MicrosoftAccess;
                             if (isDatabase == true)
                             {
                                 // Same quote doubling as the other branches, wrapped in Access
@@ -189,7 +189,7 @@ namespace ZalveRo
                                 // Double-quoted identifiers are case-sensitive in PostgreSQL. The
                                 // table and columns must exist with exactly this mixed-case
                                 // spelling, or the statement fails.
-                                isDatabase = BBAABAAA566 == DatabaseType.PostGreSQL;
+                                isDatabase = theDatabaseType == DatabaseType.PostGreSQL;
                                 if (isDatabase == true)
                                 {
                                     // The same exact-case rule applies to every quoted name in
@@ -199,7 +199,7 @@ namespace ZalveRo
                                 }
                                 else
                                 {
-                                    isDatabase = BBAABAAA566 == DatabaseType.Ingres;
+                                    isDatabase = theDatabaseType == DatabaseType.Ingres;
                                     if (isDatabase == true)
                                     {
                                         sqlText = "UPDATE tItem SET Name = '"
@@ -207,7 +207,7 @@ namespace ZalveRo
                                     }
                                     else
                                     {
-                                        isDatabase = BBAABAAA566 == DatabaseType.Informix;
+                                        isDatabase = theDatabaseType == DatabaseType.Informix;
                                         if (isDatabase == true)
                                         {
                                             sqlText = "UPDATE tItem SET Name = '"
@@ -217,7 +217,7 @@ namespace ZalveRo
                                         {
                                             // Oracle uses the same exact-case quoted identifiers
                                             // as PostgreSQL, and SYSDATE in place of NOW().
-                                            isDatabase = BBAABAAA566 == DatabaseType.Oracle;
+                                            isDatabase = theDatabaseType == DatabaseType.Oracle;
                                             if (isDatabase == true)
                                             {
                                                 // SYSDATE takes the database server's clock.
@@ -226,7 +226,7 @@ namespace ZalveRo
                                             }
                                             else
                                             {
-                                                isDatabase = BBAABAAA566 == DatabaseType.Sybase;
+                                                isDatabase = theDatabaseType == DatabaseType.Sybase;
                                                 if (isDatabase == true)
                                                 {
                                                     sqlText = "UPDATE tItem SET Name = '"
@@ -238,7 +238,7 @@ namespace ZalveRo
                                                     // With no column named NOW, SQLite reads the
                                                     // double-quoted "NOW" as a string, which gives UTC
                                                     // text.
-                                                    isDatabase = BBAABAAA566 == DatabaseType.SQLite;
+                                                    isDatabase = theDatabaseType == DatabaseType.SQLite;
                                                     if (isDatabase == true)
                                                     {
                                                         // Quote doubling is the same as in the other
@@ -250,7 +250,7 @@ namespace ZalveRo
                                                     {
                                                         // Quavono uses the standard CURRENT_TIMESTAMP rather
                                                         // than a NOW() function.
-                                                        isDatabase = BBAABAAA566 == DatabaseType.Quavono;
+                                                        isDatabase = theDatabaseType == DatabaseType.Quavono;
                                                         if (isDatabase == true)
                                                         {
                                                             // This is the last branch. Any other database type
@@ -271,7 +271,7 @@ namespace ZalveRo
                 // The new parent id is inserted unquoted as a number, in the same dialect pattern
                 // as the name case.
                 case UpdateDetail.Parent:
-                    isDatabase = BBAABAAA566 == DatabaseType.MicrosoftSQLServer;
+                    isDatabase = theDatabaseType == DatabaseType.MicrosoftSQLServer;
                     if (isDatabase == true)
                     {
                         sqlText = "UPDATE tItem SET ParentItemID = "
@@ -280,7 +280,7 @@ namespace ZalveRo
                     }
                     else
                     {
-                        isDatabase = BBAABAAA566 == DatabaseType.MySQL;
+                        isDatabase = theDatabaseType == DatabaseType.MySQL;
                         if (isDatabase == true)
                         {
                             sqlText = "UPDATE tItem SET ParentItemID = "
@@ -288,7 +288,7 @@ namespace ZalveRo
                         }
                         else
                         {
-                            isDatabase = BBAABAAA566 == DatabaseType.MicrosoftAccess;
+                            isDatabase = theDatabaseType == DatabaseType.MicrosoftAccess;
                             if (isDatabase == true)
                             {
                                 sqlText = "UPDATE [tItem] SET [ParentItemID] = "
@@ -296,7 +296,7 @@ namespace ZalveRo
                             }
                             else
                             {
-                                isDatabase = BBAABAAA566 == DatabaseType.PostGreSQL;
+                                isDatabase = theDatabaseType == DatabaseType.PostGreSQL;
                                 if (isDatabase == true)
                                 {
                                     sqlText = "UPDATE \"tItem\" SET \"ParentItemID\" = "
@@ -304,7 +304,7 @@ namespace ZalveRo
                                 }
                                 else
                                 {
-                                    isDatabase = BBAABAAA566 == DatabaseType.Ingres;
+                                    isDatabase = theDatabaseType == DatabaseType.Ingres;
                                     if (isDatabase == true)
                                     {
                                         sqlText = "UPDATE tItem SET ParentItemID = "
@@ -312,7 +312,7 @@ namespace ZalveRo
                                     }
                                     else
                                     {
-                                        isDatabase = BBAABAAA566 == DatabaseType.Informix;
+                                        isDatabase = theDatabaseType == DatabaseType.Informix;
                                         if (isDatabase == true)
                                         {
                                             sqlText = "UPDATE tItem SET ParentItemID = "
@@ -320,7 +320,7 @@ namespace ZalveRo
                                         }
                                         else
                                         {
-                                            isDatabase = BBAABAAA566 == DatabaseType.Oracle;
+                                            isDatabase = theDatabaseType == DatabaseType.Oracle;
                                             if (isDatabase == true)
                                             {
                                                 sqlText = "UPDATE \"tItem\" SET \"ParentItemID\" = "
@@ -328,7 +328,7 @@ namespace ZalveRo
                                             }
                                             else
                                             {
-                                                isDatabase = BBAABAAA566 == DatabaseType.Sybase;
+                                                isDatabase = theDatabaseType == DatabaseType.Sybase;
                                                 if (isDatabase == true)
                                                 {
                                                     sqlText = "UPDATE tItem SET ParentItemID = "
@@ -336,7 +336,7 @@ namespace ZalveRo
                                                 }
                                                 else
                                                 {
-                                                    isDatabase = BBAABAAA566 == DatabaseType.SQLite;
+                                                    isDatabase = theDatabaseType == DatabaseType.SQLite;
                                                     if (isDatabase == true)
                                                     {
                                                         sqlText = "UPDATE tItem SET ParentItemID = "
@@ -344,7 +344,7 @@ namespace ZalveRo
                                                     }
                                                     else
                                                     {
-                                                        isDatabase = BBAABAAA566 == DatabaseType.Quavono;
+                                                        isDatabase = theDatabaseType == DatabaseType.Quavono;
                                                         if (isDatabase == true)
                                                         {
                                                             sqlText = "UPDATE tItem SET ParentItemID = "
@@ -363,7 +363,7 @@ namespace ZalveRo
                 // The new stereotype id is inserted unquoted, in the same dialect pattern as the
                 // parent case.
                 case UpdateDetail.Stereotype:
-                    isDatabase = BBAABAAA566 == DatabaseType.MicrosoftSQLServer;
+                    isDatabase = theDatabaseType == DatabaseType.MicrosoftSQLServer;
                     if (isDatabase == true)
                     {
                         sqlText = "UPDATE tItem SET StereotypeID = "
@@ -372,7 +372,7 @@ namespace ZalveRo
                     }
                     else
                     {
-                        isDatabase = BBAABAAA566 == DatabaseType.MySQL;
+                        isDatabase = theDatabaseType == DatabaseType.MySQL;
                         if (isDatabase == true)
                         {
                             sqlText = "UPDATE tItem SET StereotypeID = "
@@ -380,7 +380,7 @@ namespace ZalveRo
                         }
                         else
                         {
-                            isDatabase = BBAABAAA566 == DatabaseType.MicrosoftAccess;
+                            isDatabase = theDatabaseType == DatabaseType.MicrosoftAccess;
                             if (isDatabase == true)
                             {
                                 sqlText = "UPDATE [tItem] SET [StereotypeID] = "
@@ -388,7 +388,7 @@ namespace ZalveRo
                             }
                             else
                             {
-                                isDatabase = BBAABAAA566 == DatabaseType.PostGreSQL;
+                                isDatabase = theDatabaseType == DatabaseType.PostGreSQL;
                                 if (isDatabase == true)
                                 {
                                     sqlText = "UPDATE \"tItem\" SET \"StereotypeID\" = "
@@ -396,7 +396,7 @@ namespace ZalveRo
                                 }
                                 else
                                 {
-                                    isDatabase = BBAABAAA566 == DatabaseType.Ingres;
+                                    isDatabase = theDatabaseType == DatabaseType.Ingres;
                                     if (isDatabase == true)
                                     {
                                         sqlText = "UPDATE tItem SET StereotypeID = "
@@ -404,7 +404,7 @@ namespace ZalveRo
                                     }
                                     else
                                     {
-                                        isDatabase = BBAABAAA566 == DatabaseType.Informix;
+                                        isDatabase = theDatabaseType == DatabaseType.Informix;
                                         if (isDatabase == true)
                                         {
                                             sqlText = "UPDATE tItem SET StereotypeID = "
@@ -412,7 +412,7 @@ namespace ZalveRo
                                         }
                                         else
                                         {
-                                            isDatabase = BBAABAAA566 == DatabaseType.Oracle;
+                                            isDatabase = theDatabaseType == DatabaseType.Oracle;
                                             if (isDatabase == true)
                                             {
                                                 sqlText = "UPDATE \"tItem\" SET \"StereotypeID\" = "
@@ -420,7 +420,7 @@ namespace ZalveRo
                                             }
                                             else
                                             {
-                                                isDatabase = BBAABAAA566 == DatabaseType.Sybase;
+                                                isDatabase = theDatabaseType == DatabaseType.Sybase;
                                                 if (isDatabase == true)
                                                 {
                                                     sqlText = "UPDATE tItem SET StereotypeID = "
@@ -428,7 +428,7 @@ namespace ZalveRo
                                                 }
                                                 else
                                                 {
-                                                    isDatabase = BBAABAAA566 == DatabaseType.SQLite;
+                                                    isDatabase = theDatabaseType == DatabaseType.SQLite;
                                                     if (isDatabase == true)
                                                     {
                                                         sqlText = "UPDATE tItem SET StereotypeID = "
@@ -436,7 +436,7 @@ namespace ZalveRo
                                                     }
                                                     else
                                                     {
-                                                        isDatabase = BBAABAAA566 == DatabaseType.Quavono;
+                                                        isDatabase = theDatabaseType == DatabaseType.Quavono;
                                                         if (isDatabase == true)
                                                         {
                                                             sqlText = "UPDATE tItem SET StereotypeID = "

@@ -26,7 +26,7 @@ namespace ZalveRo
 			// Only the branch matching the configured engine adds a parameter, so exactly one
 			// engine's update command gains it; if none matches, nothing is added and the value is
 			// dropped silently.
-			if ( BBAABAAA566 == DatabaseType.MicrosoftSQLServer )
+			if ( theDatabaseType == DatabaseType.MicrosoftSQLServer )
 			{
 				BBABABBB1063.UpdateCommand.Parameters.Add(inParameterName, inSqlDbType);
 				// Count - 1 indexes the parameter just added by Add, so setting Value and
@@ -35,7 +35,7 @@ namespace ZalveRo
 				BBABABBB1063.UpdateCommand.Parameters[BBABABBB1063.UpdateCommand.Parameters.Count -1].Value = inValue;
 				BBABABBB1063.UpdateCommand.Parameters[BBABABBB1063.UpdateCommand.Parameters.Count -1].Direction = System.Data.ParameterDirection.Input;
 			}
-			else if ( BBAABAAA566 == DatabaseType.MySQL )
+			else if ( theDatabaseType == DatabaseType.MySQL )
 			{
 				// The "?" prefix is added only for MySQL; every other engine receives the
 				// parameter name exactly as passed, so callers pass the bare name.
@@ -45,49 +45,49 @@ namespace ZalveRo
 				BBABABBA1064.UpdateCommand.Parameters[BBABABBA1064.UpdateCommand.Parameters.Count-1].Value = inValue;
 				BBABABBA1064.UpdateCommand.Parameters[BBABABBA1064.UpdateCommand.Parameters.Count-1].Direction = System.Data.ParameterDirection.Input;
 			}
-			else if ( BBAABAAA566 == DatabaseType.MicrosoftAccess )
+			else if ( theDatabaseType == DatabaseType.MicrosoftAccess )
 			{
 				BBABABAB1065.UpdateCommand.Parameters.Add(inParameterName, inOleDbType);
 				BBABABAB1065.UpdateCommand.Parameters[BBABABAB1065.UpdateCommand.Parameters.Count -1].Value = inValue;
 				BBABABAB1065.UpdateCommand.Parameters[BBABABAB1065.UpdateCommand.Parameters.Count -1].Direction = System.Data.ParameterDirection.Input;
 			}
-			else if ( BBAABAAA566 == DatabaseType.PostGreSQL )
+			else if ( theDatabaseType == DatabaseType.PostGreSQL )
 			{
 				BBABABAA1066.UpdateCommand.Parameters.Add(inParameterName, inNpgsqlDbType);
 				BBABABAA1066.UpdateCommand.Parameters[BBABABAA1066.UpdateCommand.Parameters.Count-1].Value = inValue;
 				BBABABAA1066.UpdateCommand.Parameters[BBABABAA1066.UpdateCommand.Parameters.Count -1].Direction = System.Data.ParameterDirection.Input;
 			}
-			else if ( BBAABAAA566 == DatabaseType.Ingres )
+			else if ( theDatabaseType == DatabaseType.Ingres )
 			{
 				BBABAAAA1070.UpdateCommand.Parameters.Add(inParameterName, inIngresType);
 				BBABAAAA1070.UpdateCommand.Parameters[BBABAAAA1070.UpdateCommand.Parameters.Count-1].Value = inValue;
 				BBABAAAA1070.UpdateCommand.Parameters[BBABAAAA1070.UpdateCommand.Parameters.Count-1].Direction = System.Data.ParameterDirection.Input;
 			}
-			else if ( BBAABAAA566 == DatabaseType.Informix )
+			else if ( theDatabaseType == DatabaseType.Informix )
 			{
 				BBABAABA1068.UpdateCommand.Parameters.Add(inParameterName, inInformixType);
 				BBABAABA1068.UpdateCommand.Parameters[BBABAABA1068.UpdateCommand.Parameters.Count-1].Value = inValue;
 				BBABAABA1068.UpdateCommand.Parameters[BBABAABA1068.UpdateCommand.Parameters.Count-1].Direction = System.Data.ParameterDirection.Input;
 			}
-			else if ( BBAABAAA566 == DatabaseType.Oracle )
+			else if ( theDatabaseType == DatabaseType.Oracle )
 			{
 				BBABAAAB1069.UpdateCommand.Parameters.Add(inParameterName, inOracleDbType);
 				BBABAAAB1069.UpdateCommand.Parameters[BBABAAAB1069.UpdateCommand.Parameters.Count-1].Value = inValue;
 				BBABAAAB1069.UpdateCommand.Parameters[BBABAAAB1069.UpdateCommand.Parameters.Count-1].Direction = System.Data.ParameterDirection.Input;
 			}
-			else if ( BBAABAAA566 == DatabaseType.Sybase )
+			else if ( theDatabaseType == DatabaseType.Sybase )
 			{
 				BBAABBBB1071.UpdateCommand.Parameters.Add(inParameterName, inSybaseType);
 				BBAABBBB1071.UpdateCommand.Parameters[BBAABBBB1071.UpdateCommand.Parameters.Count-1].Value = inValue;
 				BBAABBBB1071.UpdateCommand.Parameters[BBAABBBB1071.UpdateCommand.Parameters.Count-1].Direction = System.Data.ParameterDirection.Input;
 			}
-			else if ( BBAABAAA566 == DatabaseType.SQLite )
+			else if ( theDatabaseType == DatabaseType.SQLite )
 			{
 				BBABAABB1067.UpdateCommand.Parameters.Add(inParameterName, inSQLiteType);
 				BBABAABB1067.UpdateCommand.Parameters[BBABAABB1067.UpdateCommand.Parameters.Count-1].Value = inValue;
 				BBABAABB1067.UpdateCommand.Parameters[BBABAABB1067.UpdateCommand.Parameters.Count-1].Direction = System.Data.ParameterDirection.Input;
 			}
-			else if ( BBAABAAA566 == DatabaseType.Quavono )
+			else if ( theDatabaseType == DatabaseType.Quavono )
 			{
 				BBAABBBA1072.UpdateCommand.Parameters.Add(inParameterName, inQuavonoType);
 				BBAABBBA1072.UpdateCommand.Parameters[BBAABBBA1072.UpdateCommand.Parameters.Count-1].Value = inValue;

@@ -361,18 +361,18 @@ namespace ZalveRo
                         // procedure with a mode argument. MySQL counts only when a connection
                         // exists and its server version starts with "4"; with no connection, MySQL
                         // takes the single-procedure path.
-                        bool useSplitProcedures = BBAABAAA566 == DatabaseType.MicrosoftAccess
-                            || BBAABAAA566 == DatabaseType.PostGreSQL
-                            || BBAABAAA566 == DatabaseType.SQLite
-                            || BBAABAAA566 == DatabaseType.Quavono
-                            || BBAABAAA566 == DatabaseType.Oracle
-                            || ( BBAABAAA566 == DatabaseType.MySQL && AAABAAAB1005 != null && AAABAAAB1005.ServerVersion.StartsWith( "4" ) );
+                        bool useSplitProcedures = theDatabaseType == DatabaseType.MicrosoftAccess
+                            || theDatabaseType == DatabaseType.PostGreSQL
+                            || theDatabaseType == DatabaseType.SQLite
+                            || theDatabaseType == DatabaseType.Quavono
+                            || theDatabaseType == DatabaseType.Oracle
+                            || ( theDatabaseType == DatabaseType.MySQL && AAABAAAB1005 != null && AAABAAAB1005.ServerVersion.StartsWith( "4" ) );
                         if( useSplitProcedures )
                         {
                             // Quavono parameters carry numbered suffixes in their names, and the
                             // search pattern is passed once for each place it is used. Only mode 1
                             // (name and documentation) needs the second copy.
-                            if( BBAABAAA566 == DatabaseType.Quavono )
+                            if( theDatabaseType == DatabaseType.Quavono )
                             {
                                 ABAAAABB8123( "inItemTypeID01" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                                 ABAAAABB8123( "inStereotypeID02" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[1].Value );
@@ -393,10 +393,10 @@ namespace ZalveRo
                             {
                                 // For Access, a null item type or stereotype is sent as -1, and
                                 // the caller's collection is changed to hold that value.
-                                if( BBAABAAA566 == DatabaseType.MicrosoftAccess && inParameters[0].Value == null )
+                                if( theDatabaseType == DatabaseType.MicrosoftAccess && inParameters[0].Value == null )
                                     inParameters[0].Value = -1;
                                 ABAAAABB8123( "inItemTypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
-                                if( BBAABAAA566 == DatabaseType.MicrosoftAccess && inParameters[1].Value == null )
+                                if( theDatabaseType == DatabaseType.MicrosoftAccess && inParameters[1].Value == null )
                                     inParameters[1].Value = -1;
                                 ABAAAABB8123( "inStereotypeID" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[1].Value );
                                 if( inParameters[2].Value == null )
@@ -435,7 +435,7 @@ namespace ZalveRo
                         theSendInstruction.ABBBABAA7050 = new ListerDataSet.tItemForListerDataTable();
                         // For Quavono, the item ID is passed three times and the name twice. The
                         // numeric suffixes give the order the procedure expects.
-                        if( BBAABAAA566 == DatabaseType.Quavono )
+                        if( theDatabaseType == DatabaseType.Quavono )
                         {
                             ABAAAABB8123( "inItemID01" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                             ABAAAABB8123( "inItemID02" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
@@ -457,7 +457,7 @@ namespace ZalveRo
                     case FillTableType.LinkedToViewTable:
                     {
                         theSendInstruction.ABBBAABB7051 = new ListerDataSet.tItemForListerDataTable();
-                        if( BBAABAAA566 == DatabaseType.Quavono )
+                        if( theDatabaseType == DatabaseType.Quavono )
                         {
                             ABAAAABB8123( "inItemID01" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );
                             ABAAAABB8123( "inItemID02" , SqlDbType.Int , MySql.Data.MySqlClient.MySqlDbType.Int32 , OleDbType.Integer , NpgsqlTypes.NpgsqlDbType.Integer , Ingres.Client.IngresType.Integer , IBM.Data.Informix.IfxType.Integer , Oracle.DataAccess.Client.OracleDbType.Int32 , iAnywhere.Data.SQLAnywhere.SADbType.Integer , DbType.Int32 , Quavono.Data.Client.QuavonoDbType.Int , inParameters[0].Value );

@@ -21,7 +21,7 @@ namespace ZalveRo
 			// This call runs on every path, including when the method later returns false.
 			AABBABAB8137();
 
-			if ( BBAABAAA566 == DatabaseType.MicrosoftSQLServer )
+			if ( theDatabaseType == DatabaseType.MicrosoftSQLServer )
 			{
 				if ( AAABAABA1004.State == ConnectionState.Open )
 				{
@@ -32,7 +32,7 @@ namespace ZalveRo
 					lRetVal = true;
 				}
 			}
-			else if ( BBAABAAA566 == DatabaseType.MySQL )
+			else if ( theDatabaseType == DatabaseType.MySQL )
 			{
 				if ( AAABAAAB1005.State == ConnectionState.Open )
 				{
@@ -43,7 +43,7 @@ namespace ZalveRo
 					lRetVal = true;
 				}
 			}
-			else if ( BBAABAAA566 == DatabaseType.MicrosoftAccess )
+			else if ( theDatabaseType == DatabaseType.MicrosoftAccess )
 			{
 				if ( AAABAAAA1006.State == ConnectionState.Open )
 				{
@@ -54,7 +54,7 @@ namespace ZalveRo
 					lRetVal = true;
 				}
 			}
-			else if ( BBAABAAA566 == DatabaseType.PostGreSQL )
+			else if ( theDatabaseType == DatabaseType.PostGreSQL )
 			{
 				if ( AAAABBBB1007.State == ConnectionState.Open )
 				{
@@ -65,7 +65,7 @@ namespace ZalveRo
 					lRetVal = true;
 				}
 			}
-			else if ( BBAABAAA566 == DatabaseType.Ingres )
+			else if ( theDatabaseType == DatabaseType.Ingres )
 			{
 				if ( AAAABABB1011.State == ConnectionState.Open )
 				{
@@ -76,7 +76,7 @@ namespace ZalveRo
 					lRetVal = true;
 				}
 			}
-			else if ( BBAABAAA566 == DatabaseType.Informix )
+			else if ( theDatabaseType == DatabaseType.Informix )
 			{
 				if ( AAAABBAB1009.State == ConnectionState.Open )
 				{
@@ -87,7 +87,7 @@ namespace ZalveRo
 					lRetVal = true;
 				}
 			}
-			else if ( BBAABAAA566 == DatabaseType.Oracle )
+			else if ( theDatabaseType == DatabaseType.Oracle )
 			{
 				if ( AAAABBAA1010.State == ConnectionState.Open )
 				{
@@ -98,7 +98,7 @@ namespace ZalveRo
 					lRetVal = true;
 				}
 			}
-			else if ( BBAABAAA566 == DatabaseType.Sybase )
+			else if ( theDatabaseType == DatabaseType.Sybase )
 			{
 				if ( AAAABABA1012.State == ConnectionState.Open )
 				{
@@ -109,7 +109,7 @@ namespace ZalveRo
 					lRetVal = true;
 				}
 			}
-			else if ( BBAABAAA566 == DatabaseType.SQLite )
+			else if ( theDatabaseType == DatabaseType.SQLite )
 			{
 				if ( AAAABBBA1008.State == ConnectionState.Open )
 				{
@@ -123,7 +123,7 @@ namespace ZalveRo
 					lRetVal = true;
 				}
 			}
-			else if ( BBAABAAA566 == DatabaseType.Quavono )
+			else if ( theDatabaseType == DatabaseType.Quavono )
 			{
 				if ( AAAABAAB1013.State == ConnectionState.Open )
 				{
@@ -153,14 +153,14 @@ namespace ZalveRo
 		    , ref iAnywhere.Data.SQLAnywhere.SADataAdapter inSybaseAnywhereAdapter
 		    )
 		{
-			if ( BBAABAAA566 == DatabaseType.MicrosoftSQLServer )
+			if ( theDatabaseType == DatabaseType.MicrosoftSQLServer )
 			{
 				// Each attach adds a new subscription. Calling this twice without a detach in
 				// between makes the handlers fire twice per row.
 				inSQLServerAdapter.RowUpdating += new System.Data.SqlClient.SqlRowUpdatingEventHandler(ZalveRo.Utility.AAABABBB999.AAABABBA1000);
 				inSQLServerAdapter.RowUpdated += new System.Data.SqlClient.SqlRowUpdatedEventHandler(ZalveRo.Utility.AAABABBB999.AAABABAB1001);
 			}
-			else if ( BBAABAAA566 == DatabaseType.MySQL )
+			else if ( theDatabaseType == DatabaseType.MySQL )
 			{
 				inMySQLAdapter.RowUpdating += new MySql.Data.MySqlClient.MySqlRowUpdatingEventHandler(ZalveRo.Utility.AAABABBB999.AAABABAA1002);
 				inMySQLAdapter.RowUpdated += new MySql.Data.MySqlClient.MySqlRowUpdatedEventHandler(ZalveRo.Utility.AAABABBB999.AAABAABB1003);
@@ -183,12 +183,12 @@ namespace ZalveRo
 		    , ref iAnywhere.Data.SQLAnywhere.SADataAdapter inSybaseAnywhereAdapter
 		    )
 		{
-			if ( BBAABAAA566 == DatabaseType.MicrosoftSQLServer )
+			if ( theDatabaseType == DatabaseType.MicrosoftSQLServer )
 			{
 				inSQLServerAdapter.RowUpdating -= new System.Data.SqlClient.SqlRowUpdatingEventHandler(ZalveRo.Utility.AAABABBB999.AAABABBA1000);
 				inSQLServerAdapter.RowUpdated -= new System.Data.SqlClient.SqlRowUpdatedEventHandler(ZalveRo.Utility.AAABABBB999.AAABABAB1001);
 			}
-			else if ( BBAABAAA566 == DatabaseType.MySQL )
+			else if ( theDatabaseType == DatabaseType.MySQL )
 			{
 				inMySQLAdapter.RowUpdating -= new MySql.Data.MySqlClient.MySqlRowUpdatingEventHandler(ZalveRo.Utility.AAABABBB999.AAABABAA1002);
 				inMySQLAdapter.RowUpdated -= new MySql.Data.MySqlClient.MySqlRowUpdatedEventHandler(ZalveRo.Utility.AAABABBB999.AAABAABB1003);
@@ -215,11 +215,11 @@ namespace ZalveRo
 		{
 			// Only the MySQL and Access branches catch errors and show a message. Every other
 			// engine lets an exception from Update reach the caller.
-			if ( BBAABAAA566 == DatabaseType.MicrosoftSQLServer )
+			if ( theDatabaseType == DatabaseType.MicrosoftSQLServer )
 			{
 				inSQLServerAdapter.Update(inTableToUpdate);
 			}
-			else if ( BBAABAAA566 == DatabaseType.MySQL )
+			else if ( theDatabaseType == DatabaseType.MySQL )
 			{
 				try
 				{
@@ -240,7 +240,7 @@ namespace ZalveRo
 				    }
 				}
 			}
-			else if ( BBAABAAA566 == DatabaseType.MicrosoftAccess )
+			else if ( theDatabaseType == DatabaseType.MicrosoftAccess )
 			{
 				try
 				{
@@ -256,7 +256,7 @@ namespace ZalveRo
 				    System.Windows.Forms.MessageBox.Show(("Controller.FinishUpdate: Failed to execute command, err = " + lexcep.Message), "[" + inMicrosoftAccessAdapter.UpdateCommand.Connection.State.ToString() + "] " + inTableToUpdate.TableName + " Update Failed");
 				}
 			}
-			else if ( BBAABAAA566 == DatabaseType.PostGreSQL )
+			else if ( theDatabaseType == DatabaseType.PostGreSQL )
 			{
 				// Update runs inside a transaction opened on the shared PostgreSQL connection. An
 				// exception from Update skips both Commit and Dispose, so the transaction stays
@@ -266,15 +266,15 @@ namespace ZalveRo
 				lTransaction.Commit();
 				lTransaction.Dispose();
 			}
-			else if ( BBAABAAA566 == DatabaseType.Ingres )
+			else if ( theDatabaseType == DatabaseType.Ingres )
 			{
 				inIngresAdapter.Update(inTableToUpdate);
 			}
-			else if ( BBAABAAA566 == DatabaseType.Informix )
+			else if ( theDatabaseType == DatabaseType.Informix )
 			{
 				inInformixAdapter.Update(inTableToUpdate);
 			}
-			else if ( BBAABAAA566 == DatabaseType.Oracle )
+			else if ( theDatabaseType == DatabaseType.Oracle )
 			{
 				// Same pattern as PostgreSQL: Commit runs only if Update returns normally, and
 				// Dispose runs only after Commit succeeds.
@@ -283,11 +283,11 @@ namespace ZalveRo
 				lTransaction.Commit();
 				lTransaction.Dispose();
 			}
-			else if ( BBAABAAA566 == DatabaseType.Sybase )
+			else if ( theDatabaseType == DatabaseType.Sybase )
 			{
 				inSybaseAnywhereAdapter.Update(inTableToUpdate);
 			}
-			else if ( BBAABAAA566 == DatabaseType.SQLite )
+			else if ( theDatabaseType == DatabaseType.SQLite )
 			{
 				// Unlike the PostgreSQL and Oracle branches, the transaction here comes from the
 				// update command's own connection and is committed but not disposed. If Update
@@ -296,7 +296,7 @@ namespace ZalveRo
 				inSQLiteAdapter.Update(inTableToUpdate);
 				lTransaction.Commit();
 			}
-			else if ( BBAABAAA566 == DatabaseType.Quavono )
+			else if ( theDatabaseType == DatabaseType.Quavono )
 			{
 				// The transaction is taken from the adapter's update command connection, so
 				// PrepareUpdateCommand must have set that connection first. Otherwise this line
@@ -340,43 +340,43 @@ namespace ZalveRo
 
 			// Each branch checks both the engine and a null adapter. A non-null adapter for the
 			// current engine falls through every branch, and no other engine's adapter is created.
-			if ( BBAABAAA566 == DatabaseType.MicrosoftSQLServer && inSQLServerAdapter == null )
+			if ( theDatabaseType == DatabaseType.MicrosoftSQLServer && inSQLServerAdapter == null )
 			{
 				inSQLServerAdapter = BBBBABBA1032(inTableName);
 			}
-			else if ( BBAABAAA566 == DatabaseType.MySQL && inMySQLAdapter == null )
+			else if ( theDatabaseType == DatabaseType.MySQL && inMySQLAdapter == null )
 			{
 				inMySQLAdapter = BBBBABAB1033(inTableName);
 			}
-			else if ( BBAABAAA566 == DatabaseType.MicrosoftAccess && inMicrosoftAccessAdapter == null )
+			else if ( theDatabaseType == DatabaseType.MicrosoftAccess && inMicrosoftAccessAdapter == null )
 			{
 				inMicrosoftAccessAdapter = BBBBABAA1034(inTableName);
 			}
-			else if ( BBAABAAA566 == DatabaseType.PostGreSQL && inPostGreSQLAdapter == null )
+			else if ( theDatabaseType == DatabaseType.PostGreSQL && inPostGreSQLAdapter == null )
 			{
 				inPostGreSQLAdapter = BBBBAABB1035(inTableName);
 			}
-			else if ( BBAABAAA566 == DatabaseType.Ingres && inIngresAdapter == null )
+			else if ( theDatabaseType == DatabaseType.Ingres && inIngresAdapter == null )
 			{
 				inIngresAdapter = BBBBAABA1036(inTableName);
 			}
-			else if ( BBAABAAA566 == DatabaseType.Informix && inInformixAdapter == null )
+			else if ( theDatabaseType == DatabaseType.Informix && inInformixAdapter == null )
 			{
 				inInformixAdapter = BBBBAAAB1037(inTableName);
 			}
-			else if ( BBAABAAA566 == DatabaseType.Oracle && inOracleAdapter == null )
+			else if ( theDatabaseType == DatabaseType.Oracle && inOracleAdapter == null )
 			{
 				inOracleAdapter = BBBBAAAA1038(inTableName);
 			}
-			else if ( BBAABAAA566 == DatabaseType.Sybase && inSybaseAnywhereAdapter == null )
+			else if ( theDatabaseType == DatabaseType.Sybase && inSybaseAnywhereAdapter == null )
 			{
 				inSybaseAnywhereAdapter = BBBABBBB1039(inTableName);
 			}
-			else if ( BBAABAAA566 == DatabaseType.SQLite && inSQLiteAdapter == null )
+			else if ( theDatabaseType == DatabaseType.SQLite && inSQLiteAdapter == null )
 			{
 				inSQLiteAdapter = BBBABBBA1040(inTableName);
 			}
-			else if ( BBAABAAA566 == DatabaseType.Quavono && inQuavonoAdapter == null )
+			else if ( theDatabaseType == DatabaseType.Quavono && inQuavonoAdapter == null )
 			{
 				inQuavonoAdapter = BBBABBAB1041(inTableName);
 			}
@@ -408,7 +408,7 @@ namespace ZalveRo
 		    )
 		{
 			inValue = inValue ?? DBNull.Value;
-			if ( BBAABAAA566 == DatabaseType.MicrosoftSQLServer )
+			if ( theDatabaseType == DatabaseType.MicrosoftSQLServer )
 			{
 				BBABABBB1063.SelectCommand.Parameters.Add(inParameterName, inSqlDbType);
 				// Parameters.Count - 1 addresses the parameter Add just appended. This holds only
@@ -416,7 +416,7 @@ namespace ZalveRo
 				BBABABBB1063.SelectCommand.Parameters[(BBABABBB1063.SelectCommand.Parameters.Count - 1)].Value = inValue;
 				BBABABBB1063.SelectCommand.Parameters[(BBABABBB1063.SelectCommand.Parameters.Count - 1)].Direction = ParameterDirection.Input;
 			}
-			else if ( BBAABAAA566 == DatabaseType.MySQL )
+			else if ( theDatabaseType == DatabaseType.MySQL )
 			{
 				// MySQL gets a "?" prefix added to the name, so callers pass the bare name; for
 				// example "id" becomes "?id". The other engines use inParameterName unchanged.
@@ -424,43 +424,43 @@ namespace ZalveRo
 				BBABABBA1064.SelectCommand.Parameters[(BBABABBA1064.SelectCommand.Parameters.Count - 1)].Value = inValue;
 				BBABABBA1064.SelectCommand.Parameters[(BBABABBA1064.SelectCommand.Parameters.Count - 1)].Direction = ParameterDirection.Input;
 			}
-			else if ( BBAABAAA566 == DatabaseType.MicrosoftAccess )
+			else if ( theDatabaseType == DatabaseType.MicrosoftAccess )
 			{
 				BBABABAB1065.SelectCommand.Parameters.Add(inParameterName, inOleDbType);
 				BBABABAB1065.SelectCommand.Parameters[(BBABABAB1065.SelectCommand.Parameters.Count - 1)].Value = inValue;
 				BBABABAB1065.SelectCommand.Parameters[(BBABABAB1065.SelectCommand.Parameters.Count - 1)].Direction = ParameterDirection.Input;
 			}
-			else if ( BBAABAAA566 == DatabaseType.PostGreSQL )
+			else if ( theDatabaseType == DatabaseType.PostGreSQL )
 			{
 				BBABABAA1066.SelectCommand.Parameters.Add(inParameterName, inNpgsqlDbType);
 				BBABABAA1066.SelectCommand.Parameters[(BBABABAA1066.SelectCommand.Parameters.Count - 1)].Value = inValue;
 				BBABABAA1066.SelectCommand.Parameters[(BBABABAA1066.SelectCommand.Parameters.Count - 1)].Direction = ParameterDirection.Input;
 			}
-			else if ( BBAABAAA566 == DatabaseType.Ingres )
+			else if ( theDatabaseType == DatabaseType.Ingres )
 			{
 				BBABAAAA1070.SelectCommand.Parameters.Add(inParameterName, inIngresType);
 				BBABAAAA1070.SelectCommand.Parameters[(BBABAAAA1070.SelectCommand.Parameters.Count - 1)].Value = inValue;
 				BBABAAAA1070.SelectCommand.Parameters[(BBABAAAA1070.SelectCommand.Parameters.Count - 1)].Direction = ParameterDirection.Input;
 			}
-			else if ( BBAABAAA566 == DatabaseType.Informix )
+			else if ( theDatabaseType == DatabaseType.Informix )
 			{
 				BBABAABA1068.SelectCommand.Parameters.Add(inParameterName, inInformixType);
 				BBABAABA1068.SelectCommand.Parameters[(BBABAABA1068.SelectCommand.Parameters.Count - 1)].Value = inValue;
 				BBABAABA1068.SelectCommand.Parameters[(BBABAABA1068.SelectCommand.Parameters.Count - 1)].Direction = ParameterDirection.Input;
 			}
-			else if ( BBAABAAA566 == DatabaseType.Oracle )
+			else if ( theDatabaseType == DatabaseType.Oracle )
 			{
 				BBABAAAB1069.SelectCommand.Parameters.Add(inParameterName, inOracleDbType);
 				BBABAAAB1069.SelectCommand.Parameters[(BBABAAAB1069.SelectCommand.Parameters.Count - 1)].Value = inValue;
 				BBABAAAB1069.SelectCommand.Parameters[(BBABAAAB1069.SelectCommand.Parameters.Count - 1)].Direction = ParameterDirection.Input;
 			}
-			else if ( BBAABAAA566 == DatabaseType.Sybase )
+			else if ( theDatabaseType == DatabaseType.Sybase )
 			{
 				BBAABBBB1071.SelectCommand.Parameters.Add(inParameterName, inSybaseType);
 				BBAABBBB1071.SelectCommand.Parameters[(BBAABBBB1071.SelectCommand.Parameters.Count - 1)].Value = inValue;
 				BBAABBBB1071.SelectCommand.Parameters[(BBAABBBB1071.SelectCommand.Parameters.Count - 1)].Direction = ParameterDirection.Input;
 			}
-			else if ( BBAABAAA566 == DatabaseType.SQLite )
+			else if ( theDatabaseType == DatabaseType.SQLite )
 			{
 				// SQLite takes a plain System.Data.DbType instead of a provider-specific type
 				// enum.
@@ -468,7 +468,7 @@ namespace ZalveRo
 				BBABAABB1067.SelectCommand.Parameters[(BBABAABB1067.SelectCommand.Parameters.Count - 1)].Value = inValue;
 				BBABAABB1067.SelectCommand.Parameters[(BBABAABB1067.SelectCommand.Parameters.Count - 1)].Direction = ParameterDirection.Input;
 			}
-			else if ( BBAABAAA566 == DatabaseType.Quavono )
+			else if ( theDatabaseType == DatabaseType.Quavono )
 			{
 				BBAABBBA1072.SelectCommand.Parameters.Add(inParameterName, inQuavonoType);
 				BBAABBBA1072.SelectCommand.Parameters[(BBAABBBA1072.SelectCommand.Parameters.Count - 1)].Value = inValue;

@@ -270,37 +270,37 @@ namespace ZalveRo
         /// </summary>
         private void CreateBasicUpdateItemAdapters()
         {
-            if (BBAABAAA566 == DatabaseType.MicrosoftSQLServer && BBABABBB1063 == null)
+            if (theDatabaseType == DatabaseType.MicrosoftSQLServer && BBABABBB1063 == null)
             {
                 BBABABBB1063 = new System.Data.SqlClient.SqlDataAdapter();
                 this.BBABABBB1063.UpdateCommand = new System.Data.SqlClient.SqlCommand("", this.AAABAABA1004);
             }
-            else if (BBAABAAA566 == DatabaseType.MySQL && BBABABBA1064 == null)
+            else if (theDatabaseType == DatabaseType.MySQL && BBABABBA1064 == null)
             {
                 BBABABBA1064 = new MySqlDataAdapter();
                 this.BBABABBA1064.UpdateCommand = new MySqlCommand("", this.AAABAAAB1005);
             }
-            else if (BBAABAAA566 == DatabaseType.MicrosoftAccess && BBABABAB1065 == null)
+            else if (theDatabaseType == DatabaseType.MicrosoftAccess && BBABABAB1065 == null)
             {
                 BBABABAB1065 = new OleDbDataAdapter();
                 this.BBABABAB1065.UpdateCommand = new OleDbCommand("", this.AAABAAAA1006);
             }
-            else if (BBAABAAA566 == DatabaseType.PostGreSQL && BBABABAA1066 == null)
+            else if (theDatabaseType == DatabaseType.PostGreSQL && BBABABAA1066 == null)
             {
                 BBABABAA1066 = new NpgsqlDataAdapter();
                 this.BBABABAA1066.UpdateCommand = new NpgsqlCommand("", this.AAAABBBB1007);
             }
-            else if (BBAABAAA566 == DatabaseType.Informix && BBABAABA1068 == null)
+            else if (theDatabaseType == DatabaseType.Informix && BBABAABA1068 == null)
             {
                 BBABAABA1068 = new IfxDataAdapter();
                 this.BBABAABA1068.UpdateCommand = new IfxCommand("", this.AAAABBAB1009);
             }
-            else if (BBAABAAA566 == DatabaseType.Ingres && BBABAAAA1070 == null)
+            else if (theDatabaseType == DatabaseType.Ingres && BBABAAAA1070 == null)
             {
                 BBABAAAA1070 = new IngresDataAdapter();
                 this.BBABAAAA1070.UpdateCommand = new IngresCommand("", this.AAAABABB1011);
             }
-            else if (BBAABAAA566 == DatabaseType.Oracle && BBABAAAB1069 == null)
+            else if (theDatabaseType == DatabaseType.Oracle && BBABAAAB1069 == null)
             {
                 BBABAAAB1069 = new OracleDataAdapter();
                 this.BBABAAAB1069.UpdateCommand = new OracleCommand("", this.AAAABBAA1010);
@@ -308,17 +308,17 @@ namespace ZalveRo
                 // the parameters be added in any order.
                 this.BBABAAAB1069.UpdateCommand.BindByName = true;
             }
-            else if (BBAABAAA566 == DatabaseType.SQLite && BBABAABB1067 == null)
+            else if (theDatabaseType == DatabaseType.SQLite && BBABAABB1067 == null)
             {
                 BBABAABB1067 = new System.Data.SQLite.SQLiteDataAdapter();
                 this.BBABAABB1067.UpdateCommand = new System.Data.SQLite.SQLiteCommand("", this.AAAABBBA1008);
             }
-            else if (BBAABAAA566 == DatabaseType.Quavono && BBAABBBA1072 == null)
+            else if (theDatabaseType == DatabaseType.Quavono && BBAABBBA1072 == null)
             {
                 BBAABBBA1072 = new Quavono.Data.Client.QuavonoDataAdapter();
                 this.BBAABBBA1072.UpdateCommand = new Quavono.Data.Client.QuavonoCommand("", this.AAAABAAB1013);
             }
-            else if (BBAABAAA566 == DatabaseType.Sybase && BBAABBBB1071 == null)
+            else if (theDatabaseType == DatabaseType.Sybase && BBAABBBB1071 == null)
             {
                 BBAABBBB1071 = new iAnywhere.Data.SQLAnywhere.SADataAdapter();
                 this.BBAABBBB1071.UpdateCommand = new iAnywhere.Data.SQLAnywhere.SACommand("", this.AAAABABA1012);
@@ -339,14 +339,14 @@ namespace ZalveRo
             }
             ABAAABAA8122("tImage", ref msImageAdapter, ref mySqlImageAdapter, ref msAccessImageAdapter, ref postGreSQLImageAdapter, ref sqLiteImageAdapter, ref informixImageAdapter, ref oracleImageAdapter, ref ingresImageAdapter, ref sybaseImageAdapter, ref quavonoImageAdapter, true);
             // Bind events to populate table during AddimageRow  
-            if (BBAABAAA566 == DatabaseType.Oracle)
+            if (theDatabaseType == DatabaseType.Oracle)
             {
                 // Oracle and Access do not return the new key on the inserted row. These handlers
                 // read it into theImageID right after the insert, so they must be attached before
                 // Update and detached afterwards, or they would stack on the reused adapter.
                 oracleImageAdapter.RowUpdated += new OracleRowUpdatedEventHandler(ImageOracleAdapter_RowUpdated);
             }
-            else if (BBAABAAA566 == DatabaseType.MicrosoftAccess)
+            else if (theDatabaseType == DatabaseType.MicrosoftAccess)
             {
                 msAccessImageAdapter.RowUpdated += new OleDbRowUpdatedEventHandler(ImageMicrosoftAccessAdapter_RowUpdated);
             }
@@ -387,17 +387,17 @@ namespace ZalveRo
             theTables.theImageRow.BackColorRed = 0;
             theTables.theImageRow.BackColorGreen = 0;
             theTables.ABAABBAB7089.AddtImageRow(theTables.theImageRow);
-            if (BBAABAAA566 == DatabaseType.MicrosoftSQLServer)
+            if (theDatabaseType == DatabaseType.MicrosoftSQLServer)
             {
                 this.msImageAdapter.Update(theTables.ABAABBAB7089);
                 theImageID = theTables.theImageRow.itemImageID;
             }
-            else if (BBAABAAA566 == DatabaseType.MySQL)
+            else if (theDatabaseType == DatabaseType.MySQL)
             {
                 this.mySqlImageAdapter.Update(theTables.ABAABBAB7089);
                 theImageID = theTables.theImageRow.itemImageID;
             }
-            else if (BBAABAAA566 == DatabaseType.MicrosoftAccess)
+            else if (theDatabaseType == DatabaseType.MicrosoftAccess)
             {
                 // Update fires the RowUpdated handler, which sets theImageID. The select text is
                 // then changed so that @@IDENTITY is replaced by that literal id, and Fill reloads
@@ -410,39 +410,39 @@ namespace ZalveRo
                 this.msAccessImageAdapter.RowUpdated -= new OleDbRowUpdatedEventHandler(ImageMicrosoftAccessAdapter_RowUpdated);
                 msAccessImageAdapter.SelectCommand.CommandText = theOriginalSQL;
             }
-            else if (BBAABAAA566 == DatabaseType.PostGreSQL)
+            else if (theDatabaseType == DatabaseType.PostGreSQL)
             {
                 this.postGreSQLImageAdapter.Update(theTables.ABAABBAB7089);
                 theImageID = theTables.theImageRow.itemImageID;
             }
-            else if (BBAABAAA566 == DatabaseType.Ingres)
+            else if (theDatabaseType == DatabaseType.Ingres)
             {
                 this.ingresImageAdapter.Update(theTables.ABAABBAB7089);
                 theImageID = theTables.theImageRow.itemImageID;
             }
-            else if (BBAABAAA566 == DatabaseType.Informix)
+            else if (theDatabaseType == DatabaseType.Informix)
             {
                 this.informixImageAdapter.Update(theTables.ABAABBAB7089);
                 theImageID = theTables.theImageRow.itemImageID;
             }
-            else if (BBAABAAA566 == DatabaseType.Oracle)
+            else if (theDatabaseType == DatabaseType.Oracle)
             {
                 // No itemImageID is copied from the row here. theImageID comes from the sequence
                 // value read in ImageOracleAdapter_RowUpdated.
                 this.oracleImageAdapter.Update(theTables.ABAABBAB7089);
                 oracleImageAdapter.RowUpdated -= new OracleRowUpdatedEventHandler(ImageOracleAdapter_RowUpdated);
             }
-            else if (BBAABAAA566 == DatabaseType.Sybase)
+            else if (theDatabaseType == DatabaseType.Sybase)
             {
                 this.sybaseImageAdapter.Update(theTables.ABAABBAB7089);
                 theImageID = theTables.theImageRow.itemImageID;
             }
-            else if (BBAABAAA566 == DatabaseType.SQLite)
+            else if (theDatabaseType == DatabaseType.SQLite)
             {
                 this.sqLiteImageAdapter.Update(theTables.ABAABBAB7089);
                 theImageID = theTables.theImageRow.itemImageID;
             }
-            else if (BBAABAAA566 == DatabaseType.Quavono)
+            else if (theDatabaseType == DatabaseType.Quavono)
             {
                 this.quavonoImageAdapter.Update(theTables.ABAABBAB7089);
                 theImageID = theTables.theImageRow.itemImageID;
@@ -459,18 +459,18 @@ namespace ZalveRo
             ABAAAABA8124("inItemID", SqlDbType.Int, MySqlDbType.Int32, OleDbType.Integer, NpgsqlTypes.NpgsqlDbType.Integer, Ingres.Client.IngresType.Int, IBM.Data.Informix.IfxType.Integer, Oracle.DataAccess.Client.OracleDbType.Int32, SADbType.Integer, DbType.Int32, Quavono.Data.Client.QuavonoDbType.Int, theInsertedItemID);
             ABAAAABA8124("inImageID", SqlDbType.Int, MySqlDbType.Int32, OleDbType.Integer, NpgsqlTypes.NpgsqlDbType.Integer, Ingres.Client.IngresType.Int, IBM.Data.Informix.IfxType.Integer, Oracle.DataAccess.Client.OracleDbType.Int32, SADbType.Integer, DbType.Int32, Quavono.Data.Client.QuavonoDbType.Int, theTables.theImageRow.itemImageID);
             // Finally Tell the UpdateItem to update the imageID
-            if (BBAABAAA566 == DatabaseType.Oracle)
+            if (theDatabaseType == DatabaseType.Oracle)
             {
                 // The Oracle routine also returns a cursor, so an output RefCursor parameter must
                 // exist before the command runs.
                 BBABAAAB1069.UpdateCommand.Parameters.Add("theTable", OracleDbType.RefCursor, ParameterDirection.Output);
             }
-            if (BBAABAAA566 == DatabaseType.SQLite | BBAABAAA566 == DatabaseType.Quavono)
+            if (theDatabaseType == DatabaseType.SQLite | theDatabaseType == DatabaseType.Quavono)
             {
-                BBAABAAB1077((GetStoredProcedureScript(this.BBAABAAA566, StoredProcedureType.spUpdateItemForImage)), false);
+                BBAABAAB1077((GetStoredProcedureScript(this.theDatabaseType, StoredProcedureType.spUpdateItemForImage)), false);
                 BBAABAAA1078();
             }
-            else if (this.BBAABAAA566 == DatabaseType.MySQL && this.AAABAAAB1005 != null && this.AAABAAAB1005.ServerVersion.StartsWith("4"))
+            else if (this.theDatabaseType == DatabaseType.MySQL && this.AAABAAAB1005 != null && this.AAABAAAB1005.ServerVersion.StartsWith("4"))
             {
                 // 4 does not support output parameters
                 string theHardCodedSoSave = GetStoredProcedureScript(DatabaseType.MySQL, StoredProcedureType.spUpdateItemForImage);

@@ -432,7 +432,7 @@ namespace ZalveRo
             {
                 // This must be assigned first, because the branch below reads it to choose which
                 // engine's connection and adapter to create.
-                BBAABAAA566 = inDatabaseType;
+                theDatabaseType = inDatabaseType;
 
                 MySendItemID = inMySendItemID;
                 BAAAAABA4476 = inUnknownUseCaseActorID;
@@ -463,7 +463,7 @@ namespace ZalveRo
                 {
                     // Exactly one branch runs. A DatabaseType value not listed here leaves every
                     // connection and transaction adapter unset, and no error is raised.
-                    if (BBAABAAA566 == DatabaseType.MicrosoftSQLServer)
+                    if (theDatabaseType == DatabaseType.MicrosoftSQLServer)
                     {
                         AAABAABA1004 = new SqlConnection(ProjectConnectionString);
 
@@ -473,42 +473,42 @@ namespace ZalveRo
                         // update. The same pattern is repeated for every engine below.
                         BBABABBB1063.UpdateCommand = new SqlCommand("", AAABAABA1004);
                     }
-                    else if (BBAABAAA566 == DatabaseType.MySQL)
+                    else if (theDatabaseType == DatabaseType.MySQL)
                     {
                         AAABAAAB1005 = new MySqlConnection(ProjectConnectionString);
 
                         BBABABBA1064 = new MySqlDataAdapter();
                         BBABABBA1064.UpdateCommand = new MySqlCommand("", AAABAAAB1005);
                     }
-                    else if (BBAABAAA566 == DatabaseType.MicrosoftAccess)
+                    else if (theDatabaseType == DatabaseType.MicrosoftAccess)
                     {
                         AAABAAAA1006 = new OleDbConnection(ProjectConnectionString);
 
                         BBABABAB1065 = new OleDbDataAdapter();
                         BBABABAB1065.UpdateCommand = new OleDbCommand("", AAABAAAA1006);
                     }
-                    else if (BBAABAAA566 == DatabaseType.PostGreSQL)
+                    else if (theDatabaseType == DatabaseType.PostGreSQL)
                     {
                         AAAABBBB1007 = new NpgsqlConnection(ProjectConnectionString);
 
                         BBABABAA1066 = new NpgsqlDataAdapter();
                         BBABABAA1066.UpdateCommand = new NpgsqlCommand("", AAAABBBB1007);
                     }
-                    else if (BBAABAAA566 == DatabaseType.Ingres)
+                    else if (theDatabaseType == DatabaseType.Ingres)
                     {
                         AAAABABB1011 = new IngresConnection(ProjectConnectionString);
 
                         BBABAAAA1070 = new IngresDataAdapter();
                         BBABAAAA1070.UpdateCommand = new IngresCommand("", AAAABABB1011);
                     }
-                    else if (BBAABAAA566 == DatabaseType.Informix)
+                    else if (theDatabaseType == DatabaseType.Informix)
                     {
                         AAAABBAB1009 = new IfxConnection(ProjectConnectionString);
 
                         BBABAABA1068 = new IfxDataAdapter();
                         BBABAABA1068.UpdateCommand = new IfxCommand("", AAAABBAB1009);
                     }
-                    else if (BBAABAAA566 == DatabaseType.Oracle)
+                    else if (theDatabaseType == DatabaseType.Oracle)
                     {
                         // The Oracle connection has its own try block so that its error gets a
                         // separate caption. After the message box, setup continues and the adapter
@@ -532,21 +532,21 @@ namespace ZalveRo
                         // reordering parameters would silently misassign values.
                         BBABAAAB1069.UpdateCommand.BindByName = true;
                     }
-                    else if (BBAABAAA566 == DatabaseType.Sybase)
+                    else if (theDatabaseType == DatabaseType.Sybase)
                     {
                         AAAABABA1012 = new SAConnection(ProjectConnectionString);
 
                         BBAABBBB1071 = new SADataAdapter();
                         BBAABBBB1071.UpdateCommand = new SACommand("", AAAABABA1012);
                     }
-                    else if (BBAABAAA566 == DatabaseType.SQLite)
+                    else if (theDatabaseType == DatabaseType.SQLite)
                     {
                         AAAABBBA1008 = new SQLiteConnection(ProjectConnectionString);
 
                         BBABAABB1067 = new SQLiteDataAdapter();
                         BBABAABB1067.UpdateCommand = new SQLiteCommand("", AAAABBBA1008);
                     }
-                    else if (BBAABAAA566 == DatabaseType.Quavono)
+                    else if (theDatabaseType == DatabaseType.Quavono)
                     {
                         AAAABAAB1013 = new QuavonoConnection(ProjectConnectionString);
 

@@ -36,12 +36,12 @@ namespace ZalveRo
 			Cursor saveCursor = Cursor;
 			Cursor = Cursors.AppStarting;
 
-			if (BBAABAAA566 == DatabaseType.MicrosoftSQLServer)
+			if (theDatabaseType == DatabaseType.MicrosoftSQLServer)
 			{
 				BBABABBB1063.SelectCommand.CommandText = Enum.GetName(typeof(StoredProcedureType), inStoredProcedureType);
 				returnValue = BBABABBB1063.Fill(inDataTable);
 			}
-			else if (BBAABAAA566 == DatabaseType.MySQL)
+			else if (theDatabaseType == DatabaseType.MySQL)
 			{
 				// MySQL servers whose version string starts with "4" take the branch below: the
 				// stored query's script body is run as plain text instead of calling the named
@@ -98,13 +98,13 @@ namespace ZalveRo
 					returnValue = BBABABBA1064.Fill(inDataTable);
 				}
 			}
-			else if (BBAABAAA566 == DatabaseType.MicrosoftAccess)
+			else if (theDatabaseType == DatabaseType.MicrosoftAccess)
 			{
 				BBABABAB1065.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
 				BBABABAB1065.SelectCommand.CommandText = Enum.GetName(typeof(StoredProcedureType), inStoredProcedureType);
 				returnValue = BBABABAB1065.Fill(inDataTable);
 			}
-			else if (BBAABAAA566 == DatabaseType.PostGreSQL)
+			else if (theDatabaseType == DatabaseType.PostGreSQL)
 			{
 				BBABABAA1066.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
                 // PostgreSQL functions are looked up in the public schema. The name is lower-cased
@@ -119,19 +119,19 @@ namespace ZalveRo
                 selectTransaction.Dispose();
 
 			}
-			else if (BBAABAAA566 == DatabaseType.Ingres)
+			else if (theDatabaseType == DatabaseType.Ingres)
 			{
 				BBABAAAA1070.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
 				BBABAAAA1070.SelectCommand.CommandText = Enum.GetName(typeof(StoredProcedureType), inStoredProcedureType);
 				returnValue = BBABAAAA1070.Fill(inDataTable);
 			}
-			else if (BBAABAAA566 == DatabaseType.Informix)
+			else if (theDatabaseType == DatabaseType.Informix)
 			{
 				BBABAABA1068.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
 				BBABAABA1068.SelectCommand.CommandText = Enum.GetName(typeof(StoredProcedureType), inStoredProcedureType);
 				returnValue = BBABAABA1068.Fill(inDataTable);
 			}
-			else if (BBAABAAA566 == DatabaseType.Oracle)
+			else if (theDatabaseType == DatabaseType.Oracle)
 			{
 				BBABAAAB1069.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
 				// Oracle routines are called in the ZALVERO schema with an upper-cased name,
@@ -151,17 +151,17 @@ namespace ZalveRo
                     selectTransaction.Dispose();
 			    }
 			}
-			else if (BBAABAAA566 == DatabaseType.Sybase)
+			else if (theDatabaseType == DatabaseType.Sybase)
 			{
 				BBAABBBB1071.SelectCommand.CommandType = System.Data.CommandType.StoredProcedure;
 				BBAABBBB1071.SelectCommand.CommandText = Enum.GetName(typeof(StoredProcedureType), inStoredProcedureType);
 				returnValue = BBAABBBB1071.Fill(inDataTable);
 			}
-			else if (BBAABAAA566 == DatabaseType.SQLite)
+			else if (theDatabaseType == DatabaseType.SQLite)
 			{
 				// SQLite has no stored routines, so the query's script text is run directly.
 				BBABAABB1067.SelectCommand.CommandType = System.Data.CommandType.Text;
-				BBABAABB1067.SelectCommand.CommandText = GetStoredProcedureScript(BBAABAAA566, inStoredProcedureType);
+				BBABAABB1067.SelectCommand.CommandText = GetStoredProcedureScript(theDatabaseType, inStoredProcedureType);
 				// SQLite fill errors are shown to the user rather than thrown. In that case the
 				// method returns 0, and the table keeps whatever rows were loaded before the
 				// failure.
@@ -174,11 +174,11 @@ namespace ZalveRo
 					MessageBox.Show(exception.Message, "Unable to Fill: " + inDataTable.TableName);
 				}
 			}
-			else if (BBAABAAA566 == DatabaseType.Quavono)
+			else if (theDatabaseType == DatabaseType.Quavono)
 			{
 				BBAABBBA1072.SelectCommand.CommandType = System.Data.CommandType.Text;
 				// Quavono also runs the script text directly rather than a named routine.
-				BBAABBBA1072.SelectCommand.CommandText = GetStoredProcedureScript(BBAABAAA566, inStoredProcedureType);
+				BBAABBBA1072.SelectCommand.CommandText = GetStoredProcedureScript(theDatabaseType, inStoredProcedureType);
 				QuavonoTransaction selectTransaction = AAAABAAB1013.BeginTransaction();
 				try
 				{

@@ -113,7 +113,7 @@ namespace ZalveRo
             // Send status
             this.OnSendStatusAndProgress(this, "Writing Data to XML in " + theFolder + " [" + inSelectCommandText + ']', 0, 0, 1, new EventArgs());
 
-            if (BBAABAAA566 == DatabaseType.MicrosoftSQLServer)
+            if (theDatabaseType == DatabaseType.MicrosoftSQLServer)
             {
                 base.BBABABBB1063.SelectCommand.CommandType = System.Data.CommandType.Text;
                 base.BBABABBB1063.SelectCommand.CommandText = inSelectCommandText;
@@ -121,56 +121,56 @@ namespace ZalveRo
                 // old and new rows.
                 iRows = base.BBABABBB1063.Fill(inDataTable);
             }
-            else if (BBAABAAA566 == DatabaseType.MySQL)
+            else if (theDatabaseType == DatabaseType.MySQL)
             {
                 base.BBABABBA1064.SelectCommand.CommandType = System.Data.CommandType.Text;
                 base.BBABABBA1064.SelectCommand.CommandText = inSelectCommandText;
                 iRows = base.BBABABBA1064.Fill(inDataTable);
             }
-            else if (BBAABAAA566 == DatabaseType.MicrosoftAccess)
+            else if (theDatabaseType == DatabaseType.MicrosoftAccess)
             {
                 base.BBABABAB1065.SelectCommand.CommandType = System.Data.CommandType.Text;
                 base.BBABABAB1065.SelectCommand.CommandText = inSelectCommandText;
 
                 iRows = base.BBABABAB1065.Fill(inDataTable);
             }
-            else if (BBAABAAA566 == DatabaseType.PostGreSQL)
+            else if (theDatabaseType == DatabaseType.PostGreSQL)
             {
                 base.BBABABAA1066.SelectCommand.CommandType = System.Data.CommandType.Text;
                 base.BBABABAA1066.SelectCommand.CommandText = inSelectCommandText;
                 iRows = base.BBABABAA1066.Fill(inDataTable);
             }
-            else if (BBAABAAA566 == DatabaseType.Ingres)
+            else if (theDatabaseType == DatabaseType.Ingres)
             {
                 base.BBABAAAA1070.SelectCommand.CommandType = System.Data.CommandType.Text;
                 base.BBABAAAA1070.SelectCommand.CommandText = inSelectCommandText;
                 iRows = base.BBABAAAA1070.Fill(inDataTable);
             }
-            else if (BBAABAAA566 == DatabaseType.Informix)
+            else if (theDatabaseType == DatabaseType.Informix)
             {
                 base.BBABAABA1068.SelectCommand.CommandType = System.Data.CommandType.Text;
                 base.BBABAABA1068.SelectCommand.CommandText = inSelectCommandText;
                 iRows = base.BBABAABA1068.Fill(inDataTable);
             }
-            else if (BBAABAAA566 == DatabaseType.Oracle)
+            else if (theDatabaseType == DatabaseType.Oracle)
             {
                 base.BBABAAAB1069.SelectCommand.CommandType = System.Data.CommandType.Text;
                 base.BBABAAAB1069.SelectCommand.CommandText = inSelectCommandText;
                 iRows = base.BBABAAAB1069.Fill(inDataTable);
             }
-            else if (BBAABAAA566 == DatabaseType.Sybase)
+            else if (theDatabaseType == DatabaseType.Sybase)
             {
                 base.BBAABBBB1071.SelectCommand.CommandType = System.Data.CommandType.Text;
                 base.BBAABBBB1071.SelectCommand.CommandText = inSelectCommandText;
                 iRows = base.BBAABBBB1071.Fill(inDataTable);
             }
-            else if (BBAABAAA566 == DatabaseType.SQLite)
+            else if (theDatabaseType == DatabaseType.SQLite)
             {
                 base.BBABAABB1067.SelectCommand.CommandType = System.Data.CommandType.Text;
                 base.BBABAABB1067.SelectCommand.CommandText = inSelectCommandText;
                 iRows = base.BBABAABB1067.Fill(inDataTable);
             }
-            else if (BBAABAAA566 == DatabaseType.Quavono)
+            else if (theDatabaseType == DatabaseType.Quavono)
             {
                 base.BBAABBBA1072.SelectCommand.CommandType = System.Data.CommandType.Text;
                 base.BBAABBBA1072.SelectCommand.CommandText = inSelectCommandText;

@@ -17,14 +17,14 @@ namespace ZalveRo
 			bool isNewDatabase  = true;
 
 			//check to see if the database is new and empty
-			if (BBAABAAA566 == DatabaseType.MicrosoftAccess)
+			if (theDatabaseType == DatabaseType.MicrosoftAccess)
 			{
 				// Only Microsoft Access and SQLite are checked. Every other engine is treated as
 				// new and empty.
 				isNewDatabase = AABBAAAA8142();
 			}
 		
-			if (BBAABAAA566 == DatabaseType.SQLite)
+			if (theDatabaseType == DatabaseType.SQLite)
 			{
 				// The file path is the connection string without "data source=" in any case, e.g.
 				// "Data Source=C:\Repo.six" gives "C:\Repo.six". This only works when the string
@@ -249,7 +249,7 @@ namespace ZalveRo
 					OnSendStatusAndProgress(this,"Creating Repository... " + createScript, tableIndex, 0, tableCount, new System.EventArgs());
 					// The index is passed along with the table. An empty script means nothing is
 					// run for that table.
-					createScript = BBAABABB1075(tables[tableIndex],BBAABAAA566,tableIndex);
+					createScript = BBAABABB1075(tables[tableIndex],theDatabaseType,tableIndex);
 					if (createScript != "")
 					{
 						BBAABAAB1077(createScript,true);
@@ -328,7 +328,7 @@ namespace ZalveRo
 						if (initialData.Rows.Count > 0)
 						{
 							OnSendStatusAndProgress(this,"Creating Repository... Pouring fresh information into new tables: " + tables[tableIndex].TableName + ": Rows: " + initialData.Rows.Count.ToString(), tableIndex, 0, tableCount, new System.EventArgs());
-							if (BBAABAAA566 == DatabaseType.MicrosoftSQLServer)
+							if (theDatabaseType == DatabaseType.MicrosoftSQLServer)
 							{
 								// Prepares the SQL Server adapter for this table before Update
 								// uses it.
@@ -350,7 +350,7 @@ namespace ZalveRo
 								BBAABAAA1078();
 							}
 
-							if (BBAABAAA566 == DatabaseType.MySQL)
+							if (theDatabaseType == DatabaseType.MySQL)
 							{
 								BBBBBBAA1026(tables[tableIndex].TableName,ref BBABABBA1064,AAABAAAB1005);
 
@@ -392,7 +392,7 @@ namespace ZalveRo
 								}
 							}
 
-							if (BBAABAAA566 == DatabaseType.MicrosoftAccess)
+							if (theDatabaseType == DatabaseType.MicrosoftAccess)
 							{
 								BBBBBABB1027(tables[tableIndex].TableName,ref BBABABAB1065,AAABAAAA1006);
 
@@ -406,7 +406,7 @@ namespace ZalveRo
 								}
 							}
 
-							if (BBAABAAA566 == DatabaseType.PostGreSQL)
+							if (theDatabaseType == DatabaseType.PostGreSQL)
 							{
 								BBBBBABA1028(tables[tableIndex].TableName,ref BBABABAA1066,AAAABBBB1007);
 
@@ -444,7 +444,7 @@ namespace ZalveRo
 
 							}
 
-							if (BBAABAAA566 == DatabaseType.Oracle)
+							if (theDatabaseType == DatabaseType.Oracle)
 							{
 								BBBBBAAB1029(tables[tableIndex].TableName,ref BBABAAAB1069,AAAABBAA1010);
 								// The Oracle insert runs inside a transaction. A failure is only
@@ -524,7 +524,7 @@ namespace ZalveRo
 								}
 							}
 
-							if (BBAABAAA566 == DatabaseType.SQLite)
+							if (theDatabaseType == DatabaseType.SQLite)
 							{
 								BBBBBAAA1030(tables[tableIndex].TableName,ref BBABAABB1067,AAAABBBA1008);
 								// One transaction per table lets SQLite write all rows in one
@@ -550,7 +550,7 @@ namespace ZalveRo
 								}
 							}
 							
-							if (BBAABAAA566 == DatabaseType.Quavono)
+							if (theDatabaseType == DatabaseType.Quavono)
 							{
 								BBBBABBB1031(tables[tableIndex].TableName,ref BBAABBBA1072,AAAABAAB1013);
 								// Same pattern as SQLite: log the insert error, then commit
@@ -620,7 +620,7 @@ namespace ZalveRo
 					OnSendStatusAndProgress(this,"Creating Indexes as required... ", tableIndex, 0, tableCount, new System.EventArgs());
 					// Indexes are added after the data is in, so the inserts do not update them
 					// row by row. What gets created depends on the engine.
-					BBAABABA1076(tables[tableIndex],BBAABAAA566);
+					BBAABABA1076(tables[tableIndex],theDatabaseType);
 					Application.DoEvents();
 					tableIndex++;
 				}
@@ -631,195 +631,195 @@ namespace ZalveRo
 				// above does not need to follow references. Each call gives the parent table and
 				// key, then the child table and column.
 				constraintScript = new System.Text.StringBuilder();
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tActionType", "ActionTypeID", "tAction","ActionTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tUseCase","MainActorItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tAddress", "AddressID", "tPersonAddress","AddressID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tAddressRelationship", "AddressRelationshipID", "tPersonAddress","AddressRelationshipID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tArgumentType", "ArgumentTypeID", "tArgument","ArgumentTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tAssignedLanguage", "AssignedLanguageID", "tComponent","AssignedLanguageID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tAttribute", "AttributeID", "tAttributeProperty","AttributeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tAudience", "AudienceID", "tAudienceSceneRating","AudienceID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tAudienceType", "AudienceTypeID", "tAudience","AudienceTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tAudio", "AudioID", "tItem","AudioID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tBibliographyStyle", "BibliographyStyleID", "tOutputStyleSet","BibliographyStyleID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tCharacterType", "CharacterTypeID", "tCharacter","CharacterTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tCitationStyle", "CitationStyleID", "tOutputStyleSet","CitationStyleID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tClass", "ClassID", "tObject","ClassID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tClass", "ClassID", "tSwimlane","ClassID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tClassType", "ClassTypeID", "tClass","ClassTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tClient", "ClientID", "tGroup","ClientID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tComponentPart", "ComponentPartID", "tComponent","ComponentPartID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tComponentType", "ComponentTypeID", "tComponent","ComponentTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tConcurrency", "ConcurrencyID", "tClass","ConcurrencyID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tContainment", "ContainmentID", "tAttribute","ContainmentID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tContainment", "ContainmentID", "tRoleUML","ContainmentID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tCostType", "CostTypeID", "tCost","CostTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tDiscussion", "DiscussionID", "tDiscussionRead","DiscussionID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tDiscussion", "DiscussionID", "tDiscussionRequirement","DiscussionID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tDiscussion", "DiscussionID", "tDiscussionUser","DiscussionID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tDiscussion", "DiscussionID", "tProjectDiscussion","DiscussionID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tDocument", "DocumentID", "tDocumentHistory","DocumentID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tDocument", "DocumentID", "tProjectDocument","DocumentID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tDocument", "DocumentID", "tUserDefDocRelatedValue","DocumentID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tDocumentType", "DocumentTypeID", "tDocument","DocumentTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tDocumentType", "DocumentTypeID", "tDocumentTypeUser","DocumentTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tElement", "ElementID", "tObject","ElementID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tElement", "ElementID", "tSwimlaneElement","ElementID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tElementType", "ElementTypeID", "tElement","ElementTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tFigureAndTableStyle", "FigureAndTableStyleID", "tOutputStyleSet","FigureAndTableStyleID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tFootnoteStyle", "FootnoteStyleID", "tOutputStyleSet","FootnoteStyleID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tGeneralFeature", "GeneralFeatureID", "tSpecificFeature","GeneralFeatureID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tGeneralFeatureType", "GeneralFeatureTypeID", "tGeneralFeature","GeneralFeatureTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tGroup", "GroupID", "tMember","GroupID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tGroup", "GroupID", "tProjectGroup","GroupID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tGroup", "GroupID", "tRequirementTypeGroup","GroupID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tGroup", "GroupID", "tUserDefinedFieldGroup","GroupID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tGroup", "GroupID", "tUserDefinedListItemUser","GroupID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tGroupType", "GroupTypeID", "tGroup","GroupTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tImage", "ImageID", "tItem","ImageID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tImpactType", "ImpactTypeID", "tImpact","ImpactTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tImportFilter", "ImportFilterID", "tEditingForField","ImportFilterID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tImportFilter", "ImportFilterID", "tImportFilterFieldTag","ImportFilterID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tIndustry", "IndustryID", "tVendorIndustry","IndustryID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tIndustryType", "IndustryTypeID", "tIndustry","IndustryTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tInitiativeType", "InitiativeTypeID", "tInitiative","InitiativeTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tInstructionClassification", "InstructionClassificationID", "tInstructionType","InstructionClassificationID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tItem","ParentItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tActor","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tAttribute","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tAudience","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tBenefit","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tBibliographyStyle","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tBookMark","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tCharacter","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tCitationStyle","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tClass","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tComponent","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tDependency","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tDevice","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tDiagram","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tDiagram","DiagramStencilItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tDiagram","HeaderItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tDiagram","FooterItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tDiagramItem","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tDiagramItem","ItemIDofDiagram"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tDiscussion","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tEditingForField","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tEditingForField","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tElement","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tFigureAndTableStyle","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tFootnoteStyle","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tFormationRule","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tGeneralFeature","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tHost","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tImpact","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tImportFilter","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tImportFilterFieldTag","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tImportFilterFieldTag","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tIndustry","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tInitiative","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tItemType","DefaultHeaderItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tItemType","DefaultFooterItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tItemType","DefaultPresetItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tLink","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tLink","FromItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tLink","ToItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tMilestone","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tMove","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tOperation","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tOutcome","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tOutputStyleSet","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tProcessor","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tRelease","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tRequirement","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tRisk","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tRoleActivity","ActivityItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tSalesGoal","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tScene","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tScreenPlay","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tSearchAttribute","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tSend","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tSend","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tStereotype","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tUseCase","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItem", "ItemID", "tVendor","ItemID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItemType", "ItemTypeID", "tFormationRule","ItemTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItemType", "ItemTypeID", "tStereotype","ItemTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tItemTypeClassification", "ItemTypeClassificationID", "tItemType","ItemTypeClassificationID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tMultiplicity", "MultiplicityID", "tClass","MultiplicityID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tMultiplicity", "MultiplicityID", "tDependency","FromMultiplicityID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tMultiplicity", "MultiplicityID", "tDependency","ToMultiplicityID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tMultiplicity", "MultiplicityID", "tRoleUML","MultiplicityID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tObject", "ObjectID", "tObjectFlow","ObjectID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tObjectFlowType", "ObjectFlowTypeID", "tObjectFlow","ObjectFlowTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tOffering", "OfferingID", "tGeneralFeature","OfferingID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tOffering", "OfferingID", "tVendorOffering","OfferingID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tOfferingType", "OfferingTypeID", "tOffering","OfferingTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tOutcomeType", "OutcomeTypeID", "tOutcome","OutcomeTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tPerson", "PersonID", "tPersonAddress","PersonID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tPerson", "PersonID", "tPersonalRelationship","FromPersonID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tPerson", "PersonID", "tPersonalRelationship","ToPersonID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tPerson", "PersonID", "tPersonRole","PersonID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tPersonalRelationshipType", "PersonalRelationshipTypeID", "tPersonalRelationship","PersonalRelationshipTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tProbability", "ProbabilityID", "tRisk","ProbabilityID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tProcessor", "ProcessorID", "tProcess","ProcessorID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tProject", "ProjectID", "tDocumentTypeUser","ProjectID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tProject", "ProjectID", "tProjectDiscussion","ProjectID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tProject", "ProjectID", "tProjectDocument","ProjectID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tProject", "ProjectID", "tProjectGroup","ProjectID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tProject", "ProjectID", "tProjectHistory","ProjectID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tProject", "ProjectID", "tProjectRequirement","ProjectID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tProject", "ProjectID", "tProjectRequirementType","ProjectID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tProject", "ProjectID", "tUserDefinedFieldGroup","ProjectID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tProperty", "PropertyID", "tAttributeProperty","PropertyID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tReleaseType", "ReleaseTypeID", "tRelease","ReleaseTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tRequirement", "RequirementID", "tRequirementHistory","RequirementID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tRequirement", "RequirementID", "tUserDefinedListValue","RequirementID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tRequirement", "RequirementID", "tUserDefinedRelatedValue","RequirementID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tRequirementType", "RequirementTypeID", "tRequirement","RequirementTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tRequirementType", "RequirementTypeID", "tRequirementTypeField","RequirementTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tRequirementType", "RequirementTypeID", "tRequirementTypeGroup","RequirementTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tRequirementType", "RequirementTypeID", "tRequirementTypeStyle","RequirementTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tResponsibility", "ResponsibilityID", "tRoleResponsibility","ResponsibilityID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tReturnTypeClassification", "ReturnTypeClassificationID", "tAttribute","ReturnTypeClassificationID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tRiskType", "RiskTypeID", "tRisk","RiskTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tRole", "RoleID", "tBenefit","BenefitToRoleID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tRole", "RoleID", "tPersonRole","RoleID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tRole", "RoleID", "tRoleActivity","RoleID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tRole", "RoleID", "tRoleResponsibility","RoleID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tSalesGoalType", "SalesGoalTypeID", "tSalesGoal","SalesGoalTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tSaleType", "SaleTypeID", "tSale","SaleTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tScene", "SceneID", "tAudienceSceneRating","SceneID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tSceneType", "SceneTypeID", "tScene","SceneTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tScheduling", "SchedulingID", "tProcessor","SchedulingID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tScreenPlay", "ScreenPlayID", "tScene","ScreenPlayID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tScreenPlayType", "ScreenPlayTypeID", "tScreenPlay","ScreenPlayTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tSendDestination", "SendDestinationID", "tSend","SendDestinationID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tSeverity", "SeverityID", "tImpact","SeverityID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tSeverity", "SeverityID", "tMilestone","SeverityID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tSeverity", "SeverityID", "tRisk","SeverityID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tSpendingType", "SpendingTypeID", "tSpending","SpendingTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tStateMachine", "StateMachineID", "tElement","StateMachineID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tStateMachine", "StateMachineID", "tObject","StateMachineID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tStateMachine", "StateMachineID", "tSwimlane","StateMachineID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tStereotype", "StereotypeID", "tDependency","StereotypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tStereotype", "StereotypeID", "tItem","StereotypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tStereotype", "StereotypeID", "tProcessor","StereotypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tSwimlane", "SwimlaneID", "tSwimlaneElement","SwimlaneID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tUserDefinedField", "UserDefinedFieldID", "tUserDefinedFieldGroup","UserDefinedFieldID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tUserDefinedField", "UserDefinedFieldID", "tUserDefinedListItem","UserDefinedFieldID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tUserDefinedField", "UserDefinedFieldID", "tUserDefinedListValue","UserDefinedFieldID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tUserDefinedField", "UserDefinedFieldID", "tUserDefinedRelatedValue","UserDefinedFieldID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tVendor", "VendorID", "tVendorIndustry","VendorID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tVendor", "VendorID", "tVendorOffering","VendorID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tVendorOffering", "VendorOfferingID", "tSale","VendorOfferingID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tVendorOffering", "VendorOfferingID", "tSpecificFeature","VendorOfferingID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tVendorOffering", "VendorOfferingID", "tSpending","VendorOfferingID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tVendorType", "VendorTypeID", "tVendor","VendorTypeID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tVisibility", "VisibilityID", "tDependency","VisibilityID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tVisibility", "VisibilityID", "tItem","VisibilityID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tVisibility", "VisibilityID", "tRoleUML","VisibilityID"));
-				constraintScript.Append(BBAABBAA1074 (BBAABAAA566, "tWhen", "WhenID", "tAction","WhenID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tActionType", "ActionTypeID", "tAction","ActionTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tUseCase","MainActorItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tAddress", "AddressID", "tPersonAddress","AddressID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tAddressRelationship", "AddressRelationshipID", "tPersonAddress","AddressRelationshipID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tArgumentType", "ArgumentTypeID", "tArgument","ArgumentTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tAssignedLanguage", "AssignedLanguageID", "tComponent","AssignedLanguageID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tAttribute", "AttributeID", "tAttributeProperty","AttributeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tAudience", "AudienceID", "tAudienceSceneRating","AudienceID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tAudienceType", "AudienceTypeID", "tAudience","AudienceTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tAudio", "AudioID", "tItem","AudioID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tBibliographyStyle", "BibliographyStyleID", "tOutputStyleSet","BibliographyStyleID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tCharacterType", "CharacterTypeID", "tCharacter","CharacterTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tCitationStyle", "CitationStyleID", "tOutputStyleSet","CitationStyleID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tClass", "ClassID", "tObject","ClassID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tClass", "ClassID", "tSwimlane","ClassID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tClassType", "ClassTypeID", "tClass","ClassTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tClient", "ClientID", "tGroup","ClientID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tComponentPart", "ComponentPartID", "tComponent","ComponentPartID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tComponentType", "ComponentTypeID", "tComponent","ComponentTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tConcurrency", "ConcurrencyID", "tClass","ConcurrencyID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tContainment", "ContainmentID", "tAttribute","ContainmentID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tContainment", "ContainmentID", "tRoleUML","ContainmentID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tCostType", "CostTypeID", "tCost","CostTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tDiscussion", "DiscussionID", "tDiscussionRead","DiscussionID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tDiscussion", "DiscussionID", "tDiscussionRequirement","DiscussionID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tDiscussion", "DiscussionID", "tDiscussionUser","DiscussionID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tDiscussion", "DiscussionID", "tProjectDiscussion","DiscussionID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tDocument", "DocumentID", "tDocumentHistory","DocumentID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tDocument", "DocumentID", "tProjectDocument","DocumentID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tDocument", "DocumentID", "tUserDefDocRelatedValue","DocumentID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tDocumentType", "DocumentTypeID", "tDocument","DocumentTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tDocumentType", "DocumentTypeID", "tDocumentTypeUser","DocumentTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tElement", "ElementID", "tObject","ElementID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tElement", "ElementID", "tSwimlaneElement","ElementID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tElementType", "ElementTypeID", "tElement","ElementTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tFigureAndTableStyle", "FigureAndTableStyleID", "tOutputStyleSet","FigureAndTableStyleID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tFootnoteStyle", "FootnoteStyleID", "tOutputStyleSet","FootnoteStyleID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tGeneralFeature", "GeneralFeatureID", "tSpecificFeature","GeneralFeatureID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tGeneralFeatureType", "GeneralFeatureTypeID", "tGeneralFeature","GeneralFeatureTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tGroup", "GroupID", "tMember","GroupID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tGroup", "GroupID", "tProjectGroup","GroupID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tGroup", "GroupID", "tRequirementTypeGroup","GroupID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tGroup", "GroupID", "tUserDefinedFieldGroup","GroupID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tGroup", "GroupID", "tUserDefinedListItemUser","GroupID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tGroupType", "GroupTypeID", "tGroup","GroupTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tImage", "ImageID", "tItem","ImageID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tImpactType", "ImpactTypeID", "tImpact","ImpactTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tImportFilter", "ImportFilterID", "tEditingForField","ImportFilterID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tImportFilter", "ImportFilterID", "tImportFilterFieldTag","ImportFilterID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tIndustry", "IndustryID", "tVendorIndustry","IndustryID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tIndustryType", "IndustryTypeID", "tIndustry","IndustryTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tInitiativeType", "InitiativeTypeID", "tInitiative","InitiativeTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tInstructionClassification", "InstructionClassificationID", "tInstructionType","InstructionClassificationID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tItem","ParentItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tActor","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tAttribute","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tAudience","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tBenefit","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tBibliographyStyle","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tBookMark","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tCharacter","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tCitationStyle","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tClass","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tComponent","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tDependency","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tDevice","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tDiagram","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tDiagram","DiagramStencilItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tDiagram","HeaderItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tDiagram","FooterItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tDiagramItem","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tDiagramItem","ItemIDofDiagram"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tDiscussion","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tEditingForField","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tEditingForField","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tElement","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tFigureAndTableStyle","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tFootnoteStyle","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tFormationRule","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tGeneralFeature","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tHost","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tImpact","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tImportFilter","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tImportFilterFieldTag","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tImportFilterFieldTag","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tIndustry","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tInitiative","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tItemType","DefaultHeaderItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tItemType","DefaultFooterItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tItemType","DefaultPresetItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tLink","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tLink","FromItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tLink","ToItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tMilestone","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tMove","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tOperation","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tOutcome","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tOutputStyleSet","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tProcessor","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tRelease","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tRequirement","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tRisk","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tRoleActivity","ActivityItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tSalesGoal","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tScene","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tScreenPlay","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tSearchAttribute","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tSend","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tSend","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tStereotype","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tUseCase","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItem", "ItemID", "tVendor","ItemID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItemType", "ItemTypeID", "tFormationRule","ItemTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItemType", "ItemTypeID", "tStereotype","ItemTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tItemTypeClassification", "ItemTypeClassificationID", "tItemType","ItemTypeClassificationID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tMultiplicity", "MultiplicityID", "tClass","MultiplicityID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tMultiplicity", "MultiplicityID", "tDependency","FromMultiplicityID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tMultiplicity", "MultiplicityID", "tDependency","ToMultiplicityID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tMultiplicity", "MultiplicityID", "tRoleUML","MultiplicityID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tObject", "ObjectID", "tObjectFlow","ObjectID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tObjectFlowType", "ObjectFlowTypeID", "tObjectFlow","ObjectFlowTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tOffering", "OfferingID", "tGeneralFeature","OfferingID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tOffering", "OfferingID", "tVendorOffering","OfferingID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tOfferingType", "OfferingTypeID", "tOffering","OfferingTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tOutcomeType", "OutcomeTypeID", "tOutcome","OutcomeTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tPerson", "PersonID", "tPersonAddress","PersonID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tPerson", "PersonID", "tPersonalRelationship","FromPersonID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tPerson", "PersonID", "tPersonalRelationship","ToPersonID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tPerson", "PersonID", "tPersonRole","PersonID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tPersonalRelationshipType", "PersonalRelationshipTypeID", "tPersonalRelationship","PersonalRelationshipTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tProbability", "ProbabilityID", "tRisk","ProbabilityID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tProcessor", "ProcessorID", "tProcess","ProcessorID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tProject", "ProjectID", "tDocumentTypeUser","ProjectID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tProject", "ProjectID", "tProjectDiscussion","ProjectID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tProject", "ProjectID", "tProjectDocument","ProjectID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tProject", "ProjectID", "tProjectGroup","ProjectID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tProject", "ProjectID", "tProjectHistory","ProjectID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tProject", "ProjectID", "tProjectRequirement","ProjectID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tProject", "ProjectID", "tProjectRequirementType","ProjectID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tProject", "ProjectID", "tUserDefinedFieldGroup","ProjectID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tProperty", "PropertyID", "tAttributeProperty","PropertyID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tReleaseType", "ReleaseTypeID", "tRelease","ReleaseTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tRequirement", "RequirementID", "tRequirementHistory","RequirementID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tRequirement", "RequirementID", "tUserDefinedListValue","RequirementID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tRequirement", "RequirementID", "tUserDefinedRelatedValue","RequirementID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tRequirementType", "RequirementTypeID", "tRequirement","RequirementTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tRequirementType", "RequirementTypeID", "tRequirementTypeField","RequirementTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tRequirementType", "RequirementTypeID", "tRequirementTypeGroup","RequirementTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tRequirementType", "RequirementTypeID", "tRequirementTypeStyle","RequirementTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tResponsibility", "ResponsibilityID", "tRoleResponsibility","ResponsibilityID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tReturnTypeClassification", "ReturnTypeClassificationID", "tAttribute","ReturnTypeClassificationID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tRiskType", "RiskTypeID", "tRisk","RiskTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tRole", "RoleID", "tBenefit","BenefitToRoleID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tRole", "RoleID", "tPersonRole","RoleID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tRole", "RoleID", "tRoleActivity","RoleID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tRole", "RoleID", "tRoleResponsibility","RoleID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tSalesGoalType", "SalesGoalTypeID", "tSalesGoal","SalesGoalTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tSaleType", "SaleTypeID", "tSale","SaleTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tScene", "SceneID", "tAudienceSceneRating","SceneID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tSceneType", "SceneTypeID", "tScene","SceneTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tScheduling", "SchedulingID", "tProcessor","SchedulingID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tScreenPlay", "ScreenPlayID", "tScene","ScreenPlayID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tScreenPlayType", "ScreenPlayTypeID", "tScreenPlay","ScreenPlayTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tSendDestination", "SendDestinationID", "tSend","SendDestinationID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tSeverity", "SeverityID", "tImpact","SeverityID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tSeverity", "SeverityID", "tMilestone","SeverityID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tSeverity", "SeverityID", "tRisk","SeverityID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tSpendingType", "SpendingTypeID", "tSpending","SpendingTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tStateMachine", "StateMachineID", "tElement","StateMachineID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tStateMachine", "StateMachineID", "tObject","StateMachineID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tStateMachine", "StateMachineID", "tSwimlane","StateMachineID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tStereotype", "StereotypeID", "tDependency","StereotypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tStereotype", "StereotypeID", "tItem","StereotypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tStereotype", "StereotypeID", "tProcessor","StereotypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tSwimlane", "SwimlaneID", "tSwimlaneElement","SwimlaneID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tUserDefinedField", "UserDefinedFieldID", "tUserDefinedFieldGroup","UserDefinedFieldID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tUserDefinedField", "UserDefinedFieldID", "tUserDefinedListItem","UserDefinedFieldID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tUserDefinedField", "UserDefinedFieldID", "tUserDefinedListValue","UserDefinedFieldID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tUserDefinedField", "UserDefinedFieldID", "tUserDefinedRelatedValue","UserDefinedFieldID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tVendor", "VendorID", "tVendorIndustry","VendorID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tVendor", "VendorID", "tVendorOffering","VendorID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tVendorOffering", "VendorOfferingID", "tSale","VendorOfferingID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tVendorOffering", "VendorOfferingID", "tSpecificFeature","VendorOfferingID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tVendorOffering", "VendorOfferingID", "tSpending","VendorOfferingID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tVendorType", "VendorTypeID", "tVendor","VendorTypeID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tVisibility", "VisibilityID", "tDependency","VisibilityID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tVisibility", "VisibilityID", "tItem","VisibilityID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tVisibility", "VisibilityID", "tRoleUML","VisibilityID"));
+				constraintScript.Append(BBAABBAA1074 (theDatabaseType, "tWhen", "WhenID", "tAction","WhenID"));
 				
 				OnSendStatusAndProgress(this,"Creating Repository... Applying Contraints",0,0,1, new System.EventArgs());
 				// All relationships are sent as one script. If it fails, the error is logged and
@@ -836,8 +836,8 @@ namespace ZalveRo
 				}
 
 				// create stored procedures
-				if (BBAABAAA566 != DatabaseType.SQLite 
-					&& BBAABAAA566 != DatabaseType.Quavono)
+				if (theDatabaseType != DatabaseType.SQLite 
+					&& theDatabaseType != DatabaseType.Quavono)
 				{
 					int procedureValue = 0;
 					int procedureCount = 0;
@@ -857,10 +857,10 @@ namespace ZalveRo
 						{
 							OnSendStatusAndProgress(this,"Creating Repository... Inserting Additional Logic: " + procedureName, procedureCount, 0, procedureCount, new System.EventArgs());
 							// The script is built per engine from the enum member.
-							string procedureScript  = BBAAABBA1080(BBAABAAA566,(StoredProcedureType)((byte)procedureValue));
+							string procedureScript  = BBAAABBA1080(theDatabaseType,(StoredProcedureType)((byte)procedureValue));
 							OnSendStatusAndProgress(this,"Creating Repository... Inserting Additional Logic: " + procedureName + ": Done", procedureCount, 0, procedureCount, new System.EventArgs());
 
-							if (BBAABAAA566 == DatabaseType.Oracle)
+							if (theDatabaseType == DatabaseType.Oracle)
 							{
 								Oracle.DataAccess.Client.OracleCommand OraCmd  = AAAABBAA1010.CreateCommand();
 								// Line breaks and tabs are turned into spaces before the script is
@@ -929,7 +929,7 @@ namespace ZalveRo
 				// Quavono and Oracle end by asking the user to restart and then sending the exit
 				// command, so nothing should be added after these blocks expecting to run for
 				// those engines.
-				if (BBAABAAA566 == DatabaseType.Quavono)
+				if (theDatabaseType == DatabaseType.Quavono)
 				{
 					System.Windows.Forms.MessageBox.Show("Quavono Database Created, please start ZalveRo again and use new database.","Success");
 
@@ -938,7 +938,7 @@ namespace ZalveRo
 						ZalveRo.ItemTypeIDfor.Unknown,0,0,0,0,0,
 						"",null,new System.EventArgs());
 				}
-				if (BBAABAAA566 == DatabaseType.Oracle)
+				if (theDatabaseType == DatabaseType.Oracle)
 				{
 					System.Windows.Forms.MessageBox.Show("Oracle Database Created, please start ZalveRo again and use new database.","Success");
 

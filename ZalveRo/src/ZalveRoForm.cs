@@ -35,7 +35,7 @@ namespace ZalveRo
             // connection State before building a command.
             this.AABBABAB8137 ();
 
-            if (BBAABAAA566 == DatabaseType.SQLite)
+            if (theDatabaseType == DatabaseType.SQLite)
             {
                 if (this.AAAABBBA1008.State == ConnectionState.Open)
                 {
@@ -48,7 +48,7 @@ namespace ZalveRo
                     returnValue = true;
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.MicrosoftSQLServer)
+            else if (theDatabaseType == DatabaseType.MicrosoftSQLServer)
             {
                 if (this.AAABAABA1004.State == ConnectionState.Open)
                 {
@@ -58,7 +58,7 @@ namespace ZalveRo
                     returnValue = true;
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.MySQL) 
+            else if (theDatabaseType == DatabaseType.MySQL) 
             {
                 // The server version is appended to the main form text once per form instance.
                 // This happens before the State check, so it runs even when the connection is not
@@ -77,7 +77,7 @@ namespace ZalveRo
                     returnValue = true;
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.MicrosoftAccess) 
+            else if (theDatabaseType == DatabaseType.MicrosoftAccess) 
             {
                 if (this.AAABAAAA1006.State == ConnectionState.Open)
                 {
@@ -87,7 +87,7 @@ namespace ZalveRo
                     returnValue = true;
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.PostGreSQL)
+            else if (theDatabaseType == DatabaseType.PostGreSQL)
             {
                 if (this.AAAABBBB1007.State == ConnectionState.Open)
                 {
@@ -97,7 +97,7 @@ namespace ZalveRo
                     returnValue = true;
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.Ingres)
+            else if (theDatabaseType == DatabaseType.Ingres)
             {
                 if (this.AAAABABB1011.State == ConnectionState.Open)                
                 {
@@ -107,7 +107,7 @@ namespace ZalveRo
                     returnValue = true;
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.Informix) 
+            else if (theDatabaseType == DatabaseType.Informix) 
             {
                 if (this.AAAABBAB1009.State == ConnectionState.Open)
                 {
@@ -117,7 +117,7 @@ namespace ZalveRo
                     returnValue = true;
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.Oracle) 
+            else if (theDatabaseType == DatabaseType.Oracle) 
             {
                 if (this.AAAABBAA1010.State == ConnectionState.Open)
                 {
@@ -131,7 +131,7 @@ namespace ZalveRo
                     returnValue = true;
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.Sybase)
+            else if (theDatabaseType == DatabaseType.Sybase)
             {
                 if (this.AAAABABA1012.State == ConnectionState.Open)
                 {
@@ -141,7 +141,7 @@ namespace ZalveRo
                     returnValue = true;
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.Quavono)
+            else if (theDatabaseType == DatabaseType.Quavono)
             {
                 if (this.AAAABAAB1013.State == ConnectionState.Open)
                 {
@@ -177,7 +177,7 @@ namespace ZalveRo
             // returns true without opening anything.
             returnValue = true;
 
-            if (BBAABAAA566 == DatabaseType.SQLite)
+            if (theDatabaseType == DatabaseType.SQLite)
             {
                 if (this.AAAABBBA1008.State != ConnectionState.Open)
                 {
@@ -218,7 +218,7 @@ namespace ZalveRo
                     }
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.MicrosoftSQLServer)
+            else if (theDatabaseType == DatabaseType.MicrosoftSQLServer)
             {
                 if (this.AAABAABA1004.State != ConnectionState.Open)
                 {
@@ -251,7 +251,7 @@ namespace ZalveRo
                     }
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.MySQL)
+            else if (theDatabaseType == DatabaseType.MySQL)
             {
                 if (this.AAABAAAB1005.State != ConnectionState.Open)
                 {
@@ -339,7 +339,7 @@ namespace ZalveRo
                     }
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.MicrosoftAccess)
+            else if (theDatabaseType == DatabaseType.MicrosoftAccess)
             {
                 if (this.AAABAAAA1006.State != ConnectionState.Open)
                 {
@@ -416,7 +416,7 @@ namespace ZalveRo
                     }
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.PostGreSQL)
+            else if (theDatabaseType == DatabaseType.PostGreSQL)
             {
                 if (this.AAAABBBB1007.State != ConnectionState.Open)
                 {
@@ -452,7 +452,7 @@ namespace ZalveRo
                     }
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.Ingres)
+            else if (theDatabaseType == DatabaseType.Ingres)
             {
                 // A null connection means this engine's client was never set up. The process exits
                 // here, before reading State on a null reference.
@@ -496,7 +496,7 @@ namespace ZalveRo
                     }
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.Informix)
+            else if (theDatabaseType == DatabaseType.Informix)
             {
                 // Informix has the same null check and exit as Ingres.
                 if (this.AAAABBAB1009 == null)
@@ -539,7 +539,7 @@ namespace ZalveRo
                     }
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.Oracle)
+            else if (theDatabaseType == DatabaseType.Oracle)
             {
                 if (this.AAAABBAA1010.State != ConnectionState.Open)
                 {
@@ -577,7 +577,7 @@ namespace ZalveRo
                     }
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.Sybase)
+            else if (theDatabaseType == DatabaseType.Sybase)
             {
                 // Sybase has the same null check and exit as Ingres.
                 if (this.AAAABABA1012 == null)
@@ -620,7 +620,7 @@ namespace ZalveRo
                     }
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.Quavono)
+            else if (theDatabaseType == DatabaseType.Quavono)
             {
                 if (this.AAAABAAB1013.State != ConnectionState.Open)
                 {

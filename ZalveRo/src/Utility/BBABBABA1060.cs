@@ -32,7 +32,7 @@ namespace ZalveRo.Utility
             // Exactly one branch runs, chosen by the current database type, and each branch
             // touches only that product's adapter and connection. A type not listed here changes
             // nothing.
-            if (BBAABAAA566 == DatabaseType.SQLite)
+            if (theDatabaseType == DatabaseType.SQLite)
             {
                 if (inMakeNew == true)
                 {
@@ -46,7 +46,7 @@ namespace ZalveRo.Utility
                     BBABAABB1067.UpdateCommand.CommandText = inUpdateCommandText;
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.MicrosoftSQLServer)
+            else if (theDatabaseType == DatabaseType.MicrosoftSQLServer)
             {
                 if (inMakeNew == true)
                 {
@@ -57,7 +57,7 @@ namespace ZalveRo.Utility
                     BBABABBB1063.UpdateCommand.CommandText = inUpdateCommandText;
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.MySQL)
+            else if (theDatabaseType == DatabaseType.MySQL)
             {
                 if (inMakeNew == true)
                 {
@@ -68,7 +68,7 @@ namespace ZalveRo.Utility
                     BBABABBA1064.UpdateCommand.CommandText = inUpdateCommandText;
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.MicrosoftAccess)
+            else if (theDatabaseType == DatabaseType.MicrosoftAccess)
             {
                 if (inMakeNew == true)
                 {
@@ -79,7 +79,7 @@ namespace ZalveRo.Utility
                     BBABABAB1065.UpdateCommand.CommandText = inUpdateCommandText;
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.PostGreSQL)
+            else if (theDatabaseType == DatabaseType.PostGreSQL)
             {
                 if (inMakeNew == true)
                 {
@@ -90,7 +90,7 @@ namespace ZalveRo.Utility
                     BBABABAA1066.UpdateCommand.CommandText = inUpdateCommandText;
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.Ingres)
+            else if (theDatabaseType == DatabaseType.Ingres)
             {
                 if (inMakeNew == true)
                 {
@@ -101,7 +101,7 @@ namespace ZalveRo.Utility
                     BBABAAAA1070.UpdateCommand.CommandText = inUpdateCommandText;
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.Informix)
+            else if (theDatabaseType == DatabaseType.Informix)
             {
                 if (inMakeNew == true)
                 {
@@ -112,7 +112,7 @@ namespace ZalveRo.Utility
                     BBABAABA1068.UpdateCommand.CommandText = inUpdateCommandText;
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.Oracle)
+            else if (theDatabaseType == DatabaseType.Oracle)
             {
                 if (inMakeNew == true)
                 {
@@ -127,7 +127,7 @@ namespace ZalveRo.Utility
                     BBABAAAB1069.UpdateCommand.CommandText = inUpdateCommandText;
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.Sybase)
+            else if (theDatabaseType == DatabaseType.Sybase)
             {
                 if (inMakeNew == true)
                 {
@@ -138,7 +138,7 @@ namespace ZalveRo.Utility
                     BBAABBBB1071.UpdateCommand.CommandText = inUpdateCommandText;
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.Quavono)
+            else if (theDatabaseType == DatabaseType.Quavono)
             {
                 if (inMakeNew == true)
                 {
@@ -160,31 +160,31 @@ namespace ZalveRo.Utility
             // matching setter above must have run first or there is no command to execute. Only
             // Oracle, SQLite and Quavono wrap the call in a transaction; the rest use whatever
             // transaction state the connection already has.
-            if (BBAABAAA566 == DatabaseType.MicrosoftSQLServer)
+            if (theDatabaseType == DatabaseType.MicrosoftSQLServer)
             {
                 BBABABBB1063.UpdateCommand.ExecuteNonQuery();
             }
-            else if (BBAABAAA566 == DatabaseType.MySQL)
+            else if (theDatabaseType == DatabaseType.MySQL)
             {
                 BBABABBA1064.UpdateCommand.ExecuteNonQuery();
             }
-            else if (BBAABAAA566 == DatabaseType.MicrosoftAccess)
+            else if (theDatabaseType == DatabaseType.MicrosoftAccess)
             {
                 BBABABAB1065.UpdateCommand.ExecuteNonQuery();
             }
-            else if (BBAABAAA566 == DatabaseType.PostGreSQL)
+            else if (theDatabaseType == DatabaseType.PostGreSQL)
             {
                 BBABABAA1066.UpdateCommand.ExecuteNonQuery();
             }
-            else if (BBAABAAA566 == DatabaseType.Ingres)
+            else if (theDatabaseType == DatabaseType.Ingres)
             {
                 BBABAAAA1070.UpdateCommand.ExecuteNonQuery();
             }
-            else if (BBAABAAA566 == DatabaseType.Informix)
+            else if (theDatabaseType == DatabaseType.Informix)
             {
                 BBABAABA1068.UpdateCommand.ExecuteNonQuery();
             }
-            else if (BBAABAAA566 == DatabaseType.Oracle)
+            else if (theDatabaseType == DatabaseType.Oracle)
             {
                 // Only the Oracle path opens the connection itself when it is not already open;
                 // every other branch runs the command on whatever state its connection is in, so
@@ -199,11 +199,11 @@ namespace ZalveRo.Utility
                 transaction.Commit();
                 transaction.Dispose();
             }
-            else if (BBAABAAA566 == DatabaseType.Sybase)
+            else if (theDatabaseType == DatabaseType.Sybase)
             {
                 BBAABBBB1071.UpdateCommand.ExecuteNonQuery();
             }
-            else if (BBAABAAA566 == DatabaseType.SQLite)
+            else if (theDatabaseType == DatabaseType.SQLite)
             {
                 // The using block disposes the SQLite transaction even when ExecuteNonQuery
                 // throws, and disposing it without a commit rolls the update back.
@@ -213,7 +213,7 @@ namespace ZalveRo.Utility
                     tr.Commit();
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.Quavono)
+            else if (theDatabaseType == DatabaseType.Quavono)
             {
                 // If the Quavono update fails, the command text and error go to the console, the
                 // connection is closed and reopened, and the same statement runs once more with no

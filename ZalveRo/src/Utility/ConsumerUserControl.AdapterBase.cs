@@ -44,7 +44,7 @@ namespace ZalveRo.Utility
         /// Selects which connection CloseConnection acts on. While it stays Unknown,
         /// CloseConnection does nothing.
         /// </summary>
-        protected DatabaseType BBAABAAA566 = DatabaseType.Unknown;
+        protected DatabaseType theDatabaseType = DatabaseType.Unknown;
         protected string ConnectionName = "NOTSET";
         protected BAAABABB7027 theSendInstruction = new BAAABABB7027();
         /// <summary>
@@ -3208,13 +3208,13 @@ namespace ZalveRo.Utility
         }
 
         /// <summary>
-        /// Only the connection matching BBAABAAA566 is considered. SQL Server, MySQL,
+        /// Only the connection matching theDatabaseType is considered. SQL Server, MySQL,
         /// Oracle and Quavono are closed if open, and the other engines are left as they are. The
         /// matching connection field must not be null, or the State check throws.
         /// </summary>
         protected void BBABBBBB1055()
         {
-            if (BBAABAAA566 == DatabaseType.MicrosoftSQLServer)
+            if (theDatabaseType == DatabaseType.MicrosoftSQLServer)
             {
                 if (AAABAABA1004.State == ConnectionState.Open)
                 {
@@ -3223,42 +3223,42 @@ namespace ZalveRo.Utility
                 }
 
             }
-            else if (BBAABAAA566 == DatabaseType.MySQL)
+            else if (theDatabaseType == DatabaseType.MySQL)
             {
                 if (AAABAAAB1005.State == ConnectionState.Open)
                 {
                     AAABAAAB1005.Close();
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.MicrosoftAccess)
+            else if (theDatabaseType == DatabaseType.MicrosoftAccess)
             {
                 if (AAABAAAA1006.State == ConnectionState.Open)
                 {
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.PostGreSQL)
+            else if (theDatabaseType == DatabaseType.PostGreSQL)
             {
             }
-            else if (BBAABAAA566 == DatabaseType.Ingres)
+            else if (theDatabaseType == DatabaseType.Ingres)
             {
             }
-            else if (BBAABAAA566 == DatabaseType.Informix)
+            else if (theDatabaseType == DatabaseType.Informix)
             {
             }
-            else if (BBAABAAA566 == DatabaseType.Oracle)
+            else if (theDatabaseType == DatabaseType.Oracle)
             {
                 if (AAAABBAA1010.State == ConnectionState.Open)
                 {
                     AAAABBAA1010.Close();
                 }
             }
-            else if (BBAABAAA566 == DatabaseType.Sybase)
+            else if (theDatabaseType == DatabaseType.Sybase)
             {
             }
-            else if (BBAABAAA566 == DatabaseType.SQLite)
+            else if (theDatabaseType == DatabaseType.SQLite)
             {
             }
-            else if (BBAABAAA566 == DatabaseType.Quavono)
+            else if (theDatabaseType == DatabaseType.Quavono)
             {
                 if (AAAABAAB1013.State == ConnectionState.Open)
                 {

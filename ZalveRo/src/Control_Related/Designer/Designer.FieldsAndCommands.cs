@@ -48,7 +48,7 @@ namespace ZalveRo.Control_Related.Designer
         /// <summary>
         /// The database the repository lives in; Access and Oracle re-read a new row's ID.
         /// </summary>
-        private DatabaseType BBAABAAA566 = DatabaseType.SQLite;
+        private DatabaseType theDatabaseType = DatabaseType.SQLite;
         /// <summary>
         /// Where automatic placement puts the next item: left edge, lowest bottom, angle.
         /// </summary>
@@ -282,7 +282,7 @@ namespace ZalveRo.Control_Related.Designer
         private float MinimumScaleForResizers = 0.5f;
         private bool ItemDragInProgress = false;
         private ItemTypeIDfor creatableItemType = ItemTypeIDfor.Unknown;
-        private DatabaseType databaseType { get { return BBAABAAA566; } set { BBAABAAA566 = value; } }
+        private DatabaseType databaseType { get { return theDatabaseType; } set { theDatabaseType = value; } }
         /// <summary>
         /// The items and the helper rows as they were when the mouse went down, for undo.
         /// </summary>
@@ -443,7 +443,7 @@ namespace ZalveRo.Control_Related.Designer
             _LoadingPreviousDiagramString = theResources.GetString("LoadingPreviousDiagramString", theResourceCulture);
             _FontNotSupported = theResources.GetString("FontNotSupported", theResourceCulture);
             InitialiseContextMenu();
-            BBAABAAA566 = inDatabaseType;
+            theDatabaseType = inDatabaseType;
             BBBABAAA3094 = new ABABBABA2468(inResourceManager, inCultureInfo, inGraphicLocation, inEvaluation);
             BBBBBAAA2566 = System.IO.Path.Combine(inGraphicLocation, "DiagramEnhancedMetaFiles");
             BBBBABBA2568 = inGraphicLocation + "\\DiagramSVGFiles";

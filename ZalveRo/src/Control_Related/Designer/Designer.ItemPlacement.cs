@@ -285,7 +285,7 @@ namespace ZalveRo.Control_Related.Designer
             // For Access and Oracle, the added row is replaced by the row with the highest
             // DiagramItemID after the update, so later steps work on the stored row and its ID.
             // Other database types go through AABBAABA3276 instead.
-            if ((BBAABAAA566 == DatabaseType.MicrosoftAccess | BBAABAAA566 == DatabaseType.Oracle))
+            if ((theDatabaseType == DatabaseType.MicrosoftAccess | theDatabaseType == DatabaseType.Oracle))
             {
                 AABBABAA3274();
                 DataRow[] rows = theTables.theDiagramItemTable.Select(string.Empty, "DiagramItemID DESC");
