@@ -601,12 +601,12 @@ namespace ZalveRo
         {
             // The flag is set before any fill, so it is already true even if a fill throws.
             FilledAndLoadedOnce = true;
-            AABBABAB457.Clear();
+            theFillTableParameters.Clear();
             // Each table is read right after its OnFillTable call, so the filled table must be
             // delivered through BABBABAB585 before the call returns.
-            OnFillTable(this, theConsumerType, FillTableType.RecordSyntaxLookup, AABBABAB457, new EventArgs());
+            OnFillTable(this, theConsumerType, FillTableType.RecordSyntaxLookup, theFillTableParameters, new EventArgs());
             Field_ConnectionRecordSyntax.BAABABAA7530(false, theTables.AABAABBB7127);
-            OnFillTable(this, theConsumerType, FillTableType.HostLookup, AABBABAB457, new EventArgs());
+            OnFillTable(this, theConsumerType, FillTableType.HostLookup, theFillTableParameters, new EventArgs());
             Field_HostSelector.BAABABAA7530(false, theTables.AAAABABB7155);
             Field_HostSelector.Visible = true; Field_HostSelector.Enabled = true;
             // Only the first host row is selected, because the loop breaks after one pass. An
@@ -838,10 +838,10 @@ namespace ZalveRo
         {
             // The parameter list is shared with FillAndLoad, so it is cleared before the host ID
             // is added.
-            AABBABAB457.Clear();
-            AABBABAB457.Add("inHostID", SqlDbType.Int);
-            AABBABAB457["inHostID"].Value = inHostID;
-            OnFillTable(this, theConsumerType, FillTableType.HostTable, AABBABAB457, new EventArgs());
+            theFillTableParameters.Clear();
+            theFillTableParameters.Add("inHostID", SqlDbType.Int);
+            theFillTableParameters["inHostID"].Value = inHostID;
+            OnFillTable(this, theConsumerType, FillTableType.HostTable, theFillTableParameters, new EventArgs());
             // If several rows come back, the fields and theHostRow end up with the last row. If no
             // row comes back, the earlier host and field values are left unchanged.
             foreach (tHostDataSet.BBAAABBA8248 hostRow in theTables.AABBBABA7108)

@@ -341,11 +341,11 @@ namespace ZalveRo
             // reload the same item.
             recordId = inItemID;
 
-            AABBABAB457.Clear();
-            AABBABAB457.Add("inItemID", SqlDbType.Int);
-            AABBABAB457["inItemID"].Value = recordId;
+            theFillTableParameters.Clear();
+            theFillTableParameters.Add("inItemID", SqlDbType.Int);
+            theFillTableParameters["inItemID"].Value = recordId;
 
-            OnFillTable(this, theConsumerType, FillTableType.DocumentTable, AABBABAB457, new EventArgs());
+            OnFillTable(this, theConsumerType, FillTableType.DocumentTable, theFillTableParameters, new EventArgs());
 
             // An empty result means the item has no document row yet. The panel asks for one to be
             // created, then fills the table again with the same parameter.
@@ -355,11 +355,11 @@ namespace ZalveRo
                 OnIndicateAction(this, CommandType.CreateExtraRecord, ItemTypeIDfor.Document, 0, recordId, 0, 0, 0, "", null, new EventArgs());
                 // The parameter collection is rebuilt, not reused, so the second fill sends
                 // exactly one "inItemID" holding the current item.
-                AABBABAB457.Clear();
-                AABBABAB457.Add("inItemID", SqlDbType.Int);
-                AABBABAB457["inItemID"].Value = recordId;
+                theFillTableParameters.Clear();
+                theFillTableParameters.Add("inItemID", SqlDbType.Int);
+                theFillTableParameters["inItemID"].Value = recordId;
 
-                OnFillTable(this, theConsumerType, FillTableType.DocumentTable, AABBABAB457, new EventArgs());
+                OnFillTable(this, theConsumerType, FillTableType.DocumentTable, theFillTableParameters, new EventArgs());
 
             }
 

@@ -406,31 +406,31 @@ namespace ZalveRo
             this.FilledAndLoadedOnce = true;
 
             //Fill in Lookups
-            this.AABBABAB457.Clear();
+            this.theFillTableParameters.Clear();
 
             // Each lookup request carries the parameter collection emptied above, so no "inItemID"
             // from an earlier record load is sent with it.
-            this.OnFillTable(this, this.theConsumerType, FillTableType.JournalNameFormatTypeLookup, AABBABAB457, new System.EventArgs());
+            this.OnFillTable(this, this.theConsumerType, FillTableType.JournalNameFormatTypeLookup, theFillTableParameters, new System.EventArgs());
             // Read the lookup only after its request has returned, because the table is stored
             // into the data set by the handler for that lookup type.
             Field_JournalNameFormatType.BAABABAA7530(false, this.theTables.AAABBAAA7142);
 
-            this.OnFillTable(this, this.theConsumerType, FillTableType.PageNumberFormatTypeLookup, AABBABAB457, new System.EventArgs());
+            this.OnFillTable(this, this.theConsumerType, FillTableType.PageNumberFormatTypeLookup, theFillTableParameters, new System.EventArgs());
             Field_PageNumberFormatType.BAABABAA7530(false, this.theTables.AAABABBB7143);
 
-            this.OnFillTable(this, this.theConsumerType, FillTableType.AnonymousFormatTypeLookup, AABBABAB457, new System.EventArgs());
+            this.OnFillTable(this, this.theConsumerType, FillTableType.AnonymousFormatTypeLookup, theFillTableParameters, new System.EventArgs());
             Field_AnonymousWorkType.BAABABAA7530(false, this.theTables.AAABABBA7144);
 
-            this.OnFillTable(this, this.theConsumerType, FillTableType.BibliographyStyleLookup, AABBABAB457, new System.EventArgs());
+            this.OnFillTable(this, this.theConsumerType, FillTableType.BibliographyStyleLookup, theFillTableParameters, new System.EventArgs());
             Field_BibliographyStyleID.BAABABAA7530(false, this.theTables.AAABABAB7145);
 
-            this.OnFillTable(this, this.theConsumerType, FillTableType.CitationStyleLookup, AABBABAB457, new System.EventArgs());
+            this.OnFillTable(this, this.theConsumerType, FillTableType.CitationStyleLookup, theFillTableParameters, new System.EventArgs());
             Field_CitationStyleID.BAABABAA7530(false, this.theTables.AAABABAA7146);
 
-            this.OnFillTable(this, this.theConsumerType, FillTableType.FootnoteStyleLookup, AABBABAB457, new System.EventArgs());
+            this.OnFillTable(this, this.theConsumerType, FillTableType.FootnoteStyleLookup, theFillTableParameters, new System.EventArgs());
             Field_FootnoteStyleID.BAABABAA7530(false, this.theTables.AAABAABB7147);
 
-            this.OnFillTable(this, this.theConsumerType, FillTableType.FigureAndTableStyleLookup, AABBABAB457, new System.EventArgs());
+            this.OnFillTable(this, this.theConsumerType, FillTableType.FigureAndTableStyleLookup, theFillTableParameters, new System.EventArgs());
             Field_FigureAndTableStyleID.BAABABAA7530(false, this.theTables.AAABAABA7148);
 
         }
@@ -448,10 +448,10 @@ namespace ZalveRo
             this.recordId = AAAAABAB7417;
 
             //Fill in main table
-            this.AABBABAB457.Clear();
-            this.AABBABAB457.Add("inItemID", System.Data.SqlDbType.Int);
-            this.AABBABAB457["inItemID"].Value = this.recordId;
-            this.OnFillTable(this, this.theConsumerType, FillTableType.OutputStyleSetTable, AABBABAB457, new System.EventArgs());
+            this.theFillTableParameters.Clear();
+            this.theFillTableParameters.Add("inItemID", System.Data.SqlDbType.Int);
+            this.theFillTableParameters["inItemID"].Value = this.recordId;
+            this.OnFillTable(this, this.theConsumerType, FillTableType.OutputStyleSetTable, theFillTableParameters, new System.EventArgs());
 
             // Hydrate
             foreach (tOutputStyleSetDataSet.BABAAAAB3421 theRow in this.theTables.AABBAABB7115)

@@ -1324,13 +1324,13 @@ namespace ZalveRo {
         }
 
         public void ABABABAB937() {
-            AABBABAB457.Clear();
+            theFillTableParameters.Clear();
             Field_ImageID.BAABBABA7524 = 32;
             Field_ImageID.BAABBAAB7525 = 24 * Field_ImageID.BAABBABA7524;
             OnShowStatusAndProgress(this, true, new System.EventArgs());
             theLoadImagesIn = true;
             if (theLoadImagesIn) {
-                OnFillTable(this, theThisConsumerType, FillTableType.ImageThumbnailLookup, AABBABAB457, new System.EventArgs());
+                OnFillTable(this, theThisConsumerType, FillTableType.ImageThumbnailLookup, theFillTableParameters, new System.EventArgs());
                 imageList = new System.Windows.Forms.ImageList();
                 imageList.ImageSize = new System.Drawing.Size(Field_ImageID.BAABBABA7524, Field_ImageID.BAABBABA7524);
                 imageList.TransparentColor = System.Drawing.Color.Transparent;
@@ -1349,15 +1349,15 @@ namespace ZalveRo {
                 System.Windows.Forms.Application.DoEvents();
                 imageList = null;
             }
-            AABBABAB457.Clear();
-            OnFillTable(this, theThisConsumerType, FillTableType.ImageLookup, AABBABAB457, new System.EventArgs());
+            theFillTableParameters.Clear();
+            OnFillTable(this, theThisConsumerType, FillTableType.ImageLookup, theFillTableParameters, new System.EventArgs());
             Field_ImageID.BAABABAA7530(false, theTables.ABBAABAB7065);
             OnShowStatusAndProgress(this, false, new System.EventArgs());
         }
         public void FillAndLoad() {
             FilledAndLoadedOnce = true;
-            AABBABAB457.Clear();
-            OnFillTable(this, theThisConsumerType, FillTableType.VisibilityLookup, AABBABAB457, new System.EventArgs());
+            theFillTableParameters.Clear();
+            OnFillTable(this, theThisConsumerType, FillTableType.VisibilityLookup, theFillTableParameters, new System.EventArgs());
             Field_VisibilityID.BAABABAA7530(false, theTables.ABBAABBA7064);
             ABABABAB937();
         }
@@ -1764,10 +1764,10 @@ namespace ZalveRo {
             LoadStereotypes();
         }
         private void LoadStereotypes() {
-            AABBABAB457.Clear();
-            AABBABAB457.Add("inItemTypeID", System.Data.SqlDbType.Int);
-            AABBABAB457["inItemTypeID"].Value = System.Convert.ToInt32(itemTypeID);
-            OnFillTable(this, theThisConsumerType, FillTableType.StereotypeLookup, AABBABAB457, new System.EventArgs());
+            theFillTableParameters.Clear();
+            theFillTableParameters.Add("inItemTypeID", System.Data.SqlDbType.Int);
+            theFillTableParameters["inItemTypeID"].Value = System.Convert.ToInt32(itemTypeID);
+            OnFillTable(this, theThisConsumerType, FillTableType.StereotypeLookup, theFillTableParameters, new System.EventArgs());
             OnShowStatusAndProgress(this, true, new System.EventArgs());
             Field_StereotypeID.BAABABAA7530(false, theTables.ABBAABBB7063);
             OnShowStatusAndProgress(this, false, new System.EventArgs());

@@ -171,13 +171,13 @@ namespace ZalveRo
 			FilledAndLoadedOnce = true;
 
 			// Lookup fills take no parameters, so any left over from an item load are removed.
-			AABBABAB457.Clear();
+			theFillTableParameters.Clear();
 
 			// Each fill must deliver its table before the next line binds that table to the field.
-			OnFillTable( this, consumerType, FillTableType.ContainmentLookup, AABBABAB457, new System.EventArgs() );
+			OnFillTable( this, consumerType, FillTableType.ContainmentLookup, theFillTableParameters, new System.EventArgs() );
 			Field_ContainmentID.BAABABAA7530( false, theTables.ABBAAABB7067 );
 
-			OnFillTable( this, consumerType, FillTableType.ReturnTypeClassificationLookup, AABBABAB457, new System.EventArgs() );
+			OnFillTable( this, consumerType, FillTableType.ReturnTypeClassificationLookup, theFillTableParameters, new System.EventArgs() );
 			Field_ReturnTypeClassificationID.BAABABAA7530( false, theTables.ABBAABAA7066 );
 		}
 
@@ -198,11 +198,11 @@ namespace ZalveRo
 			// being applied again. If the fill returns no row, the fields keep their previous
 			// values.
 			if( theTables.ABBAAABA7068 != null ) theTables.ABBAAABA7068.Clear();
-			AABBABAB457.Clear();
-			AABBABAB457.Add( "inItemID", System.Data.SqlDbType.Int );
-			AABBABAB457[ "inItemID" ].Value = recordId;
+			theFillTableParameters.Clear();
+			theFillTableParameters.Add( "inItemID", System.Data.SqlDbType.Int );
+			theFillTableParameters[ "inItemID" ].Value = recordId;
 
-			OnFillTable( this, consumerType, FillTableType.AttributeTable, AABBABAB457, new System.EventArgs() );
+			OnFillTable( this, consumerType, FillTableType.AttributeTable, theFillTableParameters, new System.EventArgs() );
 
 			// With several rows, the last row's values win.
 			foreach ( tAttributeDataSet.BBBBABBA5896 tAttributeRow in theTables.ABBAAABA7068 )

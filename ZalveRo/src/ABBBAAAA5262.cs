@@ -406,11 +406,11 @@ namespace ZalveRo
 			// A fresh, empty lookup table replaces the old one before the request goes out. Rows
 			// arrive later through BABBABAB585 with FillTableType.ImageLookup.
 			theTables.ABBAABAB7065 = new LookupDataSet.tForFieldComboBoxDataTable();
-			AABBABAB457.Clear();
+			theFillTableParameters.Clear();
 
 			// consumerType tells responders which control asked, so that the fill-table reply is
 			// routed back to this panel.
-			OnFillTable(this, consumerType, FillTableType.ImageLookup, AABBABAB457, new EventArgs());
+			OnFillTable(this, consumerType, FillTableType.ImageLookup, theFillTableParameters, new EventArgs());
 
 			return true;
 		}

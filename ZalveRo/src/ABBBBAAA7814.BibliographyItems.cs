@@ -432,8 +432,8 @@ namespace ZalveRo {
         /// parameters left over from an earlier fill would be sent with this one.
         /// </summary>
         private void ReloadStereotypeView() {
-            ((System.Data.Common.DbParameterCollection)AABBABAB457).Clear();
-            OnFillTable(this, BAAAAABB1915, FillTableType.StereotypeViewTable, AABBABAB457, new System.EventArgs());
+            ((System.Data.Common.DbParameterCollection)theFillTableParameters).Clear();
+            OnFillTable(this, BAAAAABB1915, FillTableType.StereotypeViewTable, theFillTableParameters, new System.EventArgs());
         }
     }
 }

@@ -17,10 +17,10 @@ namespace ZalveRo
 		/// </summary>
 		private int ABAAAAAA8126(ItemTypeIDfor itemTypeId, int inParentItemID, int inVisibilityID, int inImageID, string inName, bool inAllowLoading, string inDocumentation, bool inImageThumbnail)
 		{
-			this.AABBABAB457.Clear();
-			this.AABBABAB457.Add("inItemTypeID", System.Data.SqlDbType.Int);
-			this.AABBABAB457["inItemTypeID"].Value = (int)itemTypeId;
-			this.OnFillTable(this, this.BAAAAABB1915, FillTableType.ProfileTable, this.AABBABAB457, new EventArgs());
+			this.theFillTableParameters.Clear();
+			this.theFillTableParameters.Add("inItemTypeID", System.Data.SqlDbType.Int);
+			this.theFillTableParameters["inItemTypeID"].Value = (int)itemTypeId;
+			this.OnFillTable(this, this.BAAAAABB1915, FillTableType.ProfileTable, this.theFillTableParameters, new EventArgs());
 			tItemDataSet.tItemRow profileItem;
 			// Only the first profile row is used. If the profile table is empty, theItemProfileRow
 			// keeps whatever row it held before.

@@ -172,7 +172,7 @@ namespace ZalveRo
          // The view table is filled only when it has not been loaded yet, so later diagrams reuse
          // the rows already read instead of filling again.
          if (theTables.BAAAABBB7031 == null) {
-            AABBABAB457.Clear(); OnFillTable(this, BAAAAABB1915, FillTableType.ItemTypeViewTable, AABBABAB457, new System.EventArgs()); }
+            theFillTableParameters.Clear(); OnFillTable(this, BAAAAABB1915, FillTableType.ItemTypeViewTable, theFillTableParameters, new System.EventArgs()); }
 
          foreach (vItemTypeDataSet.AAAAABAA3834 theItemTypeViewRow in theTables.BAAAABBB7031) {
             // Both sides are cast to Int16, so the match is made at 16-bit width and only the low

@@ -330,11 +330,11 @@ namespace ZalveRo
 			// adapter.
 			if ( theTables.AABBAABA7116 == null )
 			{
-				AABBABAB457.Clear();
+				theFillTableParameters.Clear();
 				OnFillTable(this
 					, BAAAAABB1915
 					, FillTableType.TableFieldsTable
-					, AABBABAB457
+					, theFillTableParameters
 					, new EventArgs());
 			}
 

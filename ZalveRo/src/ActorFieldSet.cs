@@ -195,17 +195,17 @@ namespace ZalveRo
       this.FilledAndLoadedOnce = true;
 
       // clear parameters to avoid carry over parameters from one reload to another
-      AABBABAB457.Clear();
+      theFillTableParameters.Clear();
 
       // OnFillTable is expected to answer synchronously through BABBABAB585, which stores the
       // table on theTables before the next line reads it.
-      OnFillTable(this, MyConsumerType, FillTableType.ClassTypeLookup,    this.AABBABAB457, new EventArgs());
+      OnFillTable(this, MyConsumerType, FillTableType.ClassTypeLookup,    this.theFillTableParameters, new EventArgs());
       this.Field_ClassTypeID.BAABABAA7530(false, theTables.ABBABBAA7058);     //IndAndRecalc is false since RecSel will happen in Load data.
 
-      OnFillTable(this, MyConsumerType, FillTableType.MultiplicityLookup,    this.AABBABAB457, new EventArgs());
+      OnFillTable(this, MyConsumerType, FillTableType.MultiplicityLookup,    this.theFillTableParameters, new EventArgs());
       this.Field_MultiplicityID.BAABABAA7530(false, theTables.ABBABABB7059);  //IndAndRecalc is false since RecSel will happen in Load data.
 
-      OnFillTable(this, MyConsumerType, FillTableType.ConcurrencyLookup,    this.AABBABAB457, new EventArgs());
+      OnFillTable(this, MyConsumerType, FillTableType.ConcurrencyLookup,    this.theFillTableParameters, new EventArgs());
       this.Field_ConcurrencyID.BAABABAA7530(false, theTables.ABBABABA7060);  //IndAndRecalc is false since RecSel will happen in Load data.
     }
 
@@ -222,12 +222,12 @@ namespace ZalveRo
       recordId = inItemID;
 
       // clear parameters to avoid carry over parameters from one reload to another
-	    AABBABAB457.Clear();
+	    theFillTableParameters.Clear();
 
-      AABBABAB457.Add("inItemID", SqlDbType.Int);
-      AABBABAB457["inItemID"].Value = recordId;
+      theFillTableParameters.Add("inItemID", SqlDbType.Int);
+      theFillTableParameters["inItemID"].Value = recordId;
 
-      OnFillTable(this, MyConsumerType, FillTableType.ActorTable, this.AABBABAB457, new EventArgs());
+      OnFillTable(this, MyConsumerType, FillTableType.ActorTable, this.theFillTableParameters, new EventArgs());
 
 	    // Every returned row is applied to the same controls, so if the table holds more than one
 	    // row the last one wins; if it is empty the controls keep whatever the previous record

@@ -124,8 +124,8 @@ namespace ZalveRo
 		public void FillAndLoad()
 		{
 			FilledAndLoadedOnce = true;
-			AABBABAB457.Clear();
-			OnFillTable(this, consumerType, FillTableType.ItemTypeLookup, AABBABAB457, new EventArgs());
+			theFillTableParameters.Clear();
+			OnFillTable(this, consumerType, FillTableType.ItemTypeLookup, theFillTableParameters, new EventArgs());
 			Field_ItemTypeID.BAABABAA7530(false, theTables.ABAAAABB7099);
 		}
 
@@ -150,11 +150,11 @@ namespace ZalveRo
 
 			// The same parameter collection is shared with FillAndLoad, so it is cleared before
 			// the item ID parameter is added.
-			AABBABAB457.Clear();
+			theFillTableParameters.Clear();
 
-			AABBABAB457.Add("inItemID", SqlDbType.Int);
-			AABBABAB457["inItemID"].Value = recordId;
-			OnFillTable(this, consumerType, FillTableType.StereotypeTable, AABBABAB457, new EventArgs());
+			theFillTableParameters.Add("inItemID", SqlDbType.Int);
+			theFillTableParameters["inItemID"].Value = recordId;
+			OnFillTable(this, consumerType, FillTableType.StereotypeTable, theFillTableParameters, new EventArgs());
 
 			// load data into fields
 			foreach (tStereotypeDataSet.ABABBBBA416 currentRow in theTables.ABAABBBA7088)

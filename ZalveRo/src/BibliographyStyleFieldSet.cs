@@ -1127,7 +1127,7 @@ namespace ZalveRo {
             this.FilledAndLoadedOnce = true;
 
             // Populate the Lists
-            this.AABBABAB457.Clear();
+            this.theFillTableParameters.Clear();
             // Each OnFillTable call is expected to come back through ReceiveTable and set the
             // matching table on theDataSet before the next line reads it. The FillList calls that
             // follow depend on that round trip finishing first. If the table was never delivered,
@@ -1136,7 +1136,7 @@ namespace ZalveRo {
                 this,
                 theConsumerType,
                 FillTableType.AbbreviatedListTypeLookup,
-                this.AABBABAB457,
+                this.theFillTableParameters,
                 new System.EventArgs());
 
             // One lookup table feeds both the author and the editor abbreviated-list choices, so
@@ -1153,7 +1153,7 @@ namespace ZalveRo {
                 this,
                 theConsumerType,
                 FillTableType.NameFormatTypeLookup,
-                this.AABBABAB457,
+                this.theFillTableParameters,
                 new System.EventArgs());
 
             // All four name-format lists, first and other author and first and other editor, share
@@ -1167,12 +1167,12 @@ namespace ZalveRo {
             this.Field_ENNF_OENFType.BAABABAA7530(false,
                 this.theTables.AABAABAA7130);
 
-            this.AABBABAB457.Clear();
+            this.theFillTableParameters.Clear();
             this.OnFillTable(
                 this,
                 theConsumerType,
                 FillTableType.CapitalisationTypeLookup,
-                this.AABBABAB457,
+                this.theFillTableParameters,
                 new System.EventArgs());
 
             this.Field_ANNF_CapitalisationType.BAABABAA7530(false,
@@ -1184,7 +1184,7 @@ namespace ZalveRo {
                 this,
                 theConsumerType,
                 FillTableType.InitialsTypeLookup,
-                this.AABBABAB457,
+                this.theFillTableParameters,
                 new System.EventArgs());
 
             this.Field_ANNF_InitialsType.BAABABAA7530(false,
@@ -1192,12 +1192,12 @@ namespace ZalveRo {
             this.Field_ENNF_InitialsType.BAABABAA7530(false,
                 this.theTables.AABAAABA7132);
 
-            this.AABBABAB457.Clear();
+            this.theFillTableParameters.Clear();
             this.OnFillTable(
                 this,
                 theConsumerType,
                 FillTableType.TitleCapitalisationTypeLookup,
-                this.AABBABAB457,
+                this.theFillTableParameters,
                 new System.EventArgs());
 
             this.Field_TitleCapitalisationType.BAABABAA7530(false,
@@ -1207,19 +1207,19 @@ namespace ZalveRo {
                 this,
                 theConsumerType,
                 FillTableType.SubsequentHandlingTypeLookup,
-                this.AABBABAB457,
+                this.theFillTableParameters,
                 new System.EventArgs());
 
 
             this.Field_ALAAL_SubsHandlingType.BAABABAA7530(false,
                 this.theTables.AABAAAAA7134);
 
-            this.AABBABAB457.Clear();
+            this.theFillTableParameters.Clear();
             this.OnFillTable(
                 this,
                 theConsumerType,
                 FillTableType.ReferenceAttributeLookup,
-                this.AABBABAB457,
+                this.theFillTableParameters,
                 new System.EventArgs());
 
             // All five sort-field pickers offer the same reference attributes, so nothing here
@@ -1239,7 +1239,7 @@ namespace ZalveRo {
                 this,
                 theConsumerType,
                 FillTableType.AlphaOrderTypeLookup,
-                this.AABBABAB457,
+                this.theFillTableParameters,
                 new System.EventArgs());
 
             // All five alpha-order pickers share the one AlphaOrderTypeLookup table, in step with
@@ -1259,7 +1259,7 @@ namespace ZalveRo {
                 this,
                 theConsumerType,
                 FillTableType.HangingIndentTypeLookup,
-                this.AABBABAB457,
+                this.theFillTableParameters,
                 new System.EventArgs());
 
             this.Field_Layout_HangingIndentType.BAABABAA7530(false,
@@ -1269,7 +1269,7 @@ namespace ZalveRo {
                 this,
                 theConsumerType,
                 FillTableType.BibliographySortOrderTypeLookup,
-                this.AABBABAB457,
+                this.theFillTableParameters,
                 new System.EventArgs());
 
             this.Field_SOBSO_Type.BAABABAA7530(false,
@@ -1279,7 +1279,7 @@ namespace ZalveRo {
                 this,
                 theConsumerType,
                 FillTableType.GlobalSortOrderTypeLookup,
-                this.AABBABAB457,
+                this.theFillTableParameters,
                 new System.EventArgs());
 
             this.Field_SOBSOWO_GlobalSearchOrder.BAABABAA7530(false,
@@ -1306,18 +1306,18 @@ namespace ZalveRo {
             recordId = inItemID;
 
             // First fill the view table...
-            this.AABBABAB457.Clear();
+            this.theFillTableParameters.Clear();
             // This is the only parameter the style table fill receives. It is cleared and rebuilt
             // on each load, so no lookup parameters carry over into it.
-            this.AABBABAB457.Add("inItemID", SqlDbType.Int);
-            this.AABBABAB457["inItemID"].Value = this.recordId;
+            this.theFillTableParameters.Add("inItemID", SqlDbType.Int);
+            this.theFillTableParameters["inItemID"].Value = this.recordId;
 
 
             this.OnFillTable(
                 this,
                 theConsumerType,
                 FillTableType.BibliographyStyleTable,
-                this.AABBABAB457,
+                this.theFillTableParameters,
                 new System.EventArgs());
 
             // One control set displays the rows. If the fill returns more than one row, each row

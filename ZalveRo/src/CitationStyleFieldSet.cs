@@ -1076,36 +1076,36 @@ namespace ZalveRo
 
             // Lookup queries take no parameters. The shared parameter list is cleared so that an
             // inItemID left from a record load is not sent with them.
-            AABBABAB457.Clear();
-            OnFillTable(this, theConsumerType, FillTableType.AbbreviatedListTypeLookup, AABBABAB457, new EventArgs());
+            theFillTableParameters.Clear();
+            OnFillTable(this, theConsumerType, FillTableType.AbbreviatedListTypeLookup, theFillTableParameters, new EventArgs());
             // The same abbreviated-list lookup table feeds both the first-appearance and the
             // subsequent-appearance type boxes.
             Field_ALAALA_Type.BAABABAA7530(false, theTables.AABAABAB7129);
             Field_ALAALS_Type.BAABABAA7530(false, theTables.AABAABAB7129);
 
-            OnFillTable(this, theConsumerType, FillTableType.NameFormatTypeLookup, AABBABAB457, new EventArgs());
+            OnFillTable(this, theConsumerType, FillTableType.NameFormatTypeLookup, theFillTableParameters, new EventArgs());
             // The first-author and other-author format boxes share one name format lookup table.
             Field_ANNF_FirstAuthorNameFormatType.BAABABAA7530(false, theTables.AABAABAA7130);
             Field_ANNF_OANFType.BAABABAA7530(false, theTables.AABAABAA7130);
 
-            OnFillTable(this, theConsumerType, FillTableType.CapitalisationTypeLookup, AABBABAB457, new EventArgs());
+            OnFillTable(this, theConsumerType, FillTableType.CapitalisationTypeLookup, theFillTableParameters, new EventArgs());
             Field_ANNF_CapitalisationType.BAABABAA7530(false, theTables.AABAAABB7131);
 
-            OnFillTable(this, theConsumerType, FillTableType.InitialsTypeLookup, AABBABAB457, new EventArgs());
+            OnFillTable(this, theConsumerType, FillTableType.InitialsTypeLookup, theFillTableParameters, new EventArgs());
             // The initials lookup also fills the ambiguous citations name format box.
             Field_ANNF_InitialsType.BAABABAA7530(false, theTables.AABAAABA7132);
             Field_ACIA_InitialsOrFullNameType.BAABABAA7530(false, theTables.AABAAABA7132);
 
-            OnFillTable(this, theConsumerType, FillTableType.TitleFormatTypeLookup, AABBABAB457, new EventArgs());
+            OnFillTable(this, theConsumerType, FillTableType.TitleFormatTypeLookup, theFillTableParameters, new EventArgs());
             Field_ACATFDWBSAuthorType.BAABABAA7530(false, theTables.AAABBBBB7135);
 
-            OnFillTable(this, theConsumerType, FillTableType.LetterFormatTypeLookup, AABBABAB457, new EventArgs());
+            OnFillTable(this, theConsumerType, FillTableType.LetterFormatTypeLookup, theFillTableParameters, new EventArgs());
             Field_ACALATYearType.BAABABAA7530(false, theTables.AAABBBBA7136);
 
-            OnFillTable(this, theConsumerType, FillTableType.CitationSortOrderTypeLookup, AABBABAB457, new EventArgs());
+            OnFillTable(this, theConsumerType, FillTableType.CitationSortOrderTypeLookup, theFillTableParameters, new EventArgs());
             Field_SOCSOType.BAABABAA7530(false, theTables.AAABBBAB7137);
 
-            OnFillTable(this, theConsumerType, FillTableType.ReferenceAttributeLookup, AABBABAB457, new EventArgs());
+            OnFillTable(this, theConsumerType, FillTableType.ReferenceAttributeLookup, theFillTableParameters, new EventArgs());
             // All five sort-by attribute boxes bind the one reference attribute table.
             Field_SOCSOWO_01SearchFieldItemID.BAABABAA7530(false, theTables.AABABBAB7121);
             Field_SOCSOWO_02SearchFieldItemID.BAABABAA7530(false, theTables.AABABBAB7121);
@@ -1113,7 +1113,7 @@ namespace ZalveRo
             Field_SOCSOWO_04SearchFieldItemID.BAABABAA7530(false, theTables.AABABBAB7121);
             Field_SOCSOWO_05SearchFieldItemID.BAABABAA7530(false, theTables.AABABBAB7121);
 
-            OnFillTable(this, theConsumerType, FillTableType.AlphaOrderTypeLookup, AABBABAB457, new EventArgs());
+            OnFillTable(this, theConsumerType, FillTableType.AlphaOrderTypeLookup, theFillTableParameters, new EventArgs());
             Field_SOCSOWO_01AlphaOrderType.BAABABAA7530(false, theTables.AAABBBAA7138);
             Field_SOCSOWO_02AlphaOrderType.BAABABAA7530(false, theTables.AAABBBAA7138);
             Field_SOCSOWO_03AlphaOrderType.BAABABAA7530(false, theTables.AAABBBAA7138);
@@ -1143,11 +1143,11 @@ namespace ZalveRo
             base.recordId = inItemID;
 
             // The parameter list is reset, so only inItemID goes with the record query.
-            AABBABAB457.Clear();
-            AABBABAB457.Add("inItemID", SqlDbType.Int);
-            AABBABAB457["inItemID"].Value = base.recordId;
+            theFillTableParameters.Clear();
+            theFillTableParameters.Add("inItemID", SqlDbType.Int);
+            theFillTableParameters["inItemID"].Value = base.recordId;
 
-            OnFillTable(this, theConsumerType, FillTableType.CitationStyleTable, AABBABAB457, new EventArgs());
+            OnFillTable(this, theConsumerType, FillTableType.CitationStyleTable, theFillTableParameters, new EventArgs());
 
             // Each returned row is written into the same fields. With several rows the last one
             // wins. With no rows every field keeps what it showed before.

@@ -145,14 +145,14 @@ namespace ZalveRo
         public void FillAndLoad()
         {
             FilledAndLoadedOnce = true;
-            AABBABAB457.Clear();
-            this.OnFillTable(this, this.theConsumerType, FillTableType.ClassTypeLookup, AABBABAB457, new EventArgs());
+            theFillTableParameters.Clear();
+            this.OnFillTable(this, this.theConsumerType, FillTableType.ClassTypeLookup, theFillTableParameters, new EventArgs());
             this.Field_ClassTypeID.BAABABAA7530(false, this.theTables.ABBABBAA7058);
 
-            this.OnFillTable(this, this.theConsumerType, FillTableType.MultiplicityLookup, AABBABAB457, new EventArgs());
+            this.OnFillTable(this, this.theConsumerType, FillTableType.MultiplicityLookup, theFillTableParameters, new EventArgs());
             this.Field_MultiplicityID.BAABABAA7530(false, this.theTables.ABBABABB7059);
 
-            this.OnFillTable(this, this.theConsumerType, FillTableType.ConcurrencyLookup, AABBABAB457, new EventArgs());
+            this.OnFillTable(this, this.theConsumerType, FillTableType.ConcurrencyLookup, theFillTableParameters, new EventArgs());
             this.Field_ConcurrencyID.BAABABAA7530(false, this.theTables.ABBABABA7060);
         }
 
@@ -197,9 +197,9 @@ namespace ZalveRo
 
             this.recordId = inParentID;	// Set the global parent id
 
-            this.AABBABAB457.Clear();
-            this.AABBABAB457.Add("inItemID", SqlDbType.Int).Value = this.recordId;
-            this.OnFillTable(this, this.theConsumerType, FillTableType.ClassTable, AABBABAB457, new EventArgs());
+            this.theFillTableParameters.Clear();
+            this.theFillTableParameters.Add("inItemID", SqlDbType.Int).Value = this.recordId;
+            this.OnFillTable(this, this.theConsumerType, FillTableType.ClassTable, theFillTableParameters, new EventArgs());
 
             // Load the specific part of the set we are for...
             foreach (tClassDataSet.tClassRow ryRow in this.theTables.ABBABAAB7061)

@@ -28,10 +28,10 @@ namespace ZalveRo
             
             // The lookup fills take no parameters. Clearing the list drops any item identifier
             // left from an earlier LoadItem.
-            this.AABBABAB457.Clear();
+            this.theFillTableParameters.Clear();
             // The table read on the next step is the one SendTable stored for ImportFilterLookup.
             // If nothing has been stored yet, the list is set from whatever theFieldSetData holds.
-            this.OnFillTable(this, this.ConsumerType, FillTableType.ImportFilterLookup, this.AABBABAB457, new EventArgs());
+            this.OnFillTable(this, this.ConsumerType, FillTableType.ImportFilterLookup, this.theFillTableParameters, new EventArgs());
 
             // Set Combo Box Fields
             this.Field_ImportFilterID.BAABABAA7530(false, this.theTables.AABABAAA7126);
@@ -45,10 +45,10 @@ namespace ZalveRo
             this.Field_ImportFilterID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
             
             // Reset update parameters
-            this.AABBABAB457.Clear();
+            this.theFillTableParameters.Clear();
             
             // Retrieve the filling data and do what it says.
-            this.OnFillTable(this, this.ConsumerType, FillTableType.ConnectionTextLookup, this.AABBABAB457, new EventArgs());
+            this.OnFillTable(this, this.ConsumerType, FillTableType.ConnectionTextLookup, this.theFillTableParameters, new EventArgs());
             
             // The same pattern applies here: the list is taken from the table stored for
             // ConnectionTextLookup by the fill just above.
@@ -57,7 +57,7 @@ namespace ZalveRo
             // The parameters are not cleared again before this fill. They are still empty from the
             // clear before the ConnectionTextLookup fill, and that only holds while no fill in
             // between adds to them.
-            this.OnFillTable(this, this.ConsumerType, FillTableType.RecordSyntaxLookup, this.AABBABAB457, new EventArgs());
+            this.OnFillTable(this, this.ConsumerType, FillTableType.RecordSyntaxLookup, this.theFillTableParameters, new EventArgs());
 
             // Set Combo Box Fields
             this.Field_ConnectionRecordSyntax.BAABABAA7530(false, this.theTables.AABAABBB7127);
@@ -140,18 +140,18 @@ namespace ZalveRo
             this.recordId = inItemIdentifier;
             
             // Clearing first keeps parameters from earlier fills out of the host query.
-            this.AABBABAB457.Clear();
+            this.theFillTableParameters.Clear();
             
             // The parameter name and type must match what the fill for HostTable expects, so
             // renaming it here alone breaks the lookup.
-            this.AABBABAB457.Add("inItemID", SqlDbType.Int);
+            this.theFillTableParameters.Add("inItemID", SqlDbType.Int);
             
             // recordId is read back rather than inItemIdentifier, so the value sent always
             // matches what was stored above.
-            this.AABBABAB457["inItemID"].Value = this.recordId;
+            this.theFillTableParameters["inItemID"].Value = this.recordId;
             
             // Retrieve the filling data and do what it says.
-            this.OnFillTable(this, this.ConsumerType, FillTableType.HostTable, this.AABBABAB457, new EventArgs());
+            this.OnFillTable(this, this.ConsumerType, FillTableType.HostTable, this.theFillTableParameters, new EventArgs());
             
             // Every returned row is applied in turn. With several rows the last one's values
             // remain, and with none the fields keep whatever they showed before.

@@ -142,8 +142,8 @@ namespace ZalveRo
             // the workspace is used.
             if (theTables.ABBBABBA7048 == null)
             {
-                AABBABAB457.Clear();
-                OnFillTable(this, BAAAAABB1915, FillTableType.StereotypeDefaultsTable, AABBABAB457, new EventArgs());
+                theFillTableParameters.Clear();
+                OnFillTable(this, BAAAAABB1915, FillTableType.StereotypeDefaultsTable, theFillTableParameters, new EventArgs());
             }
             // A row whose ItemTypeID equals the enum value gives the stereotype, and the first
             // match wins.

@@ -194,11 +194,11 @@ namespace ZalveRo
 		public void FillAndLoad()
 		{
 			this.FilledAndLoadedOnce	=	true;
-			AABBABAB457.Clear();
+			theFillTableParameters.Clear();
 			
 			// Each lookup table must be in Tables before SetShowUnassigned hands it to its field,
 			// so every fill request comes before the lines that use it.
-			this.OnFillTable(this,consumerType,FillTableType.HeaderLookup,AABBABAB457,new EventArgs());
+			this.OnFillTable(this,consumerType,FillTableType.HeaderLookup,theFillTableParameters,new EventArgs());
 				this.Field_HeaderItemID.BAABABAA7530(false,theTables.ABBAAAAA7070);
 				this.Field_HeaderItemID.BAABABAB7529();
 				// This handler is attached only here, and FillAndLoad runs only while
@@ -206,12 +206,12 @@ namespace ZalveRo
 				// again.
 				this.Field_HeaderItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
 		
-			this.OnFillTable(this,consumerType,FillTableType.FooterLookup,AABBABAB457,new EventArgs());
+			this.OnFillTable(this,consumerType,FillTableType.FooterLookup,theFillTableParameters,new EventArgs());
 				this.Field_FooterItemID.BAABABAA7530(false,theTables.ABABBBBB7071);
 				this.Field_FooterItemID.BAABABAB7529();
 				this.Field_FooterItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
 
-			this.OnFillTable(this,consumerType,FillTableType.DiagramTypeLookup,AABBABAB457,new EventArgs());
+			this.OnFillTable(this,consumerType,FillTableType.DiagramTypeLookup,theFillTableParameters,new EventArgs());
 				this.Field_DiagramType.BAABABAA7530(false,theTables.AAAABABA7156);
 
 		}
@@ -227,16 +227,16 @@ namespace ZalveRo
 
 			recordId = inItemID;
 
-			// The same AABBABAB457 collection was used for the lookup fills, so it is cleared
+			// The same theFillTableParameters collection was used for the lookup fills, so it is cleared
 			// before the item ID is added.
-			AABBABAB457.Clear();
+			theFillTableParameters.Clear();
 
-			AABBABAB457.Add("inItemID",SqlDbType.Int);
-			AABBABAB457["inItemID"].Value=recordId;
+			theFillTableParameters.Add("inItemID",SqlDbType.Int);
+			theFillTableParameters["inItemID"].Value=recordId;
 
 			// The fill request is expected to come back through ReceiveTable and set
 			// theTables.BAAAAAAB7037 before the loop below reads it.
-			this.OnFillTable(this,consumerType,FillTableType.DiagramTable,AABBABAB457,new EventArgs());
+			this.OnFillTable(this,consumerType,FillTableType.DiagramTable,theFillTableParameters,new EventArgs());
 		
 			// If no row matches the item ID, the fields keep whatever the previous load showed;
 			// with several rows, the last one wins.

@@ -71,13 +71,13 @@ namespace ZalveRo
             FilledAndLoadedOnce = true;
             // 
             // Fill the figure placement fields
-            AABBABAB457.Clear();
-            // AABBABAB457 was cleared just above and is passed empty to all three lookup fills,
+            theFillTableParameters.Clear();
+            // theFillTableParameters was cleared just above and is passed empty to all three lookup fills,
             // because the lookups are not filtered by item.
             OnFillTable(this, // Sender
                 theConsumerType, // Consumer type
                 FillTableType.FigurePlacementLookup,// Table
-                AABBABAB457, // AABBABAB457
+                theFillTableParameters,
                 new EventArgs());
             // 
             // Populate and set defaults on figure placement type fields
@@ -92,7 +92,7 @@ namespace ZalveRo
             OnFillTable(this, // Sender
                 theConsumerType, // Consumer type
                 FillTableType.CaptionPlacementLookup,// Table
-                AABBABAB457, // AABBABAB457
+                theFillTableParameters,
                 new EventArgs());
             // 
             // Populate and set defaults on caption placement type fields
@@ -106,7 +106,7 @@ namespace ZalveRo
             OnFillTable(this, // Sender
                 theConsumerType, // Consumer type
                 FillTableType.BlankLineCountLookup,// Table
-                AABBABAB457, // AABBABAB457
+                theFillTableParameters,
                 new EventArgs());
             // 
             // Populate and set defaults on blank lines count type fields
@@ -139,20 +139,20 @@ namespace ZalveRo
             recordId = inItemID;
             // 
             // Pass the item ID as the parameter of the fill request below.
-            AABBABAB457.Clear();
+            theFillTableParameters.Clear();
             // The parameter name "inItemID" is the key that the fill side reads. The shared
             // parameter collection is cleared first so that nothing left from the lookup fills is
             // sent with it.
-            AABBABAB457.Add("inItemID", SqlDbType.Int);
+            theFillTableParameters.Add("inItemID", SqlDbType.Int);
             // The item ID is set before the fill request, so the returned style rows belong to
             // this item.
-            AABBABAB457["inItemID"].Value = recordId;
+            theFillTableParameters["inItemID"].Value = recordId;
             // 
             // Fill the figure and table style table for the item
             OnFillTable(this, // Sender
                 theConsumerType, // Consumer type
                 FillTableType.FigureAndTableStyleTable,// Table
-                AABBABAB457, // AABBABAB457
+                theFillTableParameters,
                 new EventArgs());
             // 
             // Iterate through the rows of the figure and table style table

@@ -1052,28 +1052,28 @@ namespace ZalveRo
 			// The flag is set before any lookup is requested, so if a request throws, later loads
 			// still skip FillAndLoad and the combos stay unbound.
 			FilledAndLoadedOnce = true; //don't do it again
-			AABBABAB457.Clear();
+			theFillTableParameters.Clear();
 			// Each lookup is requested and then bound at once from theTables. Binding before its
 			// request returns would bind the previous, or an empty, table. The parameter
 			// collection is left empty because lookups take no arguments.
-			OnFillTable(this, theConsumerType, FillTableType.AbbreviatedListTypeLookup, AABBABAB457, new EventArgs());
+			OnFillTable(this, theConsumerType, FillTableType.AbbreviatedListTypeLookup, theFillTableParameters, new EventArgs());
 			//Lookup tables here
 			Field_ALAALA_Type.BAABABAA7530(false, theTables.AABAABAB7129);
 			Field_ELAELA_Type.BAABABAA7530(false, theTables.AABAABAB7129);
-			OnFillTable(this, theConsumerType, FillTableType.NameFormatTypeLookup, AABBABAB457, new EventArgs());
+			OnFillTable(this, theConsumerType, FillTableType.NameFormatTypeLookup, theFillTableParameters, new EventArgs());
 			Field_ANNF_FirstAuthorNameFormatType.BAABABAA7530(false, theTables.AABAABAA7130);
 			Field_ENNF_FirstEditorNameFormatType.BAABABAA7530(false, theTables.AABAABAA7130);
 			Field_ANNF_OANFType.BAABABAA7530(false, theTables.AABAABAA7130);
 			Field_ENNF_OENFType.BAABABAA7530(false, theTables.AABAABAA7130);
-			OnFillTable(this, theConsumerType, FillTableType.CapitalisationTypeLookup, AABBABAB457, new EventArgs());
+			OnFillTable(this, theConsumerType, FillTableType.CapitalisationTypeLookup, theFillTableParameters, new EventArgs());
 			Field_ANNF_CapitalisationType.BAABABAA7530(false, theTables.AABAAABB7131);
 			Field_ENNF_CapitalisationType.BAABABAA7530(false, theTables.AABAAABB7131);
-			OnFillTable(this, theConsumerType, FillTableType.InitialsTypeLookup, AABBABAB457, new EventArgs());
+			OnFillTable(this, theConsumerType, FillTableType.InitialsTypeLookup, theFillTableParameters, new EventArgs());
 			Field_ANNF_InitialsType.BAABABAA7530(false, theTables.AABAAABA7132);
 			Field_ENNF_InitialsType.BAABABAA7530(false, theTables.AABAAABA7132);
-			OnFillTable(this, theConsumerType, FillTableType.TitleCapitalisationTypeLookup, AABBABAB457, new EventArgs());
+			OnFillTable(this, theConsumerType, FillTableType.TitleCapitalisationTypeLookup, theFillTableParameters, new EventArgs());
 			Field_TitleCapitalisationType.BAABABAA7530(false, theTables.AABAAAAB7133);
-			OnFillTable(this, theConsumerType, FillTableType.SubsequentHandlingTypeLookup, AABBABAB457, new EventArgs());
+			OnFillTable(this, theConsumerType, FillTableType.SubsequentHandlingTypeLookup, theFillTableParameters, new EventArgs());
 			Field_ALAALS_HandlingType.BAABABAA7530(false, theTables.AABAAAAA7134);	
 		}
 		
@@ -1089,12 +1089,12 @@ namespace ZalveRo
 			recordId = inItemID;//save id here for ease of use
 			// The parameter collection is shared with FillAndLoad, which clears it too. It must
 			// hold only "inItemID" when the style table is requested.
-			AABBABAB457.Clear();
-			AABBABAB457.Add("inItemID", System.Data.SqlDbType.Int);
-			AABBABAB457["inItemID"].Value = recordId;
+			theFillTableParameters.Clear();
+			theFillTableParameters.Add("inItemID", System.Data.SqlDbType.Int);
+			theFillTableParameters["inItemID"].Value = recordId;
 			// theTables.AABBABAB7113 is read right after this call, so the fill has to complete
 			// synchronously through BABBABAB585 before OnFillTable returns.
-			OnFillTable(this, theConsumerType, FillTableType.FootnoteStyleTable, AABBABAB457, new EventArgs());
+			OnFillTable(this, theConsumerType, FillTableType.FootnoteStyleTable, theFillTableParameters, new EventArgs());
 			// Zero rows leaves every field and every cached flag as the previous record set them.
 			// More than one row means the last row's values win.
 			foreach (tFootnoteStyleDataSet.tFootnoteStyleRow row in theTables.AABBABAB7113)

@@ -107,9 +107,9 @@ namespace ZalveRo
 		public bool LoadData(int inItemID, bool inAllowEdit)
 		{
 			this.recordId = inItemID;
-			this.AABBABAB457.Clear();
-			this.AABBABAB457.Add("inItemID", System.Data.SqlDbType.Int).Value = inItemID;
-			this.OnFillTable(this, ConsumerType.BABBAABB3915, FillTableType.ModelTable, this.AABBABAB457, new System.EventArgs());
+			this.theFillTableParameters.Clear();
+			this.theFillTableParameters.Add("inItemID", System.Data.SqlDbType.Int).Value = inItemID;
+			this.OnFillTable(this, ConsumerType.BABBAABB3915, FillTableType.ModelTable, this.theFillTableParameters, new System.EventArgs());
 			return true;
 		}
 	}

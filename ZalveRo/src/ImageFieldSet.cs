@@ -148,9 +148,9 @@ namespace ZalveRo
             this.SuspendLayout();
             this.recordId = inParentID;
 
-            this.AABBABAB457.Clear();
-            this.AABBABAB457.Add("inItemID", SqlDbType.Int).Value = this.recordId;
-            this.OnFillTable(this, this.theConsumerType, FillTableType.ImageTable, AABBABAB457, new EventArgs());
+            this.theFillTableParameters.Clear();
+            this.theFillTableParameters.Add("inItemID", SqlDbType.Int).Value = this.recordId;
+            this.OnFillTable(this, this.theConsumerType, FillTableType.ImageTable, theFillTableParameters, new EventArgs());
 
             // Load the specific part of the set we are for...
             foreach (tImageDataSet.tImageRow ryRow in this.theTables.ABAABBAB7089)

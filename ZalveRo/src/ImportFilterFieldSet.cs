@@ -1027,28 +1027,28 @@ namespace ZalveRo
 			Field_MARCRecord_DataStartsInColumn.SetMinMax( 0, 255 );
 
 			// The lookup requests are sent with an empty parameter collection.
-			AABBABAB457.Clear();
+			theFillTableParameters.Clear();
 
 			// Each LoadComboBox call reads the lookup this request just placed in
 			// theFillTableInstruction, so every request must come before the combo boxes that use
 			// its list.
-			OnFillTable(this, consumerType, FillTableType.NameOrderLookup, AABBABAB457, new EventArgs());
+			OnFillTable(this, consumerType, FillTableType.NameOrderLookup, theFillTableParameters, new EventArgs());
 			Field_ParsingOfAuthor_NameOrder.BAABABAA7530(false,theTables.AABBAAAB7117);
 			Field_ParsingOfEditor_NameOrder.BAABABAA7530(false,theTables.AABBAAAB7117);
 
-			OnFillTable(this, consumerType, FillTableType.InterpretFirstNamesAsLookup, AABBABAB457, new EventArgs());
+			OnFillTable(this, consumerType, FillTableType.InterpretFirstNamesAsLookup, theFillTableParameters, new EventArgs());
 			Field_POAIFNamesAs.BAABABAA7530(false,theTables.AABBAAAA7118);
 			Field_PoEIFNamesAs.BAABABAA7530(false,theTables.AABBAAAA7118);
 
 			// One separator lookup feeds all four separator combo boxes, for authors and editors
 			// and for both between-names and last/first splits.
-			OnFillTable(this, consumerType, FillTableType.SeparatorsLookup, AABBABAB457, new EventArgs());
+			OnFillTable(this, consumerType, FillTableType.SeparatorsLookup, theFillTableParameters, new EventArgs());
 			Field_PoANS_Between.BAABABAA7530(false,theTables.AABABBBB7119);
 			Field_PoANS_LastAndFirstNames.BAABABAA7530(false,theTables.AABABBBB7119);
 			Field_PoENSB_.BAABABAA7530(false,theTables.AABABBBB7119);
 			Field_PoENSLaFNames.BAABABAA7530(false,theTables.AABABBBB7119);
 
-			OnFillTable(this, consumerType, FillTableType.ReferenceAttributeLookup, AABBABAB457, new EventArgs());
+			OnFillTable(this, consumerType, FillTableType.ReferenceAttributeLookup, theFillTableParameters, new EventArgs());
 			Field_PoS_ISIntoItemID.BAABABAA7530(false,theTables.AABABBAB7121);
 			Field_PoS_ISIntoItemID.BAABABAB7529();
 			Field_PoS_ISIntoItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(Common_SelectInBrowser);
@@ -1059,14 +1059,14 @@ namespace ZalveRo
 			Field_PoAPDiAF_ImportIntoItemID.BAABABAB7529();
 			Field_PoAPDiAF_ImportIntoItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(Common_SelectInBrowser);
 
-			OnFillTable(this, consumerType, FillTableType.ReferenceTypeLookup, AABBABAB457, new EventArgs());
+			OnFillTable(this, consumerType, FillTableType.ReferenceTypeLookup, theFillTableParameters, new EventArgs());
 			Field_DefaultReferenceTypeItemID.BAABABAA7530(false,theTables.AABABBAA7122);
 			Field_DefaultReferenceTypeItemID.BAABABAB7529();
 			Field_DefaultReferenceTypeItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(Common_SelectInBrowser);
 
 			// This request stores its result only in theFillTableInstruction; no control on this
 			// panel is loaded from it here.
-			OnFillTable(this, consumerType, FillTableType.UpperCaseToLookup, AABBABAB457, new EventArgs());
+			OnFillTable(this, consumerType, FillTableType.UpperCaseToLookup, theFillTableParameters, new EventArgs());
 		}
 
 		/// <summary>
@@ -1085,13 +1085,13 @@ namespace ZalveRo
 			recordId = inItemID;
 			// Clearing first leaves inItemID as the only parameter on the filter-table request.
 			// The lookup requests in FillAndLoad leave the shared collection empty.
-			AABBABAB457.Clear();
-			AABBABAB457.Add("inItemID", System.Data.SqlDbType.Int);
-			AABBABAB457["inItemID"].Value						= recordId;
+			theFillTableParameters.Clear();
+			theFillTableParameters.Add("inItemID", System.Data.SqlDbType.Int);
+			theFillTableParameters["inItemID"].Value						= recordId;
 			// The rows are read from theFillTableInstruction right after this request. If the
 			// request returns no rows, no field is loaded or enabled, yet the method still returns
 			// true.
-			OnFillTable(this, consumerType, FillTableType.ImportFilterTable, AABBABAB457, new EventArgs());
+			OnFillTable(this, consumerType, FillTableType.ImportFilterTable, theFillTableParameters, new EventArgs());
 			foreach ( tImportFilterDataSet.tImportFilterRow theTImportFilterRow in theTables.AABBBAAB7109)
 			{
 				Field_BasedUpon.LoadData(theTImportFilterRow.BasedUpon, inAllowEdit);

@@ -784,15 +784,15 @@ namespace ZalveRo
         private void LoadAppearsOn(int inItemID)
         {
             #region Fetch the appears On... details
-            AABBABAB457.Clear();
-            AABBABAB457.Add("inItemID", SqlDbType.Int);
-            AABBABAB457["inItemID"].Value = inItemID;
-            AABBABAB457.Add("inItemName", SqlDbType.VarChar);
-            AABBABAB457["inItemName"].Value = theCurrentItemName.Trim();
+            theFillTableParameters.Clear();
+            theFillTableParameters.Add("inItemID", SqlDbType.Int);
+            theFillTableParameters["inItemID"].Value = inItemID;
+            theFillTableParameters.Add("inItemName", SqlDbType.VarChar);
+            theFillTableParameters["inItemName"].Value = theCurrentItemName.Trim();
 
             // The fill runs synchronously through the owner, which stores the result in
             // theTables before the tree is built.
-            OnFillTable(this, ConsumerType.DiagramViewer, FillTableType.AppearsOnDiagramsViewTable, AABBABAB457, new EventArgs());
+            OnFillTable(this, ConsumerType.DiagramViewer, FillTableType.AppearsOnDiagramsViewTable, theFillTableParameters, new EventArgs());
 
             TreeNode theRootTreeNode = new TreeNode("Appears on...");
             // Tick-stamped tags keep each rebuilt root node distinct from earlier ones.
@@ -810,11 +810,11 @@ namespace ZalveRo
         private void LoadLinkedTo(int inItemID)
         {
             #region Fetch the Linked To... details
-            AABBABAB457.Clear();
-            AABBABAB457.Add("inItemID", SqlDbType.Int);
-            AABBABAB457["inItemID"].Value = inItemID;
+            theFillTableParameters.Clear();
+            theFillTableParameters.Add("inItemID", SqlDbType.Int);
+            theFillTableParameters["inItemID"].Value = inItemID;
 
-            OnFillTable(this, ConsumerType.DiagramViewer, FillTableType.LinkedToViewTable, AABBABAB457, new EventArgs());
+            OnFillTable(this, ConsumerType.DiagramViewer, FillTableType.LinkedToViewTable, theFillTableParameters, new EventArgs());
 
             TreeNode theRootTreeNode = new TreeNode(AppearsText);
             theRootTreeNode.Tag = PageLinkedTo.Text + " " + DateTime.Now.Ticks.ToString();
@@ -830,11 +830,11 @@ namespace ZalveRo
         private void LoadImageUsed(int inItemID)
         {
             #region Fetch the Image Used... details
-            AABBABAB457.Clear();
-            AABBABAB457.Add("inItemID", SqlDbType.Int);
-            AABBABAB457["inItemID"].Value = inItemID;
+            theFillTableParameters.Clear();
+            theFillTableParameters.Add("inItemID", SqlDbType.Int);
+            theFillTableParameters["inItemID"].Value = inItemID;
 
-            OnFillTable(this, ConsumerType.DiagramViewer, FillTableType.ImageUsedViewTable, AABBABAB457, new EventArgs());
+            OnFillTable(this, ConsumerType.DiagramViewer, FillTableType.ImageUsedViewTable, theFillTableParameters, new EventArgs());
 
             TreeNode theRootTreeNode = new TreeNode("Image Used By");
             theRootTreeNode.Tag = "Used By " + DateTime.Now.Ticks.ToString();
@@ -992,11 +992,11 @@ namespace ZalveRo
 
             recordId = inItemID;
             #region Fetch the detail
-            AABBABAB457.Clear();
-            AABBABAB457.Add("inItemID", SqlDbType.Int);
-            AABBABAB457["inItemID"].Value = inItemID;
+            theFillTableParameters.Clear();
+            theFillTableParameters.Add("inItemID", SqlDbType.Int);
+            theFillTableParameters["inItemID"].Value = inItemID;
 
-            OnFillTable(this, ConsumerType.DiagramViewer, FillTableType.ItemTable, AABBABAB457, new EventArgs());
+            OnFillTable(this, ConsumerType.DiagramViewer, FillTableType.ItemTable, theFillTableParameters, new EventArgs());
 
             // Count of zero means the fill found no item with this ID.
             if (theTables.ABBBAAAB7053.Count == 0)
@@ -1026,8 +1026,8 @@ namespace ZalveRo
                 // The type view table is fetched once and reused for later items.
                 if (theTables.BAAAABBB7031 == null)
                 {
-                    AABBABAB457.Clear();
-                    OnFillTable(this, ConsumerType.DiagramViewer, FillTableType.ItemTypeViewTable, AABBABAB457, new EventArgs());
+                    theFillTableParameters.Clear();
+                    OnFillTable(this, ConsumerType.DiagramViewer, FillTableType.ItemTypeViewTable, theFillTableParameters, new EventArgs());
                 }
 
                 // The pages the item type shows are kept in their Enabled flag: Mono ignores a

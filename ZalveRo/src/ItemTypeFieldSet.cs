@@ -358,9 +358,9 @@ namespace ZalveRo
 				// mixed with the new ones.
 				theTables.ABBAAAAA7070.Clear();
 			}
-			((System.Data.SqlClient.SqlParameterCollection) AABBABAB457).Clear();
+			((System.Data.SqlClient.SqlParameterCollection) theFillTableParameters).Clear();
 			OnFillTable(this, theConsumerType, FillTableType.HeaderLookup
-			, AABBABAB457, new System.EventArgs());
+			, theFillTableParameters, new System.EventArgs());
 			// Bound only after the fill, because ReceiveTable may have replaced the DataTables
 			// reference during OnFillTable. Binding earlier could leave the field showing the old,
 			// cleared table.
@@ -375,9 +375,9 @@ namespace ZalveRo
 			{
 				theTables.ABABBBBB7071.Clear();
 			}
-			((System.Data.SqlClient.SqlParameterCollection) AABBABAB457).Clear();
+			((System.Data.SqlClient.SqlParameterCollection) theFillTableParameters).Clear();
 			OnFillTable(this, theConsumerType, FillTableType.FooterLookup
-			, AABBABAB457, new System.EventArgs());
+			, theFillTableParameters, new System.EventArgs());
 			Field_DefaultFooterItemID.BAABABAA7530(false, theTables.ABABBBBB7071);
 			Field_DefaultFooterItemID.BAABABAB7529();
 			Field_DefaultFooterItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(Common_SelectInBrowser);
@@ -389,9 +389,9 @@ namespace ZalveRo
 			{
 				theTables.ABAABBAA7090.Clear();
 			}
-			((System.Data.SqlClient.SqlParameterCollection) AABBABAB457).Clear();
+			((System.Data.SqlClient.SqlParameterCollection) theFillTableParameters).Clear();
 			OnFillTable(this, theConsumerType, FillTableType.ItemTypeClassificationLookup
-			, AABBABAB457, new System.EventArgs());
+			, theFillTableParameters, new System.EventArgs());
 			Field_ItemTypeClassificationID.BAABABAA7530(false, theTables.ABAABBAA7090);
 		}
 
@@ -418,12 +418,12 @@ namespace ZalveRo
 				// table.
 				theTables.ABABABBA7080.Clear();
 			}
-			((System.Data.SqlClient.SqlParameterCollection) AABBABAB457).Clear();
-			AABBABAB457.Add("inItemID", System.Data.SqlDbType.Int);
+			((System.Data.SqlClient.SqlParameterCollection) theFillTableParameters).Clear();
+			theFillTableParameters.Add("inItemID", System.Data.SqlDbType.Int);
 			// The parameter name must match the one the fill for ItemTypeTable reads.
-			AABBABAB457["inItemID"].Value = (recordId);
+			theFillTableParameters["inItemID"].Value = (recordId);
 			OnFillTable(this, theConsumerType, FillTableType.ItemTypeTable
-			, AABBABAB457, new System.EventArgs());
+			, theFillTableParameters, new System.EventArgs());
 			foreach (tItemTypeDataSet.tItemTypeRow record in theTables.ABABABBA7080)
 			{
 				Field_Container.LoadData(record.Container, inAllowEdit);

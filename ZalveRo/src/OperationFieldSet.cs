@@ -265,12 +265,12 @@ namespace ZalveRo
 			// Set first so that DisplayInfo never reloads the lookups, even when one of the loads
 			// below fails.
 			FilledAndLoadedOnce = true;
-			AABBABAB457.Clear();
+			theFillTableParameters.Clear();
 			// Each OnFillTable must deliver its table through SendTable before it returns;
 			// otherwise the Load on the next line binds the old or empty lookup table.
-			OnFillTable(this, ConsumerType, FillTableType.ConcurrencyLookup, AABBABAB457, EventArgs.Empty);			
+			OnFillTable(this, ConsumerType, FillTableType.ConcurrencyLookup, theFillTableParameters, EventArgs.Empty);			
 			Field_ConcurrencyID.BAABABAA7530(false, theTables.ABBABABA7060);
-			OnFillTable(this, ConsumerType, FillTableType.ReturnTypeClassificationLookup, AABBABAB457, EventArgs.Empty);			
+			OnFillTable(this, ConsumerType, FillTableType.ReturnTypeClassificationLookup, theFillTableParameters, EventArgs.Empty);			
 			Field_ReturnTypeClassificationID.BAABABAA7530(false, theTables.ABBAABAA7066);
 		}
 		/// <summary>
@@ -285,13 +285,13 @@ namespace ZalveRo
 			recordId = inID;
 			// Clears parameters left from FillAndLoad or an earlier record, so inItemID is added
 			// only once.
-			AABBABAB457.Clear();
+			theFillTableParameters.Clear();
 
 			// Fetch the database info we need to display
-			AABBABAB457.Add("inItemID", SqlDbType.Int);
-			AABBABAB457["inItemID"].Value = recordId;
+			theFillTableParameters.Add("inItemID", SqlDbType.Int);
+			theFillTableParameters["inItemID"].Value = recordId;
 			
-			OnFillTable(this, ConsumerType, FillTableType.OperationTable, AABBABAB457, EventArgs.Empty);
+			OnFillTable(this, ConsumerType, FillTableType.OperationTable, theFillTableParameters, EventArgs.Empty);
 
 			// With no matching row the fields keep the previous record's values; with several rows
 			// the last one wins.

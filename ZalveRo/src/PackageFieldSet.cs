@@ -107,9 +107,9 @@ namespace ZalveRo
 			// SelectInBrowser handler.
 			FilledAndLoadedOnce=true;
 			
-			AABBABAB457.Clear();
+			theFillTableParameters.Clear();
 			// The lookup table must be in place before the project field is filled from it.
-			OnFillTable(this,m_eConsumerType,FillTableType.ProjectLookup,AABBABAB457,new EventArgs());
+			OnFillTable(this,m_eConsumerType,FillTableType.ProjectLookup,theFillTableParameters,new EventArgs());
 			
 			Field_ProjectID.BAABABAA7530(false,theTables.ABAABABB7091);
 			Field_ProjectID.BAABABAB7529();
@@ -127,10 +127,10 @@ namespace ZalveRo
 			}
 			// Kept so later edits know which package they belong to.
 			recordId=inItemID;
-			AABBABAB457.Clear();
-			AABBABAB457.Add("inItemID", SqlDbType.Int);
-			AABBABAB457["inItemID"].Value=recordId;
-			OnFillTable(this,m_eConsumerType,FillTableType.PackageTable,AABBABAB457,new EventArgs());
+			theFillTableParameters.Clear();
+			theFillTableParameters.Add("inItemID", SqlDbType.Int);
+			theFillTableParameters["inItemID"].Value=recordId;
+			OnFillTable(this,m_eConsumerType,FillTableType.PackageTable,theFillTableParameters,new EventArgs());
 
 			// One record is expected per ID. If several come back, the last one wins. If none do,
 			// the fields keep their previous values.

@@ -267,13 +267,13 @@ namespace ZalveRo {
             this.recordId = inItemID;
             // The parameter list is cleared first so that repeated loads do not add a second
             // "inItemID" entry.
-            this.AABBABAB457.Clear();
-            this.AABBABAB457.Add("inItemID", System.Data.SqlDbType.Int);
-            this.AABBABAB457["inItemID"].Value = this.recordId;
+            this.theFillTableParameters.Clear();
+            this.theFillTableParameters.Add("inItemID", System.Data.SqlDbType.Int);
+            this.theFillTableParameters["inItemID"].Value = this.recordId;
             // The rows are read straight after this call, so OnFillTable must have delivered the
             // table through ReceiveTable by the time it returns. Otherwise the loop below shows
             // the previous item's rows.
-            this.OnFillTable (this, theConsumerType, FillTableType.AttributesForAReferenceTable, AABBABAB457, new System.EventArgs());
+            this.OnFillTable (this, theConsumerType, FillTableType.AttributesForAReferenceTable, theFillTableParameters, new System.EventArgs());
             int i = 0;
             // Controls[i] is indexed before i is incremented, and the switch uses the value after
             // the increment. So row 0 sets the tag of Controls[0] and loads theFieldTextBox001,

@@ -636,22 +636,22 @@ namespace ZalveRo {
 			// this panel, even if a lookup fetch below fails partway through. The
 			// SelectButtonClicked handlers added here are therefore attached only once per panel.
 			FilledAndLoadedOnce = true;
-			AABBABAB457.Clear();
+			theFillTableParameters.Clear();
 	  
 			// tRequirementTypeDataSet_
-			OnFillTable(this, ConsumerType_, FillTableType.RequirementTypeLookup, AABBABAB457, new EventArgs());
+			OnFillTable(this, ConsumerType_, FillTableType.RequirementTypeLookup, theFillTableParameters, new EventArgs());
 			// Requirement type gets no AddEmptyRow and no select button handler, unlike the other
 			// lookups, so it offers no blank choice.
 			Field_RequirementTypeID.BAABABAA7530(false, theTables.ABAABAAA7094);
 
 			// tGoConditionDataSet_
-			OnFillTable(this, ConsumerType_, FillTableType.GoConditionLookup, AABBABAB457, new EventArgs());
+			OnFillTable(this, ConsumerType_, FillTableType.GoConditionLookup, theFillTableParameters, new EventArgs());
 			Field_GoConditionID.BAABABAA7530(false, theTables.ABAAABBB7095);
 			Field_GoConditionID.BAABABAB7529();
 			Field_GoConditionID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
 
 			// tExpectedTimeDataSet_
-			OnFillTable(this, ConsumerType_, FillTableType.ExpectedTimeLookup, AABBABAB457, new EventArgs());
+			OnFillTable(this, ConsumerType_, FillTableType.ExpectedTimeLookup, theFillTableParameters, new EventArgs());
 			// Testing, development and approval time all bind the same ExpectedTime data set. A
 			// single fetch serves all three fields.
 			Field_TestingExpectedTimeID.BAABABAA7530(false, theTables.ABAAABAA7098);
@@ -665,7 +665,7 @@ namespace ZalveRo {
 			Field_ApprovalExpectTimeID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
 
 			// tReleaseDataSet_
-			OnFillTable(this, ConsumerType_, FillTableType.ReleaseLookup, AABBABAB457, new EventArgs());
+			OnFillTable(this, ConsumerType_, FillTableType.ReleaseLookup, theFillTableParameters, new EventArgs());
 			// Due release and postpone-until release share one Release data set fetch.
 			Field_DueInReleaseID.BAABABAA7530(false, theTables.ABAAABAB7097);
 			Field_DueInReleaseID.BAABABAB7529();
@@ -674,7 +674,7 @@ namespace ZalveRo {
 			Field_PostPoneUntilReleaseID.BAABABAB7529();
 			Field_PostPoneUntilReleaseID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
 
-			OnFillTable(this, ConsumerType_, FillTableType.BookmarkDocumentLookup, AABBABAB457, new EventArgs());
+			OnFillTable(this, ConsumerType_, FillTableType.BookmarkDocumentLookup, theFillTableParameters, new EventArgs());
 			Field_BookmarkDocumentID.BAABABAA7530(false, theTables.ABAAABBA7096);
 			Field_BookmarkDocumentID.BAABABAB7529();
 			Field_BookmarkDocumentID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
@@ -691,12 +691,12 @@ namespace ZalveRo {
 			// can resolve the ID it is given against a filled data source.
 			if (!FilledAndLoadedOnce) FillAndLoad();
 			recordId = inItemID;
-			// FillAndLoad leaves its own parameter state in AABBABAB457, so the collection is
+			// FillAndLoad leaves its own parameter state in theFillTableParameters, so the collection is
 			// cleared again here. Only inItemID should go with the record request.
-			AABBABAB457.Clear();
-			AABBABAB457.Add("inItemID", System.Data.SqlDbType.Int);
-			AABBABAB457["inItemID"].Value = recordId;
-			OnFillTable(this, ConsumerType_, FillTableType.RequirementTable, AABBABAB457, new EventArgs());
+			theFillTableParameters.Clear();
+			theFillTableParameters.Add("inItemID", System.Data.SqlDbType.Int);
+			theFillTableParameters["inItemID"].Value = recordId;
+			OnFillTable(this, ConsumerType_, FillTableType.RequirementTable, theFillTableParameters, new EventArgs());
 
 			// The loop loads whatever rows the last RequirementTable fill left in the data set.
 			// With no row, every field keeps its previous values. With several rows, the last row

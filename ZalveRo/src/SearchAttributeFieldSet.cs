@@ -182,25 +182,25 @@ namespace ZalveRo
 
 			// The lookup requests carry no parameters. The list is cleared once and then shared by
 			// all six requests.
-			AABBABAB457.Clear();
-			OnFillTable(this, consumerType, FillTableType.UseAttributeTypeLookup, AABBABAB457, EventArgs.Empty);
+			theFillTableParameters.Clear();
+			OnFillTable(this, consumerType, FillTableType.UseAttributeTypeLookup, theFillTableParameters, EventArgs.Empty);
 			// FillLookup reads FieldSetData right after the request, so the matching table must
 			// already be stored by ReceiveTable at that point.
 			Field_Z39_50Use.BAABABAA7530(false, theTables.AAABAAAB7149);
 			
-			OnFillTable(this, consumerType, FillTableType.RelationAttributeTypeLookup, AABBABAB457, EventArgs.Empty);
+			OnFillTable(this, consumerType, FillTableType.RelationAttributeTypeLookup, theFillTableParameters, EventArgs.Empty);
 			Field_Z39_50Relation.BAABABAA7530(false, theTables.AAABAAAA7150);
 
-			OnFillTable(this, consumerType, FillTableType.PositionAttributeTypeLookup, AABBABAB457, EventArgs.Empty);
+			OnFillTable(this, consumerType, FillTableType.PositionAttributeTypeLookup, theFillTableParameters, EventArgs.Empty);
 			Field_Z39_50Position.BAABABAA7530(false, theTables.AAAABBBB7151);
 
-			OnFillTable(this, consumerType, FillTableType.StructureAttributeTypeLookup, AABBABAB457, EventArgs.Empty);
+			OnFillTable(this, consumerType, FillTableType.StructureAttributeTypeLookup, theFillTableParameters, EventArgs.Empty);
 			Field_Z39_50Structure.BAABABAA7530(false, theTables.AAAABBBA7152);
 
-			OnFillTable(this, consumerType, FillTableType.TruncationAttributeTypeLookup, AABBABAB457, EventArgs.Empty);
+			OnFillTable(this, consumerType, FillTableType.TruncationAttributeTypeLookup, theFillTableParameters, EventArgs.Empty);
 			Field_Z39_50Truncation.BAABABAA7530(false, theTables.AAAABBAB7153);
 
-			OnFillTable(this, consumerType, FillTableType.CompletenessAttributeTypeLookup, AABBABAB457, EventArgs.Empty);
+			OnFillTable(this, consumerType, FillTableType.CompletenessAttributeTypeLookup, theFillTableParameters, EventArgs.Empty);
 			Field_Z39_50Completeness.BAABABAA7530(false, theTables.AAAABBAA7154);
 		}
 
@@ -216,10 +216,10 @@ namespace ZalveRo
 			// Each load runs with only the item ID as a parameter, so it must be cleared of
 			// anything left over from the lookup requests.
 			recordId = inItemID;
-			AABBABAB457.Clear();
-			AABBABAB457.Add("inItemID", SqlDbType.Int).Value = recordId;
+			theFillTableParameters.Clear();
+			theFillTableParameters.Add("inItemID", SqlDbType.Int).Value = recordId;
 
-			OnFillTable(this, consumerType, FillTableType.SearchAttributeTable, AABBABAB457, EventArgs.Empty);
+			OnFillTable(this, consumerType, FillTableType.SearchAttributeTable, theFillTableParameters, EventArgs.Empty);
 
 			// Each row overwrites all six fields, so if several rows come back, the last one is
 			// what is shown. If no rows come back, the fields keep the values from the previous

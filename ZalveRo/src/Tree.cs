@@ -1090,8 +1090,8 @@ namespace ZalveRo
         private void LoadNumberOfItems()
         {
             theLoadedNodeCount = 0;
-            AABBABAB457.Clear();
-            OnFillTable(this, ConsumerType.theTree, FillTableType.NumberOfItemsTable, AABBABAB457, new EventArgs());
+            theFillTableParameters.Clear();
+            OnFillTable(this, ConsumerType.theTree, FillTableType.NumberOfItemsTable, theFillTableParameters, new EventArgs());
             if (theTables.BAAAABAA7034 == null)
             {
                 return;
@@ -1111,12 +1111,12 @@ namespace ZalveRo
             ABABBBBA5024.Visible = true;
             theTopNode = new TreeNode("theTopNode is not set yet");
             LoadNumberOfItems();
-            AABBABAB457.Clear();
-            OnFillTable(this, ConsumerType.theTree, FillTableType.ItemTypeViewTable, AABBABAB457, new EventArgs());
-            OnFillTable(this, ConsumerType.theTree, FillTableType.ForceAcceptanceTable, AABBABAB457, new EventArgs());
+            theFillTableParameters.Clear();
+            OnFillTable(this, ConsumerType.theTree, FillTableType.ItemTypeViewTable, theFillTableParameters, new EventArgs());
+            OnFillTable(this, ConsumerType.theTree, FillTableType.ForceAcceptanceTable, theFillTableParameters, new EventArgs());
             theTables.BAAAABBA7032.Clear();
-            AABBABAB457.Clear();
-            OnFillTable(this, ConsumerType.theTree, FillTableType.BrowserTableTopNode, AABBABAB457, new EventArgs());
+            theFillTableParameters.Clear();
+            OnFillTable(this, ConsumerType.theTree, FillTableType.BrowserTableTopNode, theFillTableParameters, new EventArgs());
 
             theTopNode.Tag = 0;
             theTopNode.ImageIndex = 0;
@@ -1284,8 +1284,8 @@ namespace ZalveRo
 
             if (theTables.ABBBABBB7047 == null)
             {
-                AABBABAB457.Clear();
-                OnFillTable(this, ConsumerType.theTree, FillTableType.StereotypeViewTable, AABBABAB457, new EventArgs());
+                theFillTableParameters.Clear();
+                OnFillTable(this, ConsumerType.theTree, FillTableType.StereotypeViewTable, theFillTableParameters, new EventArgs());
             }
             theNewRow.AABBABAB201 = "";
             foreach (System.Data.DataRow TheRowAsDataRow in theTables.ABBBABBB7047.Select("StereotypeID = " + inStereotypeID.ToString().Trim()))
@@ -1437,10 +1437,10 @@ namespace ZalveRo
                     int TheParentItemID = theTreeNode.Tag.GetHashCode();
                     int TheOriginalImageIndex = theTreeNode.ImageIndex;
 
-                    AABBABAB457.Clear();
-                    AABBABAB457.Add("inParentItemID", SqlDbType.Int);
-                    AABBABAB457["inParentItemID"].Value = TheParentItemID;
-                    OnFillTable(this, ConsumerType.theTree, FillTableType.BrowserTable, AABBABAB457, new EventArgs());
+                    theFillTableParameters.Clear();
+                    theFillTableParameters.Add("inParentItemID", SqlDbType.Int);
+                    theFillTableParameters["inParentItemID"].Value = TheParentItemID;
+                    OnFillTable(this, ConsumerType.theTree, FillTableType.BrowserTable, theFillTableParameters, new EventArgs());
                     if (theTables.LastFillResultFor_theBrowserTable > 0)
                     {
                         LoadBrowserParts(e.Node);
@@ -1825,10 +1825,10 @@ namespace ZalveRo
             {
                 vBrowserDataSet.AABBAABA1996 theCurrentRow = (vBrowserDataSet.AABBAABA1996)TheRowAsDataRow;
 
-                AABBABAB457.Clear();
-                AABBABAB457.Add("inItemID", SqlDbType.Int);
-                AABBABAB457["inItemID"].Value = CurrentItemID;
-                OnFillTable(this, ConsumerType.theTree, FillTableType.BrowserTableWithSingleUpdatedRecord, AABBABAB457, new EventArgs());
+                theFillTableParameters.Clear();
+                theFillTableParameters.Add("inItemID", SqlDbType.Int);
+                theFillTableParameters["inItemID"].Value = CurrentItemID;
+                OnFillTable(this, ConsumerType.theTree, FillTableType.BrowserTableWithSingleUpdatedRecord, theFillTableParameters, new EventArgs());
                 if (theTables.BAAAABAB7033.Rows.Count == 1)
                 {
                     foreach (vBrowserDataSet.AABBAABA1996 theUpdatedRow in theTables.BAAAABAB7033)

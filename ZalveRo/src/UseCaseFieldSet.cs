@@ -486,10 +486,10 @@ namespace ZalveRo
             // twice.
             FilledAndLoadedOnce = true;
 
-            AABBABAB457.Clear();
+            theFillTableParameters.Clear();
             // The lookup has to be filled before the actor field is bound to it. Otherwise
             // ChangeDataSource gets the old or empty table.
-            OnFillTable(this, GetMyProvider, FillTableType.ActorLookup, AABBABAB457, new System.EventArgs());
+            OnFillTable(this, GetMyProvider, FillTableType.ActorLookup, theFillTableParameters, new System.EventArgs());
 
             Field_MainActorItemID.BAABABAA7530(false, theTables.ABAAAABA7100);
             Field_MainActorItemID.BAABABAB7529();
@@ -512,11 +512,11 @@ namespace ZalveRo
 			
 
             recordId = inItemID;
-            AABBABAB457.Clear();
+            theFillTableParameters.Clear();
             // The parameter name must match what the UseCaseTable fill expects for the item key.
-            AABBABAB457.Add("inItemID", SqlDbType.Int);
-            AABBABAB457["inItemID"].Value = recordId;
-            OnFillTable(this, GetMyProvider, FillTableType.UseCaseTable, AABBABAB457, new System.EventArgs());
+            theFillTableParameters.Add("inItemID", SqlDbType.Int);
+            theFillTableParameters["inItemID"].Value = recordId;
+            OnFillTable(this, GetMyProvider, FillTableType.UseCaseTable, theFillTableParameters, new System.EventArgs());
 
             // If no row comes back, the fields keep the values of the previously loaded record. If
             // several come back, the last row wins.

@@ -119,14 +119,14 @@ namespace ZalveRo
 
 			// Cleared first so only this item's ID is sent, not parameters left from an earlier
 			// call.
-			AABBABAB457.Clear();
+			theFillTableParameters.Clear();
 
-			AABBABAB457.Add(@"inItemID", global::System.Data.SqlDbType.Int);
-			AABBABAB457[@"inItemID"].Value = recordId;
+			theFillTableParameters.Add(@"inItemID", global::System.Data.SqlDbType.Int);
+			theFillTableParameters[@"inItemID"].Value = recordId;
 			
 			// The table is not here yet when this returns true; it arrives later through
 			// ReceiveTable, which stores it in DataCache.
-			OnFillTable(this, consumerType, FillTableType.EditingForFieldTable, AABBABAB457, new global::System.EventArgs());
+			OnFillTable(this, consumerType, FillTableType.EditingForFieldTable, theFillTableParameters, new global::System.EventArgs());
 
 			return true;
 		}

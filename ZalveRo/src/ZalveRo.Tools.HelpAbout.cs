@@ -47,8 +47,8 @@ namespace ZalveRo
 				// below reads it.
 				if (theTables.AABBAABA7116 == null)
 				{
-					AABBABAB457.Clear();
-					this.OnFillTable(this,BAAAAABB1915,FillTableType.TableFieldsTable,AABBABAB457,new System.EventArgs());
+					theFillTableParameters.Clear();
+					this.OnFillTable(this,BAAAAABB1915,FillTableType.TableFieldsTable,theFillTableParameters,new System.EventArgs());
 				}
 				
 				OnShowStatusAndProgress(this,true, new System.EventArgs());

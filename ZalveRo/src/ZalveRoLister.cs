@@ -512,57 +512,57 @@ namespace ZalveRo
         }
         // Parameters are rebuilt from scratch on every reload, so nothing left over from the
         // previous search can remain.
-        AABBABAB457.Clear();
-        AABBABAB457.Add("inItemTypeID", SqlDbType.Int);
-        AABBABAB457.Add("inStereotypeID", SqlDbType.Int);
-        AABBABAB457.Add("inSearchString", SqlDbType.VarChar);
-        AABBABAB457.Add("inWithinENum", SqlDbType.TinyInt);
+        theFillTableParameters.Clear();
+        theFillTableParameters.Add("inItemTypeID", SqlDbType.Int);
+        theFillTableParameters.Add("inStereotypeID", SqlDbType.Int);
+        theFillTableParameters.Add("inSearchString", SqlDbType.VarChar);
+        theFillTableParameters.Add("inWithinENum", SqlDbType.TinyInt);
         // The search text is normalised: trimmed, lower-cased and stripped of both quote kinds.
         // For example, `  O'Neil "Art" ` becomes `oneil art`.
-        AABBABAB457["inSearchString"].Value = theLookForComboBox.Text.ToString().Trim().ToLower().Replace(SingleQuote, "").Replace(SQuote, "");
+        theFillTableParameters["inSearchString"].Value = theLookForComboBox.Text.ToString().Trim().ToLower().Replace(SingleQuote, "").Replace(SQuote, "");
         // Both IDs start as null. At most one of them is filled below.
-        AABBABAB457["inItemTypeID"].Value = null;
-        AABBABAB457["inStereotypeID"].Value = null;
+        theFillTableParameters["inItemTypeID"].Value = null;
+        theFillTableParameters["inStereotypeID"].Value = null;
         // A stereotype takes precedence over an item type. When a stereotype is chosen, only
         // inStereotypeID is sent. "-" or blank means none chosen, the same value EmptyCriteria
         // sets.
         if (theTheStereotype.Trim() != "-" && theTheStereotype.Trim() != "")
         {
-          AABBABAB457["inStereotypeID"].Value = theCommonSelector.GetCurrentStereotypeIDInt();
+          theFillTableParameters["inStereotypeID"].Value = theCommonSelector.GetCurrentStereotypeIDInt();
         }
         else
         {
           if (theTheItemType.Trim() != "" && theTheItemType.Trim() != "-")
           {
-            AABBABAB457["inItemTypeID"].Value = theCommonSelector.GetCurrentItemTypeIDInt();
+            theFillTableParameters["inItemTypeID"].Value = theCommonSelector.GetCurrentItemTypeIDInt();
           }
         }
         // Match mode sent as a number: 0 = name only, 1 = name and documentation, 2 =
         // documentation only. Any other text falls back to 0.
         if (theInComboBox.Text.Trim() == theNameOnlyString)
         {
-          AABBABAB457["inWithinENum"].Value = 0;
+          theFillTableParameters["inWithinENum"].Value = 0;
         }
         else
         {
           if (theInComboBox.Text.Trim() == theNameAndDocumentationString)
           {
-            AABBABAB457["inWithinENum"].Value = 1;
+            theFillTableParameters["inWithinENum"].Value = 1;
           }
           else
           {
             if (theInComboBox.Text.Trim() == theDocumentationOnlyString)
             {
-              AABBABAB457["inWithinENum"].Value = 2;
+              theFillTableParameters["inWithinENum"].Value = 2;
             }
             else
             {
-              AABBABAB457["inWithinENum"].Value = 0;
+              theFillTableParameters["inWithinENum"].Value = 0;
             }
           }
         }
         // The filled table arrives through ReceiveTable with type ItemTableForListerTable.
-        OnFillTable(this, ConsumerType.ZalveRoLister, FillTableType.ItemTableForListerTable, AABBABAB457, new System.EventArgs());
+        OnFillTable(this, ConsumerType.ZalveRoLister, FillTableType.ItemTableForListerTable, theFillTableParameters, new System.EventArgs());
         ReloadItemTable = false;
       }
       System.Windows.Forms.TreeNode criteriaTreeNode = new System.Windows.Forms.TreeNode();

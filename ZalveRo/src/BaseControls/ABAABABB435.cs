@@ -50,7 +50,7 @@ namespace ZalveRo.BaseControls
 
         protected BBBABAAB4885 AABBABBB455 = new BBBABAAB4885();
 
-        protected SqlParameterCollection AABBABAB457 = null;
+        protected SqlParameterCollection theFillTableParameters = null;
         #endregion
 
         #region Constructor
@@ -65,7 +65,7 @@ namespace ZalveRo.BaseControls
 
             // A parameter collection cannot be created directly, so one is taken from a throwaway
             // SqlCommand.
-            AABBABAB457 = new SqlCommand().Parameters;
+            theFillTableParameters = new SqlCommand().Parameters;
 
             AABBABBA456.IsBalloon = true;
             AABBABBA456.UseAnimation = true;

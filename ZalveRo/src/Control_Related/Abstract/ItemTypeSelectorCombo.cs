@@ -296,8 +296,8 @@ namespace ZalveRo.Control_Related.Abstract
 
       // The item type query takes no parameters. The shared collection still holds inItemTypeID
       // from any earlier stereotype query.
-      AABBABAB457.Clear();
-      OnFillTable(this, theConsumerType, FillTableType.ItemTypeLookup, AABBABAB457, new System.EventArgs());
+      theFillTableParameters.Clear();
+      OnFillTable(this, theConsumerType, FillTableType.ItemTypeLookup, theFillTableParameters, new System.EventArgs());
       
       this.syncSelectorLists = true;
       // Each fill builds a new image list. The field is cleared afterwards so that only the combo
@@ -336,11 +336,11 @@ namespace ZalveRo.Control_Related.Abstract
       {
         this.FillItemTypeSelector(inIncludeBlank);
       }
-      AABBABAB457.Clear();
+      theFillTableParameters.Clear();
       // The stereotype query takes the chosen item type ID as its only parameter.
-      AABBABAB457.Add("inItemTypeID", SqlDbType.Int);
-      AABBABAB457["inItemTypeID"].Value = Convert.ToInt32(inItemTypeIDString);
-      OnFillTable(this, theConsumerType, FillTableType.StereotypeLookup, AABBABAB457, new System.EventArgs());
+      theFillTableParameters.Add("inItemTypeID", SqlDbType.Int);
+      theFillTableParameters["inItemTypeID"].Value = Convert.ToInt32(inItemTypeIDString);
+      OnFillTable(this, theConsumerType, FillTableType.StereotypeLookup, theFillTableParameters, new System.EventArgs());
       theStereotypeComboBox.BAABABAA7530(inIncludeBlank, theLookupDataSet.StereotypeTable);
       theStereotypeComboBox.Enabled = true;
       theStereotypeComboBox.Visible = true;

@@ -574,8 +574,8 @@ namespace ZalveRo.Control_Related.Designer
 			// Both the table and the parameter list start empty, so the fill runs with no leftover
 			// rows or parameters.
 			theTables.ABBBABBB7047.Clear();
-			((System.Data.Common.DbParameterCollection)AABBABAB457).Clear();
-			OnFillTable(this, BAAAAABB1915, FillTableType.StereotypeViewTable, AABBABAB457, new EventArgs());
+			((System.Data.Common.DbParameterCollection)theFillTableParameters).Clear();
+			OnFillTable(this, BAAAAABB1915, FillTableType.StereotypeViewTable, theFillTableParameters, new EventArgs());
 		}
 
 	}

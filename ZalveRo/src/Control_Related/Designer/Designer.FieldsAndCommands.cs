@@ -367,9 +367,9 @@ namespace ZalveRo.Control_Related.Designer
         /// <summary>
         /// The parameters of a table request.
         /// </summary>
-        private System.Data.SqlClient.SqlParameterCollection theParameters { get { return AABBABAB457; } }
-        private System.Data.SqlClient.SqlParameterCollection theFillParameters { get { return AABBABAB457; } }
-        private System.Data.SqlClient.SqlParameterCollection FillTableParameters { get { return AABBABAB457; } }
+        private System.Data.SqlClient.SqlParameterCollection theParameters { get { return theFillTableParameters; } }
+        private System.Data.SqlClient.SqlParameterCollection theFillParameters { get { return theFillTableParameters; } }
+        private System.Data.SqlClient.SqlParameterCollection FillTableParameters { get { return theFillTableParameters; } }
         /// <summary>
         /// The resources and the culture of the captions.
         /// </summary>

@@ -454,8 +454,8 @@ namespace ZalveRo.Control_Related.Designer {
 			// We need to make sure that the ItemTypes form the Server are loaded...
 			if ((theTables.theItemTypeViewTable == null) || (theTables.theItemTypeViewTable.Rows.Count == 0))
 			{
-				AABBABAB457.Clear();
-				OnFillTable(this, ConsumerType.AAABBAAB4581, FillTableType.ItemTypeViewTable, AABBABAB457, new System.EventArgs());
+				theFillTableParameters.Clear();
+				OnFillTable(this, ConsumerType.AAABBAAB4581, FillTableType.ItemTypeViewTable, theFillTableParameters, new System.EventArgs());
 			}
 
 			theName = BBAAAABA3132.GetAssociationCaption(inItemType, theFromItemID, theToItemID, theFromDiagramItemName, theToDiagramItemName, theTables.theItemTypeViewTable);
@@ -517,12 +517,12 @@ namespace ZalveRo.Control_Related.Designer {
 
 
 				// Clear any previous parameters...
-				AABBABAB457.Clear();
+				theFillTableParameters.Clear();
 				// Parameters are cleared first because this collection is shared with other fill
 				// calls.
-				AABBABAB457.Add("inParentItemID", SqlDbType.Int);
-				AABBABAB457["inParentItemID"].Value = BABABAAA3158;
-				OnFillTable(this, BAAAAABB1915, FillTableType.DiagramsOfItemTable, AABBABAB457, new System.EventArgs());
+				theFillTableParameters.Add("inParentItemID", SqlDbType.Int);
+				theFillTableParameters["inParentItemID"].Value = BABABAAA3158;
+				OnFillTable(this, BAAAAABB1915, FillTableType.DiagramsOfItemTable, theFillTableParameters, new System.EventArgs());
 
 				if (theTables.ABBBBBAB7041.Count > 0)
 				{

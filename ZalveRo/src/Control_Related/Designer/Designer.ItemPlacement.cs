@@ -179,9 +179,9 @@ namespace ZalveRo.Control_Related.Designer
             theDiagramItemRow.SourceID = 0;
             #endregion Create A New Diagram Item Row
             #region Add theItemProfileRow
-            AABBABAB457.Clear();
-            AABBABAB457.Add(("inItemID"), System.Data.SqlDbType.Int); (((System.Data.IDataParameter)AABBABAB457["inItemID"]).Value) = (inItemID);
-            OnFillTable(this, BAAAAABB1915, FillTableType.ProfileTable, AABBABAB457, new System.EventArgs());
+            theFillTableParameters.Clear();
+            theFillTableParameters.Add(("inItemID"), System.Data.SqlDbType.Int); (((System.Data.IDataParameter)theFillTableParameters["inItemID"]).Value) = (inItemID);
+            OnFillTable(this, BAAAAABB1915, FillTableType.ProfileTable, theFillTableParameters, new System.EventArgs());
             // If the first profile fill returns no rows, the UI is pumped and the fill is retried
             // once, one second later. If it is still empty, the loop below does not run and
             // theItemProfileRow keeps the row left from an earlier fill.
@@ -189,9 +189,9 @@ namespace ZalveRo.Control_Related.Designer
             {
                 System.Windows.Forms.Application.DoEvents();
                 System.Threading.Thread.Sleep(1000);
-                AABBABAB457.Clear();
-                AABBABAB457.Add(("inItemID"), System.Data.SqlDbType.Int); (((System.Data.IDataParameter)AABBABAB457["inItemID"]).Value) = (inItemID);
-                OnFillTable(this, BAAAAABB1915, FillTableType.ProfileTable, AABBABAB457, new System.EventArgs());
+                theFillTableParameters.Clear();
+                theFillTableParameters.Add(("inItemID"), System.Data.SqlDbType.Int); (((System.Data.IDataParameter)theFillTableParameters["inItemID"]).Value) = (inItemID);
+                OnFillTable(this, BAAAAABB1915, FillTableType.ProfileTable, theFillTableParameters, new System.EventArgs());
             }
             // Only the first profile row is used; any further rows are ignored.
             foreach (tItemDataSet.tItemRow profileRow in theTables.BAAAAAAA7038)
@@ -368,9 +368,9 @@ namespace ZalveRo.Control_Related.Designer
                 // The child items are attached to the new row by its diagram item ID. On Access
                 // and Oracle that ID is the one re-read above.
                 int parentDiagramItemID = theDiagramItemRow.DiagramItemID;
-                AABBABAB457.Clear();
-                AABBABAB457.Add(("inParentItemID"), System.Data.SqlDbType.Int); (((System.Data.IDataParameter)AABBABAB457["inParentItemID"]).Value) = (inItemID);
-                OnFillTable(this, BAAAAABB1915, FillTableType.MiniItemTable, AABBABAB457, new System.EventArgs());
+                theFillTableParameters.Clear();
+                theFillTableParameters.Add(("inParentItemID"), System.Data.SqlDbType.Int); (((System.Data.IDataParameter)theFillTableParameters["inParentItemID"]).Value) = (inItemID);
+                OnFillTable(this, BAAAAABB1915, FillTableType.MiniItemTable, theFillTableParameters, new System.EventArgs());
                 //
                 if (theTables.ABBBBBBB7039.Count > 0)
                 {
@@ -611,9 +611,9 @@ namespace ZalveRo.Control_Related.Designer
         //
         private void RefreshTheDiagramProfileRow()
         {
-            AABBABAB457.Clear();
-            AABBABAB457.Add(("inItemID"), System.Data.SqlDbType.Int); (((System.Data.IDataParameter)AABBABAB457["inItemID"]).Value) = (BBBBABAA2570);
-            OnFillTable(this, BAAAAABB1915, FillTableType.ProfileTable, AABBABAB457, new System.EventArgs());
+            theFillTableParameters.Clear();
+            theFillTableParameters.Add(("inItemID"), System.Data.SqlDbType.Int); (((System.Data.IDataParameter)theFillTableParameters["inItemID"]).Value) = (BBBBABAA2570);
+            OnFillTable(this, BAAAAABB1915, FillTableType.ProfileTable, theFillTableParameters, new System.EventArgs());
             // The row is nulled before the loop, so an empty fill leaves it null here instead of
             // keeping an older row.
             theTables.theDiagramProfileRow = null;

@@ -182,12 +182,12 @@ namespace ZalveRo.Control_Related.Driver.Real
 
         // The parameter collection is shared, so it is cleared before each fill to drop earlier
         // parameters.
-        AABBABAB457.Clear();
-        AABBABAB457.Add("inItemID", SqlDbType.Int).Value =
+        theFillTableParameters.Clear();
+        theFillTableParameters.Add("inItemID", SqlDbType.Int).Value =
           Convert.ToInt32(LocalStringBuilder1);
         this.theTableFiller.AABBABBB8135(BAAAAABB1915,
           FillTableType.ItemTableForDriverForWebTable,
-          AABBABAB457);
+          theFillTableParameters);
 
         foreach (vDriverForWebItemDataSet.BABBBBAB5441 localaliasReaderRow in theTables.ABBBBAAB7045)
         {
@@ -201,11 +201,11 @@ namespace ZalveRo.Control_Related.Driver.Real
           // The stereotype view is filled once, on first need, and then reused by later nodes.
           if (theTables.ABBBABBB7047 == null)
           {
-            AABBABAB457.Clear();
+            theFillTableParameters.Clear();
             this.theTableFiller.AABBABBB8135
               (BAAAAABB1915,
               FillTableType.StereotypeViewTable,
-              AABBABAB457);
+              theFillTableParameters);
           }
 
           // StereotypeID is placed in the filter unquoted, so it must be numeric.

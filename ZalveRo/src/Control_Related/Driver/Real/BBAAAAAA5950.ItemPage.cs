@@ -86,11 +86,11 @@ namespace ZalveRo.Control_Related.Driver.Real
                 // The parameter collection is shared by every query in this method. It is cleared
                 // and rebuilt before each fill so that no parameter from the previous query is
                 // sent along.
-                AABBABAB457.Clear();
-                AABBABAB457.Add("inItemID", SqlDbType.Int);
-                AABBABAB457["inItemID"].Value = Convert.ToInt32(inStringItemID);
+                theFillTableParameters.Clear();
+                theFillTableParameters.Add("inItemID", SqlDbType.Int);
+                theFillTableParameters["inItemID"].Value = Convert.ToInt32(inStringItemID);
 
-                theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.ItemTableForDriverForWebTable, AABBABAB457);
+                theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.ItemTableForDriverForWebTable, theFillTableParameters);
 
                 // Only one row is expected. If several come back, the last one's values win.
                 foreach (vDriverForWebItemDataSet.BABBBBAB5441 lRow in theTables.ABBBBAAB7045)       //should only be one..
@@ -174,11 +174,11 @@ namespace ZalveRo.Control_Related.Driver.Real
 
                     while (lLoop)
                     {
-                            AABBABAB457.Clear();
-                            AABBABAB457.Add("inItemID", SqlDbType.Int);
-                            AABBABAB457["inItemID"].Value = Convert.ToInt32(lItemIDToGo);
+                            theFillTableParameters.Clear();
+                            theFillTableParameters.Add("inItemID", SqlDbType.Int);
+                            theFillTableParameters["inItemID"].Value = Convert.ToInt32(lItemIDToGo);
 
-                            theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.ParentTable, AABBABAB457);
+                            theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.ParentTable, theFillTableParameters);
 
                             if (theTables.AABBBBBA7104.Count == 1)
                             {
@@ -236,11 +236,11 @@ namespace ZalveRo.Control_Related.Driver.Real
 
                 if (theTextUtility.BBBAAABB4891(inStringItemID))
                 {
-                    AABBABAB457.Clear();
-                    AABBABAB457.Add("inItemID", SqlDbType.Int);
-                    AABBABAB457["inItemID"].Value = Convert.ToInt32(inStringItemID);
+                    theFillTableParameters.Clear();
+                    theFillTableParameters.Add("inItemID", SqlDbType.Int);
+                    theFillTableParameters["inItemID"].Value = Convert.ToInt32(inStringItemID);
 
-                    theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.ItemTableForDriverForWebTable, AABBABAB457);
+                    theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.ItemTableForDriverForWebTable, theFillTableParameters);
 
                     // Detail sections are written only when exactly one item row comes back.
                     if (theTables.ABBBBAAB7045.Rows.Count == 1)
@@ -283,11 +283,11 @@ namespace ZalveRo.Control_Related.Driver.Real
 
                                 if(!lTheImageWeHave)
                                 {    
-                                    AABBABAB457.Clear();
-                                    AABBABAB457.Add("inImageID", SqlDbType.Int);
-                                    AABBABAB457["inImageID"].Value = lRow.BBBBABBB2055;
+                                    theFillTableParameters.Clear();
+                                    theFillTableParameters.Add("inImageID", SqlDbType.Int);
+                                    theFillTableParameters["inImageID"].Value = lRow.BBBBABBB2055;
 
-                                    theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.ImageExtendedViewTable, AABBABAB457);
+                                    theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.ImageExtendedViewTable, theFillTableParameters);
                                 }
 
                                 lImageToGo = theSharedImagesFolder + "\\" + lRow.BBBBABBB2055.ToString().Trim() + ".png";
@@ -383,11 +383,11 @@ namespace ZalveRo.Control_Related.Driver.Real
 
                     if (lIsTextualType)
                     {
-                        AABBABAB457.Clear();
-                        AABBABAB457.Add("inItemID", SqlDbType.Int);
-                        AABBABAB457["inItemID"].Value = Convert.ToInt32(inStringItemID);
+                        theFillTableParameters.Clear();
+                        theFillTableParameters.Add("inItemID", SqlDbType.Int);
+                        theFillTableParameters["inItemID"].Value = Convert.ToInt32(inStringItemID);
 
-                        theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.DiagramTable, AABBABAB457);
+                        theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.DiagramTable, theFillTableParameters);
 
                         // The zoom defaults to 1.0 when no diagram row matches the item. Otherwise
                         // the first matching row's value is used.
@@ -405,11 +405,11 @@ namespace ZalveRo.Control_Related.Driver.Real
                             break;
                         }
 
-                        AABBABAB457.Clear();
-                        AABBABAB457.Add("inItemID", SqlDbType.Int);
-                        AABBABAB457["inItemID"].Value = Convert.ToInt32(inStringItemID);
+                        theFillTableParameters.Clear();
+                        theFillTableParameters.Add("inItemID", SqlDbType.Int);
+                        theFillTableParameters["inItemID"].Value = Convert.ToInt32(inStringItemID);
 
-                        theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.ProfileTable, AABBABAB457);
+                        theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.ProfileTable, theFillTableParameters);
 
                         // The profile row is reset to null so that an item with no profile does
                         // not keep the previous page's row.
@@ -424,17 +424,17 @@ namespace ZalveRo.Control_Related.Driver.Real
                         // The helper rows and the diagram item rows must both be filled before
                         // rendering and before the map loop. FindHelperRow looks up each diagram
                         // item's helper in them.
-                        AABBABAB457.Clear();
-                        AABBABAB457.Add("inItemIDofDiagram", SqlDbType.Int);
-                        AABBABAB457["inItemIDofDiagram"].Value = Convert.ToInt32(inStringItemID);
+                        theFillTableParameters.Clear();
+                        theFillTableParameters.Add("inItemIDofDiagram", SqlDbType.Int);
+                        theFillTableParameters["inItemIDofDiagram"].Value = Convert.ToInt32(inStringItemID);
 
-                        theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.DiagramItemHelperTable, AABBABAB457);
+                        theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.DiagramItemHelperTable, theFillTableParameters);
 
-                        AABBABAB457.Clear();
-                        AABBABAB457.Add("inItemIDofDiagram", SqlDbType.Int);
-                        AABBABAB457["inItemIDofDiagram"].Value = Convert.ToInt32(inStringItemID);
+                        theFillTableParameters.Clear();
+                        theFillTableParameters.Add("inItemIDofDiagram", SqlDbType.Int);
+                        theFillTableParameters["inItemIDofDiagram"].Value = Convert.ToInt32(inStringItemID);
 
-                        theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.DiagramItemTable, AABBABAB457);
+                        theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.DiagramItemTable, theFillTableParameters);
 
                         // In the static publish the image is named from the file stub next to the
                         // page. Otherwise it goes under DiagramImages and is named by item id.
@@ -579,11 +579,11 @@ namespace ZalveRo.Control_Related.Driver.Real
                         }
                     }else
                     {
-                        AABBABAB457.Clear();
-                        AABBABAB457.Add("inParentItemID", SqlDbType.Int);
-                        AABBABAB457["inParentItemID"].Value = Convert.ToInt32(inStringItemID);
+                        theFillTableParameters.Clear();
+                        theFillTableParameters.Add("inParentItemID", SqlDbType.Int);
+                        theFillTableParameters["inParentItemID"].Value = Convert.ToInt32(inStringItemID);
 
-                        theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.ItemListTable, AABBABAB457);
+                        theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.ItemListTable, theFillTableParameters);
 
                         // The child list section appears only when the item has at least one child
                         // row.
@@ -595,11 +595,11 @@ namespace ZalveRo.Control_Related.Driver.Real
                         if (BABABABA596.theIncludeAppearsWithinTables)
                         {
 
-                            AABBABAB457.Clear();
-                            AABBABAB457.Add("inItemID", SqlDbType.Int);
-                            AABBABAB457["inItemID"].Value = Convert.ToInt32(inStringItemID);
+                            theFillTableParameters.Clear();
+                            theFillTableParameters.Add("inItemID", SqlDbType.Int);
+                            theFillTableParameters["inItemID"].Value = Convert.ToInt32(inStringItemID);
 
-                            theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.AppearsViewTable, AABBABAB457);
+                            theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.AppearsViewTable, theFillTableParameters);
 
                             if (theTables.ABBBAAAA7054.Rows.Count > 0)
                             {
@@ -609,11 +609,11 @@ namespace ZalveRo.Control_Related.Driver.Real
 
                         if (theTextUtility.AAABAAAA494(lItemType))
                         {
-                            AABBABAB457.Clear();
-                            AABBABAB457.Add("inItemID", SqlDbType.Int);
-                            AABBABAB457["inItemID"].Value = Convert.ToInt32(inStringItemID);
+                            theFillTableParameters.Clear();
+                            theFillTableParameters.Add("inItemID", SqlDbType.Int);
+                            theFillTableParameters["inItemID"].Value = Convert.ToInt32(inStringItemID);
 
-                            theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.LinksViewTable, AABBABAB457);
+                            theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.LinksViewTable, theFillTableParameters);
 
                             // The links section for this kind of item needs exactly one link row.
                             if (theTables.ABBABBBB7055.Rows.Count == 1)
@@ -626,22 +626,22 @@ namespace ZalveRo.Control_Related.Driver.Real
                             // inFromItemID. Each section is added only if its query returned rows.
                             if(BABABABA596.theIncludeLinksFromAnToTables)
                             {
-                                AABBABAB457.Clear();
-                                AABBABAB457.Add("inToItemID", SqlDbType.Int);
-                                AABBABAB457["inToItemID"].Value = Convert.ToInt32(inStringItemID);
+                                theFillTableParameters.Clear();
+                                theFillTableParameters.Add("inToItemID", SqlDbType.Int);
+                                theFillTableParameters["inToItemID"].Value = Convert.ToInt32(inStringItemID);
 
-                                theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.LinksViewTable, AABBABAB457);
+                                theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.LinksViewTable, theFillTableParameters);
 
                                 if (theTables.ABBABBBB7055.Rows.Count > 0)
                                 {
                                     lTempBuilder.Append(LinkedFromTable(UniqueName + BreakTag + theLinkedToByCaption, inExtra, inWebPublishType));
                                 }
 
-                                AABBABAB457.Clear();
-                                AABBABAB457.Add("inFromItemID", SqlDbType.Int);
-                                AABBABAB457["inFromItemID"].Value = Convert.ToInt32(inStringItemID);
+                                theFillTableParameters.Clear();
+                                theFillTableParameters.Add("inFromItemID", SqlDbType.Int);
+                                theFillTableParameters["inFromItemID"].Value = Convert.ToInt32(inStringItemID);
 
-                                theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.LinksViewTable, AABBABAB457);
+                                theTableFiller.AABBABBB8135(BAAAAABB1915, FillTableType.LinksViewTable, theFillTableParameters);
 
                                 if (theTables.ABBABBBB7055.Rows.Count > 0)
                                 {

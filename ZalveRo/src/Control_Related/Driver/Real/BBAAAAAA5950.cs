@@ -288,7 +288,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 			SqlCommand aSQLCommand = new SqlCommand();
 			// The parameter collection of this otherwise unused command is kept and cleared before
 			// each parameterless table fill.
-			this.AABBABAB457 = aSQLCommand.Parameters;
+			this.theFillTableParameters = aSQLCommand.Parameters;
 
 			AABBBBBB6079();
 
@@ -664,16 +664,16 @@ namespace ZalveRo.Control_Related.Driver.Real
 			this.theTables.AABBBBAA7106 = new tHyperlinkDataSet.tHyperlinkDataTable();
 			this.theTables.AABBBBAB7105 = new tContentDataSet.tContentDataTable();
 
-			this.AABBABAB457.Clear();
+			this.theFillTableParameters.Clear();
 			// ImageExtendedViewTable is filled with the shared, freshly cleared parameter
 			// collection before the stereotype and item-type tables.
-			this.theTableFiller.AABBABBB8135(this.BAAAAABB1915, FillTableType.ImageExtendedViewTable, this.AABBABAB457);
+			this.theTableFiller.AABBABBB8135(this.BAAAAABB1915, FillTableType.ImageExtendedViewTable, this.theFillTableParameters);
 
 			// Pumps the message loop between fills so the form stays responsive.
 			Application.DoEvents();
 
-			this.theTableFiller.AABBABBB8135(this.BAAAAABB1915, FillTableType.StereotypeViewTable, this.AABBABAB457);
-			this.theTableFiller.AABBABBB8135(this.BAAAAABB1915, FillTableType.ItemTypeViewTable, this.AABBABAB457);
+			this.theTableFiller.AABBABBB8135(this.BAAAAABB1915, FillTableType.StereotypeViewTable, this.theFillTableParameters);
+			this.theTableFiller.AABBABBB8135(this.BAAAAABB1915, FillTableType.ItemTypeViewTable, this.theFillTableParameters);
 
 			Application.DoEvents();
 

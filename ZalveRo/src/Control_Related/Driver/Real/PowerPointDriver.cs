@@ -43,10 +43,10 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 		private bool AddDiagramHeaderTable()
 		{
-			AABBABAB457.Clear();
-			AABBABAB457.Add("inItemID", SqlDbType.Int).Value = BABABAAB597;
+			theFillTableParameters.Clear();
+			theFillTableParameters.Add("inItemID", SqlDbType.Int).Value = BABABAAB597;
 
-			OnFillTable(this, BAAAAABB1915, FillTableType.DiagramHeaderTable, AABBABAB457, new EventArgs());
+			OnFillTable(this, BAAAAABB1915, FillTableType.DiagramHeaderTable, theFillTableParameters, new EventArgs());
 
 			// An empty header result returns false and appends nothing, not even the closing
 			// markup, which tells the caller to skip the rest of the body.
@@ -199,10 +199,10 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 		private void FillDiagramItemTable()
 		{
-			AABBABAB457.Clear();
-			AABBABAB457.Add("inItemID", SqlDbType.Int).Value = BABAABBB599;
+			theFillTableParameters.Clear();
+			theFillTableParameters.Add("inItemID", SqlDbType.Int).Value = BABAABBB599;
 			
-			OnFillTable(this, BAAAAABB1915, FillTableType.DiagramItemForWordTable, AABBABAB457, new EventArgs());
+			OnFillTable(this, BAAAAABB1915, FillTableType.DiagramItemForWordTable, theFillTableParameters, new EventArgs());
 			
 		}
 

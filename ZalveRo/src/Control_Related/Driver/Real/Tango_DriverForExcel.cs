@@ -46,12 +46,12 @@ namespace ZalveRo.Control_Related.Driver.Real
 		public bool SendDiagram(ABBBBABB7555 inInstruction)
 		{
 			BABABABA596 = inInstruction;
-			AABBABAB457.Clear();
-			AABBABAB457.Add("inItemID", SqlDbType.Int).Value = BABAABBB599;
-			OnFillTable(this, BAAAAABB1915, FillTableType.DiagramHeaderTable, AABBABAB457, new EventArgs());
-			AABBABAB457.Clear();
-			AABBABAB457.Add("inItemID", SqlDbType.Int).Value = BABAABBB599;
-			OnFillTable(this, BAAAAABB1915, FillTableType.DiagramItemForWordTable, AABBABAB457, new EventArgs());
+			theFillTableParameters.Clear();
+			theFillTableParameters.Add("inItemID", SqlDbType.Int).Value = BABAABBB599;
+			OnFillTable(this, BAAAAABB1915, FillTableType.DiagramHeaderTable, theFillTableParameters, new EventArgs());
+			theFillTableParameters.Clear();
+			theFillTableParameters.Add("inItemID", SqlDbType.Int).Value = BABAABBB599;
+			OnFillTable(this, BAAAAABB1915, FillTableType.DiagramItemForWordTable, theFillTableParameters, new EventArgs());
 
 			string theSheetName = "Diagram";
 			if (theTables.AAAABAAB7157 != null && theTables.AAAABAAB7157.Count > 0)
