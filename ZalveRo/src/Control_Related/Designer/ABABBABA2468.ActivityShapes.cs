@@ -52,8 +52,8 @@ inShade)
 
 			//draw the actual activity node
 
-			AAABABAB2537.FillEllipse(myFillBrush, BBAABBAA2610, BBAABABA2612, d, e);
-			AAABABAB2537.DrawEllipse(myPen, BBAABBAA2610, BBAABABA2612, d, e);
+			theGraphics.FillEllipse(myFillBrush, BBAABBAA2610, BBAABABA2612, d, e);
+			theGraphics.DrawEllipse(myPen, BBAABBAA2610, BBAABABA2612, d, e);
 		}
 
 		/// <summary>
@@ -89,7 +89,7 @@ inShade)
 
             // Chooses the drawing path by the runtime type name of the graphics object, so
             // renaming or moving that type silently switches every bar to the other branch.
-            if (AAABABAB2537.GetType().ToString() == "ZalveRo.GdiGraphics")
+            if (theGraphics.GetType().ToString() == "ZalveRo.GdiGraphics")
 			{
 				if(inShade)
 				{
@@ -105,7 +105,7 @@ inShade)
 							BBBBAAAA2574,
 							BBBABBBB2575, 
 							BBBABBBA2576};
-					AAABABAB2537.FillPolygon(BBBABAAB2581, aa);
+					theGraphics.FillPolygon(BBBABAAB2581, aa);
 
 					//then the arc on the right (if needed)
 
@@ -113,7 +113,7 @@ inShade)
 					{
 						GraphicsPath p = new GraphicsPath();
 						p.AddArc(x + inWidth - inHeight + BBBBAABB2571 + 1, y + BBBBAABB2571 + 1, inHeight, inHeight, 270, 180);
-						AAABABAB2537.DrawPath(new Pen(BBBABAAB2581, BBBBAABA2572), p);
+						theGraphics.DrawPath(new Pen(BBBABAAB2581, BBBBAABA2572), p);
 					}
 				}
 
@@ -129,12 +129,12 @@ inShade)
 					// 20 the arcs sit at x = 0 and x = 80.
 					p.AddArc(x, y, inHeight, inHeight, 90, 180);
 					p.AddArc(x + inWidth - inHeight, y, inHeight, inHeight, 270, 180);
-					AAABABAB2537.FillPath(myFillBrush, p);
-					AAABABAB2537.DrawPath(myPen, p);
+					theGraphics.FillPath(myFillBrush, p);
+					theGraphics.DrawPath(myPen, p);
 
                     // Add a line at the bottom
 
-                    AAABABAB2537.DrawLine(myPen,
+                    theGraphics.DrawLine(myPen,
                         x + inRowHeight,
                         y + inHeight,
                         x + inWidth - inRowHeight,
@@ -151,7 +151,7 @@ inShade)
 
                 // The fill is inset by one pixel on each side so the outline drawn afterwards is
                 // not covered. It is drawn before the shadow and the outline.
-                AAABABAB2537.FillRectangle(myFillBrush, new Rectangle(x + 1, y + 1, inWidth - 2, inHeight - 2));
+                theGraphics.FillRectangle(myFillBrush, new Rectangle(x + 1, y + 1, inWidth - 2, inHeight - 2));
 
 				if (inShade)
 				{
@@ -169,7 +169,7 @@ inShade)
 											BBBBAAAA2574,
 											BBBABBBB2575, 
 											BBBABBBA2576};
-						AAABABAB2537.FillPolygon(BBBABAAB2581, aa);
+						theGraphics.FillPolygon(BBBABAAB2581, aa);
 
 						BBBBAAAB2573 = new Point(x + inWidth + BBBBAABB2571, y + BBBBAABB2571 + q);
 						BBBBAAAA2574 = new Point(BBBBAAAB2573.X + BBBBAABA2572, BBBBAAAB2573.Y + BBBBAABA2572);
@@ -183,14 +183,14 @@ inShade)
 											BBBBAAAA2574,
 											BBBABBBB2575, 
 											BBBABBBA2576};
-						AAABABAB2537.FillPolygon(BBBABAAB2581, bb);
+						theGraphics.FillPolygon(BBBABAAB2581, bb);
 						BBBAABBB2583.Width = (float)BBBBAABA2572;
-						AAABABAB2537.DrawArc(BBBAABBB2583, x + inWidth - inRowHeight + 1, y + inRowHeight + 1, inRowHeight, inRowHeight, 0, 90);
+						theGraphics.DrawArc(BBBAABBB2583, x + inWidth - inRowHeight + 1, y + inRowHeight + 1, inRowHeight, inRowHeight, 0, 90);
 					}
 				}
 
 				BBAABBAB2609.Width = myPen.Width;
-                AAABABAB2537.DrawLine(myPen, x + inRowHeight, y, x + inWidth - inRowHeight, y);
+                theGraphics.DrawLine(myPen, x + inRowHeight, y, x + inWidth - inRowHeight, y);
 
                 int u = 1;
                 // Draws the corner quarter arcs again, each step shifted one pixel outward, to
@@ -198,26 +198,26 @@ inShade)
                 // = 10, s = 20, so 19 passes of four arcs run.
                 while (u < s)
                 {
-                    AAABABAB2537.DrawArc(BBAABBAB2609, x - u, y, s, s, 180, 90);
-                    AAABABAB2537.DrawArc(BBAABBAB2609, x + inWidth - s + u, y, s, s, 270, 90);
-                    AAABABAB2537.DrawArc(BBAABBAB2609, x - u, y, s, s, 90, 90);
-                    AAABABAB2537.DrawArc(BBAABBAB2609, x + inWidth - s + u, y, s, s, 0, 90);
+                    theGraphics.DrawArc(BBAABBAB2609, x - u, y, s, s, 180, 90);
+                    theGraphics.DrawArc(BBAABBAB2609, x + inWidth - s + u, y, s, s, 270, 90);
+                    theGraphics.DrawArc(BBAABBAB2609, x - u, y, s, s, 90, 90);
+                    theGraphics.DrawArc(BBAABBAB2609, x + inWidth - s + u, y, s, s, 0, 90);
                     u++;
                 }
 
                 // Outline arcs are drawn after the covering passes so the covering pen cannot
                 // paint over them.
-                AAABABAB2537.DrawArc(myPen, x, y, s, s, 180, 90);
-                AAABABAB2537.DrawArc(myPen, x + inWidth - s, y, s, s, 270, 90);
+                theGraphics.DrawArc(myPen, x, y, s, s, 180, 90);
+                theGraphics.DrawArc(myPen, x + inWidth - s, y, s, s, 270, 90);
 
-                AAABABAB2537.DrawLine(myPen,
+                theGraphics.DrawLine(myPen,
                     x + inRowHeight,
                     y + inHeight,
                     x + inWidth - inRowHeight,
                     y + inHeight);
 
-                AAABABAB2537.DrawArc(myPen, x, y, s, s, 90, 90);
-                AAABABAB2537.DrawArc(myPen, x + inWidth - s, y, s, s, 0, 90);
+                theGraphics.DrawArc(myPen, x, y, s, s, 90, 90);
+                theGraphics.DrawArc(myPen, x + inWidth - s, y, s, s, 0, 90);
             }
 
 		}
@@ -262,8 +262,8 @@ inShade)
 			
 			//draw the actual start node
 
-			AAABABAB2537.FillEllipse(myFillBrush, BBAABBAA2610, BBAABABA2612, k, r);
-			AAABABAB2537.DrawEllipse(myPen, BBAABBAA2610, BBAABABA2612, k, r);
+			theGraphics.FillEllipse(myFillBrush, BBAABBAA2610, BBAABABA2612, k, r);
+			theGraphics.DrawEllipse(myPen, BBAABBAA2610, BBAABABA2612, k, r);
 
 		}
 
@@ -305,10 +305,10 @@ inShade)
 			
 			//draw the actual end node
 
-			AAABABAB2537.FillEllipse(myFillBrush, BBAABBAA2610 + 4, BBAABABA2612 + 4, k - 8, r - 8);
-			AAABABAB2537.DrawEllipse(myPen, BBAABBAA2610+ 4, BBAABABA2612+ 4, k - 8, r - 8);
+			theGraphics.FillEllipse(myFillBrush, BBAABBAA2610 + 4, BBAABABA2612 + 4, k - 8, r - 8);
+			theGraphics.DrawEllipse(myPen, BBAABBAA2610+ 4, BBAABABA2612+ 4, k - 8, r - 8);
             // The outer ring is drawn last so the inner fill cannot hide it.
-            AAABABAB2537.DrawEllipse(myPen, BBAABBAA2610, BBAABABA2612, k, r);
+            theGraphics.DrawEllipse(myPen, BBAABBAA2610, BBAABABA2612, k, r);
 
 		}
 
@@ -349,8 +349,8 @@ inShade)
 
 			// The diamond is filled and outlined before its shadow, so the shadow is painted on
 			// top of it.
-			AAABABAB2537.FillPolygon(myFillBrush, aa);
-			AAABABAB2537.DrawPolygon(myPen, aa);
+			theGraphics.FillPolygon(myFillBrush, aa);
+			theGraphics.DrawPolygon(myPen, aa);
 
 			//draw shadow 
 			if (inShade)
@@ -375,7 +375,7 @@ inShade)
 							BBBABBAB2577, 
 							BBBABBAA2578};
 
-					AAABABAB2537.FillPolygon(BBBABAAB2581, aa);
+					theGraphics.FillPolygon(BBBABAAB2581, aa);
 				}
 			}
 		}
@@ -435,7 +435,7 @@ inShade)
 				int q = inRowHeight / 2;
 				int r = (int)(inRowHeight * 1.5);
 
-				AAABABAB2537.FillRectangle(myFillBrush, new Rectangle(x + 1, y + 1, inWidth - 2, inHeight - 2));
+				theGraphics.FillRectangle(myFillBrush, new Rectangle(x + 1, y + 1, inWidth - 2, inHeight - 2));
 
 				if (inShade)
 				{
@@ -454,7 +454,7 @@ inShade)
 											BBBABBBB2575, 
 											BBBABBBA2576};
 
-						AAABABAB2537.FillPolygon(BBBABAAB2581, aa);
+						theGraphics.FillPolygon(BBBABAAB2581, aa);
 
 						BBBBAAAB2573 = new Point(x + inWidth + BBBBAABB2571, y + BBBBAABB2571 + q);
 						BBBBAAAA2574 = new Point(BBBBAAAB2573.X + BBBBAABA2572, BBBBAAAB2573.Y + BBBBAABA2572);
@@ -468,36 +468,36 @@ inShade)
 											BBBBAAAA2574,
 											BBBABBBB2575, 
 											BBBABBBA2576};
-						AAABABAB2537.FillPolygon(BBBABAAB2581, aa);
+						theGraphics.FillPolygon(BBBABAAB2581, aa);
 						BBBAABBB2583.Width = (float)BBBBAABA2572;
-						AAABABAB2537.DrawArc(BBBAABBB2583, x + inWidth - inRowHeight + 1, y + inRowHeight + 1, inRowHeight, inRowHeight, 0, 90);
+						theGraphics.DrawArc(BBBAABBB2583, x + inWidth - inRowHeight + 1, y + inRowHeight + 1, inRowHeight, inRowHeight, 0, 90);
 					}
 				}
 
 				// This pen's width is set to 2 on every call; the bar drawing sets it from myPen
 				// instead, so its width depends on which shape used it last.
 				BBAABBAB2609.Width = 2;
-                AAABABAB2537.DrawLine(myPen, x, y + q, x, y + r);
-                AAABABAB2537.DrawLine(myPen, x + q, y, x + inWidth - q, y);
+                theGraphics.DrawLine(myPen, x, y + q, x, y + r);
+                theGraphics.DrawLine(myPen, x + q, y, x + inWidth - q, y);
 
                 // Each corner is first drawn one pixel outward with the width-2 pen, to blend the
                 // fill edge, and then drawn again with myPen. The lower right corner has only the
                 // myPen pass.
-                AAABABAB2537.DrawArc(BBAABBAB2609, x - 1, y - 1, inRowHeight, inRowHeight, 180, 90);
-                AAABABAB2537.DrawArc(myPen, x, y, inRowHeight, inRowHeight, 180, 90);
+                theGraphics.DrawArc(BBAABBAB2609, x - 1, y - 1, inRowHeight, inRowHeight, 180, 90);
+                theGraphics.DrawArc(myPen, x, y, inRowHeight, inRowHeight, 180, 90);
 
-                AAABABAB2537.DrawArc(BBAABBAB2609, x + inWidth - inRowHeight + 1, y + 1, inRowHeight, inRowHeight, 270, 90);
-                AAABABAB2537.DrawArc(myPen, x + inWidth - inRowHeight, y, inRowHeight, inRowHeight, 270, 90);
+                theGraphics.DrawArc(BBAABBAB2609, x + inWidth - inRowHeight + 1, y + 1, inRowHeight, inRowHeight, 270, 90);
+                theGraphics.DrawArc(myPen, x + inWidth - inRowHeight, y, inRowHeight, inRowHeight, 270, 90);
 
-                AAABABAB2537.DrawLine(myPen, x + inWidth, y + q, x + inWidth, y + r);
-                AAABABAB2537.DrawLine(myPen, x + q, y + inHeight, x + inWidth - q, y + inHeight);
+                theGraphics.DrawLine(myPen, x + inWidth, y + q, x + inWidth, y + r);
+                theGraphics.DrawLine(myPen, x + q, y + inHeight, x + inWidth - q, y + inHeight);
 
                 // The lower arcs start at y + inRowHeight, so the corners only meet the straight
                 // edges when inHeight is about 2 * inRowHeight.
-                AAABABAB2537.DrawArc(BBAABBAB2609, x - 1, y + inRowHeight + 1, inRowHeight, inRowHeight, 90, 90);
-                AAABABAB2537.DrawArc(myPen, x, y + inRowHeight, inRowHeight, inRowHeight, 90, 90);
+                theGraphics.DrawArc(BBAABBAB2609, x - 1, y + inRowHeight + 1, inRowHeight, inRowHeight, 90, 90);
+                theGraphics.DrawArc(myPen, x, y + inRowHeight, inRowHeight, inRowHeight, 90, 90);
 
-                AAABABAB2537.DrawArc(myPen, x + inWidth - inRowHeight, y + inRowHeight, inRowHeight, inRowHeight, 0, 90);
+                theGraphics.DrawArc(myPen, x + inWidth - inRowHeight, y + inRowHeight, inRowHeight, inRowHeight, 0, 90);
 
             }
         }
@@ -529,10 +529,10 @@ inShade)
 			
 			//draw the actual note
 
-			AAABABAB2537.DrawRectangle(myPen, x, y, inWidth, inHeight);
+			theGraphics.DrawRectangle(myPen, x, y, inWidth, inHeight);
 			// The note is filled after its outline and inset by one pixel, which leaves the border
 			// visible.
-			AAABABAB2537.FillRectangle(myFillBrush, new Rectangle(x + 1, y + 1, inWidth - 2, inHeight - 2));
+			theGraphics.FillRectangle(myFillBrush, new Rectangle(x + 1, y + 1, inWidth - 2, inHeight - 2));
 		}
 	}
 }

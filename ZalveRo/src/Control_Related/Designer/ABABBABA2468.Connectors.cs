@@ -105,7 +105,7 @@ namespace ZalveRo.Control_Related.Designer
 					// Under "ZalveRo.GdiGraphics" the head is a pen end cap. Any other graphics
 					// object gets two strokes from the tip point returned by BABABAAB2645 to its
 					// two side points.
-					test = ! (AAABABAB2537.GetType().ToString() == "ZalveRo.GdiGraphics");
+					test = ! (theGraphics.GetType().ToString() == "ZalveRo.GdiGraphics");
 					
 					if ((!test))
 					{
@@ -119,8 +119,8 @@ namespace ZalveRo.Control_Related.Designer
 						// The result is kept in a field, so each call overwrites what the previous
 						// link stored there.
 						AAABBAAB2533 = BABABAAB2645(inStartX, inStartY, inEndX, inEndY, AAABBABB2531, AAABBABA2532);
-						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
-						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
+						theGraphics.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
+						theGraphics.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
 					}
 					
 					// The cap or strokes must be set before this call, because the cap only takes
@@ -131,7 +131,7 @@ namespace ZalveRo.Control_Related.Designer
 					// The head geometry is computed from end to start, so the shape sits at the
 					// start point.
 					AAABBAAA2534 = BABABAAB2645(inEndX, inEndY, inStartX, inStartY, AAABBABB2531, AAABBABA2532);
-					test = ! (AAABABAB2537.GetType().ToString() == "ZalveRo.GdiGraphics");
+					test = ! (theGraphics.GetType().ToString() == "ZalveRo.GdiGraphics");
 					
 					// On the cap path the diamond is a start cap. The line below still starts from
 					// the head's back point, not from inStartX/inStartY.
@@ -144,10 +144,10 @@ namespace ZalveRo.Control_Related.Designer
 					{
 						// The four strokes join the tip and the back point to each side point,
 						// which gives a closed four-sided outline.
-						AAABABAB2537.DrawLine(myPen, AAABBAAA2534.ABBABAAB3989, AAABBAAA2534.ABBABAAA3990, AAABBAAA2534.ABBAABBB3991, AAABBAAA2534.ABBAABBA3992);
-						AAABABAB2537.DrawLine(myPen, AAABBAAA2534.ABBABAAB3989, AAABBAAA2534.ABBABAAA3990, AAABBAAA2534.ABBAABAB3993, AAABBAAA2534.ABBAABAA3994);
-						AAABABAB2537.DrawLine(myPen, AAABBAAA2534.ABBAAABB3995, AAABBAAA2534.ABBAAABA3996, AAABBAAA2534.ABBAABBB3991, AAABBAAA2534.ABBAABBA3992);
-						AAABABAB2537.DrawLine(myPen, AAABBAAA2534.ABBAAABB3995, AAABBAAA2534.ABBAAABA3996, AAABBAAA2534.ABBAABAB3993, AAABBAAA2534.ABBAABAA3994);
+						theGraphics.DrawLine(myPen, AAABBAAA2534.ABBABAAB3989, AAABBAAA2534.ABBABAAA3990, AAABBAAA2534.ABBAABBB3991, AAABBAAA2534.ABBAABBA3992);
+						theGraphics.DrawLine(myPen, AAABBAAA2534.ABBABAAB3989, AAABBAAA2534.ABBABAAA3990, AAABBAAA2534.ABBAABAB3993, AAABBAAA2534.ABBAABAA3994);
+						theGraphics.DrawLine(myPen, AAABBAAA2534.ABBAAABB3995, AAABBAAA2534.ABBAAABA3996, AAABBAAA2534.ABBAABBB3991, AAABBAAA2534.ABBAABBA3992);
+						theGraphics.DrawLine(myPen, AAABBAAA2534.ABBAAABB3995, AAABBAAA2534.ABBAAABA3996, AAABBAAA2534.ABBAABAB3993, AAABBAAA2534.ABBAABAA3994);
 					}
 					
 					// The line starts at the diamond's back point so it does not run through the
@@ -165,7 +165,7 @@ namespace ZalveRo.Control_Related.Designer
 					// The dash is set before the head strokes are drawn, so on the non-cap path
 					// the arrow head is dashed too.
 					myPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
-					test = ! (AAABABAB2537.GetType().ToString() == "ZalveRo.GdiGraphics");
+					test = ! (theGraphics.GetType().ToString() == "ZalveRo.GdiGraphics");
 					
 					if ((!test))
 					{
@@ -175,15 +175,15 @@ namespace ZalveRo.Control_Related.Designer
 					else
 					{
 						AAABBAAB2533 = BABABAAB2645(inStartX, inStartY, inEndX, inEndY, AAABBABB2531, AAABBABA2532);
-						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
-						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
+						theGraphics.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
+						theGraphics.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
 					}
 					
 					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Straight_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.Generalisation:
 					// A closed, filled head is drawn here instead of two open strokes.
-					test = ! (AAABABAB2537.GetType().ToString() == "ZalveRo.GdiGraphics");
+					test = ! (theGraphics.GetType().ToString() == "ZalveRo.GdiGraphics");
 					
 					if ((!test))
 					{
@@ -203,7 +203,7 @@ namespace ZalveRo.Control_Related.Designer
 						arrowHead = points;
 						// The triangle is tip, left, right, filled with a solid brush in the pen's
 						// colour.
-						AAABABAB2537.FillPolygon((new System.Drawing.SolidBrush(myPen.Color)), arrowHead);
+						theGraphics.FillPolygon((new System.Drawing.SolidBrush(myPen.Color)), arrowHead);
 					}
 					
 					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Straight_Line, inFillColour, inBeingDragged);
@@ -221,7 +221,7 @@ namespace ZalveRo.Control_Related.Designer
 					// ignores them, because the line call below needs their back points.
 					AAABBAAB2533 = BABABAAB2645(inStartX, inStartY, inEndX, inEndY, AAABBABB2531, AAABBABA2532);
 					AAABBAAA2534 = BABABAAB2645(inEndX, inEndY, inStartX, inStartY, AAABBABB2531, AAABBABA2532);
-					test = ! (AAABABAB2537.GetType().ToString() == "ZalveRo.GdiGraphics");
+					test = ! (theGraphics.GetType().ToString() == "ZalveRo.GdiGraphics");
 					
 					if ((!test))
 					{
@@ -234,21 +234,21 @@ namespace ZalveRo.Control_Related.Designer
 					{
 						// Strokes 1–4 outline the shape at the end point; strokes 5–8 outline the
 						// reversed shape at the start point.
-						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
-						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
-						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBAAABB3995, AAABBAAB2533.ABBAAABA3996, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
-						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBAAABB3995, AAABBAAB2533.ABBAAABA3996, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
-						AAABABAB2537.DrawLine(myPen, AAABBAAA2534.ABBABAAB3989, AAABBAAA2534.ABBABAAA3990, AAABBAAA2534.ABBAABBB3991, AAABBAAA2534.ABBAABBA3992);
-						AAABABAB2537.DrawLine(myPen, AAABBAAA2534.ABBABAAB3989, AAABBAAA2534.ABBABAAA3990, AAABBAAA2534.ABBAABAB3993, AAABBAAA2534.ABBAABAA3994);
-						AAABABAB2537.DrawLine(myPen, AAABBAAA2534.ABBAAABB3995, AAABBAAA2534.ABBAAABA3996, AAABBAAA2534.ABBAABBB3991, AAABBAAA2534.ABBAABBA3992);
-						AAABABAB2537.DrawLine(myPen, AAABBAAA2534.ABBAAABB3995, AAABBAAA2534.ABBAAABA3996, AAABBAAA2534.ABBAABAB3993, AAABBAAA2534.ABBAABAA3994);
+						theGraphics.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
+						theGraphics.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
+						theGraphics.DrawLine(myPen, AAABBAAB2533.ABBAAABB3995, AAABBAAB2533.ABBAAABA3996, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
+						theGraphics.DrawLine(myPen, AAABBAAB2533.ABBAAABB3995, AAABBAAB2533.ABBAAABA3996, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
+						theGraphics.DrawLine(myPen, AAABBAAA2534.ABBABAAB3989, AAABBAAA2534.ABBABAAA3990, AAABBAAA2534.ABBAABBB3991, AAABBAAA2534.ABBAABBA3992);
+						theGraphics.DrawLine(myPen, AAABBAAA2534.ABBABAAB3989, AAABBAAA2534.ABBABAAA3990, AAABBAAA2534.ABBAABAB3993, AAABBAAA2534.ABBAABAA3994);
+						theGraphics.DrawLine(myPen, AAABBAAA2534.ABBAAABB3995, AAABBAAA2534.ABBAAABA3996, AAABBAAA2534.ABBAABBB3991, AAABBAAA2534.ABBAABBA3992);
+						theGraphics.DrawLine(myPen, AAABBAAA2534.ABBAAABB3995, AAABBAAA2534.ABBAAABA3996, AAABBAAA2534.ABBAABAB3993, AAABBAAA2534.ABBAABAA3994);
 					}
 					
 					// The line runs between the two back points, so neither head is overdrawn.
 					DrawLink(myPen, inFillBrush, AAABBAAA2534.ABBAAABB3995, AAABBAAA2534.ABBAAABA3996, AAABBAAB2533.ABBAAABB3995, AAABBAAB2533.ABBAAABA3996, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.UnidirectionalAssociation:
-					test = ! (AAABABAB2537.GetType().ToString() == "ZalveRo.GdiGraphics");
+					test = ! (theGraphics.GetType().ToString() == "ZalveRo.GdiGraphics");
 					
 					if ((!test))
 					{
@@ -263,16 +263,16 @@ namespace ZalveRo.Control_Related.Designer
 						// The reversed geometry is only needed here for the second, start-end
 						// head.
 						AAABBAAA2534 = BABABAAB2645(inEndX, inEndY, inStartX, inStartY, AAABBABB2531, AAABBABA2532);
-						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
-						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
-						AAABABAB2537.DrawLine(myPen, AAABBAAA2534.ABBABAAB3989, AAABBAAA2534.ABBABAAA3990, AAABBAAA2534.ABBAABBB3991, AAABBAAA2534.ABBAABBA3992);
-						AAABABAB2537.DrawLine(myPen, AAABBAAA2534.ABBABAAB3989, AAABBAAA2534.ABBABAAA3990, AAABBAAA2534.ABBAABAB3993, AAABBAAA2534.ABBAABAA3994);
+						theGraphics.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
+						theGraphics.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
+						theGraphics.DrawLine(myPen, AAABBAAA2534.ABBABAAB3989, AAABBAAA2534.ABBABAAA3990, AAABBAAA2534.ABBAABBB3991, AAABBAAA2534.ABBAABBA3992);
+						theGraphics.DrawLine(myPen, AAABBAAA2534.ABBABAAB3989, AAABBAAA2534.ABBABAAA3990, AAABBAAA2534.ABBAABAB3993, AAABBAAA2534.ABBAABAA3994);
 					}
 					
 					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Straight_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.Interface:
-					test = ! (AAABABAB2537.GetType().ToString() == "ZalveRo.GdiGraphics");
+					test = ! (theGraphics.GetType().ToString() == "ZalveRo.GdiGraphics");
 					
 					if ((!test))
 					{
@@ -282,14 +282,14 @@ namespace ZalveRo.Control_Related.Designer
 					else
 					{
 						AAABBAAB2533 = BABABAAB2645(inStartX, inStartY, inEndX, inEndY, AAABBABB2531, AAABBABA2532);
-						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
-						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
+						theGraphics.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
+						theGraphics.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
 					}
 					
 					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.Actor:
-					test = ! (AAABABAB2537.GetType().ToString() == "ZalveRo.GdiGraphics");
+					test = ! (theGraphics.GetType().ToString() == "ZalveRo.GdiGraphics");
 					
 					if ((!test))
 					{
@@ -299,14 +299,14 @@ namespace ZalveRo.Control_Related.Designer
 					else
 					{
 						AAABBAAB2533 = BABABAAB2645(inStartX, inStartY, inEndX, inEndY, AAABBABB2531, AAABBABA2532);
-						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
-						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
+						theGraphics.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
+						theGraphics.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
 					}
 					
 					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.AssociationClass:
-					test = ! (AAABABAB2537.GetType().ToString() == "ZalveRo.GdiGraphics");
+					test = ! (theGraphics.GetType().ToString() == "ZalveRo.GdiGraphics");
 					
 					if ((!test))
 					{
@@ -316,14 +316,14 @@ namespace ZalveRo.Control_Related.Designer
 					else
 					{
 						AAABBAAB2533 = BABABAAB2645(inStartX, inStartY, inEndX, inEndY, AAABBABB2531, AAABBABA2532);
-						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
-						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
+						theGraphics.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
+						theGraphics.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
 					}
 					
 					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.Call:
-					test = ! (AAABABAB2537.GetType().ToString() == "ZalveRo.GdiGraphics");
+					test = ! (theGraphics.GetType().ToString() == "ZalveRo.GdiGraphics");
 					
 					if ((!test))
 					{
@@ -333,8 +333,8 @@ namespace ZalveRo.Control_Related.Designer
 					else
 					{
 						AAABBAAB2533 = BABABAAB2645(inStartX, inStartY, inEndX, inEndY, AAABBABB2531, AAABBABA2532);
-						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
-						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
+						theGraphics.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
+						theGraphics.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
 					}
 					
 					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Straight_Line, inFillColour, inBeingDragged);
@@ -412,7 +412,7 @@ namespace ZalveRo.Control_Related.Designer
 					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);
 					break;
 				case ItemTypeIDfor.LinksTo:
-					test = ! (AAABABAB2537.GetType().ToString() == "ZalveRo.GdiGraphics");
+					test = ! (theGraphics.GetType().ToString() == "ZalveRo.GdiGraphics");
 					
 					if ((!test))
 					{
@@ -422,8 +422,8 @@ namespace ZalveRo.Control_Related.Designer
 					else
 					{
 						AAABBAAB2533 = BABABAAB2645(inStartX, inStartY, inEndX, inEndY, AAABBABB2531, AAABBABA2532);
-						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
-						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
+						theGraphics.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
+						theGraphics.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
 					}
 					
 					// Only a mind-map diagram turns this link into a wave line. Every other
@@ -494,7 +494,7 @@ namespace ZalveRo.Control_Related.Designer
 				default:
 					// Any link type not listed above is drawn like an association: an open arrow
 					// and a curved line.
-					test = ! (AAABABAB2537.GetType().ToString() == "ZalveRo.GdiGraphics");
+					test = ! (theGraphics.GetType().ToString() == "ZalveRo.GdiGraphics");
 					
 					if ((!test))
 					{
@@ -504,8 +504,8 @@ namespace ZalveRo.Control_Related.Designer
 					else
 					{
 						AAABBAAB2533 = BABABAAB2645(inStartX, inStartY, inEndX, inEndY, AAABBABB2531, AAABBABA2532);
-						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
-						AAABABAB2537.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
+						theGraphics.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABBB3991, AAABBAAB2533.ABBAABBA3992);
+						theGraphics.DrawLine(myPen, AAABBAAB2533.ABBABAAB3989, AAABBAAB2533.ABBABAAA3990, AAABBAAB2533.ABBAABAB3993, AAABBAAB2533.ABBAABAA3994);
 					}
 					
 					DrawLink(myPen, inFillBrush, inStartX, inStartY, inEndX, inEndY, LinkDrawingType.Curved_Line, inFillColour, inBeingDragged);

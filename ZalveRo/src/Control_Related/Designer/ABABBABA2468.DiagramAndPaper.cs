@@ -32,16 +32,16 @@ namespace ZalveRo.Control_Related.Designer
 
             // The clear colour depends only on ABABABAB2473, not on the profile. The profile fill
             // below covers it unless its type value is unhandled.
-            AAABABAB2537.EndGroup();
+            theGraphics.EndGroup();
             if (ABABABAB2473 == true)
             {
-                AAABABAB2537.Clear(Color.Black);
+                theGraphics.Clear(Color.Black);
             }
             else
             {
-                AAABABAB2537.Clear(Color.White);
+                theGraphics.Clear(Color.White);
             }
-            AAABABAB2537.SmoothingMode = SmoothingMode.AntiAlias;
+            theGraphics.SmoothingMode = SmoothingMode.AntiAlias;
 
             imgBorder = new Rectangle(0, 0, ((System.Drawing.Image)BBBAAABB2587).Width, ((System.Drawing.Image)BBBAAABB2587).Height);
 
@@ -53,22 +53,22 @@ namespace ZalveRo.Control_Related.Designer
                 // colour set above.
                 if (inDiagramProfileRow.FillColourFillType == 1)
                 {
-                    AAABABAB2537.FillRectangle(new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.FillColourA, (int)inDiagramProfileRow.FillColourR, (int)inDiagramProfileRow.FillColourG, (int)inDiagramProfileRow.FillColourB)), imgBorder);
+                    theGraphics.FillRectangle(new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.FillColourA, (int)inDiagramProfileRow.FillColourR, (int)inDiagramProfileRow.FillColourG, (int)inDiagramProfileRow.FillColourB)), imgBorder);
                 }
                 else if (inDiagramProfileRow.FillColourFillType == 2)
                 {
-                    AAABABAB2537.FillRectangle(new LinearGradientBrush(imgBorder,
+                    theGraphics.FillRectangle(new LinearGradientBrush(imgBorder,
                         Color.FromArgb((int)inDiagramProfileRow.FillColourA, (int)inDiagramProfileRow.FillColourR, (int)inDiagramProfileRow.FillColourG, (int)inDiagramProfileRow.FillColourB),
                         Color.FromArgb((int)inDiagramProfileRow.FillColourAto, (int)inDiagramProfileRow.FillColourRto, (int)inDiagramProfileRow.FillColourGto, (int)inDiagramProfileRow.FillColourBto),
                         (float)inDiagramProfileRow.FillColourGradientAngle), imgBorder);
                 }
                 else if (inDiagramProfileRow.FillColourFillType == 3)
                 {
-                    AAABABAB2537.FillRectangle(new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.FillColourA, (int)inDiagramProfileRow.FillColourR, (int)inDiagramProfileRow.FillColourG, (int)inDiagramProfileRow.FillColourB)), imgBorder);
+                    theGraphics.FillRectangle(new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.FillColourA, (int)inDiagramProfileRow.FillColourR, (int)inDiagramProfileRow.FillColourG, (int)inDiagramProfileRow.FillColourB)), imgBorder);
                 }
                 else if (inDiagramProfileRow.FillColourFillType == 0)
                 {
-                    AAABABAB2537.FillRectangle(new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.FillColourA, (int)inDiagramProfileRow.FillColourR, (int)inDiagramProfileRow.FillColourG, (int)inDiagramProfileRow.FillColourB)), imgBorder);
+                    theGraphics.FillRectangle(new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.FillColourA, (int)inDiagramProfileRow.FillColourR, (int)inDiagramProfileRow.FillColourG, (int)inDiagramProfileRow.FillColourB)), imgBorder);
                 }
             }
 
@@ -134,13 +134,13 @@ namespace ZalveRo.Control_Related.Designer
                 // already had.
                 if (BBBAAABA2588 < 0.4)
                 {
-                    AAABABAB2537.TextRenderingHint = TextRenderingHint.AntiAlias;
+                    theGraphics.TextRenderingHint = TextRenderingHint.AntiAlias;
                 }
                 // The scale call is skipped when the value is exactly 1f, because it would change
                 // nothing.
                 if (BBBAAABA2588 != 1f)
                 {
-                    AAABABAB2537.ScaleTransform(BBBAAABA2588, BBBAAABA2588);
+                    theGraphics.ScaleTransform(BBBAAABA2588, BBBAAABA2588);
                 }
             }
 
@@ -283,7 +283,7 @@ namespace ZalveRo.Control_Related.Designer
                             {
                                 inSelectionHeight = BBABABBA2600 - inSelectionStartingY - (int)BBABABAA2602.Width;
                             }
-                            AAABABAB2537.DrawRectangle(BBABABAA2602, inSelectionStartingX, inSelectionStartingY, inSelectionWidth, inSelectionHeight);
+                            theGraphics.DrawRectangle(BBABABAA2602, inSelectionStartingX, inSelectionStartingY, inSelectionWidth, inSelectionHeight);
                         }
                         break;
                 }
@@ -294,11 +294,11 @@ namespace ZalveRo.Control_Related.Designer
             {
                 if (inDiagramProfileRow.TextColourFillType == 1 || inDiagramProfileRow.TextColourFillType == 3 || inDiagramProfileRow.TextColourFillType == 0)
                 {
-                    AAABABAB2537.DrawString(inPlateStringTop, myPlateFontTop, new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.TextColourA, (int)inDiagramProfileRow.TextColourR, (int)inDiagramProfileRow.TextColourG, (int)inDiagramProfileRow.TextColourB)), (float)ABAABABB2483, 20f);
+                    theGraphics.DrawString(inPlateStringTop, myPlateFontTop, new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.TextColourA, (int)inDiagramProfileRow.TextColourR, (int)inDiagramProfileRow.TextColourG, (int)inDiagramProfileRow.TextColourB)), (float)ABAABABB2483, 20f);
                     // The bottom plate line sits 35 below the measured height of the top line,
                     // which itself starts at y = 20. For example, a top text 18 high puts the
                     // bottom line at y = 53.
-                    AAABABAB2537.DrawString(inPlateStringBottom, myPlateFontBottom, new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.TextColourA, (int)inDiagramProfileRow.TextColourR, (int)inDiagramProfileRow.TextColourG, (int)inDiagramProfileRow.TextColourB)), (float)ABAABABB2483, (float)(Convert.ToInt32(AAABABAB2537.MeasureString(inPlateStringTop, myPlateFontTop).Height) + 35));
+                    theGraphics.DrawString(inPlateStringBottom, myPlateFontBottom, new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.TextColourA, (int)inDiagramProfileRow.TextColourR, (int)inDiagramProfileRow.TextColourG, (int)inDiagramProfileRow.TextColourB)), (float)ABAABABB2483, (float)(Convert.ToInt32(theGraphics.MeasureString(inPlateStringTop, myPlateFontTop).Height) + 35));
                 }
                 else
                 {
@@ -306,8 +306,8 @@ namespace ZalveRo.Control_Related.Designer
                     // Plate types other than 0 to 3 draw no plate text.
                     if (inDiagramProfileRow.TextColourFillType == 2)
                     {
-                        AAABABAB2537.DrawString(inPlateStringTop, myPlateFontTop, new LinearGradientBrush(new Rectangle(0, 0, Convert.ToInt32(AAABABAB2537.MeasureString(inPlateStringTop, myPlateFontTop).Width), Convert.ToInt32(AAABABAB2537.MeasureString(inPlateStringTop, myPlateFontTop).Height)), Color.FromArgb((int)inDiagramProfileRow.TextColourA, (int)inDiagramProfileRow.TextColourR, (int)inDiagramProfileRow.TextColourG, (int)inDiagramProfileRow.TextColourB), Color.FromArgb((int)inDiagramProfileRow.TextColourAto, (int)inDiagramProfileRow.TextColourRto, (int)inDiagramProfileRow.TextColourGto, (int)inDiagramProfileRow.TextColourBto), (float)inDiagramProfileRow.TextColourGradientAngle), (float)ABAABABB2483, 20f);
-                        AAABABAB2537.DrawString(inPlateStringBottom, myPlateFontBottom, new LinearGradientBrush(new Rectangle(0, 0, Convert.ToInt32(AAABABAB2537.MeasureString(inPlateStringBottom, myPlateFontBottom).Width), Convert.ToInt32(AAABABAB2537.MeasureString(inPlateStringBottom, myPlateFontBottom).Height)), Color.FromArgb((int)inDiagramProfileRow.TextColourA, (int)inDiagramProfileRow.TextColourR, (int)inDiagramProfileRow.TextColourG, (int)inDiagramProfileRow.TextColourB), Color.FromArgb((int)inDiagramProfileRow.TextColourAto, (int)inDiagramProfileRow.TextColourRto, (int)inDiagramProfileRow.TextColourGto, (int)inDiagramProfileRow.TextColourBto), (float)inDiagramProfileRow.TextColourGradientAngle), (float)ABAABABB2483, (float)(Convert.ToInt32(AAABABAB2537.MeasureString(inPlateStringTop, myPlateFontTop).Height) + 35));
+                        theGraphics.DrawString(inPlateStringTop, myPlateFontTop, new LinearGradientBrush(new Rectangle(0, 0, Convert.ToInt32(theGraphics.MeasureString(inPlateStringTop, myPlateFontTop).Width), Convert.ToInt32(theGraphics.MeasureString(inPlateStringTop, myPlateFontTop).Height)), Color.FromArgb((int)inDiagramProfileRow.TextColourA, (int)inDiagramProfileRow.TextColourR, (int)inDiagramProfileRow.TextColourG, (int)inDiagramProfileRow.TextColourB), Color.FromArgb((int)inDiagramProfileRow.TextColourAto, (int)inDiagramProfileRow.TextColourRto, (int)inDiagramProfileRow.TextColourGto, (int)inDiagramProfileRow.TextColourBto), (float)inDiagramProfileRow.TextColourGradientAngle), (float)ABAABABB2483, 20f);
+                        theGraphics.DrawString(inPlateStringBottom, myPlateFontBottom, new LinearGradientBrush(new Rectangle(0, 0, Convert.ToInt32(theGraphics.MeasureString(inPlateStringBottom, myPlateFontBottom).Width), Convert.ToInt32(theGraphics.MeasureString(inPlateStringBottom, myPlateFontBottom).Height)), Color.FromArgb((int)inDiagramProfileRow.TextColourA, (int)inDiagramProfileRow.TextColourR, (int)inDiagramProfileRow.TextColourG, (int)inDiagramProfileRow.TextColourB), Color.FromArgb((int)inDiagramProfileRow.TextColourAto, (int)inDiagramProfileRow.TextColourRto, (int)inDiagramProfileRow.TextColourGto, (int)inDiagramProfileRow.TextColourBto), (float)inDiagramProfileRow.TextColourGradientAngle), (float)ABAABABB2483, (float)(Convert.ToInt32(theGraphics.MeasureString(inPlateStringTop, myPlateFontTop).Height) + 35));
                     }
                 }
             }
@@ -319,15 +319,15 @@ namespace ZalveRo.Control_Related.Designer
                 // divided by BBBAAABA2588 to get unscaled space, keeping the picture 10 units in
                 // from the bottom right. For example, a width of 800 with BBBAAABA2588 at 2 and a
                 // picture 32 wide gives x = 400 - 32 - 10 = 358.
-                AAABABAB2537.DrawImage((System.Drawing.Image)AAAAAAAA2558, new Rectangle((int)((((System.Drawing.Image)BBBAAABB2587).Width / BBBAAABA2588) - ((System.Drawing.Image)AAAAAAAA2558).Width - 10f), (int)((((System.Drawing.Image)BBBAAABB2587).Height / BBBAAABA2588) - ((System.Drawing.Image)AAAAAAAA2558).Height - 10f), ((System.Drawing.Image)AAAAAAAA2558).Width, ((System.Drawing.Image)AAAAAAAA2558).Height), 0, 0, ((System.Drawing.Image)AAAAAAAA2558).Width, ((System.Drawing.Image)AAAAAAAA2558).Height, GraphicsUnit.Pixel, BBAAABBA2616);
+                theGraphics.DrawImage((System.Drawing.Image)AAAAAAAA2558, new Rectangle((int)((((System.Drawing.Image)BBBAAABB2587).Width / BBBAAABA2588) - ((System.Drawing.Image)AAAAAAAA2558).Width - 10f), (int)((((System.Drawing.Image)BBBAAABB2587).Height / BBBAAABA2588) - ((System.Drawing.Image)AAAAAAAA2558).Height - 10f), ((System.Drawing.Image)AAAAAAAA2558).Width, ((System.Drawing.Image)AAAAAAAA2558).Height), 0, 0, ((System.Drawing.Image)AAAAAAAA2558).Width, ((System.Drawing.Image)AAAAAAAA2558).Height, GraphicsUnit.Pixel, BBAAABBA2616);
             }
             else
             {
-                AAABABAB2537.DrawImage((System.Drawing.Image)BBBBBBBB2559, new Rectangle((int)((((System.Drawing.Image)BBBAAABB2587).Width / BBBAAABA2588) - ((System.Drawing.Image)BBBBBBBB2559).Width - 10f), (int)((((System.Drawing.Image)BBBAAABB2587).Height / BBBAAABA2588) - ((System.Drawing.Image)BBBBBBBB2559).Height - 10f), ((System.Drawing.Image)BBBBBBBB2559).Width, ((System.Drawing.Image)BBBBBBBB2559).Height), 0, 0, ((System.Drawing.Image)BBBBBBBB2559).Width, ((System.Drawing.Image)BBBBBBBB2559).Height, GraphicsUnit.Pixel, BBAAABBA2616);
+                theGraphics.DrawImage((System.Drawing.Image)BBBBBBBB2559, new Rectangle((int)((((System.Drawing.Image)BBBAAABB2587).Width / BBBAAABA2588) - ((System.Drawing.Image)BBBBBBBB2559).Width - 10f), (int)((((System.Drawing.Image)BBBAAABB2587).Height / BBBAAABA2588) - ((System.Drawing.Image)BBBBBBBB2559).Height - 10f), ((System.Drawing.Image)BBBBBBBB2559).Width, ((System.Drawing.Image)BBBBBBBB2559).Height), 0, 0, ((System.Drawing.Image)BBBBBBBB2559).Width, ((System.Drawing.Image)BBBBBBBB2559).Height, GraphicsUnit.Pixel, BBAAABBA2616);
             }
             // This closes the drawing sequence opened by BBAABBBA48. Every branch above has to
             // reach it.
-            AAABABAB2537.Flush();
+            theGraphics.Flush();
         }
         private void DrawRuledPaper()
         {
@@ -338,7 +338,7 @@ namespace ZalveRo.Control_Related.Designer
             // inset from both sides by 0.6 of ABAABABB2483, scaled.
             for (int ermp_iCounter = 1; ermp_iCounter <= (int)(BBABABBA2600 / ABAABABA2484 / BBBAAABA2588); ermp_iCounter++)
             {
-                AAABABAB2537.DrawLine(ABAAABAB2489, (int)(ABAABABB2483 * 0.6 * BBBAAABA2588), (int)(ermp_iCounter * ABAABABA2484 * BBBAAABA2588), (int)(BBABABBB2599 - (int)(ABAABABB2483 * 0.6 * BBBAAABA2588)), (int)(ermp_iCounter * ABAABABA2484 * BBBAAABA2588));
+                theGraphics.DrawLine(ABAAABAB2489, (int)(ABAABABB2483 * 0.6 * BBBAAABA2588), (int)(ermp_iCounter * ABAABABA2484 * BBBAAABA2588), (int)(BBABABBB2599 - (int)(ABAABABB2483 * 0.6 * BBBAAABA2588)), (int)(ermp_iCounter * ABAABABA2484 * BBBAAABA2588));
             }
         }
         private void DrawMusicPaper()
@@ -366,7 +366,7 @@ namespace ZalveRo.Control_Related.Designer
                     int m_adjustPointY = m_pointY + ermp_innerCounter * m_pointX;
                     // Lines start one ABAABABB2483 in from the left and stop two in from the
                     // right.
-                    AAABABAB2537.DrawLine(ABAAABAA2490, (int)(ABAABABB2483 * BBBAAABA2588), m_adjustPointY, (BBABABBB2599 - (int)(ABAABABB2483 * 2 * BBBAAABA2588)), m_adjustPointY);
+                    theGraphics.DrawLine(ABAAABAA2490, (int)(ABAABABB2483 * BBBAAABA2588), m_adjustPointY, (BBABABBB2599 - (int)(ABAABABB2483 * 2 * BBBAAABA2588)), m_adjustPointY);
                 }
             }
         }
@@ -398,12 +398,12 @@ namespace ZalveRo.Control_Related.Designer
                 m_freeLine = ermp_iCounter * m_pointMeasureX;
                 if ((m_isNextPoint == false))
                 {
-                    AAABABAB2537.DrawLine(AABBAAAB2509, m_freeLine, m_firstPointX, m_freeLine, BBABABBA2600);
+                    theGraphics.DrawLine(AABBAAAB2509, m_freeLine, m_firstPointX, m_freeLine, BBABABBA2600);
                     m_isNextPoint = true;
                 }
                 else
                 {
-                    AAABABAB2537.DrawLine(AABBAABA2508, m_freeLine, m_firstPointX, m_freeLine, BBABABBA2600);
+                    theGraphics.DrawLine(AABBAABA2508, m_freeLine, m_firstPointX, m_freeLine, BBABABBA2600);
                 }
             }
 
@@ -416,12 +416,12 @@ namespace ZalveRo.Control_Related.Designer
                 m_freeLine = ermp_iCounter * m_pointMeasureY;
 
                 //Main line
-                AAABABAB2537.DrawLine(AABBAABA2508, m_firstPointY, m_freeLine, BBABABBB2599, m_freeLine);
+                theGraphics.DrawLine(AABBAABA2508, m_firstPointY, m_freeLine, BBABABBB2599, m_freeLine);
 
                 //Inner hole line
-                AAABABAB2537.DrawLine(AABBAAAA2510, m_firstPointY, m_freeLine + m_pointMeasureX_1_4, BBABABBB2599, m_freeLine + m_pointMeasureX_1_4);
-                AAABABAB2537.DrawLine(AABBAAAA2510, m_firstPointY, m_freeLine + m_pointMeasureX_2_4, BBABABBB2599, m_freeLine + m_pointMeasureX_2_4);
-                AAABABAB2537.DrawLine(AABBAAAA2510, m_firstPointY, m_freeLine + m_pointMeasureX_3_4, BBABABBB2599, m_freeLine + m_pointMeasureX_3_4);
+                theGraphics.DrawLine(AABBAAAA2510, m_firstPointY, m_freeLine + m_pointMeasureX_1_4, BBABABBB2599, m_freeLine + m_pointMeasureX_1_4);
+                theGraphics.DrawLine(AABBAAAA2510, m_firstPointY, m_freeLine + m_pointMeasureX_2_4, BBABABBB2599, m_freeLine + m_pointMeasureX_2_4);
+                theGraphics.DrawLine(AABBAAAA2510, m_firstPointY, m_freeLine + m_pointMeasureX_3_4, BBABABBB2599, m_freeLine + m_pointMeasureX_3_4);
             }
         }
         private void DrawShortHandPaper()
@@ -433,9 +433,9 @@ namespace ZalveRo.Control_Related.Designer
             for (int ermp_iCounter = 2; ermp_iCounter <= (int)(BBABABBA2600 / ABAABABA2484 / BBBAAABA2588) + 1; ermp_iCounter++)
             {
                 //Guide line
-                AAABABAB2537.DrawLine(ABAAAABA2492, (int)(ABAABBAA2482 * BBBAAABA2588), (int)((ermp_iCounter - 0.3) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((ermp_iCounter - 0.3) * ABAABABA2484 * BBBAAABA2588));
+                theGraphics.DrawLine(ABAAAABA2492, (int)(ABAABBAA2482 * BBBAAABA2588), (int)((ermp_iCounter - 0.3) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((ermp_iCounter - 0.3) * ABAABABA2484 * BBBAAABA2588));
                 //Main line
-                AAABABAB2537.DrawLine(ABAAAABB2491, (int)(ABAABBAA2482 * BBBAAABA2588), (int)(ermp_iCounter * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)(ermp_iCounter * ABAABABA2484 * BBBAAABA2588));
+                theGraphics.DrawLine(ABAAAABB2491, (int)(ABAABBAA2482 * BBBAAABA2588), (int)(ermp_iCounter * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)(ermp_iCounter * ABAABABA2484 * BBBAAABA2588));
             }
         }
         private void DrawToDoListPaper()
@@ -456,8 +456,8 @@ namespace ZalveRo.Control_Related.Designer
             for (int ermp_iCounter = 1; ermp_iCounter <= 10; ermp_iCounter++)
             {
                 m_pointY = (int)((m_linePulsChange * ermp_iCounter + m_emptyRateInHolePuls) * ABAABABA2484 * BBBAAABA2588);
-                AAABABAB2537.DrawRectangle(ABAAAAAA2494, new Rectangle(m_pointX, m_pointY, m_holeSizeX, m_holeSizeY));
-                AAABABAB2537.DrawLine(ABAAAAAB2493, (int)(ABAABABB2483 * BBBAAABA2588), (int)((ermp_iCounter + 1) * m_linePulsChange * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((ermp_iCounter + 1) * m_linePulsChange * ABAABABA2484 * BBBAAABA2588));
+                theGraphics.DrawRectangle(ABAAAAAA2494, new Rectangle(m_pointX, m_pointY, m_holeSizeX, m_holeSizeY));
+                theGraphics.DrawLine(ABAAAAAB2493, (int)(ABAABABB2483 * BBBAAABA2588), (int)((ermp_iCounter + 1) * m_linePulsChange * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((ermp_iCounter + 1) * m_linePulsChange * ABAABABA2484 * BBBAAABA2588));
             }
         }
         private void DrawYear0Paper()
@@ -469,17 +469,17 @@ namespace ZalveRo.Control_Related.Designer
             // dashed line at i + 1.
             for (int ermp_iCounter = 2; ermp_iCounter <= m_lineCount; ermp_iCounter += 2)
             {
-                AAABABAB2537.DrawLine(AABBBBBA2496, (int)(ABAABABB2483 * BBBAAABA2588), (int)((ermp_iCounter + 0.6) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((ermp_iCounter + 0.6) * ABAABABA2484 * BBBAAABA2588));
+                theGraphics.DrawLine(AABBBBBA2496, (int)(ABAABABB2483 * BBBAAABA2588), (int)((ermp_iCounter + 0.6) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((ermp_iCounter + 0.6) * ABAABABA2484 * BBBAAABA2588));
                 // The dash style changes for one line only and is set back to Solid, so the next
                 // band again starts with a solid line.
                 AABBBBBA2496.DashStyle = DashStyle.Dash;
-                AAABABAB2537.DrawLine(AABBBBBA2496, (int)(ABAABABB2483 * BBBAAABA2588), (int)((ermp_iCounter + 1) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((ermp_iCounter + 1) * ABAABABA2484 * BBBAAABA2588));
+                theGraphics.DrawLine(AABBBBBA2496, (int)(ABAABABB2483 * BBBAAABA2588), (int)((ermp_iCounter + 1) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((ermp_iCounter + 1) * ABAABABA2484 * BBBAAABA2588));
                 AABBBBBA2496.DashStyle = DashStyle.Solid;
-                AAABABAB2537.DrawLine(AABBBBBA2496, (int)(ABAABABB2483 * BBBAAABA2588), (int)((ermp_iCounter + 1.4) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((ermp_iCounter + 1.4) * ABAABABA2484 * BBBAAABA2588));
-                AAABABAB2537.DrawLine(AABBBBBB2495, (int)(ABAABABB2483 * BBBAAABA2588), (int)(ermp_iCounter * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)(ermp_iCounter * ABAABABA2484 * BBBAAABA2588));
+                theGraphics.DrawLine(AABBBBBA2496, (int)(ABAABABB2483 * BBBAAABA2588), (int)((ermp_iCounter + 1.4) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((ermp_iCounter + 1.4) * ABAABABA2484 * BBBAAABA2588));
+                theGraphics.DrawLine(AABBBBBB2495, (int)(ABAABABB2483 * BBBAAABA2588), (int)(ermp_iCounter * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)(ermp_iCounter * ABAABABA2484 * BBBAAABA2588));
             }
             // A closing heavy line goes at m_lineCount + 1, below the last band.
-            AAABABAB2537.DrawLine(AABBBBBB2495, (int)(ABAABABB2483 * BBBAAABA2588), (int)((m_lineCount + 1) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((m_lineCount + 1) * ABAABABA2484 * BBBAAABA2588));
+            theGraphics.DrawLine(AABBBBBB2495, (int)(ABAABABB2483 * BBBAAABA2588), (int)((m_lineCount + 1) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((m_lineCount + 1) * ABAABABA2484 * BBBAAABA2588));
         }
         private void DrawYear1Paper()
         {
@@ -490,14 +490,14 @@ namespace ZalveRo.Control_Related.Designer
             // AABBBBAA2498 pens.
             for (int ermp_iCounter = 2; ermp_iCounter <= m_lineCount; ermp_iCounter += 2)
             {
-                AAABABAB2537.DrawLine(AABBBBAA2498, (int)(ABAABABB2483 * BBBAAABA2588), (int)((ermp_iCounter + 0.6) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((ermp_iCounter + 0.6) * ABAABABA2484 * BBBAAABA2588));
+                theGraphics.DrawLine(AABBBBAA2498, (int)(ABAABABB2483 * BBBAAABA2588), (int)((ermp_iCounter + 0.6) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((ermp_iCounter + 0.6) * ABAABABA2484 * BBBAAABA2588));
                 AABBBBAA2498.DashStyle = DashStyle.Dash;
-                AAABABAB2537.DrawLine(AABBBBAA2498, (int)(ABAABABB2483 * BBBAAABA2588), (int)((ermp_iCounter + 1) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((ermp_iCounter + 1) * ABAABABA2484 * BBBAAABA2588));
+                theGraphics.DrawLine(AABBBBAA2498, (int)(ABAABABB2483 * BBBAAABA2588), (int)((ermp_iCounter + 1) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((ermp_iCounter + 1) * ABAABABA2484 * BBBAAABA2588));
                 AABBBBAA2498.DashStyle = DashStyle.Solid;
-                AAABABAB2537.DrawLine(AABBBBAA2498, (int)(ABAABABB2483 * BBBAAABA2588), (int)((ermp_iCounter + 1.4) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((ermp_iCounter + 1.4) * ABAABABA2484 * BBBAAABA2588));
-                AAABABAB2537.DrawLine(AABBBBAB2497, (int)(ABAABABB2483 * BBBAAABA2588), (int)(ermp_iCounter * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)(ermp_iCounter * ABAABABA2484 * BBBAAABA2588));
+                theGraphics.DrawLine(AABBBBAA2498, (int)(ABAABABB2483 * BBBAAABA2588), (int)((ermp_iCounter + 1.4) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((ermp_iCounter + 1.4) * ABAABABA2484 * BBBAAABA2588));
+                theGraphics.DrawLine(AABBBBAB2497, (int)(ABAABABB2483 * BBBAAABA2588), (int)(ermp_iCounter * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)(ermp_iCounter * ABAABABA2484 * BBBAAABA2588));
             }
-            AAABABAB2537.DrawLine(AABBBBAB2497, (int)(ABAABABB2483 * BBBAAABA2588), (int)((m_lineCount + 1) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((m_lineCount + 1) * ABAABABA2484 * BBBAAABA2588));
+            theGraphics.DrawLine(AABBBBAB2497, (int)(ABAABABB2483 * BBBAAABA2588), (int)((m_lineCount + 1) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((m_lineCount + 1) * ABAABABA2484 * BBBAAABA2588));
         }
         private void DrawYear2Paper()
         {
@@ -505,15 +505,15 @@ namespace ZalveRo.Control_Related.Designer
             AABBBABA2500.DashStyle = DashStyle.Solid;
             // The first heavy line at one row is drawn before the loop, because the loop starts at
             // row 2.
-            AAABABAB2537.DrawLine(AABBBABB2499, (int)(ABAABABB2483 * BBBAAABA2588), (int)(ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)(ABAABABA2484 * BBBAAABA2588));
+            theGraphics.DrawLine(AABBBABB2499, (int)(ABAABABB2483 * BBBAAABA2588), (int)(ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)(ABAABABA2484 * BBBAAABA2588));
             int m_lineCount = (int)(BBABABBA2600 / ABAABABA2484 / BBBAAABA2588);
             // Each row is split into thirds by two finer lines at i - 1/3 and i - 2/3, above the
             // heavy line at i.
             for (int ermp_iCounter = 2; ermp_iCounter <= m_lineCount; ermp_iCounter++)
             {
-                AAABABAB2537.DrawLine(AABBBABA2500, (int)(ABAABABB2483 * BBBAAABA2588), (int)((ermp_iCounter - 0.3333) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((ermp_iCounter - 0.3333) * ABAABABA2484 * BBBAAABA2588));
-                AAABABAB2537.DrawLine(AABBBABA2500, (int)(ABAABABB2483 * BBBAAABA2588), (int)((ermp_iCounter - 0.6666) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((ermp_iCounter - 0.6666) * ABAABABA2484 * BBBAAABA2588));
-                AAABABAB2537.DrawLine(AABBBABB2499, (int)(ABAABABB2483 * BBBAAABA2588), (int)(ermp_iCounter * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)(ermp_iCounter * ABAABABA2484 * BBBAAABA2588));
+                theGraphics.DrawLine(AABBBABA2500, (int)(ABAABABB2483 * BBBAAABA2588), (int)((ermp_iCounter - 0.3333) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((ermp_iCounter - 0.3333) * ABAABABA2484 * BBBAAABA2588));
+                theGraphics.DrawLine(AABBBABA2500, (int)(ABAABABB2483 * BBBAAABA2588), (int)((ermp_iCounter - 0.6666) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((ermp_iCounter - 0.6666) * ABAABABA2484 * BBBAAABA2588));
+                theGraphics.DrawLine(AABBBABB2499, (int)(ABAABABB2483 * BBBAAABA2588), (int)(ermp_iCounter * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)(ermp_iCounter * ABAABABA2484 * BBBAAABA2588));
             }
         }
     }

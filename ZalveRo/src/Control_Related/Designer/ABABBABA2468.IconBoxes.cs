@@ -34,8 +34,8 @@ namespace ZalveRo.Control_Related.Designer
 			{
 				DrawShadowUML(x, y, inSize, inSize, (int)myPen.Width);
 			}
-			AAABABAB2537.FillRectangle(myFillBrush, x, y, inSize, inSize);
-			AAABABAB2537.DrawRectangle(myPen, x, y, inSize, inSize);
+			theGraphics.FillRectangle(myFillBrush, x, y, inSize, inSize);
+			theGraphics.DrawRectangle(myPen, x, y, inSize, inSize);
 		}
 
 		/// <summary>
@@ -45,7 +45,7 @@ namespace ZalveRo.Control_Related.Designer
 		private void DrawTheBorder(int x, int y, int inWidth, int inHeight, int inPenWidth)
 		{
 			Pen borderPen = new Pen(BBBABAAB2581, inPenWidth);
-			AAABABAB2537.DrawRectangle(borderPen, x, y, inWidth, inHeight);
+			theGraphics.DrawRectangle(borderPen, x, y, inWidth, inHeight);
 		}
 	}
 }

@@ -49,7 +49,7 @@ namespace ZalveRo.Control_Related.Designer
             // instead of its name and stereotype.
             if (BBABBBBB2591)
             {
-                AAABABAB2537.DrawString(BBBBABAA2570.ToString().Trim() + " | " + theRow.DiagramItemID.ToString().Trim(), ItemFont, TextBrush, theRow.X, theRow.Y + theRow.RowHeight);
+                theGraphics.DrawString(BBBBABAA2570.ToString().Trim() + " | " + theRow.DiagramItemID.ToString().Trim(), ItemFont, TextBrush, theRow.X, theRow.Y + theRow.RowHeight);
             }
             else
             {
@@ -61,14 +61,14 @@ namespace ZalveRo.Control_Related.Designer
                     // types use the plain overload. The name goes one row below the stereotype.
                     if (((ItemTypeIDfor)theHelperRow.AABBBAAA198) == ItemTypeIDfor.Attribute || ((ItemTypeIDfor)theHelperRow.AABBBAAA198) == ItemTypeIDfor.Operation)
                     {
-                        AAABABAB2537.DrawString("« " + theHelperRow.AABBABAB201.Trim() + " »", ItemFont, TextBrush, theRow.X + BBABBABB2595, theRow.Y + theRow.RowHeight / 2, AABAABAB2521);
-                        AAABABAB2537.DrawString(theHelperRow.Name, ItemFont, TextBrush, theRow.X + BBABBABB2595, theRow.Y + (theRow.RowHeight + theRow.RowHeight / 2), AABAABAB2521);
+                        theGraphics.DrawString("« " + theHelperRow.AABBABAB201.Trim() + " »", ItemFont, TextBrush, theRow.X + BBABBABB2595, theRow.Y + theRow.RowHeight / 2, AABAABAB2521);
+                        theGraphics.DrawString(theHelperRow.Name, ItemFont, TextBrush, theRow.X + BBABBABB2595, theRow.Y + (theRow.RowHeight + theRow.RowHeight / 2), AABAABAB2521);
 
                     }
                     else
                     {
-                        AAABABAB2537.DrawString("« " + theHelperRow.AABBABAB201.Trim() + " »", ItemFont, TextBrush, theRow.X + BBABBABB2595, theRow.Y + theRow.RowHeight / 2);
-                        AAABABAB2537.DrawString(theHelperRow.Name, ItemFont, TextBrush, theRow.X + BBABBABB2595, theRow.Y + (theRow.RowHeight + theRow.RowHeight / 2));
+                        theGraphics.DrawString("« " + theHelperRow.AABBABAB201.Trim() + " »", ItemFont, TextBrush, theRow.X + BBABBABB2595, theRow.Y + theRow.RowHeight / 2);
+                        theGraphics.DrawString(theHelperRow.Name, ItemFont, TextBrush, theRow.X + BBABBABB2595, theRow.Y + (theRow.RowHeight + theRow.RowHeight / 2));
                     }
                 }
                 else
@@ -88,7 +88,7 @@ namespace ZalveRo.Control_Related.Designer
                         }
                         else
                         {
-                            AAABABAB2537.DrawString(theHelperRow.Name, ItemFont, TextBrush, theRow.X + BBABBABB2595, theRow.Y + theRow.RowHeight / 2);
+                            theGraphics.DrawString(theHelperRow.Name, ItemFont, TextBrush, theRow.X + BBABBABB2595, theRow.Y + theRow.RowHeight / 2);
                         }
                     }
                 }
@@ -111,7 +111,7 @@ namespace ZalveRo.Control_Related.Designer
                 // both counted and shown.
                 if ((BBBAAABA2588 > 0.3f) && (theRow.NumberOfAttributes > 0 || theRow.NumberOfOperations > 0) && (theRow.DisplayAttributes || theRow.DisplayOperations))
                 {
-                    AAABABAB2537.DrawLine(myPen, LineStartX, theRow.Y + theRow.RowHeight * RowsDown, theRow.X + theRow.Width, theRow.Y + theRow.RowHeight * RowsDown);
+                    theGraphics.DrawLine(myPen, LineStartX, theRow.Y + theRow.RowHeight * RowsDown, theRow.X + theRow.Width, theRow.Y + theRow.RowHeight * RowsDown);
                     if (theRow.NumberOfAttributes > 0 && theRow.DisplayAttributes)
                     {
                         // RenderContainedItems returns the row after the last attribute it drew,
@@ -121,7 +121,7 @@ namespace ZalveRo.Control_Related.Designer
                         // and operations are present and shown.
                         if (theRow.NumberOfOperations > 0 && theRow.DisplayOperations)
                         {
-                            AAABABAB2537.DrawLine(myPen, LineStartX, theRow.Y + theRow.RowHeight * RowsDown, theRow.X + theRow.Width, theRow.Y + theRow.RowHeight * RowsDown);
+                            theGraphics.DrawLine(myPen, LineStartX, theRow.Y + theRow.RowHeight * RowsDown, theRow.X + theRow.Width, theRow.Y + theRow.RowHeight * RowsDown);
                         }
                     }
                     if (theRow.NumberOfOperations > 0 && theRow.DisplayOperations)
@@ -138,7 +138,7 @@ namespace ZalveRo.Control_Related.Designer
                     LifeLineY = theRow.Y + theRow.Height;
                     LifeLineHeight = (int)(BBBBBABA2564 / BBBAAABA2588);
 
-                    AAABABAB2537.DrawRectangle(myPen, LifeLineX, LifeLineY, BBBAABAA2586, LifeLineHeight);
+                    theGraphics.DrawRectangle(myPen, LifeLineX, LifeLineY, BBBAABAA2586, LifeLineHeight);
 
                 }
             }
@@ -147,12 +147,12 @@ namespace ZalveRo.Control_Related.Designer
                 // Number and id are right-aligned against the item's left edge with a 1 pixel gap
                 // by subtracting their measured width; the id sits one row lower than the number.
                 NumberText = inNumber.ToString().Trim() + ": ";
-                AAABABAB2537.DrawString(NumberText, ItemFont, BBBABABB2579, theRow.X - 1 - AAABABAB2537.MeasureString(NumberText, ItemFont).Width, theRow.Y);
+                theGraphics.DrawString(NumberText, ItemFont, BBBABABB2579, theRow.X - 1 - theGraphics.MeasureString(NumberText, ItemFont).Width, theRow.Y);
             }
             if (RenderWithItemID)
             {
                 ItemIDText = "ItemID = " + theRow.ItemID.ToString().Trim() + ": ";
-                AAABABAB2537.DrawString(ItemIDText, ItemFont, BBBABABA2580, theRow.X - 1 - AAABABAB2537.MeasureString(ItemIDText, ItemFont).Width, theRow.Y + theRow.RowHeight);
+                theGraphics.DrawString(ItemIDText, ItemFont, BBBABABA2580, theRow.X - 1 - theGraphics.MeasureString(ItemIDText, ItemFont).Width, theRow.Y + theRow.RowHeight);
 
             }
         }
@@ -165,8 +165,8 @@ namespace ZalveRo.Control_Related.Designer
         private void DrawStringWithOrientation(string inText, System.Drawing.Font inFont, System.Drawing.Brush inTextBrush, int inX, int inY, Direction inDirection, Orientation inOrientation, double inRotationAngle)
         {
             //Draw a string the hard way :) 
-            float TextWidth = AAABABAB2537.MeasureString(inText, inFont).Width;
-            float TextHeight = AAABABAB2537.MeasureString(inText, inFont).Height;
+            float TextWidth = theGraphics.MeasureString(inText, inFont).Width;
+            float TextHeight = theGraphics.MeasureString(inText, inFont).Height;
             System.Drawing.RectangleF TextBounds;
             float Radians;
             float OffsetX;
@@ -182,11 +182,11 @@ namespace ZalveRo.Control_Related.Designer
                 Radians = (float)(inRotationAngle / 180 * Math.PI);
                 OffsetX = (float)(inX + TextHeight * Math.Sin(Radians) - TextWidth * Math.Cos(Radians));
                 OffsetY = (float)(inY - TextHeight * Math.Cos(Radians) - TextWidth * Math.Sin(Radians));
-                AAABABAB2537.TranslateTransform(OffsetX, OffsetY);
-                AAABABAB2537.RotateTransform((float)inRotationAngle);
-                AAABABAB2537.DrawString(inText, inFont, inTextBrush, 0, 0);
-                AAABABAB2537.RotateTransform(-(float)inRotationAngle);
-                AAABABAB2537.TranslateTransform(-OffsetX, -OffsetY);
+                theGraphics.TranslateTransform(OffsetX, OffsetY);
+                theGraphics.RotateTransform((float)inRotationAngle);
+                theGraphics.DrawString(inText, inFont, inTextBrush, 0, 0);
+                theGraphics.RotateTransform(-(float)inRotationAngle);
+                theGraphics.TranslateTransform(-OffsetX, -OffsetY);
             }
             else
             {
@@ -220,13 +220,13 @@ namespace ZalveRo.Control_Related.Designer
                                 // Each character is turned to follow the tangent: -90 degrees plus
                                 // the start angle plus the arc angle so far converted to degrees.
                                 CharAngle = -90f + (float)inRotationAngle + 180f * ArcStep * i / (float)Math.PI;
-                                AAABABAB2537.TranslateTransform(OffsetX, OffsetY);
-                                AAABABAB2537.RotateTransform(CharAngle);
+                                theGraphics.TranslateTransform(OffsetX, OffsetY);
+                                theGraphics.RotateTransform(CharAngle);
                                 // Characters are drawn at (inX, inY) in the translated space, so
                                 // the arc offset is added on top of the given position.
-                                AAABABAB2537.DrawString(inText[i].ToString(), inFont, inTextBrush, inX, inY);
-                                AAABABAB2537.RotateTransform(-CharAngle);
-                                AAABABAB2537.TranslateTransform(-OffsetX, -OffsetY);
+                                theGraphics.DrawString(inText[i].ToString(), inFont, inTextBrush, inX, inY);
+                                theGraphics.RotateTransform(-CharAngle);
+                                theGraphics.TranslateTransform(-OffsetX, -OffsetY);
                             }
                         }
                         else
@@ -239,11 +239,11 @@ namespace ZalveRo.Control_Related.Designer
                                 // way.
                                 OffsetY = (float)(Radius * (1 + Math.Sin(ArcStep * i + inRotationAngle / 180 * Math.PI)));
                                 CharAngle = (float)(-90 - inRotationAngle - 180f * ArcStep * i / Math.PI);
-                                AAABABAB2537.TranslateTransform(OffsetX, OffsetY);
-                                AAABABAB2537.RotateTransform(CharAngle);
-                                AAABABAB2537.DrawString(inText[i].ToString(), inFont, inTextBrush, inX, inY);
-                                AAABABAB2537.RotateTransform(-CharAngle);
-                                AAABABAB2537.TranslateTransform(-OffsetX, -OffsetY);
+                                theGraphics.TranslateTransform(OffsetX, OffsetY);
+                                theGraphics.RotateTransform(CharAngle);
+                                theGraphics.DrawString(inText[i].ToString(), inFont, inTextBrush, inX, inY);
+                                theGraphics.RotateTransform(-CharAngle);
+                                theGraphics.TranslateTransform(-OffsetX, -OffsetY);
                             }
                         }
                         break;
@@ -258,11 +258,11 @@ namespace ZalveRo.Control_Related.Designer
                                 OffsetX = (float)(Radius * (1 - Math.Cos(2 * Math.PI / inText.Length * i + inRotationAngle / 180 * Math.PI)));
                                 OffsetY = (float)(Radius * (1 - Math.Sin(2 * Math.PI / inText.Length * i + inRotationAngle / 180 * Math.PI)));
                                 CharAngle = -90f + (float)inRotationAngle + 360f / inText.Length * i;
-                                AAABABAB2537.TranslateTransform(OffsetX, OffsetY);
-                                AAABABAB2537.RotateTransform(CharAngle);
-                                AAABABAB2537.DrawString(inText[i].ToString(), inFont, inTextBrush, inX, inY);
-                                AAABABAB2537.RotateTransform(-CharAngle);
-                                AAABABAB2537.TranslateTransform(-OffsetX, -OffsetY);
+                                theGraphics.TranslateTransform(OffsetX, OffsetY);
+                                theGraphics.RotateTransform(CharAngle);
+                                theGraphics.DrawString(inText[i].ToString(), inFont, inTextBrush, inX, inY);
+                                theGraphics.RotateTransform(-CharAngle);
+                                theGraphics.TranslateTransform(-OffsetX, -OffsetY);
                             }
                         }
                         else
@@ -272,11 +272,11 @@ namespace ZalveRo.Control_Related.Designer
                                 OffsetX = (float)(Radius * (1 - Math.Cos(2 * Math.PI / inText.Length * i + inRotationAngle / 180 * Math.PI)));
                                 OffsetY = (float)(Radius * (1 + Math.Sin(2 * Math.PI / inText.Length * i + inRotationAngle / 180 * Math.PI)));
                                 CharAngle = -90f - (float)inRotationAngle - 360f / inText.Length * i;
-                                AAABABAB2537.TranslateTransform(OffsetX, OffsetY);
-                                AAABABAB2537.RotateTransform(CharAngle);
-                                AAABABAB2537.DrawString(inText[i].ToString(), inFont, inTextBrush, inX, inY);
-                                AAABABAB2537.RotateTransform(-CharAngle);
-                                AAABABAB2537.TranslateTransform(-OffsetX, -OffsetY);
+                                theGraphics.TranslateTransform(OffsetX, OffsetY);
+                                theGraphics.RotateTransform(CharAngle);
+                                theGraphics.DrawString(inText[i].ToString(), inFont, inTextBrush, inX, inY);
+                                theGraphics.RotateTransform(-CharAngle);
+                                theGraphics.TranslateTransform(-OffsetX, -OffsetY);
                             }
                         }
                         break;
@@ -347,16 +347,16 @@ namespace ZalveRo.Control_Related.Designer
                         // VisibilityID must be a valid index into the image list passed for
                         // this item type.
                         Icon = (System.Drawing.Bitmap)ImageListToUse.Images[ContainedRow.VisibilityID];
-                        AAABABAB2537.DrawImage(Icon, ContainedRow.X + 2, ContainedRow.Y, Icon.Width, Icon.Height);
+                        theGraphics.DrawImage(Icon, ContainedRow.X + 2, ContainedRow.Y, Icon.Width, Icon.Height);
                     }
 
                     if (BBABBBBB2591)
                     {
-                        AAABABAB2537.DrawString(BBBBABAA2570.ToString().Trim() + " | " + ContainedRow.DiagramItemID.ToString().Trim(), LabelFont, LabelBrush, ContainedRow.X + BBABBABB2595, ContainedRow.Y);
+                        theGraphics.DrawString(BBBBABAA2570.ToString().Trim() + " | " + ContainedRow.DiagramItemID.ToString().Trim(), LabelFont, LabelBrush, ContainedRow.X + BBABBABB2595, ContainedRow.Y);
                     }
                     else
                     {
-                        AAABABAB2537.DrawString(theHelperRow.Name, LabelFont, LabelBrush, ContainedRow.X + BBABBABB2595, ContainedRow.Y);
+                        theGraphics.DrawString(theHelperRow.Name, LabelFont, LabelBrush, ContainedRow.X + BBABBABB2595, ContainedRow.Y);
                     }
                     // The focus marker is drawn for the focused child except in inking mode.
                     if (ContainedRow.DiagramItemID == inFocusDiagramItemID && BBBAABBA2584 != DesignerModeType.Inking)
@@ -386,8 +386,8 @@ namespace ZalveRo.Control_Related.Designer
             }
             // The start marker sits up and left of the start point and the end marker down and
             // right of the end point, so neither covers the line end.
-            AAABABAB2537.FillRectangle(ABABAABA2476, inFromX - MarkerWidth + 1, inFromY - MarkerHeight + 1, MarkerWidth, MarkerHeight);
-            AAABABAB2537.FillRectangle(ABABAABA2476, inToX + 1, inToY + 1, MarkerWidth, MarkerHeight);
+            theGraphics.FillRectangle(ABABAABA2476, inFromX - MarkerWidth + 1, inFromY - MarkerHeight + 1, MarkerWidth, MarkerHeight);
+            theGraphics.FillRectangle(ABABAABA2476, inToX + 1, inToY + 1, MarkerWidth, MarkerHeight);
         }
         /// <summary>
         /// Draws highlight bars around an item: a side bar for attributes and operations or a
@@ -419,13 +419,13 @@ namespace ZalveRo.Control_Related.Designer
             {
                 if (inItemTypeIDfor == ItemTypeIDfor.Attribute || inItemTypeIDfor == ItemTypeIDfor.Operation)
                 {
-                    AAABABAB2537.FillRectangle(ABABAABA2476, (LeftX - MarkerWidth) + 1, TopY,
+                    theGraphics.FillRectangle(ABABAABA2476, (LeftX - MarkerWidth) + 1, TopY,
                         MarkerWidth, inRowHeight);
                 }
                 else {
                     if (!inLineOnly)
                     {
-                        AAABABAB2537.FillRectangle(ABABAABA2476,
+                        theGraphics.FillRectangle(ABABAABA2476,
                             LeftX,
                             BottomY + MarkerHeight,
                             RightX - LeftX, MarkerHeight);
@@ -442,7 +442,7 @@ namespace ZalveRo.Control_Related.Designer
                 RightX = inBitMapRight;
                 TopY = inBitMapTop;
 
-                AAABABAB2537.FillRectangle(ABABAABA2476, LeftX,
+                theGraphics.FillRectangle(ABABAABA2476, LeftX,
                     TopY - MarkerHeight * 2,
                     RightX - LeftX, MarkerHeight);
             }
@@ -452,14 +452,14 @@ namespace ZalveRo.Control_Related.Designer
 
                 if (inGraphicSelectors) //Graphic Selectors are visible
                 {
-                    AAABABAB2537.FillRectangle(ABABAABA2476, inGraphicLeft,
+                    theGraphics.FillRectangle(ABABAABA2476, inGraphicLeft,
                         inGraphicTop - (MarkerHeight * 2), inGraphicRight - inGraphicLeft, MarkerHeight);
                 }
                 else
                 {
                     if (!inLineOnly)
                     {
-                        AAABABAB2537.FillRectangle(ABABAABA2476, LeftX, TopY - MarkerHeight * 2,
+                        theGraphics.FillRectangle(ABABAABA2476, LeftX, TopY - MarkerHeight * 2,
                             RightX - LeftX, MarkerHeight);
                     }
                 }
@@ -477,7 +477,7 @@ namespace ZalveRo.Control_Related.Designer
         {
             if (BBBAAABA2588 >= BBBAAAAB2589 && (ItemTypeIDfor)(ushort)inItemTypeID != ItemTypeIDfor.Attribute && (ItemTypeIDfor)(ushort)inItemTypeID != ItemTypeIDfor.Operation)
             {
-                if (((object)AAABABAB2537).GetType().ToString() == "ZalveRo.GdiGraphics")
+                if (((object)theGraphics).GetType().ToString() == "ZalveRo.GdiGraphics")
                 {
 
                     // The shared pen field points at the caller's pens, so the colour, caps, width
@@ -490,14 +490,14 @@ namespace ZalveRo.Control_Related.Designer
                     ABABAABB2475.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
                     // The half-transparent text-colour arc is drawn 2 right and 1 up from the main
                     // arc, giving a shadow behind it.
-                    AAABABAB2537.DrawArc(ABABAABB2475, inCentreX - inRadius + 2, inCentreY - inRadius - 1, 2 * inRadius, 2 * inRadius, 0, 320);
+                    theGraphics.DrawArc(ABABAABB2475, inCentreX - inRadius + 2, inCentreY - inRadius - 1, 2 * inRadius, 2 * inRadius, 0, 320);
 
                     ABABAABB2475 = inPen;
                     ABABAABB2475.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
                     ABABAABB2475.CustomStartCap = new System.Drawing.Drawing2D.AdjustableArrowCap(5, 5, true);
                     ABABAABB2475.CustomEndCap = new System.Drawing.Drawing2D.AdjustableArrowCap(0, 0, true);
 
-                    AAABABAB2537.DrawArc(ABABAABB2475, inCentreX - inRadius, inCentreY - inRadius, 2 * inRadius, 2 * inRadius, 0, 320);
+                    theGraphics.DrawArc(ABABAABB2475, inCentreX - inRadius, inCentreY - inRadius, 2 * inRadius, 2 * inRadius, 0, 320);
                 }
 
             }
@@ -533,9 +533,9 @@ namespace ZalveRo.Control_Related.Designer
             if (inItemTypeIDfor == ItemTypeIDfor.Attribute || inItemTypeIDfor == ItemTypeIDfor.Operation)
             {
                 // left and right hand columns adjacent to the Parent
-                AAABABAB2537.FillRectangle(inFocusBrush,
+                theGraphics.FillRectangle(inFocusBrush,
                     LeftX - MarkerWidth - 1, TopY, MarkerWidth, inRowHeight);
-                AAABABAB2537.FillRectangle(inFocusBrush,
+                theGraphics.FillRectangle(inFocusBrush,
                     RightX + 2, TopY, MarkerWidth, inRowHeight);
             }
             else {
@@ -545,7 +545,7 @@ namespace ZalveRo.Control_Related.Designer
                     if (inImageID != 0 && inDisplayImage)
                     {
                         //Lining up where the bitmap is, - on top
-                        AAABABAB2537.FillRectangle(inFocusBrush, inBitMapLeft,
+                        theGraphics.FillRectangle(inFocusBrush, inBitMapLeft,
                             inBitMapTop - MarkerWidth * 2,
                             inBitMapRight - inBitMapLeft, MarkerHeight);
                     }
@@ -553,17 +553,17 @@ namespace ZalveRo.Control_Related.Designer
                     {
                         if (inGraphicSelectors) //Graphic Selectors are visible
                         {
-                            AAABABAB2537.FillRectangle(inFocusBrush, inGraphicLeft,
+                            theGraphics.FillRectangle(inFocusBrush, inGraphicLeft,
                                 inGraphicTop - MarkerHeight - inRowHeight,
                                 inGraphicRight - inGraphicLeft, MarkerHeight);
                         }
                         else
                         {
-                            AAABABAB2537.FillRectangle(inFocusBrush, inX, inY - MarkerWidth * 2,
+                            theGraphics.FillRectangle(inFocusBrush, inX, inY - MarkerWidth * 2,
                                 inWidth, MarkerHeight);
                         }
                     }
-                    AAABABAB2537.FillRectangle(inFocusBrush, inX, BottomY + MarkerWidth,
+                    theGraphics.FillRectangle(inFocusBrush, inX, BottomY + MarkerWidth,
                         inWidth, MarkerHeight);
                 }
             }
@@ -571,11 +571,11 @@ namespace ZalveRo.Control_Related.Designer
 
             if (inLineOnly)
             {
-                AAABABAB2537.FillRectangle(inFocusBrush, inFromX - MarkerWidth + 1, inFromY - MarkerHeight + 1, MarkerWidth, MarkerHeight);
-                AAABABAB2537.FillRectangle(inFocusBrush, inToX + 1, inToY + 1, MarkerWidth, MarkerHeight);
+                theGraphics.FillRectangle(inFocusBrush, inFromX - MarkerWidth + 1, inFromY - MarkerHeight + 1, MarkerWidth, MarkerHeight);
+                theGraphics.FillRectangle(inFocusBrush, inToX + 1, inToY + 1, MarkerWidth, MarkerHeight);
             }
 
-            AAABABAB2537.SmoothingMode = SmoothingMode.AntiAlias;
+            theGraphics.SmoothingMode = SmoothingMode.AntiAlias;
         }
     }
 }

@@ -15,7 +15,7 @@ namespace ZalveRo.Control_Related.Designer {
 		#region Drawing Related Methods
 
 		private void BABABBAB2641(int inhOffset, int invOffset) {
-			AAABABAB2537.SmoothingMode = SmoothingMode.AntiAlias;
+			theGraphics.SmoothingMode = SmoothingMode.AntiAlias;
 
 			// The pen depends on the designer mode. It is reassigned on every call, so the
 			// DashStyle set below applies to whichever pen is in use.
@@ -35,13 +35,13 @@ namespace ZalveRo.Control_Related.Designer {
 
 				// These three lines draw the ruler's inner bottom edge, its inner right edge, and
 				// a diagonal across the corner square.
-				AAABABAB2537.DrawLine(ABAAABBB2487, (int)(ABAABBAA2482 * BBBAAABA2588 + inhOffset), (int)(ABAABBAB2481 * BBBAAABA2588 + invOffset),
+				theGraphics.DrawLine(ABAAABBB2487, (int)(ABAABBAA2482 * BBBAAABA2588 + inhOffset), (int)(ABAABBAB2481 * BBBAAABA2588 + invOffset),
 					BBABABBB2599, (int)(ABAABBAB2481 * BBBAAABA2588 + invOffset));
 
-				AAABABAB2537.DrawLine(ABAAABBB2487, (int)(ABAABBAA2482 * BBBAAABA2588 + inhOffset), (int)(ABAABBAB2481 * BBBAAABA2588 + invOffset),
+				theGraphics.DrawLine(ABAAABBB2487, (int)(ABAABBAA2482 * BBBAAABA2588 + inhOffset), (int)(ABAABBAB2481 * BBBAAABA2588 + invOffset),
 					(int)(ABAABBAA2482 * BBBAAABA2588 + inhOffset), BBABABBA2600);
 
-				AAABABAB2537.DrawLine(ABAAABBB2487, inhOffset, invOffset, (int)(ABAABBAA2482 * BBBAAABA2588 + inhOffset),
+				theGraphics.DrawLine(ABAAABBB2487, inhOffset, invOffset, (int)(ABAABBAA2482 * BBBAAABA2588 + inhOffset),
 					(int)(ABAABBAB2481 * BBBAAABA2588 + invOffset));
 
 				// The loop runs one step past the width divided by the step and the scale factor.
@@ -52,48 +52,48 @@ namespace ZalveRo.Control_Related.Designer {
 					// The major tick is drawn at 0.8 of the ruler thickness. The minor ticks below
 					// step back in tenths of a step. The half mark is the longest (0.6), the 0.4
 					// and 0.6 marks come next, and the rest alternate between 0.2 and 0.3.
-					AAABABAB2537.DrawLine(ABAAABBB2487, (int)(i * ABAABABB2483 * BBBAAABA2588), invOffset,
+					theGraphics.DrawLine(ABAAABBB2487, (int)(i * ABAABABB2483 * BBBAAABA2588), invOffset,
 						(int)(i * ABAABABB2483 * BBBAAABA2588), (int)(ABAABBAB2481 * 0.8 * BBBAAABA2588 + invOffset));
 
 					// Labels are only drawn when the scale factor is at least 1, which keeps the
 					// numbers from crowding at small zoom.
 					if (BBBAAABA2588 >= 1) {
-						AAABABAB2537.DrawString(Convert.ToString(i * ABAABABB2483).Trim(), ArialTenFont, BBABABAB2601,
+						theGraphics.DrawString(Convert.ToString(i * ABAABABB2483).Trim(), ArialTenFont, BBABABAB2601,
 						(float)(int)(i * ABAABABB2483 * BBBAAABA2588), (float)(int)(ABAABBAB2481 * 0.8 * BBBAAABA2588 + invOffset - ArialTenFont.Height * 0.9));
 					}
 
-					AAABABAB2537.DrawLine(ABAAABBB2487, (int)((i * ABAABABB2483 - ABAABABB2483 * 0.1) * BBBAAABA2588), invOffset,
+					theGraphics.DrawLine(ABAAABBB2487, (int)((i * ABAABABB2483 - ABAABABB2483 * 0.1) * BBBAAABA2588), invOffset,
 					(int)((i * ABAABABB2483 - ABAABABB2483 * 0.1) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.2 * BBBAAABA2588 + invOffset));
 
-					AAABABAB2537.DrawLine(ABAAABBB2487, (int)((i * ABAABABB2483 - ABAABABB2483 * 0.2) * BBBAAABA2588), invOffset,
+					theGraphics.DrawLine(ABAAABBB2487, (int)((i * ABAABABB2483 - ABAABABB2483 * 0.2) * BBBAAABA2588), invOffset,
 					(int)((i * ABAABABB2483 - ABAABABB2483 * 0.2) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.3 * BBBAAABA2588 + invOffset));
 
-					AAABABAB2537.DrawLine(ABAAABBB2487, (int)((i * ABAABABB2483 - ABAABABB2483 * 0.3) * BBBAAABA2588), invOffset,
+					theGraphics.DrawLine(ABAAABBB2487, (int)((i * ABAABABB2483 - ABAABABB2483 * 0.3) * BBBAAABA2588), invOffset,
 					(int)((i * ABAABABB2483 - ABAABABB2483 * 0.3) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.2 * BBBAAABA2588 + invOffset));
 
-					AAABABAB2537.DrawLine(ABAAABBB2487, (int)((i * ABAABABB2483 - ABAABABB2483 * 0.4) * BBBAAABA2588), invOffset,
+					theGraphics.DrawLine(ABAAABBB2487, (int)((i * ABAABABB2483 - ABAABABB2483 * 0.4) * BBBAAABA2588), invOffset,
 					(int)((i * ABAABABB2483 - ABAABABB2483 * 0.4) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.4 * BBBAAABA2588 + invOffset));
 
-					AAABABAB2537.DrawLine(ABAAABBB2487, (int)((i * ABAABABB2483 - ABAABABB2483 * 0.5) * BBBAAABA2588), invOffset,
+					theGraphics.DrawLine(ABAAABBB2487, (int)((i * ABAABABB2483 - ABAABABB2483 * 0.5) * BBBAAABA2588), invOffset,
 					(int)((i * ABAABABB2483 - ABAABABB2483 * 0.5) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.6 * BBBAAABA2588 + invOffset));
 
-					AAABABAB2537.DrawLine(ABAAABBB2487, (int)((i * ABAABABB2483 - ABAABABB2483 * 0.6) * BBBAAABA2588), invOffset,
+					theGraphics.DrawLine(ABAAABBB2487, (int)((i * ABAABABB2483 - ABAABABB2483 * 0.6) * BBBAAABA2588), invOffset,
 					(int)((i * ABAABABB2483 - ABAABABB2483 * 0.6) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.4 * BBBAAABA2588 + invOffset));
 
-					AAABABAB2537.DrawLine(ABAAABBB2487, (int)((i * ABAABABB2483 - ABAABABB2483 * 0.7) * BBBAAABA2588), invOffset,
+					theGraphics.DrawLine(ABAAABBB2487, (int)((i * ABAABABB2483 - ABAABABB2483 * 0.7) * BBBAAABA2588), invOffset,
 					(int)((i * ABAABABB2483 - ABAABABB2483 * 0.7) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.2 * BBBAAABA2588 + invOffset));
 
-					AAABABAB2537.DrawLine(ABAAABBB2487, (int)((i * ABAABABB2483 - ABAABABB2483 * 0.8) * BBBAAABA2588), invOffset,
+					theGraphics.DrawLine(ABAAABBB2487, (int)((i * ABAABABB2483 - ABAABABB2483 * 0.8) * BBBAAABA2588), invOffset,
 					(int)((i * ABAABABB2483 - ABAABABB2483 * 0.8) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.3 * BBBAAABA2588 + invOffset));
 
-					AAABABAB2537.DrawLine(ABAAABBB2487, (int)((i * ABAABABB2483 - ABAABABB2483 * 0.9) * BBBAAABA2588), invOffset,
+					theGraphics.DrawLine(ABAAABBB2487, (int)((i * ABAABABB2483 - ABAABABB2483 * 0.9) * BBBAAABA2588), invOffset,
 					(int)((i * ABAABABB2483 - ABAABABB2483 * 0.9) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.2 * BBBAAABA2588 + invOffset));
 
 				}
 
 				for (int i = 1; i <= (int)(BBABABBA2600 / ABAABABA2484 / BBBAAABA2588) + 1; i++) {
 
-					AAABABAB2537.DrawLine(ABAAABBB2487, inhOffset, (int)(i * ABAABABA2484 * BBBAAABA2588),
+					theGraphics.DrawLine(ABAAABBB2487, inhOffset, (int)(i * ABAABABA2484 * BBBAAABA2588),
 						(int)(ABAABBAB2481 * 0.8 * BBBAAABA2588 + inhOffset), (int)(i * ABAABABA2484 * BBBAAABA2588));
 
 					if (BBBAAABA2588 >= 1) {
@@ -105,31 +105,31 @@ namespace ZalveRo.Control_Related.Designer {
 						  Direction.None, Orientation.Rotate, -90);
 					}
 
-					AAABABAB2537.DrawLine(ABAAABBB2487, inhOffset, (int)((i * ABAABABA2484 - ABAABABA2484 * 0.1) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.2 * BBBAAABA2588) + inhOffset,
+					theGraphics.DrawLine(ABAAABBB2487, inhOffset, (int)((i * ABAABABA2484 - ABAABABA2484 * 0.1) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.2 * BBBAAABA2588) + inhOffset,
 						(int)((i * ABAABABA2484 - ABAABABA2484 * 0.1) * BBBAAABA2588));
 
-					AAABABAB2537.DrawLine(ABAAABBB2487, inhOffset, (int)((i * ABAABABA2484 - ABAABABA2484 * 0.2) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.3 * BBBAAABA2588) + inhOffset,
+					theGraphics.DrawLine(ABAAABBB2487, inhOffset, (int)((i * ABAABABA2484 - ABAABABA2484 * 0.2) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.3 * BBBAAABA2588) + inhOffset,
 						(int)((i * ABAABABA2484 - ABAABABA2484 * 0.2) * BBBAAABA2588));
 
-					AAABABAB2537.DrawLine(ABAAABBB2487, inhOffset, (int)((i * ABAABABA2484 - ABAABABA2484 * 0.3) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.2 * BBBAAABA2588) + inhOffset,
+					theGraphics.DrawLine(ABAAABBB2487, inhOffset, (int)((i * ABAABABA2484 - ABAABABA2484 * 0.3) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.2 * BBBAAABA2588) + inhOffset,
 						(int)((i * ABAABABA2484 - ABAABABA2484 * 0.3) * BBBAAABA2588));
 
-					AAABABAB2537.DrawLine(ABAAABBB2487, inhOffset, (int)((i * ABAABABA2484 - ABAABABA2484 * 0.4) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.4 * BBBAAABA2588) + inhOffset,
+					theGraphics.DrawLine(ABAAABBB2487, inhOffset, (int)((i * ABAABABA2484 - ABAABABA2484 * 0.4) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.4 * BBBAAABA2588) + inhOffset,
 						(int)((i * ABAABABA2484 - ABAABABA2484 * 0.4) * BBBAAABA2588));
 
-					AAABABAB2537.DrawLine(ABAAABBB2487, inhOffset, (int)((i * ABAABABA2484 - ABAABABA2484 * 0.5) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.6 * BBBAAABA2588) + inhOffset,
+					theGraphics.DrawLine(ABAAABBB2487, inhOffset, (int)((i * ABAABABA2484 - ABAABABA2484 * 0.5) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.6 * BBBAAABA2588) + inhOffset,
 						(int)((i * ABAABABA2484 - ABAABABA2484 * 0.5) * BBBAAABA2588));
 
-					AAABABAB2537.DrawLine(ABAAABBB2487, inhOffset, (int)((i * ABAABABA2484 - ABAABABA2484 * 0.6) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.4 * BBBAAABA2588) + inhOffset,
+					theGraphics.DrawLine(ABAAABBB2487, inhOffset, (int)((i * ABAABABA2484 - ABAABABA2484 * 0.6) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.4 * BBBAAABA2588) + inhOffset,
 						(int)((i * ABAABABA2484 - ABAABABA2484 * 0.6) * BBBAAABA2588));
 
-					AAABABAB2537.DrawLine(ABAAABBB2487, inhOffset, (int)((i * ABAABABA2484 - ABAABABA2484 * 0.7) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.2 * BBBAAABA2588) + inhOffset,
+					theGraphics.DrawLine(ABAAABBB2487, inhOffset, (int)((i * ABAABABA2484 - ABAABABA2484 * 0.7) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.2 * BBBAAABA2588) + inhOffset,
 						(int)((i * ABAABABA2484 - ABAABABA2484 * 0.7) * BBBAAABA2588));
 
-					AAABABAB2537.DrawLine(ABAAABBB2487, inhOffset, (int)((i * ABAABABA2484 - ABAABABA2484 * 0.8) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.3 * BBBAAABA2588) + inhOffset,
+					theGraphics.DrawLine(ABAAABBB2487, inhOffset, (int)((i * ABAABABA2484 - ABAABABA2484 * 0.8) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.3 * BBBAAABA2588) + inhOffset,
 						(int)((i * ABAABABA2484 - ABAABABA2484 * 0.8) * BBBAAABA2588));
 
-					AAABABAB2537.DrawLine(ABAAABBB2487, inhOffset, (int)((i * ABAABABA2484 - ABAABABA2484 * 0.9) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.2 * BBBAAABA2588) + inhOffset,
+					theGraphics.DrawLine(ABAAABBB2487, inhOffset, (int)((i * ABAABABA2484 - ABAABABA2484 * 0.9) * BBBAAABA2588), (int)(ABAABBAB2481 * 0.2 * BBBAAABA2588) + inhOffset,
 						(int)((i * ABAABABA2484 - ABAABABA2484 * 0.9) * BBBAAABA2588));
 				}
 			} else {
@@ -140,9 +140,9 @@ namespace ZalveRo.Control_Related.Designer {
 			}
 
 			//Draw base of Pcom frame
-			AAABABAB2537.DrawLine(ABAAABBB2487, BBABABBB2599, invOffset, BBABABBB2599, (int)(ABAABBAB2481 * BBBAAABA2588) + invOffset);
+			theGraphics.DrawLine(ABAAABBB2487, BBABABBB2599, invOffset, BBABABBB2599, (int)(ABAABBAB2481 * BBBAAABA2588) + invOffset);
 
-			AAABABAB2537.DrawLine(ABAAABBB2487, inhOffset, BBABABBA2600, (int)(ABAABBAA2482 * BBBAAABA2588 + inhOffset), BBABABBA2600);
+			theGraphics.DrawLine(ABAAABBB2487, inhOffset, BBABABBA2600, (int)(ABAABBAA2482 * BBBAAABA2588 + inhOffset), BBABABBA2600);
 		}
 
 		#endregion
@@ -199,12 +199,12 @@ namespace ZalveRo.Control_Related.Designer {
 				BABAABBA2648(BBABAAAB2605,
 					new LinearGradientBrush(new Rectangle(0, 0, 1, 1), BBABAAAB2605.Color, BBABAAAB2605.Color, LinearGradientMode.Horizontal),
 					ItemTypeIDfor.Call, inLinkStartingSelectX, inLinkStartingSelectY, lthisX, lcallY, BBABAAAB2605.Color, 0);
-				AAABABAB2537.DrawString(AAAABBAA2546, ArialTenFont, BBABABAB2601, (float)(lthisX + 20), (float)(lcallY + 20));
+				theGraphics.DrawString(AAAABBAA2546, ArialTenFont, BBABABAB2601, (float)(lthisX + 20), (float)(lcallY + 20));
 			} else {
 				BABAABBA2648(BBABAABA2604,
 					new LinearGradientBrush(new Rectangle(0, 0, 1, 1), BBABAABA2604.Color, BBABAABA2604.Color, LinearGradientMode.Horizontal),
 					ItemTypeIDfor.Call, inLinkStartingSelectX, inLinkStartingSelectY, lthisX, lcallY, BBABAABA2604.Color, 0);
-				AAABABAB2537.DrawString(AAAABABB2547, ArialTenFont, BBABABAB2601, (float)(lthisX + 20), (float)(lcallY + 20));
+				theGraphics.DrawString(AAAABABB2547, ArialTenFont, BBABABAB2601, (float)(lthisX + 20), (float)(lcallY + 20));
 			}
 		}
 
@@ -230,7 +230,7 @@ namespace ZalveRo.Control_Related.Designer {
 							lthisX, lthisY, inLinkStartingSelectX, inLinkStartingSelectY, BBABAAAB2605.Color, 1);
 						break;
 				}
-				AAABABAB2537.DrawString(AAAABBBA2544, ArialTenFont, new SolidBrush(BBABAAAB2605.Color), (float)(lthisX + 20), (float)(lthisY + 20));
+				theGraphics.DrawString(AAAABBBA2544, ArialTenFont, new SolidBrush(BBABAAAB2605.Color), (float)(lthisX + 20), (float)(lthisY + 20));
 			} else {
 				switch (inRelinkEnd) {
 					case RelinkEndType.To:
@@ -246,7 +246,7 @@ namespace ZalveRo.Control_Related.Designer {
 							lthisX, lthisY, inLinkStartingSelectX, inLinkStartingSelectY, BBABAAAA2606.Color, 1);
 						break;
 				}
-				AAABABAB2537.DrawString(AAAABBAB2545, ArialTenFont, new SolidBrush(BBABAAAA2606.Color), (float)(lthisX + 20), (float)(lthisY + 20));
+				theGraphics.DrawString(AAAABBAB2545, ArialTenFont, new SolidBrush(BBABAAAA2606.Color), (float)(lthisX + 20), (float)(lthisY + 20));
 			}
 		}
 		#endregion

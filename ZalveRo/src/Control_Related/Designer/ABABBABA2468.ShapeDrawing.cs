@@ -27,10 +27,10 @@ namespace ZalveRo.Control_Related.Designer
 				imageCenterX = (float) (theRow.CentreX + theRow.CentreY*Math.Sin(angle) - theRow.CentreX*Math.Cos(angle));
 				imageCenterY = (float) (theRow.CentreY - theRow.CentreY*Math.Cos(angle) - theRow.CentreX*Math.Sin(angle));
 				//to rotate the shape about its center
-				this.AAABABAB2537.TranslateTransform(imageCenterX, imageCenterY);      
+				this.theGraphics.TranslateTransform(imageCenterX, imageCenterY);      
 				// The transform set here stays in force for the shape, icon, label and handles. It
 				// is undone in reverse order further down, before the name is drawn.
-				this.AAABABAB2537.RotateTransform((float) theRow.Depth); 
+				this.theGraphics.RotateTransform((float) theRow.Depth); 
 				
 			}  
 			// The label is drawn one pixel right of the shape's X.
@@ -56,7 +56,7 @@ namespace ZalveRo.Control_Related.Designer
 
 			// The gradient pen is used only when the graphics wrapper's runtime type name matches
 			// exactly. Any other wrapper keeps the solid pen.
-			if (this.AAABABAB2537.GetType().ToString() == "ZalveRo.GdiGraphics")
+			if (this.theGraphics.GetType().ToString() == "ZalveRo.GdiGraphics")
 				penOriginal = new System.Drawing.Pen(lineGrdColoring, theRow.PenWidth);
 
 			bool wmfSupportedShape;
@@ -306,11 +306,11 @@ namespace ZalveRo.Control_Related.Designer
 				// A first fill component of exactly 128 selects the alternate image attributes.
 				if (theRow.FillColourA == 128)
 				{
-					AAABABAB2537.DrawImage(anImage, new System.Drawing.Rectangle(theRow.BitMapLeft, theRow.BitMapTop, anImage.Width, anImage.Height), 0, 0, anImage.Width, anImage.Height, System.Drawing.GraphicsUnit.Pixel, BBAAABAA2618);
+					theGraphics.DrawImage(anImage, new System.Drawing.Rectangle(theRow.BitMapLeft, theRow.BitMapTop, anImage.Width, anImage.Height), 0, 0, anImage.Width, anImage.Height, System.Drawing.GraphicsUnit.Pixel, BBAAABAA2618);
 				}
 				else
 				{
-					AAABABAB2537.DrawImage(anImage, new System.Drawing.Rectangle(theRow.BitMapLeft, theRow.BitMapTop, anImage.Width, anImage.Height), 0, 0, anImage.Width, anImage.Height, System.Drawing.GraphicsUnit.Pixel, BBAAABBA2616);
+					theGraphics.DrawImage(anImage, new System.Drawing.Rectangle(theRow.BitMapLeft, theRow.BitMapTop, anImage.Width, anImage.Height), 0, 0, anImage.Width, anImage.Height, System.Drawing.GraphicsUnit.Pixel, BBAAABBA2616);
 				}
 
 				if (theRow.DisplayShading)
@@ -376,8 +376,8 @@ namespace ZalveRo.Control_Related.Designer
 			// the graphics return to their state before this element.
 			if (theRow.Depth != 0)
 			{
-				this.AAABABAB2537.RotateTransform(-(float) theRow.Depth);
-				this.AAABABAB2537.TranslateTransform(-imageCenterX, -imageCenterY);
+				this.theGraphics.RotateTransform(-(float) theRow.Depth);
+				this.theGraphics.TranslateTransform(-imageCenterX, -imageCenterY);
 
 			}
 			#region handles shape names

@@ -92,7 +92,7 @@ namespace ZalveRo.Control_Related.Designer
 		private CustomLineCap theClosedArrow;
 		private System.Drawing.Drawing2D.CustomLineCap AAABABBB2535;
 		private bool AAABABBA2536 = false;
-		private IGraphics AAABABAB2537;
+		private IGraphics theGraphics;
 		private ZalveRo.Utility.PublicImagesAndSavingFunctions AAABAABB2539;
 		private ZalveRo.Utility.BBBAABBB4887 AAABABAA2538 = new ZalveRo.Utility.BBBAABBB4887 ();
 		private tDiagramItemDataSet.tDiagramItemDataTable AAABAABA2540 = new tDiagramItemDataSet.tDiagramItemDataTable ();
@@ -326,7 +326,7 @@ namespace ZalveRo.Control_Related.Designer
 		{
 			// A fresh text-producing surface is made for every export so that no output from an
 			// earlier render is carried into this file.
-			AAABABAB2537 = new ZalveRo.BBBBBBBA0 ();
+			theGraphics = new ZalveRo.BBBBBBBA0 ();
 			
 			// The argument passed as zero and SelectedResizerType.None mean no resize handle is
 			// active, so exports never show an interactive resizer.
@@ -336,7 +336,7 @@ namespace ZalveRo.Control_Related.Designer
 			// call after drawing has finished, so a failure during rendering leaves any earlier
 			// file untouched.
 			System.IO.StreamWriter tw = new System.IO.StreamWriter (inFileName, false);
-			tw.Write (AAABABAB2537.GetContent ());
+			tw.Write (theGraphics.GetContent ());
 			tw.Close ();
 			tw.Dispose ();
 			return inFileName;
@@ -401,14 +401,14 @@ namespace ZalveRo.Control_Related.Designer
 		{
 			// This surface is told the target file name before rendering, and the same file is
 			// then overwritten with the finished text below.
-			AAABABAB2537 = new ZalveRo.Control_Related.Designer.SvgGraphics ();
-			((ZalveRo.Control_Related.Designer.SvgGraphics)AAABABAB2537).BeginGroup (inFileName);
+			theGraphics = new ZalveRo.Control_Related.Designer.SvgGraphics ();
+			((ZalveRo.Control_Related.Designer.SvgGraphics)theGraphics).BeginGroup (inFileName);
 
 			RenderDiagram (inDiagramItemTable, inDiagramItemHelperTable, inDiagramRow, inDiagramProfileRow, inSelectedOnly, ScreenDisplay, SaveToFile, SaveToClipboard, RenderWithItemID, RenderWithAutoNumbering, inFileName, inRenderAs, AskForFileName, inWithBorder, inWidth, inHeight, inTargetItemID, inTargetDiagramItemID, inAdjustedX, inAdjustedY, inMaxX, inMaxY, inDefaultBackgroundToBlack, BBBBBBBB7423, inDesignerMode, inMouseButtonIsDown, inSelectionStartingX, inSelectionStartingY, inSelectionWidth, inSelectionHeight, inFromAcquiredItemID, inToAcquiredItemID, inAcquireForItemTypeID, inLinkStartingSelectX, inLinkStartingSelectY, inAcquiringDestinationX, inAcquiringDestinationY, inRelinkEnd, inRelinkedItemTypeID, inthisX, inthisY, inthisZ, inCalleeItemID, inCallX, inCallY, inShowPlate, inPlateStringTop, inPlateStringBottom, inhOffset, invOffset, inPageWidth, inPageHeight, 0, inFromAcquiredDiagramItemID, inToAcquiredDiagramItemID, inStrokes, SelectedResizerType.None, AAAAAAAA7422, inCurrentDiagramType);
 			// The stream opens the same path given to the surface above, so anything that surface
 			// wrote to the file earlier is replaced by this full text.
 			System.IO.StreamWriter tw = new System.IO.StreamWriter (inFileName, false);
-			tw.Write (AAABABAB2537.GetContent ());
+			tw.Write (theGraphics.GetContent ());
 			tw.Close ();
 			tw.Dispose ();
 			return inFileName;
@@ -476,23 +476,23 @@ namespace ZalveRo.Control_Related.Designer
 			if (inFileName == "") {
 				inFileName = "Blank";
 			}
-			IntPtr aHdc = AAABABAB2537.GetHdc ();
+			IntPtr aHdc = theGraphics.GetHdc ();
 			// The metafile takes its reference resolution from the device context of the current
 			// drawing surface, so that surface must exist before this call, and the context is
 			// released straight after.
 			AABAABBA2520 = new Metafile (inFileName, aHdc); 
-			AAABABAB2537.ReleaseHdc (aHdc);
+			theGraphics.ReleaseHdc (aHdc);
 			// The old surface is disposed only after its device context has been handed back,
 			// because releasing the context on a disposed surface would fail.
-			AAABABAB2537.Dispose ();
+			theGraphics.Dispose ();
 			// From here on all drawing is recorded into the metafile, and the file is complete
 			// only once the metafile is disposed after rendering.
-			AAABABAB2537 = new ZalveRo.GdiGraphics (AABAABBA2520, true);
+			theGraphics = new ZalveRo.GdiGraphics (AABAABBA2520, true);
 			RenderDiagram (inDiagramItemTable, inDiagramItemHelperTable, inDiagramRow, inDiagramProfileRow, inSelectedOnly, ScreenDisplay, SaveToFile, SaveToClipboard, RenderWithItemID, RenderWithAutoNumbering, inFileName, inRenderAs, AskForFileName, inWithBorder, inWidth, inHeight, inTargetItemID, inTargetDiagramItemID, inAdjustedX, inAdjustedY, inMaxX, inMaxY, inDefaultBackgroundToBlack, BBBBBBBB7423, inDesignerMode, inMouseButtonIsDown, inSelectionStartingX, inSelectionStartingY, inSelectionWidth, inSelectionHeight, inFromAcquiredItemID, inToAcquiredItemID, inAcquireForItemTypeID, inLinkStartingSelectX, inLinkStartingSelectY, inAcquiringDestinationX, inAcquiringDestinationY, inRelinkEnd, inRelinkedItemTypeID, inthisX, inthisY, inthisZ, inCalleeItemID, inCallX, inCallY, inShowPlate, inPlateStringTop, inPlateStringBottom, inhOffset, invOffset, inPageWidth, inPageHeight, 0, inFromAcquiredDiagramItemID, inToAcquiredDiagramItemID, inStrokes, SelectedResizerType.None, AAAAAAAA7422, inCurrentDiagramType);
 			// The surface recording into the metafile is released first; disposing the metafile
 			// then flushes and closes the file on disk. The returned name is the one actually
 			// used, which may be the substituted default.
-			AAABABAB2537.Dispose ();
+			theGraphics.Dispose ();
 			AABAABBA2520.Dispose ();
 			return inFileName;
 		}

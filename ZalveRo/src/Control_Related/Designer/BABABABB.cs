@@ -158,9 +158,9 @@ namespace ZalveRo.Control_Related.Designer
             // Envelope-like marker: a box 1.2 by 0.8 row heights, with two lines meeting at its
             // horizontal middle. With inRowHeight 20 the box is 22 by 16 and the lines meet 11
             // right and 8 down from its top-left corner.
-            AAABABAB2537.DrawRectangle(inPen, iconX, iconY, (int)(inRowHeight * 1.2) - 2, (int)(inRowHeight * .8));
-            AAABABAB2537.DrawLine(inPen, iconX, iconY, iconX + (int)(inRowHeight * .6) - 1, iconY + (int)(inRowHeight * .4));
-            AAABABAB2537.DrawLine(inPen, iconX + (int)(inRowHeight * 1.2) - 2, iconY, iconX + (int)(inRowHeight * .6) - 1, iconY + (int)(inRowHeight * .4));
+            theGraphics.DrawRectangle(inPen, iconX, iconY, (int)(inRowHeight * 1.2) - 2, (int)(inRowHeight * .8));
+            theGraphics.DrawLine(inPen, iconX, iconY, iconX + (int)(inRowHeight * .6) - 1, iconY + (int)(inRowHeight * .4));
+            theGraphics.DrawLine(inPen, iconX + (int)(inRowHeight * 1.2) - 2, iconY, iconX + (int)(inRowHeight * .6) - 1, iconY + (int)(inRowHeight * .4));
         }
         else
         {
@@ -174,13 +174,13 @@ namespace ZalveRo.Control_Related.Designer
                 // Circle one row height across, with its right edge at the centre line and its top
                 // 1.5 row heights above inY. The lines after it are drawn relative to the same
                 // centre.
-                AAABABAB2537.DrawEllipse(inPen, inX + (inWidth + BBABBABB2595) / 2 - inRowHeight, inY - (int)(inRowHeight * 1.5), (inRowHeight), inRowHeight);
-                AAABABAB2537.DrawLine(inPen, inX + ((inWidth + BBABBABB2595) / 2 - (inRowHeight / 2)), inY - (int)(inRowHeight * 1.5), inX + ((inWidth + BBABBABB2595) / 2 - (inRowHeight / 2)), inY - (int)(inRowHeight * 1.3));
-                AAABABAB2537.DrawLine(inPen, inX + (inWidth + BBABBABB2595) / 2, inY - inRowHeight, inX + ((inWidth + BBABBABB2595) / 2 - (int)(inRowHeight * .30)), inY - inRowHeight);
-                AAABABAB2537.DrawLine(inPen, inX + ((inWidth + BBABBABB2595) / 2 - (inRowHeight / 2)), inY - (int)(inRowHeight * .8), inX + ((inWidth + BBABBABB2595) / 2 - (inRowHeight / 2)), inY - (int)(inRowHeight * .5));
-                AAABABAB2537.DrawLine(inPen, inX + ((inWidth + BBABBABB2595) / 2 - (int)(inRowHeight * .8)), inY - inRowHeight, inX + ((inWidth + BBABBABB2595) / 2 - (int)(inRowHeight * 1.0)), inY - inRowHeight);
-                AAABABAB2537.DrawLine(inPen, inX + ((inWidth + BBABBABB2595) / 2 - (inRowHeight / 2)), inY - inRowHeight, inX + ((inWidth + BBABBABB2595) / 2 - (int)(inRowHeight * .20)), inY - (inRowHeight + (int)(inRowHeight * .4)));
-                AAABABAB2537.DrawLine(inPen, inX + ((inWidth + BBABBABB2595) / 2 - (inRowHeight / 2)), inY - inRowHeight, inX + ((inWidth + BBABBABB2595) / 2 - (int)(inRowHeight * .20)), inY - (inRowHeight - (int)(inRowHeight * .5)));
+                theGraphics.DrawEllipse(inPen, inX + (inWidth + BBABBABB2595) / 2 - inRowHeight, inY - (int)(inRowHeight * 1.5), (inRowHeight), inRowHeight);
+                theGraphics.DrawLine(inPen, inX + ((inWidth + BBABBABB2595) / 2 - (inRowHeight / 2)), inY - (int)(inRowHeight * 1.5), inX + ((inWidth + BBABBABB2595) / 2 - (inRowHeight / 2)), inY - (int)(inRowHeight * 1.3));
+                theGraphics.DrawLine(inPen, inX + (inWidth + BBABBABB2595) / 2, inY - inRowHeight, inX + ((inWidth + BBABBABB2595) / 2 - (int)(inRowHeight * .30)), inY - inRowHeight);
+                theGraphics.DrawLine(inPen, inX + ((inWidth + BBABBABB2595) / 2 - (inRowHeight / 2)), inY - (int)(inRowHeight * .8), inX + ((inWidth + BBABBABB2595) / 2 - (inRowHeight / 2)), inY - (int)(inRowHeight * .5));
+                theGraphics.DrawLine(inPen, inX + ((inWidth + BBABBABB2595) / 2 - (int)(inRowHeight * .8)), inY - inRowHeight, inX + ((inWidth + BBABBABB2595) / 2 - (int)(inRowHeight * 1.0)), inY - inRowHeight);
+                theGraphics.DrawLine(inPen, inX + ((inWidth + BBABBABB2595) / 2 - (inRowHeight / 2)), inY - inRowHeight, inX + ((inWidth + BBABBABB2595) / 2 - (int)(inRowHeight * .20)), inY - (inRowHeight + (int)(inRowHeight * .4)));
+                theGraphics.DrawLine(inPen, inX + ((inWidth + BBABBABB2595) / 2 - (inRowHeight / 2)), inY - inRowHeight, inX + ((inWidth + BBABBABB2595) / 2 - (int)(inRowHeight * .20)), inY - (inRowHeight - (int)(inRowHeight * .5)));
             }
             else
             {
@@ -197,11 +197,11 @@ namespace ZalveRo.Control_Related.Designer
                     AdjustTwo = inX + ((inWidth + BBABBABB2595) / 2 - (int)(inRowHeight * .2));
                     AdjustThree = inY - (int)(inRowHeight * 1.4);
                     AdjustFour = inY - (inRowHeight - (int)(inRowHeight * .55));
-                    AAABABAB2537.DrawLine(inPen, AdjustOne, AdjustThree, AdjustTwo, AdjustFour);
+                    theGraphics.DrawLine(inPen, AdjustOne, AdjustThree, AdjustTwo, AdjustFour);
                     // The width grows by one here and is not restored before returning.
                     inPen.Width = inPen.Width + 1;
-                    AAABABAB2537.DrawLine(inPen, AdjustOne, AdjustThree, AdjustOne - (int)(inRowHeight * .2), AdjustFour - (int)(inRowHeight * .2));
-                    AAABABAB2537.DrawLine(inPen, AdjustTwo, AdjustFour, AdjustTwo + (int)(inRowHeight * .2), AdjustThree + (int)(inRowHeight * .2));
+                    theGraphics.DrawLine(inPen, AdjustOne, AdjustThree, AdjustOne - (int)(inRowHeight * .2), AdjustFour - (int)(inRowHeight * .2));
+                    theGraphics.DrawLine(inPen, AdjustTwo, AdjustFour, AdjustTwo + (int)(inRowHeight * .2), AdjustThree + (int)(inRowHeight * .2));
                 }
                 else
                 {
@@ -218,8 +218,8 @@ namespace ZalveRo.Control_Related.Designer
                         AdjustTwo = inX + ((inWidth + BBABBABB2595) / 2 - (int)(inRowHeight * .1));
                         AdjustThree = inY - (int)(inRowHeight * 1.4);
                         AdjustFour = inY - (inRowHeight - (int)(inRowHeight * .55));
-                        AAABABAB2537.DrawLine(inPen, AdjustOne, AdjustThree, AdjustTwo, AdjustFour);
-                        AAABABAB2537.DrawLine(inPen, AdjustTwo, AdjustThree, AdjustOne, AdjustFour);
+                        theGraphics.DrawLine(inPen, AdjustOne, AdjustThree, AdjustTwo, AdjustFour);
+                        theGraphics.DrawLine(inPen, AdjustTwo, AdjustThree, AdjustOne, AdjustFour);
                     }
                     else
                     {
@@ -243,13 +243,13 @@ namespace ZalveRo.Control_Related.Designer
                             pa = new Point[3] { pt1, pt2, pt3 };
                             // A new SolidBrush in the pen colour is made for each fill, so the
                             // fill always matches the current pen colour.
-                            AAABABAB2537.FillPolygon(new System.Drawing.SolidBrush(inPen.Color), pa);
+                            theGraphics.FillPolygon(new System.Drawing.SolidBrush(inPen.Color), pa);
 
                             pt1 = new Point(inX + ((inWidth + BBABBABB2595) / 2 - (inRowHeight / 2)), iconY + (int)(inRowHeight * .8));
                             pt2 = new Point(inX + ((inWidth + BBABBABB2595) / 2 - (inRowHeight / 2)), iconY);
                             pt3 = new Point(inX + ((inWidth + BBABBABB2595) / 2 - (inRowHeight)), inY - inRowHeight);
                             pa2 = new Point[3] { pt1, pt2, pt3 };
-                            AAABABAB2537.FillPolygon(new System.Drawing.SolidBrush(inPen.Color), pa2);
+                            theGraphics.FillPolygon(new System.Drawing.SolidBrush(inPen.Color), pa2);
                         }
                         else
                         {
@@ -267,11 +267,11 @@ namespace ZalveRo.Control_Related.Designer
                                 {
                                     inPen.Width = (int)(inPen.Width / 2);
                                 }
-                                AAABABAB2537.DrawRectangle(inPen, iconX, iconY, count, (int)(inRowHeight * 1));
-                                AAABABAB2537.DrawLine(inPen, iconX + 4, iconY + (int)(inRowHeight * .2), iconX + count - 4, iconY + (int)(inRowHeight * .2));
-                                AAABABAB2537.DrawLine(inPen, iconX + 4, iconY + (int)(inRowHeight * .4), iconX + count - 4, iconY + (int)(inRowHeight * .4));
-                                AAABABAB2537.DrawLine(inPen, iconX + 4, iconY + (int)(inRowHeight * .6), iconX + count - 4, iconY + (int)(inRowHeight * .6));
-                                AAABABAB2537.DrawLine(inPen, iconX + 4, iconY + (int)(inRowHeight * .8), iconX + count - 4, iconY + (int)(inRowHeight * .8));
+                                theGraphics.DrawRectangle(inPen, iconX, iconY, count, (int)(inRowHeight * 1));
+                                theGraphics.DrawLine(inPen, iconX + 4, iconY + (int)(inRowHeight * .2), iconX + count - 4, iconY + (int)(inRowHeight * .2));
+                                theGraphics.DrawLine(inPen, iconX + 4, iconY + (int)(inRowHeight * .4), iconX + count - 4, iconY + (int)(inRowHeight * .4));
+                                theGraphics.DrawLine(inPen, iconX + 4, iconY + (int)(inRowHeight * .6), iconX + count - 4, iconY + (int)(inRowHeight * .6));
+                                theGraphics.DrawLine(inPen, iconX + 4, iconY + (int)(inRowHeight * .8), iconX + count - 4, iconY + (int)(inRowHeight * .8));
                             }
                             else
                             {
@@ -286,14 +286,14 @@ namespace ZalveRo.Control_Related.Designer
                                     {
                                         inPen.Width = (int)(inPen.Width / 2);
                                     }
-                                    AAABABAB2537.FillRectangle(new System.Drawing.SolidBrush(inPen.Color), iconX, iconY, (int)(inRowHeight * .8), (int)(inRowHeight * .5));
+                                    theGraphics.FillRectangle(new System.Drawing.SolidBrush(inPen.Color), iconX, iconY, (int)(inRowHeight * .8), (int)(inRowHeight * .5));
 
                                     pt1 = new Point(iconX + (int)(inRowHeight * .7), iconY + (int)(inRowHeight * .8));
                                     pt2 = new Point(iconX + (int)(inRowHeight * .7), iconY - (int)(inRowHeight * .25));
                                     pt3 = new Point(iconX + (int)(inRowHeight * 1.4), inY - inRowHeight);
 
                                     pa = new Point[3] { pt1, pt2, pt3 };
-                                    AAABABAB2537.FillPolygon(new System.Drawing.SolidBrush(inPen.Color), pa);
+                                    theGraphics.FillPolygon(new System.Drawing.SolidBrush(inPen.Color), pa);
                                 }
                                 else
                                 {
@@ -314,14 +314,14 @@ namespace ZalveRo.Control_Related.Designer
                                         pt33 = new Point(inX + ((inWidth + BBABBABB2595) / 2 - (inRowHeight / 2)), inY - (int)(inRowHeight * .35));
 
                                         pa2 = new Point[3] { pt11, pt22, pt33 };
-                                        AAABABAB2537.FillPolygon(new System.Drawing.SolidBrush(inPen.Color), pa2);
+                                        theGraphics.FillPolygon(new System.Drawing.SolidBrush(inPen.Color), pa2);
 
                                         pt1 = new Point(iconX, iconY + (int)(inRowHeight * .8));
                                         pt2 = new Point(iconX + (int)(inRowHeight * 1.1), iconY + (int)(inRowHeight * .8));
                                         pt3 = new Point(inX + ((inWidth + BBABBABB2595) / 2 - (inRowHeight / 2)), inY - (int)(inRowHeight * 1.7));
 
                                         pa = new Point[3] { pt1, pt2, pt3 };
-                                        AAABABAB2537.FillPolygon(new System.Drawing.SolidBrush(inPen.Color), pa);
+                                        theGraphics.FillPolygon(new System.Drawing.SolidBrush(inPen.Color), pa);
                                     }
                                     else
                                     {
@@ -330,7 +330,7 @@ namespace ZalveRo.Control_Related.Designer
                                         {
                                             // Solid circle at the same place and size as the
                                             // plus-one-or-more circle outline.
-                                            AAABABAB2537.FillEllipse(new System.Drawing.SolidBrush(inPen.Color), inX + (inWidth + BBABBABB2595) / 2 - inRowHeight, inY - (int)(inRowHeight * 1.5), inRowHeight, inRowHeight);
+                                            theGraphics.FillEllipse(new System.Drawing.SolidBrush(inPen.Color), inX + (inWidth + BBABBABB2595) / 2 - inRowHeight, inY - (int)(inRowHeight * 1.5), inRowHeight, inRowHeight);
                                         }
                                     }
                                 }
@@ -353,8 +353,8 @@ namespace ZalveRo.Control_Related.Designer
     private void DrawRoundBox(System.Drawing.Pen inPen, System.Drawing.Brush inFillBrush, System.Drawing.Brush inLineBrush, System.Int32 inX, System.Int32 inY, System.Int32 inWidth, System.Int32 inHeight, System.Int32 inRadius, System.Boolean inTopOnly)
     {
         int penSize = (int)inPen.Width;
-        AAABABAB2537.FillRoundRectangle(inLineBrush, inX - penSize, inY - penSize, inWidth + (penSize * 2), inHeight + (penSize * 2), inRadius, inRadius, inTopOnly);
-        AAABABAB2537.FillRoundRectangle(inFillBrush, inX, inY, inWidth, inHeight, inRadius, inRadius, inTopOnly);
+        theGraphics.FillRoundRectangle(inLineBrush, inX - penSize, inY - penSize, inWidth + (penSize * 2), inHeight + (penSize * 2), inRadius, inRadius, inTopOnly);
+        theGraphics.FillRoundRectangle(inFillBrush, inX, inY, inWidth, inHeight, inRadius, inRadius, inTopOnly);
     }
 
     #endregion

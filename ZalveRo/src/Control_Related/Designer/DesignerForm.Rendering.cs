@@ -19,7 +19,7 @@ namespace ZalveRo.Control_Related.Designer
         {
             if (inLinkDrawingType == LinkDrawingType.Straight_Line)
             {
-                AAABABAB2537.DrawLine(myPen, inSourceX, inSourceY, inDestX, inDestY);
+                theGraphics.DrawLine(myPen, inSourceX, inSourceY, inDestX, inDestY);
                 return;
             }
 
@@ -99,8 +99,8 @@ namespace ZalveRo.Control_Related.Designer
                 // The closed curve is filled first and then outlined, so the outline is not
                 // covered by the fill.
                 Point[] myPoints = { wLineControl1, wLineControl2, wLineControl3, wLineControl4, wLineControl5, wLineControl6, wLineControl7 };
-                AAABABAB2537.FillClosedCurve(inFillBrush, myPoints);
-                AAABABAB2537.DrawClosedCurve(myPen, myPoints, AAABBBAA2530, FillMode.Winding);
+                theGraphics.FillClosedCurve(inFillBrush, myPoints);
+                theGraphics.DrawClosedCurve(myPen, myPoints, AAABBBAA2530, FillMode.Winding);
 
             }
             else
@@ -109,9 +109,9 @@ namespace ZalveRo.Control_Related.Designer
                 // A tension of 0 makes DrawCurve join the points with straight segments, which
                 // gives the jagged look. Other curve types use the shared link tension.
                 if (inLinkDrawingType == LinkDrawingType.Jagged_Line)
-                    AAABABAB2537.DrawCurve(myPen, myPoints, 0);
+                    theGraphics.DrawCurve(myPen, myPoints, 0);
                 else
-                    AAABABAB2537.DrawCurve(myPen, myPoints, AAABBBAA2530);
+                    theGraphics.DrawCurve(myPen, myPoints, AAABBBAA2530);
             }
         }
 
@@ -143,7 +143,7 @@ namespace ZalveRo.Control_Related.Designer
             Pen wItemPen = new Pen(new SolidBrush(Color.FromArgb(inDataRow.LineColourA, inDataRow.LineColourR, inDataRow.LineColourG, inDataRow.LineColourB)), inDataRow.PenWidth);
             // The pen takes the gradient fill brush only for this one graphics type. Otherwise it
             // is a solid pen in the start fill colour.
-            if (AAABABAB2537.GetType().ToString() == "ZalveRo.GdiGraphics")
+            if (theGraphics.GetType().ToString() == "ZalveRo.GdiGraphics")
             {
                 wItemPen = new Pen(wItemFillBrush, inDataRow.PenWidth);
             }
@@ -172,8 +172,8 @@ namespace ZalveRo.Control_Related.Designer
 
                 // Translate, then rotate. This transform must be undone in the reverse order, as
                 // done after the focus drawing.
-                AAABABAB2537.TranslateTransform(wEndPointX, wEndPointY);
-                AAABABAB2537.RotateTransform((float)inDataRow.Depth);
+                theGraphics.TranslateTransform(wEndPointX, wEndPointY);
+                theGraphics.RotateTransform((float)inDataRow.Depth);
             }
 
             // These clamps write back into the data row itself. Negative positions become 0, and a
@@ -205,16 +205,16 @@ namespace ZalveRo.Control_Related.Designer
                 // first, so that height must cover a full rendered line.
                 if (BBABBBBB2591)
                 {
-                    AAABABAB2537.DrawString(AAAABABA2548 + ": " + inDataRow.FromDiagramItemID.ToString().Trim() + ", " + AAAABAAB2549 + ": " + inDataRow.ToDiagramItemID.ToString().Trim(), wTextFont, wTextFillBrush, inDataRow.X, inDataRow.Y);
-                    AAABABAB2537.DrawString(BBBBABAA2570.ToString().Trim() + " | " + inDataRow.DiagramItemID.ToString().Trim(), wTextFont, wTextFillBrush, inDataRow.X, inDataRow.Y + inDataRow.RowHeight);
+                    theGraphics.DrawString(AAAABABA2548 + ": " + inDataRow.FromDiagramItemID.ToString().Trim() + ", " + AAAABAAB2549 + ": " + inDataRow.ToDiagramItemID.ToString().Trim(), wTextFont, wTextFillBrush, inDataRow.X, inDataRow.Y);
+                    theGraphics.DrawString(BBBBABAA2570.ToString().Trim() + " | " + inDataRow.DiagramItemID.ToString().Trim(), wTextFont, wTextFillBrush, inDataRow.X, inDataRow.Y + inDataRow.RowHeight);
                 }
                 else
                 {
                     // The numbering line is optional, but the name always takes the second line,
                     // so the first line is left empty when numbering is off.
                     if (inDataRow.DisplayStereotypeLabel)
-                        AAABABAB2537.DrawString(inHelperRow.AABBABAB201, wTextFont, wTextFillBrush, inDataRow.X, inDataRow.Y);
-                    AAABABAB2537.DrawString(inHelperRow.Name, wTextFont, wTextFillBrush, inDataRow.X, inDataRow.Y + inDataRow.RowHeight);
+                        theGraphics.DrawString(inHelperRow.AABBABAB201, wTextFont, wTextFillBrush, inDataRow.X, inDataRow.Y);
+                    theGraphics.DrawString(inHelperRow.Name, wTextFont, wTextFillBrush, inDataRow.X, inDataRow.Y + inDataRow.RowHeight);
                 }
             }
 
@@ -250,8 +250,8 @@ namespace ZalveRo.Control_Related.Designer
             // Swapping the two would leave the transform shifted.
             if (inDataRow.Depth != 0)
             {
-                AAABABAB2537.RotateTransform(-(float)inDataRow.Depth);
-                AAABABAB2537.TranslateTransform(-wEndPointX, -wEndPointY);
+                theGraphics.RotateTransform(-(float)inDataRow.Depth);
+                theGraphics.TranslateTransform(-wEndPointX, -wEndPointY);
             }
 
             // The selection mark is drawn after the transform is restored, so it is never rotated.
@@ -314,7 +314,7 @@ namespace ZalveRo.Control_Related.Designer
                 BBBABBAA2578
             };
 
-            AAABABAB2537.FillPolygon(BBBABAAB2581, myPoints);
+            theGraphics.FillPolygon(BBBABAAB2581, myPoints);
         }
 
         /// <summary>
@@ -324,9 +324,9 @@ namespace ZalveRo.Control_Related.Designer
         /// </summary>
         private void DrawShadowUMLShape(int inStartX, int inStartY, int inWidth, int inHeight)
         {
-            AAABABAB2537.FillEllipse(BBBABAAB2581, inStartX + BBBBAABB2571 + BBBBAABA2572, inStartY + BBBBAABB2571 + BBBBAABA2572, inWidth, inHeight);
+            theGraphics.FillEllipse(BBBABAAB2581, inStartX + BBBBAABB2571 + BBBBAABA2572, inStartY + BBBBAABB2571 + BBBBAABA2572, inWidth, inHeight);
             if (BBBBAABB2571 > 0)
-                AAABABAB2537.FillEllipse(BBAABBBA2608, inStartX + BBBBAABB2571, inStartY + BBBBAABB2571, inWidth, inHeight);
+                theGraphics.FillEllipse(BBAABBBA2608, inStartX + BBBBAABB2571, inStartY + BBBBAABB2571, inWidth, inHeight);
         }
 
         /// <summary>
@@ -356,29 +356,29 @@ namespace ZalveRo.Control_Related.Designer
                 // pixel less, so the grey lines sit just behind the figure's own lines.
                 DrawShadowUMLShape(wMidPoint - inRowHeight / 2, wStartY, inRowHeight, inRowHeight);
                 // Body
-                AAABABAB2537.DrawLine(BBBABAAA2582, wMidPoint + BBBBAABB2571 + 2, wStartY + inRowHeight + BBBBAABB2571 + 2, wMidPoint + BBBBAABB2571 + 2, wStartY + inRowHeight * 2 + BBBBAABB2571 + 2);
+                theGraphics.DrawLine(BBBABAAA2582, wMidPoint + BBBBAABB2571 + 2, wStartY + inRowHeight + BBBBAABB2571 + 2, wMidPoint + BBBBAABB2571 + 2, wStartY + inRowHeight * 2 + BBBBAABB2571 + 2);
 
                 // Arms
-                AAABABAB2537.DrawLine(BBBABAAA2582, wStartLegX + BBBBAABB2571 + 2, wLegStartAndArmEndY + BBBBAABB2571 + 2 - 1, wEndLegX + BBBBAABB2571 + 2, wLegStartAndArmEndY + BBBBAABB2571 + 2 - 1);
+                theGraphics.DrawLine(BBBABAAA2582, wStartLegX + BBBBAABB2571 + 2, wLegStartAndArmEndY + BBBBAABB2571 + 2 - 1, wEndLegX + BBBBAABB2571 + 2, wLegStartAndArmEndY + BBBBAABB2571 + 2 - 1);
 
                 // Legs
-                AAABABAB2537.DrawLine(BBBABAAA2582, wMidPoint + BBBBAABB2571 + 2 - 1, wStartY + inRowHeight * 2 + BBBBAABB2571 + 2 - 1, wStartLegX + BBBBAABB2571 + 2 - 1, wStartY + inRowHeight * 3 + BBBBAABB2571 + 2 - 1);
-                AAABABAB2537.DrawLine(BBBABAAA2582, wMidPoint + BBBBAABB2571 + 2, wStartY + inRowHeight * 2 + BBBBAABB2571 + 2 - 1, wEndLegX + BBBBAABB2571 + 2, wStartY + inRowHeight * 3 + BBBBAABB2571 + 2 - 1);
+                theGraphics.DrawLine(BBBABAAA2582, wMidPoint + BBBBAABB2571 + 2 - 1, wStartY + inRowHeight * 2 + BBBBAABB2571 + 2 - 1, wStartLegX + BBBBAABB2571 + 2 - 1, wStartY + inRowHeight * 3 + BBBBAABB2571 + 2 - 1);
+                theGraphics.DrawLine(BBBABAAA2582, wMidPoint + BBBBAABB2571 + 2, wStartY + inRowHeight * 2 + BBBBAABB2571 + 2 - 1, wEndLegX + BBBBAABB2571 + 2, wStartY + inRowHeight * 3 + BBBBAABB2571 + 2 - 1);
             }
             // A larger ellipse in the line brush, grown by the pen width on every side, is covered
             // by the fill ellipse. This leaves a ring of pen width as the head outline.
-            AAABABAB2537.FillEllipse(myLineBrush, (int)(wMidPoint - inRowHeight / 2 - myPen.Width), (int)(wStartY - myPen.Width), (int)(inRowHeight + myPen.Width * 2), (int)(inRowHeight + myPen.Width * 2));
-            AAABABAB2537.FillEllipse(myFillBrush, wMidPoint - inRowHeight / 2, wStartY, inRowHeight, inRowHeight);
+            theGraphics.FillEllipse(myLineBrush, (int)(wMidPoint - inRowHeight / 2 - myPen.Width), (int)(wStartY - myPen.Width), (int)(inRowHeight + myPen.Width * 2), (int)(inRowHeight + myPen.Width * 2));
+            theGraphics.FillEllipse(myFillBrush, wMidPoint - inRowHeight / 2, wStartY, inRowHeight, inRowHeight);
 
             // Body
-            AAABABAB2537.DrawLine(myPen, wMidPoint, wStartY + inRowHeight, wMidPoint, wStartY + inRowHeight * 2);
+            theGraphics.DrawLine(myPen, wMidPoint, wStartY + inRowHeight, wMidPoint, wStartY + inRowHeight * 2);
 
             // Arms
-            AAABABAB2537.DrawLine(myPen, wStartLegX, wLegStartAndArmEndY, wEndLegX, wLegStartAndArmEndY);
+            theGraphics.DrawLine(myPen, wStartLegX, wLegStartAndArmEndY, wEndLegX, wLegStartAndArmEndY);
 
             // Legs
-            AAABABAB2537.DrawLine(myPen, wMidPoint, wStartY + inRowHeight * 2, wStartLegX, wStartY + inRowHeight * 3);
-            AAABABAB2537.DrawLine(myPen, wMidPoint, wStartY + inRowHeight * 2, wEndLegX, wStartY + inRowHeight * 3);
+            theGraphics.DrawLine(myPen, wMidPoint, wStartY + inRowHeight * 2, wStartLegX, wStartY + inRowHeight * 3);
+            theGraphics.DrawLine(myPen, wMidPoint, wStartY + inRowHeight * 2, wEndLegX, wStartY + inRowHeight * 3);
         }
 
         private void DrawUMLPackage(int inStartX, int inStartY, int inRowHeight, int inHeight, int inWidth, Pen myPen, Brush myFillBrush, bool inShade)
@@ -396,12 +396,12 @@ namespace ZalveRo.Control_Related.Designer
             BBAABABB2611 = BBAABBAA2610 + wTabWidth;
             BBAABAAB2613 = BBAABABA2612 + inRowHeight;
 
-            AAABABAB2537.FillRectangle(myFillBrush, new Rectangle(BBAABBAA2610, BBAABABA2612, wTabWidth, inRowHeight));
-            AAABABAB2537.DrawRectangle(myPen, BBAABBAA2610, BBAABABA2612, wTabWidth, inRowHeight);
+            theGraphics.FillRectangle(myFillBrush, new Rectangle(BBAABBAA2610, BBAABABA2612, wTabWidth, inRowHeight));
+            theGraphics.DrawRectangle(myPen, BBAABBAA2610, BBAABABA2612, wTabWidth, inRowHeight);
             // The body outline is drawn before the inset fill. The fill is 1 pixel in from each
             // side, so it keeps the edge pixels of the outline.
-            AAABABAB2537.DrawRectangle(myPen, inStartX, inStartY, inWidth, inHeight);
-            AAABABAB2537.FillRectangle(myFillBrush, new Rectangle(inStartX + 1, inStartY + 1, inWidth - 2, inHeight - 2));
+            theGraphics.DrawRectangle(myPen, inStartX, inStartY, inWidth, inHeight);
+            theGraphics.FillRectangle(myFillBrush, new Rectangle(inStartX + 1, inStartY + 1, inWidth - 2, inHeight - 2));
         }
 
         private void DrawUMLLifeLine(int inStartX, int inStartY, int inRowHeight, int inHeight, int inWidth, Pen inPen, Brush inFillBrush, Brush inLineBrush, bool inShade)
@@ -445,11 +445,11 @@ namespace ZalveRo.Control_Related.Designer
 
             // The outline and line are drawn after the second fill, so the circle edge stays
             // visible on top.
-            AAABABAB2537.FillEllipse(inFillBrush, wStartX, wStartY, inRowHeight, inRowHeight);
-            AAABABAB2537.DrawLine(inPen, wStartX + inRowHeight, wMidPointY, wEndX, wMidPointY);
-            AAABABAB2537.FillEllipse(inFillBrush, wStartX, wStartY, inRowHeight, inRowHeight);
-            AAABABAB2537.DrawEllipse(inPen, wStartX, wStartY, inRowHeight, inRowHeight);
-            AAABABAB2537.DrawLine(inPen, wStartX + inRowHeight, wMidPointY, wEndX, wMidPointY);
+            theGraphics.FillEllipse(inFillBrush, wStartX, wStartY, inRowHeight, inRowHeight);
+            theGraphics.DrawLine(inPen, wStartX + inRowHeight, wMidPointY, wEndX, wMidPointY);
+            theGraphics.FillEllipse(inFillBrush, wStartX, wStartY, inRowHeight, inRowHeight);
+            theGraphics.DrawEllipse(inPen, wStartX, wStartY, inRowHeight, inRowHeight);
+            theGraphics.DrawLine(inPen, wStartX + inRowHeight, wMidPointY, wEndX, wMidPointY);
         }
 
         private void DrawRoundedRect(int inStartX, int inStartY, int inRowHeight, int inHeight, int inWidth, Pen myPen, Brush myFillBrush, bool inShade)
@@ -482,7 +482,7 @@ namespace ZalveRo.Control_Related.Designer
                     BBBABBAA2578
                 };
                     myPoints = myPoints4;
-                    AAABABAB2537.FillPolygon(BBBABAAB2581, myPoints);
+                    theGraphics.FillPolygon(BBBABAAB2581, myPoints);
                 }
             }
 
@@ -492,8 +492,8 @@ namespace ZalveRo.Control_Related.Designer
             BBAABABA2612 = 0;
             BBAABAAB2613 = 0;
 
-            AAABABAB2537.DrawRectangle(myPen, inStartX, inStartY, inWidth, inHeight);
-            AAABABAB2537.FillRectangle(myFillBrush, new Rectangle(inStartX + 1, inStartY + 1, inWidth - 2, inHeight - 2));
+            theGraphics.DrawRectangle(myPen, inStartX, inStartY, inWidth, inHeight);
+            theGraphics.FillRectangle(myFillBrush, new Rectangle(inStartX + 1, inStartY + 1, inWidth - 2, inHeight - 2));
 
             // BBAABBAB2609 is shared, and its width is set to 1 here. Any later user of BBAABBAB2609 draws at
             // that width.
@@ -505,14 +505,14 @@ namespace ZalveRo.Control_Related.Designer
             wPoint2 = new Point(inStartX + inWidth, inStartY);
             wPoint3 = new Point(inStartX + inWidth, inStartY + inRowHeight);
             myPoints2 = new Point[] { wPoint1, wPoint2, wPoint3 };
-            AAABABAB2537.FillPolygon(BBAABBBA2608, myPoints2);
+            theGraphics.FillPolygon(BBAABBBA2608, myPoints2);
 
-            AAABABAB2537.DrawLine(BBAABBAB2609, inStartX + inWidth, inStartY, inStartX + inWidth, inStartY + inRowHeight);
-            AAABABAB2537.DrawLine(BBAABBAB2609, inStartX + inWidth - inRowHeight, inStartY, inStartX + inWidth, inStartY);
+            theGraphics.DrawLine(BBAABBAB2609, inStartX + inWidth, inStartY, inStartX + inWidth, inStartY + inRowHeight);
+            theGraphics.DrawLine(BBAABBAB2609, inStartX + inWidth - inRowHeight, inStartY, inStartX + inWidth, inStartY);
 
-            AAABABAB2537.DrawLine(myPen, inStartX + inWidth - inRowHeight, inStartY, inStartX + inWidth, inStartY + inRowHeight);
-            AAABABAB2537.DrawLine(myPen, inStartX + inWidth - inRowHeight, inStartY, inStartX + inWidth - inRowHeight, inStartY + inRowHeight);
-            AAABABAB2537.DrawLine(myPen, inStartX + inWidth - inRowHeight, inStartY + inRowHeight, inStartX + inWidth, inStartY + inRowHeight);
+            theGraphics.DrawLine(myPen, inStartX + inWidth - inRowHeight, inStartY, inStartX + inWidth, inStartY + inRowHeight);
+            theGraphics.DrawLine(myPen, inStartX + inWidth - inRowHeight, inStartY, inStartX + inWidth - inRowHeight, inStartY + inRowHeight);
+            theGraphics.DrawLine(myPen, inStartX + inWidth - inRowHeight, inStartY + inRowHeight, inStartX + inWidth, inStartY + inRowHeight);
 
         }
     }

@@ -25,9 +25,9 @@ namespace ZalveRo.Control_Related.Designer
 
             // These header lines at 0.5, 0.6 and 1 row height come first, because the loop starts
             // at row 2.
-            AAABABAB2537.DrawLine(AABBBAAB2501, lineStartX, (int)(0.5 * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)(0.5 * ABAABABA2484 * BBBAAABA2588));
-            AAABABAB2537.DrawLine(AABBBAAB2501, lineStartX, (int)(0.6 * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)(0.6 * ABAABABA2484 * BBBAAABA2588));
-            AAABABAB2537.DrawLine(AABBBAAB2501, lineStartX, (int)(ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)(ABAABABA2484 * BBBAAABA2588));
+            theGraphics.DrawLine(AABBBAAB2501, lineStartX, (int)(0.5 * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)(0.5 * ABAABABA2484 * BBBAAABA2588));
+            theGraphics.DrawLine(AABBBAAB2501, lineStartX, (int)(0.6 * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)(0.6 * ABAABABA2484 * BBBAAABA2588));
+            theGraphics.DrawLine(AABBBAAB2501, lineStartX, (int)(ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)(ABAABABA2484 * BBBAAABA2588));
 
             // The row count truncates toward zero, so a zero extent leaves only the header and
             // closing lines.
@@ -38,14 +38,14 @@ namespace ZalveRo.Control_Related.Designer
                 int lowerThirdY = (int)((row - 0.6666) * ABAABABA2484 * BBBAAABA2588);
                 int baseLineY = (int)(row * ABAABABA2484 * BBBAAABA2588);
 
-                AAABABAB2537.DrawLine(AABBBAAA2502, lineStartX, upperThirdY, BBABABBB2599, upperThirdY);
-                AAABABAB2537.DrawLine(AABBBAAA2502, lineStartX, lowerThirdY, BBABABBB2599, lowerThirdY);
-                AAABABAB2537.DrawLine(AABBBAAB2501, lineStartX, baseLineY, BBABABBB2599, baseLineY);
+                theGraphics.DrawLine(AABBBAAA2502, lineStartX, upperThirdY, BBABABBB2599, upperThirdY);
+                theGraphics.DrawLine(AABBBAAA2502, lineStartX, lowerThirdY, BBABABBB2599, lowerThirdY);
+                theGraphics.DrawLine(AABBBAAB2501, lineStartX, baseLineY, BBABABBB2599, baseLineY);
             }
 
             // Two closing lines sit 0.3 and 0.4 of a row below the last counted row.
-            AAABABAB2537.DrawLine(AABBBAAB2501, lineStartX, (int)((rowCount + 0.3) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((rowCount + 0.3) * ABAABABA2484 * BBBAAABA2588));
-            AAABABAB2537.DrawLine(AABBBAAB2501, lineStartX, (int)((rowCount + 0.4) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((rowCount + 0.4) * ABAABABA2484 * BBBAAABA2588));
+            theGraphics.DrawLine(AABBBAAB2501, lineStartX, (int)((rowCount + 0.3) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((rowCount + 0.3) * ABAABABA2484 * BBBAAABA2588));
+            theGraphics.DrawLine(AABBBAAB2501, lineStartX, (int)((rowCount + 0.4) * ABAABABA2484 * BBBAAABA2588), BBABABBB2599, (int)((rowCount + 0.4) * ABAABABA2484 * BBBAAABA2588));
         }
 
         private void DrawAlternateRowLines()
@@ -57,7 +57,7 @@ namespace ZalveRo.Control_Related.Designer
             for (int row = 1; row <= rowCount; row += 2)
             {
                 int y = (int)(row * ABAABABA2484 * BBBAAABA2588);
-                AAABABAB2537.DrawLine(ABAAABAB2489, (int)(ABAABBAA2482 * BBBAAABA2588), y, BBABABBB2599, y);
+                theGraphics.DrawLine(ABAAABAB2489, (int)(ABAABBAA2482 * BBBAAABA2588), y, BBABABBB2599, y);
             }
         }
 
@@ -81,7 +81,7 @@ namespace ZalveRo.Control_Related.Designer
                 for (int column = 1; column <= 7; column++)
                 {
                     int boxX = (int)((boxSpacing * column + boxMargin) * ABAABABB2483 * BBBAAABA2588);
-                    AAABABAB2537.DrawRectangle(AABABBBB2511, new Rectangle(boxX, boxY, boxWidth, boxHeight));
+                    theGraphics.DrawRectangle(AABABBBB2511, new Rectangle(boxX, boxY, boxWidth, boxHeight));
                 }
             }
         }
@@ -95,13 +95,13 @@ namespace ZalveRo.Control_Related.Designer
             for (int column = 0; column <= (int)(BBABABBB2599 / ABAABABB2483 / BBBAAABA2588) + 2; column++)
             {
                 int x = (int)(column * ABAABABB2483 * BBBAAABA2588);
-                AAABABAB2537.DrawLine(ABAAABAB2489, x, (int)(ABAABBAB2481 * BBBAAABA2588), x, BBABABBA2600);
+                theGraphics.DrawLine(ABAAABAB2489, x, (int)(ABAABBAB2481 * BBBAAABA2588), x, BBABABBA2600);
             }
 
             for (int row = 0; row <= (int)(BBABABBA2600 / ABAABABA2484 / BBBAAABA2588) + 2; row++)
             {
                 int y = (int)(row * ABAABABA2484 * BBBAAABA2588);
-                AAABABAB2537.DrawLine(ABAAABAB2489, (int)(ABAABBAA2482 * BBBAAABA2588), y, BBABABBB2599, y);
+                theGraphics.DrawLine(ABAAABAB2489, (int)(ABAABBAA2482 * BBBAAABA2588), y, BBABABBB2599, y);
             }
         }
 
@@ -114,14 +114,14 @@ namespace ZalveRo.Control_Related.Designer
             for (int column = 0; column <= lineCount; column++)
             {
                 int x = (int)(column * ABAABABB2483 * BBBAAABA2588);
-                AAABABAB2537.DrawLine(AABBABAA2506, x, (int)(ABAABBAB2481 * BBBAAABA2588), x, BBABABBA2600);
+                theGraphics.DrawLine(AABBABAA2506, x, (int)(ABAABBAB2481 * BBBAAABA2588), x, BBABABBA2600);
             }
 
             lineCount = 2 + (int)(BBABABBA2600 / ABAABABA2484 / BBBAAABA2588);
             for (int row = 0; row <= lineCount; row++)
             {
                 int y = (int)(row * ABAABABA2484 * BBBAAABA2588);
-                AAABABAB2537.DrawLine(AABBABAA2506, (int)(ABAABBAA2482 * BBBAAABA2588), y, BBABABBB2599, y);
+                theGraphics.DrawLine(AABBABAA2506, (int)(ABAABBAA2482 * BBBAAABA2588), y, BBABABBB2599, y);
             }
         }
 
@@ -133,14 +133,14 @@ namespace ZalveRo.Control_Related.Designer
             for (int column = 0; column <= lineCount; column++)
             {
                 int x = (int)(column * ABAABABB2483 * BBBAAABA2588);
-                AAABABAB2537.DrawLine(AABBAABB2507, x, (int)(ABAABBAB2481 * BBBAAABA2588), x, BBABABBA2600);
+                theGraphics.DrawLine(AABBAABB2507, x, (int)(ABAABBAB2481 * BBBAAABA2588), x, BBABABBA2600);
             }
 
             lineCount = 2 + (int)(BBABABBA2600 / ABAABABA2484 / BBBAAABA2588);
             for (int row = 0; row <= lineCount; row++)
             {
                 int y = (int)(row * ABAABABA2484 * BBBAAABA2588);
-                AAABABAB2537.DrawLine(AABBAABB2507, (int)(ABAABBAA2482 * BBBAAABA2588), y, BBABABBB2599, y);
+                theGraphics.DrawLine(AABBAABB2507, (int)(ABAABBAA2482 * BBBAAABA2588), y, BBABABBB2599, y);
             }
         }
 
@@ -177,37 +177,37 @@ namespace ZalveRo.Control_Related.Designer
             for (int column = 0; column <= 1 + (int)(BBABABBB2599 / ABAABABB2483 / BBBAAABA2588); column++)
             {
                 position = column * cellWidth;
-                AAABABAB2537.DrawLine(AABBABBB2503, position, topY, position, BBABABBA2600);
+                theGraphics.DrawLine(AABBABBB2503, position, topY, position, BBABABBA2600);
                 if (drawTenths)
                 {
-                    AAABABAB2537.DrawLine(AABBABAB2505, position + tenth1, topY, position + tenth1, BBABABBA2600);
-                    AAABABAB2537.DrawLine(AABBABAB2505, position + tenth2, topY, position + tenth2, BBABABBA2600);
-                    AAABABAB2537.DrawLine(AABBABAB2505, position + tenth3, topY, position + tenth3, BBABABBA2600);
-                    AAABABAB2537.DrawLine(AABBABAB2505, position + tenth4, topY, position + tenth4, BBABABBA2600);
-                    AAABABAB2537.DrawLine(AABBABAB2505, position + tenth6, topY, position + tenth6, BBABABBA2600);
-                    AAABABAB2537.DrawLine(AABBABAB2505, position + tenth7, topY, position + tenth7, BBABABBA2600);
-                    AAABABAB2537.DrawLine(AABBABAB2505, position + tenth8, topY, position + tenth8, BBABABBA2600);
-                    AAABABAB2537.DrawLine(AABBABAB2505, position + tenth9, topY, position + tenth9, BBABABBA2600);
+                    theGraphics.DrawLine(AABBABAB2505, position + tenth1, topY, position + tenth1, BBABABBA2600);
+                    theGraphics.DrawLine(AABBABAB2505, position + tenth2, topY, position + tenth2, BBABABBA2600);
+                    theGraphics.DrawLine(AABBABAB2505, position + tenth3, topY, position + tenth3, BBABABBA2600);
+                    theGraphics.DrawLine(AABBABAB2505, position + tenth4, topY, position + tenth4, BBABABBA2600);
+                    theGraphics.DrawLine(AABBABAB2505, position + tenth6, topY, position + tenth6, BBABABBA2600);
+                    theGraphics.DrawLine(AABBABAB2505, position + tenth7, topY, position + tenth7, BBABABBA2600);
+                    theGraphics.DrawLine(AABBABAB2505, position + tenth8, topY, position + tenth8, BBABABBA2600);
+                    theGraphics.DrawLine(AABBABAB2505, position + tenth9, topY, position + tenth9, BBABABBA2600);
                 }
-                AAABABAB2537.DrawLine(AABBABBA2504, position + half, topY, position + half, BBABABBA2600);
+                theGraphics.DrawLine(AABBABBA2504, position + half, topY, position + half, BBABABBA2600);
             }
 
             for (int row = 0; row <= 1 + (int)(BBABABBA2600 / ABAABABA2484 / BBBAAABA2588); row++)
             {
                 position = row * cellHeight;
-                AAABABAB2537.DrawLine(AABBABBB2503, leftX, position, BBABABBB2599, position);
+                theGraphics.DrawLine(AABBABBB2503, leftX, position, BBABABBB2599, position);
                 if (drawTenths)
                 {
-                    AAABABAB2537.DrawLine(AABBABAB2505, leftX, position + tenth1, BBABABBB2599, position + tenth1);
-                    AAABABAB2537.DrawLine(AABBABAB2505, leftX, position + tenth2, BBABABBB2599, position + tenth2);
-                    AAABABAB2537.DrawLine(AABBABAB2505, leftX, position + tenth3, BBABABBB2599, position + tenth3);
-                    AAABABAB2537.DrawLine(AABBABAB2505, leftX, position + tenth4, BBABABBB2599, position + tenth4);
-                    AAABABAB2537.DrawLine(AABBABAB2505, leftX, position + tenth6, BBABABBB2599, position + tenth6);
-                    AAABABAB2537.DrawLine(AABBABAB2505, leftX, position + tenth7, BBABABBB2599, position + tenth7);
-                    AAABABAB2537.DrawLine(AABBABAB2505, leftX, position + tenth8, BBABABBB2599, position + tenth8);
-                    AAABABAB2537.DrawLine(AABBABAB2505, leftX, position + tenth9, BBABABBB2599, position + tenth9);
+                    theGraphics.DrawLine(AABBABAB2505, leftX, position + tenth1, BBABABBB2599, position + tenth1);
+                    theGraphics.DrawLine(AABBABAB2505, leftX, position + tenth2, BBABABBB2599, position + tenth2);
+                    theGraphics.DrawLine(AABBABAB2505, leftX, position + tenth3, BBABABBB2599, position + tenth3);
+                    theGraphics.DrawLine(AABBABAB2505, leftX, position + tenth4, BBABABBB2599, position + tenth4);
+                    theGraphics.DrawLine(AABBABAB2505, leftX, position + tenth6, BBABABBB2599, position + tenth6);
+                    theGraphics.DrawLine(AABBABAB2505, leftX, position + tenth7, BBABABBB2599, position + tenth7);
+                    theGraphics.DrawLine(AABBABAB2505, leftX, position + tenth8, BBABABBB2599, position + tenth8);
+                    theGraphics.DrawLine(AABBABAB2505, leftX, position + tenth9, BBABABBB2599, position + tenth9);
                 }
-                AAABABAB2537.DrawLine(AABBABBA2504, leftX, position + half, BBABABBB2599, position + half);
+                theGraphics.DrawLine(AABBABBA2504, leftX, position + half, BBABABBB2599, position + half);
             }
         }
 
@@ -298,10 +298,10 @@ namespace ZalveRo.Control_Related.Designer
             // bitmap is sized.
             if (casecounttt == 0 || (sourceecountt == casecounttt))
             {
-                // When AAABABAB2537 is unset or is already a GdiGraphics, no placeholder image is
+                // When theGraphics is unset or is already a GdiGraphics, no placeholder image is
                 // drawn. Otherwise BBBBBBBA2560 is drawn at (5,5), and the extents become its size
                 // plus that 5-pixel offset.
-                if ((AAABABAB2537 == null) || AAABABAB2537.GetType().ToString() == "ZalveRo.GdiGraphics")
+                if ((theGraphics == null) || theGraphics.GetType().ToString() == "ZalveRo.GdiGraphics")
                 {
                     BBBAAABA2588 = 1;
                     OnNewMaxes(this, BBABABBB2599, BBABABBA2600, EventArgs.Empty);
@@ -313,7 +313,7 @@ namespace ZalveRo.Control_Related.Designer
                     BBBAAABA2588 = 1;
                     OnNewMaxes(this, BBBBBBBA2560.Width, BBBBBBBA2560.Height, EventArgs.Empty);
 
-                    AAABABAB2537.DrawImage(BBBBBBBA2560, 5, 5, BBBBBBBA2560.Width, BBBBBBBA2560.Height);
+                    theGraphics.DrawImage(BBBBBBBA2560, 5, 5, BBBBBBBA2560.Width, BBBBBBBA2560.Height);
                 }
                 // The adjusted size follows the reset extents, so the screen bitmap created below
                 // fits them.
@@ -342,8 +342,8 @@ namespace ZalveRo.Control_Related.Designer
 
             // The graphics wrapper is replaced by one on the new bitmap. Every drawing call after
             // this, including the page breaks, ruler and grid below, goes onto BBBAAABB2587.
-            AAABABAB2537 = new GdiGraphics(BBBAAABB2587, true);
-            System.Drawing.Drawing2D.GraphicsContainer cCN = AAABABAB2537.BeginContainer();
+            theGraphics = new GdiGraphics(BBBAAABB2587, true);
+            System.Drawing.Drawing2D.GraphicsContainer cCN = theGraphics.BeginContainer();
 
             RenderDiagram(inDiagramItemTable, inDiagramItemHelperTable, inDiagramRow, inDiagramProfileRow, inSelectedOnly, ScreenDisplay, SaveToFile, SaveToClipboard, RenderWithItemID, RenderWithAutoNumbering, inFileName, inRenderAs, AskForFileName, inWithBorder, inWidth, inHeight, inTargetItemID, inTargetDiagramItemID, inAdjustedX, inAdjustedY, inMaxX, inMaxY, inDefaultBackgroundToBlack, BBBAAABA2588, inDesignerMode
             , inMouseButtonIsDown
@@ -480,7 +480,7 @@ namespace ZalveRo.Control_Related.Designer
                     }
                 }
             }
-            AAABABAB2537.EndContainer(cCN);
+            theGraphics.EndContainer(cCN);
 
             // Page-break lines are drawn only on screen display, when BBABBABA2596 is set and both
             // page sizes are positive.
@@ -488,8 +488,8 @@ namespace ZalveRo.Control_Related.Designer
             {
                 // Page sizes are in hundredths of an inch and are converted with the device DPI. A
                 // width of 850 at 96 DPI gives 816 pixels.
-                double pageWidthPixels = AAABABAB2537.DpiX * BBABBAAB2597 / 100f;
-                double pageHeightPixels = AAABABAB2537.DpiY * BBABBAAA2598 / 100f;
+                double pageWidthPixels = theGraphics.DpiX * BBABBAAB2597 / 100f;
+                double pageHeightPixels = theGraphics.DpiY * BBABBAAA2598 / 100f;
                 double pagesAcross = BBBBBABB2563 / pageWidthPixels / BBBAAABA2588 * 2d;
                 double pagesDown = BBBBBABA2564 / pageHeightPixels / BBBAAABA2588 * 2d;
 
@@ -498,11 +498,11 @@ namespace ZalveRo.Control_Related.Designer
                 // 2 draws none.
                 for (int page = 1; page < (int)pagesAcross; page++)
                 {
-                    AAABABAB2537.DrawLine(BBAABBBB2607, (int)pageWidthPixels * page, 0, (int)pageWidthPixels * page, (int)(BBBBBABA2564 / BBBAAABA2588));
+                    theGraphics.DrawLine(BBAABBBB2607, (int)pageWidthPixels * page, 0, (int)pageWidthPixels * page, (int)(BBBBBABA2564 / BBBAAABA2588));
                 }
                 for (int page = 1; page < (int)pagesDown; page++)
                 {
-                    AAABABAB2537.DrawLine(BBAABBBB2607, 0, (int)pageHeightPixels * page, (int)(BBBBBABB2563 / BBBAAABA2588), (int)pageHeightPixels * page);
+                    theGraphics.DrawLine(BBAABBBB2607, 0, (int)pageHeightPixels * page, (int)(BBBBBABB2563 / BBBAAABA2588), (int)pageHeightPixels * page);
                 }
             }
 
@@ -560,7 +560,7 @@ namespace ZalveRo.Control_Related.Designer
         {
             // Anti-aliasing is set on the shared graphics and stays on for anything drawn
             // afterwards.
-            AAABABAB2537.SmoothingMode = SmoothingMode.AntiAlias;
+            theGraphics.SmoothingMode = SmoothingMode.AntiAlias;
 
             // The pen depends on the mode, and its dash style is changed on that shared pen
             // itself.
@@ -579,13 +579,13 @@ namespace ZalveRo.Control_Related.Designer
             for (int column = 1; column <= (int)(BBABABBB2599 / ABAABABB2483 / BBBAAABA2588); column++)
             {
                 int x = (int)(column * ABAABABB2483 * BBBAAABA2588);
-                AAABABAB2537.DrawLine(ABAAABBA2488, x, (int)(ABAABBAB2481 * BBBAAABA2588), x, BBABABBA2600);
+                theGraphics.DrawLine(ABAAABBA2488, x, (int)(ABAABBAB2481 * BBBAAABA2588), x, BBABABBA2600);
             }
 
             for (int row = 1; row <= (int)(BBABABBA2600 / ABAABABA2484 / BBBAAABA2588); row++)
             {
                 int y = (int)(row * ABAABABA2484 * BBBAAABA2588);
-                AAABABAB2537.DrawLine(ABAAABBA2488, (int)(ABAABBAA2482 * BBBAAABA2588), y, BBABABBB2599, y);
+                theGraphics.DrawLine(ABAAABBA2488, (int)(ABAABBAA2482 * BBBAAABA2588), y, BBABABBB2599, y);
             }
         }
     }
