@@ -119,7 +119,7 @@ namespace ZalveRo
             theRecordScreen.SendReferenceRecord += new MarcRecordReader.SendReferenceRecordHandler(CommonSendReferenceRecord);
 
             theSearchButton.Text = theResources.GetString("OnlineSearchButtonText", theResourceCulture);
-            AABBABBA456.SetToolTip(theSearchButton, theResources.GetString("OnlineSearchButtonToolTipText", theResourceCulture));
+            theBalloonToolTip.SetToolTip(theSearchButton, theResources.GetString("OnlineSearchButtonToolTipText", theResourceCulture));
             theSearchButton.BABABBBB4431 = System.Drawing.Color.SkyBlue;
             theSearchButton.BABABBAB4433 = System.Drawing.Color.DarkBlue;
             theSearchButton.BBAAAAAB3901 = System.Drawing.Color.Ivory;
@@ -128,7 +128,7 @@ namespace ZalveRo
             theSearchButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
 
             theStopButton.Text = theResources.GetString("OnlineStopButtonText", theResourceCulture);
-            AABBABBA456.SetToolTip(theStopButton, theResources.GetString("OnlineStopButtonTooltipText", theResourceCulture));
+            theBalloonToolTip.SetToolTip(theStopButton, theResources.GetString("OnlineStopButtonTooltipText", theResourceCulture));
             theStopButton.BABABBBB4431 = System.Drawing.Color.SkyBlue;
             theStopButton.BABABBAB4433 = System.Drawing.Color.DarkBlue;
             theStopButton.BBAAAAAB3901 = System.Drawing.Color.Ivory;

@@ -52,15 +52,15 @@ namespace ZalveRo
             Field_FileFlags.Tag = "Flags";
             Field_FileSize.Tag = "Size";
             theCheckInGlassButton.Text = "Check In";
-            AABBABBA456.SetToolTip(theCheckInGlassButton, "Check In the File for the Document Item");
+            theBalloonToolTip.SetToolTip(theCheckInGlassButton, "Check In the File for the Document Item");
             theClearFileContentsGlassButton.Text = "Clear";
-            AABBABBA456.SetToolTip(theClearFileContentsGlassButton, "Clear the File from this Document Item");
+            theBalloonToolTip.SetToolTip(theClearFileContentsGlassButton, "Clear the File from this Document Item");
             theCheckOutGlassButton.Text = "Check Out";
-            AABBABBA456.SetToolTip(theCheckOutGlassButton, "Check out this Document from this ZalveRo Repository for editing and to make changes");
+            theBalloonToolTip.SetToolTip(theCheckOutGlassButton, "Check out this Document from this ZalveRo Repository for editing and to make changes");
             theUndoCheckOutGlassButton.Text = "Undo Check Out";
-            AABBABBA456.SetToolTip(theUndoCheckOutGlassButton, "Undo the last Check Out for this Document");
+            theBalloonToolTip.SetToolTip(theUndoCheckOutGlassButton, "Undo the last Check Out for this Document");
             thePreviewFileOfDocumentGlassButton.Text = "Preview";
-            AABBABBA456.SetToolTip(thePreviewFileOfDocumentGlassButton, "Preview this Document without checking it out for editing");
+            theBalloonToolTip.SetToolTip(thePreviewFileOfDocumentGlassButton, "Preview this Document without checking it out for editing");
             // The field values come from the "tDocument" table, which is selected here after the
             // fields and buttons exist.
             SetTableName("tDocument");

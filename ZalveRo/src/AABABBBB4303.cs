@@ -137,7 +137,7 @@ namespace ZalveRo
             this.Field_Limitations.Size = new Size(408, 64);
             this.Field_Limitations.TabIndex = 3;
             this.Field_Limitations.Tag = "Limitations";
-            this.AABBABBA456.SetToolTip(this.Field_Limitations, "What are the Limitations of this Output Style?");
+            this.theBalloonToolTip.SetToolTip(this.Field_Limitations, "What are the Limitations of this Output Style?");
             this.Field_Limitations.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_Limitations_UpdateRecord);
             // 
             // Field_Comments
@@ -149,7 +149,7 @@ namespace ZalveRo
             this.Field_Comments.Size = new Size(408, 64);
             this.Field_Comments.TabIndex = 2;
             this.Field_Comments.Tag = "Comments";
-            this.AABBABBA456.SetToolTip(this.Field_Comments, "What are the comments for this Output Style?");
+            this.theBalloonToolTip.SetToolTip(this.Field_Comments, "What are the comments for this Output Style?");
             this.Field_Comments.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_Comments_UpdateRecord);
             // 
             // Field_Category
@@ -161,7 +161,7 @@ namespace ZalveRo
             this.Field_Category.Size = new Size(408, 64);
             this.Field_Category.TabIndex = 1;
             this.Field_Category.Tag = "Category";
-            this.AABBABBA456.SetToolTip(this.Field_Category, "In which Category does this Output Style fit?");
+            this.theBalloonToolTip.SetToolTip(this.Field_Category, "In which Category does this Output Style fit?");
             this.Field_Category.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_Category_UpdateRecord);
             // 
             // Field_BasedUpon
@@ -173,7 +173,7 @@ namespace ZalveRo
             this.Field_BasedUpon.Size = new Size(408, 64);
             this.Field_BasedUpon.TabIndex = 0;
             this.Field_BasedUpon.Tag = "Based Upon";
-            this.AABBABBA456.SetToolTip(this.Field_BasedUpon, "Upon what is this Output Style based?");
+            this.theBalloonToolTip.SetToolTip(this.Field_BasedUpon, "Upon what is this Output Style based?");
             this.Field_BasedUpon.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_BasedUpon_UpdateRecord);
             // 
             // theStylesPage

@@ -254,7 +254,7 @@ namespace ZalveRo {
             this.Field_Name.ABAAAAAA446 = System.Drawing.Color.Transparent;
             this.Field_Name.AABBBBBB447 = 0.0F;
             this.Field_Name.BackColor = System.Drawing.Color.Transparent;
-            AABBABBA456.SetToolTip(this.Field_Name, "Name for the item");
+            theBalloonToolTip.SetToolTip(this.Field_Name, "Name for the item");
             this.Field_Name.UpdateRecord += new Field.BABBBBAA4674(this.Field_Name_UpdateRecord);
             this.Field_Name.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
             this.Controls.Add(this.Field_Name);
@@ -273,7 +273,7 @@ namespace ZalveRo {
             this.Field_Deleted.TabIndex = 2;
             this.Field_Deleted.Tag = "Deleted?";
             this.Field_Deleted.Visible = false;
-            AABBABBA456.SetToolTip(this.Field_Deleted, "Is the item deleted?");
+            theBalloonToolTip.SetToolTip(this.Field_Deleted, "Is the item deleted?");
             this.Controls.Add(this.Field_Deleted);
         }
 
@@ -289,7 +289,7 @@ namespace ZalveRo {
             this.Field_AllowLoading.Size = new System.Drawing.Size(115, 15);
             this.Field_AllowLoading.TabIndex = 3;
             this.Field_AllowLoading.Tag = "Allow Loading?";
-            AABBABBA456.SetToolTip(this.Field_AllowLoading, "Does the item allow loading?");
+            theBalloonToolTip.SetToolTip(this.Field_AllowLoading, "Does the item allow loading?");
             this.Field_AllowLoading.Visible = false;
             this.Controls.Add(this.Field_AllowLoading);
         }
@@ -305,7 +305,7 @@ namespace ZalveRo {
             this.Field_VisibilityID.Size = new System.Drawing.Size(numberWidth, 21);
             this.Field_VisibilityID.TabIndex = 4;
             this.Field_VisibilityID.Tag = "Visibility";
-            AABBABBA456.SetToolTip(this.Field_VisibilityID, "Visibility for the item");
+            theBalloonToolTip.SetToolTip(this.Field_VisibilityID, "Visibility for the item");
             this.Field_VisibilityID.UpdateRecord += new Field.BABBBBAA4674(this.Field_VisibilityID_UpdateRecord);
             this.Controls.Add(this.Field_VisibilityID);
         }
@@ -325,7 +325,7 @@ namespace ZalveRo {
             this.Field_StereotypeID.AABBBBBB447 = 0.0F;
             this.Field_StereotypeID.BackColor = System.Drawing.Color.Transparent;
             this.Field_StereotypeID.Tag = "Type";
-            AABBABBA456.SetToolTip(this.Field_StereotypeID, "Type for the item");
+            theBalloonToolTip.SetToolTip(this.Field_StereotypeID, "Type for the item");
             this.Field_StereotypeID.UpdateRecord += new Field.BABBBBAA4674(this.Field_StereotypeID_UpdateRecord);
             this.Field_StereotypeID.BAABABAB7529();
             this.Field_StereotypeID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
@@ -347,7 +347,7 @@ namespace ZalveRo {
             this.Field_ImageID.AABBBBBB447 = 0.0F;
             this.Field_ImageID.BackColor = System.Drawing.Color.Transparent;
             this.Field_ImageID.Tag = "Image";
-            AABBABBA456.SetToolTip(this.Field_ImageID, "Image for the item");
+            theBalloonToolTip.SetToolTip(this.Field_ImageID, "Image for the item");
             this.Field_ImageID.UpdateRecord += new Field.BABBBBAA4674(this.Field_ImageID_UpdateRecord);
             this.Field_ImageID.BAABABAB7529();
             this.Field_ImageID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(this.Common_SelectInBrowser);
@@ -371,7 +371,7 @@ namespace ZalveRo {
             this.Field_Documentation.AABBBBBB447 = 0.0F;
             this.Field_Documentation.BackColor = System.Drawing.Color.Transparent;
             this.Field_Documentation.Tag = "Documentation";
-            AABBABBA456.SetToolTip(this.Field_Documentation, "Documentation for the item");
+            theBalloonToolTip.SetToolTip(this.Field_Documentation, "Documentation for the item");
             this.Field_Documentation.UpdateRecord += new Field.BABBBBAA4674(this.Field_Documentation_UpdateRecord);
             this.Field_Documentation.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
             this.Controls.Add(this.Field_Documentation);
@@ -393,7 +393,7 @@ namespace ZalveRo {
             this._theActionFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theActionFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theActionFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theActionFieldSet, "Action specific fields");
+            theBalloonToolTip.SetToolTip(this._theActionFieldSet, "Action specific fields");
             this.Controls.Add(this._theActionFieldSet);
 
         }
@@ -414,7 +414,7 @@ namespace ZalveRo {
             this._theActorFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theActorFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theActorFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theActorFieldSet, "Actor specific fields");
+            theBalloonToolTip.SetToolTip(this._theActorFieldSet, "Actor specific fields");
             this.Controls.Add(this._theActorFieldSet);
 
         }
@@ -434,7 +434,7 @@ namespace ZalveRo {
             this._theArgumentFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theArgumentFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theArgumentFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theArgumentFieldSet, "Argument specific fields");
+            theBalloonToolTip.SetToolTip(this._theArgumentFieldSet, "Argument specific fields");
             this.Controls.Add(this._theArgumentFieldSet);
 
         }
@@ -453,7 +453,7 @@ namespace ZalveRo {
             this._theClassFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theClassFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theClassFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theClassFieldSet, "Class specific fields");
+            theBalloonToolTip.SetToolTip(this._theClassFieldSet, "Class specific fields");
             this.Controls.Add(this._theClassFieldSet);
 
         }
@@ -473,7 +473,7 @@ namespace ZalveRo {
             this._theComponentFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theComponentFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theComponentFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theComponentFieldSet, "Component specific fields");
+            theBalloonToolTip.SetToolTip(this._theComponentFieldSet, "Component specific fields");
             this.Controls.Add(this._theComponentFieldSet);
         }
 
@@ -493,7 +493,7 @@ namespace ZalveRo {
             this._theDeviceFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theDeviceFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theDeviceFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theDeviceFieldSet, "Device specific fields");
+            theBalloonToolTip.SetToolTip(this._theDeviceFieldSet, "Device specific fields");
             this.Controls.Add(this._theDeviceFieldSet);
         }
 
@@ -513,7 +513,7 @@ namespace ZalveRo {
             this._theDiscussionFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theDiscussionFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theDiscussionFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theDiscussionFieldSet, "Discussion specific fields");
+            theBalloonToolTip.SetToolTip(this._theDiscussionFieldSet, "Discussion specific fields");
             this.Controls.Add(this._theDiscussionFieldSet);
         }
         private void HandleWork_theDocumentFieldSet() {
@@ -533,7 +533,7 @@ namespace ZalveRo {
             this._theDocumentFieldSet.BBBAAABA540 += new BBBABBBA528.BBABABAA554(this.Common_UpdateTable);
             this._theDocumentFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theDocumentFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theDocumentFieldSet, "Document specific fields");
+            theBalloonToolTip.SetToolTip(this._theDocumentFieldSet, "Document specific fields");
             this.Controls.Add(this._theDocumentFieldSet);
         }
 
@@ -553,7 +553,7 @@ namespace ZalveRo {
             this._theDocumentHistoryFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theDocumentHistoryFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theDocumentHistoryFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theDocumentHistoryFieldSet, "DocumentHistory specific fields");
+            theBalloonToolTip.SetToolTip(this._theDocumentHistoryFieldSet, "DocumentHistory specific fields");
             this.Controls.Add(this._theDocumentHistoryFieldSet);
         }
 
@@ -573,7 +573,7 @@ namespace ZalveRo {
             this._theDocumentTypeFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theDocumentTypeFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theDocumentTypeFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theDocumentTypeFieldSet, "DocumentType specific fields");
+            theBalloonToolTip.SetToolTip(this._theDocumentTypeFieldSet, "DocumentType specific fields");
             this.Controls.Add(this._theDocumentTypeFieldSet);
         }
         private void HandleWork_theGroupFieldSet() {
@@ -592,7 +592,7 @@ namespace ZalveRo {
             this._theGroupFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theGroupFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theGroupFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theGroupFieldSet, "Group specific fields");
+            theBalloonToolTip.SetToolTip(this._theGroupFieldSet, "Group specific fields");
             this.Controls.Add(this._theGroupFieldSet);
         }
 
@@ -612,7 +612,7 @@ namespace ZalveRo {
             this._theObjectFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theObjectFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theObjectFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theObjectFieldSet, "Object specific fields");
+            theBalloonToolTip.SetToolTip(this._theObjectFieldSet, "Object specific fields");
             this.Controls.Add(this._theObjectFieldSet);
         }
         private void HandleWork_theObjectFlowFieldSet() {
@@ -628,7 +628,7 @@ namespace ZalveRo {
             this._theObjectFlowFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theObjectFlowFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theObjectFlowFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theObjectFlowFieldSet, "ObjectFlow specific fields");
+            theBalloonToolTip.SetToolTip(this._theObjectFlowFieldSet, "ObjectFlow specific fields");
             this.Controls.Add(this._theObjectFlowFieldSet);
         }
         private void HandleWork_theProcessFieldSet() {
@@ -644,7 +644,7 @@ namespace ZalveRo {
             this._theProcessFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theProcessFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theProcessFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theProcessFieldSet, "Process specific fields");
+            theBalloonToolTip.SetToolTip(this._theProcessFieldSet, "Process specific fields");
             this.Controls.Add(this._theProcessFieldSet);
         }
         private void HandleWork_theProfileFieldSet() {
@@ -660,7 +660,7 @@ namespace ZalveRo {
             this._theProfileFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theProfileFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theProfileFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theProfileFieldSet, "Profile specific fields");
+            theBalloonToolTip.SetToolTip(this._theProfileFieldSet, "Profile specific fields");
             this.Controls.Add(this._theProfileFieldSet);
         }
         private void HandleWork_theProjectFieldSet() {
@@ -676,7 +676,7 @@ namespace ZalveRo {
             this._theProjectFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theProjectFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theProjectFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theProjectFieldSet, "Project specific fields");
+            theBalloonToolTip.SetToolTip(this._theProjectFieldSet, "Project specific fields");
             this.Controls.Add(this._theProjectFieldSet);
         }
         private void HandleWork_theRoleFieldSet() {
@@ -692,7 +692,7 @@ namespace ZalveRo {
             this._theRoleFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theRoleFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theRoleFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theRoleFieldSet, "Role specific fields");
+            theBalloonToolTip.SetToolTip(this._theRoleFieldSet, "Role specific fields");
             this.Controls.Add(this._theRoleFieldSet);
         }
         private void HandleWork_theViewFieldSet() {
@@ -708,7 +708,7 @@ namespace ZalveRo {
             this._theViewFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theViewFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theViewFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theViewFieldSet, "View specific fields");
+            theBalloonToolTip.SetToolTip(this._theViewFieldSet, "View specific fields");
             this.Controls.Add(this._theViewFieldSet);
         }
 
@@ -725,7 +725,7 @@ namespace ZalveRo {
             this._theProcessorFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theProcessorFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theProcessorFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theProcessorFieldSet, "Processor specific fields");
+            theBalloonToolTip.SetToolTip(this._theProcessorFieldSet, "Processor specific fields");
             this.Controls.Add(this._theProcessorFieldSet);
         }
 
@@ -745,7 +745,7 @@ namespace ZalveRo {
             this._theItemTypeFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theItemTypeFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theItemTypeFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theItemTypeFieldSet, "Item Type specific fields");
+            theBalloonToolTip.SetToolTip(this._theItemTypeFieldSet, "Item Type specific fields");
             this.Controls.Add(this._theItemTypeFieldSet);
         }
 
@@ -766,7 +766,7 @@ namespace ZalveRo {
             this._theLinkFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theLinkFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theLinkFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theLinkFieldSet, "Link specific fields");
+            theBalloonToolTip.SetToolTip(this._theLinkFieldSet, "Link specific fields");
             this.Controls.Add(this._theLinkFieldSet);
         }
 
@@ -786,7 +786,7 @@ namespace ZalveRo {
             this._theDiagramFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theDiagramFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theDiagramFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theDiagramFieldSet, "Diagram specific fields");
+            theBalloonToolTip.SetToolTip(this._theDiagramFieldSet, "Diagram specific fields");
             this.Controls.Add(this._theDiagramFieldSet);
         }
         /*
@@ -808,7 +808,7 @@ namespace ZalveRo {
             this._theAttributeFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theAttributeFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theAttributeFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theAttributeFieldSet, "Attribute specific fields");
+            theBalloonToolTip.SetToolTip(this._theAttributeFieldSet, "Attribute specific fields");
             this.Controls.Add(this._theAttributeFieldSet);
 
         }
@@ -830,7 +830,7 @@ namespace ZalveRo {
             this._thePackageFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._thePackageFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._thePackageFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._thePackageFieldSet, "Package specific fields");
+            theBalloonToolTip.SetToolTip(this._thePackageFieldSet, "Package specific fields");
             this.Controls.Add(this._thePackageFieldSet);
 
         }
@@ -852,7 +852,7 @@ namespace ZalveRo {
             this._theOperationFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theOperationFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theOperationFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theOperationFieldSet, "Operation specific information");
+            theBalloonToolTip.SetToolTip(this._theOperationFieldSet, "Operation specific information");
             this.Controls.Add(this._theOperationFieldSet);
         }
 
@@ -874,7 +874,7 @@ namespace ZalveRo {
             this._theUseCaseFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theUseCaseFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theUseCaseFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theUseCaseFieldSet, "Use Case specific information");
+            theBalloonToolTip.SetToolTip(this._theUseCaseFieldSet, "Use Case specific information");
             this.Controls.Add(this._theUseCaseFieldSet);
         }
         /*
@@ -895,7 +895,7 @@ namespace ZalveRo {
             this._theModelFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theModelFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theModelFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theModelFieldSet, "Model Specific Fields");
+            theBalloonToolTip.SetToolTip(this._theModelFieldSet, "Model Specific Fields");
             this.Controls.Add(this._theModelFieldSet);
         }
         /*
@@ -916,7 +916,7 @@ namespace ZalveRo {
             this._theStereotypeFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theStereotypeFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theStereotypeFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theStereotypeFieldSet, "Stereotype Specific Fields");
+            theBalloonToolTip.SetToolTip(this._theStereotypeFieldSet, "Stereotype Specific Fields");
 
             this.Controls.Add(this._theStereotypeFieldSet);
 
@@ -941,7 +941,7 @@ namespace ZalveRo {
             this._theRequirementFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theRequirementFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theRequirementFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theRequirementFieldSet, "Requirement Specific Fields");
+            theBalloonToolTip.SetToolTip(this._theRequirementFieldSet, "Requirement Specific Fields");
             this.Controls.Add(this._theRequirementFieldSet);
         }
         /*
@@ -962,7 +962,7 @@ namespace ZalveRo {
             this._theImageFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theImageFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theImageFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theImageFieldSet, "Image specific fields");
+            theBalloonToolTip.SetToolTip(this._theImageFieldSet, "Image specific fields");
             this.Controls.Add(this._theImageFieldSet);
         }
         /*
@@ -983,7 +983,7 @@ namespace ZalveRo {
             this._theReferenceFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theReferenceFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theReferenceFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theReferenceFieldSet, "Reference specific fields");
+            theBalloonToolTip.SetToolTip(this._theReferenceFieldSet, "Reference specific fields");
             this.Controls.Add(this._theReferenceFieldSet);
         }
         /*
@@ -1004,7 +1004,7 @@ namespace ZalveRo {
             this._theSearchAttributeFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theSearchAttributeFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theSearchAttributeFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theSearchAttributeFieldSet, "SearchAttribute specific fields");
+            theBalloonToolTip.SetToolTip(this._theSearchAttributeFieldSet, "SearchAttribute specific fields");
             this.Controls.Add(this._theSearchAttributeFieldSet);
         }
         /*
@@ -1025,7 +1025,7 @@ namespace ZalveRo {
             this._theHostFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theHostFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theHostFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theHostFieldSet, "Host specific fields");
+            theBalloonToolTip.SetToolTip(this._theHostFieldSet, "Host specific fields");
             this.Controls.Add(this._theHostFieldSet);
         }
 
@@ -1042,7 +1042,7 @@ namespace ZalveRo {
             this._theImportFilterFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theImportFilterFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theImportFilterFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theImportFilterFieldSet, "ImportFilter specific fields");
+            theBalloonToolTip.SetToolTip(this._theImportFilterFieldSet, "ImportFilter specific fields");
             this.Controls.Add(this._theImportFilterFieldSet);
         }
 
@@ -1059,7 +1059,7 @@ namespace ZalveRo {
             this._theEditingForFieldFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theEditingForFieldFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theEditingForFieldFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theEditingForFieldFieldSet, "EditingForField specific fields");
+            theBalloonToolTip.SetToolTip(this._theEditingForFieldFieldSet, "EditingForField specific fields");
             this.Controls.Add(this._theEditingForFieldFieldSet);
         }
 
@@ -1076,7 +1076,7 @@ namespace ZalveRo {
             this._theBibliographyStyleFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theBibliographyStyleFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theBibliographyStyleFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theBibliographyStyleFieldSet, "BibliographyStyle specific fields");
+            theBalloonToolTip.SetToolTip(this._theBibliographyStyleFieldSet, "BibliographyStyle specific fields");
             this.Controls.Add(this._theBibliographyStyleFieldSet);
         }
         private void HandleWork_theFigureAndTableStyleFieldSet() {
@@ -1092,7 +1092,7 @@ namespace ZalveRo {
             this._theFigureAndTableStyleFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theFigureAndTableStyleFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theFigureAndTableStyleFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theFigureAndTableStyleFieldSet, "FigureAndTableStyle specific fields");
+            theBalloonToolTip.SetToolTip(this._theFigureAndTableStyleFieldSet, "FigureAndTableStyle specific fields");
             this.Controls.Add(this._theFigureAndTableStyleFieldSet);
         }
 
@@ -1109,7 +1109,7 @@ namespace ZalveRo {
             this._theFootnoteStyleFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theFootnoteStyleFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theFootnoteStyleFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theFootnoteStyleFieldSet, "FootnoteStyle specific fields");
+            theBalloonToolTip.SetToolTip(this._theFootnoteStyleFieldSet, "FootnoteStyle specific fields");
             this.Controls.Add(this._theFootnoteStyleFieldSet);
         }
 
@@ -1126,7 +1126,7 @@ namespace ZalveRo {
             this._theCitationStyleFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theCitationStyleFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theCitationStyleFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theCitationStyleFieldSet, "CitationStyle specific fields");
+            theBalloonToolTip.SetToolTip(this._theCitationStyleFieldSet, "CitationStyle specific fields");
             this.Controls.Add(this._theCitationStyleFieldSet);
         }
         private void HandleWork_theOutputStyleSetFieldSet() {
@@ -1142,7 +1142,7 @@ namespace ZalveRo {
             this._theOutputStyleSetFieldSet.BBBAAAAB541 += new BBBABBBA528.BBABAABB555(this.Common_UpdateField);
             this._theOutputStyleSetFieldSet.AABABBBB463 += new ABAABABB435.BBBBBAAB517(this.Common_SelectInBrowser);
             this._theOutputStyleSetFieldSet.AABAABBB471 += new ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
-            AABBABBA456.SetToolTip(this._theOutputStyleSetFieldSet, "OutputStyleSet specific fields");
+            theBalloonToolTip.SetToolTip(this._theOutputStyleSetFieldSet, "OutputStyleSet specific fields");
             this.Controls.Add(this._theOutputStyleSetFieldSet);
 
         }

@@ -113,7 +113,7 @@ namespace ZalveRo
 			this.Controls.Add(this.theTabControl);
 			this.Controls.Add(this.theFillFromClipboardButton);
 			this.Controls.Add(this.theProgressBar);
-			this.AABBABBA456.SetToolTip(this, "");
+			this.theBalloonToolTip.SetToolTip(this, "");
 			this.Name = "ItemSourcerBottom";
 			this.Size = new System.Drawing.Size(344, 200);
 			// The selected-text commands start disabled. UpdateMenuItems enables them again when
@@ -284,7 +284,7 @@ namespace ZalveRo
 			this.theLineListView.Sorting = System.Windows.Forms.SortOrder.Ascending;
 			this.theLineListView.TabIndex = 2;
 			this.theLineListView.View = System.Windows.Forms.View.Details;
-			this.AABBABBA456.SetToolTip(this.theLineListView, this.theResourceManager.GetString("theLineListViewToolTipText", this.theCultureInfo));
+			this.theBalloonToolTip.SetToolTip(this.theLineListView, this.theResourceManager.GetString("theLineListViewToolTipText", this.theCultureInfo));
 			this.theLineListView.Click += new System.EventHandler(this.theLineListView_Click);
 			this.theLineListView.DoubleClick += new System.EventHandler(this.theLineListView_DoubleClick);
 		}
@@ -479,7 +479,7 @@ namespace ZalveRo
 			this.theTabControl.ShowToolTips = true;
 			this.theTabControl.Controls.Add(this.theFullClipboardTabPage);
 			this.theTabControl.Controls.Add(this.theAsLinesTabPage);
-			this.AABBABBA456.SetToolTip(this.theTabControl, "");
+			this.theBalloonToolTip.SetToolTip(this.theTabControl, "");
 		}
 		private void InitializeAsLinesTabPage()
 		{
@@ -512,7 +512,7 @@ namespace ZalveRo
 			this.theFillFromClipboardButton.Size = new System.Drawing.Size(161, 24);
 			this.theFillFromClipboardButton.TabIndex = 3;
 			this.theFillFromClipboardButton.Text = this.theResourceManager.GetString("theFillFromClipboardButtonText", this.theCultureInfo);
-			this.AABBABBA456.SetToolTip(this.theFillFromClipboardButton, this.theResourceManager.GetString("theFillFromClipboardButtonToolTipText", this.theCultureInfo));
+			this.theBalloonToolTip.SetToolTip(this.theFillFromClipboardButton, this.theResourceManager.GetString("theFillFromClipboardButtonToolTipText", this.theCultureInfo));
 			// The Top dock overrides the location and size set above.
 			this.theFillFromClipboardButton.Dock = System.Windows.Forms.DockStyle.Top;
 			this.theFillFromClipboardButton.BABABBBB4431 = Color.Orange;
@@ -528,7 +528,7 @@ namespace ZalveRo
 			this.theFullClipboardButton.Name = "theFullClipboardButton";
 			this.theFullClipboardButton.TabIndex = 3;
 			this.theFullClipboardButton.Text = this.theResourceManager.GetString("theFullClipboardButtonText", this.theCultureInfo);
-			this.AABBABBA456.SetToolTip(this.theFullClipboardButton, this.theResourceManager.GetString("theFullClipboardButtonToolTipText", this.theCultureInfo));
+			this.theBalloonToolTip.SetToolTip(this.theFullClipboardButton, this.theResourceManager.GetString("theFullClipboardButtonToolTipText", this.theCultureInfo));
 			this.theFullClipboardButton.BABABBBB4431 = Color.Orange;
 			this.theFullClipboardButton.BABABBAB4433 = Color.DarkRed;
 			this.theFullClipboardButton.BBAAAAAB3901 = Color.DarkGoldenrod;
@@ -551,7 +551,7 @@ namespace ZalveRo
 			this.theAsLinesButton.Size = new System.Drawing.Size(161, 24);
 			this.theAsLinesButton.TabIndex = 3;
 			this.theAsLinesButton.Text = this.theResourceManager.GetString("theAsLinesButtonText", this.theCultureInfo);
-			this.AABBABBA456.SetToolTip(this.theAsLinesButton, this.theResourceManager.GetString("theAsLinesButtonToolTipText", this.theCultureInfo));
+			this.theBalloonToolTip.SetToolTip(this.theAsLinesButton, this.theResourceManager.GetString("theAsLinesButtonToolTipText", this.theCultureInfo));
 			this.theAsLinesButton.BABABBBB4431 = Color.Orange;
 			this.theAsLinesButton.BABABBAB4433 = Color.DarkRed;
 			this.theAsLinesButton.BBAAAAAB3901 = Color.DarkGoldenrod;

@@ -255,7 +255,7 @@ namespace ZalveRo
 			this.theAngleNumericUpDown.Size = new System.Drawing.Size(45, 20);
 			this.theAngleNumericUpDown.TabIndex = 6;
 			this.theAngleNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.AABBABBA456.SetToolTip(this.theAngleNumericUpDown, "0 - 360");
+			this.theBalloonToolTip.SetToolTip(this.theAngleNumericUpDown, "0 - 360");
 			this.theAngleNumericUpDown.Visible = false;
 			this.theAngleNumericUpDown.ValueChanged += new System.EventHandler(this.theAngleNumericUpDown_ValueChanged);
 			// 
@@ -292,7 +292,7 @@ namespace ZalveRo
 			this.theTextureNumericUpAndDown.Size = new System.Drawing.Size(56, 20);
 			this.theTextureNumericUpAndDown.TabIndex = 10;
 			this.theTextureNumericUpAndDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.AABBABBA456.SetToolTip(this.theTextureNumericUpAndDown, "0-200");
+			this.theBalloonToolTip.SetToolTip(this.theTextureNumericUpAndDown, "0-200");
 			this.theTextureNumericUpAndDown.Value = new decimal(new int[] {
             100,
             0,
@@ -387,7 +387,7 @@ namespace ZalveRo
 					{
 						theImageSelectorComboBox.Items.Add(row.BBAABBBA304.ToString().Trim());
 					}
-					AABBABBA456.SetToolTip(theImageSelectorComboBox, theTables.ABBAABAB7065.Count.ToString().Trim());
+					theBalloonToolTip.SetToolTip(theImageSelectorComboBox, theTables.ABBAABAB7065.Count.ToString().Trim());
 					break;
 				case FillTableType.ImageTable:
 					// An image table is accepted only when one has been requested. The flag is

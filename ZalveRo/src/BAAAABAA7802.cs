@@ -59,7 +59,7 @@ namespace ZalveRo
             this.Field_ConfigurationElement.Size = new Size(128, 32);
 			this.Field_ConfigurationElement.TabIndex = 9;
 			this.Field_ConfigurationElement.Tag = "Configuration Element";
-			AABBABBA456.SetToolTip(this.Field_ConfigurationElement, "Is this stereotype a configuration element?");
+			theBalloonToolTip.SetToolTip(this.Field_ConfigurationElement, "Is this stereotype a configuration element?");
 			this.Field_ConfigurationElement.UpdateRecord += new Field.BABBBBAA4674(this.Field_ConfigurationElement_UpdateRecord);
 			// 
 			// Field_PureUML
@@ -78,7 +78,7 @@ namespace ZalveRo
             this.Field_DefaultStereotype.Size = new Size(128, 32);
 			this.Field_DefaultStereotype.TabIndex = 10;
 			this.Field_DefaultStereotype.Tag = "Default Stereotype";
-			AABBABBA456.SetToolTip(this.Field_DefaultStereotype, "Is this the default stereotype for the item type?");
+			theBalloonToolTip.SetToolTip(this.Field_DefaultStereotype, "Is this the default stereotype for the item type?");
 			this.Field_DefaultStereotype.UpdateRecord += new Field.BABBBBAA4674(this.Field_DefaultStereotype_UpdateRecord);
 			// 
 			// Field_ItemTypeID
@@ -89,7 +89,7 @@ namespace ZalveRo
 			this.Field_ItemTypeID.Size = new Size(288, 24);
 			this.Field_ItemTypeID.TabIndex = 7;
 			this.Field_ItemTypeID.Tag = "Item Type";
-			AABBABBA456.SetToolTip(this.Field_ItemTypeID, "For which item type is this a stereotype?");
+			theBalloonToolTip.SetToolTip(this.Field_ItemTypeID, "For which item type is this a stereotype?");
 			this.Field_ItemTypeID.UpdateRecord += new Field.BABBBBAA4674(this.Field_ItemTypeID_UpdateRecord);
 			// 
 			// StereotypeFieldSet

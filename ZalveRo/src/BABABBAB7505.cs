@@ -247,7 +247,7 @@ namespace ZalveRo
 			loadIndex = 0;
 
 			// The tooltip on the drop-down shows how many entries were counted.
-			this.AABBABBA456.SetToolTip(this.BABBBAAA4678, itemCount.ToString().Trim());
+			this.theBalloonToolTip.SetToolTip(this.BABBBAAA4678, itemCount.ToString().Trim());
 
 			return true;
 		}
@@ -641,7 +641,7 @@ namespace ZalveRo
 			this.hyperLinkEnabled = true;
 			BBAAAAAA4670.Enabled = true;
 			this.BBAAAAAA4670.LinkBehavior = System.Windows.Forms.LinkBehavior.AlwaysUnderline;
-			AABBABBA456.SetToolTip(BBAAAAAA4670, "-->");		
+			theBalloonToolTip.SetToolTip(BBAAAAAA4670, "-->");		
 		}
 
 		// Protected Methods (3) 
@@ -673,7 +673,7 @@ namespace ZalveRo
 				new System.Windows.Forms.LinkLabelLinkClickedEventHandler(
 					this.theLinkLabel_LinkClicked);	
 			Name = "FieldComboBox";
-			AABBABBA456.SetToolTip(this, "");
+			theBalloonToolTip.SetToolTip(this, "");
 		}
 
 		// Private Methods (8) 

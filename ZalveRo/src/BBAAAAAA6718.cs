@@ -182,7 +182,7 @@ namespace ZalveRo
             ((System.Windows.Forms.Control)theTabControl).TabIndex = 0;
             // The tooltip text comes from the localized resources in the culture given at
             // construction.
-            AABBABBA456.SetToolTip((System.Windows.Forms.Control)theTabControl, theResources.GetString("ListerTabControlTooltip", theResourceCulture));
+            theBalloonToolTip.SetToolTip((System.Windows.Forms.Control)theTabControl, theResources.GetString("ListerTabControlTooltip", theResourceCulture));
             theTabControl.SelectedIndexChanged += new System.EventHandler(this.theTabControl_SelectedIndexChanged);
         }
 

@@ -674,7 +674,7 @@ namespace ZalveRo {
             this.Field_ALAAL_SRRAWText.Size = new System.Drawing.Size(376, 29);
             this.Field_ALAAL_SRRAWText.TabIndex = 17;
             this.Field_ALAAL_SRRAWText.Tag = "Repeat Replace";
-            this.AABBABBA456.SetToolTip(this.Field_ALAAL_SRRAWText, "Replace repeated authors with...");
+            this.theBalloonToolTip.SetToolTip(this.Field_ALAAL_SRRAWText, "Replace repeated authors with...");
             this.Field_ALAAL_SRRAWText.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALAAL_SRRAWText_UpdateRecord);
             // 
             // Field_ALAAL_SubsHandlingType
@@ -709,7 +709,7 @@ namespace ZalveRo {
             this.Field_ALASNA_FirstFromBeforeLast.Size = new System.Drawing.Size(208, 29);
             this.Field_ALASNA_FirstFromBeforeLast.TabIndex = 9;
             this.Field_ALASNA_FirstFromBeforeLast.Tag = "Before Last";
-            this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstFromBeforeLast, "Second Author Range Before Last");
+            this.theBalloonToolTip.SetToolTip(this.Field_ALASNA_FirstFromBeforeLast, "Second Author Range Before Last");
             this.Field_ALASNA_FirstFromBeforeLast.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_FirstFromBeforeLast_UpdateRecord);
             // 
             // Field_ALASNA_SecondBetween
@@ -722,7 +722,7 @@ namespace ZalveRo {
             this.Field_ALASNA_SecondBetween.Size = new System.Drawing.Size(208, 29);
             this.Field_ALASNA_SecondBetween.TabIndex = 8;
             this.Field_ALASNA_SecondBetween.Tag = "Between";
-            this.AABBABBA456.SetToolTip(this.Field_ALASNA_SecondBetween, "Second Author Range Between");
+            this.theBalloonToolTip.SetToolTip(this.Field_ALASNA_SecondBetween, "Second Author Range Between");
             this.Field_ALASNA_SecondBetween.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_SecondBetween_UpdateRecord);
             // 
             // Field_ALAAL_AppearanceType
@@ -744,7 +744,7 @@ namespace ZalveRo {
             this.Field_ALAAL_AppearanceIfXorMore.Size = new System.Drawing.Size(192, 24);
             this.Field_ALAAL_AppearanceIfXorMore.TabIndex = 12;
             this.Field_ALAAL_AppearanceIfXorMore.Tag = "More than X";
-            this.AABBABBA456.SetToolTip(this.Field_ALAAL_AppearanceIfXorMore, "If more than this...");
+            this.theBalloonToolTip.SetToolTip(this.Field_ALAAL_AppearanceIfXorMore, "If more than this...");
             this.Field_ALAAL_AppearanceIfXorMore.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALAAL_AppearanceIfXorMore_UpdateRecord);
             // 
             // Field_ALASNA_SecondFrom
@@ -755,7 +755,7 @@ namespace ZalveRo {
             this.Field_ALASNA_SecondFrom.Size = new System.Drawing.Size(176, 24);
             this.Field_ALASNA_SecondFrom.TabIndex = 6;
             this.Field_ALASNA_SecondFrom.Tag = "From";
-            this.AABBABBA456.SetToolTip(this.Field_ALASNA_SecondFrom, "From Second Author Range");
+            this.theBalloonToolTip.SetToolTip(this.Field_ALASNA_SecondFrom, "From Second Author Range");
             this.Field_ALASNA_SecondFrom.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_SecondFrom_UpdateRecord);
             // 
             // Field_ALAAL_AppearanceAbbreviateWith
@@ -788,7 +788,7 @@ namespace ZalveRo {
             this.Field_ALASNA_SecondTo.Size = new System.Drawing.Size(176, 24);
             this.Field_ALASNA_SecondTo.TabIndex = 7;
             this.Field_ALASNA_SecondTo.Tag = "To";
-            this.AABBABBA456.SetToolTip(this.Field_ALASNA_SecondTo, "To Second Author Range");
+            this.theBalloonToolTip.SetToolTip(this.Field_ALASNA_SecondTo, "To Second Author Range");
             this.Field_ALASNA_SecondTo.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_SecondTo_UpdateRecord);
             // 
             // Field_ALASNA_FirstBeforeLast
@@ -801,7 +801,7 @@ namespace ZalveRo {
             this.Field_ALASNA_FirstBeforeLast.Size = new System.Drawing.Size(208, 29);
             this.Field_ALASNA_FirstBeforeLast.TabIndex = 4;
             this.Field_ALASNA_FirstBeforeLast.Tag = "Before Last";
-            this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstBeforeLast, "First Author Range Before Last");
+            this.theBalloonToolTip.SetToolTip(this.Field_ALASNA_FirstBeforeLast, "First Author Range Before Last");
             this.Field_ALASNA_FirstBeforeLast.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_FirstBeforeLast_UpdateRecord);
             // 
             // Field_ALASNA_FirstBetween
@@ -824,7 +824,7 @@ namespace ZalveRo {
             this.Field_ALASNA_FirstFrom.Size = new System.Drawing.Size(176, 24);
             this.Field_ALASNA_FirstFrom.TabIndex = 1;
             this.Field_ALASNA_FirstFrom.Tag = "From";
-            this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstFrom, "From First Author Range");
+            this.theBalloonToolTip.SetToolTip(this.Field_ALASNA_FirstFrom, "From First Author Range");
             this.Field_ALASNA_FirstFrom.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_FirstFrom_UpdateRecord);
             // 
             // Field_ALASNA_FirstTo
@@ -835,7 +835,7 @@ namespace ZalveRo {
             this.Field_ALASNA_FirstTo.Size = new System.Drawing.Size(176, 24);
             this.Field_ALASNA_FirstTo.TabIndex = 2;
             this.Field_ALASNA_FirstTo.Tag = "To";
-            this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstTo, "To First Author Range");
+            this.theBalloonToolTip.SetToolTip(this.Field_ALASNA_FirstTo, "To First Author Range");
             this.Field_ALASNA_FirstTo.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_FirstTo_UpdateRecord);
             // 
             // theAbbrAuthorListGroupBox
@@ -858,7 +858,7 @@ namespace ZalveRo {
             this.Field_ALAAL_AppearanceListFirstX.Size = new System.Drawing.Size(192, 24);
             this.Field_ALAAL_AppearanceListFirstX.TabIndex = 0;
             this.Field_ALAAL_AppearanceListFirstX.Tag = "List First Y";
-            this.AABBABBA456.SetToolTip(this.Field_ALAAL_AppearanceListFirstX, "Only list the first...");
+            this.theBalloonToolTip.SetToolTip(this.Field_ALAAL_AppearanceListFirstX, "Only list the first...");
             this.Field_ALAAL_AppearanceListFirstX.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALAAL_AppearanceListFirstX_UpdateRecord);
             // 
             // theAuthorSeparatorsSecondRangeGroupBox

@@ -483,7 +483,7 @@ namespace ZalveRo
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.Size = new System.Drawing.Size(368, 24);
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.TabIndex = 6;
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.Tag = "Omit repeated Authors";
-            this.AABBABBA456.SetToolTip(this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors, "For example: Jones 2001, 2005");
+            this.theBalloonToolTip.SetToolTip(this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors, "For example: Jones 2001, 2005");
             this.Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors.UpdateRecord += new Field.BABBBBAA4674(Field_AuthorName_ConsecutiveCitationsByTheSameAuthor_OmitRepeatedAuthors_UpdateRecord);
             //
             // Field_ANNF_UseInitialsOnlyForPrimaryAuthorsWithTheSameName
@@ -660,7 +660,7 @@ namespace ZalveRo
             this.Field_ALASNA_FirstFromBeforeLast.Size = new System.Drawing.Size(208, 29);
             this.Field_ALASNA_FirstFromBeforeLast.TabIndex = 9;
             this.Field_ALASNA_FirstFromBeforeLast.Tag = "Before Last";
-            this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstFromBeforeLast, "Second Author Range Before Last");
+            this.theBalloonToolTip.SetToolTip(this.Field_ALASNA_FirstFromBeforeLast, "Second Author Range Before Last");
             this.Field_ALASNA_FirstFromBeforeLast.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_FirstFromBeforeLast_UpdateRecord);
             //
             // Field_ALASNA_SecondBetween
@@ -672,7 +672,7 @@ namespace ZalveRo
             this.Field_ALASNA_SecondBetween.Size = new System.Drawing.Size(208, 29);
             this.Field_ALASNA_SecondBetween.TabIndex = 8;
             this.Field_ALASNA_SecondBetween.Tag = "Between";
-            this.AABBABBA456.SetToolTip(this.Field_ALASNA_SecondBetween, "Second Author Range Between");
+            this.theBalloonToolTip.SetToolTip(this.Field_ALASNA_SecondBetween, "Second Author Range Between");
             this.Field_ALASNA_SecondBetween.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_SecondBetween_UpdateRecord);
             //
             // Field_ALAALA_Type
@@ -693,7 +693,7 @@ namespace ZalveRo
             this.Field_ALAALA_IfXorMore.Size = new System.Drawing.Size(192, 24);
             this.Field_ALAALA_IfXorMore.TabIndex = 12;
             this.Field_ALAALA_IfXorMore.Tag = "More than X";
-            this.AABBABBA456.SetToolTip(this.Field_ALAALA_IfXorMore, "If more than this...");
+            this.theBalloonToolTip.SetToolTip(this.Field_ALAALA_IfXorMore, "If more than this...");
             this.Field_ALAALA_IfXorMore.UpdateRecord += new Field.BABBBBAA4674(Field_ALAALA_IfXorMore_UpdateRecord);
             //
             // Field_ALASNA_SecondFrom
@@ -704,7 +704,7 @@ namespace ZalveRo
             this.Field_ALASNA_SecondFrom.Size = new System.Drawing.Size(176, 24);
             this.Field_ALASNA_SecondFrom.TabIndex = 6;
             this.Field_ALASNA_SecondFrom.Tag = "From";
-            this.AABBABBA456.SetToolTip(this.Field_ALASNA_SecondFrom, "From Second Author Range");
+            this.theBalloonToolTip.SetToolTip(this.Field_ALASNA_SecondFrom, "From Second Author Range");
             this.Field_ALASNA_SecondFrom.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_SecondFrom_UpdateRecord);
             //
             // Field_ALAALA_AbbreviateWith
@@ -736,7 +736,7 @@ namespace ZalveRo
             this.Field_ALASNA_SecondTo.Size = new System.Drawing.Size(176, 24);
             this.Field_ALASNA_SecondTo.TabIndex = 7;
             this.Field_ALASNA_SecondTo.Tag = "To";
-            this.AABBABBA456.SetToolTip(this.Field_ALASNA_SecondTo, "To Second Author Range");
+            this.theBalloonToolTip.SetToolTip(this.Field_ALASNA_SecondTo, "To Second Author Range");
             this.Field_ALASNA_SecondTo.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_SecondTo_UpdateRecord);
             //
             // Field_ALASNA_FirstBeforeLast
@@ -748,7 +748,7 @@ namespace ZalveRo
             this.Field_ALASNA_FirstBeforeLast.Size = new System.Drawing.Size(208, 29);
             this.Field_ALASNA_FirstBeforeLast.TabIndex = 4;
             this.Field_ALASNA_FirstBeforeLast.Tag = "Before Last";
-            this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstBeforeLast, "First Author Range Before Last");
+            this.theBalloonToolTip.SetToolTip(this.Field_ALASNA_FirstBeforeLast, "First Author Range Before Last");
             this.Field_ALASNA_FirstBeforeLast.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_FirstBeforeLast_UpdateRecord);
             //
             // Field_ALASNA_FirstBetween
@@ -770,7 +770,7 @@ namespace ZalveRo
             this.Field_ALASNA_FirstFrom.Size = new System.Drawing.Size(176, 24);
             this.Field_ALASNA_FirstFrom.TabIndex = 1;
             this.Field_ALASNA_FirstFrom.Tag = "From";
-            this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstFrom, "From First Author Range");
+            this.theBalloonToolTip.SetToolTip(this.Field_ALASNA_FirstFrom, "From First Author Range");
             this.Field_ALASNA_FirstFrom.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_FirstFrom_UpdateRecord);
             //
             // Field_ALASNA_FirstTo
@@ -781,7 +781,7 @@ namespace ZalveRo
             this.Field_ALASNA_FirstTo.Size = new System.Drawing.Size(176, 24);
             this.Field_ALASNA_FirstTo.TabIndex = 2;
             this.Field_ALASNA_FirstTo.Tag = "To";
-            this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstTo, "To First Author Range");
+            this.theBalloonToolTip.SetToolTip(this.Field_ALASNA_FirstTo, "To First Author Range");
             this.Field_ALASNA_FirstTo.UpdateRecord += new Field.BABBBBAA4674(this.Field_ALASNA_FirstTo_UpdateRecord);
             //
             // theAbbreviatedAuthorListFirstAppearanceGroupBox
@@ -803,7 +803,7 @@ namespace ZalveRo
             this.Field_ALAALA_ListFirstX.Size = new System.Drawing.Size(192, 24);
             this.Field_ALAALA_ListFirstX.TabIndex = 0;
             this.Field_ALAALA_ListFirstX.Tag = "List First Y";
-            this.AABBABBA456.SetToolTip(this.Field_ALAALA_ListFirstX, "Only list the first...");
+            this.theBalloonToolTip.SetToolTip(this.Field_ALAALA_ListFirstX, "Only list the first...");
             this.Field_ALAALA_ListFirstX.UpdateRecord += new Field.BABBBBAA4674(Field_ALAALA_ListFirstX_UpdateRecord);
             //
             // theAuthorSeparatorsSecondRangeGroupBox
@@ -851,7 +851,7 @@ namespace ZalveRo
             this.Field_NARUNRFCCitations.TabIndex = 29;
             this.Field_NARUNRFCCitations.Tag = "Use Numbered ranges for consecutive citations";
             this.Field_NARUNRFCCitations.UpdateRecord += new Field.BABBBBAA4674(Field_NARUNRFCCitations_UpdateRecord);
-            this.AABBABBA456.SetToolTip(this.Field_NARUNRFCCitations, "For example: 1-3");
+            this.theBalloonToolTip.SetToolTip(this.Field_NARUNRFCCitations, "For example: 1-3");
             //
             // theAllReferencesGroupBox
             //

@@ -102,7 +102,7 @@ namespace ZalveRo
 			this.Field_VerticalScrollBar.Size = new System.Drawing.Size(288, 24);
 			this.Field_VerticalScrollBar.TabIndex = 4;
 			this.Field_VerticalScrollBar.Tag = "Vertical Scroll";
-			this.AABBABBA456.SetToolTip(this.Field_VerticalScrollBar, "Default placement of vertical scroll bar for this diagram");
+			this.theBalloonToolTip.SetToolTip(this.Field_VerticalScrollBar, "Default placement of vertical scroll bar for this diagram");
 			this.Field_VerticalScrollBar.Leave += new System.EventHandler(this.Field_VerticalScrollBar_Leave);
 			// 
 			// Field_HorizontalScrollBar
@@ -114,7 +114,7 @@ namespace ZalveRo
 			this.Field_HorizontalScrollBar.Size = new System.Drawing.Size(288, 24);
 			this.Field_HorizontalScrollBar.TabIndex = 5;
 			this.Field_HorizontalScrollBar.Tag = "Horizontal Scroll";
-			this.AABBABBA456.SetToolTip(this.Field_HorizontalScrollBar, "Default placement of horizontal scroll bar for this diagram");
+			this.theBalloonToolTip.SetToolTip(this.Field_HorizontalScrollBar, "Default placement of horizontal scroll bar for this diagram");
 			this.Field_HorizontalScrollBar.Leave += new System.EventHandler(this.Field_HorizontalScrollBar_Leave);
 			// 
 			// Field_ScaleFactor
@@ -126,7 +126,7 @@ namespace ZalveRo
 			this.Field_ScaleFactor.Size = new System.Drawing.Size(288, 24);
 			this.Field_ScaleFactor.TabIndex = 6;
 			this.Field_ScaleFactor.Tag = "Scale Factor";
-			this.AABBABBA456.SetToolTip(this.Field_ScaleFactor, "Default scale factor for this diagram");
+			this.theBalloonToolTip.SetToolTip(this.Field_ScaleFactor, "Default scale factor for this diagram");
 			this.Field_ScaleFactor.Leave += new System.EventHandler(this.Field_ScaleFactor_Leave);
 			// 
 			// Field_AlphaOrderDisplay

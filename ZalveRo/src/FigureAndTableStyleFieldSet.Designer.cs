@@ -242,7 +242,7 @@ namespace ZalveRo
             this.Field_SWAEAABType.Size = new System.Drawing.Size(360, 56);
             this.Field_SWAEAABType.TabIndex = 4;
             this.Field_SWAEAABType.Tag = "Blank lines either side";
-            this.AABBABBA456.SetToolTip(this.Field_SWAEAABType, "Place blank lines either side of figures and tables");
+            this.theBalloonToolTip.SetToolTip(this.Field_SWAEAABType, "Place blank lines either side of figures and tables");
             this.Field_SWAEAABType.UpdateRecord += new Field.BABBBBAA4674(this.Field_SWAEAABType_UpdateRecord);
             // 
             // Field_SIAABType

@@ -278,7 +278,7 @@ namespace ZalveRo
             this.theFillFlipperButton.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.theFillFlipperButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.theFillFlipperButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.AABBABBA456.SetToolTip(this.theFillFlipperButton, this.resources.GetString("FlipperFillFlipperButtonToolTip", this.culture));
+            this.theBalloonToolTip.SetToolTip(this.theFillFlipperButton, this.resources.GetString("FlipperFillFlipperButtonToolTip", this.culture));
             this.theFillFlipperButton.ContextMenuStrip = this.theContextMenuStrip;
             this.theFillFlipperButton.Click += new System.EventHandler(this.theFillFlipperButton_Click);
             // 

@@ -355,7 +355,7 @@ namespace ZalveRo
         {
             // Floating-point division, so 500 ms shows as 0.5 rather than 0.
             float i = theTimer.Interval / 1000f;
-            AABBABBA456.SetToolTip(thePlayPauseButton, resources.GetString("FlipperFlipInterval", culture) + " " + i.ToString().Trim() + " " + resources.GetString("FlipperSeconds", culture));
+            theBalloonToolTip.SetToolTip(thePlayPauseButton, resources.GetString("FlipperFlipInterval", culture) + " " + i.ToString().Trim() + " " + resources.GetString("FlipperSeconds", culture));
         }
 
         private void UpdateFlipperToolTips ()
@@ -366,7 +366,7 @@ namespace ZalveRo
             if (theCurrentTreeNode != null) {
                 aToolTipText = aToolTipText + theCurrentTreeNode.Text.Trim();
             }
-            AABBABBA456.SetToolTip(theTrackBar, aToolTipText);
+            theBalloonToolTip.SetToolTip(theTrackBar, aToolTipText);
             ShowIntervalToolTip();
         }
 

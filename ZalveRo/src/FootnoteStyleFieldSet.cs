@@ -322,7 +322,7 @@ namespace ZalveRo
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith.Size = new System.Drawing.Size(168, 16);
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith.TabIndex = 4;
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith.Tag = "Replace Repeated With";
-			this.AABBABBA456.SetToolTip(this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith, "Replace repeated data with");
+			this.theBalloonToolTip.SetToolTip(this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith, "Replace repeated data with");
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith_UpdateRecord);
 			this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith.BABBBBBA4672 += new ZalveRo.Field.BABBBABB4675(this.Field_RepeatedCitations_IfSameReferenceRepeatsinConsecutiveFootnotes_RRDWith_ChangedValue);
 			// 
@@ -625,7 +625,7 @@ namespace ZalveRo
 			this.Field_ALAALS_ReplaceRepeatedAuthorsWithText.Size = new System.Drawing.Size(376, 29);
 			this.Field_ALAALS_ReplaceRepeatedAuthorsWithText.TabIndex = 17;
 			this.Field_ALAALS_ReplaceRepeatedAuthorsWithText.Tag = "Repeat Replace";
-			this.AABBABBA456.SetToolTip(this.Field_ALAALS_ReplaceRepeatedAuthorsWithText, "Replace repeated authors with...");
+			this.theBalloonToolTip.SetToolTip(this.Field_ALAALS_ReplaceRepeatedAuthorsWithText, "Replace repeated authors with...");
 			this.Field_ALAALS_ReplaceRepeatedAuthorsWithText.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ALAALS_ReplaceRepeatedAuthorsWithText_UpdateRecord);
 			// 
 			// Field_ALAALS_HandlingType
@@ -657,7 +657,7 @@ namespace ZalveRo
 			this.Field_ALASNA_FirstFromBeforeLast.Size = new System.Drawing.Size(208, 29);
 			this.Field_ALASNA_FirstFromBeforeLast.TabIndex = 9;
 			this.Field_ALASNA_FirstFromBeforeLast.Tag = "Before Last";
-			this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstFromBeforeLast, "Second Author Range Before Last");
+			this.theBalloonToolTip.SetToolTip(this.Field_ALASNA_FirstFromBeforeLast, "Second Author Range Before Last");
 			this.Field_ALASNA_FirstFromBeforeLast.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ALASNA_FirstFromBeforeLast_UpdateRecord);
 			// 
 			// Field_ALASNA_SecondBetween
@@ -669,7 +669,7 @@ namespace ZalveRo
 			this.Field_ALASNA_SecondBetween.Size = new System.Drawing.Size(208, 29);
 			this.Field_ALASNA_SecondBetween.TabIndex = 8;
 			this.Field_ALASNA_SecondBetween.Tag = "Between";
-			this.AABBABBA456.SetToolTip(this.Field_ALASNA_SecondBetween, "Second Author Range Between");
+			this.theBalloonToolTip.SetToolTip(this.Field_ALASNA_SecondBetween, "Second Author Range Between");
 			this.Field_ALASNA_SecondBetween.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ALASNA_SecondBetween_UpdateRecord);
 			// 
 			// Field_ALAALA_Type
@@ -690,7 +690,7 @@ namespace ZalveRo
 			this.Field_ALAALA_IfXorMore.Size = new System.Drawing.Size(192, 24);
 			this.Field_ALAALA_IfXorMore.TabIndex = 12;
 			this.Field_ALAALA_IfXorMore.Tag = "More than X";
-			this.AABBABBA456.SetToolTip(this.Field_ALAALA_IfXorMore, "If more than this...");
+			this.theBalloonToolTip.SetToolTip(this.Field_ALAALA_IfXorMore, "If more than this...");
 			this.Field_ALAALA_IfXorMore.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ALAALA_IfXorMore_UpdateRecord);
 			// 
 			// Field_ALASNA_SecondFrom
@@ -701,7 +701,7 @@ namespace ZalveRo
 			this.Field_ALASNA_SecondFrom.Size = new System.Drawing.Size(176, 24);
 			this.Field_ALASNA_SecondFrom.TabIndex = 6;
 			this.Field_ALASNA_SecondFrom.Tag = "From";
-			this.AABBABBA456.SetToolTip(this.Field_ALASNA_SecondFrom, "From Second Author Range");
+			this.theBalloonToolTip.SetToolTip(this.Field_ALASNA_SecondFrom, "From Second Author Range");
 			this.Field_ALASNA_SecondFrom.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ALASNA_SecondFrom_UpdateRecord);
 			// 
 			// Field_ALAALA_AbbreviateWith
@@ -733,7 +733,7 @@ namespace ZalveRo
 			this.Field_ALASNA_SecondTo.Size = new System.Drawing.Size(176, 24);
 			this.Field_ALASNA_SecondTo.TabIndex = 7;
 			this.Field_ALASNA_SecondTo.Tag = "To";
-			this.AABBABBA456.SetToolTip(this.Field_ALASNA_SecondTo, "To Second Author Range");
+			this.theBalloonToolTip.SetToolTip(this.Field_ALASNA_SecondTo, "To Second Author Range");
 			this.Field_ALASNA_SecondTo.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ALASNA_SecondTo_UpdateRecord);
 			// 
 			// Field_ALASNA_FirstBeforeLast
@@ -745,7 +745,7 @@ namespace ZalveRo
 			this.Field_ALASNA_FirstBeforeLast.Size = new System.Drawing.Size(208, 29);
 			this.Field_ALASNA_FirstBeforeLast.TabIndex = 4;
 			this.Field_ALASNA_FirstBeforeLast.Tag = "Before Last";
-			this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstBeforeLast, "First Author Range Before Last");
+			this.theBalloonToolTip.SetToolTip(this.Field_ALASNA_FirstBeforeLast, "First Author Range Before Last");
 			this.Field_ALASNA_FirstBeforeLast.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ALASNA_FirstBeforeLast_UpdateRecord);
 			// 
 			// Field_ALASNA_FirstBetween
@@ -767,7 +767,7 @@ namespace ZalveRo
 			this.Field_ALASNA_FirstFrom.Size = new System.Drawing.Size(176, 24);
 			this.Field_ALASNA_FirstFrom.TabIndex = 1;
 			this.Field_ALASNA_FirstFrom.Tag = "From";
-			this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstFrom, "From First Author Range");
+			this.theBalloonToolTip.SetToolTip(this.Field_ALASNA_FirstFrom, "From First Author Range");
 			this.Field_ALASNA_FirstFrom.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ALASNA_FirstFrom_UpdateRecord);
 			// 
 			// Field_ALASNA_FirstTo
@@ -778,7 +778,7 @@ namespace ZalveRo
 			this.Field_ALASNA_FirstTo.Size = new System.Drawing.Size(176, 24);
 			this.Field_ALASNA_FirstTo.TabIndex = 2;
 			this.Field_ALASNA_FirstTo.Tag = "To";
-			this.AABBABBA456.SetToolTip(this.Field_ALASNA_FirstTo, "To First Author Range");
+			this.theBalloonToolTip.SetToolTip(this.Field_ALASNA_FirstTo, "To First Author Range");
 			this.Field_ALASNA_FirstTo.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ALASNA_FirstTo_UpdateRecord);
 			// 
 			// theAbbreviatedAuthorListGroupBox
@@ -800,7 +800,7 @@ namespace ZalveRo
 			this.Field_ALAALA_ListFirstX.Size = new System.Drawing.Size(192, 24);
 			this.Field_ALAALA_ListFirstX.TabIndex = 0;
 			this.Field_ALAALA_ListFirstX.Tag = "List First Y";
-			this.AABBABBA456.SetToolTip(this.Field_ALAALA_ListFirstX, "Only list the first...");
+			this.theBalloonToolTip.SetToolTip(this.Field_ALAALA_ListFirstX, "Only list the first...");
 			this.Field_ALAALA_ListFirstX.UpdateRecord += new ZalveRo.Field.BABBBBAA4674(this.Field_ALAALA_ListFirstX_UpdateRecord);
 			// 
 			// theAuthorSeparatorsSecondRangeGroupBox

@@ -185,7 +185,7 @@ namespace ZalveRo
 			this.theToolStrip.Name = "theToolStrip";
 			this.theToolStrip.Size = new System.Drawing.Size(672, 19);
 			this.theToolStrip.TabIndex = 3;
-			this.AABBABBA456.SetToolTip(this.theToolStrip, "Options for the ZalveRo Helper");
+			this.theBalloonToolTip.SetToolTip(this.theToolStrip, "Options for the ZalveRo Helper");
 			// 
 			// theBackToolStripButton
 			this.theBackToolStripButton.DisplayStyle = ToolStripItemDisplayStyle.Image;

@@ -92,7 +92,7 @@ namespace ZalveRo
             this.theButton.Dock = System.Windows.Forms.DockStyle.Top;
             this.theButton.TabIndex = 11;
             this.theButton.Text = this.theResources.GetString("theImageLoadButtonText", this.theResourceCulture);
-            this.AABBABBA456.SetToolTip(this.theButton, this.theResources.GetString("theImageLoadButtonTooltip", this.theResourceCulture));
+            this.theBalloonToolTip.SetToolTip(this.theButton, this.theResources.GetString("theImageLoadButtonTooltip", this.theResourceCulture));
             this.theButton.GradientStartColour = Color.AliceBlue;
             this.theButton.BorderColour = Color.Blue;
             this.theButton.GradientEndColour = Color.Ivory;

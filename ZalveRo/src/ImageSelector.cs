@@ -67,9 +67,9 @@ namespace ZalveRo
 			// 
 			// tooltip
 			// 
-			this.AABBABBA456.AutoPopDelay = 5000;
-			this.AABBABBA456.InitialDelay = 500;
-			this.AABBABBA456.ReshowDelay = 100;
+			this.theBalloonToolTip.AutoPopDelay = 5000;
+			this.theBalloonToolTip.InitialDelay = 500;
+			this.theBalloonToolTip.ReshowDelay = 100;
 			// 
 			// theImageSelectorController
 			// 
@@ -87,7 +87,7 @@ namespace ZalveRo
 			this.DoubleBuffered = true;
 			this.Name = "ImageSelector";
 			this.Size = new System.Drawing.Size(240, 120);
-			this.AABBABBA456.SetToolTip(this, "Select here");
+			this.theBalloonToolTip.SetToolTip(this, "Select here");
 			this.Paint += new System.Windows.Forms.PaintEventHandler(this.ImageSelector_Paint);
 			this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ImageSelector_MouseUp);
 			this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ImageSelector_MouseMove);

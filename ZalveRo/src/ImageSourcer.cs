@@ -358,7 +358,7 @@ namespace ZalveRo
             this.theCreateButton.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.theCreateButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.theCreateButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            AABBABBA456.SetToolTip(this.theCreateButton, theResources.GetString("theCreateButtonTooltip", theResourceCulture));
+            theBalloonToolTip.SetToolTip(this.theCreateButton, theResources.GetString("theCreateButtonTooltip", theResourceCulture));
             this.theCreateButton.Click += new System.EventHandler(this.theCreateButton_Click);
         }
 
@@ -382,7 +382,7 @@ namespace ZalveRo
             this.theClearButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.theClearButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.theClearButton.Enabled = true;
-            AABBABBA456.SetToolTip(this.theClearButton, theResources.GetString("theClearButtonTooltip", theResourceCulture));
+            theBalloonToolTip.SetToolTip(this.theClearButton, theResources.GetString("theClearButtonTooltip", theResourceCulture));
             this.theClearButton.Click += new System.EventHandler(this.theClearButton_Click);
         }
 
@@ -402,7 +402,7 @@ namespace ZalveRo
             this.theHideZalveRoCheckBox.TabIndex = 2;
             this.theHideZalveRoCheckBox.Text = theResources.GetString("theHideZalveRoCheckBoxText", theResourceCulture);
             this.theHideZalveRoCheckBox.CheckStateChanged += new System.EventHandler(this.theHideZalveRoCheckBox_CheckStateChanged);
-            AABBABBA456.SetToolTip(this.theHideZalveRoCheckBox, theResources.GetString("theHideZalveRoCheckBoxToolTip", theResourceCulture));
+            theBalloonToolTip.SetToolTip(this.theHideZalveRoCheckBox, theResources.GetString("theHideZalveRoCheckBoxToolTip", theResourceCulture));
         }
 
         private void theHideZalveRoCheckBox_CheckStateChanged(object sender, System.EventArgs e)
@@ -537,7 +537,7 @@ namespace ZalveRo
             this.theSourceImagePage.Size = new System.Drawing.Size(496, 286);
             this.theSourceImagePage.TabIndex = 0;
             this.theSourceImagePage.Text = theResources.GetString("theSourceImagePageText", theResourceCulture);
-            AABBABBA456.SetToolTip(this.theSourceImagePage, theResources.GetString("theSourceImagePageTextTooltip", theResourceCulture));
+            theBalloonToolTip.SetToolTip(this.theSourceImagePage, theResources.GetString("theSourceImagePageTextTooltip", theResourceCulture));
             theSourceImagePage.Controls.Add(theVerticalScrollBar);
             theSourceImagePage.Controls.Add(theHorizontalScrollBar);
             theSourceImagePage.Controls.Add(theImageSelector);
@@ -593,7 +593,7 @@ namespace ZalveRo
             this.theImageSelector.Name = "theImageSelector";
             this.theImageSelector.Size = new System.Drawing.Size(478, 268);
             this.theImageSelector.TabIndex = 0;
-            AABBABBA456.SetToolTip(this.theImageSelector, theResources.GetString("theImageSelectorTooltip", theResourceCulture));
+            theBalloonToolTip.SetToolTip(this.theImageSelector, theResources.GetString("theImageSelectorTooltip", theResourceCulture));
             theImageSelector.SelectedBitmapEvent += new ImageSelector.SelectedBitmapHandler(this.theImageSelector_SelectedBitmap);
         }
 
@@ -609,7 +609,7 @@ namespace ZalveRo
             this.theCreationImagePage.Size = new System.Drawing.Size(496, 286);
             this.theCreationImagePage.TabIndex = 1;
             this.theCreationImagePage.Text = theResources.GetString("theCreationImagePageText", theResourceCulture);
-            AABBABBA456.SetToolTip(this.theCreationImagePage, theResources.GetString("theCreationImagePageTextTooltip", theResourceCulture));
+            theBalloonToolTip.SetToolTip(this.theCreationImagePage, theResources.GetString("theCreationImagePageTextTooltip", theResourceCulture));
             theCreationImagePage.Click += new System.EventHandler(this.theCreationImagePage_Click);
         }
 
@@ -625,7 +625,7 @@ namespace ZalveRo
             this.theImagePictureBox.Size = new System.Drawing.Size(24, 24);
             this.theImagePictureBox.TabIndex = 21;
             this.theImagePictureBox.TabStop = false;
-            AABBABBA456.SetToolTip(this.theImagePictureBox, theResources.GetString("theImagePictureBoxTooltip", theResourceCulture));
+            theBalloonToolTip.SetToolTip(this.theImagePictureBox, theResources.GetString("theImagePictureBoxTooltip", theResourceCulture));
             this.theImagePictureBox.Visible = false;
             this.theImagePictureBox.DoubleClick += new System.EventHandler(this.theImagePictureBox_DoubleClick);
         }
@@ -647,7 +647,7 @@ namespace ZalveRo
             theGroupBox.TabStop = false;
             theGroupBox.Text = theResources.GetString("thePortionGroupBoxText", theResourceCulture);
             theGroupBox.ForeColor = System.Drawing.Color.White;
-            AABBABBA456.SetToolTip(this.thePortionGroupBox, theResources.GetString("thePortionGroupBoxTooltip", theResourceCulture));
+            theBalloonToolTip.SetToolTip(this.thePortionGroupBox, theResources.GetString("thePortionGroupBoxTooltip", theResourceCulture));
         }
 
         /// <summary>

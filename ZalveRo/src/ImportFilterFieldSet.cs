@@ -235,7 +235,7 @@ namespace ZalveRo
 			this.Field_Limitations.Size = new System.Drawing.Size(408, 64);
 			this.Field_Limitations.TabIndex = 10;
 			this.Field_Limitations.Tag = "Limitations";
-			this.AABBABBA456.SetToolTip(this.Field_Limitations, "What are the Limitations of this Import Filter?");
+			this.theBalloonToolTip.SetToolTip(this.Field_Limitations, "What are the Limitations of this Import Filter?");
 			this.Field_Limitations.UpdateRecord += new Field.BABBBBAA4674(this.Field_Limitations_UpdateRecord);
 			// 
 			// Field_Comments
@@ -247,7 +247,7 @@ namespace ZalveRo
 			this.Field_Comments.Size = new System.Drawing.Size(408, 64);
 			this.Field_Comments.TabIndex = 9;
 			this.Field_Comments.Tag = "Comments";
-			this.AABBABBA456.SetToolTip(this.Field_Comments, "What are the comments for this Import Filter?");
+			this.theBalloonToolTip.SetToolTip(this.Field_Comments, "What are the comments for this Import Filter?");
 			this.Field_Comments.UpdateRecord += new Field.BABBBBAA4674(this.Field_Comments_UpdateRecord);
 			// 
 			// Field_Category
@@ -259,7 +259,7 @@ namespace ZalveRo
 			this.Field_Category.Size = new System.Drawing.Size(408, 64);
 			this.Field_Category.TabIndex = 8;
 			this.Field_Category.Tag = "Category";
-			this.AABBABBA456.SetToolTip(this.Field_Category, "In which Category does this Import Filter fit?");
+			this.theBalloonToolTip.SetToolTip(this.Field_Category, "In which Category does this Import Filter fit?");
 			this.Field_Category.UpdateRecord += new Field.BABBBBAA4674(this.Field_Category_UpdateRecord);
 			// 
 			// Field_BasedUpon
@@ -271,7 +271,7 @@ namespace ZalveRo
 			this.Field_BasedUpon.Size = new System.Drawing.Size(408, 64);
 			this.Field_BasedUpon.TabIndex = 7;
 			this.Field_BasedUpon.Tag = "Based Upon";
-			this.AABBABBA456.SetToolTip(this.Field_BasedUpon, "Upon what is this Import Filter based?");
+			this.theBalloonToolTip.SetToolTip(this.Field_BasedUpon, "Upon what is this Import Filter based?");
 			this.Field_BasedUpon.UpdateRecord += new Field.BABBBBAA4674(this.Field_BasedUpon_UpdateRecord);
 			// 
 			// theContinuationLinesPage
@@ -330,7 +330,7 @@ namespace ZalveRo
 			this.Field_CL_IIndents.Size = new System.Drawing.Size(384, 24);
 			this.Field_CL_IIndents.TabIndex = 1;
 			this.Field_CL_IIndents.Tag = "Ignore Indents";
-			this.AABBABBA456.SetToolTip(this.Field_CL_IIndents, "Untagged lines are always a continuation of preceding");
+			this.theBalloonToolTip.SetToolTip(this.Field_CL_IIndents, "Untagged lines are always a continuation of preceding");
 			this.Field_CL_IIndents.UpdateRecord += new Field.BABBBBAA4674(this.Field_CL_IIndents_UpdateRecord);
 			this.Field_CL_IIndents.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_CL_IIndents_ChangedValue);
 			// 
@@ -361,7 +361,7 @@ namespace ZalveRo
 			this.Field_DefaultReferenceTypeItemID.Size = new System.Drawing.Size(392, 48);
 			this.Field_DefaultReferenceTypeItemID.TabIndex = 0;
 			this.Field_DefaultReferenceTypeItemID.Tag = "Default Reference Type";
-			this.AABBABBA456.SetToolTip(this.Field_DefaultReferenceTypeItemID, "Default Reference Type for this Import Filter?");
+			this.theBalloonToolTip.SetToolTip(this.Field_DefaultReferenceTypeItemID, "Default Reference Type for this Import Filter?");
 			this.Field_DefaultReferenceTypeItemID.UpdateRecord += new Field.BABBBBAA4674(this.Field_DefaultReferenceTypeItemID_UpdateRecord);
 			// 
 			// Field_DRT_DId_Tag
@@ -417,7 +417,7 @@ namespace ZalveRo
 			this.theVendorIdentificationGroupBox.TabIndex = 1;
 			this.theVendorIdentificationGroupBox.TabStop = false;
 			this.theVendorIdentificationGroupBox.Text = "Vendor Identification";
-			this.AABBABBA456.SetToolTip(this.theVendorIdentificationGroupBox, "Use when import file contains references from multiple databases");
+			this.theBalloonToolTip.SetToolTip(this.theVendorIdentificationGroupBox, "Use when import file contains references from multiple databases");
 			// 
 			// theDatabaseIdentificationGroupBox
 			// 
@@ -459,7 +459,7 @@ namespace ZalveRo
 			this.Field_RL_ERSWithString.Size = new System.Drawing.Size(264, 32);
 			this.Field_RL_ERSWithString.TabIndex = 6;
 			this.Field_RL_ERSWithString.Tag = "[<";
-			this.AABBABBA456.SetToolTip(this.Field_RL_ERSWithString, "Use # for a numeric value");
+			this.theBalloonToolTip.SetToolTip(this.Field_RL_ERSWithString, "Use # for a numeric value");
 			this.Field_RL_ERSWithString.UpdateRecord += new Field.BABBBBAA4674(this.Field_RL_ERSWithString_UpdateRecord);
 			// 
 			// Field_RL_EREWithString
@@ -471,7 +471,7 @@ namespace ZalveRo
 			this.Field_RL_EREWithString.Size = new System.Drawing.Size(264, 32);
 			this.Field_RL_EREWithString.TabIndex = 8;
 			this.Field_RL_EREWithString.Tag = ">]";
-			this.AABBABBA456.SetToolTip(this.Field_RL_EREWithString, "Use this for the Separator between Editors");
+			this.theBalloonToolTip.SetToolTip(this.Field_RL_EREWithString, "Use this for the Separator between Editors");
 			this.Field_RL_EREWithString.UpdateRecord += new Field.BABBBBAA4674(this.Field_RL_EREWithString_UpdateRecord);
 			// 
 			// Field_RecordLayout_LastTagString
@@ -533,7 +533,7 @@ namespace ZalveRo
 			this.Field_RL_BLSRecords.Size = new System.Drawing.Size(224, 16);
 			this.Field_RL_BLSRecords.TabIndex = 1;
 			this.Field_RL_BLSRecords.Tag = "Blank line separates records";
-			this.AABBABBA456.SetToolTip(this.Field_RL_BLSRecords, "Does a blank line separate the records?");
+			this.theBalloonToolTip.SetToolTip(this.Field_RL_BLSRecords, "Does a blank line separate the records?");
 			this.Field_RL_BLSRecords.UpdateRecord += new Field.BABBBBAA4674(this.Field_RL_BLSRecords_UpdateRecord);
 			// 
 			// Field_RL_SRId
@@ -576,7 +576,7 @@ namespace ZalveRo
 			this.Field_PoENSLaFNamesOtherValue.Size = new System.Drawing.Size(376, 32);
 			this.Field_PoENSLaFNamesOtherValue.TabIndex = 32;
 			this.Field_PoENSLaFNamesOtherValue.Tag = "If Other Value";
-			this.AABBABBA456.SetToolTip(this.Field_PoENSLaFNamesOtherValue, "Use this for the Separator between Last and First");
+			this.theBalloonToolTip.SetToolTip(this.Field_PoENSLaFNamesOtherValue, "Use this for the Separator between Last and First");
 			this.Field_PoENSLaFNamesOtherValue.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoENSLaFNamesOtherValue_UpdateRecord);
 			// 
 			// Field_PoENSB_OtherValue
@@ -588,7 +588,7 @@ namespace ZalveRo
 			this.Field_PoENSB_OtherValue.Size = new System.Drawing.Size(376, 31);
 			this.Field_PoENSB_OtherValue.TabIndex = 31;
 			this.Field_PoENSB_OtherValue.Tag = "If Other Value";
-			this.AABBABBA456.SetToolTip(this.Field_PoENSB_OtherValue, "Use this for the Separator between Editors");
+			this.theBalloonToolTip.SetToolTip(this.Field_PoENSB_OtherValue, "Use this for the Separator between Editors");
 			this.Field_PoENSB_OtherValue.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoENSB_OtherValue_UpdateRecord);
 			// 
 			// Field_PoEPDiEF_ImportIntoItemID
@@ -599,7 +599,7 @@ namespace ZalveRo
 			this.Field_PoEPDiEF_ImportIntoItemID.Size = new System.Drawing.Size(368, 24);
 			this.Field_PoEPDiEF_ImportIntoItemID.TabIndex = 30;
 			this.Field_PoEPDiEF_ImportIntoItemID.Tag = "Import Into";
-			this.AABBABBA456.SetToolTip(this.Field_PoEPDiEF_ImportIntoItemID, "Import into which field?");
+			this.theBalloonToolTip.SetToolTip(this.Field_PoEPDiEF_ImportIntoItemID, "Import into which field?");
 			this.Field_PoEPDiEF_ImportIntoItemID.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoEPDiEF_ImportIntoItemID_UpdateRecord);
 			// 
 			// Field_PoENSLaFNames
@@ -610,7 +610,7 @@ namespace ZalveRo
 			this.Field_PoENSLaFNames.Size = new System.Drawing.Size(392, 40);
 			this.Field_PoENSLaFNames.TabIndex = 29;
 			this.Field_PoENSLaFNames.Tag = "Separators Between Last & First Names";
-			this.AABBABBA456.SetToolTip(this.Field_PoENSLaFNames, "How are the Last and First Names separated?");
+			this.theBalloonToolTip.SetToolTip(this.Field_PoENSLaFNames, "How are the Last and First Names separated?");
 			this.Field_PoENSLaFNames.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoENSLaFNames_UpdateRecord);
 			this.Field_PoENSLaFNames.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_PoENSLaFNames_ChangedValue);
 			// 
@@ -622,7 +622,7 @@ namespace ZalveRo
 			this.Field_PoENSB_.Size = new System.Drawing.Size(392, 40);
 			this.Field_PoENSB_.TabIndex = 28;
 			this.Field_PoENSB_.Tag = "Separators Between Editors";
-			this.AABBABBA456.SetToolTip(this.Field_PoENSB_, "How are the Editors separated?");
+			this.theBalloonToolTip.SetToolTip(this.Field_PoENSB_, "How are the Editors separated?");
 			this.Field_PoENSB_.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoENSB__UpdateRecord);
 			this.Field_PoENSB_.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_PoENSB__ChangedValue);
 			// 
@@ -633,7 +633,7 @@ namespace ZalveRo
 			this.Field_PoEPDiEF_Discard.Size = new System.Drawing.Size(112, 16);
 			this.Field_PoEPDiEF_Discard.TabIndex = 27;
 			this.Field_PoEPDiEF_Discard.Tag = "Discard";
-			this.AABBABBA456.SetToolTip(this.Field_PoEPDiEF_Discard, "Discard Parenthetical Data in Editor Field?");
+			this.theBalloonToolTip.SetToolTip(this.Field_PoEPDiEF_Discard, "Discard Parenthetical Data in Editor Field?");
 			this.Field_PoEPDiEF_Discard.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoEPDiEF_Discard_UpdateRecord);
 			this.Field_PoEPDiEF_Discard.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_PoEPDiEF_Discard_ChangedValue);
 			// 
@@ -645,7 +645,7 @@ namespace ZalveRo
 			this.Field_PoEIFNamesAs.Size = new System.Drawing.Size(392, 40);
 			this.Field_PoEIFNamesAs.TabIndex = 26;
 			this.Field_PoEIFNamesAs.Tag = "Interpret First Name as";
-			this.AABBABBA456.SetToolTip(this.Field_PoEIFNamesAs, "How should the First Name be interpreted?");
+			this.theBalloonToolTip.SetToolTip(this.Field_PoEIFNamesAs, "How should the First Name be interpreted?");
 			this.Field_PoEIFNamesAs.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoEIFNamesAs_UpdateRecord);
 			// 
 			// Field_ParsingOfEditor_NameOrder
@@ -656,7 +656,7 @@ namespace ZalveRo
 			this.Field_ParsingOfEditor_NameOrder.Size = new System.Drawing.Size(392, 24);
 			this.Field_ParsingOfEditor_NameOrder.TabIndex = 25;
 			this.Field_ParsingOfEditor_NameOrder.Tag = "Name Order";
-			this.AABBABBA456.SetToolTip(this.Field_ParsingOfEditor_NameOrder, "How should the Editor be parsed?");
+			this.theBalloonToolTip.SetToolTip(this.Field_ParsingOfEditor_NameOrder, "How should the Editor be parsed?");
 			this.Field_ParsingOfEditor_NameOrder.UpdateRecord += new Field.BABBBBAA4674(this.Field_ParsingOfEditor_NameOrder_UpdateRecord);
 			// 
 			// theEditorGroupBox
@@ -699,7 +699,7 @@ namespace ZalveRo
 			this.Field_PoANS_LaFNOValue.Size = new System.Drawing.Size(376, 31);
 			this.Field_PoANS_LaFNOValue.TabIndex = 23;
 			this.Field_PoANS_LaFNOValue.Tag = "If Other Value";
-			this.AABBABBA456.SetToolTip(this.Field_PoANS_LaFNOValue, "Use this for the Separator between Last and First");
+			this.theBalloonToolTip.SetToolTip(this.Field_PoANS_LaFNOValue, "Use this for the Separator between Last and First");
 			this.Field_PoANS_LaFNOValue.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoANS_LaFNOValue_UpdateRecord);
 			// 
 			// Field_PoANS_BetweenOtherValue
@@ -711,7 +711,7 @@ namespace ZalveRo
 			this.Field_PoANS_BetweenOtherValue.Size = new System.Drawing.Size(376, 31);
 			this.Field_PoANS_BetweenOtherValue.TabIndex = 22;
 			this.Field_PoANS_BetweenOtherValue.Tag = "If Other Value";
-			this.AABBABBA456.SetToolTip(this.Field_PoANS_BetweenOtherValue, "Use this for the Separator between Authors");
+			this.theBalloonToolTip.SetToolTip(this.Field_PoANS_BetweenOtherValue, "Use this for the Separator between Authors");
 			this.Field_PoANS_BetweenOtherValue.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoANS_BetweenOtherValue_UpdateRecord);
 			// 
 			// Field_PoAPDiAF_ImportIntoItemID
@@ -722,7 +722,7 @@ namespace ZalveRo
 			this.Field_PoAPDiAF_ImportIntoItemID.Size = new System.Drawing.Size(368, 24);
 			this.Field_PoAPDiAF_ImportIntoItemID.TabIndex = 21;
 			this.Field_PoAPDiAF_ImportIntoItemID.Tag = "Import Into";
-			this.AABBABBA456.SetToolTip(this.Field_PoAPDiAF_ImportIntoItemID, "Import into which field?");
+			this.theBalloonToolTip.SetToolTip(this.Field_PoAPDiAF_ImportIntoItemID, "Import into which field?");
 			this.Field_PoAPDiAF_ImportIntoItemID.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoAPDiAF_ImportIntoItemID_UpdateRecord);
 			// 
 			// Field_PoANS_LastAndFirstNames
@@ -733,7 +733,7 @@ namespace ZalveRo
 			this.Field_PoANS_LastAndFirstNames.Size = new System.Drawing.Size(392, 48);
 			this.Field_PoANS_LastAndFirstNames.TabIndex = 20;
 			this.Field_PoANS_LastAndFirstNames.Tag = "Separators Between Last & First Names";
-			this.AABBABBA456.SetToolTip(this.Field_PoANS_LastAndFirstNames, "How are the Last and First Names separated?");
+			this.theBalloonToolTip.SetToolTip(this.Field_PoANS_LastAndFirstNames, "How are the Last and First Names separated?");
 			this.Field_PoANS_LastAndFirstNames.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoANS_LastAndFirstNames_UpdateRecord);
 			this.Field_PoANS_LastAndFirstNames.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_PoANS_LastAndFirstNames_ChangedValue);
 			// 
@@ -745,7 +745,7 @@ namespace ZalveRo
 			this.Field_PoANS_Between.Size = new System.Drawing.Size(392, 32);
 			this.Field_PoANS_Between.TabIndex = 18;
 			this.Field_PoANS_Between.Tag = "Separators Between Authors";
-			this.AABBABBA456.SetToolTip(this.Field_PoANS_Between, "How are the Authors separated?");
+			this.theBalloonToolTip.SetToolTip(this.Field_PoANS_Between, "How are the Authors separated?");
 			this.Field_PoANS_Between.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoANS_Between_UpdateRecord);
 			this.Field_PoANS_Between.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_PoANS_Between_ChangedValue);
 			// 
@@ -756,7 +756,7 @@ namespace ZalveRo
 			this.Field_PoAPDiAF_Discard.Size = new System.Drawing.Size(112, 16);
 			this.Field_PoAPDiAF_Discard.TabIndex = 17;
 			this.Field_PoAPDiAF_Discard.Tag = "Discard";
-			this.AABBABBA456.SetToolTip(this.Field_PoAPDiAF_Discard, "Discard Parenthetical Data in Author Field?");
+			this.theBalloonToolTip.SetToolTip(this.Field_PoAPDiAF_Discard, "Discard Parenthetical Data in Author Field?");
 			this.Field_PoAPDiAF_Discard.UpdateRecord += new Field.BABBBBAA4674(this.Field_PoAPDiAF_Discard_UpdateRecord);
 			this.Field_PoAPDiAF_Discard.BABBBBBA4672 += new Field.BABBBABB4675(this.Field_PoAPDiAF_Discard_ChangedValue);
 			// 
@@ -768,7 +768,7 @@ namespace ZalveRo
 			this.Field_POAIFNamesAs.Size = new System.Drawing.Size(392, 48);
 			this.Field_POAIFNamesAs.TabIndex = 16;
 			this.Field_POAIFNamesAs.Tag = "Interpret First Name as";
-			this.AABBABBA456.SetToolTip(this.Field_POAIFNamesAs, "How should the First Name be interpreted?");
+			this.theBalloonToolTip.SetToolTip(this.Field_POAIFNamesAs, "How should the First Name be interpreted?");
 			this.Field_POAIFNamesAs.UpdateRecord += new Field.BABBBBAA4674(this.Field_POAIFNamesAs_UpdateRecord);
 			// 
 			// Field_ParsingOfAuthor_NameOrder
@@ -779,7 +779,7 @@ namespace ZalveRo
 			this.Field_ParsingOfAuthor_NameOrder.Size = new System.Drawing.Size(392, 24);
 			this.Field_ParsingOfAuthor_NameOrder.TabIndex = 14;
 			this.Field_ParsingOfAuthor_NameOrder.Tag = "Name Order";
-			this.AABBABBA456.SetToolTip(this.Field_ParsingOfAuthor_NameOrder, "How should the Author be parsed?");
+			this.theBalloonToolTip.SetToolTip(this.Field_ParsingOfAuthor_NameOrder, "How should the Author be parsed?");
 			this.Field_ParsingOfAuthor_NameOrder.UpdateRecord += new Field.BABBBBAA4674(this.Field_ParsingOfAuthor_NameOrder_UpdateRecord);
 			// 
 			// theAuthorEditorGroupBox
@@ -898,7 +898,7 @@ namespace ZalveRo
 			this.Field_MARCR_FF_FCi_FieldDesignator.Size = new System.Drawing.Size(360, 16);
 			this.Field_MARCR_FF_FCi_FieldDesignator.TabIndex = 18;
 			this.Field_MARCR_FF_FCi_FieldDesignator.Tag = "First character is field designator";
-			this.AABBABBA456.SetToolTip(this.Field_MARCR_FF_FCi_FieldDesignator, "For example:");
+			this.theBalloonToolTip.SetToolTip(this.Field_MARCR_FF_FCi_FieldDesignator, "For example:");
 			this.Field_MARCR_FF_FCi_FieldDesignator.UpdateRecord += new Field.BABBBBAA4674(this.Field_MARCR_FF_FCi_FieldDesignator_UpdateRecord);
 			// 
 			// Field_MARCRecord_DataStartsInColumn
@@ -943,7 +943,7 @@ namespace ZalveRo
 			this.Field_MARCR_FF_FCi_Data.Size = new System.Drawing.Size(360, 16);
 			this.Field_MARCR_FF_FCi_Data.TabIndex = 19;
 			this.Field_MARCR_FF_FCi_Data.Tag = "First Character is Data";
-			this.AABBABBA456.SetToolTip(this.Field_MARCR_FF_FCi_Data, "For example: ");
+			this.theBalloonToolTip.SetToolTip(this.Field_MARCR_FF_FCi_Data, "For example: ");
 			this.Field_MARCR_FF_FCi_Data.UpdateRecord += new Field.BABBBBAA4674(this.Field_MARCR_FF_FCi_Data_UpdateRecord);
 			// 
 			// theFieldEditingPage

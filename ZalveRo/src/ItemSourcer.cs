@@ -176,7 +176,7 @@ namespace ZalveRo
             this.theSplitter.Size = new System.Drawing.Size(416, 8);
             this.theSplitter.TabIndex = 4;
             this.theSplitter.TabStop = false;
-			this.AABBABBA456.SetToolTip(theSplitter, theResources.GetString("ItemSourcerSplitterTooltip", theResourceCulture));
+			this.theBalloonToolTip.SetToolTip(theSplitter, theResources.GetString("ItemSourcerSplitterTooltip", theResourceCulture));
         }
         /// <summary>
         /// Intentionally empty; Sourcer.SetFocusTo calls it for the item tab and nothing receives

@@ -178,7 +178,7 @@ namespace ZalveRo
 			thePlaceCheckBox.Size = new System.Drawing.Size(200, 24);
 			thePlaceCheckBox.TabIndex = 0;
 			thePlaceCheckBox.Text = theResources.GetString("Place", theResourceCulture);
-			AABBABBA456.SetToolTip(thePlaceCheckBox, theResources.GetString("PlaceToolTipText", theResourceCulture));
+			theBalloonToolTip.SetToolTip(thePlaceCheckBox, theResources.GetString("PlaceToolTipText", theResourceCulture));
 			thePlaceCheckBox.TextAlign = ContentAlignment.MiddleRight;
 			thePlaceCheckBox.Checked = true;
 			thePlaceCheckBox.CheckedChanged += new System.EventHandler(thePlaceCheckBox_CheckedChanged);
@@ -557,7 +557,7 @@ namespace ZalveRo
 			theCreateItemButton.TextImageRelation =  TextImageRelation.ImageBeforeText;
 			// Holds the "[XX]" marker that PerformCommand replaces with the chosen item type name.
 			theCreateItemButton.Text = theResources.GetString("CreateItemButtonText", theResourceCulture);
-			AABBABBA456.SetToolTip(theCreateItemButton, this.theResources.GetString("CreateItemButtonToolTipText", this.theResourceCulture));
+			theBalloonToolTip.SetToolTip(theCreateItemButton, this.theResources.GetString("CreateItemButtonToolTipText", this.theResourceCulture));
 			theCreateItemButton.Click += new System.EventHandler(theCreateItemButton_Click);
 		}
 	}

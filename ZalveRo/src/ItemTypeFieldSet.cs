@@ -116,7 +116,7 @@ namespace ZalveRo
 			Field_Container.Size = new System.Drawing.Size(128, 16);
 			Field_Container.TabIndex = 13;
 			Field_Container.Tag = "Container";
-			AABBABBA456.SetToolTip(Field_Container, "Is this item type a container for others?");
+			theBalloonToolTip.SetToolTip(Field_Container, "Is this item type a container for others?");
 			Field_Container.UpdateRecord += new Field.BABBBBAA4674(Field_Container_UpdateRecord);
 			// 
 			// Field_Name
@@ -142,7 +142,7 @@ namespace ZalveRo
 			Field_CreateString.Size = new System.Drawing.Size(145, 56);
 			Field_CreateString.TabIndex = 14;
 			Field_CreateString.Tag = "Creation Name";
-			AABBABBA456.SetToolTip(Field_CreateString, "The text which fills the name field during creation");
+			theBalloonToolTip.SetToolTip(Field_CreateString, "The text which fills the name field during creation");
 			Field_CreateString.UpdateRecord += new Field.BABBBBAA4674(Field_CreateString_UpdateRecord);
 			// 
 			// Field_CreateDocumentation
@@ -156,7 +156,7 @@ namespace ZalveRo
 			Field_CreateDocumentation.Size = new System.Drawing.Size(288, 65);
 			Field_CreateDocumentation.TabIndex = 15;
 			Field_CreateDocumentation.Tag = "Creation Documentation";
-			AABBABBA456.SetToolTip(Field_CreateDocumentation, "The text which fills the documentation field during creation");
+			theBalloonToolTip.SetToolTip(Field_CreateDocumentation, "The text which fills the documentation field during creation");
 			Field_CreateDocumentation.UpdateRecord += new Field.BABBBBAA4674(Field_CreateDocumentation_UpdateRecord);
 			// 
 			// Field_ShowGeneralTabPage
@@ -167,7 +167,7 @@ namespace ZalveRo
 			Field_ShowGeneralTabPage.Size = new System.Drawing.Size(128, 16);
 			Field_ShowGeneralTabPage.TabIndex = 16;
 			Field_ShowGeneralTabPage.Tag = "General";
-			AABBABBA456.SetToolTip(Field_ShowGeneralTabPage, "Show the general tab on the sheet for items of this type");
+			theBalloonToolTip.SetToolTip(Field_ShowGeneralTabPage, "Show the general tab on the sheet for items of this type");
 			Field_ShowGeneralTabPage.UpdateRecord += new Field.BABBBBAA4674(Field_ShowGeneralTabPage_UpdateRecord);
 			// 
 			// Field_ShowAttributesTabPage
@@ -178,7 +178,7 @@ namespace ZalveRo
 			Field_ShowAttributesTabPage.Size = new System.Drawing.Size(128, 17);
 			Field_ShowAttributesTabPage.TabIndex = 17;
 			Field_ShowAttributesTabPage.Tag = "Attributes";
-			AABBABBA456.SetToolTip(Field_ShowAttributesTabPage, "Show the attributes tab on the sheet for items of this type");
+			theBalloonToolTip.SetToolTip(Field_ShowAttributesTabPage, "Show the attributes tab on the sheet for items of this type");
 			Field_ShowAttributesTabPage.UpdateRecord += new Field.BABBBBAA4674(Field_ShowAttributesTabPage_UpdateRecord);
 			// 
 			// Field_ShowOperationsTabPage
@@ -189,7 +189,7 @@ namespace ZalveRo
 			Field_ShowOperationsTabPage.Size = new System.Drawing.Size(128, 16);
 			Field_ShowOperationsTabPage.TabIndex = 18;
 			Field_ShowOperationsTabPage.Tag = "Operations";
-			AABBABBA456.SetToolTip(Field_ShowOperationsTabPage, "Show the operations tab on the sheet for items of this type");
+			theBalloonToolTip.SetToolTip(Field_ShowOperationsTabPage, "Show the operations tab on the sheet for items of this type");
 			Field_ShowOperationsTabPage.UpdateRecord += new Field.BABBBBAA4674(Field_ShowOperationsTabPage_UpdateRecord);
 			// 
 			// Field_ShowFormalArgumentsTabPage
@@ -200,7 +200,7 @@ namespace ZalveRo
 			Field_ShowFormalArgumentsTabPage.Size = new System.Drawing.Size(128, 16);
 			Field_ShowFormalArgumentsTabPage.TabIndex = 19;
 			Field_ShowFormalArgumentsTabPage.Tag = "Formal Arguments";
-			AABBABBA456.SetToolTip(Field_ShowFormalArgumentsTabPage, "Show the formal arguments tab on the sheet for items of this type");
+			theBalloonToolTip.SetToolTip(Field_ShowFormalArgumentsTabPage, "Show the formal arguments tab on the sheet for items of this type");
 			Field_ShowFormalArgumentsTabPage.UpdateRecord += new Field.BABBBBAA4674(Field_ShowFormalArgumentsTabPage_UpdateRecord);
 			// 
 			// Field_ShowDiagramsTabPage
@@ -211,7 +211,7 @@ namespace ZalveRo
 			Field_ShowDiagramsTabPage.Size = new System.Drawing.Size(128, 16);
 			Field_ShowDiagramsTabPage.TabIndex = 20;
 			Field_ShowDiagramsTabPage.Tag = "Diagrams";
-			AABBABBA456.SetToolTip(Field_ShowDiagramsTabPage, "Show the diagrams tab on the sheet for items of this type");
+			theBalloonToolTip.SetToolTip(Field_ShowDiagramsTabPage, "Show the diagrams tab on the sheet for items of this type");
 			Field_ShowDiagramsTabPage.UpdateRecord += new Field.BABBBBAA4674(Field_ShowDiagramsTabPage_UpdateRecord);
 			// 
 			// Field_ShowFilesTabPage
@@ -222,7 +222,7 @@ namespace ZalveRo
 			Field_ShowFilesTabPage.Size = new System.Drawing.Size(128, 16);
 			Field_ShowFilesTabPage.TabIndex = 21;
 			Field_ShowFilesTabPage.Tag = "Files";
-			AABBABBA456.SetToolTip(Field_ShowFilesTabPage, "Show the files tab on the sheet for items of this type");
+			theBalloonToolTip.SetToolTip(Field_ShowFilesTabPage, "Show the files tab on the sheet for items of this type");
 			Field_ShowFilesTabPage.UpdateRecord += new Field.BABBBBAA4674(Field_ShowFilesTabPage_UpdateRecord);
 			// 
 			// Field_ShowNestedTabPage
@@ -233,7 +233,7 @@ namespace ZalveRo
 			Field_ShowNestedTabPage.Size = new System.Drawing.Size(128, 16);
 			Field_ShowNestedTabPage.TabIndex = 22;
 			Field_ShowNestedTabPage.Tag = "Nested";
-			AABBABBA456.SetToolTip(Field_ShowNestedTabPage, "Show the nested tab on the sheet for items of this type");
+			theBalloonToolTip.SetToolTip(Field_ShowNestedTabPage, "Show the nested tab on the sheet for items of this type");
 			Field_ShowNestedTabPage.UpdateRecord += new Field.BABBBBAA4674(Field_ShowNestedTabPage_UpdateRecord);
 			// 
 			// Field_ShowComponentsTabPage
@@ -244,7 +244,7 @@ namespace ZalveRo
 			Field_ShowComponentsTabPage.Size = new System.Drawing.Size(128, 16);
 			Field_ShowComponentsTabPage.TabIndex = 23;
 			Field_ShowComponentsTabPage.Tag = "Components";
-			AABBABBA456.SetToolTip(Field_ShowComponentsTabPage, "Show the components tab on the sheet for items of this type");
+			theBalloonToolTip.SetToolTip(Field_ShowComponentsTabPage, "Show the components tab on the sheet for items of this type");
 			Field_ShowComponentsTabPage.UpdateRecord += new Field.BABBBBAA4674(Field_ShowComponentsTabPage_UpdateRecord);
 			// 
 			// Field_ShowAppearsTabPage
@@ -255,7 +255,7 @@ namespace ZalveRo
 			Field_ShowAppearsTabPage.Size = new System.Drawing.Size(128, 16);
 			Field_ShowAppearsTabPage.TabIndex = 24;
 			Field_ShowAppearsTabPage.Tag = "Appears";
-			AABBABBA456.SetToolTip(Field_ShowAppearsTabPage, "Show the appears tab on the sheet for items of this type");
+			theBalloonToolTip.SetToolTip(Field_ShowAppearsTabPage, "Show the appears tab on the sheet for items of this type");
 			Field_ShowAppearsTabPage.UpdateRecord += new Field.BABBBBAA4674(Field_ShowAppearsTabPage_UpdateRecord);
 			// 
 			// Field_ShowLinkedToTabPage
@@ -266,7 +266,7 @@ namespace ZalveRo
 			Field_ShowLinkedToTabPage.Size = new System.Drawing.Size(128, 16);
 			Field_ShowLinkedToTabPage.TabIndex = 25;
 			Field_ShowLinkedToTabPage.Tag = "Linked To";
-			AABBABBA456.SetToolTip(Field_ShowLinkedToTabPage, "Show the linked to tab on the sheet for items of this type");
+			theBalloonToolTip.SetToolTip(Field_ShowLinkedToTabPage, "Show the linked to tab on the sheet for items of this type");
 			Field_ShowLinkedToTabPage.UpdateRecord += new Field.BABBBBAA4674(Field_ShowLinkedToTabPage_UpdateRecord);
 			// 
 			// theSheetGroupBox
@@ -294,7 +294,7 @@ namespace ZalveRo
 			Field_ShowColoursTabPage.Size = new System.Drawing.Size(128, 16);
 			Field_ShowColoursTabPage.TabIndex = 26;
 			Field_ShowColoursTabPage.Tag = "Colours Page";
-			AABBABBA456.SetToolTip(Field_ShowColoursTabPage, "Show the colours tab on the sheet for items of this type");
+			theBalloonToolTip.SetToolTip(Field_ShowColoursTabPage, "Show the colours tab on the sheet for items of this type");
 			Field_ShowColoursTabPage.UpdateRecord += new Field.BABBBBAA4674(Field_ShowColoursTabPage_UpdateRecord);
 			// 
 			// ItemTypeFieldSet

@@ -247,7 +247,7 @@ namespace ZalveRo
 			BBAAABAA570.Visible = false;
 			BBAAABAA570.Enabled = false;
 
-			AABBABBA456.SetToolTip(BBAAABAA570, theResources.GetString("NavigatorTabControlTooltip", theResourceCulture));
+			theBalloonToolTip.SetToolTip(BBAAABAA570, theResources.GetString("NavigatorTabControlTooltip", theResourceCulture));
 			BBAAABAA570.SelectedIndexChanged += new System.EventHandler(this.theTabControl_SelectedIndexChanged);
 
 			// SenderTabPage
@@ -318,7 +318,7 @@ namespace ZalveRo
 			// consumerType
 			theSendInstruction.BAAABABA7028 = ConsumerType.AAABBABB4579;
 
-			AABBABBA456.SetToolTip(this, theResources.GetString("NavigatorTooltip", theResourceCulture));
+			theBalloonToolTip.SetToolTip(this, theResources.GetString("NavigatorTooltip", theResourceCulture));
 
 			BBAAABAA570.Alignment = TabAlignment.Top;
 

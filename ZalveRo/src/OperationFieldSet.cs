@@ -88,7 +88,7 @@ namespace ZalveRo
 			this.Field_ReturnType.Size = new System.Drawing.Size(288, 44);
 			this.Field_ReturnType.TabIndex = 3;
 			this.Field_ReturnType.Tag = "Return Type";
-			this.AABBABBA456.SetToolTip(this.Field_ReturnType, "Return Type for the operation");
+			this.theBalloonToolTip.SetToolTip(this.Field_ReturnType, "Return Type for the operation");
 			this.Field_ReturnType.UpdateRecord += new Field.BABBBBAA4674(this.Field_ReturnType_UpdateRecord);
 			this.Field_ReturnType.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
@@ -101,7 +101,7 @@ namespace ZalveRo
 			this.Field_Protocol.Size = new System.Drawing.Size(288, 44);
 			this.Field_Protocol.TabIndex = 4;
 			this.Field_Protocol.Tag = "Protocol";
-			this.AABBABBA456.SetToolTip(this.Field_Protocol, "Protocol for the operation");
+			this.theBalloonToolTip.SetToolTip(this.Field_Protocol, "Protocol for the operation");
 			this.Field_Protocol.UpdateRecord += new Field.BABBBBAA4674(this.Field_Protocol_UpdateRecord);
 			this.Field_Protocol.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
@@ -114,7 +114,7 @@ namespace ZalveRo
 			this.Field_Qualifications.Size = new System.Drawing.Size(288, 44);
 			this.Field_Qualifications.TabIndex = 5;
 			this.Field_Qualifications.Tag = "Qualifications";
-			this.AABBABBA456.SetToolTip(this.Field_Qualifications, "Qualifications for the operation");
+			this.theBalloonToolTip.SetToolTip(this.Field_Qualifications, "Qualifications for the operation");
 			this.Field_Qualifications.UpdateRecord += new Field.BABBBBAA4674(this.Field_Qualifications_UpdateRecord);
 			this.Field_Qualifications.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
@@ -127,7 +127,7 @@ namespace ZalveRo
 			this.Field_Exceptions.Size = new System.Drawing.Size(288, 44);
 			this.Field_Exceptions.TabIndex = 6;
 			this.Field_Exceptions.Tag = "Exceptions";
-			this.AABBABBA456.SetToolTip(this.Field_Exceptions, "Exceptions for the operation");
+			this.theBalloonToolTip.SetToolTip(this.Field_Exceptions, "Exceptions for the operation");
 			this.Field_Exceptions.UpdateRecord += new Field.BABBBBAA4674(this.Field_Exceptions_UpdateRecord);
 			this.Field_Exceptions.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
@@ -140,7 +140,7 @@ namespace ZalveRo
 			this.Field_OperationSize.Size = new System.Drawing.Size(288, 44);
 			this.Field_OperationSize.TabIndex = 7;
 			this.Field_OperationSize.Tag = "Size";
-			this.AABBABBA456.SetToolTip(this.Field_OperationSize, "Size of or for the operation");
+			this.theBalloonToolTip.SetToolTip(this.Field_OperationSize, "Size of or for the operation");
 			this.Field_OperationSize.UpdateRecord += new Field.BABBBBAA4674(this.Field_OperationSize_UpdateRecord);
 			this.Field_OperationSize.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
@@ -153,7 +153,7 @@ namespace ZalveRo
 			this.Field_OperationTime.Size = new System.Drawing.Size(288, 44);
 			this.Field_OperationTime.TabIndex = 8;
 			this.Field_OperationTime.Tag = "Time";
-			this.AABBABBA456.SetToolTip(this.Field_OperationTime, "Time of or for the operation");
+			this.theBalloonToolTip.SetToolTip(this.Field_OperationTime, "Time of or for the operation");
 			this.Field_OperationTime.UpdateRecord += new Field.BABBBBAA4674(this.Field_OperationTime_UpdateRecord);
 			this.Field_OperationTime.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
@@ -166,7 +166,7 @@ namespace ZalveRo
 			this.Field_PreConditions.Size = new System.Drawing.Size(288, 44);
 			this.Field_PreConditions.TabIndex = 9;
 			this.Field_PreConditions.Tag = "Pre Conditions";
-			this.AABBABBA456.SetToolTip(this.Field_PreConditions, "Pre Conditions for the operation");
+			this.theBalloonToolTip.SetToolTip(this.Field_PreConditions, "Pre Conditions for the operation");
 			this.Field_PreConditions.UpdateRecord += new Field.BABBBBAA4674(this.Field_PreConditions_UpdateRecord);
 			this.Field_PreConditions.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
@@ -179,7 +179,7 @@ namespace ZalveRo
 			this.Field_Semantics.Size = new System.Drawing.Size(288, 44);
 			this.Field_Semantics.TabIndex = 10;
 			this.Field_Semantics.Tag = "Semantics";
-			this.AABBABBA456.SetToolTip(this.Field_Semantics, "Semantics for the operation");
+			this.theBalloonToolTip.SetToolTip(this.Field_Semantics, "Semantics for the operation");
 			this.Field_Semantics.UpdateRecord += new Field.BABBBBAA4674(this.Field_Semantics_UpdateRecord);
 			this.Field_Semantics.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
@@ -192,7 +192,7 @@ namespace ZalveRo
 			this.Field_PostConditions.Size = new System.Drawing.Size(288, 44);
 			this.Field_PostConditions.TabIndex = 11;
 			this.Field_PostConditions.Tag = "Post Conditions";
-			this.AABBABBA456.SetToolTip(this.Field_PostConditions, "Post Conditions for the operation");
+			this.theBalloonToolTip.SetToolTip(this.Field_PostConditions, "Post Conditions for the operation");
 			this.Field_PostConditions.UpdateRecord += new Field.BABBBBAA4674(this.Field_PostConditions_UpdateRecord);
 			this.Field_PostConditions.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 

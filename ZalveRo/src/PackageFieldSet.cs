@@ -54,7 +54,7 @@ namespace ZalveRo
 			this.Field_GlobalSetting.Size = new System.Drawing.Size(128, 16);
 			this.Field_GlobalSetting.TabIndex = 13;
 			this.Field_GlobalSetting.Tag = "Global Setting";
-			AABBABBA456.SetToolTip(this.Field_GlobalSetting, "Is the project global?");
+			theBalloonToolTip.SetToolTip(this.Field_GlobalSetting, "Is the project global?");
 			this.Field_GlobalSetting.UpdateRecord += new Field.BABBBBAA4674(this.Field_GlobalSetting_UpdateRecord);
 			// 
 			// Field_ProjectID
@@ -66,7 +66,7 @@ namespace ZalveRo
 			this.Field_ProjectID.Size = new System.Drawing.Size(288, 24);
 			this.Field_ProjectID.TabIndex = 12;
 			this.Field_ProjectID.Tag = "Project";
-			AABBABBA456.SetToolTip(this.Field_ProjectID, "Project for the package");
+			theBalloonToolTip.SetToolTip(this.Field_ProjectID, "Project for the package");
 			this.Field_ProjectID.UpdateRecord += new Field.BABBBBAA4674(this.Field_ProjectID_UpdateRecord);
 			// 
 			// PackageFieldSet

@@ -307,7 +307,7 @@ namespace ZalveRo
 			this.theCommonLooksLikeButton.BackColour = System.Drawing.Color.Ivory;
 			this.theCommonLooksLikeButton.TextAlign  = System.Drawing.ContentAlignment.MiddleCenter;
 			this.theCommonLooksLikeButton.TextColour = System.Drawing.Color.Black;
-			this.AABBABBA456.SetToolTip(this.theCommonLooksLikeButton, theResources.GetString("theCommonLooksLikeButtonTooltip", theResourceCulture));
+			this.theBalloonToolTip.SetToolTip(this.theCommonLooksLikeButton, theResources.GetString("theCommonLooksLikeButtonTooltip", theResourceCulture));
 			this.theCommonLooksLikeButton.Click += new System.EventHandler(this.theCommonLooksLikeButton_Click);
 		}
 

@@ -175,7 +175,7 @@ namespace ZalveRo {
 			this.Field_ReasonFor.Size = new System.Drawing.Size(392, 79);
 			this.Field_ReasonFor.TabIndex = 26;
 			this.Field_ReasonFor.Tag = "Reason For";
-			this.AABBABBA456.SetToolTip(this.Field_ReasonFor, "What is the reason for this requirement?");
+			this.theBalloonToolTip.SetToolTip(this.Field_ReasonFor, "What is the reason for this requirement?");
 			this.Field_ReasonFor.UpdateRecord += new Field.BABBBBAA4674(this.Field_ReasonFor_UpdateRecord);
 			this.Field_ReasonFor.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
@@ -211,7 +211,7 @@ namespace ZalveRo {
 			this.Field_MethodOfImplementation.Size = new System.Drawing.Size(392, 56);
 			this.Field_MethodOfImplementation.TabIndex = 16;
 			this.Field_MethodOfImplementation.Tag = "Method of Implementation";
-			this.AABBABBA456.SetToolTip(this.Field_MethodOfImplementation, "How will this requirement be implemented?");
+			this.theBalloonToolTip.SetToolTip(this.Field_MethodOfImplementation, "How will this requirement be implemented?");
 			this.Field_MethodOfImplementation.UpdateRecord += new Field.BABBBBAA4674(this.Field_MethodOfImplementation_UpdateRecord);
 			this.Field_MethodOfImplementation.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
@@ -238,7 +238,7 @@ namespace ZalveRo {
 			this.Field_Flags.Size = new System.Drawing.Size(384, 24);
 			this.Field_Flags.TabIndex = 15;
 			this.Field_Flags.Tag = "Flags";
-			this.AABBABBA456.SetToolTip(this.Field_Flags, "Are there any flags for this requirement?");
+			this.theBalloonToolTip.SetToolTip(this.Field_Flags, "Are there any flags for this requirement?");
 			this.Field_Flags.UpdateRecord += new Field.BABBBBAA4674(this.Field_Flags_UpdateRecord);
 			this.Field_Flags.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
@@ -251,7 +251,7 @@ namespace ZalveRo {
 			this.Field_SuspectDateTime.Size = new System.Drawing.Size(384, 24);
 			this.Field_SuspectDateTime.TabIndex = 14;
 			this.Field_SuspectDateTime.Tag = "Suspect Date Time Stamp";
-			this.AABBABBA456.SetToolTip(this.Field_SuspectDateTime, "When the requirement became suspect");
+			this.theBalloonToolTip.SetToolTip(this.Field_SuspectDateTime, "When the requirement became suspect");
 			this.Field_SuspectDateTime.UpdateRecord += new Field.BABBBBAA4674(this.Field_SuspectDateTime_UpdateRecord);
 			// 
 			// Field_IsUnambiguous
@@ -494,7 +494,7 @@ namespace ZalveRo {
 			this.Field_LongTagNumber.Size = new System.Drawing.Size(400, 24);
 			this.Field_LongTagNumber.TabIndex = 35;
 			this.Field_LongTagNumber.Tag = "Long Tag Number";
-			this.AABBABBA456.SetToolTip(this.Field_LongTagNumber, "What is the long tag number?");
+			this.theBalloonToolTip.SetToolTip(this.Field_LongTagNumber, "What is the long tag number?");
 			this.Field_LongTagNumber.UpdateRecord += new Field.BABBBBAA4674(this.Field_LongTagNumber_UpdateRecord);
 			// 
 			// Field_DocumentPosition
@@ -517,7 +517,7 @@ namespace ZalveRo {
 			this.Field_BookmarkName.Size = new System.Drawing.Size(400, 24);
 			this.Field_BookmarkName.TabIndex = 33;
 			this.Field_BookmarkName.Tag = "Bookmark Name";
-			this.AABBABBA456.SetToolTip(this.Field_BookmarkName, "What is the name of the bookmark?");
+			this.theBalloonToolTip.SetToolTip(this.Field_BookmarkName, "What is the name of the bookmark?");
 			this.Field_BookmarkName.UpdateRecord += new Field.BABBBBAA4674(this.Field_BookmarkName_UpdateRecord);
 			this.Field_BookmarkName.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
@@ -530,7 +530,7 @@ namespace ZalveRo {
 			this.Field_LastChildTag.Size = new System.Drawing.Size(400, 24);
 			this.Field_LastChildTag.TabIndex = 32;
 			this.Field_LastChildTag.Tag = "Last Child Tag";
-			this.AABBABBA456.SetToolTip(this.Field_LastChildTag, "What is the last child tag?");
+			this.theBalloonToolTip.SetToolTip(this.Field_LastChildTag, "What is the last child tag?");
 			this.Field_LastChildTag.UpdateRecord += new Field.BABBBBAA4674(this.Field_LastChildTag_UpdateRecord);
 			this.Field_LastChildTag.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
@@ -543,7 +543,7 @@ namespace ZalveRo {
 			this.Field_RequirementPrefix.Size = new System.Drawing.Size(400, 24);
 			this.Field_RequirementPrefix.TabIndex = 31;
 			this.Field_RequirementPrefix.Tag = "Requirement Prefix";
-			this.AABBABBA456.SetToolTip(this.Field_RequirementPrefix, "What is the prefix for this requirement?");
+			this.theBalloonToolTip.SetToolTip(this.Field_RequirementPrefix, "What is the prefix for this requirement?");
 			this.Field_RequirementPrefix.UpdateRecord += new Field.BABBBBAA4674(this.Field_RequirementPrefix_UpdateRecord);
 			this.Field_RequirementPrefix.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 
@@ -568,7 +568,7 @@ namespace ZalveRo {
 			this.Field_ImpactOfDelay.Size = new System.Drawing.Size(408, 64);
 			this.Field_ImpactOfDelay.TabIndex = 6;
 			this.Field_ImpactOfDelay.Tag = "Impact of Delay";
-			this.AABBABBA456.SetToolTip(this.Field_ImpactOfDelay, "What is the impact of delaying on this requirement?");
+			this.theBalloonToolTip.SetToolTip(this.Field_ImpactOfDelay, "What is the impact of delaying on this requirement?");
 			this.Field_ImpactOfDelay.UpdateRecord += new Field.BABBBBAA4674(this.Field_ImpactOfDelay_UpdateRecord);
 			this.Field_ImpactOfDelay.AABAABBB471 += new ZalveRo.BaseControls.ABAABABB435.BBBBAAAB525(this.Common_IndicateAction);
 			// 

@@ -248,7 +248,7 @@ namespace ZalveRo
             this.theTabControl.TabIndex = 0;
             // The tooltip text comes from the host's resource manager and culture, not from
             // theSenderResources.
-            AABBABBA456.SetToolTip ( this.theTabControl, theResources.GetString ( "SenderTabControlTooltip", theResourceCulture ) );
+            theBalloonToolTip.SetToolTip ( this.theTabControl, theResources.GetString ( "SenderTabControlTooltip", theResourceCulture ) );
             this.theTabControl.SelectedIndexChanged += new System.EventHandler ( theTabControl_SelectedIndexChanged );
         }
 

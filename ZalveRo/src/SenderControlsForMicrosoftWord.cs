@@ -449,7 +449,7 @@ namespace ZalveRo
             theIncludeLinks.Size = theControlSizeBig;
             theIncludeLinks.TabIndex = 1;
             theIncludeLinks.Text = resourceManager.GetString("theIncludeLinksText", cultureInfo);
-            AABBABBA456.SetToolTip(theIncludeLinks, resourceManager.GetString("theIncludeLinksTooltip", cultureInfo));
+            theBalloonToolTip.SetToolTip(theIncludeLinks, resourceManager.GetString("theIncludeLinksTooltip", cultureInfo));
             theIncludeLinks.CheckedChanged += new System.EventHandler(this.theIncludeLinks_CheckedChanged);
         }
 

@@ -192,7 +192,7 @@ namespace ZalveRo
 			this.theTransparencyOnButton.Size = new System.Drawing.Size(137, 23);
 			this.theTransparencyOnButton.TabIndex = 7;
 			this.theTransparencyOnButton.Text = "Transparency On";
-			this.AABBABBA456.SetToolTip(this.theTransparencyOnButton, "Turn Transparency On for the selected");
+			this.theBalloonToolTip.SetToolTip(this.theTransparencyOnButton, "Turn Transparency On for the selected");
 			this.theTransparencyOnButton.Click += new System.EventHandler(this.theTransparencyOnButton_Click);
 			// 
 			// theTransparencyOffButton
@@ -206,7 +206,7 @@ namespace ZalveRo
 			this.theTransparencyOffButton.Size = new System.Drawing.Size(136, 23);
 			this.theTransparencyOffButton.TabIndex = 8;
 			this.theTransparencyOffButton.Text = "Transparency Off";
-			this.AABBABBA456.SetToolTip(this.theTransparencyOffButton, "Turn Transparency Off for the selected");
+			this.theBalloonToolTip.SetToolTip(this.theTransparencyOffButton, "Turn Transparency Off for the selected");
 			this.theTransparencyOffButton.Click += new System.EventHandler(this.theTransparencyOffButton_Click);
 			// 
 			// theShowImagesButton
@@ -220,7 +220,7 @@ namespace ZalveRo
 			this.theShowImagesButton.Size = new System.Drawing.Size(137, 23);
 			this.theShowImagesButton.TabIndex = 9;
 			this.theShowImagesButton.Text = "Show Image(s)";
-			this.AABBABBA456.SetToolTip(this.theShowImagesButton, "Show Image(s) for the selected");
+			this.theBalloonToolTip.SetToolTip(this.theShowImagesButton, "Show Image(s) for the selected");
 			this.theShowImagesButton.Click += new System.EventHandler(this.theShowImagesButton_Click);
 			// 
 			// theHideImagesButton
@@ -234,7 +234,7 @@ namespace ZalveRo
 			this.theHideImagesButton.Size = new System.Drawing.Size(137, 23);
 			this.theHideImagesButton.TabIndex = 10;
 			this.theHideImagesButton.Text = "Hide Image(s)";
-			this.AABBABBA456.SetToolTip(this.theHideImagesButton, "Hide Images for the selected");
+			this.theBalloonToolTip.SetToolTip(this.theHideImagesButton, "Hide Images for the selected");
 			this.theHideImagesButton.Click += new System.EventHandler(this.theHideImagesButton_Click);
 			// 
 			// theShowNamesButton
@@ -248,7 +248,7 @@ namespace ZalveRo
 			this.theShowNamesButton.Size = new System.Drawing.Size(137, 23);
 			this.theShowNamesButton.TabIndex = 11;
 			this.theShowNamesButton.Text = "Show Name(s)";
-			this.AABBABBA456.SetToolTip(this.theShowNamesButton, "Show Names for the selected");
+			this.theBalloonToolTip.SetToolTip(this.theShowNamesButton, "Show Names for the selected");
 			this.theShowNamesButton.Click += new System.EventHandler(this.theShowNamesButton_Click);
 			// 
 			// theHideNamesButton
@@ -262,7 +262,7 @@ namespace ZalveRo
 			this.theHideNamesButton.Size = new System.Drawing.Size(136, 23);
 			this.theHideNamesButton.TabIndex = 12;
 			this.theHideNamesButton.Text = "Hide Name(s)";
-			this.AABBABBA456.SetToolTip(this.theHideNamesButton, "Hide Names for the selected");
+			this.theBalloonToolTip.SetToolTip(this.theHideNamesButton, "Hide Names for the selected");
 			this.theHideNamesButton.Click += new System.EventHandler(this.theHideNamesButton_Click);
 			// 
 			// theShowTypesButton
@@ -276,7 +276,7 @@ namespace ZalveRo
 			this.theShowTypesButton.Size = new System.Drawing.Size(137, 23);
 			this.theShowTypesButton.TabIndex = 13;
 			this.theShowTypesButton.Text = "Show Type(s)";
-			this.AABBABBA456.SetToolTip(this.theShowTypesButton, "Show Types for the selected");
+			this.theBalloonToolTip.SetToolTip(this.theShowTypesButton, "Show Types for the selected");
 			this.theShowTypesButton.Click += new System.EventHandler(this.theShowTypesButton_Click);
 			// 
 			// theHideTypesButton
@@ -290,7 +290,7 @@ namespace ZalveRo
 			this.theHideTypesButton.Size = new System.Drawing.Size(136, 23);
 			this.theHideTypesButton.TabIndex = 14;
 			this.theHideTypesButton.Text = "Hide Type(s)";
-			this.AABBABBA456.SetToolTip(this.theHideTypesButton, "Hide Types for the selected");
+			this.theBalloonToolTip.SetToolTip(this.theHideTypesButton, "Hide Types for the selected");
 			this.theHideTypesButton.Click += new System.EventHandler(this.theHideTypesButton_Click);
 			// 
 			// theHideShadingButton
@@ -304,7 +304,7 @@ namespace ZalveRo
 			this.theHideShadingButton.Size = new System.Drawing.Size(136, 23);
 			this.theHideShadingButton.TabIndex = 16;
 			this.theHideShadingButton.Text = "Hide Shading";
-			this.AABBABBA456.SetToolTip(this.theHideShadingButton, "Hide Shading for the selected");
+			this.theBalloonToolTip.SetToolTip(this.theHideShadingButton, "Hide Shading for the selected");
 			this.theHideShadingButton.Click += new System.EventHandler(this.theHideShadingButton_Click);
 			// 
 			// theShowShadingButton
@@ -318,7 +318,7 @@ namespace ZalveRo
 			this.theShowShadingButton.Size = new System.Drawing.Size(137, 23);
 			this.theShowShadingButton.TabIndex = 15;
 			this.theShowShadingButton.Text = "Show Shading";
-			this.AABBABBA456.SetToolTip(this.theShowShadingButton, "Show Shading for the selected");
+			this.theBalloonToolTip.SetToolTip(this.theShowShadingButton, "Show Shading for the selected");
 			this.theShowShadingButton.Click += new System.EventHandler(this.theShowShadingButton_Click);
 			// 
 			// theHidePlateButton
@@ -332,7 +332,7 @@ namespace ZalveRo
 			this.theHidePlateButton.Size = new System.Drawing.Size(136, 33);
 			this.theHidePlateButton.TabIndex = 18;
 			this.theHidePlateButton.Text = "Hide Plate";
-			this.AABBABBA456.SetToolTip(this.theHidePlateButton, "Hide Plate for the selected");
+			this.theBalloonToolTip.SetToolTip(this.theHidePlateButton, "Hide Plate for the selected");
 			this.theHidePlateButton.Click += new System.EventHandler(this.theHidePlateButton_Click);
 			// 
 			// theShowPlateButton
@@ -346,7 +346,7 @@ namespace ZalveRo
 			this.theShowPlateButton.Size = new System.Drawing.Size(137, 33);
 			this.theShowPlateButton.TabIndex = 17;
 			this.theShowPlateButton.Text = "Show Plate";
-			this.AABBABBA456.SetToolTip(this.theShowPlateButton, "Show Plate for the selected");
+			this.theBalloonToolTip.SetToolTip(this.theShowPlateButton, "Show Plate for the selected");
 			this.theShowPlateButton.Click += new System.EventHandler(this.theShowPlateButton_Click);
 			// 
 			// thePenWidth1Button
@@ -361,7 +361,7 @@ namespace ZalveRo
 			this.thePenWidth1Button.TabIndex = 19;
 			this.thePenWidth1Button.Text = "Pen Width 1";
 			this.thePenWidth1Button.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.AABBABBA456.SetToolTip(this.thePenWidth1Button, "Set the Pen Width to 1");
+			this.theBalloonToolTip.SetToolTip(this.thePenWidth1Button, "Set the Pen Width to 1");
 			this.thePenWidth1Button.Click += new System.EventHandler(this.thePenWidth1Button_Click);
 			// 
 			// thePenWidth2Button
@@ -376,7 +376,7 @@ namespace ZalveRo
 			this.thePenWidth2Button.TabIndex = 20;
 			this.thePenWidth2Button.Text = "2";
 			this.thePenWidth2Button.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.AABBABBA456.SetToolTip(this.thePenWidth2Button, "Set the Pen Width to 2");
+			this.theBalloonToolTip.SetToolTip(this.thePenWidth2Button, "Set the Pen Width to 2");
 			this.thePenWidth2Button.Click += new System.EventHandler(this.thePenWidth2Button_Click);
 			// 
 			// thePenWidth3Button
@@ -391,7 +391,7 @@ namespace ZalveRo
 			this.thePenWidth3Button.TabIndex = 21;
 			this.thePenWidth3Button.Text = "3";
 			this.thePenWidth3Button.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.AABBABBA456.SetToolTip(this.thePenWidth3Button, "Set the Pen Width to 3");
+			this.theBalloonToolTip.SetToolTip(this.thePenWidth3Button, "Set the Pen Width to 3");
 			this.thePenWidth3Button.Click += new System.EventHandler(this.thePenWidth3Button_Click);
 			// 
 			// thePenWidth4Button
@@ -406,7 +406,7 @@ namespace ZalveRo
 			this.thePenWidth4Button.TabIndex = 22;
 			this.thePenWidth4Button.Text = "4";
 			this.thePenWidth4Button.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.AABBABBA456.SetToolTip(this.thePenWidth4Button, "Set the Pen Width to 4");
+			this.theBalloonToolTip.SetToolTip(this.thePenWidth4Button, "Set the Pen Width to 4");
 			this.thePenWidth4Button.Click += new System.EventHandler(this.thePenWidth4Button_Click);
 			// 
 			// thePenWidth5Button
@@ -421,7 +421,7 @@ namespace ZalveRo
 			this.thePenWidth5Button.TabIndex = 23;
 			this.thePenWidth5Button.Text = "5";
 			this.thePenWidth5Button.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.AABBABBA456.SetToolTip(this.thePenWidth5Button, "Set the Pen Width to 5");
+			this.theBalloonToolTip.SetToolTip(this.thePenWidth5Button, "Set the Pen Width to 5");
 			this.thePenWidth5Button.Click += new System.EventHandler(this.thePenWidth5Button_Click);
 			// 
 			// theSameLineAsFillButton
@@ -434,7 +434,7 @@ namespace ZalveRo
 			this.theSameLineAsFillButton.Size = new System.Drawing.Size(137, 23);
 			this.theSameLineAsFillButton.TabIndex = 24;
 			this.theSameLineAsFillButton.Text = "Same Line as Fill";
-			this.AABBABBA456.SetToolTip(this.theSameLineAsFillButton, "Set the Line to be the same as the fill");
+			this.theBalloonToolTip.SetToolTip(this.theSameLineAsFillButton, "Set the Line to be the same as the fill");
 			this.theSameLineAsFillButton.Click += new System.EventHandler(this.theSameLineAsFillButton_Click);
 			// 
 			// theSameFillAsLineButton
@@ -447,7 +447,7 @@ namespace ZalveRo
 			this.theSameFillAsLineButton.Size = new System.Drawing.Size(137, 23);
 			this.theSameFillAsLineButton.TabIndex = 25;
 			this.theSameFillAsLineButton.Text = "Same Fill as Line";
-			this.AABBABBA456.SetToolTip(this.theSameFillAsLineButton, "Set the fill to be the same as the line");
+			this.theBalloonToolTip.SetToolTip(this.theSameFillAsLineButton, "Set the fill to be the same as the line");
 			this.theSameFillAsLineButton.Click += new System.EventHandler(this.theSameFillAsLineButton_Click);
 			// 
 			// theSetFontButton
@@ -460,7 +460,7 @@ namespace ZalveRo
 			this.theSetFontButton.Size = new System.Drawing.Size(280, 30);
 			this.theSetFontButton.TabIndex = 26;
 			this.theSetFontButton.Text = "Font...";
-			this.AABBABBA456.SetToolTip(this.theSetFontButton, "Set the font for the selected");
+			this.theBalloonToolTip.SetToolTip(this.theSetFontButton, "Set the font for the selected");
 			this.theSetFontButton.Click += new System.EventHandler(this.theSetFontButton_Click);
 			// 
 			// ShapeFormatter

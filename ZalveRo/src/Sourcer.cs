@@ -60,7 +60,7 @@ namespace ZalveRo
             InitializeComponent();
 
             // The empty string clears any tooltip the base class may have set on the container.
-            AABBABBA456.SetToolTip(this, "");
+            theBalloonToolTip.SetToolTip(this, "");
             ABAAAAAB445 = System.Drawing.Color.Gold;
             ABAAAAAA446 = System.Drawing.Color.Ivory;
             AABBBBBB447 = 0.0f;

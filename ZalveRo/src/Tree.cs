@@ -569,7 +569,7 @@ namespace ZalveRo
             this.theContextMenuButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.theContextMenuButton.BABABBBA4432 = System.Drawing.Color.Black;
             this.theContextMenuButton.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.AABBABBA456.SetToolTip(this.theContextMenuButton, theResources.GetString("TreeContexMenuButtonTooltip", theResourceCulture));
+            this.theBalloonToolTip.SetToolTip(this.theContextMenuButton, theResources.GetString("TreeContexMenuButtonTooltip", theResourceCulture));
             this.theContextMenuButton.Click += new System.EventHandler(this.theContextMenuButton_Click);
             //
             // Tree

@@ -139,7 +139,7 @@ namespace ZalveRo
             this.Field_MainActorItemID.Size = new System.Drawing.Size(296, 26);
             this.Field_MainActorItemID.TabIndex = 7;
             this.Field_MainActorItemID.Tag = "Main Actor";
-            this.AABBABBA456.SetToolTip(this.Field_MainActorItemID, "The main actor for this use case");
+            this.theBalloonToolTip.SetToolTip(this.Field_MainActorItemID, "The main actor for this use case");
             this.Field_MainActorItemID.UpdateRecord += new Field.BABBBBAA4674(this.Field_MainActorItemID_UpdateRecord);
             // 
             // Field_PreConditions
@@ -150,7 +150,7 @@ namespace ZalveRo
             this.Field_PreConditions.Size = new System.Drawing.Size(292, 211);
             this.Field_PreConditions.TabIndex = 9;
             this.Field_PreConditions.Tag = "Pre Conditions";
-            this.AABBABBA456.SetToolTip(this.Field_PreConditions, "Conditions to be met prior to starting");
+            this.theBalloonToolTip.SetToolTip(this.Field_PreConditions, "Conditions to be met prior to starting");
             this.Field_PreConditions.UpdateRecord += new Field.BABBBBAA4674(this.Field_PreConditions_UpdateRecord);
             // 
             // Field_PostConditions
@@ -161,7 +161,7 @@ namespace ZalveRo
             this.Field_PostConditions.Size = new System.Drawing.Size(292, 211);
             this.Field_PostConditions.TabIndex = 12;
             this.Field_PostConditions.Tag = "Post Conditions";
-            this.AABBABBA456.SetToolTip(this.Field_PostConditions, "Conditions to be met upon completion");
+            this.theBalloonToolTip.SetToolTip(this.Field_PostConditions, "Conditions to be met upon completion");
             this.Field_PostConditions.UpdateRecord += new Field.BABBBBAA4674(this.Field_PostConditions_UpdateRecord);
             // 
             // Field_CostToProvide
@@ -173,7 +173,7 @@ namespace ZalveRo
             this.Field_CostToProvide.Size = new System.Drawing.Size(280, 24);
             this.Field_CostToProvide.TabIndex = 23;
             this.Field_CostToProvide.Tag = "Cost To Provide";
-            this.AABBABBA456.SetToolTip(this.Field_CostToProvide, "What is the cost to provide?");
+            this.theBalloonToolTip.SetToolTip(this.Field_CostToProvide, "What is the cost to provide?");
             this.Field_CostToProvide.Leave += new System.EventHandler(this.Field_CostToProvide_Leave);
             // 
             // Field_CostToConsume
@@ -185,7 +185,7 @@ namespace ZalveRo
             this.Field_CostToConsume.Size = new System.Drawing.Size(280, 24);
             this.Field_CostToConsume.TabIndex = 22;
             this.Field_CostToConsume.Tag = "Cost to Consume";
-            this.AABBABBA456.SetToolTip(this.Field_CostToConsume, "What is the cost to consume?");
+            this.theBalloonToolTip.SetToolTip(this.Field_CostToConsume, "What is the cost to consume?");
             this.Field_CostToConsume.Leave += new System.EventHandler(this.Field_CostToConsume_Leave);
             // 
             // Field_StartsWhen
@@ -196,7 +196,7 @@ namespace ZalveRo
             this.Field_StartsWhen.Size = new System.Drawing.Size(292, 211);
             this.Field_StartsWhen.TabIndex = 10;
             this.Field_StartsWhen.Tag = "Starts When";
-            this.AABBABBA456.SetToolTip(this.Field_StartsWhen, "This use case starts when...");
+            this.theBalloonToolTip.SetToolTip(this.Field_StartsWhen, "This use case starts when...");
             this.Field_StartsWhen.UpdateRecord += new Field.BABBBBAA4674(this.Field_StartsWhen_UpdateRecord);
             // 
             // Field_FinishesWhen
@@ -207,7 +207,7 @@ namespace ZalveRo
             this.Field_FinishesWhen.Size = new System.Drawing.Size(292, 211);
             this.Field_FinishesWhen.TabIndex = 11;
             this.Field_FinishesWhen.Tag = "Finishes When";
-            this.AABBABBA456.SetToolTip(this.Field_FinishesWhen, "This use case finishes when...");
+            this.theBalloonToolTip.SetToolTip(this.Field_FinishesWhen, "This use case finishes when...");
             this.Field_FinishesWhen.UpdateRecord += new Field.BABBBBAA4674(this.Field_FinishesWhen_UpdateRecord);
             // 
             // Field_NormalFlow
@@ -218,7 +218,7 @@ namespace ZalveRo
             this.Field_NormalFlow.Size = new System.Drawing.Size(284, 185);
             this.Field_NormalFlow.TabIndex = 12;
             this.Field_NormalFlow.Tag = "Normal Flow";
-            this.AABBABBA456.SetToolTip(this.Field_NormalFlow, "What normally occurs during this use case");
+            this.theBalloonToolTip.SetToolTip(this.Field_NormalFlow, "What normally occurs during this use case");
             this.Field_NormalFlow.UpdateRecord += new Field.BABBBBAA4674(this.Field_NormalFlow_UpdateRecord);
             // 
             // Field_Abstract
@@ -228,7 +228,7 @@ namespace ZalveRo
             this.Field_Abstract.Size = new System.Drawing.Size(88, 16);
             this.Field_Abstract.TabIndex = 24;
             this.Field_Abstract.Tag = "Is Abstract";
-            this.AABBABBA456.SetToolTip(this.Field_Abstract, "Other use cases are formed from abstract use cases");
+            this.theBalloonToolTip.SetToolTip(this.Field_Abstract, "Other use cases are formed from abstract use cases");
             this.Field_Abstract.UpdateRecord += new Field.BABBBBAA4674(this.Field_Abstract_UpdateRecord);
             // 
             // Field_AsIs
@@ -238,7 +238,7 @@ namespace ZalveRo
             this.Field_AsIs.Size = new System.Drawing.Size(88, 16);
             this.Field_AsIs.TabIndex = 25;
             this.Field_AsIs.Tag = "As Is";
-            this.AABBABBA456.SetToolTip(this.Field_AsIs, "Is this an As-Is (current state) use case?");
+            this.theBalloonToolTip.SetToolTip(this.Field_AsIs, "Is this an As-Is (current state) use case?");
             this.Field_AsIs.UpdateRecord += new Field.BABBBBAA4674(this.Field_AsIs_UpdateRecord);
             // 
             // Field_ToBe
@@ -248,7 +248,7 @@ namespace ZalveRo
             this.Field_ToBe.Size = new System.Drawing.Size(88, 16);
             this.Field_ToBe.TabIndex = 26;
             this.Field_ToBe.Tag = "To Be";
-            this.AABBABBA456.SetToolTip(this.Field_ToBe, "Is this a To Be (future state) use case?");
+            this.theBalloonToolTip.SetToolTip(this.Field_ToBe, "Is this a To Be (future state) use case?");
             this.Field_ToBe.UpdateRecord += new Field.BABBBBAA4674(this.Field_ToBe_UpdateRecord);
             // 
             // Field_Rank
@@ -262,7 +262,7 @@ namespace ZalveRo
             this.Field_Rank.Size = new System.Drawing.Size(165, 136);
             this.Field_Rank.TabIndex = 27;
             this.Field_Rank.Tag = "Rank";
-            this.AABBABBA456.SetToolTip(this.Field_Rank, "Ranking for this use case");
+            this.theBalloonToolTip.SetToolTip(this.Field_Rank, "Ranking for this use case");
             this.Field_Rank.UpdateRecord += new Field.BABBBBAA4674(this.Field_Rank_UpdateRecord);
             // 
             // theTabControl

@@ -149,7 +149,7 @@ namespace ZalveRo
       theClearButton.ImageAlign = ContentAlignment.MiddleRight;
       theClearButton.TextAlign = ContentAlignment.MiddleCenter;
       theClearButton.TextImageRelation = TextImageRelation.ImageBeforeText;
-      AABBABBA456.SetToolTip(theClearButton, theResources.GetString("ClearPerformedSearchesTooltip", theResourceCulture));
+      theBalloonToolTip.SetToolTip(theClearButton, theResources.GetString("ClearPerformedSearchesTooltip", theResourceCulture));
       theClearButton.Click += new System.EventHandler(theClearButton_Click);
       theSearchButton.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
       theSearchButton.ContextMenuStrip = theListerContextMenuStrip;
@@ -164,7 +164,7 @@ namespace ZalveRo
       theSearchButton.ImageAlign = ContentAlignment.MiddleRight;
       theSearchButton.TextAlign = ContentAlignment.MiddleCenter;
       theSearchButton.TextImageRelation = TextImageRelation.ImageBeforeText;
-      AABBABBA456.SetToolTip(theSearchButton, theResources.GetString("SearchButtonTooltip", theResourceCulture));
+      theBalloonToolTip.SetToolTip(theSearchButton, theResources.GetString("SearchButtonTooltip", theResourceCulture));
       theSearchButton.Click += new EventHandler(theSearchButton_Click);
       theResetCriteriaButton.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left)));
       theResetCriteriaButton.ContextMenuStrip = theListerContextMenuStrip;
@@ -179,7 +179,7 @@ namespace ZalveRo
       theResetCriteriaButton.TextAlign = ContentAlignment.MiddleCenter;
       theResetCriteriaButton.TextImageRelation = TextImageRelation.ImageBeforeText;
       theResetCriteriaButton.Text = theResources.GetString("ResetCriteriaButtonText", theResourceCulture);
-      AABBABBA456.SetToolTip(theResetCriteriaButton, theResources.GetString("ResetCriteriaButtonTooltip", theResourceCulture));
+      theBalloonToolTip.SetToolTip(theResetCriteriaButton, theResources.GetString("ResetCriteriaButtonTooltip", theResourceCulture));
       theResetCriteriaButton.Click += new EventHandler(theResetCriteriaButton_Click);
       // The result tree stays disabled until ShowSearchResults adds a result. Its requests for
       // flipper, tree, place and jump are passed upward by the handlers below with this panel as
@@ -244,7 +244,7 @@ namespace ZalveRo
       // The default source is the loaded tree. EmptyCriteria restores the same value.
       theSourceComboBox.Text = theSourceTreeString;
       theSourceComboBox.SelectedIndexChanged += new EventHandler(theSourceComboBox_SelectedIndexChanged);
-      AABBABBA456.SetToolTip(theSourceComboBox, theResources.GetString("SourceComboBoxTooltip", theResourceCulture));
+      theBalloonToolTip.SetToolTip(theSourceComboBox, theResources.GetString("SourceComboBoxTooltip", theResourceCulture));
 
       theCommonSelector = new ItemTypeSelectorCombo(theResources, theResourceCulture, ConsumerType.ZalveRoLister, true);
       theCommonSelector.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
@@ -279,7 +279,7 @@ namespace ZalveRo
       // the same as Name only.
       theInComboBox.Text = theNameOnlyString;
       theInComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-      AABBABBA456.SetToolTip(theInComboBox, theResources.GetString("InComboBoxTooltip", theResourceCulture));
+      theBalloonToolTip.SetToolTip(theInComboBox, theResources.GetString("InComboBoxTooltip", theResourceCulture));
       theInComboBox.SelectedIndexChanged += new EventHandler(theInComboBox_SelectedIndexChanged);
 
       // The look-for box is editable and sorted. Every distinct search text is added to it by
@@ -294,7 +294,7 @@ namespace ZalveRo
       theLookForComboBox.Sorted = true;
       theLookForComboBox.AutoCompleteMode = AutoCompleteMode.Suggest;
       theLookForComboBox.TabIndex = 1;
-      AABBABBA456.SetToolTip(theLookForComboBox, theResources.GetString("LookForComboBoxTooltip", theResourceCulture));
+      theBalloonToolTip.SetToolTip(theLookForComboBox, theResources.GetString("LookForComboBoxTooltip", theResourceCulture));
       theLookForComboBox.SelectedIndexChanged += new EventHandler(theLookForComboBox_SelectedIndexChanged);
       theLookForComboBox.KeyDown += new KeyEventHandler(theLookForComboBox_KeyDown);
       theLookForComboBox.GotFocus += new System.EventHandler(theLookForComboBox_GotFocus);
@@ -314,7 +314,7 @@ namespace ZalveRo
       theResultsGroupBox.TabIndex = 21;
       theResultsGroupBox.TabStop = false;
       theResultsGroupBox.Text = theResources.GetString("ResultsGroupBoxText", theResourceCulture);
-      AABBABBA456.SetToolTip(theResultsGroupBox, theResources.GetString("ResultsGroupBoxTooltip", theResourceCulture));
+      theBalloonToolTip.SetToolTip(theResultsGroupBox, theResources.GetString("ResultsGroupBoxTooltip", theResourceCulture));
       ContextMenuStrip = theListerContextMenuStrip;
       Controls.Add(theItemTypeMenuPicker);
       Controls.Add(theCommonSelector);

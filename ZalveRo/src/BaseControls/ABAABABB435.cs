@@ -26,7 +26,7 @@ namespace ZalveRo.BaseControls
         protected const AnchorStyles ABAAAABB443 = ((AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Right));
         protected const AnchorStyles ABAAAABA444 = ((AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left));
 
-        protected System.Windows.Forms.ToolTip AABBABBA456;
+        protected System.Windows.Forms.ToolTip theBalloonToolTip;
         private System.ComponentModel.IContainer components;
 
         // Gradient background colors and angle
@@ -67,11 +67,11 @@ namespace ZalveRo.BaseControls
             // SqlCommand.
             theFillTableParameters = new SqlCommand().Parameters;
 
-            AABBABBA456.IsBalloon = true;
-            AABBABBA456.UseAnimation = true;
-            AABBABBA456.UseFading = true;
-            AABBABBA456.StripAmpersands = true;
-            AABBABBA456.ToolTipIcon = System.Windows.Forms.ToolTipIcon.Info;
+            theBalloonToolTip.IsBalloon = true;
+            theBalloonToolTip.UseAnimation = true;
+            theBalloonToolTip.UseFading = true;
+            theBalloonToolTip.StripAmpersands = true;
+            theBalloonToolTip.ToolTipIcon = System.Windows.Forms.ToolTipIcon.Info;
 
             // Double buffering prevents flicker while the gradient is repainted on every resize.
             this.DoubleBuffered = true;
@@ -312,7 +312,7 @@ namespace ZalveRo.BaseControls
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.AABBABBA456 = new System.Windows.Forms.ToolTip(this.components);
+            this.theBalloonToolTip = new System.Windows.Forms.ToolTip(this.components);
             // 
             // BaseUserControl
             // 

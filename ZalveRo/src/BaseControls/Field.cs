@@ -88,7 +88,7 @@ namespace ZalveRo
 
 		protected System.Windows.Forms.ToolTip toolTip
 		{
-			get { return AABBABBA456; }
+			get { return theBalloonToolTip; }
 		}
 
 		protected Color ControlBackColor

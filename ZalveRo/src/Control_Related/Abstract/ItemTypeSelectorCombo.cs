@@ -161,7 +161,7 @@ namespace ZalveRo.Control_Related.Abstract
       this.theItemTypeComboBox.ABAAAAAA446 = Color.Transparent;
       this.theItemTypeComboBox.BackColor = Color.Transparent;
       this.theItemTypeComboBox.Tag = this.theResources.GetString("ItemTypeCaption", theResourceCulture);
-      AABBABBA456.SetToolTip(this.theItemTypeComboBox, this.theResources.GetString("theItemTypeComboBoxTooltip", theResourceCulture));
+      theBalloonToolTip.SetToolTip(this.theItemTypeComboBox, this.theResources.GetString("theItemTypeComboBoxTooltip", theResourceCulture));
 
       this.theItemTypeComboBox.UpdateRecord += new Field.BABBBBAA4674(theItemTypeComboBox_UpdateRecord);
       this.theItemTypeComboBox.BAABABAB7529();
@@ -196,7 +196,7 @@ namespace ZalveRo.Control_Related.Abstract
       this.theStereotypeComboBox.ABAAAAAA446 = Color.Transparent;
       this.theStereotypeComboBox.BackColor = Color.Transparent;
       this.theStereotypeComboBox.Tag = this.theResources.GetString("StereotypeCaption", theResourceCulture);
-      AABBABBA456.SetToolTip(this.theStereotypeComboBox, this.theResources.GetString("theStereotypeComboBoxTooltip", theResourceCulture));
+      theBalloonToolTip.SetToolTip(this.theStereotypeComboBox, this.theResources.GetString("theStereotypeComboBoxTooltip", theResourceCulture));
 
       this.theStereotypeComboBox.UpdateRecord += new Field.BABBBBAA4674(theStereotypeComboBox_UpdateRecord);
       this.theStereotypeComboBox.BAABABAB7529();

@@ -257,8 +257,8 @@ namespace ZalveRo.Control_Related.Abstract {
 			this.theToolStrip.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.theToolStrip.TabIndex = 0; 
 			this.theToolStrip.ShowItemToolTips = true;
-			this.AABBABBA456.SetToolTip(this.theToolStrip, "");
-			this.AABBABBA456.IsBalloon = true; 
+			this.theBalloonToolTip.SetToolTip(this.theToolStrip, "");
+			this.theBalloonToolTip.IsBalloon = true; 
 			// ItemClicked fires only for items sitting directly on this strip, which are the three
 			// drop-down buttons. Entries inside the drop-downs report through the handlers
 			// attached in SetupMenuItem instead.

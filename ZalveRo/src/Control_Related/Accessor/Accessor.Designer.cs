@@ -202,7 +202,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.BBAAABAA570.Size = new System.Drawing.Size(472, 342);
             this.BBAAABAA570.SizeMode = System.Windows.Forms.TabSizeMode.FillToRight;
             this.BBAAABAA570.TabIndex = 1;
-            this.AABBABBA456.SetToolTip(this.BBAAABAA570, "Select the Connection Type and provide details to connect to a ZalveRo Reposit" +
+            this.theBalloonToolTip.SetToolTip(this.BBAAABAA570, "Select the Connection Type and provide details to connect to a ZalveRo Reposit" +
                     "ory");
             // 
             // theDotSIXTabPage
@@ -214,7 +214,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABAABAAB4789.Size = new System.Drawing.Size(464, 292);
             this.ABAABAAB4789.TabIndex = 6;
             this.ABAABAAB4789.Text = "          .SIX          ";
-            this.AABBABBA456.SetToolTip(this.ABAABAAB4789, "Open a ZalveRo Standalone Document");
+            this.theBalloonToolTip.SetToolTip(this.ABAABAAB4789, "Open a ZalveRo Standalone Document");
             this.ABAABAAB4789.UseVisualStyleBackColor = true;
             // 
             // theSIXGroupBox
@@ -237,7 +237,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABAAABBA4792.TabIndex = 0;
             this.ABAAABBA4792.TabStop = false;
             this.ABAAABBA4792.Text = "Use a ZalveRo X file - these have a .SIX extension";
-            this.AABBABBA456.SetToolTip(this.ABAAABBA4792, "A .SIX is a single file which contains a personal ZalveRo Repository");
+            this.theBalloonToolTip.SetToolTip(this.ABAAABBA4792, "A .SIX is a single file which contains a personal ZalveRo Repository");
             // 
             // theNewSQLiteCheckBox
             // 
@@ -248,7 +248,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.BBBBBBBA4864.Size = new System.Drawing.Size(79, 20);
             this.BBBBBBBA4864.TabIndex = 2;
             this.BBBBBBBA4864.Text = "New File";
-            this.AABBABBA456.SetToolTip(this.BBBBBBBA4864, "Make and prepare a new ZalveRo eXchange file");
+            this.theBalloonToolTip.SetToolTip(this.BBBBBBBA4864, "Make and prepare a new ZalveRo eXchange file");
             this.BBBBBBBA4864.UseVisualStyleBackColor = true;
             // 
             // theDotSixFileToOpenComboBox
@@ -266,7 +266,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABAAABAB4793.Size = new System.Drawing.Size(254, 24);
             this.ABAAABAB4793.TabIndex = 0;
             this.ABAAABAB4793.Text = "ZalveRo.SIX";
-            this.AABBABBA456.SetToolTip(this.ABAAABAB4793, "Select from these stored connections for MySQL");
+            this.theBalloonToolTip.SetToolTip(this.ABAAABAB4793, "Select from these stored connections for MySQL");
             // 
             // theDotSIXOpenFormGlassButton
             // 
@@ -278,7 +278,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABAAABAA4794.Size = new System.Drawing.Size(30, 24);
             this.ABAAABAA4794.TabIndex = 1;
             this.ABAAABAA4794.Text = "...";
-            this.AABBABBA456.SetToolTip(this.ABAAABAA4794, "Look for a .SIX file");
+            this.theBalloonToolTip.SetToolTip(this.ABAAABAA4794, "Look for a .SIX file");
             this.ABAAABAA4794.Click += new System.EventHandler(this.theDotSIXOpenFormGlassButton_Click);
             // 
             // theDotSIXFileToOpen
@@ -323,7 +323,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABAAAABA4796.TabIndex = 0;
             this.ABAAAABA4796.TabStop = false;
             this.ABAAAABA4796.Text = "Connect to a Microsoft Access ZalveRo Repository";
-            this.AABBABBA456.SetToolTip(this.ABAAAABA4796, "Provide details of how to connect to a Microsoft Access ZalveRo Repository");
+            this.theBalloonToolTip.SetToolTip(this.ABAAAABA4796, "Provide details of how to connect to a Microsoft Access ZalveRo Repository");
             // 
             // theNewMicrosoftAccessCheckBox
             // 
@@ -334,7 +334,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AAABABBA4840.Size = new System.Drawing.Size(79, 20);
             this.AAABABBA4840.TabIndex = 2;
             this.AAABABBA4840.Text = "New File";
-            this.AABBABBA456.SetToolTip(this.AAABABBA4840, "Create a new Microsoft Access ZalveRo Repository using these details");
+            this.theBalloonToolTip.SetToolTip(this.AAABABBA4840, "Create a new Microsoft Access ZalveRo Repository using these details");
             this.AAABABBA4840.UseVisualStyleBackColor = true;
             // 
             // theMicrosoftAccessLocationOfFileComboBox
@@ -350,7 +350,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABAAAAAB4797.Size = new System.Drawing.Size(254, 24);
             this.ABAAAAAB4797.TabIndex = 0;
             this.ABAAAAAB4797.Text = "ZalveRoForAccess2007.accdb";
-            this.AABBABBA456.SetToolTip(this.ABAAAAAB4797, "Select the location of the Microsoft Access ZalveRo File");
+            this.theBalloonToolTip.SetToolTip(this.ABAAAAAB4797, "Select the location of the Microsoft Access ZalveRo File");
             // 
             // theMicrosoftAccessOpenGlassButton
             // 
@@ -362,7 +362,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABAAAAAA4798.Size = new System.Drawing.Size(30, 23);
             this.ABAAAAAA4798.TabIndex = 1;
             this.ABAAAAAA4798.Text = "...";
-            this.AABBABBA456.SetToolTip(this.ABAAAAAA4798, "Look for a Microsoft Access file");
+            this.theBalloonToolTip.SetToolTip(this.ABAAAAAA4798, "Look for a Microsoft Access file");
             this.ABAAAAAA4798.Click += new System.EventHandler(this.theMicrosoftAccessOpenGlassButton_Click);
             // 
             // theMicrosoftAccessLocationOfFile
@@ -420,7 +420,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABBBBABB4739.TabIndex = 0;
             this.ABBBBABB4739.TabStop = false;
             this.ABBBBABB4739.Text = "Connect to a MySQL ZalveRo Repository";
-            this.AABBABBA456.SetToolTip(this.ABBBBABB4739, "Provide details of how to connect to a MySQL ZalveRo Repository");
+            this.theBalloonToolTip.SetToolTip(this.ABBBBABB4739, "Provide details of how to connect to a MySQL ZalveRo Repository");
             // 
             // theMySQLNewCheckBox
             // 
@@ -430,7 +430,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AAABABAB4841.Size = new System.Drawing.Size(218, 20);
             this.AAABABAB4841.TabIndex = 13;
             this.AAABABAB4841.Text = "Create a New MySQL Database";
-            this.AABBABBA456.SetToolTip(this.AAABABAB4841, "Create a new MySQL ZalveRo Repository using these details");
+            this.theBalloonToolTip.SetToolTip(this.AAABABAB4841, "Create a new MySQL ZalveRo Repository using these details");
             this.AAABABAB4841.UseVisualStyleBackColor = true;
             // 
             // theMySQLPasswordTextBox
@@ -442,7 +442,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABBABBAB4753.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.ABBABBAB4753.Size = new System.Drawing.Size(254, 22);
             this.ABBABBAB4753.TabIndex = 10;
-            this.AABBABBA456.SetToolTip(this.ABBABBAB4753, "Provide the password for this User Name");
+            this.theBalloonToolTip.SetToolTip(this.ABBABBAB4753, "Provide the password for this User Name");
             this.ABBABBAB4753.UseSystemPasswordChar = true;
             // 
             // theMySQLUserNameComboBox
@@ -457,7 +457,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABBABBAA4754.Size = new System.Drawing.Size(254, 24);
             this.ABBABBAA4754.TabIndex = 8;
             this.ABBABBAA4754.Text = "root";
-            this.AABBABBA456.SetToolTip(this.ABBABBAA4754, "Provide the User Name for the ZalveRo Repository");
+            this.theBalloonToolTip.SetToolTip(this.ABBABBAA4754, "Provide the User Name for the ZalveRo Repository");
             // 
             // theMySQLServerHostComboBox
             // 
@@ -472,7 +472,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABBBABAB4745.Size = new System.Drawing.Size(132, 24);
             this.ABBBABAB4745.TabIndex = 4;
             this.ABBBABAB4745.Text = "127.0.0.1";
-            this.AABBABBA456.SetToolTip(this.ABBBABAB4745, "Provide the Server Host for the MySQL ZalveRo Repository, in the form of an IP" +
+            this.theBalloonToolTip.SetToolTip(this.ABBBABAB4745, "Provide the Server Host for the MySQL ZalveRo Repository, in the form of an IP" +
                     " Address ");
             // 
             // theMySQLDefaultSchemaComboBox
@@ -487,7 +487,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABBBABAA4746.Size = new System.Drawing.Size(254, 24);
             this.ABBBABAA4746.TabIndex = 12;
             this.ABBBABAA4746.Text = "ZalveRo";
-            this.AABBABBA456.SetToolTip(this.ABBBABAA4746, "Provide details of the Default Schema or Catalog for the MySQL ZalveRo Reposit" +
+            this.theBalloonToolTip.SetToolTip(this.ABBBABAA4746, "Provide details of the Default Schema or Catalog for the MySQL ZalveRo Reposit" +
                     "ory");
             // 
             // theMySQLPortComboBox
@@ -505,7 +505,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABBBAABB4747.Size = new System.Drawing.Size(81, 24);
             this.ABBBAABB4747.TabIndex = 6;
             this.ABBBAABB4747.Text = "3306";
-            this.AABBABBA456.SetToolTip(this.ABBBAABB4747, "Provide the Port for the MySQL ZalveRo Repository");
+            this.theBalloonToolTip.SetToolTip(this.ABBBAABB4747, "Provide the Port for the MySQL ZalveRo Repository");
             // 
             // theMySQLStoredConectionComboBox
             // 
@@ -518,7 +518,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABBBAABA4748.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.ABBBAABA4748.Size = new System.Drawing.Size(254, 24);
             this.ABBBAABA4748.TabIndex = 1;
-            this.AABBABBA456.SetToolTip(this.ABBBAABA4748, "Select from these stored connections for MySQL");
+            this.theBalloonToolTip.SetToolTip(this.ABBBAABA4748, "Select from these stored connections for MySQL");
             this.ABBBAABA4748.Visible = false;
             // 
             // theMySQLStoredConnectionGlassButton
@@ -637,7 +637,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AABBBBBA4800.TabIndex = 0;
             this.AABBBBBA4800.TabStop = false;
             this.AABBBBBA4800.Text = "Connect to an Ingres ZalveRo Repository";
-            this.AABBABBA456.SetToolTip(this.AABBBBBA4800, "Provide details of how to connect to an Ingres ZalveRo Repository");
+            this.theBalloonToolTip.SetToolTip(this.AABBBBBA4800, "Provide details of how to connect to an Ingres ZalveRo Repository");
             // 
             // theIngresNewCheckBox
             // 
@@ -647,7 +647,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AAABABAA4842.Size = new System.Drawing.Size(211, 20);
             this.AAABABAA4842.TabIndex = 13;
             this.AAABABAA4842.Text = "Create a New Ingres Database";
-            this.AABBABBA456.SetToolTip(this.AAABABAA4842, "Create a new Ingres ZalveRo Repository using these details");
+            this.theBalloonToolTip.SetToolTip(this.AAABABAA4842, "Create a new Ingres ZalveRo Repository using these details");
             this.AAABABAA4842.UseVisualStyleBackColor = true;
             // 
             // textBox3
@@ -660,7 +660,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AABBBBAB4801.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.AABBBBAB4801.Size = new System.Drawing.Size(254, 22);
             this.AABBBBAB4801.TabIndex = 10;
-            this.AABBABBA456.SetToolTip(this.AABBBBAB4801, "Provide the password for this User Name");
+            this.theBalloonToolTip.SetToolTip(this.AABBBBAB4801, "Provide the password for this User Name");
             this.AABBBBAB4801.UseSystemPasswordChar = true;
             this.AABBBBAB4801.Visible = false;
             // 
@@ -677,7 +677,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AABBBBAA4802.Size = new System.Drawing.Size(254, 24);
             this.AABBBBAA4802.TabIndex = 8;
             this.AABBBBAA4802.Text = "root";
-            this.AABBABBA456.SetToolTip(this.AABBBBAA4802, "Provide the User Name for the ZalveRo Repository");
+            this.theBalloonToolTip.SetToolTip(this.AABBBBAA4802, "Provide the User Name for the ZalveRo Repository");
             this.AABBBBAA4802.Visible = false;
             // 
             // comboBox12
@@ -694,7 +694,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AABBBABB4803.Size = new System.Drawing.Size(132, 24);
             this.AABBBABB4803.TabIndex = 4;
             this.AABBBABB4803.Text = "127.0.0.1";
-            this.AABBABBA456.SetToolTip(this.AABBBABB4803, "Provide the Server Host for the MySQL ZalveRo Repository, in the form of an IP" +
+            this.theBalloonToolTip.SetToolTip(this.AABBBABB4803, "Provide the Server Host for the MySQL ZalveRo Repository, in the form of an IP" +
                     " Address ");
             this.AABBBABB4803.Visible = false;
             // 
@@ -711,7 +711,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AABBBABA4804.Size = new System.Drawing.Size(254, 24);
             this.AABBBABA4804.TabIndex = 12;
             this.AABBBABA4804.Text = "ZalveRo";
-            this.AABBABBA456.SetToolTip(this.AABBBABA4804, "Provide details of the Default Schema or Catalog for the MySQL ZalveRo Reposit" +
+            this.theBalloonToolTip.SetToolTip(this.AABBBABA4804, "Provide details of the Default Schema or Catalog for the MySQL ZalveRo Reposit" +
                     "ory");
             this.AABBBABA4804.Visible = false;
             // 
@@ -731,7 +731,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AABBBAAB4805.Size = new System.Drawing.Size(81, 24);
             this.AABBBAAB4805.TabIndex = 6;
             this.AABBBAAB4805.Text = "3306";
-            this.AABBABBA456.SetToolTip(this.AABBBAAB4805, "Provide the Port for the MySQL ZalveRo Repository");
+            this.theBalloonToolTip.SetToolTip(this.AABBBAAB4805, "Provide the Port for the MySQL ZalveRo Repository");
             this.AABBBAAB4805.Visible = false;
             // 
             // comboBox15
@@ -746,7 +746,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AABBBAAA4806.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.AABBBAAA4806.Size = new System.Drawing.Size(254, 24);
             this.AABBBAAA4806.TabIndex = 1;
-            this.AABBABBA456.SetToolTip(this.AABBBAAA4806, "Select from these stored connections for MySQL");
+            this.theBalloonToolTip.SetToolTip(this.AABBBAAA4806, "Select from these stored connections for MySQL");
             this.AABBBAAA4806.Visible = false;
             // 
             // theIngresOpenGlassButton
@@ -877,7 +877,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AABBAAAA4814.TabIndex = 0;
             this.AABBAAAA4814.TabStop = false;
             this.AABBAAAA4814.Text = "Connect to an Ingres ZalveRo Repository";
-            this.AABBABBA456.SetToolTip(this.AABBAAAA4814, "Provide details of how to connect to a MySQL ZalveRo Repository");
+            this.theBalloonToolTip.SetToolTip(this.AABBAAAA4814, "Provide details of how to connect to a MySQL ZalveRo Repository");
             // 
             // theNewInformixCheckBox
             // 
@@ -887,7 +887,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AAABAABB4843.Size = new System.Drawing.Size(219, 20);
             this.AAABAABB4843.TabIndex = 13;
             this.AAABAABB4843.Text = "Create a New Informix Database";
-            this.AABBABBA456.SetToolTip(this.AAABAABB4843, "Create a new Informix ZalveRo Repository using these details");
+            this.theBalloonToolTip.SetToolTip(this.AAABAABB4843, "Create a new Informix ZalveRo Repository using these details");
             this.AAABAABB4843.UseVisualStyleBackColor = true;
             // 
             // textBox4
@@ -900,7 +900,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AABABBBB4815.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.AABABBBB4815.Size = new System.Drawing.Size(254, 22);
             this.AABABBBB4815.TabIndex = 10;
-            this.AABBABBA456.SetToolTip(this.AABABBBB4815, "Provide the password for this User Name");
+            this.theBalloonToolTip.SetToolTip(this.AABABBBB4815, "Provide the password for this User Name");
             this.AABABBBB4815.UseSystemPasswordChar = true;
             this.AABABBBB4815.Visible = false;
             // 
@@ -917,7 +917,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AABABBBA4816.Size = new System.Drawing.Size(254, 24);
             this.AABABBBA4816.TabIndex = 8;
             this.AABABBBA4816.Text = "root";
-            this.AABBABBA456.SetToolTip(this.AABABBBA4816, "Provide the User Name for the ZalveRo Repository");
+            this.theBalloonToolTip.SetToolTip(this.AABABBBA4816, "Provide the User Name for the ZalveRo Repository");
             this.AABABBBA4816.Visible = false;
             // 
             // comboBox17
@@ -934,7 +934,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AABABBAB4817.Size = new System.Drawing.Size(132, 24);
             this.AABABBAB4817.TabIndex = 4;
             this.AABABBAB4817.Text = "127.0.0.1";
-            this.AABBABBA456.SetToolTip(this.AABABBAB4817, "Provide the Server Host for the MySQL ZalveRo Repository, in the form of an IP" +
+            this.theBalloonToolTip.SetToolTip(this.AABABBAB4817, "Provide the Server Host for the MySQL ZalveRo Repository, in the form of an IP" +
                     " Address ");
             this.AABABBAB4817.Visible = false;
             // 
@@ -951,7 +951,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AABABBAA4818.Size = new System.Drawing.Size(254, 24);
             this.AABABBAA4818.TabIndex = 12;
             this.AABABBAA4818.Text = "ZalveRo";
-            this.AABBABBA456.SetToolTip(this.AABABBAA4818, "Provide details of the Default Schema or Catalog for the MySQL ZalveRo Reposit" +
+            this.theBalloonToolTip.SetToolTip(this.AABABBAA4818, "Provide details of the Default Schema or Catalog for the MySQL ZalveRo Reposit" +
                     "ory");
             this.AABABBAA4818.Visible = false;
             // 
@@ -971,7 +971,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AABABABB4819.Size = new System.Drawing.Size(81, 24);
             this.AABABABB4819.TabIndex = 6;
             this.AABABABB4819.Text = "3306";
-            this.AABBABBA456.SetToolTip(this.AABABABB4819, "Provide the Port for the MySQL ZalveRo Repository");
+            this.theBalloonToolTip.SetToolTip(this.AABABABB4819, "Provide the Port for the MySQL ZalveRo Repository");
             this.AABABABB4819.Visible = false;
             // 
             // comboBox20
@@ -986,7 +986,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AABABABA4820.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.AABABABA4820.Size = new System.Drawing.Size(254, 24);
             this.AABABABA4820.TabIndex = 1;
-            this.AABBABBA456.SetToolTip(this.AABABABA4820, "Select from these stored connections for MySQL");
+            this.theBalloonToolTip.SetToolTip(this.AABABABA4820, "Select from these stored connections for MySQL");
             this.AABABABA4820.Visible = false;
             // 
             // glassButton20
@@ -1116,7 +1116,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABBBABBB4743.TabIndex = 0;
             this.ABBBABBB4743.TabStop = false;
             this.ABBBABBB4743.Text = "Connect to a PostGreSQL ZalveRo Repository";
-            this.AABBABBA456.SetToolTip(this.ABBBABBB4743, "Provide details of how to connect to a PostGreSQL ZalveRo Repository");
+            this.theBalloonToolTip.SetToolTip(this.ABBBABBB4743, "Provide details of how to connect to a PostGreSQL ZalveRo Repository");
             // 
             // theNewPostGreSQLCheckBox
             // 
@@ -1126,7 +1126,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AAABAABA4844.Size = new System.Drawing.Size(249, 20);
             this.AAABAABA4844.TabIndex = 10;
             this.AAABAABA4844.Text = "Create a New PostGreSQL Database";
-            this.AABBABBA456.SetToolTip(this.AAABAABA4844, "Create a new PostGreSQL ZalveRo Repository using these details");
+            this.theBalloonToolTip.SetToolTip(this.AAABAABA4844, "Create a new PostGreSQL ZalveRo Repository using these details");
             this.AAABAABA4844.UseVisualStyleBackColor = true;
             // 
             // thePostGreSQLPasswordTextBox
@@ -1139,7 +1139,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABBABABB4755.Size = new System.Drawing.Size(254, 22);
             this.ABBABABB4755.TabIndex = 7;
             this.ABBABABB4755.Text = "thepassword";
-            this.AABBABBA456.SetToolTip(this.ABBABABB4755, "Provide the Password for this PostGreSQL User Name");
+            this.theBalloonToolTip.SetToolTip(this.ABBABABB4755, "Provide the Password for this PostGreSQL User Name");
             this.ABBABABB4755.UseSystemPasswordChar = true;
             // 
             // thePostGreSQLUserNameComboBox
@@ -1154,7 +1154,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABBABABA4756.Size = new System.Drawing.Size(254, 24);
             this.ABBABABA4756.TabIndex = 5;
             this.ABBABABA4756.Text = "postgres";
-            this.AABBABBA456.SetToolTip(this.ABBABABA4756, "Provide details of the User Name for the PostGreSQL connection to the ShapeIdea R" +
+            this.theBalloonToolTip.SetToolTip(this.ABBABABA4756, "Provide details of the User Name for the PostGreSQL connection to the ShapeIdea R" +
                     "epository");
             // 
             // thePostGreSQLServerHostComboBox
@@ -1170,7 +1170,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABBABAAB4757.Size = new System.Drawing.Size(132, 24);
             this.ABBABAAB4757.TabIndex = 1;
             this.ABBABAAB4757.Text = "127.0.0.1";
-            this.AABBABBA456.SetToolTip(this.ABBABAAB4757, "Provide details of the Server Host for the PostGreSQL connection to the ShapeIdea" +
+            this.theBalloonToolTip.SetToolTip(this.ABBABAAB4757, "Provide details of the Server Host for the PostGreSQL connection to the ShapeIdea" +
                     "s Repository");
             // 
             // thePostGreSQLDefaultSchemaComboBox
@@ -1198,7 +1198,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABBAABBB4759.Size = new System.Drawing.Size(81, 24);
             this.ABBAABBB4759.TabIndex = 3;
             this.ABBAABBB4759.Text = "5432";
-            this.AABBABBA456.SetToolTip(this.ABBAABBB4759, "Provide details of the port for the PostGreSQL connection to the ZalveRo Repos" +
+            this.theBalloonToolTip.SetToolTip(this.ABBAABBB4759, "Provide details of the port for the PostGreSQL connection to the ZalveRo Repos" +
                     "itory");
             // 
             // thePostGreSQLPortLabel
@@ -1291,7 +1291,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABBBABBA4744.TabIndex = 0;
             this.ABBBABBA4744.TabStop = false;
             this.ABBBABBA4744.Text = "Connect to an Oracle ZalveRo Repository";
-            this.AABBABBA456.SetToolTip(this.ABBBABBA4744, "Provide details of how to connect to an Oracle ZalveRo Repository");
+            this.theBalloonToolTip.SetToolTip(this.ABBBABBA4744, "Provide details of how to connect to an Oracle ZalveRo Repository");
             // 
             // theNewOracleCheckBox
             // 
@@ -1301,7 +1301,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AAABAAAB4845.Size = new System.Drawing.Size(214, 20);
             this.AAABAAAB4845.TabIndex = 8;
             this.AAABAAAB4845.Text = "Create a New Oracle Database";
-            this.AABBABBA456.SetToolTip(this.AAABAAAB4845, "Create a new Oracle ZalveRo Repository using these details");
+            this.theBalloonToolTip.SetToolTip(this.AAABAAAB4845, "Create a new Oracle ZalveRo Repository using these details");
             this.AAABAAAB4845.UseVisualStyleBackColor = true;
             // 
             // theOraclePasswordTextBox
@@ -1365,7 +1365,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABABBBAB4769.Size = new System.Drawing.Size(58, 16);
             this.ABABBBAB4769.TabIndex = 6;
             this.ABABBBAB4769.Text = "Schema";
-            this.AABBABBA456.SetToolTip(this.ABABBBAB4769, "This is the Oracle User in which the Data will be/is located");
+            this.theBalloonToolTip.SetToolTip(this.ABABBBAB4769, "This is the Oracle User in which the Data will be/is located");
             // 
             // theOraclePasswordLabel
             // 
@@ -1435,7 +1435,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABBBBBAA4738.TabIndex = 0;
             this.ABBBBBAA4738.TabStop = false;
             this.ABBBBBAA4738.Text = "Connect to a Microsoft SQL Server ZalveRo Repository";
-            this.AABBABBA456.SetToolTip(this.ABBBBBAA4738, "Provide details of how to connect to a Microsoft SQL Server ZalveRo Repositor" +
+            this.theBalloonToolTip.SetToolTip(this.ABBBBBAA4738, "Provide details of how to connect to a Microsoft SQL Server ZalveRo Repositor" +
                     "y");
             // 
             // theSQLServerNewCheckBox
@@ -1446,7 +1446,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AAABABBB4839.Size = new System.Drawing.Size(243, 20);
             this.AAABABBB4839.TabIndex = 11;
             this.AAABABBB4839.Text = "Create a New SQL Server Database";
-            this.AABBABBA456.SetToolTip(this.AAABABBB4839, "Create a new SQL Server ZalveRo Repository using these details");
+            this.theBalloonToolTip.SetToolTip(this.AAABABBB4839, "Create a new SQL Server ZalveRo Repository using these details");
             this.AAABABBB4839.UseVisualStyleBackColor = true;
             // 
             // theSQLServerPasswordTextBox
@@ -1458,7 +1458,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABABBAAB4773.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.ABABBAAB4773.Size = new System.Drawing.Size(254, 22);
             this.ABABBAAB4773.TabIndex = 8;
-            this.AABBABBA456.SetToolTip(this.ABABBAAB4773, "Enter password for the SQL Server ZalveRo Repository");
+            this.theBalloonToolTip.SetToolTip(this.ABABBAAB4773, "Enter password for the SQL Server ZalveRo Repository");
             this.ABABBAAB4773.UseSystemPasswordChar = true;
             this.ABABBAAB4773.Visible = false;
             // 
@@ -1519,7 +1519,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABABABAB4777.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.ABABABAB4777.Size = new System.Drawing.Size(254, 24);
             this.ABABABAB4777.TabIndex = 1;
-            this.AABBABBA456.SetToolTip(this.ABABABAB4777, "Select from these stored connections for SQL Server");
+            this.theBalloonToolTip.SetToolTip(this.ABABABAB4777, "Select from these stored connections for SQL Server");
             this.ABABABAB4777.Visible = false;
             // 
             // theSQLServerStoredConnectionGlassButton
@@ -1554,7 +1554,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABABAABA4780.Size = new System.Drawing.Size(76, 16);
             this.ABABAABA4780.TabIndex = 7;
             this.ABABAABA4780.Text = "Password";
-            this.AABBABBA456.SetToolTip(this.ABABAABA4780, "This is provided by your Network Administrator");
+            this.theBalloonToolTip.SetToolTip(this.ABABAABA4780, "This is provided by your Network Administrator");
             this.ABABAABA4780.Visible = false;
             // 
             // theSQLServerUserNameLabel
@@ -1566,7 +1566,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABABAAAB4781.Size = new System.Drawing.Size(77, 16);
             this.ABABAAAB4781.TabIndex = 5;
             this.ABABAAAB4781.Text = "User Name";
-            this.AABBABBA456.SetToolTip(this.ABABAAAB4781, "This is provided by your Network Administrator");
+            this.theBalloonToolTip.SetToolTip(this.ABABAAAB4781, "This is provided by your Network Administrator");
             this.ABABAAAB4781.Visible = false;
             // 
             // theSQLServerServerHostLabel
@@ -1578,7 +1578,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.ABABAAAA4782.Size = new System.Drawing.Size(88, 16);
             this.ABABAAAA4782.TabIndex = 3;
             this.ABABAAAA4782.Text = "Server Name";
-            this.AABBABBA456.SetToolTip(this.ABABAAAA4782, "This is provided by your Network Administrator");
+            this.theBalloonToolTip.SetToolTip(this.ABABAAAA4782, "This is provided by your Network Administrator");
             // 
             // theSQLServerStoredConnection
             // 
@@ -1629,7 +1629,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AABAAABA4828.TabIndex = 0;
             this.AABAAABA4828.TabStop = false;
             this.AABAAABA4828.Text = "Connect to a Sybase ZalveRo Repository";
-            this.AABBABBA456.SetToolTip(this.AABAAABA4828, "Provide details of how to connect to a MySQL ZalveRo Repository");
+            this.theBalloonToolTip.SetToolTip(this.AABAAABA4828, "Provide details of how to connect to a MySQL ZalveRo Repository");
             // 
             // theNewSybaseCheckBox
             // 
@@ -1639,7 +1639,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AAABAAAA4846.Size = new System.Drawing.Size(221, 20);
             this.AAABAAAA4846.TabIndex = 10;
             this.AAABAAAA4846.Text = "Create a New Sybase Database";
-            this.AABBABBA456.SetToolTip(this.AAABAAAA4846, "Create a new Sybase ZalveRo Repository using these details");
+            this.theBalloonToolTip.SetToolTip(this.AAABAAAA4846, "Create a new Sybase ZalveRo Repository using these details");
             this.AAABAAAA4846.UseVisualStyleBackColor = true;
             // 
             // theSybasePasswordTextBox
@@ -1652,7 +1652,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AABAAAAB4829.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.AABAAAAB4829.Size = new System.Drawing.Size(254, 22);
             this.AABAAAAB4829.TabIndex = 7;
-            this.AABBABBA456.SetToolTip(this.AABAAAAB4829, "Provide the password for this User Name");
+            this.theBalloonToolTip.SetToolTip(this.AABAAAAB4829, "Provide the password for this User Name");
             this.AABAAAAB4829.UseSystemPasswordChar = true;
             this.AABAAAAB4829.Visible = false;
             // 
@@ -1669,7 +1669,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AABAAAAA4830.Size = new System.Drawing.Size(254, 24);
             this.AABAAAAA4830.TabIndex = 5;
             this.AABAAAAA4830.Text = "root";
-            this.AABBABBA456.SetToolTip(this.AABAAAAA4830, "Provide the User Name for the ZalveRo Repository");
+            this.theBalloonToolTip.SetToolTip(this.AABAAAAA4830, "Provide the User Name for the ZalveRo Repository");
             this.AABAAAAA4830.Visible = false;
             // 
             // comboBox10
@@ -1686,7 +1686,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AAABBBBB4831.Size = new System.Drawing.Size(132, 24);
             this.AAABBBBB4831.TabIndex = 1;
             this.AAABBBBB4831.Text = "127.0.0.1";
-            this.AABBABBA456.SetToolTip(this.AAABBBBB4831, "Provide the Server Host for the MySQL ZalveRo Repository, in the form of an IP" +
+            this.theBalloonToolTip.SetToolTip(this.AAABBBBB4831, "Provide the Server Host for the MySQL ZalveRo Repository, in the form of an IP" +
                     " Address ");
             this.AAABBBBB4831.Visible = false;
             // 
@@ -1703,7 +1703,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AAABBBBA4832.Size = new System.Drawing.Size(254, 24);
             this.AAABBBBA4832.TabIndex = 9;
             this.AAABBBBA4832.Text = "ZalveRo";
-            this.AABBABBA456.SetToolTip(this.AAABBBBA4832, "Provide details of the Default Schema or Catalog for the MySQL ZalveRo Reposit" +
+            this.theBalloonToolTip.SetToolTip(this.AAABBBBA4832, "Provide details of the Default Schema or Catalog for the MySQL ZalveRo Reposit" +
                     "ory");
             this.AAABBBBA4832.Visible = false;
             // 
@@ -1723,7 +1723,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AAABBBAB4833.Size = new System.Drawing.Size(81, 24);
             this.AAABBBAB4833.TabIndex = 3;
             this.AAABBBAB4833.Text = "3306";
-            this.AABBABBA456.SetToolTip(this.AAABBBAB4833, "Provide the Port for the MySQL ZalveRo Repository");
+            this.theBalloonToolTip.SetToolTip(this.AAABBBAB4833, "Provide the Port for the MySQL ZalveRo Repository");
             this.AAABBBAB4833.Visible = false;
             // 
             // theSybasePort
@@ -1826,7 +1826,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.BBBBBBAA4866.TabIndex = 0;
             this.BBBBBBAA4866.TabStop = false;
             this.BBBBBBAA4866.Text = "Connect to a Quavono ZalveRo Repository";
-            this.AABBABBA456.SetToolTip(this.BBBBBBAA4866, "Provide details of how to connect to a Quavono ZalveRo Repository");
+            this.theBalloonToolTip.SetToolTip(this.BBBBBBAA4866, "Provide details of how to connect to a Quavono ZalveRo Repository");
             // 
             // theNewQuavonoCheckBox
             // 
@@ -1836,7 +1836,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.BBBBBABB4867.Size = new System.Drawing.Size(211, 20);
             this.BBBBBABB4867.TabIndex = 10;
             this.BBBBBABB4867.Text = "Create a New Quavono Database";
-            this.AABBABBA456.SetToolTip(this.BBBBBABB4867, "Create a new Quavono ZalveRo Repository using these details");
+            this.theBalloonToolTip.SetToolTip(this.BBBBBABB4867, "Create a new Quavono ZalveRo Repository using these details");
             this.BBBBBABB4867.UseVisualStyleBackColor = true;
             // 
             // theQuavonoPasswordTextBox
@@ -1847,7 +1847,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.BBBBBABA4868.PasswordChar = '*';
             this.BBBBBABA4868.Size = new System.Drawing.Size(254, 22);
             this.BBBBBABA4868.TabIndex = 7;
-            this.AABBABBA456.SetToolTip(this.BBBBBABA4868, "Provide the password for this User Name");
+            this.theBalloonToolTip.SetToolTip(this.BBBBBABA4868, "Provide the password for this User Name");
             this.BBBBBABA4868.UseSystemPasswordChar = true;
             // 
             // theQuavonoUsernameComboBox
@@ -1861,7 +1861,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.BBBBBAAB4869.Size = new System.Drawing.Size(254, 24);
             this.BBBBBAAB4869.TabIndex = 5;
             this.BBBBBAAB4869.Text = "root";
-            this.AABBABBA456.SetToolTip(this.BBBBBAAB4869, "Provide the User Name for the ZalveRo Repository");
+            this.theBalloonToolTip.SetToolTip(this.BBBBBAAB4869, "Provide the User Name for the ZalveRo Repository");
             // 
             // theQuavonoServerComboBox
             // 
@@ -1875,7 +1875,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.BBBBBAAA4870.Size = new System.Drawing.Size(132, 24);
             this.BBBBBAAA4870.TabIndex = 1;
             this.BBBBBAAA4870.Text = "127.0.0.1";
-            this.AABBABBA456.SetToolTip(this.BBBBBAAA4870, "Provide the Server Host for the Quavono ZalveRo Repository, in the form of an IP" +
+            this.theBalloonToolTip.SetToolTip(this.BBBBBAAA4870, "Provide the Server Host for the Quavono ZalveRo Repository, in the form of an IP" +
                     " Address ");
             // 
             // theQuavonoDefaultSchemaComboBox
@@ -1889,7 +1889,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.BBBBABBB4871.Size = new System.Drawing.Size(254, 24);
             this.BBBBABBB4871.TabIndex = 9;
             this.BBBBABBB4871.Text = "ZalveRo";
-            this.AABBABBA456.SetToolTip(this.BBBBABBB4871, "Provide details of the Default Schema or Catalog for the Quavono ZalveRo Reposi" +
+            this.theBalloonToolTip.SetToolTip(this.BBBBABBB4871, "Provide details of the Default Schema or Catalog for the Quavono ZalveRo Reposi" +
                     "tory");
             // 
             // theQuavonoPortComboBox
@@ -1906,7 +1906,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.BBBBABBA4872.Size = new System.Drawing.Size(81, 24);
             this.BBBBABBA4872.TabIndex = 3;
             this.BBBBABBA4872.Text = "3306";
-            this.AABBABBA456.SetToolTip(this.BBBBABBA4872, "Provide the Port for the Quavono ZalveRo Repository");
+            this.theBalloonToolTip.SetToolTip(this.BBBBABBA4872, "Provide the Port for the Quavono ZalveRo Repository");
             // 
             // label7
             // 
@@ -1975,7 +1975,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.theLoadZalveRoRepositoryGlassButton.Size = new System.Drawing.Size(472, 121);
             this.theLoadZalveRoRepositoryGlassButton.TabIndex = 2;
             this.theLoadZalveRoRepositoryGlassButton.Text = "Start Shaping";
-            this.AABBABBA456.SetToolTip(this.theLoadZalveRoRepositoryGlassButton, "Load the ZalveRo Repository using these settings");
+            this.theBalloonToolTip.SetToolTip(this.theLoadZalveRoRepositoryGlassButton, "Load the ZalveRo Repository using these settings");
             this.theLoadZalveRoRepositoryGlassButton.Click += new System.EventHandler(this.theLoadZalveRoRepositoryGlassButton_Click);
             // 
             // theTreeLoadGroupBox
@@ -2046,7 +2046,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AAAABBBB4847.Size = new System.Drawing.Size(218, 20);
             this.AAAABBBB4847.TabIndex = 31;
             this.AAAABBBB4847.Text = "Create a New MySQL Database";
-            this.AABBABBA456.SetToolTip(this.AAAABBBB4847, "Create a new MySQL ZalveRo Repository using these details");
+            this.theBalloonToolTip.SetToolTip(this.AAAABBBB4847, "Create a new MySQL ZalveRo Repository using these details");
             this.AAAABBBB4847.UseVisualStyleBackColor = true;
             // 
             // glassButton2
@@ -2106,7 +2106,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AAAABABA4852.PasswordChar = '*';
             this.AAAABABA4852.Size = new System.Drawing.Size(254, 20);
             this.AAAABABA4852.TabIndex = 12;
-            this.AABBABBA456.SetToolTip(this.AAAABABA4852, "Provide the password for this User Name");
+            this.theBalloonToolTip.SetToolTip(this.AAAABABA4852, "Provide the password for this User Name");
             this.AAAABABA4852.UseSystemPasswordChar = true;
             // 
             // comboBox1
@@ -2120,7 +2120,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AAAABAAB4853.Size = new System.Drawing.Size(254, 21);
             this.AAAABAAB4853.TabIndex = 11;
             this.AAAABAAB4853.Text = "root";
-            this.AABBABBA456.SetToolTip(this.AAAABAAB4853, "Provide the User Name for the ZalveRo Repository");
+            this.theBalloonToolTip.SetToolTip(this.AAAABAAB4853, "Provide the User Name for the ZalveRo Repository");
             // 
             // comboBox2
             // 
@@ -2134,7 +2134,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AAAABAAA4854.Size = new System.Drawing.Size(132, 21);
             this.AAAABAAA4854.TabIndex = 10;
             this.AAAABAAA4854.Text = "127.0.0.1";
-            this.AABBABBA456.SetToolTip(this.AAAABAAA4854, "Provide the Server Host for the MySQL ZalveRo Repository, in the form of an IP" +
+            this.theBalloonToolTip.SetToolTip(this.AAAABAAA4854, "Provide the Server Host for the MySQL ZalveRo Repository, in the form of an IP" +
                     " Address ");
             // 
             // comboBox3
@@ -2148,7 +2148,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AAAAABBB4855.Size = new System.Drawing.Size(254, 21);
             this.AAAAABBB4855.TabIndex = 9;
             this.AAAAABBB4855.Text = "ZalveRo";
-            this.AABBABBA456.SetToolTip(this.AAAAABBB4855, "Provide details of the Default Schema or Catalog for the MySQL ZalveRo Reposit" +
+            this.theBalloonToolTip.SetToolTip(this.AAAAABBB4855, "Provide details of the Default Schema or Catalog for the MySQL ZalveRo Reposit" +
                     "ory");
             // 
             // comboBox4
@@ -2165,7 +2165,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AAAAABBA4856.Size = new System.Drawing.Size(81, 21);
             this.AAAAABBA4856.TabIndex = 8;
             this.AAAAABBA4856.Text = "3306";
-            this.AABBABBA456.SetToolTip(this.AAAAABBA4856, "Provide the Port for the MySQL ZalveRo Repository");
+            this.theBalloonToolTip.SetToolTip(this.AAAAABBA4856, "Provide the Port for the MySQL ZalveRo Repository");
             // 
             // comboBox5
             // 
@@ -2177,7 +2177,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.AAAAABAB4857.Name = "comboBox5";
             this.AAAAABAB4857.Size = new System.Drawing.Size(254, 21);
             this.AAAAABAB4857.TabIndex = 7;
-            this.AABBABBA456.SetToolTip(this.AAAAABAB4857, "Select from these stored connections for MySQL");
+            this.theBalloonToolTip.SetToolTip(this.AAAAABAB4857, "Select from these stored connections for MySQL");
             this.AAAAABAB4857.Visible = false;
             // 
             // glassButton6
@@ -2274,7 +2274,7 @@ namespace ZalveRo.Control_Related.Accessor
             this.Controls.Add(this.BBAAABAA570);
             this.Name = "Accessor";
             this.Size = new System.Drawing.Size(472, 564);
-            this.AABBABBA456.SetToolTip(this, "Complete these questions to load the ZalveRo Repository of choice");
+            this.theBalloonToolTip.SetToolTip(this, "Complete these questions to load the ZalveRo Repository of choice");
             this.BBAAABAA570.ResumeLayout(false);
             this.ABAABAAB4789.ResumeLayout(false);
             this.ABAAABBA4792.ResumeLayout(false);

@@ -18,7 +18,7 @@ namespace ZalveRo.Control_Related.Designer
         private System.Globalization.CultureInfo theCultureInfo { get { return theResourceCulture; } }
         private string theChemFolderLocation { get { return theFolderLocation; } }
         private string theGraphicsLocation { get { return theGraphicLocation; } }
-        private ToolTip contextToolTip { get { return AABBABBA456; } }
+        private ToolTip contextToolTip { get { return theBalloonToolTip; } }
 
         /// <summary>
         /// The strip of open diagrams, one tab a diagram (DesignerTabber's tab control).

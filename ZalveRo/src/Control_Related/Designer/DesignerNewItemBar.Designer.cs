@@ -121,7 +121,7 @@ namespace ZalveRo.Control_Related.Designer
             // 
             // theToolTip
             // 
-            this.AABBABBA456.ToolTipTitle = "New Item";
+            this.theBalloonToolTip.ToolTipTitle = "New Item";
             // 
             // theZalveRoNewItemToolStrip
             // 
@@ -328,7 +328,7 @@ namespace ZalveRo.Control_Related.Designer
             this.theBPMNNewItemToolStrip.TabIndex = 1;
             this.theBPMNNewItemToolStrip.Text = "BPMN";
             this.theBPMNNewItemToolStrip.TextDirection = System.Windows.Forms.ToolStripTextDirection.Vertical270;
-            this.AABBABBA456.SetToolTip(this.theBPMNNewItemToolStrip, "Drag item from toolbar to Whiteboard to create");
+            this.theBalloonToolTip.SetToolTip(this.theBPMNNewItemToolStrip, "Drag item from toolbar to Whiteboard to create");
             // 
             // theBPMNToolStripLabel
             // 
@@ -715,7 +715,7 @@ namespace ZalveRo.Control_Related.Designer
             this.theUMLNewItemToolStrip.TabIndex = 2;
             this.theUMLNewItemToolStrip.Text = "UML";
             this.theUMLNewItemToolStrip.TextDirection = System.Windows.Forms.ToolStripTextDirection.Vertical270;
-            this.AABBABBA456.SetToolTip(this.theUMLNewItemToolStrip, "Drag item from toolbar to Whiteboard to create");
+            this.theBalloonToolTip.SetToolTip(this.theUMLNewItemToolStrip, "Drag item from toolbar to Whiteboard to create");
             // 
             // theUMLToolStripLabel
             // 
