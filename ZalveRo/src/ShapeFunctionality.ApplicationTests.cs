@@ -35,133 +35,133 @@ namespace ZalveRo
 				this.Show();
 				#region Command Run
 				/*01*/
-				AAAABBBA4592(CommandType.TestRun_Test_AboutForm);
+				SendCommand(CommandType.TestRun_Test_AboutForm);
 
 				/*02*/
-				AAAABBBA4592(CommandType.TestRun_Test_WebBrowser);
+				SendCommand(CommandType.TestRun_Test_WebBrowser);
 
 				/*03*/
-				AAAABBBA4592(CommandType.TestRun_Test_NewItem);
+				SendCommand(CommandType.TestRun_Test_NewItem);
 
 				/*04*/
-				AAAABBBA4592(CommandType.TestRun_Test_Painter);
+				SendCommand(CommandType.TestRun_Test_Painter);
 
 				/*05*/
-				AAAABBBA4592(CommandType.TestRun_Test_Helper);
+				SendCommand(CommandType.TestRun_Test_Helper);
 
 				/*06*/
-				AAAABBBA4592(CommandType.TestRun_Test_BackAndForward);
+				SendCommand(CommandType.TestRun_Test_BackAndForward);
 
 				/*07*/
-				AAAABBBA4592(CommandType.TestRun_Test_ImageSourcer);
+				SendCommand(CommandType.TestRun_Test_ImageSourcer);
 
 				/*08*/
-				AAAABBBA4592(CommandType.TestRun_Test_Whiteboard);
+				SendCommand(CommandType.TestRun_Test_Whiteboard);
 
 				/*09*/
-				AAAABBBA4592(CommandType.TestRun_Test_Flipper);
+				SendCommand(CommandType.TestRun_Test_Flipper);
 
 				/*10*/
-				AAAABBBA4592(CommandType.TestRun_Test_Helper);
+				SendCommand(CommandType.TestRun_Test_Helper);
 
 				/*11*/
-				AAAABBBA4592(CommandType.TestRun_Test_WebSend);
+				SendCommand(CommandType.TestRun_Test_WebSend);
 
 				/*12*/
-				AAAABBBA4592(CommandType.TestRun_Test_PaperType);
+				SendCommand(CommandType.TestRun_Test_PaperType);
 
 				/*13*/
-				AAAABBBA4592(CommandType.TestRun_Test_NewDiagrams);
+				SendCommand(CommandType.TestRun_Test_NewDiagrams);
 
 				/*14*/
-				AAAABBBA4592(CommandType.TestRun_Test_ExcelSend);
+				SendCommand(CommandType.TestRun_Test_ExcelSend);
 
 				/*15*/
-				AAAABBBA4592(CommandType.TestRun_Test_ImageSourcer);
+				SendCommand(CommandType.TestRun_Test_ImageSourcer);
 
 				/*16*/
-				AAAABBBA4592(CommandType.TestRun_Test_Navigator_PageSelect);
+				SendCommand(CommandType.TestRun_Test_Navigator_PageSelect);
 
 				/*17*/
-				AAAABBBA4592(CommandType.TestRun_Test_Splitter);
+				SendCommand(CommandType.TestRun_Test_Splitter);
 
 				/*18*/
-				AAAABBBA4592(CommandType.TestRun_Test_URLSourcer);
+				SendCommand(CommandType.TestRun_Test_URLSourcer);
 
 				/*19*/
-				AAAABBBA4592(CommandType.TestRun_Test_ImageSourcer);
+				SendCommand(CommandType.TestRun_Test_ImageSourcer);
 
 				/*20*/
-				AAAABBBA4592(CommandType.TestRun_Test_Navigator_PageSelect);
+				SendCommand(CommandType.TestRun_Test_Navigator_PageSelect);
 
 				/*21*/
-				AAAABBBA4592(CommandType.TestRun_Test_WordSend);
+				SendCommand(CommandType.TestRun_Test_WordSend);
 
 				/*22*/
-				AAAABBBA4592(CommandType.TestRun_Test_Navigator_PageSelect);
+				SendCommand(CommandType.TestRun_Test_Navigator_PageSelect);
 
 				/*23*/
-				AAAABBBA4592(CommandType.TestRun_Test_ItemSourcerBottom);
+				SendCommand(CommandType.TestRun_Test_ItemSourcerBottom);
 
 				/*24*/
-				AAAABBBA4592(CommandType.TestRun_Test_ItemSourcerTop);
+				SendCommand(CommandType.TestRun_Test_ItemSourcerTop);
 
 				/*25*/
-				AAAABBBA4592(CommandType.TestRun_Test_Flipper);
+				SendCommand(CommandType.TestRun_Test_Flipper);
 
 				/*26*/
-				AAAABBBA4592(CommandType.TestRun_Test_OnlineDatabaseLister);
+				SendCommand(CommandType.TestRun_Test_OnlineDatabaseLister);
 
 				/*27*/
-				AAAABBBA4592(CommandType.TestRun_Test_Lister_Pages);
+				SendCommand(CommandType.TestRun_Test_Lister_Pages);
 
 				/*28*/
-				AAAABBBA4592(CommandType.TestRun_Test_ZalveRoLister);
+				SendCommand(CommandType.TestRun_Test_ZalveRoLister);
 
 				/*29*/
-				AAAABBBA4592(CommandType.TestRun_Test_Splitter);
+				SendCommand(CommandType.TestRun_Test_Splitter);
 
 				/*30*/
-				AAAABBBA4592(CommandType.TestRun_Test_Model);
+				SendCommand(CommandType.TestRun_Test_Model);
 
 				/*31*/
-				AAAABBBA4592(CommandType.TestRun_Test_Navigator_PageSelect);
+				SendCommand(CommandType.TestRun_Test_Navigator_PageSelect);
 
 				/*32*/
-				AAAABBBA4592(CommandType.TestRun_Test_PaperType);
+				SendCommand(CommandType.TestRun_Test_PaperType);
 
 				/*33*/
-				AAAABBBA4592(CommandType.TestRun_Test_Linking);
+				SendCommand(CommandType.TestRun_Test_Linking);
 
 				/*34*/
-				AAAABBBA4592(CommandType.TestRun_Test_NewItem);
+				SendCommand(CommandType.TestRun_Test_NewItem);
 
 				/*35*/
-				AAAABBBA4592(CommandType.TestRun_Test_Painter);
+				SendCommand(CommandType.TestRun_Test_Painter);
 
 				/*36*/
-				AAAABBBA4592(CommandType.TestRun_Test_Helper);
+				SendCommand(CommandType.TestRun_Test_Helper);
 
 				/*37*/
-				AAAABBBA4592(CommandType.TestRun_Test_BackAndForward);
+				SendCommand(CommandType.TestRun_Test_BackAndForward);
 
 				/*38*/
-				AAAABBBA4592(CommandType.TestRun_Test_ImageSourcer);
+				SendCommand(CommandType.TestRun_Test_ImageSourcer);
 
 				/*39*/
-				AAAABBBA4592(CommandType.TestRun_Test_Whiteboard);
+				SendCommand(CommandType.TestRun_Test_Whiteboard);
 
 				/*40*/
-				AAAABBBA4592(CommandType.TestRun_Test_Flipper);
+				SendCommand(CommandType.TestRun_Test_Flipper);
 
 				/*41*/
-				AAAABBBA4592(CommandType.TestRun_Test_PaperType);
+				SendCommand(CommandType.TestRun_Test_PaperType);
 
 				/*42*/
-				AAAABBBA4592(CommandType.TestRun_Test_Helper);
+				SendCommand(CommandType.TestRun_Test_Helper);
 
 				/*43*/
-				AAAABBBA4592(CommandType.TestRun_Test_WebSend);
+				SendCommand(CommandType.TestRun_Test_WebSend);
 				#endregion
 				// The form is shown and focused again after the last check, so the completion
 				// message appears over it.
@@ -189,20 +189,20 @@ namespace ZalveRo
 
 			// The sender tab page is selected first, then the spreadsheet tab within it. Both
 			// selections come before any send.
-			AAAABBBA4592(CommandType.SelectedTabPageForSender);
+			SendCommand(CommandType.SelectedTabPageForSender);
 
-			AAAABBBA4592(CommandType.SelectedTabPageForToExcel);
+			SendCommand(CommandType.SelectedTabPageForToExcel);
 
-			AAAABBBA4592(CommandType.SenderToExcelSendDiagramToExcel);
+			SendCommand(CommandType.SenderToExcelSendDiagramToExcel);
 
 			// The tree view selection and the flipper fill happen before the flipper is sent. The
 			// second send exports what these two steps set up, and the first export covers the
 			// diagram.
-			AAAABBBA4592(CommandType.TreeViewSelect);
+			SendCommand(CommandType.TreeViewSelect);
 
-			AAAABBBA4592(CommandType.FlipperFill);
+			SendCommand(CommandType.FlipperFill);
 
-			AAAABBBA4592(CommandType.SenderToExcelSendFlipperToExcel);
+			SendCommand(CommandType.SenderToExcelSendFlipperToExcel);
 
 			this.Text = this.Tag.ToString();
 		}
@@ -214,9 +214,9 @@ namespace ZalveRo
 		{
 			this.Text += ":Test_WebSend() :" + logSequence;
 
-			AAAABBBA4592(CommandType.SelectedTabPageForSender);
+			SendCommand(CommandType.SelectedTabPageForSender);
 
-			AAAABBBA4592(CommandType.SelectedTabPageForToWeb);
+			SendCommand(CommandType.SelectedTabPageForToWeb);
 
 			#region FirstEnableOptions
 			// Every option is passed as the string "True" or "False", or as a text value, through
@@ -253,7 +253,7 @@ namespace ZalveRo
 
 			PerformCommand(this, CommandType.SenderControlsForWebSetShapeSnapShotTitle, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "Generated from ZalveRo [Test Run]", null, new EventArgs());
 
-			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
+			SendCommand(CommandType.SenderToWebSendToWeb);
 			#endregion
 			#region ReverseOptions
 			// The text fields are given a second set of values before the single-option changes
@@ -276,61 +276,61 @@ namespace ZalveRo
 			// change. Each export therefore differs from the one before it by exactly one setting.
 			PerformCommand(this, CommandType.SenderControlsForWebSetOpenWebSite, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
 
-			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
+			SendCommand(CommandType.SenderToWebSendToWeb);
 
 			PerformCommand(this, CommandType.SenderControlsForWebSetIncludeToolbar, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
 
-			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
+			SendCommand(CommandType.SenderToWebSendToWeb);
 
 			PerformCommand(this, CommandType.SenderControlsForWebSetIncludeAppearsWithinTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
 
-			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
+			SendCommand(CommandType.SenderToWebSendToWeb);
 
 			PerformCommand(this, CommandType.SenderControlsForWebSetIncludeLinksFromAnToTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
 
-			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
+			SendCommand(CommandType.SenderToWebSendToWeb);
 
 			PerformCommand(this, CommandType.SenderControlsForWebSetTablesWithColumns, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
 
-			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
+			SendCommand(CommandType.SenderToWebSendToWeb);
 
 			PerformCommand(this, CommandType.SenderControlsForWebSetIncludeOnlyItemsWithDocumentationInTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
 
-			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
+			SendCommand(CommandType.SenderToWebSendToWeb);
 
 			PerformCommand(this, CommandType.SenderControlsForWebSetIncludeHyperlinksWithinDocumentation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
 
-			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
+			SendCommand(CommandType.SenderToWebSendToWeb);
 
 			PerformCommand(this, CommandType.SenderControlsForWebSetMakeSnapShot, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
 
-			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
+			SendCommand(CommandType.SenderToWebSendToWeb);
 
 			PerformCommand(this, CommandType.SenderControlsForWebSetOpenShapeSnapShot, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new EventArgs());
 
-			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
+			SendCommand(CommandType.SenderToWebSendToWeb);
 
 			// The same options are turned back on one at a time, again with an export after each
 			// change.
 			PerformCommand(this, CommandType.SenderControlsForWebSetIncludeToolbar, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
 
-			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
+			SendCommand(CommandType.SenderToWebSendToWeb);
 
 			PerformCommand(this, CommandType.SenderControlsForWebSetIncludeAppearsWithinTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
 
-			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
+			SendCommand(CommandType.SenderToWebSendToWeb);
 
 			PerformCommand(this, CommandType.SenderControlsForWebSetIncludeLinksFromAnToTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
 
-			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
+			SendCommand(CommandType.SenderToWebSendToWeb);
 
 			PerformCommand(this, CommandType.SenderControlsForWebSetTablesWithColumns, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
 
-			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
+			SendCommand(CommandType.SenderToWebSendToWeb);
 
 			PerformCommand(this, CommandType.SenderControlsForWebSetIncludeOnlyItemsWithDocumentationInTables, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new EventArgs());
 
-			AAAABBBA4592(CommandType.SenderToWebSendToWeb);
+			SendCommand(CommandType.SenderToWebSendToWeb);
 
 			// No export follows this last change, so it only leaves the option switched on after
 			// the test.
@@ -347,9 +347,9 @@ namespace ZalveRo
 		{
 			this.Text += ":Test_WordSend() :" + logSequence;
 
-			AAAABBBA4592(CommandType.SelectedTabPageForSender);
+			SendCommand(CommandType.SelectedTabPageForSender);
 
-			AAAABBBA4592(CommandType.SelectedTabPageForToWord);
+			SendCommand(CommandType.SelectedTabPageForToWord);
 
 			#region Options
 			// This single flag supplies the value for every word-processor option below. Changing
@@ -390,17 +390,17 @@ namespace ZalveRo
 
 			// Landscape and page numbers are set before the document is started. After that, the
 			// order is start, then table of contents and index, then send, then finish.
-			AAAABBBA4592(CommandType.SenderToWordSetLandscapeOn);
+			SendCommand(CommandType.SenderToWordSetLandscapeOn);
 
-			AAAABBBA4592(CommandType.SenderToWordSetPageNumbersOn);
+			SendCommand(CommandType.SenderToWordSetPageNumbersOn);
 
-			AAAABBBA4592(CommandType.SenderToWordStart);
+			SendCommand(CommandType.SenderToWordStart);
 
-			AAAABBBA4592(CommandType.SenderToWordMakeTableOfContentsAndIndex);
+			SendCommand(CommandType.SenderToWordMakeTableOfContentsAndIndex);
 
-			AAAABBBA4592(CommandType.SenderToWordSendToWord);
+			SendCommand(CommandType.SenderToWordSendToWord);
 
-			AAAABBBA4592(CommandType.SenderToWordFinish);
+			SendCommand(CommandType.SenderToWordFinish);
 			#endregion
 
 			this.Text = this.Tag.ToString();

@@ -86,16 +86,16 @@ namespace ZalveRo
             switch (inExtractToType)
             {
                 case ExtractToType.MicrosoftExcel:
-                    AAAABBBA4592(CommandType.SenderToExcelSendDiagramToExcel);
+                    SendCommand(CommandType.SenderToExcelSendDiagramToExcel);
                     break;
                 // A Word export is three commands in a fixed order: start, send, finish.
                 case ExtractToType.MicrosoftWord:
-                    AAAABBBA4592(CommandType.SenderToWordStart);
-                    AAAABBBA4592(CommandType.SenderToWordSendToWord);
-                    AAAABBBA4592(CommandType.SenderToWordFinish);
+                    SendCommand(CommandType.SenderToWordStart);
+                    SendCommand(CommandType.SenderToWordSendToWord);
+                    SendCommand(CommandType.SenderToWordFinish);
                     break;
                 case ExtractToType.WebShapeSnapShot:
-                    AAAABBBA4592(CommandType.SenderToWebSendToWeb);
+                    SendCommand(CommandType.SenderToWebSendToWeb);
                     break;
                 case ExtractToType.NotSet:
                     break;

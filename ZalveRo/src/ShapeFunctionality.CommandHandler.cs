@@ -356,7 +356,7 @@ namespace ZalveRo
 									break;
 								case CommandType.ZalveRoonTheWeb:
 									theActionMessage(inValue);
-									AAAABBBA4592(CommandType.SelectedTabPageForInternetBrowser);
+									SendCommand(CommandType.SelectedTabPageForInternetBrowser);
 									this.PerformCommand(this, CommandType.InternetBrowserNavigateToURL, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, webAddress, null, new System.EventArgs());
 									break;
 								case CommandType.AboutZalveRo:

@@ -22,9 +22,9 @@ namespace ZalveRo
 
             // The flipper is filled and the sender and to-web pages are opened before any sender
             // control is set, so the controls being set already exist on screen.
-            AAAABBBA4592(CommandType.FlipperFill);
-            AAAABBBA4592(CommandType.SelectedTabPageForSender);
-            AAAABBBA4592(CommandType.SelectedTabPageForToWeb);
+            SendCommand(CommandType.FlipperFill);
+            SendCommand(CommandType.SelectedTabPageForSender);
+            SendCommand(CommandType.SelectedTabPageForToWeb);
 
             PerformCommand(this, CommandType.SenderControlsForWebSetMakeSnapShot, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "True", null, new System.EventArgs());
             PerformCommand(this, CommandType.SenderControlsForWebSetOnEveryPageAtTop, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
@@ -37,7 +37,7 @@ namespace ZalveRo
             PerformCommand(this, CommandType.SenderControlsForWebSetSendToLaunchPoint, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "d:\\ZalveRo\\App\\Help", null, new System.EventArgs());
             // The send comes last, so that every setting above is already applied when the help
             // pages are written.
-            AAAABBBA4592(CommandType.SenderToWebSendToWeb);
+            SendCommand(CommandType.SenderToWebSendToWeb);
 
         }
 
@@ -217,16 +217,16 @@ namespace ZalveRo
                             PerformCommand(this, CommandType.BBABABBB4391, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
                         }
 
-                        AAAABBBA4592(CommandType.SelectedTabPageForHelper);
-                        AAAABBBA4592(CommandType.SelectedTabPageForImageSourcer);
-                        AAAABBBA4592(CommandType.SelectedTabPageForInternetBrowser);
-                        AAAABBBA4592(CommandType.SelectedTabPageForLister);
-                        AAAABBBA4592(CommandType.SelectedTabPageForPainter);
-                        AAAABBBA4592(CommandType.SelectedTabPageForSender);
-                        AAAABBBA4592(CommandType.SelectedTabPageForSourcer);
-                        AAAABBBA4592(CommandType.SelectedTabPageForWhiteboard);
-                        AAAABBBA4592(CommandType.SelectedTabPageForItemSourcer);
-                        AAAABBBA4592(CommandType.SelectAll);
+                        SendCommand(CommandType.SelectedTabPageForHelper);
+                        SendCommand(CommandType.SelectedTabPageForImageSourcer);
+                        SendCommand(CommandType.SelectedTabPageForInternetBrowser);
+                        SendCommand(CommandType.SelectedTabPageForLister);
+                        SendCommand(CommandType.SelectedTabPageForPainter);
+                        SendCommand(CommandType.SelectedTabPageForSender);
+                        SendCommand(CommandType.SelectedTabPageForSourcer);
+                        SendCommand(CommandType.SelectedTabPageForWhiteboard);
+                        SendCommand(CommandType.SelectedTabPageForItemSourcer);
+                        SendCommand(CommandType.SelectAll);
                         Application.DoEvents();
                         // Pending paint work is flushed, then the thread waits 500 ms and flushes
                         // again, so every tab page opened above has drawn before the bitmaps are
@@ -234,7 +234,7 @@ namespace ZalveRo
                         System.Threading.Thread.Sleep(500);
                         Application.DoEvents();
 
-                        AAAABBBA4592(CommandType.SnapAllControlBitmaps);
+                        SendCommand(CommandType.SnapAllControlBitmaps);
 
 
                     }
@@ -278,8 +278,8 @@ namespace ZalveRo
             // opened, because the web send works on whatever item is selected at that point.
             PerformCommand(this, CommandType.TreeViewSelect, ItemTypeIDfor.Unknown, 0, Convert.ToInt32(zeroText), 0, 0, 0, "", null, new System.EventArgs());
 
-            AAAABBBA4592(CommandType.FlipperFill);
-            AAAABBBA4592(CommandType.SelectedTabPageForSender);
+            SendCommand(CommandType.FlipperFill);
+            SendCommand(CommandType.SelectedTabPageForSender);
 
             PerformCommand(this, CommandType.SenderControlsForWebSetMakeSnapShot, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new System.EventArgs());
             PerformCommand(this, CommandType.SenderControlsForWebSetOpenShapeSnapShot, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "False", null, new System.EventArgs());
@@ -293,7 +293,7 @@ namespace ZalveRo
             PerformCommand(this, CommandType.SenderControlsForWebSetSendToLaunchPoint, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theStaticWebPublishSendToLaunchPoint, null, new System.EventArgs());
             // The send is issued only after every sender setting above has been applied. Moving it
             // earlier would publish with the previous settings.
-            AAAABBBA4592(CommandType.SenderToWebSendToWeb);
+            SendCommand(CommandType.SenderToWebSendToWeb);
         }
 
         /// <summary>
@@ -361,7 +361,7 @@ namespace ZalveRo
             // The call with 100 before the about command and 0 after it brackets the about form.
             aboutForm.AAABABBB8167(100);
 
-            AAAABBBA4592(CommandType.AboutZalveRo);
+            SendCommand(CommandType.AboutZalveRo);
             aboutForm.AAABABBB8167(0);
 
             AAAABBAB4593(CommandType.LogThisMessage, "Test_AboutForm: Finish [" + thisOne.ToString() + "]");
@@ -376,8 +376,8 @@ namespace ZalveRo
             AAAABBAB4593(CommandType.LogThisMessage, "Test_OnlineDatabaseLister: Start");
             thisOne = logSequence;
 
-            AAAABBBA4592(CommandType.SelectedTabPageForLister);
-            AAAABBBA4592(CommandType.SelectedTabPageForOnlineDatabaseLister);
+            SendCommand(CommandType.SelectedTabPageForLister);
+            SendCommand(CommandType.SelectedTabPageForOnlineDatabaseLister);
 
             // A fresh table is assigned before the fill, so the loop below sees only rows from
             // this fill and none left from earlier ones.
@@ -442,24 +442,24 @@ namespace ZalveRo
         private void Test_Painter()
         {
             this.Text = this.Text + ":Test_Painter() :" + logSequence.ToString();
-            AAAABBBA4592(CommandType.TestRun_Test_Model);
-            AAAABBBA4592(CommandType.TestRun_Test_NewItem_UML);
+            SendCommand(CommandType.TestRun_Test_Model);
+            SendCommand(CommandType.TestRun_Test_NewItem_UML);
 
-            AAAABBBA4592(CommandType.SelectAll);
+            SendCommand(CommandType.SelectAll);
             int thisOne = 0;
 
             AAAABBAB4593(CommandType.LogThisMessage, "Test_Painter: Start");
-            AAAABBBA4592(CommandType.SelectedTabPageForPainter);
+            SendCommand(CommandType.SelectedTabPageForPainter);
             // The navigator owner is tested first, then the item sheet. The sheet and page-colour
             // tabs are opened before each item-sheet run, so its colour controls are showing.
             Test_PainterWithinOwner(PainterOwnerType.Navigator);
 
-            AAAABBBA4592(CommandType.SelectedTabPageForSheet);
-            AAAABBBA4592(CommandType.SelectedTabPageForPageColours);
+            SendCommand(CommandType.SelectedTabPageForSheet);
+            SendCommand(CommandType.SelectedTabPageForPageColours);
             Test_PainterWithinOwner(PainterOwnerType.ItemSheet);
 
-            AAAABBBA4592(CommandType.SelectedTabPageForSheet);
-            AAAABBBA4592(CommandType.SelectedTabPageForPageColours);
+            SendCommand(CommandType.SelectedTabPageForSheet);
+            SendCommand(CommandType.SelectedTabPageForPageColours);
             Test_PainterWithinOwner(PainterOwnerType.ItemSheet);
 
             AAAABBAB4593(CommandType.LogThisMessage, "Test_Painter: Finish [" + thisOne.ToString() + "]");

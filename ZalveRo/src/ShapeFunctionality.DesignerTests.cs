@@ -33,42 +33,42 @@ namespace ZalveRo
             // undone at the end by restoring the title from Tag.
             this.Text = this.Text + ":";
 
-            AAAABBBA4592(CommandType.SenderToWordStart);
+            SendCommand(CommandType.SenderToWordStart);
             // The option value goes as the string form of the bool, "True" or "False", so the
             // command must parse it from text.
             PerformCommand(this, CommandType.SenderControlsForWordSetIncludeLinks, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            SendCommand(CommandType.SenderToWordSendToWord);
             PerformCommand(this, CommandType.SenderControlsForWordSetIncludeTable, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            SendCommand(CommandType.SenderToWordSendToWord);
             PerformCommand(this, CommandType.SenderControlsForWordSetIncludeGraphic, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            SendCommand(CommandType.SenderToWordSendToWord);
             PerformCommand(this, CommandType.SenderControlsForWordSetPageBreak, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            SendCommand(CommandType.SenderToWordSendToWord);
             PerformCommand(this, CommandType.SenderControlsForWordSetNumbersInImage, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            SendCommand(CommandType.SenderToWordSendToWord);
             PerformCommand(this, CommandType.SenderControlsForWordSetAutoNumbering, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            SendCommand(CommandType.SenderToWordSendToWord);
             PerformCommand(this, CommandType.SenderControlsForWordSetDisplayWordDocumentBrowser, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            SendCommand(CommandType.SenderToWordSendToWord);
             PerformCommand(this, CommandType.SenderControlsForWordSetIncludeDocumentation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            SendCommand(CommandType.SenderToWordSendToWord);
             PerformCommand(this, CommandType.SenderControlsForWordSetIncludePlaceinModel, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            SendCommand(CommandType.SenderToWordSendToWord);
             PerformCommand(this, CommandType.SenderControlsForWordSetIncludeParentinModel, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            SendCommand(CommandType.SenderToWordSendToWord);
             PerformCommand(this, CommandType.SenderControlsForWordSetIncludeStereotype, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            SendCommand(CommandType.SenderToWordSendToWord);
             PerformCommand(this, CommandType.SenderControlsForWordSetExtraColumn, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            SendCommand(CommandType.SenderToWordSendToWord);
             PerformCommand(this, CommandType.SenderControlsForWordSetItemIDAsComment, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            SendCommand(CommandType.SenderToWordSendToWord);
             PerformCommand(this, CommandType.SenderControlsForWordSetShading, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            SendCommand(CommandType.SenderToWordSendToWord);
             PerformCommand(this, CommandType.SenderControlsForWordSetPlaceDiagramHeaderInTable, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theAlternate.ToString(), null, new EventArgs());
-            AAAABBBA4592(CommandType.SenderToWordSendToWord);
+            SendCommand(CommandType.SenderToWordSendToWord);
             // Finish closes the session opened by SenderToWordStart, so keep it after the last
             // send.
-            AAAABBBA4592(CommandType.SenderToWordFinish);
+            SendCommand(CommandType.SenderToWordFinish);
 
             // Tag must hold a value here, or ToString throws and the title stays marked. Every
             // test method ends this way.
@@ -146,23 +146,23 @@ namespace ZalveRo
             aRunID = logSequence;
 
             //  Tests with NO Diagram Created
-            AAAABBBA4592(CommandType.TestRun_Test_Model);
+            SendCommand(CommandType.TestRun_Test_Model);
 
             //  Tests to Create ALL Items
-            AAAABBBA4592(CommandType.TestRun_Test_NewItem_ZalveRo);
-            AAAABBBA4592(CommandType.TestRun_Test_NewItem_Business);
-            AAAABBBA4592(CommandType.TestRun_Test_NewItem_UML);
-            AAAABBBA4592(CommandType.TestRun_Test_NewItem_BPMN);
+            SendCommand(CommandType.TestRun_Test_NewItem_ZalveRo);
+            SendCommand(CommandType.TestRun_Test_NewItem_Business);
+            SendCommand(CommandType.TestRun_Test_NewItem_UML);
+            SendCommand(CommandType.TestRun_Test_NewItem_BPMN);
             
             //  Diagram Based on Ability to Legalise Linking and how diagram looks
-            AAAABBBA4592(CommandType.DesignerCompoundDiagramTabPageSelect);
+            SendCommand(CommandType.DesignerCompoundDiagramTabPageSelect);
             // LastDiagram is issued twice on purpose, once from the tab page just selected and
             // once more.
-            AAAABBBA4592(CommandType.LastDiagram);
-            AAAABBBA4592(CommandType.LastDiagram);
+            SendCommand(CommandType.LastDiagram);
+            SendCommand(CommandType.LastDiagram);
 
             //  Operations on Items from Whiteboard Menu
-            AAAABBBA4592(CommandType.SelectAll);
+            SendCommand(CommandType.SelectAll);
             // Every installed font family is visited, so run time grows with the fonts on the
             // machine.
             InstalledFontCollection theAvailableFonts = new InstalledFontCollection();
@@ -177,7 +177,7 @@ namespace ZalveRo
             {
                 // Select all again for each family, in case the previous family's Undo/Redo or
                 // Save changed the selection.
-                AAAABBBA4592(CommandType.SelectAll);
+                SendCommand(CommandType.SelectAll);
                 PerformCommand(this, CommandType.DesignerSetFontName, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, theFontFamily.Name, null, new EventArgs());
 
                 // Sizes 8 to 19, twelve in all. Twelve is even, so the flags return to their
@@ -199,12 +199,12 @@ namespace ZalveRo
 
                     // Two Undos followed by two Redos, so the net state before Save matches the
                     // state after the render.
-                    AAAABBBA4592(CommandType.Undo);
-                    AAAABBBA4592(CommandType.Undo);
-                    AAAABBBA4592(CommandType.Redo);
-                    AAAABBBA4592(CommandType.Redo);
+                    SendCommand(CommandType.Undo);
+                    SendCommand(CommandType.Undo);
+                    SendCommand(CommandType.Redo);
+                    SendCommand(CommandType.Redo);
 
-                    AAAABBBA4592(CommandType.Save);
+                    SendCommand(CommandType.Save);
                 }
                 // Keeps the window responsive between families, since the loop can run for a long
                 // time.
@@ -212,52 +212,52 @@ namespace ZalveRo
             }
 
             //  Zoom back to Normal and check stuff out after the above
-            AAAABBBA4592(CommandType.ZoomToLastSave);
-            AAAABBBA4592(CommandType.Zoom100);
+            SendCommand(CommandType.ZoomToLastSave);
+            SendCommand(CommandType.Zoom100);
 
             //  Colouring
-            AAAABBBA4592(CommandType.SelectAll);
+            SendCommand(CommandType.SelectAll);
             // The colouring test applies to the items selected just before it.
-            AAAABBBA4592(CommandType.TestRun_Test_Colouring);
+            SendCommand(CommandType.TestRun_Test_Colouring);
 
-            AAAABBBA4592(CommandType.SameLineAsFill);
-            AAAABBBA4592(CommandType.SameFillAsLine);
+            SendCommand(CommandType.SameLineAsFill);
+            SendCommand(CommandType.SameFillAsLine);
 
-            AAAABBBA4592(CommandType.SuppressAttributes);
-            AAAABBBA4592(CommandType.SuppressOperations);
-            AAAABBBA4592(CommandType.ShowAllAttributes);
-            AAAABBBA4592(CommandType.ShowAllOperations);
+            SendCommand(CommandType.SuppressAttributes);
+            SendCommand(CommandType.SuppressOperations);
+            SendCommand(CommandType.ShowAllAttributes);
+            SendCommand(CommandType.ShowAllOperations);
 
             //  Align
-            AAAABBBA4592(CommandType.SelectAll);
-            AAAABBBA4592(CommandType.AlignTop);
-            AAAABBBA4592(CommandType.AlignBottom);
-            AAAABBBA4592(CommandType.AlignLeft);
-            AAAABBBA4592(CommandType.AlignRight);
-            AAAABBBA4592(CommandType.AlignHorizontalCentres);
-            AAAABBBA4592(CommandType.AlignVerticalCentres);
+            SendCommand(CommandType.SelectAll);
+            SendCommand(CommandType.AlignTop);
+            SendCommand(CommandType.AlignBottom);
+            SendCommand(CommandType.AlignLeft);
+            SendCommand(CommandType.AlignRight);
+            SendCommand(CommandType.AlignHorizontalCentres);
+            SendCommand(CommandType.AlignVerticalCentres);
 
-            AAAABBBA4592(CommandType.SelectAll);
+            SendCommand(CommandType.SelectAll);
             // Positions and types are locked before the model test and item creation run again, so
             // those steps work on a locked diagram.
-            AAAABBBA4592(CommandType.LockPositionsOn);
-            AAAABBBA4592(CommandType.LockTypeOn);
+            SendCommand(CommandType.LockPositionsOn);
+            SendCommand(CommandType.LockTypeOn);
 
-            AAAABBBA4592(CommandType.TestRun_Test_Model);
+            SendCommand(CommandType.TestRun_Test_Model);
 
             //  Tests to Create ALL Items
-            AAAABBBA4592(CommandType.TestRun_Test_NewItem_ZalveRo);
-            AAAABBBA4592(CommandType.TestRun_Test_NewItem_Business);
-            AAAABBBA4592(CommandType.TestRun_Test_NewItem_UML);
-            AAAABBBA4592(CommandType.TestRun_Test_NewItem_BPMN);
+            SendCommand(CommandType.TestRun_Test_NewItem_ZalveRo);
+            SendCommand(CommandType.TestRun_Test_NewItem_Business);
+            SendCommand(CommandType.TestRun_Test_NewItem_UML);
+            SendCommand(CommandType.TestRun_Test_NewItem_BPMN);
 
             //  Diagram Based on Ability to Legalise Linking and how diagram looks
-            AAAABBBA4592(CommandType.DesignerCompoundDiagramTabPageSelect);
-            AAAABBBA4592(CommandType.LastDiagram);
-            AAAABBBA4592(CommandType.LastDiagram);
+            SendCommand(CommandType.DesignerCompoundDiagramTabPageSelect);
+            SendCommand(CommandType.LastDiagram);
+            SendCommand(CommandType.LastDiagram);
 
             //  Operations on Items from Diagram Menu
-            AAAABBBA4592(CommandType.ZoomToFit);
+            SendCommand(CommandType.ZoomToFit);
 
             // Ends with the drag test. It creates its own diagram and also runs the colouring
             // test.
@@ -282,7 +282,7 @@ namespace ZalveRo
             aRunID = logSequence;
 
             //  Switch to Option in Tab Pages, which should ASYNCHRONOUSLY redraw a thumbnail in the background
-            AAAABBBA4592(CommandType.SelectedTabPageForInternetBrowser);
+            SendCommand(CommandType.SelectedTabPageForInternetBrowser);
 
             //  (A) Safety Net in case thumbnail did not appear
             PerformCommand(this, CommandType.RefreshThumbnail, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", new Bitmap(1,1), new EventArgs());
@@ -372,19 +372,19 @@ namespace ZalveRo
 
             // The preset colours run after the loops, so the last one, yellow, is what is left
             // applied.
-            AAAABBBA4592(CommandType.ColorAsBlack);
-            AAAABBBA4592(CommandType.ColorAsBlue);
-            AAAABBBA4592(CommandType.ColorAsBrown);
-            AAAABBBA4592(CommandType.ColorAsCream);
-            AAAABBBA4592(CommandType.ColorAsGold);
-            AAAABBBA4592(CommandType.ColorAsGreen);
-            AAAABBBA4592(CommandType.ColorAsGrey);
-            AAAABBBA4592(CommandType.ColorAsOrange);
-            AAAABBBA4592(CommandType.ColorAsPink);
-            AAAABBBA4592(CommandType.ColorAsPurple);
-            AAAABBBA4592(CommandType.ColorAsRed);
-            AAAABBBA4592(CommandType.ColorAsTan);
-            AAAABBBA4592(CommandType.ColorAsYellow);
+            SendCommand(CommandType.ColorAsBlack);
+            SendCommand(CommandType.ColorAsBlue);
+            SendCommand(CommandType.ColorAsBrown);
+            SendCommand(CommandType.ColorAsCream);
+            SendCommand(CommandType.ColorAsGold);
+            SendCommand(CommandType.ColorAsGreen);
+            SendCommand(CommandType.ColorAsGrey);
+            SendCommand(CommandType.ColorAsOrange);
+            SendCommand(CommandType.ColorAsPink);
+            SendCommand(CommandType.ColorAsPurple);
+            SendCommand(CommandType.ColorAsRed);
+            SendCommand(CommandType.ColorAsTan);
+            SendCommand(CommandType.ColorAsYellow);
 
             AAAABBAB4593(CommandType.LogThisMessage, "Test_Colouring: Finish [" + aRunID.ToString() + "]");
 
@@ -417,7 +417,7 @@ namespace ZalveRo
             aLineThatLinkTo = ABBBBAAB4485;
 
             // Clears the selection first so only the "from" item is dragged in the first loop.
-            AAAABBBA4592(CommandType.DesignerUnselectAll);
+            SendCommand(CommandType.DesignerUnselectAll);
             PerformCommand(this, CommandType.DesignerAddItemToSelection, ItemTypeIDfor.Unknown, 0, aLineThatLinkFrom, 0, 0, 0, "", null, new EventArgs());
             int aCount = 0;
             // The bound is inclusive, so this loop runs 101 times and the second runs 201. The
@@ -557,7 +557,7 @@ namespace ZalveRo
                     Application.DoEvents();
                     // Clearing the selection first ensures the link joins only this row's pair and
                     // not items left selected from earlier rows.
-                    AAAABBBA4592(CommandType.DesignerUnselectAll);
+                    SendCommand(CommandType.DesignerUnselectAll);
                     PerformCommand(this, CommandType.DesignerAddItemToSelection, ItemTypeIDfor.Unknown, 0, aLineThatLinkFrom, 0, 0, 0, "", null, new EventArgs());
                     PerformCommand(this, CommandType.DesignerAddItemToSelection, ItemTypeIDfor.Unknown, 0, aLineThatLinkTo, 0, 0, 0, "", null, new EventArgs());                                        
                     Application.DoEvents();                   
@@ -568,7 +568,7 @@ namespace ZalveRo
             }
 
             // Leaves everything selected for whatever runs next.
-            AAAABBBA4592(CommandType.DesignerSelectAll);
+            SendCommand(CommandType.DesignerSelectAll);
         }
 
 		#endregion

@@ -9,7 +9,7 @@ namespace ZalveRo
         /// <summary>
         /// Sends a command with no item, values or text through the dispatcher.
         /// </summary>
-        private void AAAABBBA4592(CommandType inCommandType)
+        private void SendCommand(CommandType inCommandType)
         {
             PerformCommand(this, inCommandType, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, new System.EventArgs());
         }

@@ -49,9 +49,9 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
 
     // Select in the tree, fill the flipper and show the tree tab before stepping, so the moves
     // below walk the tree-based pages.
-    AAAABBBA4592(CommandType.TreeViewSelect);
-    AAAABBBA4592(CommandType.FlipperFill);
-    AAAABBBA4592(CommandType.SelectedTabPageForTree);
+    SendCommand(CommandType.TreeViewSelect);
+    SendCommand(CommandType.FlipperFill);
+    SendCommand(CommandType.SelectedTabPageForTree);
 
     variableNonSpecifiedRetrieveCount = 1;
     // The counter starts at 1 and stops before 50, so this loop steps 49 times.
@@ -60,26 +60,26 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
       Text = Tag.ToString();
       Text = Text + ":Test_Flipper() :" + logSequence;
 
-      AAAABBBA4592(CommandType.FlipperMoveToNext);
+      SendCommand(CommandType.FlipperMoveToNext);
       variableNonSpecifiedRetrieveCount = variableNonSpecifiedRetrieveCount + 1;
       }
 
     // Switch to the sheet tab and step another 49 times through the same filled flipper.
-    AAAABBBA4592(CommandType.SelectedTabPageForSheet);
+    SendCommand(CommandType.SelectedTabPageForSheet);
     variableNonSpecifiedRetrieveCount = 1;
     while ( variableNonSpecifiedRetrieveCount < 50 )
       {
       Text = Tag.ToString();
       Text = Text + ":Test_Flipper() :" + logSequence;
 
-      AAAABBBA4592(CommandType.FlipperMoveToNext);
+      SendCommand(CommandType.FlipperMoveToNext);
       variableNonSpecifiedRetrieveCount = variableNonSpecifiedRetrieveCount + 1;
       }
 
     // Refill from a fresh tree selection, with the sheet tab showing, before play mode starts.
-    AAAABBBA4592(CommandType.TreeViewSelect);
-    AAAABBBA4592(CommandType.FlipperFill);
-    AAAABBBA4592(CommandType.SelectedTabPageForSheet);
+    SendCommand(CommandType.TreeViewSelect);
+    SendCommand(CommandType.FlipperFill);
+    SendCommand(CommandType.SelectedTabPageForSheet);
     // Rebase the counter so the 200-step wait below counts only from this point, not from the
     // stepping above.
     xlatLastCommandStartCount = logSequence;
@@ -155,13 +155,13 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
     // so the history is walked out and back by equal amounts.
     while ( variableNonSpecifiedRetrieveCount < 500 )
       {
-      AAAABBBA4592(CommandType.Back);
+      SendCommand(CommandType.Back);
       variableNonSpecifiedRetrieveCount = variableNonSpecifiedRetrieveCount + 1;
       }
     variableNonSpecifiedRetrieveCount = 1;
     while ( variableNonSpecifiedRetrieveCount < 500 )
       {
-      AAAABBBA4592(CommandType.Forward);
+      SendCommand(CommandType.Forward);
       variableNonSpecifiedRetrieveCount = variableNonSpecifiedRetrieveCount + 1;
       }
 
@@ -183,29 +183,29 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
 
     xlatLastCommandStartCount = logSequence;
 
-    AAAABBBA4592(CommandType.TestRun_Test_NewDiagrams);
+    SendCommand(CommandType.TestRun_Test_NewDiagrams);
 
     // These three flags are set before AAAAABBA4600 runs and shape that run. ABBBABAB4489 is true
     // only for the first run.
     ABBBABBB4487 = false;
     ABBBABBA4488 = false;
     ABBBABAB4489 = true;
-    AAAABBBA4592(CommandType.AAAAABBA4600);
+    SendCommand(CommandType.AAAAABBA4600);
 
-    AAAABBBA4592(CommandType.TestRun_Test_NewDiagrams);
+    SendCommand(CommandType.TestRun_Test_NewDiagrams);
 
     // The second run differs from the first only in ABBBABAB4489, which is now false.
     ABBBABAB4489 = false;
-    AAAABBBA4592(CommandType.AAAAABBA4600);
+    SendCommand(CommandType.AAAAABBA4600);
 
     // ABBBABBA4488 and ABBBABBB4487 are set back to true before the later commands, so the tests
     // that follow see them true.
     ABBBABBA4488 = true;
     ABBBABBB4487 = true;
 
-    AAAABBBA4592(CommandType.TestRun_Test_Navigator_PageSelect);
+    SendCommand(CommandType.TestRun_Test_Navigator_PageSelect);
 
-    AAAABBBA4592(CommandType.TestRun_Test_NewDiagrams);
+    SendCommand(CommandType.TestRun_Test_NewDiagrams);
 
     AAAABBAB4593(CommandType.LogThisMessage, "Test_Model: Finish [" + xlatLastCommandStartCount + "]");
     Text = Tag.ToString();
@@ -298,28 +298,28 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
 
     xlatLastCommandStartCount = logSequence;
 
-    AAAABBBA4592(CommandType.TestRun_Test_Model);
-    AAAABBBA4592(CommandType.TestRun_Test_NewItem_ZalveRo);
-    AAAABBBA4592(CommandType.TestRun_Test_Designer_Zooming);
-    AAAABBBA4592(CommandType.Save);
+    SendCommand(CommandType.TestRun_Test_Model);
+    SendCommand(CommandType.TestRun_Test_NewItem_ZalveRo);
+    SendCommand(CommandType.TestRun_Test_Designer_Zooming);
+    SendCommand(CommandType.Save);
 
-    AAAABBBA4592(CommandType.TestRun_Test_Model);
+    SendCommand(CommandType.TestRun_Test_Model);
     // The business group is followed by an extra model run before saving, unlike the other groups.
-    AAAABBBA4592(CommandType.TestRun_Test_NewItem_Business);
-    AAAABBBA4592(CommandType.TestRun_Test_Designer_Zooming);
-    AAAABBBA4592(CommandType.TestRun_Test_Model);
-    AAAABBBA4592(CommandType.Save);
+    SendCommand(CommandType.TestRun_Test_NewItem_Business);
+    SendCommand(CommandType.TestRun_Test_Designer_Zooming);
+    SendCommand(CommandType.TestRun_Test_Model);
+    SendCommand(CommandType.Save);
 
     // The UML group runs without a fresh model run first, so it builds on the diagrams left by the
     // business pass.
-    AAAABBBA4592(CommandType.TestRun_Test_NewItem_UML);
-    AAAABBBA4592(CommandType.TestRun_Test_Designer_Zooming);
-    AAAABBBA4592(CommandType.Save);
+    SendCommand(CommandType.TestRun_Test_NewItem_UML);
+    SendCommand(CommandType.TestRun_Test_Designer_Zooming);
+    SendCommand(CommandType.Save);
 
-    AAAABBBA4592(CommandType.TestRun_Test_Model);
+    SendCommand(CommandType.TestRun_Test_Model);
     // The BPMN pass is not followed by a save.
-    AAAABBBA4592(CommandType.TestRun_Test_NewItem_BPMN);
-    AAAABBBA4592(CommandType.TestRun_Test_Designer_Zooming);
+    SendCommand(CommandType.TestRun_Test_NewItem_BPMN);
+    SendCommand(CommandType.TestRun_Test_Designer_Zooming);
 
     AAAABBAB4593(CommandType.LogThisMessage, "Test_NewItem: Finish [" + xlatLastCommandStartCount + "]");
     Text = Tag.ToString();
@@ -340,63 +340,63 @@ public partial class ShapeFunctionality : System.Windows.Forms.Form
 
     xlatLastCommandStartCount = logSequence;
 
-    AAAABBBA4592(CommandType.Zoom100);
+    SendCommand(CommandType.Zoom100);
 
     // Each pass zooms in twice but undoes and redoes only the last step, so the net result is two
     // zoom-ins per pass and eight after four passes.
     for ( variableNonSpecifiedRetrieveCount = 0; variableNonSpecifiedRetrieveCount < 4; ++variableNonSpecifiedRetrieveCount )
         {
-        AAAABBBA4592(CommandType.ZoomIn);
-        AAAABBBA4592(CommandType.ZoomIn);
-        AAAABBBA4592(CommandType.Undo);
-        AAAABBBA4592(CommandType.Redo);
+        SendCommand(CommandType.ZoomIn);
+        SendCommand(CommandType.ZoomIn);
+        SendCommand(CommandType.Undo);
+        SendCommand(CommandType.Redo);
         }
     // Each pass is a net zoom-out of one step, four steps in all, after undo and redo.
     for ( variableNonSpecifiedRetrieveCount = 0; variableNonSpecifiedRetrieveCount < 4; ++variableNonSpecifiedRetrieveCount )
         {
-        AAAABBBA4592(CommandType.ZoomOut);
-        AAAABBBA4592(CommandType.Undo);
-        AAAABBBA4592(CommandType.Redo);
+        SendCommand(CommandType.ZoomOut);
+        SendCommand(CommandType.Undo);
+        SendCommand(CommandType.Redo);
         }
     // Each pass ends with the ZoomOut that matches its ZoomIn, so the net zoom change is zero
     // apart from what ABBAAAAA3230 does.
     for ( variableNonSpecifiedRetrieveCount = 0; variableNonSpecifiedRetrieveCount < 4; ++variableNonSpecifiedRetrieveCount )
         {
-        AAAABBBA4592(CommandType.ZoomIn);
-        AAAABBBA4592(CommandType.ABBAAAAA3230);
-        AAAABBBA4592(CommandType.Undo);
-        AAAABBBA4592(CommandType.Redo);
-        AAAABBBA4592(CommandType.ZoomOut);
+        SendCommand(CommandType.ZoomIn);
+        SendCommand(CommandType.ABBAAAAA3230);
+        SendCommand(CommandType.Undo);
+        SendCommand(CommandType.Redo);
+        SendCommand(CommandType.ZoomOut);
         }
     // Each pass walks every fixed zoom level from 10 to 500, runs ABBAAAAA3230, sets Zoom100, then
     // undoes four times and saves. This happens four times, giving four saves.
     for ( variableNonSpecifiedRetrieveCount = 0; variableNonSpecifiedRetrieveCount < 4; ++variableNonSpecifiedRetrieveCount )
         {
-        AAAABBBA4592(CommandType.Zoom10);
-        AAAABBBA4592(CommandType.Zoom20);
-        AAAABBBA4592(CommandType.Zoom30);
-        AAAABBBA4592(CommandType.Zoom40);
-        AAAABBBA4592(CommandType.Zoom50);
-        AAAABBBA4592(CommandType.Zoom60);
-        AAAABBBA4592(CommandType.Zoom70);
-        AAAABBBA4592(CommandType.Zoom80);
-        AAAABBBA4592(CommandType.Zoom90);
-        AAAABBBA4592(CommandType.Zoom100);
-        AAAABBBA4592(CommandType.Zoom200);
-        AAAABBBA4592(CommandType.Zoom300);
-        AAAABBBA4592(CommandType.Zoom400);
-        AAAABBBA4592(CommandType.Zoom500);
+        SendCommand(CommandType.Zoom10);
+        SendCommand(CommandType.Zoom20);
+        SendCommand(CommandType.Zoom30);
+        SendCommand(CommandType.Zoom40);
+        SendCommand(CommandType.Zoom50);
+        SendCommand(CommandType.Zoom60);
+        SendCommand(CommandType.Zoom70);
+        SendCommand(CommandType.Zoom80);
+        SendCommand(CommandType.Zoom90);
+        SendCommand(CommandType.Zoom100);
+        SendCommand(CommandType.Zoom200);
+        SendCommand(CommandType.Zoom300);
+        SendCommand(CommandType.Zoom400);
+        SendCommand(CommandType.Zoom500);
 
-        AAAABBBA4592(CommandType.ABBAAAAA3230);
-        AAAABBBA4592(CommandType.Zoom100);
+        SendCommand(CommandType.ABBAAAAA3230);
+        SendCommand(CommandType.Zoom100);
         // Four undos step back through the most recent undoable actions. Which of the zoom steps
         // they reverse depends on what the undo history records.
-        AAAABBBA4592(CommandType.Undo);
-        AAAABBBA4592(CommandType.Undo);
-        AAAABBBA4592(CommandType.Undo);
-        AAAABBBA4592(CommandType.Undo);
+        SendCommand(CommandType.Undo);
+        SendCommand(CommandType.Undo);
+        SendCommand(CommandType.Undo);
+        SendCommand(CommandType.Undo);
 
-        AAAABBBA4592(CommandType.Save);
+        SendCommand(CommandType.Save);
         }
 
     AAAABBAB4593(CommandType.LogThisMessage, "Test_Zooming: Finish [" + xlatLastCommandStartCount + "]");

@@ -675,7 +675,7 @@ namespace ZalveRo
 
             // Sizing
             theChangeOrientation(SplitterOrientation.Vertical);
-            this.AAAABBBA4592(CommandType.SplitterMiddle);
+            this.SendCommand(CommandType.SplitterMiddle);
             
             // Events
             this.SizeChanged += new System.EventHandler(this.ShapeFunctionality_SizeChanged);
@@ -689,7 +689,7 @@ namespace ZalveRo
             this.ResumeLayout(true);
 
             // Have the designer tab forward
-            this.AAAABBBA4592(CommandType.SelectedTabPageForHelper);
+            this.SendCommand(CommandType.SelectedTabPageForHelper);
 
             // Have the cursor automatically put in the designer
 			this.Focus();
@@ -701,7 +701,7 @@ namespace ZalveRo
             // CLIENT=UNIVERSAL is treated like an empty command line.
             if ((inCommandLineArguments.Length == 0) || ((inCommandLineArguments.Length == 1) && (databaseType == DatabaseType.Unknown)))
             {
-                AAAABBBA4592(CommandType.CommandLineNotProvided);
+                SendCommand(CommandType.CommandLineNotProvided);
             }
             
             if (startAutomatically)
@@ -720,9 +720,9 @@ namespace ZalveRo
             // otherwise centres it.
             if (splitterMoved)
             {
-                AAAABBBA4592(CommandType.SplitterAsLast);
+                SendCommand(CommandType.SplitterAsLast);
             }else{
-                AAAABBBA4592(CommandType.SplitterMiddle);
+                SendCommand(CommandType.SplitterMiddle);
             }
         }
         //! Local Executee
