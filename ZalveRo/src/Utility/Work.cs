@@ -136,7 +136,7 @@ namespace ZalveRo.Utility {
 		// script generators
 		//
 		
-		protected string BBAABBAA1074(ZalveRo.DatabaseType inDatabaseType, string inParentTableName, string inParentFieldName, string inChildTableName, string inChildFieldName) {
+		protected string createRelationship(ZalveRo.DatabaseType inDatabaseType, string inParentTableName, string inParentFieldName, string inChildTableName, string inChildFieldName) {
 			// This value only comes back, followed by two line breaks, when no case matches the
 			// engine.
 			string Script = "NOT SET";
