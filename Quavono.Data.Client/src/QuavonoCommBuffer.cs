@@ -234,7 +234,7 @@ namespace Quavono.Data.Client {
             int varcharHeaderPrec = QuavonoServerDefs.VarcharColumnHeaderPrecision(precision);
             // The actual length is stored as a numeric directly after the fixed precision-byte
             // data area, and its size is added to the returned total.
-            int nb = SetNumeric(byteIndex + precision, varcharHeaderPrec, 0, (long) sourceLength);
+            int nb = SetNumeric(byteIndex + precision, varcharHeaderPrec, 0, sourceLength);
 
             // null byte + precision + var data length.
             return precision + 1 + nb;
@@ -706,7 +706,7 @@ namespace Quavono.Data.Client {
             int varcharHeaderPrec = QuavonoServerDefs.VarcharColumnHeaderPrecision(targetPrecision);
             // The NCHAR length field follows the NULL byte and the 3*targetPrecision data bytes,
             // which is exactly the size SetNchar returned.
-            size += SetNumeric(byteIndex + size, varcharHeaderPrec, 0, (long) ncharCount);
+            size += SetNumeric(byteIndex + size, varcharHeaderPrec, 0, ncharCount);
 
             return size;
         }
@@ -770,7 +770,7 @@ namespace Quavono.Data.Client {
             // The length field follows the NULL byte and targetPrecision data bytes. It records
             // sourceLength, so callers must have trimmed the source to at most targetPrecision,
             // otherwise SetFixedChar throws first.
-            int nb = SetNumeric(byteIndex, varcharHeaderPrec, 0, (long) sourceLength);
+            int nb = SetNumeric(byteIndex, varcharHeaderPrec, 0, sourceLength);
 
             return targetPrecision + 1 + nb;
         }
@@ -829,7 +829,7 @@ namespace Quavono.Data.Client {
         /// <returns>QuavonoNull length from byteIndex</returns>
         public int SetNull(int byteIndex, int byteLength) {
             for (int i = 0; i < byteLength; i++) {
-                _commBuffer[byteIndex++] = (byte) 0xFF;
+                _commBuffer[byteIndex++] = 0xFF;
             }
             return byteLength;
         }
@@ -2144,7 +2144,7 @@ namespace Quavono.Data.Client {
         internal bool GetBoolean(int byteIndex) {
             // 0xC0 means true and anything else reads as false, including 0x80 and the NULL marker
             // 0xFF.
-            if (_commBuffer[byteIndex] == (byte) 0xC0) {
+            if (_commBuffer[byteIndex] == 0xC0) {
                 return true;
             }
             else {

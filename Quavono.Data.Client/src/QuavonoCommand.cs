@@ -254,7 +254,7 @@ namespace Quavono.Data.Client {
             // value is accepted only when it equals the connection's current transaction, and null
             // is ignored. Setting a non-null value without a connection fails on _connection.
             set {
-                if (value != null && value != (QuavonoTransaction) _connection.CurrentTransaction) {
+                if (value != null && value != _connection.CurrentTransaction) {
                     throw QuavonoBaseException.InvalidTransactionProperty();
                 }
             }
@@ -302,7 +302,7 @@ namespace Quavono.Data.Client {
             clone.DesignTimeVisible = DesignTimeVisible;
             clone.UpdatedRowSource = UpdatedRowSource;
             foreach(ICloneable parameter in Parameters) {
-                ((DbParameterCollection) clone.Parameters).Add(parameter.Clone());
+                clone.Parameters.Add(parameter.Clone());
             }
             return clone;
         }

@@ -36,7 +36,7 @@ namespace Quavono.Data.Client
 			}
 
 			// A present but empty value counts as given; only a missing key throws.
-			_databaseName = (string)this["Database"];
+			_databaseName = this["Database"];
             if (_databaseName == null)
                 throw QuavonoBaseException.DatabaseSpecificationMissing();
 		}

@@ -98,7 +98,7 @@ namespace Quavono.Data.Client
 			// outside the int range, e.g. 3000000000 becomes a negative int and fails the compare.
 			int result = (int) value;
 
-			if(value != (long) result)
+			if(value != result)
 				throw QuavonoBaseException.NumericOverflow(value, "int32");
 
 			return result;
@@ -918,7 +918,7 @@ namespace Quavono.Data.Client
 			// as an overflow.
 			short result = (short) value;
 
-			if(value != (long) result)
+			if(value != result)
 				throw QuavonoBaseException.NumericOverflow(value, "int16");
 
 			return result;

@@ -185,7 +185,7 @@ namespace Quavono.Data.Client
             if ((_commandBehavior & CommandBehavior.CloseConnection) != 0 && _parentCommand != null) {
                 _parentCommand.Connection.Close();
             }
-            ((IDisposable)this).Dispose();
+            this.Dispose();
             // Dispose has already released everything, so finalization is not needed.
             GC.SuppressFinalize(this);
         }

@@ -141,7 +141,7 @@ namespace Quavono.Data.Client
         /// </summary>
         internal void SetField(QuavonoServerDefs.DiagnFieldCode diagnField, int val)
         {
-            switch ((QuavonoServerDefs.DiagnFieldCode)diagnField)
+            switch (diagnField)
             {
                 case QuavonoServerDefs.DiagnFieldCode.NativeError:
                     _nativeError = val;
@@ -153,7 +153,7 @@ namespace Quavono.Data.Client
 
         internal void SetField(QuavonoServerDefs.DiagnFieldCode diagnField, string name)
         {
-            switch ((QuavonoServerDefs.DiagnFieldCode)diagnField)
+            switch (diagnField)
             {
                 case QuavonoServerDefs.DiagnFieldCode.MessageText:
                     // An empty message from the server is replaced by a generic resource text

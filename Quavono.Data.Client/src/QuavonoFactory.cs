@@ -165,7 +165,7 @@ namespace Quavono.Data.Client
             values[1] = "local";
             values[2] = "namedpipes";
             values[3] = "rapi";
-            return new TypeConverter.StandardValuesCollection((ICollection)values);
+            return new TypeConverter.StandardValuesCollection(values);
         }
     }
 }

@@ -1099,11 +1099,11 @@ namespace Quavono.Data.Client
                     case QuavonoServerDefs.DataType.T_UnsignedBigint:
                         {
                             if (param is Int32)
-                                byteIndex += np.SetNumeric(byteIndex, entry.Precision, entry.Scale, (Int64)(Int32)param);
+                                byteIndex += np.SetNumeric(byteIndex, entry.Precision, entry.Scale, (Int32)param);
                             else if (param is Int64)
                                 byteIndex += np.SetNumeric(byteIndex, entry.Precision, entry.Scale, (Int64)param);
                             else if (param is Int16)
-                                byteIndex += np.SetNumeric(byteIndex, entry.Precision, entry.Scale, (Int64)(Int16)param);
+                                byteIndex += np.SetNumeric(byteIndex, entry.Precision, entry.Scale, (Int16)param);
                             else if (param is System.Boolean)
                                 byteIndex += np.SetNumeric(byteIndex, entry.Precision, entry.Scale, ((Boolean)param) ? 1L : 0L);
                             else
@@ -1511,13 +1511,13 @@ namespace Quavono.Data.Client
                 int descriptorIndex = 4;
                 int F10Len = 3;
                 
-                if ((int)isolation != 0)
+                if (isolation != 0)
                 {
                     np[descriptorIndex + F10Len++] = 11; // Isolation level
                     np[descriptorIndex + F10Len++] = (int)isolation;
                 }
                 
-                if ((int)autoCommit != 0)
+                if (autoCommit != 0)
                 {
                     np[descriptorIndex + F10Len++] = 10; // Autocommit
                     np[descriptorIndex + F10Len++] = (int)autoCommit;
@@ -1934,7 +1934,7 @@ namespace Quavono.Data.Client
                             chunkCharCount = (int) (clobLength - stringIndex);
 
                         if (nclobString == null)
-                            chunkByteLength = np.SetNcharNoNull(charArr, (long) stringIndex, chunkCharCount,
+                            chunkByteLength = np.SetNcharNoNull(charArr, stringIndex, chunkCharCount,
                                                                (lobdsc + 14)*4);
                         else
                             chunkByteLength = np.SetNcharNoNull(nclobString, stringIndex, chunkCharCount,
@@ -2189,7 +2189,7 @@ namespace Quavono.Data.Client
                     if (clobInt32Length - lobOffset > _maxSend)
                         chunkLength = _maxSend;
                     else
-                        chunkLength = (int) (clobInt32Length - lobOffset);
+                        chunkLength = clobInt32Length - lobOffset;
 
                     byteLength = setLobDescriptor(np, lobdsc, lobOffset, clobLength, chunkLength, parno, lobId);
                     np.PackageLength = (lobdsc + 14)*4;
