@@ -350,14 +350,14 @@ namespace ZalveRo {
               }
             }
           }
-            ((System.Data.Common.DbCommand)ABABBBAB7841.SelectCommand).CommandText =
+            ABABBBAB7841.SelectCommand.CommandText =
                 "SELECT     tItem.ItemID, tStereotype.StereotypeID" + "\r\n" +
                 "\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\tFROM         tItem INNER JOIN" + "\r\n" +
                 "\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t  tStereotype ON tItem.ItemID = tStereotype.ItemID" + "\r\n" +
                 "\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\tWHERE     (tStereotype.ItemTypeID = 85)";
             // The adapter is cast to the common base type, so the fill is the same for every
             // provider. fillCount holds the number of rows loaded.
-            fillCount = ((System.Data.Common.DbDataAdapter)ABABBBAB7841).Fill(theTables.ABBABBAB7057);
+            fillCount = ABABBBAB7841.Fill(theTables.ABBABBAB7057);
             System.Collections.IEnumerator enumerator = theTables.ABBABBAB7057.GetEnumerator();
             try {
                 // Each defined attribute gets one attribute item under the new reference. With
@@ -432,7 +432,7 @@ namespace ZalveRo {
         /// parameters left over from an earlier fill would be sent with this one.
         /// </summary>
         private void ReloadStereotypeView() {
-            ((System.Data.Common.DbParameterCollection)theFillTableParameters).Clear();
+            theFillTableParameters.Clear();
             OnFillTable(this, BAAAAABB1915, FillTableType.StereotypeViewTable, theFillTableParameters, new System.EventArgs());
         }
     }

@@ -34,7 +34,7 @@ namespace ZalveRo
 			{
 				// get static graphics reference
 				Bitmap MyImage = new System.Drawing.Bitmap(1, 1);
-				mMeasureGraphics = System.Drawing.Graphics.FromImage((Image) MyImage);
+				mMeasureGraphics = System.Drawing.Graphics.FromImage(MyImage);
 			}
 		}
 		/// <summary>

@@ -129,7 +129,7 @@ namespace ZalveRo
 		{
        get
 				{
-					return new BBBABBAA7186( (BABBBABA68)this );
+					return new BBBABBAA7186(this);
 				}
        set
 				{

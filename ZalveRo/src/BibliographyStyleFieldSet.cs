@@ -1329,19 +1329,19 @@ namespace ZalveRo {
 
 
                 // Now load the controls...
-                this.Field_ALASNA_FirstFrom.LoadData((decimal)styleRow.ALASNA_FirstFrom, inAllowEdit);
+                this.Field_ALASNA_FirstFrom.LoadData(styleRow.ALASNA_FirstFrom, inAllowEdit);
                 // The range fields take decimal values, so the row's integer columns are cast
                 // here. The integer and list fields below take the column values as they are.
-                this.Field_ALASNA_FirstTo.LoadData((decimal)styleRow.ALASNA_FirstTo, inAllowEdit);
+                this.Field_ALASNA_FirstTo.LoadData(styleRow.ALASNA_FirstTo, inAllowEdit);
                 this.Field_ALASNA_FirstBetween.LoadData(styleRow.ALASNA_FirstBetween, inAllowEdit);
                 this.Field_ALASNA_FirstBeforeLast.LoadData(styleRow.ALASNA_FirstBeforeLast, inAllowEdit);
-                this.Field_ALASNA_SecondFrom.LoadData((decimal)styleRow.ALASNA_SecondFrom, inAllowEdit);
-                this.Field_ALASNA_SecondTo.LoadData((decimal)styleRow.ALASNA_SecondTo, inAllowEdit);
+                this.Field_ALASNA_SecondFrom.LoadData(styleRow.ALASNA_SecondFrom, inAllowEdit);
+                this.Field_ALASNA_SecondTo.LoadData(styleRow.ALASNA_SecondTo, inAllowEdit);
                 this.Field_ALASNA_SecondBetween.LoadData(styleRow.ALASNA_SecondBetween, inAllowEdit);
                 this.Field_ALASNA_FirstFromBeforeLast.LoadData(styleRow.ALASNA_FirstFromBeforeLast, inAllowEdit);
                 this.Field_ALAAL_AppearanceType.LoadData(styleRow.ALAAL_AppearanceType, inAllowEdit);
-                this.Field_ALAAL_AppearanceIfXorMore.LoadData((decimal)styleRow.ALAAL_AppearanceIfXorMore, inAllowEdit);
-                this.Field_ALAAL_AppearanceListFirstX.LoadData((decimal)styleRow.ALAAL_AppearanceListFirstX, inAllowEdit);
+                this.Field_ALAAL_AppearanceIfXorMore.LoadData(styleRow.ALAAL_AppearanceIfXorMore, inAllowEdit);
+                this.Field_ALAAL_AppearanceListFirstX.LoadData(styleRow.ALAAL_AppearanceListFirstX, inAllowEdit);
                 this.Field_ALAAL_AppearanceAbbreviateWith.LoadData(styleRow.ALAAL_AppearanceAbbreviateWith, inAllowEdit);
                 this.Field_ALAAL_AAWithItalic.LoadData(styleRow.ALAAL_AAWithItalic, inAllowEdit);
                 this.Field_ALAAL_SubsHandlingType.LoadData(styleRow.ALAAL_SubsHandlingType, inAllowEdit);
@@ -1350,17 +1350,17 @@ namespace ZalveRo {
                 this.Field_ANNF_OANFType.LoadData(styleRow.ANNF_OANFType, inAllowEdit);
                 this.Field_ANNF_CapitalisationType.LoadData(styleRow.ANNF_CapitalisationType, inAllowEdit);
                 this.Field_ANNF_InitialsType.LoadData(styleRow.ANNF_InitialsType, inAllowEdit);
-                this.Field_ELESNE_FirstFrom.LoadData((decimal)styleRow.ELESNE_FirstFrom, inAllowEdit);
-                this.Field_ELESNE_FirstTo.LoadData((decimal)styleRow.ELESNE_FirstTo, inAllowEdit);
+                this.Field_ELESNE_FirstFrom.LoadData(styleRow.ELESNE_FirstFrom, inAllowEdit);
+                this.Field_ELESNE_FirstTo.LoadData(styleRow.ELESNE_FirstTo, inAllowEdit);
                 this.Field_ELESNE_FirstBetween.LoadData(styleRow.ELESNE_FirstBetween, inAllowEdit);
                 this.Field_ELESNE_FirstBeforeLast.LoadData(styleRow.ELESNE_FirstBeforeLast, inAllowEdit);
-                this.Field_ELESNE_SecondFrom.LoadData((decimal)styleRow.ELESNE_SecondFrom, inAllowEdit);
-                this.Field_ELESNE_SecondTo.LoadData((decimal)styleRow.ELESNE_SecondTo, inAllowEdit);
+                this.Field_ELESNE_SecondFrom.LoadData(styleRow.ELESNE_SecondFrom, inAllowEdit);
+                this.Field_ELESNE_SecondTo.LoadData(styleRow.ELESNE_SecondTo, inAllowEdit);
                 this.Field_ELESNE_SecondBetween.LoadData(styleRow.ELESNE_SecondBetween, inAllowEdit);
                 this.Field_ELESNE_FirstFromBeforeLast.LoadData(styleRow.ELESNE_FirstFromBeforeLast, inAllowEdit);
                 this.Field_ELAELApp_Type.LoadData(styleRow.ELAELApp_Type, inAllowEdit);
-                this.Field_ELAELApp_IfXorMore.LoadData((decimal)styleRow.ELAELApp_IfXorMore, inAllowEdit);
-                this.Field_ELAELApp_ListFirstX.LoadData((decimal)styleRow.ELAELApp_ListFirstX, inAllowEdit);
+                this.Field_ELAELApp_IfXorMore.LoadData(styleRow.ELAELApp_IfXorMore, inAllowEdit);
+                this.Field_ELAELApp_ListFirstX.LoadData(styleRow.ELAELApp_ListFirstX, inAllowEdit);
                 this.Field_ELAELApp_AbbreviateWith.LoadData(styleRow.ELAELApp_AbbreviateWith, inAllowEdit);
                 this.Field_ELAELApp_AbbreviateWithItalic.LoadData(styleRow.ELAELApp_AbbreviateWithItalic, inAllowEdit);
                 this.Field_ENNF_FirstEditorNameFormatType.LoadData(styleRow.ENNF_FirstEditorNameFormatType, inAllowEdit);

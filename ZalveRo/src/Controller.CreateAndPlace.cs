@@ -374,11 +374,11 @@ namespace ZalveRo
             if (theUnknownImage.Height > theUnknownImage.Width)
             {
                 imageHeight = maxThumbnailSize;
-                imageWidth = (int)((theUnknownImage.Width * maxThumbnailSize) / theUnknownImage.Height);
+                imageWidth = (theUnknownImage.Width * maxThumbnailSize) / theUnknownImage.Height;
             }
             else
             {
-                imageHeight = (int)((theUnknownImage.Height * maxThumbnailSize) / theUnknownImage.Width);
+                imageHeight = (theUnknownImage.Height * maxThumbnailSize) / theUnknownImage.Width;
                 imageWidth = maxThumbnailSize;
             }
             theImage = theUnknownImage.GetThumbnailImage(imageWidth, imageHeight, myCallback, System.IntPtr.Zero);

@@ -1123,7 +1123,7 @@ namespace ZalveRo
 				Field_MARCR_MARCSFDelim.LoadData(theTImportFilterRow.MARCR_MARCSFDelim, inAllowEdit);
 				// BABBBABA4676 takes decimal values, so the stored column number is cast here. The
 				// list of choices was filled with 0 to 255 in FillAndLoad.
-				Field_MARCRecord_DataStartsInColumn.LoadData((decimal)theTImportFilterRow.MARCRecord_DataStartsInColumn, inAllowEdit);
+				Field_MARCRecord_DataStartsInColumn.LoadData(theTImportFilterRow.MARCRecord_DataStartsInColumn, inAllowEdit);
 				Field_MARCR_I001TaANumbers.LoadData(theTImportFilterRow.MARCR_I001TaANumbers, inAllowEdit);
 				Field_MARCR_FF_FCi_Data.LoadData(theTImportFilterRow.MARCR_FF_FCi_Data, inAllowEdit);
 				Field_MARCR_FF_FCi_FieldDesignator.LoadData(theTImportFilterRow.MARCR_FF_FCi_FieldDesignator, inAllowEdit);
@@ -1147,7 +1147,7 @@ namespace ZalveRo
 				Field_CL_CMBIndented.LoadData(theTImportFilterRow.CL_CMBIndented, inAllowEdit);
 				Field_CL_SIndentId.LoadData(theTImportFilterRow.CL_SIndentId, inAllowEdit);
 				// Cast to decimal for BABBBABA4676, as with the MARC column.
-				Field_CL_ISCount.LoadData((decimal)theTImportFilterRow.CL_ISCount, inAllowEdit);
+				Field_CL_ISCount.LoadData(theTImportFilterRow.CL_ISCount, inAllowEdit);
 				// The stored separator values are turned into strings and trimmed, so padded
 				// column values still parse as SeparatorType names.
 				ManageSeparatorOtherField(Field_PoANS_BetweenOtherValue, theTImportFilterRow.PoANS_Between.ToString().Trim());

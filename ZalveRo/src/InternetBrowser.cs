@@ -2063,12 +2063,12 @@ namespace ZalveRo
                     IHTMLFramesCollection2 frmCol1 = doc.frames;
                     // The frame count is read again on every pass, so the loop follows the live
                     // collection.
-                    for (int i = 0; i < ((IHTMLFramesCollection2)doc.frames).length; i++)
+                    for (int i = 0; i < doc.frames.length; i++)
                     {
                         // item() takes its index by ref as an object, so the int is boxed into a
                         // local first.
                         object j = i;
-                        IHTMLWindow2 ifr1 = (IHTMLWindow2)((IHTMLFramesCollection2)doc.frames).item(ref j);
+                        IHTMLWindow2 ifr1 = (IHTMLWindow2)doc.frames.item(ref j);
                         IHTMLDocument2 doc1;
                         try
                         {
@@ -2080,14 +2080,14 @@ namespace ZalveRo
                         }
                         // Only one further level of frames is searched. Frames nested deeper than
                         // two levels are not examined.
-                        if (((IHTMLFramesCollection2)doc1.frames).length > 0)
+                        if (doc1.frames.length > 0)
                         {
-                            for (int i1 = 0; i1 < ((IHTMLFramesCollection2)doc1.frames).length; i1++)
+                            for (int i1 = 0; i1 < doc1.frames.length; i1++)
                             {
 
                                 object j1 = i1;
 
-                                IHTMLWindow2 ifr1_c1 = (IHTMLWindow2)((IHTMLFramesCollection2)doc1.frames).item(ref j1);
+                                IHTMLWindow2 ifr1_c1 = (IHTMLWindow2)doc1.frames.item(ref j1);
                                 IHTMLDocument2 doc1_c1;
                                 try
                                 {

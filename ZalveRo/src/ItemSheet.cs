@@ -1056,7 +1056,7 @@ namespace ZalveRo
 
                 // Remembers the selected tab before pages are removed. If that page disappears,
                 // selection falls back to the General page instead of an arbitrary neighbour.
-                TabPage ChosenPage = (TabPage)theTabControl.SelectedTab;
+                TabPage ChosenPage = theTabControl.SelectedTab;
 
                 theItemPanel.Text = "  " + theItemTypeNameUC + "  ";
 

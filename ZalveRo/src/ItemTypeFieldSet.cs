@@ -37,7 +37,7 @@ namespace ZalveRo
 			{
 				// components is only created in InitializeComponent, so it is null if construction
 				// failed before that point.
-				if (!((object) components == null))
+				if (!(components == null))
 				{
 					components.Dispose();
 				}
@@ -348,7 +348,7 @@ namespace ZalveRo
 			// Set before the fills so a LoadData reached while filling does not start this setup
 			// again.
 			FilledAndLoadedOnce = true;
-			if (((object) theTables.ABBAAAAA7070 == null))
+			if ((theTables.ABBAAAAA7070 == null))
 			{
 				theTables.ABBAAAAA7070 = (new LookupDataSet.tForFieldComboBoxDataTable());
 			}
@@ -367,7 +367,7 @@ namespace ZalveRo
 			Field_DefaultHeaderItemID.BAABABAA7530(false, theTables.ABBAAAAA7070);
 			Field_DefaultHeaderItemID.BAABABAB7529();
 			Field_DefaultHeaderItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(Common_SelectInBrowser);
-			if (((object) theTables.ABABBBBB7071 == null))
+			if ((theTables.ABABBBBB7071 == null))
 			{
 				theTables.ABABBBBB7071 = (new LookupDataSet.tForFieldComboBoxDataTable());
 			}
@@ -381,7 +381,7 @@ namespace ZalveRo
 			Field_DefaultFooterItemID.BAABABAA7530(false, theTables.ABABBBBB7071);
 			Field_DefaultFooterItemID.BAABABAB7529();
 			Field_DefaultFooterItemID.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(Common_SelectInBrowser);
-			if (((object) theTables.ABAABBAA7090 == null))
+			if ((theTables.ABAABBAA7090 == null))
 			{
 				theTables.ABAABBAA7090 = (new LookupDataSet.tForFieldComboBoxDataTable());
 			}
@@ -408,7 +408,7 @@ namespace ZalveRo
 				FillAndLoad();
 			}
 			recordId = inItemID;
-			if (((object) theTables.ABABABBA7080 == null))
+			if ((theTables.ABABABBA7080 == null))
 			{
 				theTables.ABABABBA7080 = (new tItemTypeDataSet.tItemTypeDataTable());
 			}

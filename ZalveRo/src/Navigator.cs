@@ -1225,7 +1225,7 @@ namespace ZalveRo
 				theCurrentItemTypeID = (ItemTypeIDfor)(UInt16)r.AABBBAAA198;
 				theAllowEdit = inAllowEdit;
 				// The name is trimmed before it is sent to the sender.
-				theSender.BABBABAA586(theCurrentItemID, theCurrentItemTypeID, ((object)r.Name).ToString().Trim());
+				theSender.BABBABAA586(theCurrentItemID, theCurrentItemTypeID, r.Name.ToString().Trim());
 
 				theNewbieNodeHandler(this, inTreeNode, r, inAllowEdit, e);
 

@@ -1302,12 +1302,12 @@ namespace ZalveRo
             TreeNode theNewNode = null;
             if (inItemTypeID == ItemTypeIDfor.Model)     //Nothing above the Model
             {
-                theNewNode = AddTreeNode(theTopNode, ((object)theNewRow.AABBABAB201).ToString().Trim(), ((object)theNewRow.Name).ToString().Trim(), theNewRow.AABBBABA196, theNewRow.AABBBAAA198);
+                theNewNode = AddTreeNode(theTopNode, theNewRow.AABBABAB201.ToString().Trim(), theNewRow.Name.ToString().Trim(), theNewRow.AABBBABA196, theNewRow.AABBBAAA198);
             }
             else
             {
                 FindNode(theTopNode, theNewRow.AABBBAAB197); //select the parent, then put this one in
-                theNewNode = AddTreeNode(ABABBBBA5024.SelectedNode, ((object)theNewRow.AABBABAB201).ToString().Trim(), ((object)theNewRow.Name).ToString().Trim(), theNewRow.AABBBABA196, theNewRow.AABBBAAA198);
+                theNewNode = AddTreeNode(ABABBBBA5024.SelectedNode, theNewRow.AABBABAB201.ToString().Trim(), theNewRow.Name.ToString().Trim(), theNewRow.AABBBABA196, theNewRow.AABBBAAA198);
             }
             theNewNode.Parent.Expand();
             ABABBBBA5024.SelectedNode = theNewNode;
@@ -1563,22 +1563,22 @@ namespace ZalveRo
                     if (e.Label.IndexOfAny(new[] { '@', ',', '!' }) == -1)
                     {
                         e.Node.EndEdit(false);
-                        if (((object)e.Label).ToString().Trim() != ((object)e.Node.Text).ToString().Trim())
+                        if (e.Label.ToString().Trim() != e.Node.Text.ToString().Trim())
                         {
-                            AABBABAB713(e.Node.Tag.GetHashCode(), (ItemTypeIDfor)e.Node.ImageIndex, ((object)e.Label).ToString().Trim(), e);
+                            AABBABAB713(e.Node.Tag.GetHashCode(), (ItemTypeIDfor)e.Node.ImageIndex, e.Label.ToString().Trim(), e);
 
-                            e.Node.Text = ((object)e.Label).ToString().Trim();
+                            e.Node.Text = e.Label.ToString().Trim();
 
                             foreach (vBrowserDataSet.AABBAABA1996 theItemRow in theTables.BAAAABBA7032)
                             {
                                 if (theItemRow.AABBBABA196 == e.Node.Tag.GetHashCode())
                                 {
-                                    theItemRow.Name = ((object)e.Label).ToString().Trim();
+                                    theItemRow.Name = e.Label.ToString().Trim();
                                     break;
                                 }
                             }
                         }
-                        BBBBBAAA5126((ItemTypeIDfor)e.Node.ImageIndex.GetHashCode(), ((object)e.Label).ToString().Trim());
+                        BBBBBAAA5126((ItemTypeIDfor)e.Node.ImageIndex.GetHashCode(), e.Label.ToString().Trim());
                     }
                     else
                     {
@@ -1620,17 +1620,17 @@ namespace ZalveRo
                 {
                     OnIndicateAction(this, CommandType.TreeViewItemTypeSelect, 0, 0, 0, 0, 0, 0, theItemRow.AABBBAAA198.ToString(), null, new System.EventArgs());
                 }
-                theAllowEdit = !((object)theRecyclingBinNode == (object)ABABBBBA5024.SelectedNode);
+                theAllowEdit = !(theRecyclingBinNode == ABABBBBA5024.SelectedNode);
                 OnNewbieNode(this, ABABBBBA5024.SelectedNode, theItemRow, theAllowEdit, new System.EventArgs());
                 if ((theArrowNode != null) && !theFireArrowToolStripMenuItem.Enabled)
                 {
-                    theFireArrowToolStripMenuItem.Enabled = !((object)theArrowNode == (object)ABABBBBA5024.SelectedNode);
+                    theFireArrowToolStripMenuItem.Enabled = !(theArrowNode == ABABBBBA5024.SelectedNode);
                 }
                 if ((theTargetNode != null) && !theRelocateToTargetToolStripMenuItem.Enabled)
                 {
-                    theRelocateToTargetToolStripMenuItem.Enabled = !((object)theTargetNode == (object)ABABBBBA5024.SelectedNode);
+                    theRelocateToTargetToolStripMenuItem.Enabled = !(theTargetNode == ABABBBBA5024.SelectedNode);
                 }
-                if ((object)ABABBBBA5024.SelectedNode.Parent == null)
+                if (ABABBBBA5024.SelectedNode.Parent == null)
                 {
                     theParentInTreeToolStripMenuItem.Enabled = false;
                 }
@@ -1651,7 +1651,7 @@ namespace ZalveRo
         //___________________________________________________________________ RelocateNode
         private void RelocateNode(TreeNode inNewParentTreeNode, TreeNode inTreeNodeToRelocate)
         {
-            if (((object)inNewParentTreeNode != null) && (((object)inTreeNodeToRelocate.Parent != (object)inNewParentTreeNode)))
+            if ((inNewParentTreeNode != null) && ((inTreeNodeToRelocate.Parent != inNewParentTreeNode)))
             {
                 TreeNode OriginalParentTreeNode = inTreeNodeToRelocate.Parent;
                 if (inTreeNodeToRelocate.Parent == null)   //Cant go past the model
@@ -1765,7 +1765,7 @@ namespace ZalveRo
                 {
                     if (theItemRow.AABBBABA196 == theDraggedNode.Tag.GetHashCode())
                     {
-                        ActivateUserAccess = !((object)theRecyclingBinNode == (object)ABABBBBA5024.SelectedNode);
+                        ActivateUserAccess = !(theRecyclingBinNode == ABABBBBA5024.SelectedNode);
                         BBBBBABB4355(sender, theDraggedNode, theItemRow, ActivateUserAccess, e);
                     }
                 }
@@ -1892,7 +1892,7 @@ namespace ZalveRo
             }
             theParentNode.Nodes.Add(theNewNode);
             theLoadedNodeCount++;
-            if ((object)theRecyclingBinNode == null && inName.ToUpper() == theRecyclingBinCaption.ToUpper())
+            if (theRecyclingBinNode == null && inName.ToUpper() == theRecyclingBinCaption.ToUpper())
             {
                 theRecyclingBinNode = theNewNode;
             }
@@ -1946,7 +1946,7 @@ namespace ZalveRo
             }
             else
             {
-                theRecycleToolStripMenuItem.Enabled = ((object)theRecyclingBinNode != null) && ((object)theRecyclingBinNode != (object)ABABBBBA5024.SelectedNode) && ((object)ABABBBBA5024.SelectedNode.Parent != null) && (!((object)theRecyclingBinNode == (object)ABABBBBA5024.SelectedNode.Parent));
+                theRecycleToolStripMenuItem.Enabled = (theRecyclingBinNode != null) && (theRecyclingBinNode != ABABBBBA5024.SelectedNode) && (ABABBBBA5024.SelectedNode.Parent != null) && (!(theRecyclingBinNode == ABABBBBA5024.SelectedNode.Parent));
             }
             if (theLocateWithinCount > 0)
             {
@@ -2236,7 +2236,7 @@ namespace ZalveRo
         {
             theTargetNode = ABABBBBA5024.SelectedNode;
             theTargetItemID = theTargetNode.Tag.GetHashCode();
-            theRelocateToTargetToolStripMenuItem.Enabled = !((object)theTargetNode == (object)ABABBBBA5024.SelectedNode);
+            theRelocateToTargetToolStripMenuItem.Enabled = !(theTargetNode == ABABBBBA5024.SelectedNode);
             theShowTargetToolStripMenuItem.Enabled = true;
             RememberLocateWithinNode(ABABBBBA5024.SelectedNode);
         }//theSetTargetToolStripMenuItem_Click
@@ -2344,7 +2344,7 @@ namespace ZalveRo
         private void theMakeArrowToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             theArrowNode = ABABBBBA5024.SelectedNode;
-            theFireArrowToolStripMenuItem.Enabled = !((object)theArrowNode == (object)ABABBBBA5024.SelectedNode);
+            theFireArrowToolStripMenuItem.Enabled = !(theArrowNode == ABABBBBA5024.SelectedNode);
             theShowArrowToolStripMenuItem.Enabled = true;
         }//theMakeArrowToolStripMenuItem_Click
         //_______________________________________ theFireArrowToolStripMenuItem_Click
@@ -2422,14 +2422,14 @@ namespace ZalveRo
         private void MarkSpot(string inPageText)
         {   //Mark a spot in the tree view so the user can return there when expanding nodes
             theMarkedSpotNode = ABABBBBA5024.SelectedNode;
-            theGotoSpotToolStripMenuItem.Enabled = !((object)theMarkedSpotNode == (object)ABABBBBA5024.SelectedNode);
+            theGotoSpotToolStripMenuItem.Enabled = !(theMarkedSpotNode == ABABBBBA5024.SelectedNode);
             theGotoSpotToolStripMenuItem.Enabled = true;
             if (isSelectedDesignerTab(theMarkedSpotNode.Tag.ToString(), theMarkedSpotNode.Text))
             {
                 return;
             }
             if (inPageText == "")
-            { inPageText = ((object)theMarkedSpotNode.Text).ToString(); }
+            { inPageText = theMarkedSpotNode.Text.ToString(); }
             setDisplayDesignerTabControl(theMarkedSpotNode.Text, inPageText, theMarkedSpotNode.Text, theMarkedSpotNode.Tag.ToString(), (ItemTypeIDfor)theMarkedSpotNode.ImageIndex, null, theMarkedSpotNode.Tag.GetHashCode());
         }//MarkSpot
 
@@ -2615,7 +2615,7 @@ namespace ZalveRo
         //___________________________________________________ RememberLocateWithinNode
         private void RememberLocateWithinNode(TreeNode inLocateWithinNode)
         {
-            if ((object)inLocateWithinNode == (object)theLocateWithinNode01 || (object)inLocateWithinNode == (object)theLocateWithinNode02 || (object)inLocateWithinNode == (object)theLocateWithinNode03 || (object)inLocateWithinNode == (object)theLocateWithinNode04 || (object)inLocateWithinNode == (object)theLocateWithinNode05 || (object)inLocateWithinNode == (object)theLocateWithinNode06 || (object)inLocateWithinNode == (object)theLocateWithinNode07 || (object)inLocateWithinNode == (object)theLocateWithinNode08 || (object)inLocateWithinNode == (object)theLocateWithinNode09 || (object)inLocateWithinNode == (object)theLocateWithinNode10 || (object)inLocateWithinNode == (object)theLocateWithinNode11 || (object)inLocateWithinNode == (object)theLocateWithinNode12 || (object)inLocateWithinNode == (object)theLocateWithinNode13 || (object)inLocateWithinNode == (object)theLocateWithinNode14 || (object)inLocateWithinNode == (object)theLocateWithinNode15 || (object)inLocateWithinNode == (object)theLocateWithinNode16 || (object)inLocateWithinNode == (object)theLocateWithinNode17 || (object)inLocateWithinNode == (object)theLocateWithinNode18 || (object)inLocateWithinNode == (object)theLocateWithinNode19 || (object)inLocateWithinNode == (object)theLocateWithinNode20)
+            if (inLocateWithinNode == theLocateWithinNode01 || inLocateWithinNode == theLocateWithinNode02 || inLocateWithinNode == theLocateWithinNode03 || inLocateWithinNode == theLocateWithinNode04 || inLocateWithinNode == theLocateWithinNode05 || inLocateWithinNode == theLocateWithinNode06 || inLocateWithinNode == theLocateWithinNode07 || inLocateWithinNode == theLocateWithinNode08 || inLocateWithinNode == theLocateWithinNode09 || inLocateWithinNode == theLocateWithinNode10 || inLocateWithinNode == theLocateWithinNode11 || inLocateWithinNode == theLocateWithinNode12 || inLocateWithinNode == theLocateWithinNode13 || inLocateWithinNode == theLocateWithinNode14 || inLocateWithinNode == theLocateWithinNode15 || inLocateWithinNode == theLocateWithinNode16 || inLocateWithinNode == theLocateWithinNode17 || inLocateWithinNode == theLocateWithinNode18 || inLocateWithinNode == theLocateWithinNode19 || inLocateWithinNode == theLocateWithinNode20)
             {
                 return;
             }

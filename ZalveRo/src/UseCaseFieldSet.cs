@@ -530,8 +530,8 @@ namespace ZalveRo
 				Field_ToBe.LoadData(                   theRow.ToBe,       inAllowEdit);
 				// These columns are cast to decimal because that is the overload the single-line
 				// field takes. The cast fails if the column holds anything that is not a decimal.
-				Field_CostToConsume.LoadData(   (decimal) theRow.CostToConsume, inAllowEdit);
-				Field_CostToProvide.LoadData(   (decimal) theRow.CostToProvide, inAllowEdit);
+				Field_CostToConsume.LoadData(theRow.CostToConsume, inAllowEdit);
+				Field_CostToProvide.LoadData(theRow.CostToProvide, inAllowEdit);
 				Field_FinishesWhen.LoadData(           theRow.FinishesWhen,       inAllowEdit);
 				Field_MainActorItemID.LoadData(        theRow.MainActorItemID,       inAllowEdit);
 				Field_NormalFlow.LoadData(             theRow.NormalFlow,       inAllowEdit);

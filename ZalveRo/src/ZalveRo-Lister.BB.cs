@@ -246,7 +246,7 @@ namespace ZalveRo
             foreach (vItemTypeDataSet.AAAAABAA3834 lclRow in randomizer.BAAAABBB7031.Rows)
             {
 
-                lclVItemTypeDataRow = (vItemTypeDataSet.AAAAABAA3834)lclRow;
+                lclVItemTypeDataRow = lclRow;
 
                 // Capture form
                 
@@ -271,7 +271,7 @@ namespace ZalveRo
                 foreach (vStereotypeDataSet.BBBBABBA7688 lclStereotypeRow in randomizer.ABBBABBB7047.Rows)
                 {
 
-                    lclVStereotypeDataRow = (vStereotypeDataSet.BBBBABBA7688)lclStereotypeRow;
+                    lclVStereotypeDataRow = lclStereotypeRow;
                     
                     // if Stereotype = selected itemtype 
 

@@ -226,7 +226,7 @@ namespace ZalveRo.Utility
                 }
                 catch (Exception ex)
                 {
-                    Console.WriteLine(((QuavonoCommand)BBAABBBA1072.UpdateCommand).CommandText);
+                    Console.WriteLine(BBAABBBA1072.UpdateCommand.CommandText);
                     Console.WriteLine(ex.Message);
 
                     // Closing the connection ends the transaction begun in the try block, so the
@@ -234,7 +234,7 @@ namespace ZalveRo.Utility
                     AAAABAAB1013.Close();
                     AAAABAAB1013.Open();
 
-                    ((QuavonoCommand)BBAABBBA1072.UpdateCommand).ExecuteNonQuery();
+                    BBAABBBA1072.UpdateCommand.ExecuteNonQuery();
                 }
             }
 

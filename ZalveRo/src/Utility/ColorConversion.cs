@@ -74,7 +74,7 @@ namespace ZalveRo.Utility
 
             // Hue 0..255 is mapped to degrees; 255 gives 360, which the modulo folds back to 0.
             // Example: 128 gives about 180.7.
-            max = (double)hsv.Hue / 255d * 360 % 360;
+            max = hsv.Hue / 255d * 360 % 360;
             // s = S/255
             double s = (double)hsv.Saturation / 255;
             // v = V/255

@@ -131,7 +131,7 @@ namespace ZalveRo.Utility
                 throw new ArgumentOutOfRangeException("quality must be between 0 and 100.");
 
             // Encoder parameter for image quality
-            System.Drawing.Imaging.EncoderParameter qualityParam = new System.Drawing.Imaging.EncoderParameter(System.Drawing.Imaging.Encoder.Quality, (long)inQuality);
+            System.Drawing.Imaging.EncoderParameter qualityParam = new System.Drawing.Imaging.EncoderParameter(System.Drawing.Imaging.Encoder.Quality, inQuality);
             // Png image codec
             System.Drawing.Imaging.ImageCodecInfo jpegCodec = GetEncoderInfo("image/png");
 

@@ -184,7 +184,7 @@ inShade)
 											BBBABBBB2575, 
 											BBBABBBA2576};
 						theGraphics.FillPolygon(BBBABAAB2581, bb);
-						BBBAABBB2583.Width = (float)BBBBAABA2572;
+						BBBAABBB2583.Width = BBBBAABA2572;
 						theGraphics.DrawArc(BBBAABBB2583, x + inWidth - inRowHeight + 1, y + inRowHeight + 1, inRowHeight, inRowHeight, 0, 90);
 					}
 				}
@@ -407,7 +407,7 @@ inShade)
         
 			// Start and End are matched on the name alone and return at once, so they never reach
 			// the decision or stereotype checks.
-			switch((string) (inName))
+			switch(inName)
                
 			{
 				case "Start":
@@ -469,7 +469,7 @@ inShade)
 											BBBABBBB2575, 
 											BBBABBBA2576};
 						theGraphics.FillPolygon(BBBABAAB2581, aa);
-						BBBAABBB2583.Width = (float)BBBBAABA2572;
+						BBBAABBB2583.Width = BBBBAABA2572;
 						theGraphics.DrawArc(BBBAABBB2583, x + inWidth - inRowHeight + 1, y + inRowHeight + 1, inRowHeight, inRowHeight, 0, 90);
 					}
 				}

@@ -27,8 +27,8 @@ namespace ZalveRo.Control_Related.Designer
 
             // These are built from the profile's first colour, the same colour the solid
             // background uses.
-            BBAABBBA2608 = new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.FillColourA, (int)inDiagramProfileRow.FillColourR, (int)inDiagramProfileRow.FillColourG, (int)inDiagramProfileRow.FillColourB));
-            BBAABBAB2609 = new Pen(Color.FromArgb((int)inDiagramProfileRow.FillColourA, (int)inDiagramProfileRow.FillColourR, (int)inDiagramProfileRow.FillColourG, (int)inDiagramProfileRow.FillColourB));
+            BBAABBBA2608 = new SolidBrush(Color.FromArgb(inDiagramProfileRow.FillColourA, inDiagramProfileRow.FillColourR, inDiagramProfileRow.FillColourG, inDiagramProfileRow.FillColourB));
+            BBAABBAB2609 = new Pen(Color.FromArgb(inDiagramProfileRow.FillColourA, inDiagramProfileRow.FillColourR, inDiagramProfileRow.FillColourG, inDiagramProfileRow.FillColourB));
 
             // The clear colour depends only on ABABABAB2473, not on the profile. The profile fill
             // below covers it unless its type value is unhandled.
@@ -43,7 +43,7 @@ namespace ZalveRo.Control_Related.Designer
             }
             theGraphics.SmoothingMode = SmoothingMode.AntiAlias;
 
-            imgBorder = new Rectangle(0, 0, ((System.Drawing.Image)BBBAAABB2587).Width, ((System.Drawing.Image)BBBAAABB2587).Height);
+            imgBorder = new Rectangle(0, 0, BBBAAABB2587.Width, BBBAAABB2587.Height);
 
             //Background
             if (BBABABBB2599 != 1 || BBABABBA2600 != 1)
@@ -53,22 +53,22 @@ namespace ZalveRo.Control_Related.Designer
                 // colour set above.
                 if (inDiagramProfileRow.FillColourFillType == 1)
                 {
-                    theGraphics.FillRectangle(new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.FillColourA, (int)inDiagramProfileRow.FillColourR, (int)inDiagramProfileRow.FillColourG, (int)inDiagramProfileRow.FillColourB)), imgBorder);
+                    theGraphics.FillRectangle(new SolidBrush(Color.FromArgb(inDiagramProfileRow.FillColourA, inDiagramProfileRow.FillColourR, inDiagramProfileRow.FillColourG, inDiagramProfileRow.FillColourB)), imgBorder);
                 }
                 else if (inDiagramProfileRow.FillColourFillType == 2)
                 {
                     theGraphics.FillRectangle(new LinearGradientBrush(imgBorder,
-                        Color.FromArgb((int)inDiagramProfileRow.FillColourA, (int)inDiagramProfileRow.FillColourR, (int)inDiagramProfileRow.FillColourG, (int)inDiagramProfileRow.FillColourB),
-                        Color.FromArgb((int)inDiagramProfileRow.FillColourAto, (int)inDiagramProfileRow.FillColourRto, (int)inDiagramProfileRow.FillColourGto, (int)inDiagramProfileRow.FillColourBto),
-                        (float)inDiagramProfileRow.FillColourGradientAngle), imgBorder);
+                        Color.FromArgb(inDiagramProfileRow.FillColourA, inDiagramProfileRow.FillColourR, inDiagramProfileRow.FillColourG, inDiagramProfileRow.FillColourB),
+                        Color.FromArgb(inDiagramProfileRow.FillColourAto, inDiagramProfileRow.FillColourRto, inDiagramProfileRow.FillColourGto, inDiagramProfileRow.FillColourBto),
+                        inDiagramProfileRow.FillColourGradientAngle), imgBorder);
                 }
                 else if (inDiagramProfileRow.FillColourFillType == 3)
                 {
-                    theGraphics.FillRectangle(new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.FillColourA, (int)inDiagramProfileRow.FillColourR, (int)inDiagramProfileRow.FillColourG, (int)inDiagramProfileRow.FillColourB)), imgBorder);
+                    theGraphics.FillRectangle(new SolidBrush(Color.FromArgb(inDiagramProfileRow.FillColourA, inDiagramProfileRow.FillColourR, inDiagramProfileRow.FillColourG, inDiagramProfileRow.FillColourB)), imgBorder);
                 }
                 else if (inDiagramProfileRow.FillColourFillType == 0)
                 {
-                    theGraphics.FillRectangle(new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.FillColourA, (int)inDiagramProfileRow.FillColourR, (int)inDiagramProfileRow.FillColourG, (int)inDiagramProfileRow.FillColourB)), imgBorder);
+                    theGraphics.FillRectangle(new SolidBrush(Color.FromArgb(inDiagramProfileRow.FillColourA, inDiagramProfileRow.FillColourR, inDiagramProfileRow.FillColourG, inDiagramProfileRow.FillColourB)), imgBorder);
                 }
             }
 
@@ -150,7 +150,7 @@ namespace ZalveRo.Control_Related.Designer
             // BBABABBA2600 are both exactly 1.
             if (BBABABBB2599 != 1 || BBABABBA2600 != 1)
             {
-                BBBABAAB2581 = new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.LineColourA, (int)inDiagramProfileRow.LineColourR, (int)inDiagramProfileRow.LineColourG, (int)inDiagramProfileRow.LineColourB));
+                BBBABAAB2581 = new SolidBrush(Color.FromArgb(inDiagramProfileRow.LineColourA, inDiagramProfileRow.LineColourR, inDiagramProfileRow.LineColourG, inDiagramProfileRow.LineColourB));
 
                 if (AAABAABA2540 != null)
                 {
@@ -294,11 +294,11 @@ namespace ZalveRo.Control_Related.Designer
             {
                 if (inDiagramProfileRow.TextColourFillType == 1 || inDiagramProfileRow.TextColourFillType == 3 || inDiagramProfileRow.TextColourFillType == 0)
                 {
-                    theGraphics.DrawString(inPlateStringTop, myPlateFontTop, new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.TextColourA, (int)inDiagramProfileRow.TextColourR, (int)inDiagramProfileRow.TextColourG, (int)inDiagramProfileRow.TextColourB)), (float)ABAABABB2483, 20f);
+                    theGraphics.DrawString(inPlateStringTop, myPlateFontTop, new SolidBrush(Color.FromArgb(inDiagramProfileRow.TextColourA, inDiagramProfileRow.TextColourR, inDiagramProfileRow.TextColourG, inDiagramProfileRow.TextColourB)), ABAABABB2483, 20f);
                     // The bottom plate line sits 35 below the measured height of the top line,
                     // which itself starts at y = 20. For example, a top text 18 high puts the
                     // bottom line at y = 53.
-                    theGraphics.DrawString(inPlateStringBottom, myPlateFontBottom, new SolidBrush(Color.FromArgb((int)inDiagramProfileRow.TextColourA, (int)inDiagramProfileRow.TextColourR, (int)inDiagramProfileRow.TextColourG, (int)inDiagramProfileRow.TextColourB)), (float)ABAABABB2483, (float)(Convert.ToInt32(theGraphics.MeasureString(inPlateStringTop, myPlateFontTop).Height) + 35));
+                    theGraphics.DrawString(inPlateStringBottom, myPlateFontBottom, new SolidBrush(Color.FromArgb(inDiagramProfileRow.TextColourA, inDiagramProfileRow.TextColourR, inDiagramProfileRow.TextColourG, inDiagramProfileRow.TextColourB)), ABAABABB2483, Convert.ToInt32(theGraphics.MeasureString(inPlateStringTop, myPlateFontTop).Height) + 35);
                 }
                 else
                 {
@@ -306,8 +306,8 @@ namespace ZalveRo.Control_Related.Designer
                     // Plate types other than 0 to 3 draw no plate text.
                     if (inDiagramProfileRow.TextColourFillType == 2)
                     {
-                        theGraphics.DrawString(inPlateStringTop, myPlateFontTop, new LinearGradientBrush(new Rectangle(0, 0, Convert.ToInt32(theGraphics.MeasureString(inPlateStringTop, myPlateFontTop).Width), Convert.ToInt32(theGraphics.MeasureString(inPlateStringTop, myPlateFontTop).Height)), Color.FromArgb((int)inDiagramProfileRow.TextColourA, (int)inDiagramProfileRow.TextColourR, (int)inDiagramProfileRow.TextColourG, (int)inDiagramProfileRow.TextColourB), Color.FromArgb((int)inDiagramProfileRow.TextColourAto, (int)inDiagramProfileRow.TextColourRto, (int)inDiagramProfileRow.TextColourGto, (int)inDiagramProfileRow.TextColourBto), (float)inDiagramProfileRow.TextColourGradientAngle), (float)ABAABABB2483, 20f);
-                        theGraphics.DrawString(inPlateStringBottom, myPlateFontBottom, new LinearGradientBrush(new Rectangle(0, 0, Convert.ToInt32(theGraphics.MeasureString(inPlateStringBottom, myPlateFontBottom).Width), Convert.ToInt32(theGraphics.MeasureString(inPlateStringBottom, myPlateFontBottom).Height)), Color.FromArgb((int)inDiagramProfileRow.TextColourA, (int)inDiagramProfileRow.TextColourR, (int)inDiagramProfileRow.TextColourG, (int)inDiagramProfileRow.TextColourB), Color.FromArgb((int)inDiagramProfileRow.TextColourAto, (int)inDiagramProfileRow.TextColourRto, (int)inDiagramProfileRow.TextColourGto, (int)inDiagramProfileRow.TextColourBto), (float)inDiagramProfileRow.TextColourGradientAngle), (float)ABAABABB2483, (float)(Convert.ToInt32(theGraphics.MeasureString(inPlateStringTop, myPlateFontTop).Height) + 35));
+                        theGraphics.DrawString(inPlateStringTop, myPlateFontTop, new LinearGradientBrush(new Rectangle(0, 0, Convert.ToInt32(theGraphics.MeasureString(inPlateStringTop, myPlateFontTop).Width), Convert.ToInt32(theGraphics.MeasureString(inPlateStringTop, myPlateFontTop).Height)), Color.FromArgb(inDiagramProfileRow.TextColourA, inDiagramProfileRow.TextColourR, inDiagramProfileRow.TextColourG, inDiagramProfileRow.TextColourB), Color.FromArgb(inDiagramProfileRow.TextColourAto, inDiagramProfileRow.TextColourRto, inDiagramProfileRow.TextColourGto, inDiagramProfileRow.TextColourBto), inDiagramProfileRow.TextColourGradientAngle), ABAABABB2483, 20f);
+                        theGraphics.DrawString(inPlateStringBottom, myPlateFontBottom, new LinearGradientBrush(new Rectangle(0, 0, Convert.ToInt32(theGraphics.MeasureString(inPlateStringBottom, myPlateFontBottom).Width), Convert.ToInt32(theGraphics.MeasureString(inPlateStringBottom, myPlateFontBottom).Height)), Color.FromArgb(inDiagramProfileRow.TextColourA, inDiagramProfileRow.TextColourR, inDiagramProfileRow.TextColourG, inDiagramProfileRow.TextColourB), Color.FromArgb(inDiagramProfileRow.TextColourAto, inDiagramProfileRow.TextColourRto, inDiagramProfileRow.TextColourGto, inDiagramProfileRow.TextColourBto), inDiagramProfileRow.TextColourGradientAngle), ABAABABB2483, Convert.ToInt32(theGraphics.MeasureString(inPlateStringTop, myPlateFontTop).Height) + 35);
                     }
                 }
             }

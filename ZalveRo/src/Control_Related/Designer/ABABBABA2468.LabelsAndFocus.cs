@@ -29,12 +29,12 @@ namespace ZalveRo.Control_Related.Designer
             }
             else
             {
-                PaintBrush = new System.Drawing.Drawing2D.LinearGradientBrush(theRectangle, System.Drawing.Color.FromArgb(theRow.FillColourA, theRow.FillColourR, theRow.FillColourG, theRow.FillColourB), System.Drawing.Color.FromArgb(theRow.FillColourAto, theRow.FillColourRto, theRow.FillColourGto, theRow.FillColourBto), (float)theRow.FillColourGradientAngle);
+                PaintBrush = new System.Drawing.Drawing2D.LinearGradientBrush(theRectangle, System.Drawing.Color.FromArgb(theRow.FillColourA, theRow.FillColourR, theRow.FillColourG, theRow.FillColourB), System.Drawing.Color.FromArgb(theRow.FillColourAto, theRow.FillColourRto, theRow.FillColourGto, theRow.FillColourBto), theRow.FillColourGradientAngle);
             }
 
             // The text of the item is drawn in its text colour (GetTextBrush).
             System.Drawing.Brush TextBrush = GetTextBrush(theRow.TextColourA, theRow.TextColourR, theRow.TextColourG, theRow.TextColourB);
-            System.Drawing.Font ItemFont = new System.Drawing.Font(theRow.Font, (float)theRow.FontSize, GetFontStyle(theRow.FontBold, theRow.FontItalic, theRow.FontStrikeThrough, theRow.FontUnderline));
+            System.Drawing.Font ItemFont = new System.Drawing.Font(theRow.Font, theRow.FontSize, GetFontStyle(theRow.FontBold, theRow.FontItalic, theRow.FontStrikeThrough, theRow.FontUnderline));
             // Running maximum of right and bottom edges across all rendered items; for example X
             // 40 and Width 120 raise the width extent to at least 160.
             if (theRow.X + theRow.Width > BBABABBB2599)
@@ -334,12 +334,12 @@ namespace ZalveRo.Control_Related.Designer
                     if (theRow.Deleted)
                     {
                         LabelBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Red);
-                        LabelFont = new System.Drawing.Font(ContainedRow.Font, (float)ContainedRow.FontSize, System.Drawing.FontStyle.Strikeout);
+                        LabelFont = new System.Drawing.Font(ContainedRow.Font, ContainedRow.FontSize, System.Drawing.FontStyle.Strikeout);
                     }
                     else
                     {
                         LabelBrush = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(ContainedRow.FillColourA, ContainedRow.FillColourR, ContainedRow.FillColourG, ContainedRow.FillColourB));
-                        LabelFont = new System.Drawing.Font(ContainedRow.Font, (float)ContainedRow.FontSize, GetFontStyle(ContainedRow.FontBold, ContainedRow.FontItalic, ContainedRow.FontStrikeThrough, ContainedRow.FontUnderline));
+                        LabelFont = new System.Drawing.Font(ContainedRow.Font, ContainedRow.FontSize, GetFontStyle(ContainedRow.FontBold, ContainedRow.FontItalic, ContainedRow.FontStrikeThrough, ContainedRow.FontUnderline));
                     }
 
                     if (ContainedRow.ShowVisibility)
@@ -477,7 +477,7 @@ namespace ZalveRo.Control_Related.Designer
         {
             if (BBBAAABA2588 >= BBBAAAAB2589 && (ItemTypeIDfor)(ushort)inItemTypeID != ItemTypeIDfor.Attribute && (ItemTypeIDfor)(ushort)inItemTypeID != ItemTypeIDfor.Operation)
             {
-                if (((object)theGraphics).GetType().ToString() == "ZalveRo.GdiGraphics")
+                if (theGraphics.GetType().ToString() == "ZalveRo.GdiGraphics")
                 {
 
                     // The shared pen field points at the caller's pens, so the colour, caps, width

@@ -154,7 +154,7 @@ namespace ZalveRo.Control_Related.Designer {
 			if (inQuality < 0 || inQuality > 100) {
 				throw new ArgumentOutOfRangeException("quality must be between 0 and 100.");
 			}
-			EncoderParameter lqualityParam = new EncoderParameter(Encoder.Quality, (long)inQuality);
+			EncoderParameter lqualityParam = new EncoderParameter(Encoder.Quality, inQuality);
 
 			// Get image codec.
 			ImageCodecInfo pngCodec = AAAAAABA508("image/png");
@@ -199,12 +199,12 @@ namespace ZalveRo.Control_Related.Designer {
 				BABAABBA2648(BBABAAAB2605,
 					new LinearGradientBrush(new Rectangle(0, 0, 1, 1), BBABAAAB2605.Color, BBABAAAB2605.Color, LinearGradientMode.Horizontal),
 					ItemTypeIDfor.Call, inLinkStartingSelectX, inLinkStartingSelectY, lthisX, lcallY, BBABAAAB2605.Color, 0);
-				theGraphics.DrawString(AAAABBAA2546, ArialTenFont, BBABABAB2601, (float)(lthisX + 20), (float)(lcallY + 20));
+				theGraphics.DrawString(AAAABBAA2546, ArialTenFont, BBABABAB2601, lthisX + 20, lcallY + 20);
 			} else {
 				BABAABBA2648(BBABAABA2604,
 					new LinearGradientBrush(new Rectangle(0, 0, 1, 1), BBABAABA2604.Color, BBABAABA2604.Color, LinearGradientMode.Horizontal),
 					ItemTypeIDfor.Call, inLinkStartingSelectX, inLinkStartingSelectY, lthisX, lcallY, BBABAABA2604.Color, 0);
-				theGraphics.DrawString(AAAABABB2547, ArialTenFont, BBABABAB2601, (float)(lthisX + 20), (float)(lcallY + 20));
+				theGraphics.DrawString(AAAABABB2547, ArialTenFont, BBABABAB2601, lthisX + 20, lcallY + 20);
 			}
 		}
 
@@ -230,7 +230,7 @@ namespace ZalveRo.Control_Related.Designer {
 							lthisX, lthisY, inLinkStartingSelectX, inLinkStartingSelectY, BBABAAAB2605.Color, 1);
 						break;
 				}
-				theGraphics.DrawString(AAAABBBA2544, ArialTenFont, new SolidBrush(BBABAAAB2605.Color), (float)(lthisX + 20), (float)(lthisY + 20));
+				theGraphics.DrawString(AAAABBBA2544, ArialTenFont, new SolidBrush(BBABAAAB2605.Color), lthisX + 20, lthisY + 20);
 			} else {
 				switch (inRelinkEnd) {
 					case RelinkEndType.To:
@@ -246,7 +246,7 @@ namespace ZalveRo.Control_Related.Designer {
 							lthisX, lthisY, inLinkStartingSelectX, inLinkStartingSelectY, BBABAAAA2606.Color, 1);
 						break;
 				}
-				theGraphics.DrawString(AAAABBAB2545, ArialTenFont, new SolidBrush(BBABAAAA2606.Color), (float)(lthisX + 20), (float)(lthisY + 20));
+				theGraphics.DrawString(AAAABBAB2545, ArialTenFont, new SolidBrush(BBABAAAA2606.Color), lthisX + 20, lthisY + 20);
 			}
 		}
 		#endregion
@@ -316,9 +316,9 @@ namespace ZalveRo.Control_Related.Designer {
 
 			// The shape is a diamond with its tip at (0,0). It is widest at lArrowSize and closes
 			// at twice that. For lArrowSize 10, the points are (-5,10), (0,20), (5,10) and (0,0).
-			lPoint1 = new Point(-((int)(lArrowSize / 2)), lArrowSize);
+			lPoint1 = new Point(-(lArrowSize / 2), lArrowSize);
 			lPoint2 = new Point(0, lArrowSize * 2);
-			lPoint3 = new Point(((int)(lArrowSize / 2)), lArrowSize);
+			lPoint3 = new Point(lArrowSize / 2, lArrowSize);
 			lPoint4 = new Point(0, 0);
 
 			ARROW_SHAPE = new Point[] { lPoint1, lPoint2, lPoint3, lPoint4 };

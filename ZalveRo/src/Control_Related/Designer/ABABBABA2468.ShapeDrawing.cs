@@ -30,7 +30,7 @@ namespace ZalveRo.Control_Related.Designer
 				this.theGraphics.TranslateTransform(imageCenterX, imageCenterY);      
 				// The transform set here stays in force for the shape, icon, label and handles. It
 				// is undone in reverse order further down, before the name is drawn.
-				this.theGraphics.RotateTransform((float) theRow.Depth); 
+				this.theGraphics.RotateTransform(theRow.Depth); 
 				
 			}  
 			// The label is drawn one pixel right of the shape's X.
@@ -48,7 +48,7 @@ namespace ZalveRo.Control_Related.Designer
 			if (theRow.LineColourFillType == 2)
 			{
 				// Line mode 2 blends to the second colour at the stored angle.
-				lineGrdColoring = new LinearGradientBrush(myGradientCanvas, System.Drawing.Color.FromArgb(theRow.LineColourA, theRow.LineColourR, theRow.LineColourG, theRow.LineColourB), System.Drawing.Color.FromArgb(theRow.LineColourAto, theRow.LineColourRto, theRow.LineColourGto, theRow.LineColourBto), (float) theRow.LineColourGradientAngle);
+				lineGrdColoring = new LinearGradientBrush(myGradientCanvas, System.Drawing.Color.FromArgb(theRow.LineColourA, theRow.LineColourR, theRow.LineColourG, theRow.LineColourB), System.Drawing.Color.FromArgb(theRow.LineColourAto, theRow.LineColourRto, theRow.LineColourGto, theRow.LineColourBto), theRow.LineColourGradientAngle);
 			}
 
 			
@@ -95,7 +95,7 @@ namespace ZalveRo.Control_Related.Designer
 					if(inHelperRow.AABBBAAA198 == 3)
 						brushBack = new System.Drawing.Drawing2D.LinearGradientBrush(myGradientCanvas, System.Drawing.Color.FromArgb(theRow.FillColourA, theRow.FillColourR, theRow.FillColourG, theRow.FillColourB), System.Drawing.Color.FromArgb(theRow.FillColourAto, theRow.FillColourRto, theRow.FillColourGto, theRow.FillColourBto), (float) 0);
 					else
-						brushBack = new System.Drawing.Drawing2D.LinearGradientBrush(myGradientCanvas, System.Drawing.Color.FromArgb(theRow.FillColourA, theRow.FillColourR, theRow.FillColourG, theRow.FillColourB), System.Drawing.Color.FromArgb(theRow.FillColourAto, theRow.FillColourRto, theRow.FillColourGto, theRow.FillColourBto),(float) theRow.FillColourGradientAngle);
+						brushBack = new System.Drawing.Drawing2D.LinearGradientBrush(myGradientCanvas, System.Drawing.Color.FromArgb(theRow.FillColourA, theRow.FillColourR, theRow.FillColourG, theRow.FillColourB), System.Drawing.Color.FromArgb(theRow.FillColourAto, theRow.FillColourRto, theRow.FillColourGto, theRow.FillColourBto), theRow.FillColourGradientAngle);
 				}
 				else if (theRow.FillColourFillType == 3)
 				{
@@ -298,10 +298,10 @@ namespace ZalveRo.Control_Related.Designer
 				// bounds are left 124, right 156, top 163, bottom 195.
 				theRow.BitMapLeft= theRow.X + theRow.Width/2 - anImage.Width/2;
 				theRow.BitMapRight=theRow.BitMapLeft + anImage.Width;
-				theRow.BitMapTop=(int) theRow.Y - (int) anImage.Height - theRow.RowHeight/2;
+				theRow.BitMapTop= theRow.Y - anImage.Height - theRow.RowHeight/2;
 				theRow.BitMapBottom=theRow.BitMapTop+anImage.Height;
-				theRow.BitMapHeight=(int) anImage.Height;
-				theRow.BitMapWidth = (int) anImage.Width;
+				theRow.BitMapHeight= anImage.Height;
+				theRow.BitMapWidth = anImage.Width;
 
 				// A first fill component of exactly 128 selects the alternate image attributes.
 				if (theRow.FillColourA == 128)
@@ -386,7 +386,7 @@ namespace ZalveRo.Control_Related.Designer
 			// below the shape's bottom edge by three times ABABABAA2474. The mode and flag
 			// conditions are the same as for the handles.
 			if (BBBAABBA2584 != DesignerModeType.Inking && inHelperRow.AABABABB211 == 1 && BBBAABBA2584 != DesignerModeType.Acquiring && BBBAABBA2584 != DesignerModeType.Editing)
-				this.DrawRotationIndicator(inHelperRow.AABBBAAA198, theRow.CentreX, (int) theRow.Y + theRow.Height + 3*ABABABAA2474, penOriginal, new System.Drawing.Pen(System.Drawing.Color.FromArgb(theRow.TextColourA, theRow.TextColourR, theRow.TextColourG, theRow.TextColourB)), ABABABAA2474);
+				this.DrawRotationIndicator(inHelperRow.AABBBAAA198, theRow.CentreX, theRow.Y + theRow.Height + 3*ABABABAA2474, penOriginal, new System.Drawing.Pen(System.Drawing.Color.FromArgb(theRow.TextColourA, theRow.TextColourR, theRow.TextColourG, theRow.TextColourB)), ABABABAA2474);
 			#endregion
 		}
 	}

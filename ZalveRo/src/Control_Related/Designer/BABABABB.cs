@@ -267,7 +267,7 @@ namespace ZalveRo.Control_Related.Designer
                                 {
                                     inPen.Width = (int)(inPen.Width / 2);
                                 }
-                                theGraphics.DrawRectangle(inPen, iconX, iconY, count, (int)(inRowHeight * 1));
+                                theGraphics.DrawRectangle(inPen, iconX, iconY, count, inRowHeight * 1);
                                 theGraphics.DrawLine(inPen, iconX + 4, iconY + (int)(inRowHeight * .2), iconX + count - 4, iconY + (int)(inRowHeight * .2));
                                 theGraphics.DrawLine(inPen, iconX + 4, iconY + (int)(inRowHeight * .4), iconX + count - 4, iconY + (int)(inRowHeight * .4));
                                 theGraphics.DrawLine(inPen, iconX + 4, iconY + (int)(inRowHeight * .6), iconX + count - 4, iconY + (int)(inRowHeight * .6));

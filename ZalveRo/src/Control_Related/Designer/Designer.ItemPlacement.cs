@@ -180,7 +180,7 @@ namespace ZalveRo.Control_Related.Designer
             #endregion Create A New Diagram Item Row
             #region Add theItemProfileRow
             theFillTableParameters.Clear();
-            theFillTableParameters.Add(("inItemID"), System.Data.SqlDbType.Int); (((System.Data.IDataParameter)theFillTableParameters["inItemID"]).Value) = (inItemID);
+            theFillTableParameters.Add(("inItemID"), System.Data.SqlDbType.Int); (theFillTableParameters["inItemID"].Value) = (inItemID);
             OnFillTable(this, BAAAAABB1915, FillTableType.ProfileTable, theFillTableParameters, new System.EventArgs());
             // If the first profile fill returns no rows, the UI is pumped and the fill is retried
             // once, one second later. If it is still empty, the loop below does not run and
@@ -190,7 +190,7 @@ namespace ZalveRo.Control_Related.Designer
                 System.Windows.Forms.Application.DoEvents();
                 System.Threading.Thread.Sleep(1000);
                 theFillTableParameters.Clear();
-                theFillTableParameters.Add(("inItemID"), System.Data.SqlDbType.Int); (((System.Data.IDataParameter)theFillTableParameters["inItemID"]).Value) = (inItemID);
+                theFillTableParameters.Add(("inItemID"), System.Data.SqlDbType.Int); (theFillTableParameters["inItemID"].Value) = (inItemID);
                 OnFillTable(this, BAAAAABB1915, FillTableType.ProfileTable, theFillTableParameters, new System.EventArgs());
             }
             // Only the first profile row is used; any further rows are ignored.
@@ -369,7 +369,7 @@ namespace ZalveRo.Control_Related.Designer
                 // and Oracle that ID is the one re-read above.
                 int parentDiagramItemID = theDiagramItemRow.DiagramItemID;
                 theFillTableParameters.Clear();
-                theFillTableParameters.Add(("inParentItemID"), System.Data.SqlDbType.Int); (((System.Data.IDataParameter)theFillTableParameters["inParentItemID"]).Value) = (inItemID);
+                theFillTableParameters.Add(("inParentItemID"), System.Data.SqlDbType.Int); (theFillTableParameters["inParentItemID"].Value) = (inItemID);
                 OnFillTable(this, BAAAAABB1915, FillTableType.MiniItemTable, theFillTableParameters, new System.EventArgs());
                 //
                 if (theTables.ABBBBBBB7039.Count > 0)
@@ -612,7 +612,7 @@ namespace ZalveRo.Control_Related.Designer
         private void RefreshTheDiagramProfileRow()
         {
             theFillTableParameters.Clear();
-            theFillTableParameters.Add(("inItemID"), System.Data.SqlDbType.Int); (((System.Data.IDataParameter)theFillTableParameters["inItemID"]).Value) = (BBBBABAA2570);
+            theFillTableParameters.Add(("inItemID"), System.Data.SqlDbType.Int); (theFillTableParameters["inItemID"].Value) = (BBBBABAA2570);
             OnFillTable(this, BAAAAABB1915, FillTableType.ProfileTable, theFillTableParameters, new System.EventArgs());
             // The row is nulled before the loop, so an empty fill leaves it null here instead of
             // keeping an older row.

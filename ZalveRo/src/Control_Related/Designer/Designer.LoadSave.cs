@@ -106,7 +106,7 @@ namespace ZalveRo.Control_Related.Designer {
 					// no longer point at this diagram.
 					BBBAABAB2585 = AABBBAAA454.BBABAAAB4909( (ItemTypeIDfor)(ushort)CurrentBrowserRow.AABBBAAA198);
 				}
-				if ((object)theGlobals.TDIAGRAMDATA != null)  {
+				if (theGlobals.TDIAGRAMDATA != null)  {
 					// The diagram on show keeps its unsaved changes: it is saved before another
 					// is loaded over it (a reload reads the same diagram again).
 					if (!inReload) {
@@ -131,7 +131,7 @@ namespace ZalveRo.Control_Related.Designer {
 				}
 				// The first load creates the item table; later loads hand any pending ink over
 				// before the table is refilled.
-				if ((object)theGlobals.TDIAGRAMITEMDATA == null) {
+				if (theGlobals.TDIAGRAMITEMDATA == null) {
 			    		theGlobals.TDIAGRAMITEMDATA = new tDiagramItemDataSet.tDiagramItemDataTable();
 				} else {
 					ReadyToTransferModInk();
@@ -352,7 +352,7 @@ namespace ZalveRo.Control_Related.Designer {
 				
 				// With no diagram loaded yet (no diagram table, as LoadDiagram tells it) there is
 				// nothing to read again.
-				if ((object)theGlobals.TDIAGRAMDATA == null) {
+				if (theGlobals.TDIAGRAMDATA == null) {
 					return;
 				}
 				OnBubbleMessage(this,_ReloadingDiagramString,new System.EventArgs());
@@ -432,7 +432,7 @@ namespace ZalveRo.Control_Related.Designer {
 		private void UpdateToDesignerFontStrikeOut(tDiagramItemDataSet.tDiagramItemRow theRow) {
 			//is there a helper row?
 			theHelperRow = FindHelperRow(theRow.ITEMID);
-			if ((object)theHelperRow != null) {
+			if (theHelperRow != null) {
 				// Items without a bitmap get no image size, except source code, which gets a
 				// height of three text lines plus 12. For example, a text height of 10 gives 42.
 				if ((theRow.BITMAPIMAGEID == 0)) {

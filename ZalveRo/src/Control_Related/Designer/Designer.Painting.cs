@@ -497,7 +497,7 @@ namespace ZalveRo.Control_Related.Designer
             if (theRow.Deleted)
                 return;
             bool sizeChanged = false;
-            Font captionFont = new Font(theRow.Font, (float)theRow.FontSize, GetFontStyle(theRow));
+            Font captionFont = new Font(theRow.Font, theRow.FontSize, GetFontStyle(theRow));
             SizeF captionSize = default(SizeF);
             if (inItemtypeIDfor == ItemTypeIDfor.BPMN_PoolSwimlane) {
                 // Pools span the drawing width at diagram scale, minus a margin and 5 pixels. A

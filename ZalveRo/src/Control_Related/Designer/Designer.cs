@@ -466,19 +466,19 @@ namespace ZalveRo.Control_Related.Designer
                         // values.
                         ABBBAABB3211.Left = (int)(ABBBAABB3211.Left * DrawingSurfaceScale - BAAABAAB3189);
                         ABBBAABB3211.Top = (int)(ABBBAABB3211.Top * DrawingSurfaceScale - BAAABABA3188);
-                        ABBBAABB3211.BackColor = Color.FromArgb(255, (int)ItemOnDesignerRow.BackColorRed, (int)ItemOnDesignerRow.BackColorGreen, (int)ItemOnDesignerRow.BackColorBlue);
-                        ABBBAABB3211.ForeColor = Color.FromArgb((int)ItemOnDesignerRow.ForeColorAlpha, (int)ItemOnDesignerRow.ForeColorRed, (int)ItemOnDesignerRow.ForeColorGreen, (int)ItemOnDesignerRow.ForeColorBlue);
+                        ABBBAABB3211.BackColor = Color.FromArgb(255, ItemOnDesignerRow.BackColorRed, ItemOnDesignerRow.BackColorGreen, ItemOnDesignerRow.BackColorBlue);
+                        ABBBAABB3211.ForeColor = Color.FromArgb(ItemOnDesignerRow.ForeColorAlpha, ItemOnDesignerRow.ForeColorRed, ItemOnDesignerRow.ForeColorGreen, ItemOnDesignerRow.ForeColorBlue);
 
                         if (DrawingSurfaceScale > 1f)
                         {
                             // The size is scaled and then cut to a whole number, so 10pt at scale
                             // 1.25 gives 12, not 12.5.
-                            ABBBAABB3211.Font = new Font(ItemOnDesignerRow.Font, (float)(int)(ItemOnDesignerRow.FontSize * DrawingSurfaceScale), GetFontStyle(ItemOnDesignerRow));
+                            ABBBAABB3211.Font = new Font(ItemOnDesignerRow.Font, (int)(ItemOnDesignerRow.FontSize * DrawingSurfaceScale), GetFontStyle(ItemOnDesignerRow));
                             ABBBAABB3211.Width = (int)(ABBBAABB3211.Width * DrawingSurfaceScale);
                         }
                         else
                         {
-                            ABBBAABB3211.Font = new Font(ItemOnDesignerRow.Font, (float)ItemOnDesignerRow.FontSize, GetFontStyle(ItemOnDesignerRow));
+                            ABBBAABB3211.Font = new Font(ItemOnDesignerRow.Font, ItemOnDesignerRow.FontSize, GetFontStyle(ItemOnDesignerRow));
                         }
 
                         // Only reload the stereotypes when the item type changes
@@ -676,8 +676,8 @@ namespace ZalveRo.Control_Related.Designer
                     // is chosen, because the branches above assume unscaled values.
                     ABBBABAA3210.Left = (int)(ABBBABAA3210.Left * DrawingSurfaceScale - BAAABAAB3189);
                     ABBBABAA3210.Top = (int)(ABBBABAA3210.Top * DrawingSurfaceScale - BAAABABA3188);
-                    ABBBABAA3210.BackColor = Color.FromArgb(255, (int)ItemOnDesignerRow.BackColorRed, (int)ItemOnDesignerRow.BackColorGreen, (int)ItemOnDesignerRow.BackColorBlue);
-                    ABBBABAA3210.ForeColor = Color.FromArgb(255, (int)ItemOnDesignerRow.ForeColorRed, (int)ItemOnDesignerRow.ForeColorGreen, (int)ItemOnDesignerRow.ForeColorBlue);
+                    ABBBABAA3210.BackColor = Color.FromArgb(255, ItemOnDesignerRow.BackColorRed, ItemOnDesignerRow.BackColorGreen, ItemOnDesignerRow.BackColorBlue);
+                    ABBBABAA3210.ForeColor = Color.FromArgb(255, ItemOnDesignerRow.ForeColorRed, ItemOnDesignerRow.ForeColorGreen, ItemOnDesignerRow.ForeColorBlue);
 
                     // The back colour is forced fully opaque, so black is compared by ARGB; white
                     // text keeps the name readable on black.
@@ -690,14 +690,14 @@ namespace ZalveRo.Control_Related.Designer
                     {
                         // The size is scaled and then cut to a whole number, so 10pt at scale 1.25
                         // gives 12, not 12.5.
-                        ABBBABAA3210.Font = new Font(ItemOnDesignerRow.Font, (float)(int)(ItemOnDesignerRow.FontSize * DrawingSurfaceScale), GetFontStyle(ItemOnDesignerRow));
+                        ABBBABAA3210.Font = new Font(ItemOnDesignerRow.Font, (int)(ItemOnDesignerRow.FontSize * DrawingSurfaceScale), GetFontStyle(ItemOnDesignerRow));
                         // Applied only when zoomed in, and after Width has already been taken from
                         // design units; below a scale of 1 the box keeps its unscaled width.
                         ABBBABAA3210.Width = (int)(ABBBABAA3210.Width * DrawingSurfaceScale);
                     }
                     else
                     {
-                        ABBBABAA3210.Font = new Font(ItemOnDesignerRow.Font, (float)ItemOnDesignerRow.FontSize, GetFontStyle(ItemOnDesignerRow));
+                        ABBBABAA3210.Font = new Font(ItemOnDesignerRow.Font, ItemOnDesignerRow.FontSize, GetFontStyle(ItemOnDesignerRow));
                     }
 
                     ABBBABAA3210.Text = theHelperRow.Name;

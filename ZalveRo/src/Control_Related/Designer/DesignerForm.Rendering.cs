@@ -136,7 +136,7 @@ namespace ZalveRo.Control_Related.Designer
                     wItemExtents,
                     Color.FromArgb(inDataRow.LineColourA, inDataRow.LineColourR, inDataRow.LineColourG, inDataRow.LineColourB),
                     Color.FromArgb(inDataRow.LineColourAto, inDataRow.LineColourRto, inDataRow.LineColourGto, inDataRow.LineColourBto),
-                    (float)inDataRow.LineColourGradientAngle);
+                    inDataRow.LineColourGradientAngle);
             }
 
 
@@ -155,7 +155,7 @@ namespace ZalveRo.Control_Related.Designer
             LinearGradientBrush wLinkFillBrush = new LinearGradientBrush(wLinkOutline, Color.FromArgb(inDataRow.FillColourA, inDataRow.FillColourR, inDataRow.FillColourG, inDataRow.FillColourB), Color.FromArgb(inDataRow.FillColourA, inDataRow.FillColourR, inDataRow.FillColourG, inDataRow.FillColourB), LinearGradientMode.Horizontal);
             if (inDataRow.FillColourFillType == 2)
             {
-                wLinkFillBrush = new LinearGradientBrush(wLinkOutline, Color.FromArgb(inDataRow.FillColourA, inDataRow.FillColourR, inDataRow.FillColourG, inDataRow.FillColourB), Color.FromArgb(inDataRow.FillColourAto, inDataRow.FillColourRto, inDataRow.FillColourGto, inDataRow.FillColourBto), (float)inDataRow.FillColourGradientAngle);
+                wLinkFillBrush = new LinearGradientBrush(wLinkOutline, Color.FromArgb(inDataRow.FillColourA, inDataRow.FillColourR, inDataRow.FillColourG, inDataRow.FillColourB), Color.FromArgb(inDataRow.FillColourAto, inDataRow.FillColourRto, inDataRow.FillColourGto, inDataRow.FillColourBto), inDataRow.FillColourGradientAngle);
             }
             BABAABBA2648(wItemPen, wLinkFillBrush, (ItemTypeIDfor)(ushort)inHelperRow.AABBBAAA198, inDataRow.FromX, inDataRow.FromY, inDataRow.ToX, inDataRow.ToY, Color.FromArgb(inDataRow.FillColourA, inDataRow.FillColourR, inDataRow.FillColourG, inDataRow.FillColourB), inBeingDragged);
 
@@ -173,7 +173,7 @@ namespace ZalveRo.Control_Related.Designer
                 // Translate, then rotate. This transform must be undone in the reverse order, as
                 // done after the focus drawing.
                 theGraphics.TranslateTransform(wEndPointX, wEndPointY);
-                theGraphics.RotateTransform((float)inDataRow.Depth);
+                theGraphics.RotateTransform(inDataRow.Depth);
             }
 
             // These clamps write back into the data row itself. Negative positions become 0, and a
@@ -197,7 +197,7 @@ namespace ZalveRo.Control_Related.Designer
                 LinearGradientBrush wTextFillBrush = new LinearGradientBrush(wItemExtents, Color.FromArgb(inDataRow.TextColourA, inDataRow.TextColourR, inDataRow.TextColourG, inDataRow.TextColourB), Color.FromArgb(inDataRow.TextColourA, inDataRow.TextColourR, inDataRow.TextColourG, inDataRow.TextColourB), LinearGradientMode.Horizontal);
                 if (inDataRow.TextColourFillType == 2)
                 {
-                    wTextFillBrush = new LinearGradientBrush(wItemExtents, Color.FromArgb(inDataRow.TextColourA, inDataRow.TextColourR, inDataRow.TextColourG, inDataRow.TextColourB), Color.FromArgb(inDataRow.TextColourAto, inDataRow.TextColourRto, inDataRow.TextColourGto, inDataRow.TextColourBto), (float)inDataRow.TextColourGradientAngle);
+                    wTextFillBrush = new LinearGradientBrush(wItemExtents, Color.FromArgb(inDataRow.TextColourA, inDataRow.TextColourR, inDataRow.TextColourG, inDataRow.TextColourB), Color.FromArgb(inDataRow.TextColourAto, inDataRow.TextColourRto, inDataRow.TextColourGto, inDataRow.TextColourBto), inDataRow.TextColourGradientAngle);
                 }
 
                 Font wTextFont = new System.Drawing.Font(inDataRow.Font, inDataRow.FontSize, GetFontStyle(inDataRow.FontBold, inDataRow.FontItalic, inDataRow.FontStrikeThrough, inDataRow.FontUnderline));
@@ -388,7 +388,7 @@ namespace ZalveRo.Control_Related.Designer
 
             // The tab is a fifth of the width and sits one row above the body at its right end.
             // For example, a width of 100 gives a tab 20 wide starting at X+80.
-            int wTabWidth = (int)(inWidth / 5);
+            int wTabWidth = inWidth / 5;
 
             // For a package, the hit box is the tab alone.
             BBAABBAA2610 = inStartX + inWidth - wTabWidth;

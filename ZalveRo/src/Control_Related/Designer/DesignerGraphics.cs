@@ -445,7 +445,7 @@ namespace ZalveRo.Control_Related.Designer
                     // padded to ten digits. Counter 7 gives "C:\ZalveRo0000000007".
                     if (inFileName == "")
                     {
-                        DrawingName = (string)("C:\\ZalveRo" + Convert.ToString(BBBAAAAA2590).Trim().PadLeft(10, '0'));
+                        DrawingName = "C:\\ZalveRo" + Convert.ToString(BBBAAAAA2590).Trim().PadLeft(10, '0');
                     }
 
                     if (inRenderAs == RenderAs.Thumbnail | inRenderAs == RenderAs.Both)
@@ -460,7 +460,7 @@ namespace ZalveRo.Control_Related.Designer
                         }
                         catch (System.Exception exx)
                         {
-                            Console.WriteLine((string)("Thumbnail Render Fail: " + DrawingName));
+                            Console.WriteLine("Thumbnail Render Fail: " + DrawingName);
                             Console.WriteLine(exx.Message);
                         }
 
@@ -473,7 +473,7 @@ namespace ZalveRo.Control_Related.Designer
                         }
                         catch (System.Exception exx)
                         {
-                            Console.WriteLine((string)("Render Fail: " + DrawingName));
+                            Console.WriteLine("Render Fail: " + DrawingName);
                             Console.WriteLine(exx.Message);
                         }
 

@@ -330,7 +330,7 @@ namespace ZalveRo.Control_Related.Designer
             this.the20MenuItem.Click += new System.EventHandler(this.the20MenuItem_MouseHover);
             //
             //- ContextMenu ----------------
-            ((ToolStrip)this.theDesignerTabControlContextMenu).Items.AddRange(new ToolStripItem[]
+            theDesignerTabControlContextMenu.Items.AddRange(new ToolStripItem[]
                                                                                     {
 					                                                                    this.the01MenuItem
                                                                                       , this.the02MenuItem
@@ -355,8 +355,8 @@ namespace ZalveRo.Control_Related.Designer
                                                                                       , this.theDisplayContextMenuItem 
                                                                                     }
                                                        );
-            ((ToolStripDropDown)this.theDesignerTabControlContextMenu).Opening += new System.ComponentModel.CancelEventHandler(this.theTabbedControlContextMenu_Opening);
-            ((Control)this.theDesignerTabControl).ContextMenuStrip   =  this.theDesignerTabControlContextMenu;
+            theDesignerTabControlContextMenu.Opening += new System.ComponentModel.CancelEventHandler(this.theTabbedControlContextMenu_Opening);
+            theDesignerTabControl.ContextMenuStrip   =  this.theDesignerTabControlContextMenu;
         }
         //----------------------------------------------------------------------
         // Respond to the user right mouse clicking on the context menu to 
@@ -853,7 +853,7 @@ namespace ZalveRo.Control_Related.Designer
                         // trimmed caption equals inPageText. Both comparisons are evaluated
                         // because | does not short-circuit. After a match the flag stays true, so
                         // only the first matching page is selected.
-                        returnIsDesignPageSelected = this.theDesignerTabControl.TabPages[theDisplayTypeTagIndex].Tag.ToString().Trim() == inPageTag.Trim() | ((string)this.theDesignerTabControl.TabPages[theDisplayTypeTagIndex].Text).ToString().Trim() == inPageText.Trim();
+                        returnIsDesignPageSelected = this.theDesignerTabControl.TabPages[theDisplayTypeTagIndex].Tag.ToString().Trim() == inPageTag.Trim() | theDesignerTabControl.TabPages[theDisplayTypeTagIndex].Text.ToString().Trim() == inPageText.Trim();
                         if (returnIsDesignPageSelected)
                         {
                             // The selection is set only when it changes, which avoids raising the
@@ -871,7 +871,7 @@ namespace ZalveRo.Control_Related.Designer
             {
                 foreach (System.Windows.Forms.ToolStripMenuItem theItem in this.theDesignerTabControlContextMenu.Items)
                 {
-                    theItem.Checked = ( theItem.Text == ((string)this.theDesignerTabControl.SelectedTab.Text).ToString() | theItem.Text == ((string)this.theDesignerTabControl.SelectedTab.ToolTipText).ToString() );
+                    theItem.Checked = ( theItem.Text == theDesignerTabControl.SelectedTab.Text.ToString() | theItem.Text == theDesignerTabControl.SelectedTab.ToolTipText.ToString() );
                 }
             }
             // The result is true when some page matched by tag or caption. It is false when no

@@ -15,7 +15,7 @@ namespace ZalveRo.Control_Related.Designer
             // theCultureInfo or its fallbacks. In that case the item shows no caption rather than
             // failing.
             this.theBrowseNowMenuItem.Text = theResourceManager.GetString("DCM_theBrowseNowMenuItemText", theCultureInfo);
-            this.theBrowseNowMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Browser.bmp")));
+            this.theBrowseNowMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Browser.bmp");
             // Pixels of this exact colour in the embedded bitmap are drawn as transparent. The
             // icon files must use pure magenta for their background. Any other shade will show as
             // a coloured box.
@@ -41,7 +41,7 @@ namespace ZalveRo.Control_Related.Designer
             // handler name use "SearchForUsing". Renaming either must keep these three in step by
             // hand.
             this.thesearchForUsingMenuItem.Text = theResourceManager.GetString("DCM_theSearchForUsingMenuItemText", theCultureInfo);
-            this.thesearchForUsingMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_SearchZalveRo.bmp")));
+            this.thesearchForUsingMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_SearchZalveRo.bmp");
             this.thesearchForUsingMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             // The strip itself is created only here, after the search and browse items are set up.
             // Every item it lists must already exist as a field before this line runs, because
@@ -102,12 +102,12 @@ namespace ZalveRo.Control_Related.Designer
             this.theStartInkingMenuItem.Enabled = true;
             this.theStartInkingMenuItem.Text = theResourceManager.GetString("DCM_theStartInkingMenuItemText", theCultureInfo);
             this.theStartInkingMenuItem.Click += new System.EventHandler(this.theStartInkingMenuItem_Click);
-            this.theStartInkingMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Pen.BMP")));
+            this.theStartInkingMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Pen.BMP");
             this.theStartInkingMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theCloseInkToolsMenuItem.Enabled = false;
             this.theCloseInkToolsMenuItem.Text = theResourceManager.GetString("DCM_theCloseInkToolsMenuItemText", theCultureInfo);
             this.theCloseInkToolsMenuItem.Click += new System.EventHandler(this.theCloseInkToolsMenuItem_Click);
-            this.theCloseInkToolsMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Close.bmp")));
+            this.theCloseInkToolsMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Close.bmp");
             this.theCloseInkToolsMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             // The last-diagram item starts disabled. It is set disabled again near the end of the
             // method.
@@ -116,7 +116,7 @@ namespace ZalveRo.Control_Related.Designer
             this.theLastDiagramMenuItem.ShowShortcutKeys = true;
             this.theLastDiagramMenuItem.Text = theResourceManager.GetString("DCM_theLastDiagramMenuItemText", theCultureInfo);
             this.theLastDiagramMenuItem.Click += new System.EventHandler(this.theLastDiagramMenuItem_Click);
-            this.theLastDiagramMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_LastDiagram.bmp")));
+            this.theLastDiagramMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_LastDiagram.bmp");
             this.theLastDiagramMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theOpenMenuItem.Click += new System.EventHandler(this.theOpenMenuItem_Click);
             // The tool-opening entries take Ctrl+1 to Ctrl+7 in the order they are listed. The
@@ -136,36 +136,36 @@ namespace ZalveRo.Control_Related.Designer
             this.theOpenTreeMenuItem.ShowShortcutKeys = true;
             this.theOpenTreeMenuItem.Text = theResourceManager.GetString("DCM_theOpenTreeMenuItemText", theCultureInfo);
             this.theOpenTreeMenuItem.Click += new System.EventHandler(this.theOpenTreeMenuItem_Click);
-            this.theOpenTreeMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Tree.bmp")));
+            this.theOpenTreeMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Tree.bmp");
             this.theOpenTreeMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theOpenListerMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D2)));
             this.theOpenListerMenuItem.Text = theResourceManager.GetString("DCM_theOpenListerMenuItemText", theCultureInfo);
             this.theOpenListerMenuItem.Click += new System.EventHandler(this.theOpenListerMenuItem_Click);
-            this.theOpenListerMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Lister.bmp")));
+            this.theOpenListerMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Lister.bmp");
             this.theOpenListerMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theOpenItemSourcerMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D3)));
             this.theOpenItemSourcerMenuItem.Text = theResourceManager.GetString("DCM_theOpenItemSourcerMenuItemText", theCultureInfo);
             this.theOpenItemSourcerMenuItem.Click += new System.EventHandler(this.theOpenItemSourcerMenuItem_Click);
-            this.theOpenItemSourcerMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_ItemSourcer.bmp")));
+            this.theOpenItemSourcerMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_ItemSourcer.bmp");
             this.theOpenItemSourcerMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theOpenItemSheetMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D4)));
             this.theOpenItemSheetMenuItem.Text = theResourceManager.GetString("DCM_theOpenItemSheetMenuItemText", theCultureInfo);
             this.theOpenItemSheetMenuItem.Click += new System.EventHandler(this.theOpenItemSheetMenuItem_Click);
-            this.theOpenItemSheetMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp")));
+            this.theOpenItemSheetMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Sheet.bmp");
             this.theOpenItemSheetMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theOpenSenderMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D5)));
             this.theOpenSenderMenuItem.Text = theResourceManager.GetString("DCM_theOpenSenderMenuItemText", theCultureInfo);
             this.theOpenSenderMenuItem.Click += new System.EventHandler(this.theOpenSenderMenuItem_Click);
-            this.theOpenSenderMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Sender.bmp")));
+            this.theOpenSenderMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Sender.bmp");
             this.theOpenSenderMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theOpenPainterMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D6)));
             this.theOpenPainterMenuItem.Text = theResourceManager.GetString("DCM_theOpenPainterMenuItemText", theCultureInfo);
             this.theOpenPainterMenuItem.Click += new System.EventHandler(this.theOpenPainterMenuItem_Click);
-            this.theOpenPainterMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Painter.bmp")));
+            this.theOpenPainterMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Painter.bmp");
             this.theOpenPainterMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theOpenWizardMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D7)));
             this.theOpenWizardMenuItem.Text = theResourceManager.GetString("DCM_theOpenWizardMenuItemText", theCultureInfo);
-            this.theOpenWizardMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Wizard.bmp")));
+            this.theOpenWizardMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Wizard.bmp");
             this.theOpenWizardMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             // This entry is both disabled and hidden, and unlike its neighbours it has no Click
             // handler. A disabled item does not respond to its Ctrl+7 shortcut, so nothing happens
@@ -187,7 +187,7 @@ namespace ZalveRo.Control_Related.Designer
             this.theRelocateToHereMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.L)));
             this.theRelocateToHereMenuItem.Text = theResourceManager.GetString("DCM_theRelocateToHereMenuItemText", theCultureInfo);
             this.theRelocateToHereMenuItem.Click += new System.EventHandler(this.theRelocateToHereMenuItem_Click);
-            this.theRelocateToHereMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_LocateHere.bmp")));
+            this.theRelocateToHereMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_LocateHere.bmp");
             this.theRelocateToHereMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             // F4 is also assigned further down, to the second redo entry.
             this.theMoveToLastMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F4;
@@ -206,7 +206,7 @@ namespace ZalveRo.Control_Related.Designer
             // to it, and its Click handler is still wired.
             this.theSelectAllMenuItem.Visible = false;
             this.theSelectAllMenuItem.Click += new System.EventHandler(this.theSelectAllMenuItem_Click);
-            this.theSelectAllMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_SelectAll.bmp")));
+            this.theSelectAllMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_SelectAll.bmp");
             this.theSelectAllMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.thePreSetMenuItem.Click += new System.EventHandler(this.thePreSetMenuItem_Click);
             // The colour presets are listed in a fixed order. Each one follows the same pattern
@@ -227,7 +227,7 @@ namespace ZalveRo.Control_Related.Designer
             this.theBlackMenuItem,
             this.theGoldMenuItem});
             this.thePreSetMenuItem.Text = theResourceManager.GetString("DCM_thePreSetMenuItemText", theCultureInfo);
-            this.thePreSetMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_PreSets.bmp")));
+            this.thePreSetMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_PreSets.bmp");
             this.thePreSetMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theYellowMenuItem.Text = theResourceManager.GetString("DCM_theYellowMenuItemText", theCultureInfo);
             this.theYellowMenuItem.Click += new System.EventHandler(this.theYellowMenuItem_Click);
@@ -235,67 +235,67 @@ namespace ZalveRo.Control_Related.Designer
             // preset applies it before any click. The handler can therefore run several times for
             // one visit to the menu, and has to give the same result each time it is called.
             this.theYellowMenuItem.MouseHover += new System.EventHandler(this.theYellowMenuItem_Click);
-            this.theYellowMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetYellow.bmp")));
+            this.theYellowMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetYellow.bmp");
             this.theYellowMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theBlueMenuItem.Text = theResourceManager.GetString("DCM_theBlueMenuItemText", theCultureInfo);
             this.theBlueMenuItem.Click += new System.EventHandler(this.theBlueMenuItem_Click);
             this.theBlueMenuItem.MouseHover += new System.EventHandler(this.theBlueMenuItem_Click);
-            this.theBlueMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetBlue.bmp")));
+            this.theBlueMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetBlue.bmp");
             this.theBlueMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theGreenMenuItem.Text = theResourceManager.GetString("DCM_theGreenMenuItemText", theCultureInfo);
             this.theGreenMenuItem.Click += new System.EventHandler(this.theGreenMenuItem_Click);
             this.theGreenMenuItem.MouseHover += new System.EventHandler(this.theGreenMenuItem_Click);
-            this.theGreenMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGreen.bmp")));
+            this.theGreenMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGreen.bmp");
             this.theGreenMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theGreyMenuItem.Text = theResourceManager.GetString("DCM_theGreyMenuItemText", theCultureInfo);
             this.theGreyMenuItem.Click += new System.EventHandler(this.theGreyMenuItem_Click);
             this.theGreyMenuItem.MouseHover += new System.EventHandler(this.theGreyMenuItem_Click);
-            this.theGreyMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGrey.bmp")));
+            this.theGreyMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGrey.bmp");
             this.theGreyMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.thePurpleMenuItem.Text = theResourceManager.GetString("DCM_thePurpleMenuItemText", theCultureInfo);
             this.thePurpleMenuItem.Click += new System.EventHandler(this.thePurpleMenuItem_Click);
             this.thePurpleMenuItem.MouseHover += new System.EventHandler(this.thePurpleMenuItem_Click);
-            this.thePurpleMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetPurple.bmp")));
+            this.thePurpleMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetPurple.bmp");
             this.thePurpleMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theOrangeMenuItem.Text = theResourceManager.GetString("DCM_theOrangeMenuItemText", theCultureInfo);
             this.theOrangeMenuItem.Click += new System.EventHandler(this.theOrangeMenuItem_Click);
             this.theOrangeMenuItem.MouseHover += new System.EventHandler(this.theOrangeMenuItem_Click);
-            this.theOrangeMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetOrange.bmp")));
+            this.theOrangeMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetOrange.bmp");
             this.theOrangeMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theRedMenuItem.Text = theResourceManager.GetString("DCM_theRedMenuItemText", theCultureInfo);
             this.theRedMenuItem.Click += new System.EventHandler(this.theRedMenuItem_Click);
             this.theRedMenuItem.MouseHover += new System.EventHandler(this.theRedMenuItem_Click);
-            this.theRedMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetRed.bmp")));
+            this.theRedMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetRed.bmp");
             this.theRedMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.thePinkMenuItem.Text = theResourceManager.GetString("DCM_thePinkMenuItemText", theCultureInfo);
             this.thePinkMenuItem.Click += new System.EventHandler(this.thePinkMenuItem_Click);
             this.thePinkMenuItem.MouseHover += new System.EventHandler(this.thePinkMenuItem_Click);
-            this.thePinkMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetPink.bmp")));
+            this.thePinkMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetPink.bmp");
             this.thePinkMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theBrownMenuItem.Text = theResourceManager.GetString("DCM_theBrownMenuItemText", theCultureInfo);
             this.theBrownMenuItem.Click += new System.EventHandler(this.theBrownMenuItem_Click);
             this.theBrownMenuItem.MouseHover += new System.EventHandler(this.theBrownMenuItem_Click);
-            this.theBrownMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetBrown.bmp")));
+            this.theBrownMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetBrown.bmp");
             this.theBrownMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theTanMenuItem.Text = theResourceManager.GetString("DCM_theTanMenuItemText", theCultureInfo);
             this.theTanMenuItem.Click += new System.EventHandler(this.theTanMenuItem_Click);
             this.theTanMenuItem.MouseHover += new System.EventHandler(this.theTanMenuItem_Click);
-            this.theTanMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetTan.bmp")));
+            this.theTanMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetTan.bmp");
             this.theTanMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theCreamMenuItem.Text = theResourceManager.GetString("DCM_theCreamMenuItemText", theCultureInfo);
             this.theCreamMenuItem.Click += new System.EventHandler(this.theCreamMenuItem_Click);
             this.theCreamMenuItem.MouseHover += new System.EventHandler(this.theCreamMenuItem_Click);
-            this.theCreamMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetCream.bmp")));
+            this.theCreamMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetCream.bmp");
             this.theCreamMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theBlackMenuItem.Text = theResourceManager.GetString("DCM_theBlackMenuItemText", theCultureInfo);
             this.theBlackMenuItem.Click += new System.EventHandler(this.theBlackMenuItem_Click);
             this.theBlackMenuItem.MouseHover += new System.EventHandler(this.theBlackMenuItem_Click);
-            this.theBlackMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetBlack.bmp")));
+            this.theBlackMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetBlack.bmp");
             this.theBlackMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theGoldMenuItem.Text = theResourceManager.GetString("DCM_theGoldMenuItemText", theCultureInfo);
             this.theGoldMenuItem.Click += new System.EventHandler(this.theGoldMenuItem_Click);
             this.theGoldMenuItem.MouseHover += new System.EventHandler(this.theGoldMenuItem_Click);
-            this.theGoldMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGold.bmp")));
+            this.theGoldMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGold.bmp");
             this.theGoldMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             // The hide entry gets its caption here, but its sub-items and handler are wired
             // further down, after the look menu is filled.
@@ -304,7 +304,7 @@ namespace ZalveRo.Control_Related.Designer
             this.theShowImagesMenuItem.Click += new System.EventHandler(this.theShowImagesMenuItem_Click);
             // The show-images and hide-images entries load the same embedded bitmap. Each call to
             // GetEmbeddedImage produces its own Image reference for its item.
-            this.theShowImagesMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_NewImage.bmp")));
+            this.theShowImagesMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_NewImage.bmp");
             this.theShowImagesMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theShowNamesMenuItem.Text = theResourceManager.GetString("DCM_theShowNamesMenuItemText", theCultureInfo);
             this.theShowNamesMenuItem.Click += new System.EventHandler(this.theShowNamesMenuItem_Click);
@@ -316,7 +316,7 @@ namespace ZalveRo.Control_Related.Designer
             this.theShowPlateMenuItem.Click += new System.EventHandler(this.theShowPlateMenuItem_Click);
             this.theHideImagesMenuItem.Text = theResourceManager.GetString("DCM_theHideImagesMenuItemText", theCultureInfo);
             this.theHideImagesMenuItem.Click += new System.EventHandler(this.theHideImagesMenuItem_Click);
-            this.theHideImagesMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_NewImage.bmp")));
+            this.theHideImagesMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_NewImage.bmp");
             this.theHideImagesMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theHideNamesMenuItem.Text = theResourceManager.GetString("DCM_theHideNamesMenuItemText", theCultureInfo);
             this.theHideNamesMenuItem.Click += new System.EventHandler(this.theHideNamesMenuItem_Click);
@@ -343,19 +343,19 @@ namespace ZalveRo.Control_Related.Designer
             this.theLookMenuItem.Text = theResourceManager.GetString("DCM_theLookMenuItemText", theCultureInfo);
             this.theFillColourMenuItem.Text = theResourceManager.GetString("DCM_theFillColourMenuItemText", theCultureInfo);
             this.theFillColourMenuItem.Click += new System.EventHandler(this.theFillColourMenuItem_Click);
-            this.theFillColourMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Fill.bmp")));
+            this.theFillColourMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Fill.bmp");
             this.theFillColourMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theLineColourMenuItem.Text = theResourceManager.GetString("DCM_theLineColourMenuItemText", theCultureInfo);
             this.theLineColourMenuItem.Click += new System.EventHandler(this.theLineColourMenuItem_Click);
-            this.theLineColourMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_SetLineColour.bmp")));
+            this.theLineColourMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_SetLineColour.bmp");
             this.theLineColourMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theTextColourMenuItem.Text = theResourceManager.GetString("DCM_theTextColourMenuItemText", theCultureInfo);
             this.theTextColourMenuItem.Click += new System.EventHandler(this.theTextColourMenuItem_Click);
-            this.theTextColourMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Text.bmp")));
+            this.theTextColourMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Text.bmp");
             this.theTextColourMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theFontMenuItem.Text = theResourceManager.GetString("DCM_theFontMenuItemText", theCultureInfo);
             this.theFontMenuItem.Click += new System.EventHandler(this.theFontMenuItem_Click);
-            this.theFontMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Font.bmp")));
+            this.theFontMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Font.bmp");
             this.theFontMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theTransparencyMenuItem.Click += new System.EventHandler(this.theTransparencyMenuItem_Click);
             // The transparency choice is given as two separate entries, on and off, rather than as
@@ -393,19 +393,19 @@ namespace ZalveRo.Control_Related.Designer
             this.theSameMenuItem.Text = theResourceManager.GetString("DCM_theSameMenuItemText", theCultureInfo);
             this.theSameAsFillColourMenuItem.Text = theResourceManager.GetString("DCM_theSameAsFillColourMenuItemText", theCultureInfo);
             this.theSameAsFillColourMenuItem.Click += new System.EventHandler(this.theSameAsFillColourMenuItem_Click);
-            this.theSameAsFillColourMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_FillAsLine.bmp")));
+            this.theSameAsFillColourMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_FillAsLine.bmp");
             this.theSameAsFillColourMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theSameAsLineColourMenuItem.Text = theResourceManager.GetString("DCM_theSameAsLineColourMenuItemText", theCultureInfo);
             this.theSameAsLineColourMenuItem.Click += new System.EventHandler(this.theSameAsLineColourMenuItem_Click);
-            this.theSameAsLineColourMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_LineAsFill.bmp")));
+            this.theSameAsLineColourMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_LineAsFill.bmp");
             this.theSameAsLineColourMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theSameHeightsMenuItem.Text = theResourceManager.GetString("DCM_theSameHeightsMenuItemText", theCultureInfo);
             this.theSameHeightsMenuItem.Click += new System.EventHandler(this.theSameHeightsMenuItem_Click);
-            this.theSameHeightsMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_SameHeight.bmp")));
+            this.theSameHeightsMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_SameHeight.bmp");
             this.theSameHeightsMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theSameWidthsMenuItem.Text = theResourceManager.GetString("DCM_theSameWidthsMenuItemText", theCultureInfo);
             this.theSameWidthsMenuItem.Click += new System.EventHandler(this.theSameWidthsMenuItem_Click);
-            this.theSameWidthsMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_SameWidth.bmp")));
+            this.theSameWidthsMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_SameWidth.bmp");
             this.theSameWidthsMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theAlignMenuItem.Click += new System.EventHandler(this.theAlignMenuItem_Click);
             // The alignment entries use Ctrl+Alt together with an arrow or a letter. Ctrl+Alt+E,
@@ -422,7 +422,7 @@ namespace ZalveRo.Control_Related.Designer
             this.theAlignMenuItem.Text = theResourceManager.GetString("DCM_theAlignMenuItemText", theCultureInfo);
             this.theAlignTopsMenuItem.Text = theResourceManager.GetString("DCM_theAlignTopsMenuItemText", theCultureInfo);
             this.theAlignTopsMenuItem.Click += new System.EventHandler(this.theAlignTopsMenuItem_Click);
-            this.theAlignTopsMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_AlignTopEdges.bmp")));
+            this.theAlignTopsMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_AlignTopEdges.bmp");
             this.theAlignTopsMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             // Ctrl+Alt+arrow aligns the selection to the edge named by the arrow, for example
             // Ctrl+Alt+Up aligns the tops.
@@ -430,31 +430,31 @@ namespace ZalveRo.Control_Related.Designer
                 | System.Windows.Forms.Keys.Up)));
             this.theAlignBottomsMenuItem.Text = theResourceManager.GetString("DCM_theAlignBottomsMenuItemText", theCultureInfo);
             this.theAlignBottomsMenuItem.Click += new System.EventHandler(this.theAlignBottomsMenuItem_Click);
-            this.theAlignBottomsMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_AlignBottomEdges.bmp")));
+            this.theAlignBottomsMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_AlignBottomEdges.bmp");
             this.theAlignBottomsMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theAlignBottomsMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Alt) 
                 | System.Windows.Forms.Keys.Down)));
             this.theAlignLeftsMenuItem.Text = theResourceManager.GetString("DCM_theAlignLeftsMenuItemText", theCultureInfo);
             this.theAlignLeftsMenuItem.Click += new System.EventHandler(this.theAlignLeftsMenuItem_Click);
-            this.theAlignLeftsMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_AlignLeftSides.bmp")));
+            this.theAlignLeftsMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_AlignLeftSides.bmp");
             this.theAlignLeftsMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theAlignLeftsMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Alt) 
                 | System.Windows.Forms.Keys.Left)));
             this.theAlignRightsMenuItem.Text = theResourceManager.GetString("DCM_theAlignRightsMenuItemText", theCultureInfo);
             this.theAlignRightsMenuItem.Click += new System.EventHandler(this.theAlignRightsMenuItem_Click);
-            this.theAlignRightsMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_AlignRightSides.bmp")));
+            this.theAlignRightsMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_AlignRightSides.bmp");
             this.theAlignRightsMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theAlignRightsMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Alt) 
                 | System.Windows.Forms.Keys.Right)));
             this.theHorizontalCentreMenuItem.Text = theResourceManager.GetString("DCM_theHorizontalCentreMenuItemText", theCultureInfo);
             this.theHorizontalCentreMenuItem.Click += new System.EventHandler(this.theHorizontalCentreMenuItem_Click);
-            this.theHorizontalCentreMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_AlignHorizontalCentres.bmp")));
+            this.theHorizontalCentreMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_AlignHorizontalCentres.bmp");
             this.theHorizontalCentreMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theHorizontalCentreMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Alt) 
                 | System.Windows.Forms.Keys.H)));
             this.theVerticalCentresMenuItem.Text = theResourceManager.GetString("DCM_theVerticalCentresMenuItemText", theCultureInfo);
             this.theVerticalCentresMenuItem.Click += new System.EventHandler(this.theVerticalCentresMenuItem_Click);
-            this.theVerticalCentresMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_AlignVerticalCentres.bmp")));
+            this.theVerticalCentresMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_AlignVerticalCentres.bmp");
             this.theVerticalCentresMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theVerticalCentresMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Alt) 
                 | System.Windows.Forms.Keys.V)));
@@ -507,7 +507,7 @@ namespace ZalveRo.Control_Related.Designer
             this.theSendToWebMenuItem});
             this.theExtractToMenuItem.Text = theResourceManager.GetString("DCM_theExtractToMenuItemText", theCultureInfo);
             // The extract entry reuses the sender tool's icon.
-            this.theExtractToMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Sender.bmp")));
+            this.theExtractToMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Sender.bmp");
             this.theExtractToMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theExtractToMicrosoftWordMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.W)));
             this.theExtractToMicrosoftWordMenuItem.Text = theResourceManager.GetString("DCM_theExtractToMicrosoftWordMenuOptionText", theCultureInfo);
@@ -519,7 +519,7 @@ namespace ZalveRo.Control_Related.Designer
             this.theExtractToMicrosoftExcelMenuItem.Click += new System.EventHandler(this.theExtractToMicrosoftExcelMenuItem_Click);
             this.theSendToWebMenuItem.Text = theResourceManager.GetString("DCM_theSendToWebMenuItemText", theCultureInfo);
             this.theSendToWebMenuItem.Click += new System.EventHandler(this.theSendToWebMenuItem_Click);
-            this.theSendToWebMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Browser.bmp")));
+            this.theSendToWebMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_Browser.bmp");
             this.theSendToWebMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theFileAsMenuItem.Click += new System.EventHandler(this.theFileAsMenuItem_Click);
             // The export formats are listed in this order: EMF, PNG, SVG, XAML, then thumbnail.
@@ -541,7 +541,7 @@ namespace ZalveRo.Control_Related.Designer
             this.theRenderDiagramToFileThumbnailMenuItem.Text = theResourceManager.GetString("DCM_theRenderDiagramToFileThumbnailMenuItem", theCultureInfo);
             this.theRenderDiagramToFileThumbnailMenuItem.Click += new System.EventHandler(this.theRenderDiagramToFileThumbnailMenuItem_Click);
             this.theClipboardAsMenuItem.Click += new System.EventHandler(this.theClipboardAsMenuItem_Click);
-            this.theClipboardAsMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Clipboard.bmp")));
+            this.theClipboardAsMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Clipboard.bmp");
             this.theClipboardAsMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theClipboardAsMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.theRenderDiagramToClipboardMenuItem,
@@ -556,7 +556,7 @@ namespace ZalveRo.Control_Related.Designer
             this.theDeleteMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Delete;
             this.theDeleteMenuItem.Text = theResourceManager.GetString("DCM_theDeleteMenuItem", theCultureInfo);
             this.theDeleteMenuItem.Click += new System.EventHandler(this.theDeleteMenuItem_Click);
-            this.theDeleteMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Delete.bmp")));
+            this.theDeleteMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Delete.bmp");
             this.theDeleteMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theRestoreDeletesMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Delete)));
             this.theRestoreDeletesMenuItem.Text = theResourceManager.GetString("DCM_theRestoreDeletesMenuItem", theCultureInfo);
@@ -566,7 +566,7 @@ namespace ZalveRo.Control_Related.Designer
             // Save is listed in the menu but hidden, and it keeps Ctrl+S and its Click handler.
             this.theSaveMenuItem.Visible = false;
             this.theSaveMenuItem.Click += new System.EventHandler(this.theSaveMenuItem_Click);
-            this.theSaveMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Save.bmp")));
+            this.theSaveMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Save.bmp");
             this.theSaveMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theZalveRoThisMenuItem.Text = theResourceManager.GetString("MenuItemCaptionZalveRoThis", theCultureInfo);
             this.theZalveRoThisMenuItem.Click += new System.EventHandler(this.theZalveRoThisMenuItem_Click);
@@ -583,7 +583,7 @@ namespace ZalveRo.Control_Related.Designer
                 | System.Windows.Forms.Keys.S)));
             // The site search and the site wiki entries share one icon, so only their captions
             // tell them apart.
-            this.theZalveRoWikiThisMenuItem.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_ZalveRoSearcher.bmp")));
+            this.theZalveRoWikiThisMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.Controls.C_ZalveRoSearcher.bmp");
             this.theZalveRoWikiThisMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theZalveRoSiteThisMenuItem.Text = theResourceManager.GetString("MenuItemCaptionZalveRoSiteThis", theCultureInfo);
             this.theZalveRoSiteThisMenuItem.Click += new System.EventHandler(this.theZalveRoSiteThisMenuItem_Click);
@@ -702,7 +702,7 @@ namespace ZalveRo.Control_Related.Designer
             // differs only in its shortcut. Changing what redo does therefore changes both
             // entries.
             this.theRedoMenuItem2.ShortcutKeys = System.Windows.Forms.Keys.F4;
-            this.theRedoMenuItem2.Image = ((global::System.Drawing.Image)(GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Redo.bmp")));
+            this.theRedoMenuItem2.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_Redo.bmp");
             this.theRedoMenuItem2.ImageTransparentColor = System.Drawing.Color.Magenta;
             // At the end of setup, both last-diagram entries are left disabled, whatever was set
             // above. Something outside this method has to enable them before they can be used.

@@ -355,7 +355,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                                 theReturnString += RowOn
                                                 + theColourString + theViewItemLink + CellOff
                                                 + theColourString + StrongOn +
-                                                ((string)ItemListRow.BAAABBAB3441).Trim()
+                                                ItemListRow.BAAABBAB3441.Trim()
                                                 + "</strong></td>" + theColourString + NonBreakingSpace
                                                 + DescriptionToHtml(ItemListRow.ABBABBAB401, ItemListRow.AABBBABA196.ToString().Trim(), inExtra).Replace("\n\n",
                                                                                                                                                     LineBreak)
@@ -409,7 +409,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                             {
                                 theViewItemLink = StrongOn + theViewItemLink + "</strong>  <BODY bgColor=#ffffff>" +
                                                     "<STRONG><FONT face=Tahoma size=2 color=\"#C0C0C0\">[" +
-                                                    ((string)ItemListRow.BAAABBAB3441).Trim() + "]</FONT></STRONG>";
+                                                    ItemListRow.BAAABBAB3441.Trim() + "]</FONT></STRONG>";
                             }
 
                             if (BABABABA596.BABABBBA5200)
@@ -423,7 +423,7 @@ namespace ZalveRo.Control_Related.Driver.Real
                                 theReturnString += RowOn
                                                 + theColourString + theViewItemLink + CellOff
                                                 + theColourString + StrongOn +
-                                                ((string)ItemListRow.BAAABBAB3441).Trim()
+                                                ItemListRow.BAAABBAB3441.Trim()
                                                 + "</strong></td>" + theColourString + NonBreakingSpace
                                                 + DescriptionToHtml(ItemListRow.ABBABBAB401, ItemListRow.AABBBABA196.ToString().Trim(), inExtra).Replace("\n\n", LineBreak)
                                                 + "</td></tr>" + BBBBBBAA2;
