@@ -571,9 +571,9 @@ namespace ZalveRo.Control_Related.Designer
 
                 case CommandType.FitInWindow:
                     this.AAAABABB499(aStringValue);
-                    // The current zoom level is stored as the float value before fitting. This is
-                    // the value a ZoomToValue undo would restore.
-                    this.AddToUndoRedoStack(CommandType.FitInWindow, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, false, string.Empty, string.Empty, false, this.resourceManager.GetString("DT_theFitInWindowToolBarButtonToolTipText", currentCulture));
+                    // The current zoom level is stored as the float value before fitting, as a
+                    // ZoomToValue entry, so undo restores that level instead of fitting again.
+                    this.AddToUndoRedoStack(CommandType.ZoomToValue, ItemTypeIDfor.Unknown, 0, 0, 0, 0, string.Empty, this.BBBBABAA2570, this.BBBAAABA2588, false, string.Empty, string.Empty, false, this.resourceManager.GetString("DT_theFitInWindowToolBarButtonToolTipText", currentCulture));
                     // FitInWindow runs after AddToUndoRedoStack so the recorded zoom is the level
                     // before the fit.
                     this.FitInWindow();
