@@ -29,5 +29,21 @@ namespace ZalveRo.Tests.Designer
             host.Execute(CommandType.Save);
             Assert.Equal(1f, host.Diagrams[0].DIAGRAMZOOM);
         }
+
+        [Fact]
+        public void SendingToBackKeepsTheSelectionsOwnStacking()
+        {
+            tDiagramItemDataSet.tDiagramItemRow a = host.Place(ItemTypeIDfor.Class, "A", 40, 60);
+            tDiagramItemDataSet.tDiagramItemRow b = host.Place(ItemTypeIDfor.Class, "B", 60, 80);
+            tDiagramItemDataSet.tDiagramItemRow c = host.Place(ItemTypeIDfor.Class, "C", 80, 100);
+            host.Execute(CommandType.ClearSelection);
+            host.Select(a);
+            host.Execute(CommandType.BringToFront);
+            host.Select(b);
+            host.Execute(CommandType.SendToBack);
+            host.Execute(CommandType.Save);
+            Assert.True(host.Row(a.ItemID).AppearanceOrder > host.Row(b.ItemID).AppearanceOrder);
+            Assert.True(host.Row(c.ItemID).AppearanceOrder > host.Row(a.ItemID).AppearanceOrder);
+        }
     }
 }

@@ -42,13 +42,13 @@ namespace ZalveRo.Control_Related.Designer {
 
 			if (ABBBAABA2700 != 0)
 			{
-					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in theTables.theDiagramItemTable)
+					foreach (tDiagramItemDataSet.tDiagramItemRow currentRow in theTables.theDiagramItemTable.Select(null, "AppearanceOrder"))
 					{
 						theHelperRow = FindHelperRow(currentRow.DiagramItemID);
 						// Items with type 140 or 141 are skipped by every reorder method here, so
 						// they keep whatever appearance order they already have. Selected rows
-						// (flag 1) are renumbered 0, 1, 2... in table order, not in current
-						// appearance order.
+						// (flag 1) are renumbered 0, 1, 2... in ascending appearance order, so they
+						// keep their stacking among themselves.
 						if ((theHelperRow.AABABABB211 == 1) && ((ushort)theHelperRow.AABBBAAA198 != 140) && ((ushort)theHelperRow.AABBBAAA198 != 141))
 						{
 							currentRow.AppearanceOrder = theAppearanceOrder;
