@@ -45,5 +45,44 @@ namespace ZalveRo.Tests.Designer
             Assert.True(host.Row(a.ItemID).AppearanceOrder > host.Row(b.ItemID).AppearanceOrder);
             Assert.True(host.Row(c.ItemID).AppearanceOrder > host.Row(a.ItemID).AppearanceOrder);
         }
+
+        [Fact]
+        public void ReversingTwoLinksAndRenamingThemReversesBoth()
+        {
+            tDiagramItemDataSet.tDiagramItemRow a = host.Place(ItemTypeIDfor.Class, "A", 40, 60);
+            tDiagramItemDataSet.tDiagramItemRow b = host.Place(ItemTypeIDfor.Class, "B", 300, 60);
+            tDiagramItemDataSet.tDiagramItemRow c = host.Place(ItemTypeIDfor.Class, "C", 300, 250);
+            host.Execute(CommandType.ClearSelection);
+            host.Select(a); host.Select(b);
+            host.Designer.Execute(CommandType.LinkSelectedItems, ItemTypeIDfor.Association, 0, 0, 0, 0, "", false);
+            host.Execute(CommandType.ClearSelection);
+            host.Select(b); host.Select(c);
+            host.Designer.Execute(CommandType.LinkSelectedItems, ItemTypeIDfor.Association, 0, 0, 0, 0, "", false);
+            host.Execute(CommandType.ClearSelection);
+            // The host hands the designer the item types it asks for when it names a link.
+            host.Designer.BBBAABAA538 += (s, consumer, table, parameters, e) =>
+            {
+                if (table == FillTableType.ItemTypeViewTable) host.Designer.ProcessTableInstruction(new ZalveRo.Utility.BAAABABB7027 { theItemTypeViewTable = new vItemTypeDataSet.vItemTypeDataTable() });
+            };
+            System.Data.DataRow[] links = host.Saved.Select("LineOnly = 1");
+            foreach (tDiagramItemDataSet.tDiagramItemRow link in links) host.Select(link);
+            AnsweringYes(() => host.Execute(CommandType.ABABAABB3243));
+            host.Execute(CommandType.Save);
+            Assert.Equal(b.DiagramItemID, host.Row(((tDiagramItemDataSet.tDiagramItemRow)links[0]).ItemID).FromDiagramItemID);
+            Assert.Equal(c.DiagramItemID, host.Row(((tDiagramItemDataSet.tDiagramItemRow)links[1]).ItemID).FromDiagramItemID);
+        }
+
+        /// <summary>Runs the action, answering Yes to every question box it raises, as a user would.</summary>
+        static void AnsweringYes(System.Action inAction)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (System.Windows.Forms.Form form in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                    if (form.Modal) form.DialogResult = System.Windows.Forms.DialogResult.Yes;
+            };
+            timer.Start();
+            try { inAction(); } finally { timer.Dispose(); }
+        }
     }
 }

@@ -387,11 +387,14 @@ namespace ZalveRo.Control_Related.Designer {
 		private void ReverseLinkDirection ()
 		{
 			int tempNumber = 0;
+			// A rename reloads the helper table, and the reloaded rows carry no selection, so the
+			// selection is read from the helper table as it stands before the first rename.
+			vDiagramItemHelperDataSet.vDiagramItemHelperDataTable theSelectedHelpers = theTables.AAABAAAB2541;
 
 			// Iterate through all the DiagramItemsDD's and switch the From, To links around
 			foreach (tDiagramItemDataSet.tDiagramItemRow currentItem in theTables.theDiagramItemTable.Select("LineOnly = 1"))
 			{
-				theHelperRow = FindHelperRow(currentItem.DiagramItemID);
+				theHelperRow = (vDiagramItemHelperDataSet.AABBBBAB193)theSelectedHelpers.Select("DiagramItemID = " + currentItem.DiagramItemID)[0];
 
 				if (theHelperRow.AABABABB211 == 1)
 				{
@@ -408,10 +411,8 @@ namespace ZalveRo.Control_Related.Designer {
 							  MessageBoxIcon.Question) == DialogResult.Yes)
 						{
 							RenameLinkAutomatically(currentItem.FromDiagramItemID, currentItem.ToDiagramItemID, (ItemTypeIDfor)((ushort)theHelperRow.AABBBAAA198), currentItem.ItemID);
-							// Answering yes renames this link and stops the loop, so any later
-							// selected links are neither reversed nor offered a rename. Answering
-							// no carries on with the next link.
-							return;
+							// Answering yes renames this link. Either answer carries on with the
+							// next selected link.
 						} 
 				}
 			} 
