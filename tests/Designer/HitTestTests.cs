@@ -48,6 +48,28 @@ namespace ZalveRo.Tests.Designer
         }
 
         [Fact]
+        public void ALinkEndDroppedOnALifelineIsNotRelinkedToIt()
+        {
+            using (DesignerHost host = new DesignerHost())
+            {
+                tDiagramItemDataSet.tDiagramItemRow a = host.Place(ItemTypeIDfor.Class, "A", 40, 60);
+                tDiagramItemDataSet.tDiagramItemRow b = host.Place(ItemTypeIDfor.Class, "B", 300, 60);
+                tDiagramItemDataSet.tDiagramItemRow lifeline = host.Place(ItemTypeIDfor.SequenceDiagram_LifeLine, "Life", 300, 250);
+                host.Execute(CommandType.ClearSelection);
+                host.Select(a); host.Select(b);
+                host.Designer.Execute(CommandType.LinkSelectedItems, ItemTypeIDfor.Association, 0, 0, 0, 0, "", false);
+                tDiagramItemDataSet.tDiagramItemRow link = (tDiagramItemDataSet.tDiagramItemRow)host.Saved.Select("LineOnly = 1")[0];
+                host.Execute(CommandType.ClearSelection);
+                host.Select(link);
+                host.Execute(CommandType.Save);
+                host.Mouse("OnMouseDown", link.ToX, link.ToY);
+                host.Mouse("OnMouseUp", lifeline.CentreX, lifeline.CentreY);
+                host.Execute(CommandType.Save);
+                Assert.Equal(b.DiagramItemID, link.ToDiagramItemID);
+            }
+        }
+
+        [Fact]
         public void TheBottomRightCornerResizesAndTheSquareInsideItMakesLinks()
         {
             Assert.Equal(SelectedResizerType.CornerBottomRight, hitTest.BAAABABB8307(row, 178, 138, 1f, 0, 0, 5, 0, 0, 0));

@@ -304,9 +304,10 @@ namespace ZalveRo.Control_Related.Designer
                 theHelperRow = FindHelperRow(theRow.DiagramItemID);
 
                 // Rows come in AppearanceOrder DESC and BBABBBAB2593 must still be zero, so the
-                // topmost matching item is the one recorded. Items whose IDs match BAABABBB3175,
-                // BAABABAB3177 or BAABABAA3178 are excluded from the hit test.
-                if (((theHelperRow.AABBBAAA198 != (int)ItemTypeIDfor.SequenceDiagram_LifeLine) |
+                // topmost matching item is the one recorded. Lifelines, activation bars and items
+                // whose IDs match BAABABBB3175, BAABABAB3177 or BAABABAA3178 are excluded from the
+                // hit test.
+                if (((theHelperRow.AABBBAAA198 != (int)ItemTypeIDfor.SequenceDiagram_LifeLine) &
                     (theHelperRow.AABBBAAA198 != (int)ItemTypeIDfor.SequenceDiagram_ActivationBar)) &&
                     (BBABBBAB2593 == 0) &&
                     (theRow.ItemID != BAABABBB3175) &&
