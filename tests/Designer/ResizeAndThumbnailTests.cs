@@ -8,9 +8,9 @@ using Xunit;
 namespace ZalveRo.Tests.Designer
 {
     /// <summary>
-    /// A resize by the pointer acts on the selected item only; the thumbnail render and the SNAP
-    /// job leave the diagram's PNG as it is. Question boxes are answered Yes, as Return answers
-    /// them; their captions are kept.
+    /// A resize by the pointer acts on the selected item only; a turned item's picture reaches
+    /// into the scroll area; the thumbnail render and the SNAP job leave the diagram's PNG as it
+    /// is. Question boxes are answered Yes, as Return answers them; their captions are kept.
     /// </summary>
     public class ResizeAndThumbnailTests : IDisposable
     {
@@ -59,6 +59,40 @@ namespace ZalveRo.Tests.Designer
                 int width = host.Row(limit.ItemID).Width;
                 WidenByTheRightBar(host, host.Row(valve.ItemID));
                 Assert.Equal(width, host.Row(limit.ItemID).Width);
+            }
+        }
+
+        [Fact]
+        public void ATurnedItemShownAsAWidePictureReachesFurtherDown()
+        {
+            using (DesignerHost host = new DesignerHost())
+            using (System.Drawing.Bitmap picture = new System.Drawing.Bitmap(400, 400))
+            using (MemoryStream png = new MemoryStream())
+            {
+                tDiagramItemDataSet.tDiagramItemRow valve = host.Place(ItemTypeIDfor.Class, "Valve", 100, 200);
+                host.Execute(CommandType.Save);
+                // The valve is shown as its 400 x 400 picture, turned by 30 degrees; the host's
+                // helper rows carry the picture.
+                valve = host.Row(valve.ItemID);
+                valve.DisplayImage = true; valve.Depth = 30;
+                picture.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                vDiagramItemHelperDataSet.vDiagramItemHelperDataTable helpers = new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable();
+                vDiagramItemHelperDataSet.AABBBBAB193 helper = (vDiagramItemHelperDataSet.AABBBBAB193)helpers.NewRow();
+                foreach (System.Data.DataColumn column in helpers.Columns)
+                    if (column.DataType != typeof(byte[])) helper[column] = column.DataType == typeof(string) ? (object)"" : Convert.ChangeType(0, column.DataType);
+                helper.DiagramItemID = valve.DiagramItemID; helper.AABBBAAA198 = (int)ItemTypeIDfor.Class; helper.Name = "Valve"; helper.AABAABBB215 = png.ToArray();
+                helpers.Rows.Add(helper);
+                host.Designer.BBBAABAA538 += (s, consumer, table, parameters, e) =>
+                {
+                    if (table == FillTableType.DiagramItemHelperTable) host.Designer.ProcessTableInstruction(new ZalveRo.Utility.BAAABABB7027 { AAABAAAB2541 = helpers });
+                };
+                host.Designer.LoadDiagram(DesignerHost.DiagramItemID, "Diagram", true, "", true, false);
+                // The first render measures the picture, the second lays the diagram out with it.
+                host.Execute(CommandType.RenderDiagramToFilePNG);
+                host.Execute(CommandType.RenderDiagramToFilePNG);
+                // Its centre plus half the picture's diagonal, sqrt(200 * 200 + 200 * 200) = 283,
+                // and the margin of 100 below the diagram.
+                Assert.Equal(valve.CentreY + 283 + 100 - host.Designer.Height, host.Designer.MaxMoveSelectedCoordinateY);
             }
         }
 

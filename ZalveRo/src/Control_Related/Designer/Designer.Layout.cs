@@ -450,7 +450,7 @@ namespace ZalveRo.Control_Related.Designer
                                 {
                                     if ((lRow.DisplayImage && lRow.BitMapWidth > lRow.Width))
                                     {
-                                        HalfWidthSquare = Math.Sqrt((Convert.ToDouble(lRow.BitMapWidth) / 2) * (Convert.ToDouble(lRow.BitMapWidth) / 2));
+                                        HalfWidthSquare = (Convert.ToDouble(lRow.BitMapWidth) / 2) * (Convert.ToDouble(lRow.BitMapWidth) / 2);
                                     }
                                     // A rotated item can reach its centre plus half its diagonal.
                                     // For example, width 80 and height 60 give sqrt(1600 + 900) =
@@ -489,7 +489,7 @@ namespace ZalveRo.Control_Related.Designer
                             {
                                 if ((lRow.DisplayImage && lRow.BitMapHeight > lRow.Height))
                                 {
-                                    HalfHeightSquare = Math.Sqrt((Convert.ToDouble(lRow.BitMapHeight) / 2) * (Convert.ToDouble(lRow.BitMapHeight) / 2));
+                                    HalfHeightSquare = (Convert.ToDouble(lRow.BitMapHeight) / 2) * (Convert.ToDouble(lRow.BitMapHeight) / 2);
                                 }
                                 int HalfDiagonal = Convert.ToInt32(Math.Sqrt(HalfHeightSquare + HalfWidthSquare));
                                 if ((lRow.CentreY + HalfDiagonal > BBABABBA2600))
