@@ -75,6 +75,31 @@ namespace ZalveRo.Tests.DesignerCompound
         }
 
         [Fact]
+        public void AClassPlacedAfterANoteWasDeletedStillMarksTheDiagramClassLike()
+        {
+            using (CompoundHost host = new CompoundHost())
+            {
+                // The note "Remark" lies beneath the class Product, so the diagram lists it first.
+                host.WriteItem(13, ItemTypeIDfor.Note, "Remark");
+                host.Write("tDiagramItem", "DiagramItemID", 2, "ItemIDofDiagram", 10, "ItemID", 13, "AppearanceOrder", -1, "VisibilityID", 1, "X", 40, "Y", 40, "Width", 120, "Height", 60,
+                    "Font", "Arial", "FontSize", 10, "PenWidth", 1, "DisplayLabel", 1, "FillColourA", 255, "LineColourA", 255, "TextColourA", 255);
+                OrdersDiagram(host);
+                ZalveRo.Control_Related.Designer.Designer canvas = (ZalveRo.Control_Related.Designer.Designer)typeof(ZalveRo.Control_Related.Designer.DesignerCompound)
+                    .GetField("theDiagrammer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(host.Designer);
+                bool classLike = false;
+                canvas.DiagramHasItems += (sender, count, someClassLike, e) => classLike = someClassLike;
+
+                host.Designer.PerformCommand(CommandType.SelectDiagramItem, ItemTypeIDfor.Unknown, 0, 2, 0, 0, "", null);
+                host.Designer.PerformCommand(CommandType.Delete, ItemTypeIDfor.Unknown, 0, 0, 0, 0, "", null);
+                // The flag is told as the item is placed, before the render that follows it, which
+                // stops at the deleted note's missing helper row (Designer.AABABABB3027.cs:211).
+                Record.Exception(() => host.Designer.PlaceItem(120, 200, 0, 11, ItemTypeIDfor.Class, 0, 0, 0, 0, 0, 0, 0, 0, true, false));
+
+                Assert.True(classLike);
+            }
+        }
+
+        [Fact]
         public void TheOpenDiagramRendersToAnSvgFile()
         {
             using (CompoundHost host = new CompoundHost())

@@ -208,12 +208,16 @@ namespace ZalveRo.Control_Related.Designer
 				{
 					foreach (tDiagramItemDataSet.tDiagramItemRow diagramItem in theTables.theDiagramItemTable)
 					{
-						// Items are scanned in table order. Scanning stops at the first item with
-						// no helper row or as soon as the flag is true, so items after that point
-						// are never looked at.
+						// Items are scanned in table order. An item with no helper row is passed
+						// over; scanning stops as soon as the flag is true, so items after that
+						// point are never looked at.
 						helperRow	= FindHelperRow( diagramItem.DiagramItemID );
 						// If there is no row then its another type: don't care
-						if (helperRow == null || (SomeClassLike == true))
+						if (helperRow == null)
+						{
+							continue;
+						}
+						if (SomeClassLike == true)
 						{
 							break;
 						}
