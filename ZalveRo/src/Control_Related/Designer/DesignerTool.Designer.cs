@@ -187,85 +187,43 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theZoomToLastSaveMenuItem).Click
                 += new System.EventHandler(
                 this.theZoomToLastSaveMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theZoomToLastSaveMenuItem).MouseHover
-                += new System.EventHandler(
-                this.theZoomToLastSaveMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theZoom10MenuItem).Click
-                += new System.EventHandler(
-                this.theZoom10MenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theZoom10MenuItem).MouseHover
                 += new System.EventHandler(
                 this.theZoom10MenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theZoom20MenuItem).Click
                 += new System.EventHandler(
                 this.theZoom20MenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theZoom20MenuItem).MouseHover
-                += new System.EventHandler(
-                this.theZoom20MenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theZoom30MenuItem).Click
-                += new System.EventHandler(
-                this.theZoom30MenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theZoom30MenuItem).MouseHover
                 += new System.EventHandler(
                 this.theZoom30MenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theZoom40MenuItem).Click
                 += new System.EventHandler(
                 this.theZoom40MenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theZoom40MenuItem).MouseHover
-                += new System.EventHandler(
-                this.theZoom40MenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theZoom50MenuItem).Click
-                += new System.EventHandler(
-                this.theZoom50MenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theZoom50MenuItem).MouseHover
                 += new System.EventHandler(
                 this.theZoom50MenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theZoom60MenuItem).Click
                 += new System.EventHandler(
                 this.theZoom60MenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theZoom60MenuItem).MouseHover
-                += new System.EventHandler(
-                this.theZoom60MenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theZoom70MenuItem).Click
-                += new System.EventHandler(
-                this.theZoom70MenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theZoom70MenuItem).MouseHover
                 += new System.EventHandler(
                 this.theZoom70MenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theZoom80MenuItem).Click
                 += new System.EventHandler(
                 this.theZoom80MenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theZoom80MenuItem).MouseHover
-                += new System.EventHandler(
-                this.theZoom80MenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theZoom90MenuItem).Click
-                += new System.EventHandler(
-                this.theZoom90MenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theZoom90MenuItem).MouseHover
                 += new System.EventHandler(
                 this.theZoom90MenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theZoomToOneMenuItem).Click
                 += new System.EventHandler(
                 this.theZoomToOneMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theZoomToOneMenuItem).MouseHover
-                += new System.EventHandler(
-                this.theZoomToOneMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theZoom200MenuItem).Click
-                += new System.EventHandler(
-                this.theZoom200MenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theZoom200MenuItem).MouseHover
                 += new System.EventHandler(
                 this.theZoom200MenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theZoom300MenuItem).Click
                 += new System.EventHandler(
                 this.theZoom300MenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theZoom300MenuItem).MouseHover
-                += new System.EventHandler(
-                this.theZoom300MenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theZoom400MenuItem).Click
-                += new System.EventHandler(
-                this.theZoom400MenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theZoom400MenuItem).MouseHover
                 += new System.EventHandler(
                 this.theZoom400MenuItem_Click);
             this.thePaperTypeToolBarButton.DropDownItems.AddRange(
