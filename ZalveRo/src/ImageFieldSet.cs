@@ -225,21 +225,21 @@ namespace ZalveRo
                     ryFileStream.Read(ryBytes, 0, ryIntLength);
                     ryFileStream.Close();
 
-                    // The raw file bytes are reported before any decoding is tried. The record
-                    // therefore receives them even when they are not a readable image.
-                    this.UpdateField(this, "PictureOfImage", "", ryBytes, true, false, new EventArgs());
-
-                    // If the bytes do not decode as an image, a 1x1 bitmap stands in so that a
-                    // thumbnail can still be built. That thumbnail comes out 100x100.
+                    // If the bytes do not decode as an image, the error is shown and nothing is
+                    // stored, as LoadData and the diagrams decode what PictureOfImage holds.
                     Image ryImage = new Bitmap(1, 1);
                     try
                     {
                         ryImage = System.Drawing.Image.FromStream(new System.IO.MemoryStream(ryBytes));
                     }
-                    catch (Exception)
+                    catch (Exception ee)
                     {
-                        ryImage = new Bitmap(1, 1);
+                        MessageBox.Show(ee.Message.ToString());
+                        return;
                     }
+
+                    // Only bytes that decode as an image are reported to the record.
+                    this.UpdateField(this, "PictureOfImage", "", ryBytes, true, false, new EventArgs());
 
                     System.Drawing.Image.GetThumbnailImageAbort ryAbort = new Image.GetThumbnailImageAbort(this.ThumbnailCallback);
 

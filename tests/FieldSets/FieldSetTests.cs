@@ -185,5 +185,52 @@ namespace ZalveRo.Tests.FieldSets
                 Assert.False(Inner<CheckBox>(fieldSet, "Field_PostPone").Enabled);
             }
         }
+
+        [Fact]
+        public void AFileThatIsNoImageIsNotStoredAsTheItemsPicture()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "FieldSetTests" + Guid.NewGuid().ToString("N") + ".txt");
+            System.IO.File.WriteAllText(file, "not a picture");
+            using (Form form = new Form())
+            {
+                BAAAAABB7803 fieldSet = new BAAAAABB7803(new System.Resources.ResourceManager("ZalveRo.Resource", typeof(BAAAAABB7803).Assembly), System.Globalization.CultureInfo.InvariantCulture, System.IO.Path.GetTempPath());
+                // The host stores what the field set sends and hands it back on the next fill.
+                byte[] stored = null;
+                fieldSet.BBBAABAA538 += (sender, inConsumer, inTable, inParameters, e) =>
+                {
+                    BAAABABB7027 instruction = new BAAABABB7027();
+                    instruction.BAAABABA7028 = inConsumer;
+                    instruction.BAAABAAB7029 = inTable;
+                    instruction.ABAABBAB7089 = new tImageDataSet.tImageDataTable();
+                    if (stored != null)
+                    {
+                        AddRow(instruction.ABAABBAB7089, new Dictionary<string, object> { { "ItemID", inParameters["inItemID"].Value }, { "PictureOfImage", stored } });
+                    }
+                    fieldSet.BABBABAB585(instruction);
+                };
+                List<string> sent = new List<string>();
+                fieldSet.BBBAAAAB541 += (sender, inInstruction, inReloadDiagram, inReloadTreeNode, e) =>
+                {
+                    sent.Add(inInstruction.BABBABAA4682);
+                    if (inInstruction.BABBABAA4682 == "PictureOfImage") stored = inInstruction.ABBBABAA3722;
+                };
+                form.Controls.Add(fieldSet);
+                form.Show();
+                fieldSet.LoadData(9, true);
+
+                ((OpenFileDialog)typeof(BAAAAABB7803).GetField("openFileDialog1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(fieldSet)).FileName = file;
+                Timer timer = new Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
+                        if (open.Modal && open.Text == "Select Image File") open.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+                        else if (open.Modal) open.DialogResult = DialogResult.OK;
+                };
+                timer.Start();
+                try { ((Button)form.Controls.Find("theButton", true).Single()).PerformClick(); } finally { timer.Dispose(); System.IO.File.Delete(file); }
+
+                Assert.DoesNotContain("PictureOfImage", sent);
+            }
+        }
     }
 }
