@@ -279,14 +279,16 @@ namespace ZalveRo {
             // the increment. So row 0 sets the tag of Controls[0] and loads theFieldTextBox001,
             // which keep matching only while the index-to-box order from the constructor holds.
             foreach (AttributesForAReferenceAdapterDataSet.AttributesForAReferenceRow item in this.theTables.ABAABABA7092) {
+                // Rows beyond the sixtieth get no box, so the loop ends at the last box.
+                if (i == 60) {
+                    break;
+                }
                 // Each box carries its attribute tag, which replaces the name given at
                 // construction.
                 this.Controls[i].Tag = item.Tag;             
                 this.Controls[i].Enabled = true;              
                 this.Controls[i].Visible = true;
                 i++;
-                // A 61st row would already fail at Controls[60] above before reaching this switch,
-                // because only sixty controls are added.
                 switch (i) {
                     case 1:
                         this.theFieldTextBox001.LoadData(item.Name, inAllowEdit); //- Name, must be passed in.

@@ -232,5 +232,33 @@ namespace ZalveRo.Tests.FieldSets
                 Assert.DoesNotContain("PictureOfImage", sent);
             }
         }
+
+        [Fact]
+        public void AReferenceWithMoreAttributesThanBoxesShowsTheFirstSixty()
+        {
+            using (Form form = new Form())
+            {
+                AAABBBAB6625 fieldSet = new AAABBBAB6625(null, null);
+                fieldSet.BBBAABAA538 += (sender, inConsumer, inTable, inParameters, e) =>
+                {
+                    BAAABABB7027 instruction = new BAAABABB7027();
+                    instruction.BAAABABA7028 = inConsumer;
+                    instruction.BAAABAAB7029 = inTable;
+                    instruction.ABAABABA7092 = new AttributesForAReferenceAdapterDataSet.AttributesForAReferenceDataTable();
+                    for (int i = 1; i <= 61; i++)
+                    {
+                        instruction.ABAABABA7092.Rows.Add(100 + i, "Value " + i, "Attribute " + i);
+                    }
+                    fieldSet.BABBABAB585(instruction);
+                };
+                form.Controls.Add(fieldSet);
+                form.Show();
+
+                fieldSet.LoadData(3, true);
+
+                Assert.Equal("Value 60", Inner<RichTextBox>(fieldSet, "theFieldTextBox060").Text);
+                Assert.Equal("Attribute 60", fieldSet.Controls[59].Tag);
+            }
+        }
     }
 }
