@@ -265,6 +265,7 @@ namespace ZalveRo
             this.Field_SWAESEWAPBreak.Size = new System.Drawing.Size(360, 16);
             this.Field_SWAESEWAPBreak.TabIndex = 3;
             this.Field_SWAESEWAPBreak.Tag = "Page break separation";
+            this.Field_SWAESEWAPBreak.UpdateRecord += new Field.BABBBBAA4674(this.Field_SWAESEWAPBreak_UpdateRecord);
             // 
             // theCaptionPunctuationGroupBox
             // 

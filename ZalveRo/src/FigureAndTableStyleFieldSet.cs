@@ -252,6 +252,15 @@ namespace ZalveRo
             UpdateField(sender, "SIAABType", inMessage,
                 null, false, false, e);
             }
+        // UpdateRecord for Field_SWAESEWAPBreak
+
+        private void Field_SWAESEWAPBreak_UpdateRecord(object sender, string inMessage, System.EventArgs e)
+            {
+            // "SWAESEWAPBreak" must match the column that LoadRecord reads for the page break
+            // separation check box.
+            UpdateField(sender, "SWAESEWAPBreak", inMessage,
+                null, false, false, e);
+            }
         // UpdateRecord for Field_SWAEAABType
 
         private void Field_SWAEAABType_UpdateRecord(object sender, string inMessage, System.EventArgs e)

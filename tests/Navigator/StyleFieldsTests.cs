@@ -43,5 +43,23 @@ namespace ZalveRo.Tests.Navigator
                 Assert.Empty(repository.Messages);
             }
         }
+
+        [Fact]
+        public void TheFigureAndTablePageBreakSeparationIsSaved()
+        {
+            using (Form form = new Form())
+            using (NavigatorRepository repository = new NavigatorRepository(form))
+            {
+                ItemSheet sheet = ItemSheetTests.Sheet(form, repository);
+                repository.Item(22, ItemTypeIDfor.FigureAndTableStyle, 0, "Figures", "tFigureAndTableStyle");
+
+                sheet.BABBABBA7496(22, ItemTypeIDfor.FigureAndTableStyle, true);
+                CheckBox pageBreak = Inner<CheckBox>(sheet, "Field_SWAESEWAPBreak");
+                ItemSheetTests.Edit(form, pageBreak, () => pageBreak.Checked = true);
+
+                Assert.Equal(true, repository.Query("SELECT SWAESEWAPBreak FROM tFigureAndTableStyle WHERE ItemID = 22"));
+                Assert.Empty(repository.Messages);
+            }
+        }
     }
 }
