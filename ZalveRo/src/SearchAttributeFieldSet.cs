@@ -221,9 +221,17 @@ namespace ZalveRo
 
 			OnFillTable(this, consumerType, FillTableType.SearchAttributeTable, theFillTableParameters, EventArgs.Empty);
 
+			// Each field first goes back to its None entry (value 0), so an item with no row
+			// shows none of the previous item's values.
+			Field_Z39_50Use.LoadData(0, inAllowEdit);
+			Field_Z39_50Relation.LoadData(0, inAllowEdit);
+			Field_Z39_50Position.LoadData(0, inAllowEdit);
+			Field_Z39_50Structure.LoadData(0, inAllowEdit);
+			Field_Z39_50Truncation.LoadData(0, inAllowEdit);
+			Field_Z39_50Completeness.LoadData(0, inAllowEdit);
+
 			// Each row overwrites all six fields, so if several rows come back, the last one is
-			// what is shown. If no rows come back, the fields keep the values from the previous
-			// item.
+			// what is shown.
 			foreach (tSearchAttributeDataSet.tSearchAttributeRow row in theTables.AABBBABB7107)
 			{
 				Field_Z39_50Use.LoadData(row.Z39_50Use, inAllowEdit);

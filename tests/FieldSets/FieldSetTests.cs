@@ -260,5 +260,24 @@ namespace ZalveRo.Tests.FieldSets
                 Assert.Equal("Attribute 60", fieldSet.Controls[59].Tag);
             }
         }
+
+        [Fact]
+        public void ASearchAttributeWithoutARowShowsNoneOfThePreviousItemsValues()
+        {
+            using (Form form = new Form())
+            using (ZalveRo.Tests.Navigator.NavigatorRepository repository = new ZalveRo.Tests.Navigator.NavigatorRepository(form))
+            {
+                ItemSheet sheet = ZalveRo.Tests.Navigator.ItemSheetTests.Sheet(form, repository);
+                repository.Item(30, ItemTypeIDfor.SearchAttribute, 0, "By title", "tSearchAttribute", "Z39_50Use", (int)UseAttributeType._Title);
+                repository.Item(31, ItemTypeIDfor.SearchAttribute, 0, "Not yet set", null);
+
+                sheet.BABBABBA7496(30, ItemTypeIDfor.SearchAttribute, true);
+                ComboBox use = Inner<ComboBox>(sheet, "Field_Z39_50Use");
+                Assert.Equal(" Title", use.Text);
+
+                sheet.BABBABBA7496(31, ItemTypeIDfor.SearchAttribute, true);
+                Assert.Equal(" None", use.Text);
+            }
+        }
     }
 }
