@@ -328,8 +328,8 @@ namespace ZalveRo
 		private void InitializeIncludeToolbar() 
 			{
 			this.theIncludeToolbar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-			this.theIncludeToolbar.Checked = this.AAAABBAB497(this.appSettingsReader, "WebSendtheIncludeToolbar", false);
 			this.theIncludeToolbar.CheckState = System.Windows.Forms.CheckState.Checked;
+			this.theIncludeToolbar.Checked = this.AAAABBAB497(this.appSettingsReader, "WebSendtheIncludeToolbar", false);
 			this.theIncludeToolbar.Location = new System.Drawing.Point(8, 112);
 			this.theIncludeToolbar.Name = "theIncludeToolbar";
 			this.theIncludeToolbar.Size = new System.Drawing.Size(304, 16);
@@ -365,8 +365,8 @@ namespace ZalveRo
 		private void InitializeIncludeAppearsWithinTables() 
 			{
 			this.theIncludeAppearsWithinTables.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-			this.theIncludeAppearsWithinTables.Checked = this.AAAABBAB497(this.appSettingsReader, "WebSendtheIncludeAppearsWithinTables", true);
 			this.theIncludeAppearsWithinTables.CheckState = System.Windows.Forms.CheckState.Checked;
+			this.theIncludeAppearsWithinTables.Checked = this.AAAABBAB497(this.appSettingsReader, "WebSendtheIncludeAppearsWithinTables", true);
 			this.theIncludeAppearsWithinTables.Location = new System.Drawing.Point(8, 128);
 			this.theIncludeAppearsWithinTables.Name = "theIncludeAppearsWithinTables";
 			this.theIncludeAppearsWithinTables.Size = new System.Drawing.Size(304, 16);
@@ -378,8 +378,8 @@ namespace ZalveRo
 		private void InitializeIncludeLinksFromAnToTables() 
 			{
 			this.theIncludeLinksFromAnToTables.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-			this.theIncludeLinksFromAnToTables.Checked = this.AAAABBAB497(this.appSettingsReader, "WebSendtheIncludeLinksFromAnToTables", true);
 			this.theIncludeLinksFromAnToTables.CheckState = System.Windows.Forms.CheckState.Checked;
+			this.theIncludeLinksFromAnToTables.Checked = this.AAAABBAB497(this.appSettingsReader, "WebSendtheIncludeLinksFromAnToTables", true);
 			this.theIncludeLinksFromAnToTables.Location = new System.Drawing.Point(8, 144);
 			this.theIncludeLinksFromAnToTables.Name = "theIncludeLinksFromAnToTables";
 			this.theIncludeLinksFromAnToTables.Size = new System.Drawing.Size(304, 16);

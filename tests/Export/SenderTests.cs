@@ -191,5 +191,12 @@ namespace ZalveRo.Tests.Export
             Assert.Equal("http://www.glossarysite.example/ZalveRo/4/2.HTML", XDocument.Load(Path.Combine(site, "gsm_Actor.xml")).Descendants(map + "loc").Single().Value);
             Assert.Contains("<param name=\"Local\" value=\"4\\3.HTML\">", File.ReadAllText(Path.Combine(site, "ShapeHelp.HHC")));
         }
+
+        [Fact]
+        public void WebPanelStartsWithTheStoredToolbarSetting()
+        {
+            // The tests' settings store WebSendtheIncludeToolbar as "0".
+            Assert.False(((CheckBox)sender.Controls.Find("theIncludeToolbar", true).Single()).Checked);
+        }
     }
 }
