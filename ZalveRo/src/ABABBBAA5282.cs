@@ -851,13 +851,11 @@ namespace ZalveRo
 			this.UpdateMenuItems();
 		}
 		/// <summary>
-		/// The create action is raised twice. The first time uses whatever fields the listener
-		/// already holds. The second time follows filling Name from the cut selection and blanking
-		/// Documentation.
+		/// The create action is raised once, after filling Name from the cut selection and
+		/// blanking Documentation.
 		/// </summary>
 		private void theCreateNowToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			this.OnIndicateAction(this, CommandType.ItemSourcerCreateUsingNameAndDocumentation, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, e);
 			// The selection is read before Cut, because Cut empties it. Cut also puts the text on
 			// the system clipboard.
 			string selectedText = this.theScratchPad.SelectedText.Trim();

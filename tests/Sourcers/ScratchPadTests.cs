@@ -47,6 +47,33 @@ namespace ZalveRo.Tests.Sourcers
         }
 
         [Fact]
+        public void CreateNowAsksForOneItemNamedBySelection()
+        {
+            List<string> asked = new List<string>();
+            using (Form form = new Form())
+            {
+                ABABBBAA5282 pad = new ABABBBAA5282(new ResourceManager("ZalveRo.Resource", typeof(ABABBBAA5282).Assembly), CultureInfo.InvariantCulture);
+                form.Controls.Add(pad);
+                form.Show();
+                pad.AABBABAB5321 += (sender, field, value, e) => asked.Add(field + "=" + value);
+                pad.AABAABBB471 += (sender, command, itemType, stereotypeID, itemID, second, third, fourth, text, image, e) =>
+                {
+                    asked.Add(command.ToString());
+                    return true;
+                };
+                TextBox scratchPad = (TextBox)pad.Controls.Find("theScratchPad", true)[0];
+                scratchPad.Text = "Pump and valve";
+                scratchPad.Select(0, 4);
+
+                // Create Now, the second entry of the scratch pad's menu, as the opened menu offers it.
+                scratchPad.ContextMenuStrip.Show(scratchPad, 0, 0);
+                asked.Clear();
+                scratchPad.ContextMenuStrip.Items[1].PerformClick();
+            }
+            Assert.Equal(new[] { "Name=Pump", "Documentation=", CommandType.ItemSourcerCreateUsingNameAndDocumentation.ToString() }, asked);
+        }
+
+        [Fact]
         public void SelectFromHereUpWithNoFocusedLineChecksNothing()
         {
             using (Form form = new Form())
