@@ -192,7 +192,6 @@ namespace ZalveRo
             // The item is created first because the send row is keyed by the item id (itemSendID).
             theInsertedItemID = ABAAAAAA8126(ItemTypeIDfor.Send, inParentItemID, 1, 0, inName, true, inDocumentation, false);
             theTables.theSendRow.itemSendID = theInsertedItemID;
-            theTables.theSendRow.TyangoActionID = 0;
             theTables.theSendRow.SendSource = theTyangoInstruction.theSendSource;
             theTables.theSendRow.AssociativeChildrenDepth = theTyangoInstruction.AssociativeChildrenDepth;
             theTables.theSendRow.IsTypeSelectable = true;
