@@ -118,16 +118,6 @@ namespace ZalveRo
 				theBaseuri = new Uri(inuriString);
 			}
 
-			// Assigning Url starts a navigation. If Url still reads null afterwards, the online
-			// address is replaced by the offline one, so the Navigate call below goes to the local
-			// help.
-			theWebBrowser.Url = theBaseuri;
-
-			if (theWebBrowser.Url == null)
-			{
-				theBaseuri = theOfflineBaseuri;
-			}
-
 			//we navigate to the remembered Uri
 			Navigate(theBaseuri);
 			theWebBrowser.Visible = true;

@@ -37,5 +37,16 @@ namespace ZalveRo.Tests.Sourcers
             Assert.Equal(new KeyValuePair<CommandType, string>(CommandType.HelperNavigateToURL, "file:///tmp/help/page.html"), actions.Last());
             form.Dispose();
         }
+
+        [Fact]
+        public void HelperBuiltOnlineKeepsTheOnlineAddressAsHome()
+        {
+            // As the designer makes it in internet mode; the browser here is online.
+            using (Helper helper = new Helper(new ResourceManager("ZalveRo.Resource", typeof(Helper).Assembly), CultureInfo.InvariantCulture,
+                "http://www.diagramhelp.example", "mk:@MSITStore:ShapeHelp.chm::/6322/6324.HTML"))
+            {
+                Assert.Equal(new System.Uri("http://www.diagramhelp.example"), typeof(Helper).GetField("theBaseuri", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(helper));
+            }
+        }
     }
 }
