@@ -35,5 +35,36 @@ namespace ZalveRo.Tests.MainForm
                     (int)CommandType.LoadAllFromConnectionString + " 0 " }, sent);
             }
         }
+
+        [Fact]
+        public void AStoredSqliteConnectionStringOpensTheFileItNames()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "accessor-" + Path.GetRandomFileName());
+            string oldConfig = System.Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+            Directory.CreateDirectory(Path.Combine(folder, "ZalveRo"));
+            File.WriteAllLines(Path.Combine(folder, "ZalveRo", "Settings.txt"), new[] { "SQLiteConnectionString=Data Source=" + folder + "/ideas.six" });
+            System.Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", folder);
+            try
+            {
+                using (Accessor accessor = new Accessor(DatabaseType.Unknown, new ZalveRo.Utility.BAABBBBB4447(), ""))
+                {
+                    List<string> sent = new List<string>();
+                    accessor.AABAABBB471 += (sender, inCommand, inType, inStereotype, inItem, inValue, inTarget, inOption, inText, inImage, e) =>
+                    {
+                        if (inCommand == CommandType.ProvideConnectionString) sent.Add(inText);
+                        return true;
+                    };
+
+                    accessor.StartShaping();
+
+                    // The setting is read upper-cased and without spaces; its prefix is not part of the file name.
+                    Assert.Equal(new[] { "data source=" + (folder + "/ideas.six").ToUpper() }, sent);
+                }
+            }
+            finally
+            {
+                System.Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", oldConfig);
+            }
+        }
     }
 }

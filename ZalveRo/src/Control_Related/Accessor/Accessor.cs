@@ -811,12 +811,12 @@ namespace ZalveRo.Control_Related.Accessor
 			this.ABABBBBB4767.Text	= 	"//127.0.0.1:1521/XE";
 
 			// The stored setting may hold a full connection string, so it is upper-cased, has
-			// every space removed and has its "DATA SOURCE=" prefix stripped. What is left is only
+			// every space removed and has its "DATASOURCE=" prefix stripped. What is left is only
 			// the file path. For example, "Data Source=my ideas.six" becomes "MYIDEAS.SIX". Spaces
 			// inside the path are removed as well, so a path that really contains spaces will not
 			// survive this step.
 			this.ABAAABAB4793.Text	= this.theConfigurator.BAABBBBA4448	("SQLiteConnectionString"				,"ZalveRo.SIX"		,true)
-                    .ToUpper().Replace(" ","").Replace("DATA SOURCE=","");
+                    .ToUpper().Replace(" ","").Replace("DATASOURCE=","");
 			//If there is a six file passed in,
 			if(inSixFilePassedInString.Trim()!="")
 			{
