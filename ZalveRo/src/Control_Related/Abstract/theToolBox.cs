@@ -785,8 +785,6 @@ namespace ZalveRo.Control_Related.Abstract {
 			
 			// Event Handler
 			inToolStripMenuItem.Click += new System.EventHandler(this.theToolStripMenuItem_Click);
-			// Event Handler
-			inToolStripMenuItem.MouseHover += new System.EventHandler(this.theToolStripMenuItem_Click); 
 
 			// Text
 			if(inResourceText != "") inToolStripMenuItem.Text = theResourceManager.GetString(inResourceText , theCultureInfo);
@@ -800,8 +798,8 @@ namespace ZalveRo.Control_Related.Abstract {
 		private void theToolStripMenuItem_Click(object sender, System.EventArgs e) {
 			// Declarations
 			ToolStripMenuItem theToolStripMenuItem= (ToolStripMenuItem) sender; 
-			// This handler runs for both Click and MouseHover, so the action is reported whenever
-			// the pointer rests on an entry, not only when it is pressed.
+			// This handler runs for Click only, so the action is reported when an entry is
+			// pressed, not when the pointer merely rests on it.
 			ItemTypeIDfor theItemTypeIDfor;
 
 			// The tag holds the item type as an Int32, but it is read back through Convert.ToByte.
