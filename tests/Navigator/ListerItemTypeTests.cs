@@ -38,5 +38,26 @@ namespace ZalveRo.Tests.Navigator
                 Assert.Equal(new[] { ((int)ItemTypeIDfor.Requirement).ToString() }, sent);
             }
         }
+
+        [Fact]
+        public void FocusingTheItemTypeBoxBeforeAnyItemTypeCommandLoadsTheItemTypes()
+        {
+            using (Form form = new Form { Width = 700, Height = 700 })
+            using (NavigatorRepository repository = new NavigatorRepository(form))
+            {
+                // The lister as the navigator builds and wires it, before its tab's first opening fills it.
+                BBAAAAAA6718 lister = new BBAAAAAA6718(new System.Configuration.AppSettingsReader(), new System.Resources.ResourceManager("ZalveRo.Resource", typeof(ZalveRo.Navigator).Assembly), System.Globalization.CultureInfo.InvariantCulture);
+                lister.BBBAABAA538 += (sender, consumer, table, parameters, e) => repository.Controller.AABBABBB8135(consumer, table, parameters);
+                repository.Receiver = instruction => lister.BABBABAB585(instruction);
+                lister.Dock = DockStyle.Fill;
+                form.Controls.Add(lister);
+                form.Show();
+                ComboBox itemType = NavigatorPages.All(lister).Single(c => c.Name == "theItemTypeComboBox").Controls.OfType<ComboBox>().Single();
+
+                itemType.Focus();
+
+                Assert.Contains("Requirement", itemType.Items.Cast<object>().Select(i => i.ToString().Trim()));
+            }
+        }
     }
 }

@@ -164,6 +164,7 @@ namespace ZalveRo.Control_Related.Abstract
       theBalloonToolTip.SetToolTip(this.theItemTypeComboBox, this.theResources.GetString("theItemTypeComboBoxTooltip", theResourceCulture));
 
       this.theItemTypeComboBox.UpdateRecord += new Field.BABBBBAA4674(theItemTypeComboBox_UpdateRecord);
+      this.theItemTypeComboBox.Enter += new EventHandler(theItemTypeComboBox_Enter);
       this.theItemTypeComboBox.BAABABAB7529();
       this.theItemTypeComboBox.BAABBABB7523 += new BABABBAB7505.BAABAAAB7533(CommonSelector_SelectInBrowser);
     }
