@@ -189,11 +189,14 @@ namespace ZalveRo.Tests.FieldSets
         [Fact]
         public void AFileThatIsNoImageIsNotStoredAsTheItemsPicture()
         {
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "FieldSetTests" + Guid.NewGuid().ToString("N") + ".txt");
+            // A folder of its own, which stays: the dialog browses the graphic location and the
+            // later dialogs start in the folder it remembers.
+            string folder = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "FieldSetTests" + Guid.NewGuid().ToString("N"))).FullName;
+            string file = System.IO.Path.Combine(folder, "not-a-picture.txt");
             System.IO.File.WriteAllText(file, "not a picture");
             using (Form form = new Form())
             {
-                BAAAAABB7803 fieldSet = new BAAAAABB7803(new System.Resources.ResourceManager("ZalveRo.Resource", typeof(BAAAAABB7803).Assembly), System.Globalization.CultureInfo.InvariantCulture, System.IO.Path.GetTempPath());
+                BAAAAABB7803 fieldSet = new BAAAAABB7803(new System.Resources.ResourceManager("ZalveRo.Resource", typeof(BAAAAABB7803).Assembly), System.Globalization.CultureInfo.InvariantCulture, folder);
                 // The host stores what the field set sends and hands it back on the next fill.
                 byte[] stored = null;
                 fieldSet.BBBAABAA538 += (sender, inConsumer, inTable, inParameters, e) =>
