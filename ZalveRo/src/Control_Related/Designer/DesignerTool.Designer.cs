@@ -390,42 +390,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.the12oClockMenuItem).Click
                 += new System.EventHandler(
                 this.the12oClockMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.the01oClockMenuItem).MouseHover
-                += new System.EventHandler(
-                this.the01oClockMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.the02oClockMenuItem).MouseHover
-                += new System.EventHandler(
-                this.the02oClockMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.the03oClockMenuItem).MouseHover
-                += new System.EventHandler(
-                this.the03oClockMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.the04oClockMenuItem).MouseHover
-                += new System.EventHandler(
-                this.the04oClockMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.the05oClockMenuItem).MouseHover
-                += new System.EventHandler(
-                this.the05oClockMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.the06oClockMenuItem).MouseHover
-                += new System.EventHandler(
-                this.the06oClockMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.the07oClockMenuItem).MouseHover
-                += new System.EventHandler(
-                this.the07oClockMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.the08oClockMenuItem).MouseHover
-                += new System.EventHandler(
-                this.the08oClockMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.the09oClockMenuItem).MouseHover
-                += new System.EventHandler(
-                this.the09oClockMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.the10oClockMenuItem).MouseHover
-                += new System.EventHandler(
-                this.the10oClockMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.the11oClockMenuItem).MouseHover
-                += new System.EventHandler(
-                this.the11oClockMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.the12oClockMenuItem).MouseHover
-                += new System.EventHandler(
-                this.the12oClockMenuItem_Click);
             this.thePresetsToolBarButton.DropDownItems.AddRange(
                 new System.Windows.Forms.ToolStripItem[] {
                 this.thePresetYellowMenuItem,
@@ -451,9 +415,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.thePresetYellowMenuItem).Click
                 += new System.EventHandler(
                 this.theYellowMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.thePresetYellowMenuItem).MouseHover
-                += new System.EventHandler(
-                this.theYellowMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.thePresetYellowMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetYellow.bmp")));
@@ -462,9 +423,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.thePresetBlueMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_theBlueMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.thePresetBlueMenuItem).Click
-                += new System.EventHandler(
-                this.theBlueMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.thePresetBlueMenuItem).MouseHover
                 += new System.EventHandler(
                 this.theBlueMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.thePresetBlueMenuItem).Image
@@ -477,9 +435,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.thePresetGreenMenuItem).Click
                 += new System.EventHandler(
                 this.theGreenMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.thePresetGreenMenuItem).MouseHover
-                += new System.EventHandler(
-                this.theGreenMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.thePresetGreenMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetGreen.bmp")));
@@ -488,9 +443,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.thePresetGreyMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_theGreyMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.thePresetGreyMenuItem).Click
-                += new System.EventHandler(
-                this.theGreyMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.thePresetGreyMenuItem).MouseHover
                 += new System.EventHandler(
                 this.theGreyMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.thePresetGreyMenuItem).Image
@@ -503,9 +455,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.thePresetPurpleMenuItem).Click
                 += new System.EventHandler(
                 this.thePurpleMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.thePresetPurpleMenuItem).MouseHover
-                += new System.EventHandler(
-                this.thePurpleMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.thePresetPurpleMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetPurple.bmp")));
@@ -514,9 +463,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.thePresetOrangeMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_theOrangeMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.thePresetOrangeMenuItem).Click
-                += new System.EventHandler(
-                this.theOrangeMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.thePresetOrangeMenuItem).MouseHover
                 += new System.EventHandler(
                 this.theOrangeMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.thePresetOrangeMenuItem).Image
@@ -529,9 +475,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.thePresetRedMenuItem).Click
                 += new System.EventHandler(
                 this.theRedMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.thePresetRedMenuItem).MouseHover
-                += new System.EventHandler(
-                this.theRedMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.thePresetRedMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetRed.bmp")));
@@ -540,9 +483,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.thePresetPinkMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_thePinkMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.thePresetPinkMenuItem).Click
-                += new System.EventHandler(
-                this.thePinkMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.thePresetPinkMenuItem).MouseHover
                 += new System.EventHandler(
                 this.thePinkMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.thePresetPinkMenuItem).Image
@@ -555,9 +495,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.thePresetBrownMenuItem).Click
                 += new System.EventHandler(
                 this.theBrownMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.thePresetBrownMenuItem).MouseHover
-                += new System.EventHandler(
-                this.theBrownMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.thePresetBrownMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetBrown.bmp")));
@@ -566,9 +503,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.thePresetTanMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_theTanMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.thePresetTanMenuItem).Click
-                += new System.EventHandler(
-                this.theTanMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.thePresetTanMenuItem).MouseHover
                 += new System.EventHandler(
                 this.theTanMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.thePresetTanMenuItem).Image
@@ -581,9 +515,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.thePresetCreamMenuItem).Click
                 += new System.EventHandler(
                 this.theCreamMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.thePresetCreamMenuItem).MouseHover
-                += new System.EventHandler(
-                this.theCreamMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.thePresetCreamMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetCream.bmp")));
@@ -592,9 +523,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.thePresetBlackMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_theBlackMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.thePresetBlackMenuItem).Click
-                += new System.EventHandler(
-                this.theBlackMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.thePresetBlackMenuItem).MouseHover
                 += new System.EventHandler(
                 this.theBlackMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.thePresetBlackMenuItem).Image
@@ -607,9 +535,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.thePresetGoldMenuItem).Click
                 += new System.EventHandler(
                 this.theGoldMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.thePresetGoldMenuItem).MouseHover
-                += new System.EventHandler(
-                this.theGoldMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.thePresetGoldMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetGold.bmp")));
@@ -618,9 +543,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorYellowMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_theYellowMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorYellowMenuItem).Click
-                += new System.EventHandler(
-                this.theYellowMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theFirstColorYellowMenuItem).MouseHover
                 += new System.EventHandler(
                 this.theYellowMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorYellowMenuItem).Image
@@ -633,9 +555,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorBlueMenuItem).Click
                 += new System.EventHandler(
                 this.theBlueMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theFirstColorBlueMenuItem).MouseHover
-                += new System.EventHandler(
-                this.theBlueMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorBlueMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetBlue.bmp")));
@@ -644,9 +563,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorGreenMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_theGreenMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorGreenMenuItem).Click
-                += new System.EventHandler(
-                this.theGreenMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theFirstColorGreenMenuItem).MouseHover
                 += new System.EventHandler(
                 this.theGreenMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorGreenMenuItem).Image
@@ -659,9 +575,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorGreyMenuItem).Click
                 += new System.EventHandler(
                 this.theGreyMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theFirstColorGreyMenuItem).MouseHover
-                += new System.EventHandler(
-                this.theGreyMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorGreyMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetGrey.bmp")));
@@ -670,9 +583,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorPurpleMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_thePurpleMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorPurpleMenuItem).Click
-                += new System.EventHandler(
-                this.thePurpleMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theFirstColorPurpleMenuItem).MouseHover
                 += new System.EventHandler(
                 this.thePurpleMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorPurpleMenuItem).Image
@@ -685,9 +595,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorOrangeMenuItem).Click
                 += new System.EventHandler(
                 this.theOrangeMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theFirstColorOrangeMenuItem).MouseHover
-                += new System.EventHandler(
-                this.theOrangeMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorOrangeMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetOrange.bmp")));
@@ -696,9 +603,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorRedMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_theRedMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorRedMenuItem).Click
-                += new System.EventHandler(
-                this.theRedMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theFirstColorRedMenuItem).MouseHover
                 += new System.EventHandler(
                 this.theRedMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorRedMenuItem).Image
@@ -711,9 +615,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorPinkMenuItem).Click
                 += new System.EventHandler(
                 this.thePinkMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theFirstColorPinkMenuItem).MouseHover
-                += new System.EventHandler(
-                this.thePinkMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorPinkMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetPink.bmp")));
@@ -722,9 +623,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorBrownMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_theBrownMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorBrownMenuItem).Click
-                += new System.EventHandler(
-                this.theBrownMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theFirstColorBrownMenuItem).MouseHover
                 += new System.EventHandler(
                 this.theBrownMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorBrownMenuItem).Image
@@ -737,9 +635,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorTanMenuItem).Click
                 += new System.EventHandler(
                 this.theTanMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theFirstColorTanMenuItem).MouseHover
-                += new System.EventHandler(
-                this.theTanMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorTanMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetTan.bmp")));
@@ -748,9 +643,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorCreamMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_theCreamMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorCreamMenuItem).Click
-                += new System.EventHandler(
-                this.theCreamMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theFirstColorCreamMenuItem).MouseHover
                 += new System.EventHandler(
                 this.theCreamMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorCreamMenuItem).Image
@@ -763,9 +655,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorBlackMenuItem).Click
                 += new System.EventHandler(
                 this.theBlackMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theFirstColorBlackMenuItem).MouseHover
-                += new System.EventHandler(
-                this.theBlackMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorBlackMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetBlack.bmp")));
@@ -774,9 +663,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorGoldMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_theGoldMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorGoldMenuItem).Click
-                += new System.EventHandler(
-                this.theGoldMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theFirstColorGoldMenuItem).MouseHover
                 += new System.EventHandler(
                 this.theGoldMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theFirstColorGoldMenuItem).Image
@@ -789,9 +675,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorYellowMenuItem).Click
                 += new System.EventHandler(
                 this.theYellowMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theSecondColorYellowMenuItem).MouseHover
-                += new System.EventHandler(
-                this.theYellowMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorYellowMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetYellow.bmp")));
@@ -800,9 +683,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorBlueMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_theBlueMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorBlueMenuItem).Click
-                += new System.EventHandler(
-                this.theBlueMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theSecondColorBlueMenuItem).MouseHover
                 += new System.EventHandler(
                 this.theBlueMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorBlueMenuItem).Image
@@ -815,9 +695,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorGreenMenuItem).Click
                 += new System.EventHandler(
                 this.theGreenMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theSecondColorGreenMenuItem).MouseHover
-                += new System.EventHandler(
-                this.theGreenMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorGreenMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetGreen.bmp")));
@@ -826,9 +703,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorGreyMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_theGreyMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorGreyMenuItem).Click
-                += new System.EventHandler(
-                this.theGreyMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theSecondColorGreyMenuItem).MouseHover
                 += new System.EventHandler(
                 this.theGreyMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorGreyMenuItem).Image
@@ -841,9 +715,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorPurpleMenuItem).Click
                 += new System.EventHandler(
                 this.thePurpleMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theSecondColorPurpleMenuItem).MouseHover
-                += new System.EventHandler(
-                this.thePurpleMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorPurpleMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetPurple.bmp")));
@@ -852,9 +723,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorOrangeMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_theOrangeMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorOrangeMenuItem).Click
-                += new System.EventHandler(
-                this.theOrangeMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theSecondColorOrangeMenuItem).MouseHover
                 += new System.EventHandler(
                 this.theOrangeMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorOrangeMenuItem).Image
@@ -867,9 +735,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorRedMenuItem).Click
                 += new System.EventHandler(
                 this.theRedMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theSecondColorRedMenuItem).MouseHover
-                += new System.EventHandler(
-                this.theRedMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorRedMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetRed.bmp")));
@@ -878,9 +743,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorPinkMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_thePinkMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorPinkMenuItem).Click
-                += new System.EventHandler(
-                this.thePinkMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theSecondColorPinkMenuItem).MouseHover
                 += new System.EventHandler(
                 this.thePinkMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorPinkMenuItem).Image
@@ -893,9 +755,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorBrownMenuItem).Click
                 += new System.EventHandler(
                 this.theBrownMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theSecondColorBrownMenuItem).MouseHover
-                += new System.EventHandler(
-                this.theBrownMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorBrownMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetBrown.bmp")));
@@ -904,9 +763,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorTanMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_theTanMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorTanMenuItem).Click
-                += new System.EventHandler(
-                this.theTanMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theSecondColorTanMenuItem).MouseHover
                 += new System.EventHandler(
                 this.theTanMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorTanMenuItem).Image
@@ -919,9 +775,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorCreamMenuItem).Click
                 += new System.EventHandler(
                 this.theCreamMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theSecondColorCreamMenuItem).MouseHover
-                += new System.EventHandler(
-                this.theCreamMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorCreamMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetCream.bmp")));
@@ -930,9 +783,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorBlackMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_theBlackMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorBlackMenuItem).Click
-                += new System.EventHandler(
-                this.theBlackMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theSecondColorBlackMenuItem).MouseHover
                 += new System.EventHandler(
                 this.theBlackMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorBlackMenuItem).Image
@@ -945,9 +795,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorGoldMenuItem).Click
                 += new System.EventHandler(
                 this.theGoldMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theSecondColorGoldMenuItem).MouseHover
-                += new System.EventHandler(
-                this.theGoldMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theSecondColorGoldMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetGold.bmp")));
@@ -956,9 +803,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorYellowMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_theYellowMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorYellowMenuItem).Click
-                += new System.EventHandler(
-                this.theYellowMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theThirdColorYellowMenuItem).MouseHover
                 += new System.EventHandler(
                 this.theYellowMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorYellowMenuItem).Image
@@ -971,9 +815,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorBlueMenuItem).Click
                 += new System.EventHandler(
                 this.theBlueMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theThirdColorBlueMenuItem).MouseHover
-                += new System.EventHandler(
-                this.theBlueMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorBlueMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetBlue.bmp")));
@@ -982,9 +823,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorGreenMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_theGreenMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorGreenMenuItem).Click
-                += new System.EventHandler(
-                this.theGreenMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theThirdColorGreenMenuItem).MouseHover
                 += new System.EventHandler(
                 this.theGreenMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorGreenMenuItem).Image
@@ -997,9 +835,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorGreyMenuItem).Click
                 += new System.EventHandler(
                 this.theGreyMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theThirdColorGreyMenuItem).MouseHover
-                += new System.EventHandler(
-                this.theGreyMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorGreyMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetGrey.bmp")));
@@ -1008,9 +843,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorPurpleMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_thePurpleMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorPurpleMenuItem).Click
-                += new System.EventHandler(
-                this.thePurpleMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theThirdColorPurpleMenuItem).MouseHover
                 += new System.EventHandler(
                 this.thePurpleMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorPurpleMenuItem).Image
@@ -1023,9 +855,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorOrangeMenuItem).Click
                 += new System.EventHandler(
                 this.theOrangeMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theThirdColorOrangeMenuItem).MouseHover
-                += new System.EventHandler(
-                this.theOrangeMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorOrangeMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetOrange.bmp")));
@@ -1034,9 +863,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorRedMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_theRedMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorRedMenuItem).Click
-                += new System.EventHandler(
-                this.theRedMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theThirdColorRedMenuItem).MouseHover
                 += new System.EventHandler(
                 this.theRedMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorRedMenuItem).Image
@@ -1049,9 +875,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorPinkMenuItem).Click
                 += new System.EventHandler(
                 this.thePinkMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theThirdColorPinkMenuItem).MouseHover
-                += new System.EventHandler(
-                this.thePinkMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorPinkMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetPink.bmp")));
@@ -1060,9 +883,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorBrownMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_theBrownMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorBrownMenuItem).Click
-                += new System.EventHandler(
-                this.theBrownMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theThirdColorBrownMenuItem).MouseHover
                 += new System.EventHandler(
                 this.theBrownMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorBrownMenuItem).Image
@@ -1075,9 +895,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorTanMenuItem).Click
                 += new System.EventHandler(
                 this.theTanMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theThirdColorTanMenuItem).MouseHover
-                += new System.EventHandler(
-                this.theTanMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorTanMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetTan.bmp")));
@@ -1086,9 +903,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorCreamMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_theCreamMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorCreamMenuItem).Click
-                += new System.EventHandler(
-                this.theCreamMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theThirdColorCreamMenuItem).MouseHover
                 += new System.EventHandler(
                 this.theCreamMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorCreamMenuItem).Image
@@ -1101,9 +915,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorBlackMenuItem).Click
                 += new System.EventHandler(
                 this.theBlackMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theThirdColorBlackMenuItem).MouseHover
-                += new System.EventHandler(
-                this.theBlackMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorBlackMenuItem).Image
                 = ((System.Drawing.Image)(this.LargeToolbarIcon(
                 "ZalveRo.Graphics.Images.CommandTypes.CT_PresetBlack.bmp")));
@@ -1112,9 +923,6 @@ namespace ZalveRo.Control_Related.Designer
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorGoldMenuItem).Text
                 = this.DcmToolTip.GetString("DCM_theGoldMenuItemText", this.DcmLanguage);
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorGoldMenuItem).Click
-                += new System.EventHandler(
-                this.theGoldMenuItem_Click);
-            ((System.Windows.Forms.ToolStripItem)this.theThirdColorGoldMenuItem).MouseHover
                 += new System.EventHandler(
                 this.theGoldMenuItem_Click);
             ((System.Windows.Forms.ToolStripItem)this.theThirdColorGoldMenuItem).Image
