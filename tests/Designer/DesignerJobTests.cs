@@ -193,6 +193,22 @@ namespace ZalveRo.Tests.Designer
                 Assert.True(png.Width > 300);
         }
 
+        [Fact]
+        public void RestingThePointerOnACanvasMenuPresetSendsNothingAndClickingItSendsThePreset()
+        {
+            System.Collections.Generic.List<CommandType> sent = new System.Collections.Generic.List<CommandType>();
+            host.Designer.AABAABBB471 += (s, command, type, stereotype, id, x, y, z, text, image, e) => { sent.Add(command); return false; };
+            foreach (string entry in new[] { "Yellow", "1" })
+            {
+                System.Windows.Forms.ToolStripItem item = MenuEntry(host.Designer.ContextMenuStrip.Items, entry);
+                int before = sent.Count;
+                typeof(System.Windows.Forms.ToolStripItem).GetMethod("OnMouseHover", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(item, new object[] { System.EventArgs.Empty });
+                Assert.Equal(before, sent.Count);
+                item.PerformClick();
+            }
+            Assert.Equal(new[] { CommandType.ColorAsYellow, CommandType.PenWidth01 }, sent.ToArray());
+        }
+
         static System.Windows.Forms.ToolStripItem MenuEntry(System.Windows.Forms.ToolStripItemCollection inItems, string inText)
         {
             foreach (System.Windows.Forms.ToolStripItem item in inItems)

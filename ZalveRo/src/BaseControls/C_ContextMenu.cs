@@ -144,7 +144,6 @@ namespace ZalveRo.BaseControls
             //
             this.theYellowMenuItem.Text = theResourceManager.GetString("DCM_theYellowMenuItemText", theCultureInfo);
             this.theYellowMenuItem.Click += new EventHandler(theYellowMenuItem_Click);
-            this.theYellowMenuItem.MouseHover += new EventHandler(theYellowMenuItem_Click);
             this.theYellowMenuItem.Image = LoadImageResource("ZalveRo.Graphics.Images.CommandTypes.CT_PresetYellow.bmp");
             this.theYellowMenuItem.ImageTransparentColor = Color.Magenta;
             //
@@ -152,7 +151,6 @@ namespace ZalveRo.BaseControls
             //
             this.theBlueMenuItem.Text = theResourceManager.GetString("DCM_theBlueMenuItemText", theCultureInfo);
             this.theBlueMenuItem.Click += new EventHandler(theBlueMenuItem_Click);
-            this.theBlueMenuItem.MouseHover += new EventHandler(theBlueMenuItem_Click);
             this.theBlueMenuItem.Image = LoadImageResource("ZalveRo.Graphics.Images.CommandTypes.CT_PresetBlue.bmp");
             this.theBlueMenuItem.ImageTransparentColor = Color.Magenta;
             //
@@ -160,14 +158,12 @@ namespace ZalveRo.BaseControls
             //
             this.theGreenMenuItem.Text = theResourceManager.GetString("DCM_theGreenMenuItemText", theCultureInfo);
             this.theGreenMenuItem.Click += new EventHandler(theGreenMenuItem_Click);
-            this.theGreenMenuItem.MouseHover += new EventHandler(theGreenMenuItem_Click);
             this.theGreenMenuItem.Image = LoadImageResource("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGreen.bmp");
             this.theGreenMenuItem.ImageTransparentColor = Color.Magenta;
             //
             // theGreyMenuItem
             //
             this.theGreyMenuItem.Click += new EventHandler(theGreyMenuItem_Click);
-            this.theGreyMenuItem.MouseHover += new EventHandler(theGreyMenuItem_Click);
             this.theGreyMenuItem.Text = theResourceManager.GetString("DCM_theGreyMenuItemText", theCultureInfo);
             this.theGreyMenuItem.Image = LoadImageResource("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGrey.bmp");
             this.theGreyMenuItem.ImageTransparentColor = Color.Magenta;
@@ -176,14 +172,12 @@ namespace ZalveRo.BaseControls
             //
             this.thePurpleMenuItem.Text = theResourceManager.GetString("DCM_thePurpleMenuItemText", theCultureInfo);
             this.thePurpleMenuItem.Click += new EventHandler(thePurpleMenuItem_Click);
-            this.thePurpleMenuItem.MouseHover += new EventHandler(thePurpleMenuItem_Click);
             this.thePurpleMenuItem.Image = LoadImageResource("ZalveRo.Graphics.Images.CommandTypes.CT_PresetPurple.bmp");
             this.thePurpleMenuItem.ImageTransparentColor = Color.Magenta;
             //
             // theOrangeMenuItem
             //
             this.theOrangeMenuItem.Click += new EventHandler(theOrangeMenuItem_Click);
-            this.theOrangeMenuItem.MouseHover += new EventHandler(theOrangeMenuItem_Click);
             this.theOrangeMenuItem.Text = theResourceManager.GetString("DCM_theOrangeMenuItemText", theCultureInfo);
             this.theOrangeMenuItem.Image = LoadImageResource("ZalveRo.Graphics.Images.CommandTypes.CT_PresetOrange.bmp");
             this.theOrangeMenuItem.ImageTransparentColor = Color.Magenta;
@@ -191,7 +185,6 @@ namespace ZalveRo.BaseControls
             // theRedMenuItem
             //
             this.theRedMenuItem.Click += new EventHandler(theRedMenuItem_Click);
-            this.theRedMenuItem.MouseHover += new EventHandler(theRedMenuItem_Click);
             this.theRedMenuItem.Text = theResourceManager.GetString("DCM_theRedMenuItemText", theCultureInfo);
             this.theRedMenuItem.Image = LoadImageResource("ZalveRo.Graphics.Images.CommandTypes.CT_PresetRed.bmp");
             this.theRedMenuItem.ImageTransparentColor = Color.Magenta;
@@ -199,7 +192,6 @@ namespace ZalveRo.BaseControls
             // thePinkMenuItem
             //
             this.thePinkMenuItem.Click += new EventHandler(thePinkMenuItem_Click);
-            this.thePinkMenuItem.MouseHover += new EventHandler(thePinkMenuItem_Click);
             this.thePinkMenuItem.Text = theResourceManager.GetString("DCM_thePinkMenuItemText", theCultureInfo);
             this.thePinkMenuItem.Image = LoadImageResource("ZalveRo.Graphics.Images.CommandTypes.CT_PresetPink.bmp");
             this.thePinkMenuItem.ImageTransparentColor = Color.Magenta;
@@ -207,7 +199,6 @@ namespace ZalveRo.BaseControls
             // theBrownMenuItem
             //
             this.theBrownMenuItem.Click += new EventHandler(theBrownMenuItem_Click);
-            this.theBrownMenuItem.MouseHover += new EventHandler(theBrownMenuItem_Click);
             this.theBrownMenuItem.Text = theResourceManager.GetString("DCM_theBrownMenuItemText", theCultureInfo);
             this.theBrownMenuItem.Image = LoadImageResource("ZalveRo.Graphics.Images.CommandTypes.CT_PresetBrown.bmp");
             this.theBrownMenuItem.ImageTransparentColor = Color.Magenta;
@@ -215,7 +206,6 @@ namespace ZalveRo.BaseControls
             // theTanMenuItem
             //
             this.theTanMenuItem.Click += new EventHandler(theTanMenuItem_Click);
-            this.theTanMenuItem.MouseHover += new EventHandler(theTanMenuItem_Click);
             this.theTanMenuItem.Text = theResourceManager.GetString("DCM_theTanMenuItemText", theCultureInfo);
             this.theTanMenuItem.Image = LoadImageResource("ZalveRo.Graphics.Images.CommandTypes.CT_PresetTan.bmp");
             this.theTanMenuItem.ImageTransparentColor = Color.Magenta;
@@ -223,7 +213,6 @@ namespace ZalveRo.BaseControls
             // theCreamMenuItem
             //
             this.theCreamMenuItem.Click += new EventHandler(theCreamMenuItem_Click);
-            this.theCreamMenuItem.MouseHover += new EventHandler(theCreamMenuItem_Click);
             this.theCreamMenuItem.Text = theResourceManager.GetString("DCM_theCreamMenuItemText", theCultureInfo);
             this.theCreamMenuItem.Image = LoadImageResource("ZalveRo.Graphics.Images.CommandTypes.CT_PresetCream.bmp");
             this.theCreamMenuItem.ImageTransparentColor = Color.Magenta;
@@ -231,7 +220,6 @@ namespace ZalveRo.BaseControls
             // theBlackMenuItem
             //
             this.theBlackMenuItem.Click += new EventHandler(theBlackMenuItem_Click);
-            this.theBlackMenuItem.MouseHover += new EventHandler(theBlackMenuItem_Click);
             this.theBlackMenuItem.Text = theResourceManager.GetString("DCM_theBlackMenuItemText", theCultureInfo);
             this.theBlackMenuItem.Image = LoadImageResource("ZalveRo.Graphics.Images.CommandTypes.CT_PresetBlack.bmp");
             this.theBlackMenuItem.ImageTransparentColor = Color.Magenta;
@@ -239,7 +227,6 @@ namespace ZalveRo.BaseControls
             // theGoldMenuItem
             //
             this.theGoldMenuItem.Click += new EventHandler(theGoldMenuItem_Click);
-            this.theGoldMenuItem.MouseHover += new EventHandler(theGoldMenuItem_Click);
             this.theGoldMenuItem.Text = theResourceManager.GetString("DCM_theGoldMenuItemText", theCultureInfo);
             this.theGoldMenuItem.Image = LoadImageResource("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGold.bmp");
             this.theGoldMenuItem.ImageTransparentColor = Color.Magenta;
@@ -474,11 +461,8 @@ namespace ZalveRo.BaseControls
         }
 
         /// <summary>
-        /// This handler is wired to both Click and MouseHover on the Yellow item, as are the other
-        /// preset handlers. Resting the pointer on a preset therefore raises the same ColorAsYellow
-        /// command as clicking it. The hover preview is a real command, and nothing here tells the
-        /// two apart except the EventArgs passed through as e. Anything that must happen only on a
-        /// genuine click has to inspect e or be handled by whoever receives the action.
+        /// This handler is wired to Click on the Yellow item, as are the other preset handlers, and
+        /// raises the ColorAsYellow command.
         /// </summary>
         protected void theYellowMenuItem_Click(object sender, System.EventArgs e)
         {

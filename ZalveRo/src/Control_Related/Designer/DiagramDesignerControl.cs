@@ -210,8 +210,7 @@ namespace ZalveRo.Control_Related.Designer
             this.theSelectAllMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.thePreSetMenuItem.Click += new System.EventHandler(this.thePreSetMenuItem_Click);
             // The colour presets are listed in a fixed order. Each one follows the same pattern
-            // below: a caption, a click handler, a hover handler pointing to that same click
-            // handler, and a magenta-keyed icon.
+            // below: a caption, a click handler and a magenta-keyed icon.
             this.thePreSetMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.theYellowMenuItem,
             this.theBlueMenuItem,
@@ -231,70 +230,54 @@ namespace ZalveRo.Control_Related.Designer
             this.thePreSetMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theYellowMenuItem.Text = theResourceManager.GetString("DCM_theYellowMenuItemText", theCultureInfo);
             this.theYellowMenuItem.Click += new System.EventHandler(this.theYellowMenuItem_Click);
-            // MouseHover is routed to the same handler as Click, so resting the pointer on a
-            // preset applies it before any click. The handler can therefore run several times for
-            // one visit to the menu, and has to give the same result each time it is called.
-            this.theYellowMenuItem.MouseHover += new System.EventHandler(this.theYellowMenuItem_Click);
             this.theYellowMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetYellow.bmp");
             this.theYellowMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theBlueMenuItem.Text = theResourceManager.GetString("DCM_theBlueMenuItemText", theCultureInfo);
             this.theBlueMenuItem.Click += new System.EventHandler(this.theBlueMenuItem_Click);
-            this.theBlueMenuItem.MouseHover += new System.EventHandler(this.theBlueMenuItem_Click);
             this.theBlueMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetBlue.bmp");
             this.theBlueMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theGreenMenuItem.Text = theResourceManager.GetString("DCM_theGreenMenuItemText", theCultureInfo);
             this.theGreenMenuItem.Click += new System.EventHandler(this.theGreenMenuItem_Click);
-            this.theGreenMenuItem.MouseHover += new System.EventHandler(this.theGreenMenuItem_Click);
             this.theGreenMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGreen.bmp");
             this.theGreenMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theGreyMenuItem.Text = theResourceManager.GetString("DCM_theGreyMenuItemText", theCultureInfo);
             this.theGreyMenuItem.Click += new System.EventHandler(this.theGreyMenuItem_Click);
-            this.theGreyMenuItem.MouseHover += new System.EventHandler(this.theGreyMenuItem_Click);
             this.theGreyMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGrey.bmp");
             this.theGreyMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.thePurpleMenuItem.Text = theResourceManager.GetString("DCM_thePurpleMenuItemText", theCultureInfo);
             this.thePurpleMenuItem.Click += new System.EventHandler(this.thePurpleMenuItem_Click);
-            this.thePurpleMenuItem.MouseHover += new System.EventHandler(this.thePurpleMenuItem_Click);
             this.thePurpleMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetPurple.bmp");
             this.thePurpleMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theOrangeMenuItem.Text = theResourceManager.GetString("DCM_theOrangeMenuItemText", theCultureInfo);
             this.theOrangeMenuItem.Click += new System.EventHandler(this.theOrangeMenuItem_Click);
-            this.theOrangeMenuItem.MouseHover += new System.EventHandler(this.theOrangeMenuItem_Click);
             this.theOrangeMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetOrange.bmp");
             this.theOrangeMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theRedMenuItem.Text = theResourceManager.GetString("DCM_theRedMenuItemText", theCultureInfo);
             this.theRedMenuItem.Click += new System.EventHandler(this.theRedMenuItem_Click);
-            this.theRedMenuItem.MouseHover += new System.EventHandler(this.theRedMenuItem_Click);
             this.theRedMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetRed.bmp");
             this.theRedMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.thePinkMenuItem.Text = theResourceManager.GetString("DCM_thePinkMenuItemText", theCultureInfo);
             this.thePinkMenuItem.Click += new System.EventHandler(this.thePinkMenuItem_Click);
-            this.thePinkMenuItem.MouseHover += new System.EventHandler(this.thePinkMenuItem_Click);
             this.thePinkMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetPink.bmp");
             this.thePinkMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theBrownMenuItem.Text = theResourceManager.GetString("DCM_theBrownMenuItemText", theCultureInfo);
             this.theBrownMenuItem.Click += new System.EventHandler(this.theBrownMenuItem_Click);
-            this.theBrownMenuItem.MouseHover += new System.EventHandler(this.theBrownMenuItem_Click);
             this.theBrownMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetBrown.bmp");
             this.theBrownMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theTanMenuItem.Text = theResourceManager.GetString("DCM_theTanMenuItemText", theCultureInfo);
             this.theTanMenuItem.Click += new System.EventHandler(this.theTanMenuItem_Click);
-            this.theTanMenuItem.MouseHover += new System.EventHandler(this.theTanMenuItem_Click);
             this.theTanMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetTan.bmp");
             this.theTanMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theCreamMenuItem.Text = theResourceManager.GetString("DCM_theCreamMenuItemText", theCultureInfo);
             this.theCreamMenuItem.Click += new System.EventHandler(this.theCreamMenuItem_Click);
-            this.theCreamMenuItem.MouseHover += new System.EventHandler(this.theCreamMenuItem_Click);
             this.theCreamMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetCream.bmp");
             this.theCreamMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theBlackMenuItem.Text = theResourceManager.GetString("DCM_theBlackMenuItemText", theCultureInfo);
             this.theBlackMenuItem.Click += new System.EventHandler(this.theBlackMenuItem_Click);
-            this.theBlackMenuItem.MouseHover += new System.EventHandler(this.theBlackMenuItem_Click);
             this.theBlackMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetBlack.bmp");
             this.theBlackMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.theGoldMenuItem.Text = theResourceManager.GetString("DCM_theGoldMenuItemText", theCultureInfo);
             this.theGoldMenuItem.Click += new System.EventHandler(this.theGoldMenuItem_Click);
-            this.theGoldMenuItem.MouseHover += new System.EventHandler(this.theGoldMenuItem_Click);
             this.theGoldMenuItem.Image = GetEmbeddedImage("ZalveRo.Graphics.Images.CommandTypes.CT_PresetGold.bmp");
             this.theGoldMenuItem.ImageTransparentColor = System.Drawing.Color.Magenta;
             // The hide entry gets its caption here, but its sub-items and handler are wired
@@ -470,25 +453,18 @@ namespace ZalveRo.Control_Related.Designer
             this.thePenWidth1MenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D1)));
             this.thePenWidth1MenuItem.Text = theResourceManager.GetString("DCM_thePenWidth1MenuItemText", theCultureInfo);
             this.thePenWidth1MenuItem.Click += new System.EventHandler(this.thePenWidth1MenuItem_Click);
-            // As with the colour presets, hovering over a pen width runs the click handler. Moving
-            // the pointer down the list applies widths 1 to 5 in turn.
-            this.thePenWidth1MenuItem.MouseHover += new System.EventHandler(this.thePenWidth1MenuItem_Click);
             this.thePenWidth2MenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D2)));
             this.thePenWidth2MenuItem.Text = theResourceManager.GetString("DCM_thePenWidth2MenuItemText", theCultureInfo);
             this.thePenWidth2MenuItem.Click += new System.EventHandler(this.thePenWidth2MenuItem_Click);
-            this.thePenWidth2MenuItem.MouseHover += new System.EventHandler(this.thePenWidth2MenuItem_Click);
             this.thePenWidth3MenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D3)));
             this.thePenWidth3MenuItem.Text = theResourceManager.GetString("DCM_thePenWidth3MenuItemText", theCultureInfo);
             this.thePenWidth3MenuItem.Click += new System.EventHandler(this.thePenWidth3MenuItem_Click);
-            this.thePenWidth3MenuItem.MouseHover += new System.EventHandler(this.thePenWidth3MenuItem_Click);
             this.thePenWidth4MenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D4)));
             this.thePenWidth4MenuItem.Text = theResourceManager.GetString("DCM_thePenWidth4MenuItemText", theCultureInfo);
             this.thePenWidth4MenuItem.Click += new System.EventHandler(this.thePenWidth4MenuItem_Click);
-            this.thePenWidth4MenuItem.MouseHover += new System.EventHandler(this.thePenWidth4MenuItem_Click);
             this.thePenWidth5MenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D5)));
             this.thePenWidth5MenuItem.Text = theResourceManager.GetString("DCM_thePenWidth5MenuItemText", theCultureInfo);
             this.thePenWidth5MenuItem.Click += new System.EventHandler(this.thePenWidth5MenuItem_Click);
-            this.thePenWidth5MenuItem.MouseHover += new System.EventHandler(this.thePenWidth5MenuItem_Click);
             this.theLinkSelectMenuItem.Text = theResourceManager.GetString("DCM_theLinkSelectMenuItemText", theCultureInfo);
             this.theLinkSelectMenuItem.Click += new System.EventHandler(this.theLinkSelectMenuItem_Click);
             this.theSwapLinkEndsMenuItem.Text = theResourceManager.GetString("DCM_theSwapLinkEndsMenuItemText", theCultureInfo);
