@@ -72,6 +72,17 @@ namespace ZalveRo.Tests.Designer
         }
 
         [Fact]
+        public void ShowingOperationsShowsThemOnTheSelection()
+        {
+            tDiagramItemDataSet.tDiagramItemRow a = host.Place(ItemTypeIDfor.Class, "A", 40, 60);
+            host.Select(a);
+            host.Execute(CommandType.SuppressOperations);
+            host.Execute(CommandType.ShowOperations);
+            host.Execute(CommandType.Save);
+            Assert.True(host.Row(a.ItemID).DisplayOperations);
+        }
+
+        [Fact]
         public void BringingToFrontDrawsTheSelectionLast()
         {
             tDiagramItemDataSet.tDiagramItemRow a = host.Place(ItemTypeIDfor.Class, "A", 40, 60);

@@ -729,6 +729,8 @@ namespace ZalveRo.Control_Related.Designer
                 case CommandType.ShowOperations:
                     AAAABABB499(aStringValue);
 
+                    SetOperationsVisible(true);
+
                     break;
 
                 case CommandType.AlignTop:
