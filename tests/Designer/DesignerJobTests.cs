@@ -38,6 +38,18 @@ namespace ZalveRo.Tests.Designer
         }
 
         [Fact]
+        public void SelectingByItemSelectsThatItemsDiagramItem()
+        {
+            tDiagramItemDataSet.tDiagramItemRow a = host.Place(ItemTypeIDfor.Class, "A", 40, 60);
+            host.Execute(CommandType.ClearSelection);
+            // The item's form selects it by its item ID, with a nonzero size.
+            host.Designer.Execute(CommandType.SelectDiagramItem, ItemTypeIDfor.Unknown, a.ItemID, 0, 0, 1, "", false);
+            host.Execute(CommandType.MoveSelectedRight, 15);
+            host.Execute(CommandType.Save);
+            Assert.Equal(55, host.Row(a.ItemID).X);
+        }
+
+        [Fact]
         public void DraggingMovesTheSelectionByThePointersPath()
         {
             tDiagramItemDataSet.tDiagramItemRow a = host.Place(ItemTypeIDfor.Class, "A", 40, 60);

@@ -1257,7 +1257,7 @@ namespace ZalveRo.Control_Related.Designer
                         {
 
                             newRow = (tDiagramItemDataSet.tDiagramItemRow)foundRows[i];
-                            this.SelectDiagramItem(newRow.ItemID, false);
+                            this.SelectDiagramItem(newRow.DiagramItemID, false);
                             atLeastOneRowFound = true;
                         }
 
