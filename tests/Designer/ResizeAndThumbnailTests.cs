@@ -9,8 +9,9 @@ namespace ZalveRo.Tests.Designer
 {
     /// <summary>
     /// A resize by the pointer acts on the selected item only; a turned item's picture reaches
-    /// into the scroll area; the thumbnail render and the SNAP job leave the diagram's PNG as it
-    /// is. Question boxes are answered Yes, as Return answers them; their captions are kept.
+    /// into the scroll area, down and to the right; the thumbnail render and the SNAP job leave
+    /// the diagram's PNG as it is. Question boxes are answered Yes, as Return answers them; their
+    /// captions are kept.
     /// </summary>
     public class ResizeAndThumbnailTests : IDisposable
     {
@@ -93,6 +94,38 @@ namespace ZalveRo.Tests.Designer
                 // Its centre plus half the picture's diagonal, sqrt(200 * 200 + 200 * 200) = 283,
                 // and the margin of 100 below the diagram.
                 Assert.Equal(valve.CentreY + 283 + 100 - host.Designer.Height, host.Designer.MaxMoveSelectedCoordinateY);
+            }
+        }
+
+        [Fact]
+        public void ATurnedItemShownAsATallPictureReachesFurtherRight()
+        {
+            using (DesignerHost host = new DesignerHost())
+            using (System.Drawing.Bitmap picture = new System.Drawing.Bitmap(40, 400))
+            using (MemoryStream png = new MemoryStream())
+            {
+                tDiagramItemDataSet.tDiagramItemRow valve = host.Place(ItemTypeIDfor.Class, "Valve", 500, 200);
+                host.Execute(CommandType.Save);
+                valve = host.Row(valve.ItemID);
+                valve.DisplayImage = true; valve.Depth = 30;
+                picture.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                vDiagramItemHelperDataSet.vDiagramItemHelperDataTable helpers = new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable();
+                vDiagramItemHelperDataSet.AABBBBAB193 helper = (vDiagramItemHelperDataSet.AABBBBAB193)helpers.NewRow();
+                foreach (System.Data.DataColumn column in helpers.Columns)
+                    if (column.DataType != typeof(byte[])) helper[column] = column.DataType == typeof(string) ? (object)"" : Convert.ChangeType(0, column.DataType);
+                helper.DiagramItemID = valve.DiagramItemID; helper.AABBBAAA198 = (int)ItemTypeIDfor.Class; helper.Name = "Valve"; helper.AABAABBB215 = png.ToArray();
+                helpers.Rows.Add(helper);
+                host.Designer.BBBAABAA538 += (s, consumer, table, parameters, e) =>
+                {
+                    if (table == FillTableType.DiagramItemHelperTable) host.Designer.ProcessTableInstruction(new ZalveRo.Utility.BAAABABB7027 { AAABAAAB2541 = helpers });
+                };
+                host.Designer.LoadDiagram(DesignerHost.DiagramItemID, "Diagram", true, "", true, false);
+                host.Execute(CommandType.RenderDiagramToFilePNG);
+                host.Execute(CommandType.RenderDiagramToFilePNG);
+                // Its centre plus half the diagonal of its width and the picture's height of
+                // 400, and the margin of 50 right of the diagram.
+                int halfDiagonal = Convert.ToInt32(Math.Sqrt(valve.Width / 2d * (valve.Width / 2d) + 200 * 200));
+                Assert.Equal(valve.CentreX + halfDiagonal + 50 - host.Designer.Width, host.Designer.MaxMoveSelectedCoordinateX);
             }
         }
 

@@ -452,6 +452,10 @@ namespace ZalveRo.Control_Related.Designer
                                     {
                                         HalfWidthSquare = (Convert.ToDouble(lRow.BitMapWidth) / 2) * (Convert.ToDouble(lRow.BitMapWidth) / 2);
                                     }
+                                    if ((lRow.DisplayImage && lRow.BitMapHeight > lRow.Height))
+                                    {
+                                        HalfHeightSquare = (Convert.ToDouble(lRow.BitMapHeight) / 2) * (Convert.ToDouble(lRow.BitMapHeight) / 2);
+                                    }
                                     // A rotated item can reach its centre plus half its diagonal.
                                     // For example, width 80 and height 60 give sqrt(1600 + 900) =
                                     // 50.
