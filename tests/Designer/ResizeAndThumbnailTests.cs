@@ -8,10 +8,10 @@ using Xunit;
 namespace ZalveRo.Tests.Designer
 {
     /// <summary>
-    /// A resize by the pointer acts on the selected item only; a turned item's picture reaches
-    /// into the scroll area, down and to the right; the thumbnail render and the SNAP job leave
-    /// the diagram's PNG as it is. Question boxes are answered Yes, as Return answers them; their
-    /// captions are kept.
+    /// A resize by the pointer acts on the selected item only, and moves its children only with
+    /// its left and top edges; a turned item's picture reaches into the scroll area, down and to
+    /// the right; the thumbnail render and the SNAP job leave the diagram's PNG as it is.
+    /// Question boxes are answered Yes, as Return answers them; their captions are kept.
     /// </summary>
     public class ResizeAndThumbnailTests : IDisposable
     {
@@ -60,6 +60,20 @@ namespace ZalveRo.Tests.Designer
                 int width = host.Row(limit.ItemID).Width;
                 WidenByTheRightBar(host, host.Row(valve.ItemID));
                 Assert.Equal(width, host.Row(limit.ItemID).Width);
+            }
+        }
+
+        [Fact]
+        public void WideningAnItemByItsRightBarLeavesItsChildWhereItIs()
+        {
+            using (DesignerHost host = new DesignerHost())
+            {
+                tDiagramItemDataSet.tDiagramItemRow pump = host.Place(ItemTypeIDfor.Class, "Pump", 40, 60);
+                int note = host.NewItem(ItemTypeIDfor.Note, "Note");
+                host.Designer.InitialiseChildWithTypeAndParent(60, 250, 0, note, ItemTypeIDfor.Note, 0, pump.ItemID, pump.DiagramItemID, 0, 0, 0, 0, 0, true, false);
+                host.Execute(CommandType.Save);
+                WidenByTheRightBar(host, host.Row(pump.ItemID));
+                Assert.Equal(60, host.Row(note).X);
             }
         }
 

@@ -668,6 +668,8 @@ namespace ZalveRo.Control_Related.Designer
                         }
                         if ((lChildHelperRow.AABABABA212 == 1))
                         {
+                            int lStartX = lRow.X;
+                            int lStartY = lRow.Y;
                             if ((BBBAAABA2588 >= BBBAAAAB2589 && ABBBBABA3204))
                             {
                                 // Height, width and angle are saved before resizing.
@@ -794,11 +796,11 @@ namespace ZalveRo.Control_Related.Designer
                                     lRow.Z = 0;
                                 }
                             }
-                            // ABAAAABB3259 gets the negated deltas for every handle except
-                            // BarBottom.
+                            // ABAAAABB3259 moves the children as far as the row's left and top
+                            // edges moved, for every handle except BarBottom.
                             if (ABBBBAAB3205 != SelectedResizerType.BarBottom)
                             {
-                                ABAAAABB3259(lRow.DiagramItemID, -lCalcWidth, -lCalcHeight);
+                                ABAAAABB3259(lRow.DiagramItemID, lRow.X - lStartX, lRow.Y - lStartY);
                             }
                             lRow.ElementChanged = true;
                             // ABBABAAB3221 is only called when ABBBAABA2700 is exactly 1.
