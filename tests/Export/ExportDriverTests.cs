@@ -99,6 +99,28 @@ namespace ZalveRo.Tests.Export
         }
 
         [Fact]
+        public void AFailedRenderLeavesThePictureOutAndTheDocumentIsStillWritten()
+        {
+            BBBBAAAB5645 driver = new BBBBAAAB5645();
+            Host(driver, driver.BABBABAB585);
+            // The render fails: no picture file is left behind.
+            driver.BBABBBBB543 += (s, inToFile, inType, inToClipboard, inWithItemID, inAutoNumbering, inFileName, inWithBorder, inScale, e) => File.Delete(inFileName);
+            ABBBBABB7555 instruction = new ABBBBABB7555();
+            instruction.ABAAAABB7611 = Path.Combine(folder, "nopicture.xml");
+            instruction.BBAABAAA6966 = true;
+            instruction.BBAAAABB6971 = true;
+
+            driver.BBBABABA5652(instruction);
+            driver.CreatePowerPointData(instruction);
+            driver.BBBABAAB5653(instruction);
+
+            XDocument document = XDocument.Load(instruction.ABAAAABB7611);
+            Assert.Contains("Customer", document.Descendants(w + "t").Select(t => t.Value.Trim()));
+            Assert.Empty(document.Descendants(w + "binData").Single().Value);
+            Assert.Empty(document.Descendants(XName.Get("shape", "urn:schemas-microsoft-com:vml")));
+        }
+
+        [Fact]
         public void LinksAreSentOnlyWhenTheInstructionIncludesThem()
         {
             BBBBAAAB5645 driver = new BBBBAAAB5645();

@@ -150,14 +150,20 @@ namespace ZalveRo.Control_Related.Driver.Real
 				// the shape finds its embedded data, e.g. counter 7 gives "00000007.png".
 				AAABABAA5610.Append("<w:binData w:name=\"wordml://" + AAABABBA5608.ToString().Trim().PadLeft(8, '0') + ".png\">");
 				
+				// A picture left in the temp folder by an earlier render is removed first, so a
+				// render that fails leaves no file instead of that earlier picture.
+				File.Delete(Path.Combine(AABABBBB4559, "ToPrint.png"));
 				// The render target path must match the file name read back just below.
 				OnRenderTo(this, true, RenderFileType.PNG, false, false, BABABABA596.BBAAAAAB6973, Path.Combine(AABABBBB4559, "ToPrint.png"), true, 1f, new EventArgs());
 				
 				string enhMetaFilename = Path.Combine(AABABBBB4559, "ToPrint.png");
 
 				// The file is loaded into the encoder only when the render actually produced it.
+				// Without it the binData stays empty and no shape is written for the picture.
 				if (System.IO.File.Exists(enhMetaFilename))
 					AABBBABB5571(enhMetaFilename);
+				else
+					ABBBABAA3722 = new byte[0];
 
 
 				ABBBABAA5770 encoder = new ABBBABAA5770(ABBBABAA3722);
@@ -170,18 +176,21 @@ namespace ZalveRo.Control_Related.Driver.Real
 
 				AAABABAA5610.Append("</w:binData>\r\n");
 
-				Image im = new System.Drawing.Bitmap(enhMetaFilename);
+				if (System.IO.File.Exists(enhMetaFilename))
+				{
+					Image im = new System.Drawing.Bitmap(enhMetaFilename);
 
-				// The bitmap size is divided by 1.75 to get points, e.g. 700 by 350 pixels becomes
-				// 400pt by 200pt.
-				AAABABAA5610.Append("<v:shape id=\"_x0000_i1025\" type=\"#_x0000_t75\" style=\"width:" + (im.Width / 1.75).ToString().Trim() + "pt;height:" + (im.Height / 1.75).ToString().Trim() + "pt\">\r\n");
-				im.Dispose();
-				im = null;
-				AAABABAA5610.Append("<v:imagedata src=\"wordml://" + AAABABBA5608.ToString().Trim().PadLeft(8, '0') + ".png\" o:title=\"15895\" />\r\n");
+					// The bitmap size is divided by 1.75 to get points, e.g. 700 by 350 pixels becomes
+					// 400pt by 200pt.
+					AAABABAA5610.Append("<v:shape id=\"_x0000_i1025\" type=\"#_x0000_t75\" style=\"width:" + (im.Width / 1.75).ToString().Trim() + "pt;height:" + (im.Height / 1.75).ToString().Trim() + "pt\">\r\n");
+					im.Dispose();
+					im = null;
+					AAABABAA5610.Append("<v:imagedata src=\"wordml://" + AAABABBA5608.ToString().Trim().PadLeft(8, '0') + ".png\" o:title=\"15895\" />\r\n");
+					AAABABAA5610.Append("</v:shape>\r\n");
+				}
 				// The counter is advanced only after both references use it, so the next picture
-				// gets a new data name.
+				// gets a new data name, also when this one has no shape.
 				AAABABBA5608++;
-				AAABABAA5610.Append("</v:shape>\r\n");
 				AAABABAA5610.Append("</w:pict>\r\n");
 				AAABABAA5610.Append(AABAAABA5596);
 				AAABABAA5610.Append(AAABBBBA5600);
