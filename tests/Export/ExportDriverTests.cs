@@ -121,6 +121,23 @@ namespace ZalveRo.Tests.Export
         }
 
         [Fact]
+        public void EachFooterLineReadsItsOwnDocumentProperty()
+        {
+            BBBBAAAB5645 driver = new BBBBAAAB5645();
+            ABBBBABB7555 instruction = new ABBBBABB7555();
+            instruction.ABAAAABB7611 = Path.Combine(folder, "footer.xml");
+
+            driver.BBBABABA5652(instruction);
+            // No send writes the metadata footer yet, so its lines are written as the driver writes them.
+            typeof(BBBBAAAB5645).GetMethod("BBBBBAAB5637", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(driver, null);
+            driver.BBBABAAB5653(instruction);
+
+            string[] fields = XDocument.Load(instruction.ABAAAABB7611).Descendants(w + "instrText").Select(t => t.Value.Trim()).ToArray();
+            Assert.Contains("DOCPROPERTY \"ProgramName\"", fields);
+            Assert.Contains("DOCPROPERTY \"ProjectID\"", fields);
+        }
+
+        [Fact]
         public void LinksAreSentOnlyWhenTheInstructionIncludesThem()
         {
             BBBBAAAB5645 driver = new BBBBAAAB5645();

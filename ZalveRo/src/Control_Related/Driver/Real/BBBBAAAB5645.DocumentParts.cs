@@ -236,10 +236,11 @@ namespace ZalveRo.Control_Related.Driver.Real
         // ----------------------------------------------------------------
         private void BBBBBABA5636(string inFooterName, string inFieldName, string inFieldValue)
         {
-            // Writes one footer line: the bold label inFieldName, a tab, then a DOCPROPERTY
-            // ProgramName field whose cached result is inFieldValue. Every line points at the same
-            // ProgramName property, so updating fields in Word replaces each value with that one
-            // property. The fixed text is only kept while fields are not updated.
+            // Writes one footer line: the bold label inFieldName, a tab, then a DOCPROPERTY field
+            // whose cached result is inFieldValue. The property is named by the label without its
+            // spaces and colon, e.g. "Project ID:" reads ProjectID, so updating fields in Word
+            // shows each line's own property. The fixed text is only kept while fields are not
+            // updated.
             AAABABAA5610.Append("<w:p>\r\n\r\n");
             {
                 AAABABAA5610.Append("<w:pPr>\r\n\r\n");
@@ -278,7 +279,7 @@ namespace ZalveRo.Control_Related.Driver.Real
 
                 AAABABAA5610.Append("<w:r>\r\n\r\n");
                 {
-                    AAABABAA5610.Append("<w:instrText> DOCPROPERTY \"ProgramName\"</w:instrText>\r\n");
+                    AAABABAA5610.Append("<w:instrText> DOCPROPERTY \"" + inFieldName.Replace(" ", "").TrimEnd(':') + "\"</w:instrText>\r\n");
                 }
                 AAABABAA5610.Append("</w:r>\r\n\r\n");
 
