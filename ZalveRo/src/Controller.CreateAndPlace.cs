@@ -123,9 +123,8 @@ namespace ZalveRo
             }
             theInsertedItemID = CreateItem(inItemTypeID, inStereotypeID, inParentItemID, inName, inDocumentation, inByteArray, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID);
             if (showAddIn) { inPlaceMe = false; }
-            // The node is given SendStereotypeID, the value from the last send created, not
-            // inStereotypeID.
-            OnInsertNode(this, theInsertedItemID, inItemTypeID, SendStereotypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, inPlaceMe, x, y, height, inForceEdit, new EventArgs());
+            // The node is given inStereotypeID, the stereotype the new item was created with.
+            OnInsertNode(this, theInsertedItemID, inItemTypeID, inStereotypeID, inParentItemID, inName, inFromItemID, inToItemID, inFromDiagramItemID, inToDiagramItemID, inPlaceMe, x, y, height, inForceEdit, new EventArgs());
             // A new document is checked in right after it is inserted into the tree.
             if (inItemTypeID == ItemTypeIDfor.Document)
             {

@@ -50,6 +50,19 @@ namespace ZalveRo.Tests.DataLayer
             }
         }
         [Fact]
+        public void ANewItemsTreeNodeTakesTheStereotypeItIsCreatedWith()
+        {
+            string folder;
+            using (Repository repository = new Repository(newRepository(out folder), DatabaseType.SQLite))
+            {
+                int nodeStereotype = -1;
+                repository.Controller.ABAABBAA8114 += (s, id, type, stereotype, parent, name, f, t, fd, td, place, x, y, image, edit, e) => nodeStereotype = stereotype;
+                int itemID = repository.Controller.CreateAndPlace(ItemTypeIDfor.Package, 7, 0, "Ordering", null, "", 0, 0, 0, 0, false, 0, 0, 0, false);
+                Assert.Equal(7, repository.Fill(FillTableType.ItemTable, i => i.ABBBAAAB7053, "inItemID", itemID).Rows[0]["StereotypeID"]);
+                Assert.Equal(7, nodeStereotype);
+            }
+        }
+        [Fact]
         public void ATableIsCreatedWithItsDataSetsKeyAndForeignKeyColumns()
         {
             string folder;
