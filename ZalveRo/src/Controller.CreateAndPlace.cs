@@ -455,7 +455,7 @@ namespace ZalveRo
             // Parameters are added in this order, item id first and then image id, and the routine
             // call relies on that order.
             ABAAAABA8124("inItemID", SqlDbType.Int, MySqlDbType.Int32, OleDbType.Integer, NpgsqlTypes.NpgsqlDbType.Integer, Ingres.Client.IngresType.Int, IBM.Data.Informix.IfxType.Integer, Oracle.DataAccess.Client.OracleDbType.Int32, SADbType.Integer, DbType.Int32, Quavono.Data.Client.QuavonoDbType.Int, theInsertedItemID);
-            ABAAAABA8124("inImageID", SqlDbType.Int, MySqlDbType.Int32, OleDbType.Integer, NpgsqlTypes.NpgsqlDbType.Integer, Ingres.Client.IngresType.Int, IBM.Data.Informix.IfxType.Integer, Oracle.DataAccess.Client.OracleDbType.Int32, SADbType.Integer, DbType.Int32, Quavono.Data.Client.QuavonoDbType.Int, theTables.theImageRow.itemImageID);
+            ABAAAABA8124("inImageID", SqlDbType.Int, MySqlDbType.Int32, OleDbType.Integer, NpgsqlTypes.NpgsqlDbType.Integer, Ingres.Client.IngresType.Int, IBM.Data.Informix.IfxType.Integer, Oracle.DataAccess.Client.OracleDbType.Int32, SADbType.Integer, DbType.Int32, Quavono.Data.Client.QuavonoDbType.Int, theImageID);
             // Finally Tell the UpdateItem to update the imageID
             if (theDatabaseType == DatabaseType.Oracle)
             {
