@@ -527,7 +527,7 @@ namespace ZalveRo
 			this.Text = captionText;
 
             // Speech
-            speechPossible = GetBooleanConfigurationValue(appSettingsReader ,"SpeechPossible", false);
+            speechPossible = speechPossible || GetBooleanConfigurationValue(appSettingsReader ,"SpeechPossible", false);
             // Global path stuff
             if (Environment.OSVersion.Platform == PlatformID.Unix)
             {

@@ -89,6 +89,14 @@ namespace ZalveRo.Tests.MainForm
             }
         }
         [Fact]
+        public void TheSpeechPossibleSwitchHoldsWhenTheSettingIsAbsent()
+        {
+            // The tests' own configuration has no SpeechPossible key.
+            using (ShapeFunctionality form = new ShapeFunctionality(new[] { "SPEECHPOSSIBLE" }))
+                Assert.True((bool)typeof(ShapeFunctionality).GetField("speechPossible", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form));
+        }
+
+        [Fact]
         public void StartOpensTheNamedSixFileAndCreateAndFillThenUsesTheRepositoryItFinds()
         {
             string file = Path.Combine(theFolder, "Started.SIX");
