@@ -550,6 +550,7 @@ namespace ZalveRo
 
 				Metafile MyFile=new Metafile(this.printedGraphicsPath +"\\ToPrint.emf");
 				e.Graphics.DrawImage(MyFile,100, 100);
+				MyFile.Dispose();
 			}
 			#endregion
 			#endregion
