@@ -124,14 +124,19 @@ namespace ZalveRo
 			bool inAllowEdit)
 		{
 			// Marks the list as free text. After this, the numeric setter ignores calls, and
-			// change events report the typed text instead of a lookup id.
+			// change events report the typed text instead of a lookup id. As in LoadData, the
+			// selection made here from code is not reported back as a user edit.
 			isFreeTextList = true;
+			isSettingValue = true;
 			
 			this.BABBBAAA4678.Items.Clear();
 			this.BABBBAAA4678.Items.AddRange(inObject);
 			this.BABBBAAA4678.Text = inValue;
 			this.BABBBAAA4678.Enabled = inAllowEdit;
+			lastSelectedIndex = this.BABBBAAA4678.SelectedIndex;
 			
+			isSettingValue = false;
+
 			return true;
 		}
 
@@ -704,10 +709,11 @@ namespace ZalveRo
 
 		private void theControl_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			// Changes made from code and changes on an empty list raise nothing.
-			if ((isSettingValue == false) && (itemCount > 0))
+			// Changes made from code and changes on an empty lookup list raise nothing.
+			if ((isSettingValue == false) && ((itemCount > 0) || (isFreeTextList == true)))
 			{
-				if (isFreeTextList == true)
+				if ((isFreeTextList == true) 
+					&& (this.BABBBAAA4678.SelectedIndex != lastSelectedIndex))
 				{
 					// Free-text values are sent wrapped in single quotes. Lookup values are sent
 					// as bare id numbers.
@@ -715,6 +721,8 @@ namespace ZalveRo
 						this, 
 						"'" + this.BABBBAAA4678.Text.Trim() + "'", 
 						new System.EventArgs());
+
+					lastSelectedIndex = this.BABBBAAA4678.SelectedIndex;
 				}
 				else if((this.BABBBAAA4678.SelectedIndex != lastSelectedIndex) 
                     && (this.BABBBAAA4678.SelectedIndex != -1))

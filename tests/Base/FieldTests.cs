@@ -40,5 +40,35 @@ namespace ZalveRo.Tests.Base
                 Assert.Equal(1, reports);
             }
         }
+
+        [Fact]
+        public void ChoosingFromAFreeTextListReportsTheChosenTextOnce()
+        {
+            using (Form form = new Form())
+            {
+                BABABBAB7505 field = new BABABBAB7505();
+                form.Controls.Add(field);
+                form.Show();
+
+                System.Collections.Generic.List<string> reported = new System.Collections.Generic.List<string>();
+                field.UpdateRecord += (sender, inMessage, e) => reported.Add(inMessage);
+
+                // Setting the list up with the stored text is no edit.
+                field.BAABAABB7531("PT -", new object[] { "{NONE}", "PT -", "AB -" }, true);
+                ComboBox box = field.Controls.OfType<ComboBox>().Single();
+                TextBox next = new TextBox();
+                next.Top = 40;
+                form.Controls.Add(next);
+                box.Focus();
+                box.SelectedIndex = 2;
+                next.Focus();
+                Application.DoEvents();
+                box.Focus();
+                next.Focus();
+                Application.DoEvents();
+
+                Assert.Equal(new[] { "'AB -'" }, reported);
+            }
+        }
     }
 }
