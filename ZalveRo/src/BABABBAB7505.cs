@@ -737,8 +737,10 @@ namespace ZalveRo
 						new System.EventArgs());
 
 					// Stored after reporting, so reselecting the same entry, or leaving the field,
-					// does not send a second update.
+					// does not send a second update. The value shown is stored too, so a record
+					// loaded next with any other value moves the selection to it.
 					lastSelectedIndex = this.BABBBAAA4678.SelectedIndex;
+					lastValue = lookupIds[this.BABBBAAA4678.SelectedIndex, 0];
 				}
 
 

@@ -70,5 +70,28 @@ namespace ZalveRo.Tests.Base
                 Assert.Equal(new[] { "'AB -'" }, reported);
             }
         }
+
+        [Fact]
+        public void ALookupShowsTheNextRecordsValueAfterAnEdit()
+        {
+            LookupDataSet.tForFieldComboBoxDataTable lookup = new LookupDataSet.tForFieldComboBoxDataTable();
+            lookup.Rows.Add(1, "Short", 0);
+            lookup.Rows.Add(2, "Long", 0);
+            using (Form form = new Form())
+            {
+                BABABBAB7505 field = new BABABBAB7505();
+                form.Controls.Add(field);
+                form.Show();
+                field.BAABABAA7530(false, lookup);
+                ComboBox box = field.Controls.OfType<ComboBox>().Single();
+
+                // Record A holds "Long"; the user sets it to "Short"; record B holds "Long".
+                field.LoadData(2, true);
+                box.SelectedIndex = 0;
+                field.LoadData(2, true);
+
+                Assert.Equal("Long", box.Text);
+            }
+        }
     }
 }
