@@ -1749,11 +1749,13 @@ namespace ZalveRo
 				case CommandType.SameFillAsLine:
 					break;
 				case CommandType.TransparencyOn:
-                    // This writes the same pen width as PenWidth01 rather than any transparency
-                    // column. Treat it as the behaviour callers currently see.
-                    UpdateField(this, "PenWidth", "1", null, false, false, new EventArgs());
+                    // Half opacity (alpha 128) for both fill colours, as the designer sets it.
+                    UpdateField(this, "", theApostrophyValue + "FillColourA" + theApostrophyValue + "=128,"
+                        + theApostrophyValue + "FillColourAto" + theApostrophyValue + "=128", null, false, false, new EventArgs());
 					break;
 				case CommandType.TransparencyOff:
+                    UpdateField(this, "", theApostrophyValue + "FillColourA" + theApostrophyValue + "=255,"
+                        + theApostrophyValue + "FillColourAto" + theApostrophyValue + "=255", null, false, false, new EventArgs());
 					break;
                 case CommandType.DisplayPainterContextMenu:
                     break;

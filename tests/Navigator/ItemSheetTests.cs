@@ -197,6 +197,29 @@ namespace ZalveRo.Tests.Navigator
             }
         }
 
+        [Fact]
+        public void TransparencyOnAndOffFromThePainterSetTheFillsAlphaAndKeepThePenWidth()
+        {
+            using (Form form = new Form())
+            using (NavigatorRepository repository = new NavigatorRepository(form))
+            {
+                ItemSheet sheet = Sheet(form, repository);
+                repository.Run("UPDATE tItem SET PenWidth = 3, FillColourA = 255, FillColourAto = 255 WHERE ItemID = 7");
+                sheet.BABBABBA7496(7, ItemTypeIDfor.Requirement, true);
+                Control painter = sheet.Controls.Find("thePainter", true).Single();
+                List<string> stored = new List<string>();
+                foreach (CommandType command in new[] { CommandType.TransparencyOn, CommandType.TransparencyOff })
+                {
+                    // The painter passes the context menu's command to the sheet.
+                    typeof(BaseControls.ABAABABB435).GetMethod("OnIndicateAction", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(painter,
+                        new object[] { painter, command, ItemTypeIDfor.Unknown, 0, 0, 0, 0, 0, "", null, EventArgs.Empty });
+                    stored.Add((string)repository.Query("SELECT PenWidth || '|' || FillColourA || '|' || FillColourAto FROM tItem WHERE ItemID = 7"));
+                }
+
+                Assert.Equal(new[] { "3|128|128", "3|255|255" }, stored);
+            }
+        }
+
         /// <summary>Brings the sheet's tab up and gives its list's entries as "group: entry".</summary>
         static string[] Listed(ItemSheet inSheet, string inPage)
         {
