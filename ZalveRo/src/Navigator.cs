@@ -1081,16 +1081,17 @@ namespace ZalveRo
 			int tCounter = 0;
 			bool tFlag = false;
 
-			// Back and forward are both checked on their own. AddToHistory clears them only when a
-			// selection comes back during the move, so if no row matches, a flag stays set and the
-			// next move applies it again.
+			// Back and forward are both checked on their own. Each flag is cleared as it is
+			// applied, so a move that brings no selection back is not applied again by the next.
 			if (theMoveBack)
 			{
 				theMovePosition--;
+				theMoveBack = false;
 			}
 			if (theMoveForward)
 			{
 				theMovePosition++;
+				theMoveForward = false;
 			}
 
 			// The counter is raised before each compare, so row k matches position k (the first

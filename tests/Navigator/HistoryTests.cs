@@ -57,6 +57,24 @@ namespace ZalveRo.Tests.Navigator
         }
 
         [Fact]
+        public void ABackThatReselectsNothingLeavesForwardWorking()
+        {
+            using (Form form = new Form { Width = 700, Height = 700 })
+            using (NavigatorRepository repository = new NavigatorRepository(form))
+            {
+                repository.Item(20, ItemTypeIDfor.Package, 0, "Logical View", "tPackage", "PackageID", 20);
+                repository.Item(21, ItemTypeIDfor.Actor, 20, "Supplier", "tActor", "ActorID", 21);
+                ZalveRo.Navigator navigator = Selected(form, repository);
+                // Moving 12 beside 21, as the main form asks, passes over 12 and 21 and leaves 12
+                // selected: Back to 12 brings no selection back.
+                navigator.AABBAABA716(12, 21);
+
+                Assert.Equal(12, Step(navigator, CommandType.Back));
+                Assert.Equal(21, Step(navigator, CommandType.Forward));
+            }
+        }
+
+        [Fact]
         public void ASelectionAfterTheNewOneKeepsItBehind()
         {
             using (Form form = new Form { Width = 700, Height = 700 })
