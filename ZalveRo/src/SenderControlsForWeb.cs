@@ -789,20 +789,20 @@ namespace ZalveRo
 				// holds the UI thread.
 				System.Windows.Forms.Application.DoEvents();
 				System.Diagnostics.Process hcp = new System.Diagnostics.Process();
-				// The compiler path comes only from the HTMLHelpWorkshopEXE setting. If that
-				// setting is missing or wrong, the failure is reported by the catch below.
-				hcp.StartInfo.FileName = (System.String)appSettingsReader.GetValue("HTMLHelpWorkshopEXE", typeof(System.String));
-				hcp.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
-				// The project file path is wrapped in quotes so a folder with spaces reaches the
-				// compiler as one argument. The project file is always ShapeHelp.hhp in the export
-				// folder.
-				hcp.StartInfo.Arguments = "\"" + sendToWebLaunchPoint + @"\ShapeHelp.hhp" + "\"" ;
-				
-				OnShowStatusAndProgress(this, true, new System.EventArgs());
-				OnSendStatusAndProgress(this, "Making the ShapShot using: " + hcp.StartInfo.FileName.ToString(), 0, 0, 1, new System.EventArgs());
-				
 				try
 					{
+					// The compiler path comes only from the HTMLHelpWorkshopEXE setting. If that
+					// setting is missing or wrong, the failure is reported by the catch below.
+					hcp.StartInfo.FileName = (System.String)appSettingsReader.GetValue("HTMLHelpWorkshopEXE", typeof(System.String));
+					hcp.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
+					// The project file path is wrapped in quotes so a folder with spaces reaches the
+					// compiler as one argument. The project file is always ShapeHelp.hhp in the export
+					// folder.
+					hcp.StartInfo.Arguments = "\"" + sendToWebLaunchPoint + @"\ShapeHelp.hhp" + "\"" ;
+				
+					OnShowStatusAndProgress(this, true, new System.EventArgs());
+					OnSendStatusAndProgress(this, "Making the ShapShot using: " + hcp.StartInfo.FileName.ToString(), 0, 0, 1, new System.EventArgs());
+					
 					hcp.Start();
 					System.Windows.Forms.Application.DoEvents();
 					// This blocks the UI thread until the compiler exits, so the form does not

@@ -26,6 +26,7 @@ namespace ZalveRo.Tests.Export
         private readonly string dataHome = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
         private readonly string directory = Environment.CurrentDirectory;
         private readonly Sender sender;
+        private readonly AppSettingsReader reader = new AppSettingsReader();
         private static readonly XNamespace w = "http://schemas.microsoft.com/office/word/2003/wordml";
 
         public SenderTests()
@@ -46,7 +47,7 @@ namespace ZalveRo.Tests.Export
             controller.CreateAndFillTest();
             Fill(repository);
 
-            sender = new Sender(new AppSettingsReader(), new ResourceManager("ZalveRo.Resource", typeof(Sender).Assembly), CultureInfo.InvariantCulture, "", "", repository, false, DatabaseType.SQLite, true);
+            sender = new Sender(reader, new ResourceManager("ZalveRo.Resource", typeof(Sender).Assembly), CultureInfo.InvariantCulture, "", "", repository, false, DatabaseType.SQLite, true);
             sender.BBBAABAA538 += (s, inConsumer, inTable, inParameters, e) => controller.AABBABBB8135(inConsumer, inTable, inParameters);
             sender.AABBAAAB461 += (s, inFullTree, e) => sender.BABABBAB593(Flipper());
             sender.BBABBBBB543 += delegate (object s, bool inToFile, RenderFileType inType, bool inToClipboard, bool inWithItemID, bool inAutoNumbering, string inFileName, bool inWithBorder, float inScale, EventArgs e)
@@ -190,6 +191,32 @@ namespace ZalveRo.Tests.Export
             XNamespace map = "http://www.google.com/schemas/sitemap/0.84";
             Assert.Equal("http://www.glossarysite.example/ZalveRo/4/2.HTML", XDocument.Load(Path.Combine(site, "gsm_Actor.xml")).Descendants(map + "loc").Single().Value);
             Assert.Contains("<param name=\"Local\" value=\"4\\3.HTML\">", File.ReadAllText(Path.Combine(site, "ShapeHelp.HHC")));
+        }
+
+        [Fact]
+        public void WebSnapshotWithNoHelpCompilerSettingIsReportedAndTheButtonComesBack()
+        {
+            sender.PerformCommand(CommandType.SenderControlsForWebSetSendToLaunchPoint, folder);
+            Control button = sender.Controls.Find("theExtractToWebButton", true).Single();
+            string caption = button.Text;
+            // The setting is taken out of the collection the panels' reader reads.
+            System.Collections.Specialized.NameValueCollection settings = (System.Collections.Specialized.NameValueCollection)typeof(AppSettingsReader).GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Single(f => f.FieldType == typeof(System.Collections.Specialized.NameValueCollection)).GetValue(reader);
+            System.Reflection.PropertyInfo readOnly = typeof(System.Collections.Specialized.NameObjectCollectionBase).GetProperty("IsReadOnly", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            string compiler = settings["HTMLHelpWorkshopEXE"];
+            readOnly.SetValue(settings, false);
+            settings.Remove("HTMLHelpWorkshopEXE");
+            System.Collections.Generic.List<string> shown = new System.Collections.Generic.List<string>();
+            using (Timer answer = new Timer { Interval = 200 })
+            {
+                answer.Tick += delegate { foreach (Form box in Application.OpenForms) if (box.Modal) { shown.Add(box.Text); box.Close(); break; } };
+                answer.Start();
+                try { sender.PerformCommand(CommandType.SenderToWebSendToWeb, ""); }
+                finally { settings.Add("HTMLHelpWorkshopEXE", compiler); readOnly.SetValue(settings, true); }
+            }
+
+            Assert.Equal(caption, button.Text);
+            Assert.Equal(new[] { "Unable to make Snapshot, is the Microsoft Help Compiler mising?" }, shown);
         }
 
         [Fact]
