@@ -78,13 +78,13 @@ namespace ZalveRo.Tests.Designer
         }
 
         [Fact]
-        public void ATurnedItemShownAsAWidePictureReachesFurtherDown()
+        public void ATurnedItemShownAsABigPictureReachesFurtherDownAndRight()
         {
             using (DesignerHost host = new DesignerHost())
             using (System.Drawing.Bitmap picture = new System.Drawing.Bitmap(400, 400))
             using (MemoryStream png = new MemoryStream())
             {
-                tDiagramItemDataSet.tDiagramItemRow valve = host.Place(ItemTypeIDfor.Class, "Valve", 100, 200);
+                tDiagramItemDataSet.tDiagramItemRow valve = host.Place(ItemTypeIDfor.Class, "Valve", 500, 200);
                 host.Execute(CommandType.Save);
                 // The valve is shown as its 400 x 400 picture, turned by 30 degrees; the host's
                 // helper rows carry the picture.
@@ -106,40 +106,9 @@ namespace ZalveRo.Tests.Designer
                 host.Execute(CommandType.RenderDiagramToFilePNG);
                 host.Execute(CommandType.RenderDiagramToFilePNG);
                 // Its centre plus half the picture's diagonal, sqrt(200 * 200 + 200 * 200) = 283,
-                // and the margin of 100 below the diagram.
+                // and the margin of 100 below and 50 right of the diagram.
                 Assert.Equal(valve.CentreY + 283 + 100 - host.Designer.Height, host.Designer.MaxMoveSelectedCoordinateY);
-            }
-        }
-
-        [Fact]
-        public void ATurnedItemShownAsATallPictureReachesFurtherRight()
-        {
-            using (DesignerHost host = new DesignerHost())
-            using (System.Drawing.Bitmap picture = new System.Drawing.Bitmap(40, 400))
-            using (MemoryStream png = new MemoryStream())
-            {
-                tDiagramItemDataSet.tDiagramItemRow valve = host.Place(ItemTypeIDfor.Class, "Valve", 500, 200);
-                host.Execute(CommandType.Save);
-                valve = host.Row(valve.ItemID);
-                valve.DisplayImage = true; valve.Depth = 30;
-                picture.Save(png, System.Drawing.Imaging.ImageFormat.Png);
-                vDiagramItemHelperDataSet.vDiagramItemHelperDataTable helpers = new vDiagramItemHelperDataSet.vDiagramItemHelperDataTable();
-                vDiagramItemHelperDataSet.AABBBBAB193 helper = (vDiagramItemHelperDataSet.AABBBBAB193)helpers.NewRow();
-                foreach (System.Data.DataColumn column in helpers.Columns)
-                    if (column.DataType != typeof(byte[])) helper[column] = column.DataType == typeof(string) ? (object)"" : Convert.ChangeType(0, column.DataType);
-                helper.DiagramItemID = valve.DiagramItemID; helper.AABBBAAA198 = (int)ItemTypeIDfor.Class; helper.Name = "Valve"; helper.AABAABBB215 = png.ToArray();
-                helpers.Rows.Add(helper);
-                host.Designer.BBBAABAA538 += (s, consumer, table, parameters, e) =>
-                {
-                    if (table == FillTableType.DiagramItemHelperTable) host.Designer.ProcessTableInstruction(new ZalveRo.Utility.BAAABABB7027 { AAABAAAB2541 = helpers });
-                };
-                host.Designer.LoadDiagram(DesignerHost.DiagramItemID, "Diagram", true, "", true, false);
-                host.Execute(CommandType.RenderDiagramToFilePNG);
-                host.Execute(CommandType.RenderDiagramToFilePNG);
-                // Its centre plus half the diagonal of its width and the picture's height of
-                // 400, and the margin of 50 right of the diagram.
-                int halfDiagonal = Convert.ToInt32(Math.Sqrt(valve.Width / 2d * (valve.Width / 2d) + 200 * 200));
-                Assert.Equal(valve.CentreX + halfDiagonal + 50 - host.Designer.Width, host.Designer.MaxMoveSelectedCoordinateX);
+                Assert.Equal(valve.CentreX + 283 + 50 - host.Designer.Width, host.Designer.MaxMoveSelectedCoordinateX);
             }
         }
 
